@@ -1,0 +1,597 @@
+#pragma warning disable 1591
+
+namespace Netserver.Soap.Services80.Person {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class PersonEntity : Carrier {
+        public int PersonId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PersonIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Firstname;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string MiddleName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Lastname;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Mrmrs;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Title;
+        
+        public System.DateTime UpdatedDate;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UpdatedDateSpecified = true;
+        
+        public System.DateTime CreatedDate;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedDateSpecified = true;
+        
+        public System.DateTime BirthDate;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BirthDateSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Associate CreatedBy;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] Emails;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Description;
+        
+        public bool IsAssociate;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsAssociateSpecified = true;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] PrivatePhones;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] Faxes;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] MobilePhones;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] OfficePhones;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] OtherPhones;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Position Position;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Associate UpdatedBy;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Contact Contact;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Country Country;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public SelectableMDOListItem[] Interests;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PersonNumber;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FullName;
+        
+        public bool NoMailing;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NoMailingSpecified = true;
+        
+        public bool UsePersonAddress;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UsePersonAddressSpecified = true;
+        
+        public bool Retired;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RetiredSpecified = true;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] Urls;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FormalName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Address Address;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Post3;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Post2;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Post1;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Kanalname;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Kanafname;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Associate CorrespondingAssociate;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Category Category;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Business Business;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Associate Associate;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Salutation;
+        
+        public int ActiveInterests;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActiveInterestsSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Associate SupportAssociate;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TicketPriority TicketPriority;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public CustomerLanguage CustomerLanguage;
+        
+        public int DbiAgentId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DbiAgentIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DbiKey;
+        
+        public System.DateTime DbiLastModified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DbiLastModifiedSpecified = true;
+        
+        public System.DateTime DbiLastSyncronized;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DbiLastSyncronizedSpecified = true;
+        
+        public short SentInfo;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SentInfoSpecified = true;
+        
+        public short ShowContactTickets;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ShowContactTicketsSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public UserInfo UserInfo;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] ChatEmails;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public EntityElement[] InternetPhones;
+        
+        public short Source;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SourceSpecified = true;
+        
+        public int ActiveErpLinks;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActiveErpLinksSpecified = true;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("StringKeyValuePair", IsNullable=false)]
+        public StringDictionaryStringKeyValuePair[] UserDefinedFields;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("StringKeyValuePair", IsNullable=false)]
+        public StringDictionaryStringKeyValuePair[] ExtraFields;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class Associate : Carrier {
+        public int AssociateId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AssociateIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name;
+        
+        public int PersonId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PersonIdSpecified = true;
+        
+        public short Rank;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RankSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Tooltip;
+        
+        public UserType Type;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TypeSpecified = true;
+        
+        public int GroupIdx;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GroupIdxSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FullName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FormalName;
+        
+        public bool Deleted;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeletedSpecified = true;
+        
+        public int EjUserId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EjUserIdSpecified = true;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PersonEntity))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Associate))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityElement))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Position))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Contact))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Address))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalizedField))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Country))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SelectableMDOListItem))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Category))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Business))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TicketPriority))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerLanguage))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Person))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResolvedPerson))]
+    public class Carrier {
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TableRight TableRight;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("FieldPropertyDictionaryKeyValuePair", IsNullable=false)]
+        public FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[] FieldProperties;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class Contact : Carrier {
+        public int ContactId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ContactIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string OrgNr;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Department;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string URL;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string City;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DirectPhone;
+        
+        public int AssociateId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AssociateIdSpecified = true;
+        
+        public int CountryId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountryIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EmailAddress;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Kananame;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EmailAddressName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string URLName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AssociateFullName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string BusinessName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CategoryName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CountryName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Address Address;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FormattedAddress;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FullName;
+        
+        public bool IsOwnerContact;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsOwnerContactSpecified = true;
+        
+        public int ActiveErpLinks;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActiveErpLinksSpecified = true;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class Country : Carrier {
+        public int CountryId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountryIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name;
+        
+        public int CurrencyId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CurrencyIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EnglishName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TwoLetterISOCountry;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ThreeLetterISOCountry;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ImageDescription;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string OrgNrText;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string InterAreaPrefix;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DialInPrefix;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ZipPrefix;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DomainName;
+        
+        public int AddressLayoutId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AddressLayoutIdSpecified = true;
+        
+        public int DomesticAddressLayoutId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DomesticAddressLayoutIdSpecified = true;
+        
+        public int ForeignAddressLayoutId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ForeignAddressLayoutIdSpecified = true;
+        
+        public short Rank;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RankSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Tooltip;
+        
+        public bool Deleted;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeletedSpecified = true;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class SelectableMDOListItem : Carrier {
+        public int Id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ToolTip;
+        
+        public bool Deleted;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeletedSpecified = true;
+        
+        public int Rank;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RankSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Type;
+        
+        public int ColorBlock;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ColorBlockSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string IconHint;
+        
+        public bool Selected;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SelectedSpecified = true;
+        
+        public System.DateTime LastChanged;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LastChangedSpecified = true;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public SelectableMDOListItem[] ChildItems;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ExtraInfo;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string StyleHint;
+        
+        public bool Hidden;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HiddenSpecified = true;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class UserInfo : Carrier {
+        public bool Deleted;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeletedSpecified = true;
+        
+        public int UserInfoId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UserInfoIdSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string UserName;
+        
+        public int PersonId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PersonIdSpecified = true;
+        
+        public short Rank;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RankSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Tooltip;
+        
+        public int UserGroupId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UserGroupIdSpecified = true;
+        
+        public int EjUserId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EjUserIdSpecified = true;
+        
+        public UserType UserType;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UserTypeSpecified = true;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
+        public string[] GrantedLicenses;
+        
+        public bool CanLogon;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CanLogonSpecified = true;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RoleName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RoleTooltip;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string UserGroupName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string UserGroupTooltip;
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,62 @@
+namespace PocketNetserver.Converters.Services80.Contact
+{
+    /// <summary>
+    /// Copies the Id, Value and Tooltip triple of a position in both directions.
+    /// </summary>
+    public static class PositionConverter
+    {
+        public static global::Netserver.Soap.Services80.Contact.Position ToServices80(this global::ZenreTix.CRM.Services.Position source)
+        {
+            // Comparing as object gives reference equality regardless of any == overload.
+            if ((object)source == null) return null;
+            var target = new global::Netserver.Soap.Services80.Contact.Position
+            {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip,
+            };
+            // This runs after the three fields are set, so it can read or adjust them.
+            global::PocketNetserver.Converters.Services80.Contact.CustomConverters.ToServices80(source, target);
+            return target;
+        }
+
+        public static global::ZenreTix.CRM.Services.Position FromServices80(this global::Netserver.Soap.Services80.Contact.Position source)
+        {
+            if (source == null) return null;
+            var target = new global::ZenreTix.CRM.Services.Position
+            {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip,
+            };
+            global::PocketNetserver.Converters.Services80.Contact.CustomConverters.FromServices80(source, target);
+            return target;
+        }
+
+        /// <summary>
+        /// The result has the same length and order as the input. Null entries stay null, and a
+        /// null array gives null.
+        /// </summary>
+        public static global::Netserver.Soap.Services80.Contact.Position[] ToServices80(this global::ZenreTix.CRM.Services.Position[] source)
+        {
+            if (source == null) return null;
+            var target = new global::Netserver.Soap.Services80.Contact.Position[source.Length];
+            for (var i = 0; i < source.Length; i++)
+            {
+                target[i] = ToServices80(source[i]);
+            }
+            return target;
+        }
+
+        public static global::ZenreTix.CRM.Services.Position[] FromServices80(this global::Netserver.Soap.Services80.Contact.Position[] source)
+        {
+            if (source == null) return null;
+            var target = new global::ZenreTix.CRM.Services.Position[source.Length];
+            for (var i = 0; i < source.Length; i++)
+            {
+                target[i] = FromServices80(source[i]);
+            }
+            return target;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using ZenreTix.CRM.Services;
+
+namespace PocketNetserver.Converters.Services80.Sale
+{
+    /// <summary>
+    /// Copies a rating list item (Id, Value, Tooltip plus Carrier members) between the app type and
+    /// the web service type.
+    /// </summary>
+    public static class RatingConverter
+    {
+        public static Netserver.Soap.Services80.Sale.Rating ToServices80(this ZenreTix.CRM.Services.Rating source)
+        {
+            // The object cast keeps this a plain reference test even if the app type overloads ==.
+            if (null == (object)source) return null;
+            Netserver.Soap.Services80.Sale.Rating target = new Netserver.Soap.Services80.Sale.Rating();
+            target.Id = source.Id;
+            target.Value = source.Value;
+            target.Tooltip = source.Tooltip;
+            CustomConverters.ToServices80((ZenreTix.CRM.Services.Carrier)source, (Netserver.Soap.Services80.Sale.Carrier)target);
+            return target;
+        }
+
+        public static ZenreTix.CRM.Services.Rating FromServices80(this Netserver.Soap.Services80.Sale.Rating source)
+        {
+            if (null == source) return null;
+            ZenreTix.CRM.Services.Rating target = new ZenreTix.CRM.Services.Rating();
+            target.Id = source.Id;
+            target.Value = source.Value;
+            target.Tooltip = source.Tooltip;
+            CustomConverters.FromServices80((Netserver.Soap.Services80.Sale.Carrier)source, (ZenreTix.CRM.Services.Carrier)target);
+            return target;
+        }
+
+        /// <summary>
+        /// Null arrays map to null and null elements map to null, keeping positions aligned.
+        /// </summary>
+        public static Netserver.Soap.Services80.Sale.Rating[] ToServices80(this ZenreTix.CRM.Services.Rating[] source)
+        {
+            if (null == source) return null;
+            Netserver.Soap.Services80.Sale.Rating[] target = new Netserver.Soap.Services80.Sale.Rating[source.Length];
+            for(int i=0; i<source.Length ; i++)
+            {
+                target[i] = source[i].ToServices80();
+            }
+            return target;            
+        }
+        public static ZenreTix.CRM.Services.Rating[] FromServices80(this Netserver.Soap.Services80.Sale.Rating[] source)
+        {
+            if (null == source) return null;
+            ZenreTix.CRM.Services.Rating[] target = new ZenreTix.CRM.Services.Rating[source.Length];
+            for(int i=0; i<source.Length ; i++)
+            {
+                target[i] = source[i].FromServices80();
+            }
+            return target;
+        }
+    }
+}

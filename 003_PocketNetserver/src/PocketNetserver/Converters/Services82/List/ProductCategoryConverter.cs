@@ -1,0 +1,53 @@
+using ZenreTix.CRM.Services;
+using T = Netserver.Soap.Services82.List;
+
+namespace PocketNetserver.Converters.Services82.List {
+    /// <summary>
+    /// Converts ProductCategory both ways using Id, Value and Tooltip. A null input or a null array
+    /// gives null.
+    /// </summary>
+    public static class ProductCategoryConverter {
+
+        public static T.ProductCategory ToServices82(this ProductCategory source) {
+            // The cast to object makes this a reference null check that does not call an
+            // overloaded equality operator.
+            if ((object)source == null) return null;
+            T.ProductCategory target = new T.ProductCategory();
+            target.Id = source.Id;
+            target.Value = source.Value;
+            target.Tooltip = source.Tooltip;
+            // The overload taking a target runs after the three field copies.
+            source.ToServices82(target);
+            return target;
+        }
+        
+        public static ProductCategory FromServices82(this T.ProductCategory source) {
+            if (source == null) return null;
+            ProductCategory target = new ProductCategory();
+            target.Id = source.Id;
+            target.Value = source.Value;
+            target.Tooltip = source.Tooltip;
+            source.FromServices82(target);
+            return target;
+        }
+        
+        public static T.ProductCategory[] ToServices82(this ProductCategory[] source) {
+            if (source == null) return null;
+            // The array keeps its length and order. A null element stays null.
+            T.ProductCategory[] target = new T.ProductCategory[source.Length];
+            for(int i = 0; i < source.Length; i++) {
+                target[i] = source[i].ToServices82();
+            }
+            return target;
+        }
+        
+        public static ProductCategory[] FromServices82(this T.ProductCategory[] source) {
+            if (source == null) return null;
+            ProductCategory[] target = new ProductCategory[source.Length];
+            for(int i = 0; i < source.Length; i++) {
+                target[i] = source[i].FromServices82();
+            }
+            return target;
+        }
+    }
+}

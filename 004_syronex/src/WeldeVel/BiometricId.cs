@@ -1,0 +1,10 @@
+namespace WeldeVel
+{
+    /// <summary>
+    /// None means neither Touch ID nor Face ID is available.
+    /// </summary>
+    public enum BiometricId
+    {
+        None, TouchId, FaceId
+    }
+}

@@ -1,0 +1,15 @@
+using ZenreTix.CRM.Services;
+
+using syronex.pocket.common.services.filter;
+using System.Xml.Serialization;
+
+namespace syronex.pocket.common.services.carriers
+{
+    public class DocumentEntityEx : DocumentEntity
+    {
+        /// <summary>
+        /// Starts at -1 rather than 0, so an unset size can be told apart from an empty document.
+        /// </summary>
+        public int Size { get; set; } = -1;
+    }
+}

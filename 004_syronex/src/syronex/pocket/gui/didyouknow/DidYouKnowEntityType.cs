@@ -1,0 +1,13 @@
+namespace syronex.pocket.gui.didyouknow
+{
+    public enum DidYouKnowEntityType
+    {
+        Appointment,
+        Person,
+        Contact,
+        Sale,
+        Project,
+        Document,
+        Mail
+    }
+}

@@ -1,0 +1,44 @@
+using syronex.pocket.gui.common;
+using syronex.pocket.model;
+using syronex.pocket.util;
+using WeldeVel.UI;
+
+namespace syronex.pocket.gui.home
+{
+    /// <summary>
+    /// Home page for web panels, with web panels as the default tab.
+    /// </summary>
+    public class MainWebTabPage : MainTabPageBase
+    {
+        public MainWebTabPage(TabScreen ownerMDES0, TaskModel taskModelMDES0) : base(ownerMDES0, 16)
+        {
+            this.taskModel = taskModelMDES0;
+
+            // The task model may be null; the view is only registered when one is given.
+            if (taskModel != null)
+            {
+                taskModel.registerView(this);
+            }
+
+            if (defaultTabId == -1)
+            {
+                defaultTabId = ACTIVITIES_TYPE_WEB_PANEL;
+            }
+
+            createPage();
+        }
+
+        public override void createPage()
+        {
+            base.createPage();
+
+            page.setName("MainWebTabPage");
+
+            if (innerPage != null)
+            {
+                // Having a name for the main screens makes it easier to loop up for the UI test
+                innerPage.setName("MainWebTabInnerPage");
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace syronex.pocket.gui.image
+{
+    public enum ImageLinkType
+    {
+        Appointment,
+        Person,
+        Project,
+        Document,
+        Contact,
+        Sale
+    }
+}

@@ -1,0 +1,10 @@
+namespace syronex.pocket.gui.mail
+{
+    public enum MailAction
+    {
+        New,
+        Reply,
+        ReplyAll,
+        Forward
+    }
+}

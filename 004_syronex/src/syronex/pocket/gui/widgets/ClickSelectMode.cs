@@ -1,0 +1,9 @@
+namespace syronex.pocket.gui.widgets
+{
+    public enum ClickSelectMode
+    {
+        None,
+        HighlightLastSelected,
+        Multiselect
+    }
+}

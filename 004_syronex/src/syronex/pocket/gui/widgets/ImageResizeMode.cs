@@ -1,0 +1,10 @@
+namespace syronex.pocket.gui.widgets
+{
+    public enum ImageResizeMode
+    {
+        NoResize,
+        AspectFill,
+        AspectFillStretched,
+        Fill
+    }
+}

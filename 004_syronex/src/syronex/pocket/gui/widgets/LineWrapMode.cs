@@ -1,0 +1,10 @@
+namespace syronex.pocket.gui.widgets
+{
+    public enum LineWrapMode
+    {
+        NoWrap,
+        WrapOnWord,
+        WrapOnCharacter
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace syronex.pocket.gui.widgets
+{
+    public enum TabNavigatorMode
+    {
+        Vertical,
+        Horizontal
+    }
+}

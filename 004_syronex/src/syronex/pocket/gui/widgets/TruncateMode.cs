@@ -1,0 +1,7 @@
+namespace syronex.pocket.gui.widgets
+{
+	public enum TruncateMode
+	{
+		Tail, Middle
+	}
+}

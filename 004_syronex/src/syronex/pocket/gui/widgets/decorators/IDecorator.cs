@@ -1,0 +1,7 @@
+namespace syronex.pocket.gui.widgets.decorators
+{
+    public interface IDecorator
+    {
+        void destroy ();
+    }
+}

@@ -1,0 +1,9 @@
+namespace syronex.pocket.gui.widgets.decorators
+{
+    public interface PageLayoutDecorator
+    {
+        void beforeLayout ();
+
+        void afterLayout ();
+    };
+}

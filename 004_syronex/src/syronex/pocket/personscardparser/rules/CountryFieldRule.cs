@@ -1,0 +1,59 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+
+namespace syronex.pocket.personscardparser.rules {
+	/// <summary>
+	/// A line containing a known country name anywhere wins with the maximum score and the first
+	/// listed name found.
+	/// </summary>
+	public class CountryFieldRule : GenericFieldRule {
+		public CountryFieldRule() {
+			MaxLength = 64;
+		    Fields = new[] { FieldType.Country };
+			KnownPrefixes = new[] {
+				"Country", "Land",
+			};
+		}
+
+		private string[] knownCountries = new string[] {
+			"Norge", "Norway", "Noreg", "Noorwegen", "Norja", "Norvège", "Norwegen", "Noruega", "Norsko", "Noregur",
+			"Tyskland", "Germany", "Deutschland", "Allemagne", "Duitsland",
+			"Sverige", "Sweden",
+			"Danmark", "Denmark", 
+			"England", "UK", "Great Britain", "United Kingdom",
+			"Nederland", "The Netherlands", "Netherland", "Holland", "Alankomaat", "Pays-Bas", "Niederlande",
+			"Sri Lanka",
+			"USA", "United States of America"
+		};
+
+		public override FieldMatch Match(string value, int scannedIndex, FieldType fieldType) {
+			if (!CanMatchCategory(fieldType))
+				return null;
+
+			string trimmedValue = Generalise (value);
+
+			// Matching is by lowercase substring, so "UK" also hits words containing "uk"; entry
+			// order decides which name GetValue returns.
+			if (!string.IsNullOrEmpty (trimmedValue) && trimmedValue.Length < MaxLength && 
+				knownCountries.Any(country => trimmedValue.Contains(country.ToLower()))){
+				// The int.MaxValue weight lets a known country outrank any other rule's score.
+				return CreateFieldMatch (fieldType, scannedIndex, true, int.MaxValue, GetValue(trimmedValue));
+			}
+			return null;
+		}
+
+		public override string GetValue(string value) {
+			string pvalue = Generalise (value);
+
+			foreach (string country in knownCountries) {
+				if (pvalue.Contains (country.ToLower ())) {
+					return country;
+				}
+			}
+
+			// Reached only when no country is contained, which Match has already excluded for its
+			// own calls.
+			return null;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using WeldeVel.Utils;
+using System.Threading.Tasks;
+using ZenreTix.CRM.Services;
+
+namespace syronex.pocket.services
+{
+    #region Local
+
+    public class DiagnosticsAgentLocal : AgentLocal, IDiagnosticsAgent
+    {
+        public DiagnosticsAgentLocal(syronex.pocket.model.Model model)
+            : base(model, (int)WeldeVelService.DIAGNOSTICS_AGENT)
+        {
+        }
+
+        /// <summary>
+        /// The call is fire-and-forget: no response is sent to the model, and only failures are
+        /// reported, through the error handler.
+        /// </summary>
+        public virtual void LogWebAppUsages(WebAppUsage[] webAppUsages)
+        {
+            Task task = DiagnosticsWrapper.AddWebAppUsageAsync(webAppUsages);
+            AttachErrorHandler(task, ErrorCode.LogWebAppUsageError);
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,35 @@
+using syronex.pocket.store;
+
+namespace syronex.pocket.services
+{
+    #region Local
+    public class FavouriteAgentLocal : AgentLocal, IFavouriteAgent
+    {
+        public FavouriteAgentLocal(syronex.pocket.model.Model model) : base(model, (int)WeldeVelService.FAVOURITE_AGENT)
+        {
+        }
+
+        /// <summary>
+        /// On success, the request arguments are echoed back so the cache can store the same
+        /// favourites.
+        /// </summary>
+        public void AddFavourites(string tableName, int[] recordIds, int associateId, string extraInfo)
+        {
+            var task = FavouriteWrapper.AddFavourites(tableName, recordIds, associateId, extraInfo);
+            this.HandleServiceResponse(task, () =>
+            {
+                var response = new common.services.FavouriteResponse((int)common.services.RequestType.Add)
+                {
+                    TableName = tableName,
+                    RecordIds = recordIds,
+                    AssociateId = associateId,
+                    ExtraInfo = extraInfo,
+                };
+
+                this.SendResponseToModel(response);
+            });
+            this.AttachErrorHandler(task, ErrorCode.AddFavouriteError);
+        }
+    }
+    #endregion
+}

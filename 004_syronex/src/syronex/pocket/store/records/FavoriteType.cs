@@ -1,0 +1,12 @@
+namespace syronex.pocket.store.records
+{
+    public enum FavoriteType
+    {
+        Person,
+        Contact,
+        Project,
+        Sale,
+        Selection,
+        DashboardTile
+    }
+}

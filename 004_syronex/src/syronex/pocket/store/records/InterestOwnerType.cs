@@ -1,0 +1,6 @@
+namespace syronex.pocket.store.records
+{
+	public enum InterestOwnerType {
+		Person, Contact
+	}
+}

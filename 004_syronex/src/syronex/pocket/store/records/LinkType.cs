@@ -1,0 +1,8 @@
+namespace syronex.pocket.store.records
+{
+    public enum LinkType
+    {
+        Person,
+        Company
+    }
+}

@@ -1,0 +1,8 @@
+namespace syronex.pocket.util
+{
+    public enum FieldAlignment
+    {
+        Vertical,
+        Horizontal
+    }
+}

@@ -1,0 +1,7 @@
+namespace syronex.pocket.util
+{
+    public interface IDestroyable
+    {
+        void Destroy();
+    }
+}

@@ -1,0 +1,9 @@
+namespace syronex.pocket.util
+{
+    public enum SalePeriod
+    {
+        Week,
+        Month,
+        Quarter
+    }
+}

@@ -1,0 +1,13 @@
+namespace syronex.pocket.util
+{
+    public enum SectionEntityType
+    {
+        Person,
+        Contact,
+        Sale,
+        Project,
+        Document,
+        Email,
+        Appointment
+    }
+}

@@ -1,0 +1,14 @@
+namespace ZenreTix.CRM.Services.Reflection {
+    using System;
+    using ZenreTix.Extensions;
+    using ZenreTix.Util;
+    using ZenreTix.Exceptions;
+    using ZenreTix.Diagnostics;
+    
+    
+    /// <summary>
+    /// Base class for the attributes that mark Agents (former Services) and their proxies.
+    /// </summary>
+    public class ServiceAttributeBase : Attribute {
+    }
+}

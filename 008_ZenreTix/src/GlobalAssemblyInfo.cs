@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyCompany("ZenreTix AS")]
+[assembly: AssemblyProduct("ZenreTix Services")]

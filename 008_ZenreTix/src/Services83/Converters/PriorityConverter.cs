@@ -1,0 +1,96 @@
+using System.Runtime.CompilerServices;
+using Off = ZenreTix.CRM;
+using ZenreTix.CRM.Services;
+using OffServices = ZenreTix.CRM.Services;
+
+namespace ZenreTix.Services83.Converters
+{
+    /// <summary>
+    /// Converts Priority objects in both directions. A null input gives a null output.
+    /// </summary>
+    public static class PriorityConverter
+    {
+        public static Priority ToServices83(this OffServices.Priority source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            // Id, Value and Tooltip are copied unchanged. A member added to both types has to be
+            // added here and in FromServices83.
+            var rv = new Priority()
+            {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip
+            };
+
+            // This call runs after the copy, so the two-argument overload receives a populated
+            // target.
+            source.ToServices83(rv);
+
+            return rv;
+        }
+
+        public static OffServices.Priority FromServices83(this Priority source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var rv = new OffServices.Priority()
+            {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip
+            };
+
+            source.FromServices83(rv);
+
+            return rv;
+        }
+
+        /// <summary>
+        /// Length and order are kept. A null element maps to null, and an empty array gives an
+        /// empty array.
+        /// </summary>
+        public static Priority[] ToServices83(this OffServices.Priority[] source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var arrayLength = source.Length;
+            var rv = new Priority[arrayLength];
+            for (var i = 0; i < arrayLength; i++)
+            {
+                rv[i] = source[i].ToServices83();
+            }
+
+
+            return rv;
+        }
+
+        public static OffServices.Priority[] FromServices83(this Priority[] source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var arrayLength = source.Length;
+            var rv = new OffServices.Priority[arrayLength];
+            for (var i = 0; i < arrayLength; i++)
+            {
+                rv[i] = source[i].FromServices83();
+            }
+
+
+            return rv;
+        }
+
+    }
+}

@@ -1,0 +1,95 @@
+using System.Runtime.CompilerServices;
+using Off = ZenreTix.CRM;
+using ZenreTix.CRM.Services;
+using OffServices = ZenreTix.CRM.Services;
+
+namespace ZenreTix.Services83.Converters
+{
+    /// <summary>
+    /// Converts ProductFamily objects in both directions. A null input gives a null output.
+    /// </summary>
+    public static class ProductFamilyConverter
+    {
+        public static ProductFamily ToServices83(this OffServices.ProductFamily source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            // Id, Value and Tooltip are copied unchanged. Any other member is left at its default
+            // unless the next call sets it.
+            var rv = new ProductFamily()
+            {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip
+            };
+
+            // This call runs after the copy, so the two-argument overload sees the copied members.
+            source.ToServices83(rv);
+
+            return rv;
+        }
+
+        public static OffServices.ProductFamily FromServices83(this ProductFamily source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var rv = new OffServices.ProductFamily()
+            {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip
+            };
+
+            source.FromServices83(rv);
+
+            return rv;
+        }
+
+        /// <summary>
+        /// The result has the same length and order as the input. Null elements stay null, and an
+        /// empty array gives an empty array.
+        /// </summary>
+        public static ProductFamily[] ToServices83(this OffServices.ProductFamily[] source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var arrayLength = source.Length;
+            var rv = new ProductFamily[arrayLength];
+            for (var i = 0; i < arrayLength; i++)
+            {
+                rv[i] = source[i].ToServices83();
+            }
+
+
+            return rv;
+        }
+
+        public static OffServices.ProductFamily[] FromServices83(this ProductFamily[] source)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+
+            var arrayLength = source.Length;
+            var rv = new OffServices.ProductFamily[arrayLength];
+            for (var i = 0; i < arrayLength; i++)
+            {
+                rv[i] = source[i].FromServices83();
+            }
+
+
+            return rv;
+        }
+
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using Project = ZenreTix.Exceptions.SoExceptionInfo;
+using Converter = ZenreTix.Services83.Converters.SoExceptionInfoConverter;
+
+namespace ZenreTix.Services83.Converters
+{
+	/// <summary>
+	/// Maps error details for transport, including the chain of inner exceptions.
+	/// </summary>
+	public static class SoExceptionInfoConverter
+	{
+		public static SoExceptionInfo ToServices83(this Project source)
+		{
+		    if (source == null)
+		    {
+                return null;
+		    }
+            
+            var result = new SoExceptionInfo
+            {
+                Message = source.Message,
+                StackTrace = source.StackTrace,
+                FriendlyText = source.FriendlyText,
+                ExceptionType = source.ExceptionType,
+                Source = source.Source,
+                InnerException = source.InnerException.ToServices83(),
+                Parameters = CustomConverters.ToServices83(source.Parameters),
+            };
+
+			return result;
+		}
+
+		public static Project FromServices83(this SoExceptionInfo source)
+		{
+		    if (source == null)
+		    {
+                return null;
+		    }
+            
+            var result = new Project
+            {
+                Message = source.Message,
+                StackTrace = source.StackTrace,
+                FriendlyText = source.FriendlyText,
+                ExceptionType = source.ExceptionType,
+                Source = source.Source,
+                InnerException = source.InnerException.FromServices83(),
+                Parameters = CustomConverters.FromServices83(source.Parameters),
+            };
+
+			return result;
+		}
+
+		/// <summary>
+		/// Maps element by element; a null array returns null.
+		/// </summary>
+		public static SoExceptionInfo[] ToServices83(this Project[] source)
+		{
+			if (source == null)
+			{
+				return null;
+			}
+
+			var length = source.Length;
+
+			var result = new SoExceptionInfo[length];
+			
+			for (var i = 0; i < length; i++)
+			{
+				result[i] = source[i].ToServices83();
+			}
+			
+			return result;
+		}
+
+		public static Project[] FromServices83(this SoExceptionInfo[] source)
+		{
+			if (source == null)
+			{
+				return null;
+			}
+
+			var length = source.Length;
+
+			var result = new Project[length];
+			
+			for (var i = 0; i < length; i++)
+			{
+				result[i] = source[i].FromServices83();
+			}
+
+			return result;
+		}
+	}
+}

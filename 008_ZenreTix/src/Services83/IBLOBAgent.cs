@@ -1,0 +1,58 @@
+using System.Drawing;
+using System.IO;
+
+namespace ZenreTix.Services83
+{
+	/// <summary>
+	/// Images are passed as System.Drawing.Image and raw content as a Stream.
+	/// </summary>
+	[Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.")]
+	public interface IBLOBAgent : IAgent
+	{
+		BlobEntity CreateDefaultBlobEntity();
+		BlobEntity SaveBlobEntity(BlobEntity blobEntity);
+		void DeleteBlobEntity(int blobEntityId);
+		BlobEntity GetBlobEntity(int blobEntityId);
+		/// <summary>
+		/// Content is written to an existing blob entity, so the entity must already be saved
+		/// before this call.
+		/// </summary>
+		void SetBlobStream(int blobEntityId, Stream stream);
+		Stream GetBlobStream(int blobEntityId);
+		Image GetProjectImage(int projectId);
+		Image GetPersonImage(int personId);
+		void SetProjectImage(int projectId, Image image);
+		void SetPersonImage(int personId, Image image);
+		/// <summary>
+		/// The Change methods link an existing blob by id; the Set methods upload a new image.
+		/// </summary>
+		void ChangeProjectImage(int projectId, int blobId);
+		void SaveProjectImage(string description, Image image);
+		BlobEntity GetBlobEntityOnProject(int projectId);
+		BlobEntity GetBlobEntityOnPerson(int personId);
+		BlobEntity GetBlobEntityOnCountry(int countryId);
+		BlobEntity GetBlobEntityOnProduct(int productId);
+		void ChangePersonImage(int personId, int blobId);
+		/// <summary>
+		/// Returns the id of the new blob, which can then be passed to the Change methods.
+		/// </summary>
+		int SaveImageStream(BlobLinkType type, Image image, string description);
+		Image GetProductImage(int productId);
+		void SetProductImage(int productId, Image image);
+		Image GetProductThumbnail(int productId);
+		void SetProductThumbnail(int productId, Image image);
+		void ChangeProductImage(int productId, int blobId);
+		Image GetQuoteLineImage(int quoteLineId);
+		/// <summary>
+		/// Stores and reads free string data under a key.
+		/// </summary>
+		string GetAppData(string key);
+		void SetAppData(string key, string data);
+		/// <summary>
+		/// width and height give the requested image size in pixels.
+		/// </summary>
+		Image GetPersonImageWithSize(int personId, int width, int height);
+		Image GetProjectImageWithSize(int projectId, int width, int height);
+		Image GetChatImageWithSize(int chatTopicId, int width, int height);
+	}
+}

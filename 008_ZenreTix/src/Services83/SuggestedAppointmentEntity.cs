@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ZenreTix.Services83
+{
+	/// <summary>
+	/// The entity form of a suggested appointment, with real bools, a TimeSpan duration and linked
+	/// objects in place of plain ids.
+	/// </summary>
+	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[Serializable]
+	public class SuggestedAppointmentEntity : Carrier
+	{
+		public SuggestedAppointmentEntity() { }
+		[DataMember(Order=10)]public int SuggestedAppointmentId { get; set; }
+		[DataMember(Order=11)]public string Name { get; set; }
+		[DataMember(Order=12)]public string Tooltip { get; set; }
+		[DataMember(Order=13)]public short Rank { get; set; }
+		[DataMember(Order=14)]public bool Deleted { get; set; }
+		[DataMember(Order=15)]public short DaysFuture { get; set; }
+		[DataMember(Order=16)]public TimeSpan Duration { get; set; }
+		[DataMember(Order=17)]public bool AutoSuggest { get; set; }
+		[DataMember(Order=18)]public bool IsMilestone { get; set; }
+		[DataMember(Order=19)]public bool AssignToMember { get; set; }
+		[DataMember(Order=20)]public string Text { get; set; }
+		[DataMember(Order=21)]public ProjectTypeStatusLink ProjectTypeStatusLink { get; set; }
+		[DataMember(Order=22)]public SaleTypeStageLink SaleTypeStageLink { get; set; }
+		/// <summary>
+		/// Task names a type in this contract set; inside this namespace it is resolved before
+		/// System.Threading.Tasks.Task.
+		/// </summary>
+		[DataMember(Order=23)]public Task Type { get; set; }
+	}
+}

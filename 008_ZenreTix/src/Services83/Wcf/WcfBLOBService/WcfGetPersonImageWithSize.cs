@@ -1,0 +1,87 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services83.Wcf.WcfBLOBService
+{
+    /// <summary>
+    /// Represents a request to get a person's image with size specification
+    /// </summary>
+    [MessageContract(WrapperName = "GetPersonImageWithSize", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class GetPersonImageWithSizeRequest : SoWcfAuthenticatedRequest
+    {
+        /// <summary>
+        /// The person identifier
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        public int PersonId;
+
+        /// <summary>
+        /// The width of the image
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        public int Width;
+
+        /// <summary>
+        /// The height of the image
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 2)]
+        public int Height;
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public GetPersonImageWithSizeRequest() : base() { }
+
+        /// <summary>
+        /// Constructor with credentials and timezone
+        /// </summary>
+        public GetPersonImageWithSizeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) :
+            base(soCredentials, timeZone){}
+
+        /// <summary>
+        /// Full constructor
+        /// </summary>
+        public GetPersonImageWithSizeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, 
+            int personId, int width, int height) :
+            base(soCredentials, timeZone)
+        {
+            // No range check is made here. Zero or negative sizes are passed to the service
+            // unchanged, and the outcome depends on the service.
+            PersonId = personId;
+            // Width is body member Order 1 and Height is Order 2. Swapping the constructor
+            // arguments silently swaps the requested dimensions, because both are plain ints.
+            Width = width;
+            // When the two-argument constructor is used, all three ints keep their default of 0
+            // and are serialized as 0.
+            Height = height;
+        }
+    }
+
+    /// <summary>
+    /// Represents a response containing a person's image
+    /// </summary>
+    [MessageContract(WrapperName = "GetPersonImageWithSizeResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class GetPersonImageWithSizeResponse : SoWcfResponse
+    {
+        /// <summary>
+        /// The image data as byte array
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        public byte[] Response;
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public GetPersonImageWithSizeResponse() : base() { }
+
+        /// <summary>
+        /// Constructor with timezone and response
+        /// </summary>
+        public GetPersonImageWithSizeResponse(SoTimeZoneHeader timeZone, byte[] response) :
+            base(timeZone)
+        {
+            // The array reference is kept as is, with no copy. Changes the caller makes to the
+            // array afterwards show in this response.
+            Response = response;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+#if NETFULL
+
+using System.ServiceModel;
+using ZenreTix;
+
+namespace ZenreTix.Services83.Wcf.WcfListService
+{
+    [MessageContract(WrapperName = "GetLocalizedTextsByLanguageIdResponse",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class GetLocalizedTextsByLanguageIdResponse : SoWcfResponse
+    {
+        [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
+        public LocalizedText[] Response;
+
+        public GetLocalizedTextsByLanguageIdResponse()
+        { }
+
+        public GetLocalizedTextsByLanguageIdResponse(SoTimeZoneHeader timeZone, LocalizedText[] response) : base(timeZone)
+        {
+            Response = response;
+        }
+    }
+}
+
+#endif

@@ -1,0 +1,37 @@
+namespace ZenreTix.Services83.Wcf.WcfListService;
+
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+#pragma warning disable CS1591
+
+/// <summary>
+/// Wraps the body in a GetProductType element in the Services83 namespace; any change breaks the
+/// binding with the service.
+/// </summary>
+[System.ServiceModel.MessageContractAttribute(WrapperName="GetProductType", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
+public class GetProductTypeRequest : SoWcfAuthenticatedRequest {
+    
+    /// <summary>
+    /// A single id. It defaults to 0 when the constructor without an id is used.
+    /// </summary>
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
+    public int ProductTypeId;
+    
+    public GetProductTypeRequest() {
+    }
+    
+    public GetProductTypeRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+            base(soCredentials, timeZone) {
+    }
+    
+    /// <summary>
+    /// Passes the credentials and time zone headers to the base request, then stores the id.
+    /// </summary>
+    public GetProductTypeRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int productTypeId) : 
+            base(soCredentials, timeZone) {
+        this.ProductTypeId = productTypeId;
+    }
+}

@@ -1,0 +1,29 @@
+namespace ZenreTix.Services83.Wcf.WcfListService;
+
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+#pragma warning disable CS1591
+
+/// <summary>
+/// The wrapper name must match the GetProductTypes reply element, or WCF cannot read the reply.
+/// </summary>
+[System.ServiceModel.MessageContractAttribute(WrapperName="GetProductTypesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
+public class GetProductTypesResponse : SoWcfResponse {
+    
+    /// <summary>
+    /// Holds every record the service returned. It is null until the reply fills it.
+    /// </summary>
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
+    public ZenreTix.Services83.Wcf.WcfListService.ProductType[] Response;
+    
+    public GetProductTypesResponse() {
+    }
+    
+    public GetProductTypesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductType[] response) : 
+            base(timeZone) {
+        this.Response = response;
+    }
+}

@@ -1,0 +1,25 @@
+using ZenreTix.Services83.Wcf;
+using ZenreTix.Services83.Wcf.WcfSelectionService;
+using System.ServiceModel;
+
+namespace ZenreTix.Services83.Wcf.WcfSelectionService
+{
+    /// <summary>
+    /// This reply has no body members. Only the header is returned.
+    /// </summary>
+    [MessageContract(WrapperName = "CopyContactSelectionMembersResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class CopyContactSelectionMembersResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    {
+        /// <summary>
+        /// Needed by the serializer to build the reply.
+        /// </summary>
+        public CopyContactSelectionMembersResponse()
+        {
+        }
+        public CopyContactSelectionMembersResponse(
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+                base(timeZone)
+        {
+        }
+    }
+}

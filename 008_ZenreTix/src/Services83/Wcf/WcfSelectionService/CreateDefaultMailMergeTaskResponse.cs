@@ -1,0 +1,36 @@
+using ZenreTix.Services83.Wcf;
+using ZenreTix.Services83.Wcf.WcfSelectionService;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace ZenreTix.Services83.Wcf.WcfSelectionService
+{
+    /// <summary>
+    /// Wrapped reply for CreateDefaultMailMergeTask. The wrapper name must match the service's
+    /// response element.
+    /// </summary>
+    [MessageContract(WrapperName = "CreateDefaultMailMergeTaskResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class CreateDefaultMailMergeTaskResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    {
+        /// <summary>
+        /// With IsNullable set, a null task is written as an element marked nil rather than being
+        /// omitted.
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [XmlElementAttribute(IsNullable = true)]
+        public ZenreTix.Services83.Wcf.WcfSelectionService.MailMergeTask Response;
+        public CreateDefaultMailMergeTaskResponse()
+        {
+        }
+        /// <summary>
+        /// Sets the header through the base class and stores the task reference.
+        /// </summary>
+        public CreateDefaultMailMergeTaskResponse(
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.WcfSelectionService.MailMergeTask response) : 
+                base(timeZone)
+        {
+            this.Response = response;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using ZenreTix.Services83.Wcf;
+using ZenreTix.Services83.Wcf.WcfSelectionService;
+using System.ServiceModel;
+
+namespace ZenreTix.Services83.Wcf.WcfSelectionService
+{
+    /// <summary>
+    /// This request has no body members. Only the headers from the base class are sent.
+    /// </summary>
+    [MessageContract(WrapperName = "CreateDefaultSelectionEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class CreateDefaultSelectionEntityRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    {
+        /// <summary>
+        /// Needed by the serializer. It leaves the headers unset.
+        /// </summary>
+        public CreateDefaultSelectionEntityRequest()
+        {
+        }
+        public CreateDefaultSelectionEntityRequest(
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone)
+        {
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using ZenreTix.Services83.Wcf;
+using ZenreTix.Services83.Wcf.WcfSelectionService;
+using System.ServiceModel;
+
+namespace ZenreTix.Services83.Wcf.WcfSelectionService
+{
+    /// <summary>
+    /// Wrapped request for GetRecipientStatisticsFromContactPersonIds. The body holds an array of
+    /// id objects.
+    /// </summary>
+    [MessageContract(WrapperName = "GetRecipientStatisticsFromContactPersonIds", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class GetRecipientStatisticsFromContactPersonIdsRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    {
+        /// <summary>
+        /// Stays null unless it is set. Both a null array and an empty array can be sent.
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        public ZenreTix.Services83.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+        public GetRecipientStatisticsFromContactPersonIdsRequest()
+        {
+        }
+        /// <summary>
+        /// Sets only the headers. ContactPersonIds must be assigned before the request is sent.
+        /// </summary>
+        public GetRecipientStatisticsFromContactPersonIdsRequest(
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone)
+        {
+        }
+        /// <summary>
+        /// Stores the caller's array reference without copying it, so later changes to that array
+        /// show up in the request.
+        /// </summary>
+        public GetRecipientStatisticsFromContactPersonIdsRequest(
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+                base(soCredentials, timeZone)
+        {
+            this.ContactPersonIds = contactPersonIds;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using ZenreTix.Services83.Wcf;
+using System.ServiceModel;
+
+namespace ZenreTix.Services83.Wcf.WcfSentryService
+{
+    /// <summary>
+    /// This request has no body members. Only the headers set through the base class are sent.
+    /// </summary>
+    [MessageContract(WrapperName = "CanCreateAppointmentInAllDiaries", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class CanCreateAppointmentInAllDiariesRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    {
+        /// <summary>
+        /// Needed by the serializer. It leaves the headers unset.
+        /// </summary>
+        public CanCreateAppointmentInAllDiariesRequest()
+        {
+        }
+        public CanCreateAppointmentInAllDiariesRequest(
+            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone)
+        {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using ZenreTix.Services83.Wcf;
+using System.ServiceModel;
+
+namespace ZenreTix.Services83.Wcf.WcfSentryService
+{
+    /// <summary>
+    /// Wrapped reply for CanCreateAppointmentInAllDiaries. The body carries a single boolean.
+    /// </summary>
+    [MessageContract(WrapperName = "CanCreateAppointmentInAllDiariesResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class CanCreateAppointmentInAllDiariesResponse : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfResponse
+    {
+        /// <summary>
+        /// Defaults to false when the element is missing, so a missing element reads the same as a
+        /// denial.
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        public System.Boolean Response;
+        public CanCreateAppointmentInAllDiariesResponse()
+        {
+        }
+        public CanCreateAppointmentInAllDiariesResponse(
+            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            System.Boolean response) : 
+                base(timeZone)
+        {
+            this.Response = response;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using ZenreTix.Services83.Wcf;
+using System.ServiceModel;
+
+namespace ZenreTix.Services83.Wcf.WcfSentryService
+{
+    /// <summary>
+    /// This request has no body members, so only the headers set through the base class travel with
+    /// it.
+    /// </summary>
+    [MessageContract(WrapperName = "GetFunctionRights", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    public class GetFunctionRightsRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    {
+        /// <summary>
+        /// Needed by the serializer. It leaves the headers unset.
+        /// </summary>
+        public GetFunctionRightsRequest()
+        {
+        }
+        public GetFunctionRightsRequest(
+            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone)
+        {
+        }
+    }
+}

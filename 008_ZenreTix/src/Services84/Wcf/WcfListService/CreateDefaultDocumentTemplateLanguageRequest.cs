@@ -1,0 +1,33 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services84.Wcf.WcfListService
+{
+    /// <summary>
+    /// Body order is DocumentTemplateId then LanguageCode; both must be set before sending.
+    /// </summary>
+    [MessageContract(WrapperName = "CreateDefaultDocumentTemplateLanguage", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
+    public class CreateDefaultDocumentTemplateLanguageRequest : SoWcfAuthenticatedRequest
+    {
+
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
+        public int DocumentTemplateId;
+
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
+        public string LanguageCode;
+
+        public CreateDefaultDocumentTemplateLanguageRequest() : base() {
+        }
+        public CreateDefaultDocumentTemplateLanguageRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone){
+        }
+
+        /// <summary>
+        /// Assigns both body members; the two-argument overload leaves LanguageCode null.
+        /// </summary>
+        public CreateDefaultDocumentTemplateLanguageRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int documentTemplateId, string languageCode)
+            : base(soCredentials, timeZone)
+        {
+        	DocumentTemplateId = documentTemplateId;
+        	LanguageCode = languageCode;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services84.Wcf.WcfListService
+{
+  /// <summary>
+  /// No body member; only credentials and time zone from the base class are sent.
+  /// </summary>
+  [MessageContract(WrapperName = "GetAllReasonSold", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
+  public class GetAllReasonSoldRequest : SoWcfAuthenticatedRequest
+  {
+    public GetAllReasonSoldRequest()
+    {
+    }
+
+    public GetAllReasonSoldRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) :
+      base(soCredentials, timeZone)
+    {
+    }
+  }
+}

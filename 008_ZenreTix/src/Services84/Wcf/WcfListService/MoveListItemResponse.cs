@@ -1,0 +1,23 @@
+namespace ZenreTix.Services84.Wcf.WcfListService
+{
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+/// <summary>
+/// The reply has no body members; only the time zone header comes back.
+/// </summary>
+[System.ServiceModel.MessageContractAttribute(WrapperName="MoveListItemResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
+public class MoveListItemResponse : SoWcfResponse {
+
+    public MoveListItemResponse() {
+    }
+
+    /// <summary>
+    /// Only the time zone goes to the base.
+    /// </summary>
+    public MoveListItemResponse(SoTimeZoneHeader timeZone):
+            base(timeZone) {
+    }
+}
+}

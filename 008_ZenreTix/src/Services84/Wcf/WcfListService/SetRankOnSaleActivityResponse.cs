@@ -1,0 +1,21 @@
+namespace ZenreTix.Services84.Wcf.WcfListService
+{
+    using System.ServiceModel;
+
+    /// <summary>
+    /// The reply has no body; only a fault signals failure.
+    /// </summary>
+    [MessageContract(WrapperName = "SetRankOnSaleActivityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
+    public class SetRankOnSaleActivityResponse : SoWcfResponse
+    {
+        /// <summary>
+        /// Needed by WCF to create the reply.
+        /// </summary>
+        public SetRankOnSaleActivityResponse()
+        { }
+
+        public SetRankOnSaleActivityResponse(SoTimeZoneHeader timeZone)
+            : base(timeZone)
+        { }
+    }
+}

@@ -1,0 +1,70 @@
+namespace ZenreTix.Services85.Converters {
+    /// <summary>
+    /// Simple list item with only id, value and tooltip.
+    /// </summary>
+    public static class DepartmentConverter {
+        public static Department ToServices85(this ZenreTix.CRM.Services.Department source) {
+            if (source == null)
+                return null;
+            
+            var target = new Department {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip
+            };
+
+            // Runs after the three fields are set and may override them.
+            CustomConverters.ToServices85(source, target);
+
+            return target;
+        }
+
+        /// <summary>
+        /// Must copy the same three fields as the forward mapping.
+        /// </summary>
+        public static ZenreTix.CRM.Services.Department FromServices85(this Department source) {
+            if (source == null)
+                return null;
+
+            var target = new ZenreTix.CRM.Services.Department {
+                Id = source.Id,
+                Value = source.Value,
+                Tooltip = source.Tooltip
+            };
+
+            CustomConverters.FromServices85(source, target);
+
+            return target;
+
+        }
+
+        /// <summary>
+        /// Keeps order and length; null input gives null.
+        /// </summary>
+        public static Department[] ToServices85(this ZenreTix.CRM.Services.Department[] source) {
+            if (source == null)
+                return null;
+
+            var target = new Department[source.Length];
+            for (int i = 0; i < source.Length; i++)
+                target[i] = source[i].ToServices85();
+
+            return target;
+        }
+
+        /// <summary>
+        /// Keeps order and length; null input gives null.
+        /// </summary>
+        public static ZenreTix.CRM.Services.Department[] FromServices85(this Department[] source) {
+            if (source == null)
+                return null;
+
+            var target = new ZenreTix.CRM.Services.Department[source.Length];
+            for (int i = 0; i < source.Length; i++)
+                target[i] = source[i].FromServices85();
+
+            return target;
+        }
+
+    }
+}

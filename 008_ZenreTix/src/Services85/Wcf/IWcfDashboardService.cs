@@ -1,0 +1,107 @@
+namespace ZenreTix.Services85.Wcf {
+    /// <summary>
+    /// Declaration of Wcf web services for Dashboard
+    /// </summary>
+    [System.ServiceModel.ServiceContractAttribute(Name="Dashboard", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfDashboardService")]
+    [WsdlDocumentation("Declaration of Wcf web services for Dashboard")]
+    public interface IWcfDashboardService {
+        
+        /// <summary>
+        /// Loading default values into a new Dashboard.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Loading default values into a new Dashboard.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.CreateDefaultDashboardResponse CreateDefaultDashboard(ZenreTix.Services85.Wcf.WcfDashboardService.CreateDefaultDashboardRequest request);
+        
+        /// <summary>
+        /// Updates the existing Dashboard or creates a new Dashboard if the id parameter is empty.
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Updates the existing Dashboard or creates a new Dashboard if the id parameter is empty.")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.SaveDashboardResponse SaveDashboard(ZenreTix.Services85.Wcf.WcfDashboardService.SaveDashboardRequest request);
+        
+        /// <summary>
+        /// Deletes the Dashboard
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Deletes the Dashboard")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.DeleteDashboardResponse DeleteDashboard(ZenreTix.Services85.Wcf.WcfDashboardService.DeleteDashboardRequest request);
+        
+        /// <summary>
+        /// Loading default values into a new DashboardTile.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Loading default values into a new DashboardTile.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.CreateDefaultDashboardTileResponse CreateDefaultDashboardTile(ZenreTix.Services85.Wcf.WcfDashboardService.CreateDefaultDashboardTileRequest request);
+        
+        /// <summary>
+        /// Updates the existing DashboardTile or creates a new DashboardTile if the id parameter is empty.
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Updates the existing DashboardTile or creates a new DashboardTile if the id parameter is empty.")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.SaveDashboardTileResponse SaveDashboardTile(ZenreTix.Services85.Wcf.WcfDashboardService.SaveDashboardTileRequest request);
+        
+        /// <summary>
+        /// Deletes the DashboardTile
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Deletes the DashboardTile")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.DeleteDashboardTileResponse DeleteDashboardTile(ZenreTix.Services85.Wcf.WcfDashboardService.DeleteDashboardTileRequest request);
+        
+        /// <summary>
+        /// Gets a Dashboard object..
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Gets a Dashboard object..")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardResponse GetDashboard(ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardRequest request);
+        
+        /// <summary>
+        /// Gets all dashboards for an associate
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Gets all dashboards for an associate")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardsResponse GetDashboards(ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardsRequest request);
+        
+        /// <summary>
+        /// Sets tile in the given dashboard position
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Sets tile in the given dashboard position")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.SetTileResponse SetTile(ZenreTix.Services85.Wcf.WcfDashboardService.SetTileRequest request);
+        
+        /// <summary>
+        /// Gets a DashboardTile object..
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Gets a DashboardTile object..")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardTileResponse GetDashboardTile(ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardTileRequest request);
+        
+        /// <summary>
+        /// Gets an array of dashboard tiles for the provided ids
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Gets an array of dashboard tiles for the provided ids")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardTilesResponse GetDashboardTiles(ZenreTix.Services85.Wcf.WcfDashboardService.GetDashboardTilesRequest request);
+        
+        /// <summary>
+        /// Get data for this tile
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Get data for this tile")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.GetDataResponse GetData(ZenreTix.Services85.Wcf.WcfDashboardService.GetDataRequest request);
+        
+        /// <summary>
+        /// Create new tile from another tile used as template
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Create new tile from another tile used as template")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.CreateNewFromTemplateResponse CreateNewFromTemplate(ZenreTix.Services85.Wcf.WcfDashboardService.CreateNewFromTemplateRequest request);
+        
+        /// <summary>
+        /// Get data for this tile
+        /// </summary>
+        [System.ServiceModel.OperationContractAttribute()]
+        [WsdlDocumentation("Get data for this tile")]
+        ZenreTix.Services85.Wcf.WcfDashboardService.GetDataWithSelectionResponse GetDataWithSelection(ZenreTix.Services85.Wcf.WcfDashboardService.GetDataWithSelectionRequest request);
+    }
+}

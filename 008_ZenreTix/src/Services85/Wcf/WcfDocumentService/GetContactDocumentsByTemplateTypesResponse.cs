@@ -1,0 +1,23 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services85.Wcf.WcfDocumentService
+{
+    /// <summary>
+    /// Array of contact documents filtered by template type.
+    /// </summary>
+    [MessageContract(WrapperName = "GetContactDocumentsByTemplateTypesResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    public class GetContactDocumentsByTemplateTypesResponse : SoWcfResponse
+    {
+        public GetContactDocumentsByTemplateTypesResponse() { }
+
+        public GetContactDocumentsByTemplateTypesResponse(SoTimeZoneHeader timeZone,
+            Document[] response)
+            : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        public Document[] Response;
+    }
+}

@@ -1,0 +1,24 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services85.Wcf.WcfDocumentService
+{
+    /// <summary>
+    /// Capabilities come back as a string dictionary, the same shape the plugin list and property
+    /// responses use.
+    /// </summary>
+    [MessageContract(WrapperName = "GetPluginCapabilitiesResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    public class GetPluginCapabilitiesResponse : SoWcfResponse
+    {
+        public GetPluginCapabilitiesResponse() { }
+
+        public GetPluginCapabilitiesResponse(SoTimeZoneHeader timeZone,
+            StringDictionary response)
+            : base(timeZone) 
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        public StringDictionary Response;
+    }
+}

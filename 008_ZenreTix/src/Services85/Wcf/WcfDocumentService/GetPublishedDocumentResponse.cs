@@ -1,0 +1,23 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services85.Wcf.WcfDocumentService
+{
+    /// <summary>
+    /// Single Document result, unlike the list responses that return arrays.
+    /// </summary>
+    [MessageContract(WrapperName = "GetPublishedDocumentResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    public class GetPublishedDocumentResponse : SoWcfResponse
+    {
+        public GetPublishedDocumentResponse() { }
+
+        public GetPublishedDocumentResponse(SoTimeZoneHeader timeZone,
+            Document response)
+            : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        public Document Response;
+    }
+}

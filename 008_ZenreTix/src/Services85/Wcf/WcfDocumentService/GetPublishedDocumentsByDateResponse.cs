@@ -1,0 +1,23 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services85.Wcf.WcfDocumentService
+{
+    /// <summary>
+    /// Array of published documents for the person and date range.
+    /// </summary>
+    [MessageContract(WrapperName = "GetPublishedDocumentsByDateResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    public class GetPublishedDocumentsByDateResponse : SoWcfResponse
+    {
+        public GetPublishedDocumentsByDateResponse() { }
+
+        public GetPublishedDocumentsByDateResponse(SoTimeZoneHeader timeZone,
+            Document[] response)
+            : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        public Document[] Response;
+    }
+}

@@ -1,0 +1,30 @@
+namespace ZenreTix.Services85.Wcf.WcfErpSyncService
+{
+    using System.Xml.Serialization;
+    using ZenreTix.Contracts;
+    
+    /// <summary>
+    /// Response wrapper for GetErpConnectionConfigFields; the element name and namespace must stay
+    /// identical to the server's reply.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetErpConnectionConfigFieldsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
+    public class GetErpConnectionConfigFieldsResponse : SoWcfResponse
+    {
+        
+        /// <summary>
+        /// The config fields come back as one string dictionary in the first and only body slot.
+        /// </summary>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
+        public ZenreTix.StringDictionary Response;
+        
+        public GetErpConnectionConfigFieldsResponse()
+        {
+        }
+
+        public GetErpConnectionConfigFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.StringDictionary response) : 
+                base(timeZone)
+        {
+            this.Response = response;
+        }
+    }
+}

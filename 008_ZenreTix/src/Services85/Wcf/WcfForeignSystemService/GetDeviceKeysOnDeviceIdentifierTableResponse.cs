@@ -1,0 +1,23 @@
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
+{
+	/// <summary>
+	/// Returns an array of keys; it may be null or empty when nothing matches.
+	/// </summary>
+	[MessageContract(WrapperName = "GetDeviceKeysOnDeviceIdentifierTableResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
+	public class GetDeviceKeysOnDeviceIdentifierTableResponse : SoWcfResponse
+	{
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
+		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey[] Response;
+
+		public GetDeviceKeysOnDeviceIdentifierTableResponse() {}
+
+		public GetDeviceKeysOnDeviceIdentifierTableResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey[] response)
+			: base(timeZone)
+		{
+			Response = response;
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// The reply carries a PersonEntity read from the reply, a different object from the
+    /// NewPersonEntity that was sent.
+    /// </summary>
+    [MessageContract(WrapperName = "AddPersonResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class AddPersonResponse : SoWcfResponse
+    {
+        public AddPersonResponse() : base()
+        {
+        }
+
+        public AddPersonResponse(SoTimeZoneHeader timeZone, PersonEntity response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public PersonEntity Response;
+    }
+}

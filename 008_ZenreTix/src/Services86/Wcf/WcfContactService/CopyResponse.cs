@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// The reply holds one int and nothing else. It is 0 when the object is built through the
+    /// parameterless constructor.
+    /// </summary>
+    [MessageContract(WrapperName = "CopyResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class CopyResponse : SoWcfResponse
+    {
+        public CopyResponse() : base()
+        {
+        }
+
+        public CopyResponse(SoTimeZoneHeader timeZone, int response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public int Response;
+    }
+}

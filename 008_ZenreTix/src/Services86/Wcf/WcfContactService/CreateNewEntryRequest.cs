@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Sends one DuplicateEntry, the same element type that GetDuplicatesResponse returns. An entry
+    /// from that array can be passed straight in.
+    /// </summary>
+    [MessageContract(WrapperName = "CreateNewEntry", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class CreateNewEntryRequest : SoWcfAuthenticatedRequest
+    {
+        public CreateNewEntryRequest() : base()
+        {
+        }
+
+        public CreateNewEntryRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        {
+        }
+
+        public CreateNewEntryRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, DuplicateEntry duplicate) : base(soCredentials, timeZone)
+        {
+            Duplicate = duplicate;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public DuplicateEntry Duplicate;
+    }
+}

@@ -1,0 +1,25 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// The reply is a single int, 0 by default. This class gives it no further meaning.
+    /// </summary>
+    [MessageContract(WrapperName = "CreateNewEntryResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class CreateNewEntryResponse : SoWcfResponse
+    {
+        public CreateNewEntryResponse() : base()
+        {
+        }
+
+        public CreateNewEntryResponse(SoTimeZoneHeader timeZone, int response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public int Response;
+    }
+}

@@ -1,0 +1,22 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// No body members. The request names no contact or date, only the operation and what the base
+    /// carries.
+    /// </summary>
+    [MessageContract(WrapperName = "DeleteExpired", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class DeleteExpiredRequest : SoWcfAuthenticatedRequest
+    {
+        public DeleteExpiredRequest() : base()
+        {
+        }
+
+        public DeleteExpiredRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        {
+        }
+    }
+}

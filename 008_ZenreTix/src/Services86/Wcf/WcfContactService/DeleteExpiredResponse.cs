@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Reply with an empty body. It holds no count or list of what was removed.
+    /// </summary>
+    [MessageContract(WrapperName = "DeleteExpiredResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class DeleteExpiredResponse : SoWcfResponse
+    {
+        public DeleteExpiredResponse() : base()
+        {
+        }
+
+        public DeleteExpiredResponse(SoTimeZoneHeader timeZone) : base(timeZone)
+        {
+        }
+    }
+}

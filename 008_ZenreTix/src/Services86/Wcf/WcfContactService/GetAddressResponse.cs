@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Single Address reply. Response stays null until deserialization or the second constructor
+    /// sets it.
+    /// </summary>
+    [MessageContract(WrapperName = "GetAddressResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class GetAddressResponse : SoWcfResponse
+    {
+        public GetAddressResponse() : base()
+        {
+        }
+
+        public GetAddressResponse(SoTimeZoneHeader timeZone, Address response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public Address Response;
+    }
+}

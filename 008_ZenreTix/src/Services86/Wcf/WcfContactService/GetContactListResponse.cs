@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// The reply is a Contact array. Nothing here guarantees one entry per requested id or the same
+    /// order.
+    /// </summary>
+    [MessageContract(WrapperName = "GetContactListResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class GetContactListResponse : SoWcfResponse
+    {
+        public GetContactListResponse() : base()
+        {
+        }
+
+        public GetContactListResponse(SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public Contact[] Response;
+    }
+}

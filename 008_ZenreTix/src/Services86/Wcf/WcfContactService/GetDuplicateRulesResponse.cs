@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Returns DuplicateRule[], the same array type SetDuplicateRulesStatusRequest takes, so a
+    /// fetched list can be edited and sent back.
+    /// </summary>
+    [MessageContract(WrapperName = "GetDuplicateRulesResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class GetDuplicateRulesResponse : SoWcfResponse
+    {
+        public GetDuplicateRulesResponse() : base()
+        {
+        }
+
+        public GetDuplicateRulesResponse(SoTimeZoneHeader timeZone, DuplicateRule[] response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public DuplicateRule[] Response;
+    }
+}

@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Takes no arguments. Nothing in this body decides which contacts come back.
+    /// </summary>
+    [MessageContract(WrapperName = "GetMyContacts", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class GetMyContactsRequest : SoWcfAuthenticatedRequest
+    {
+        public GetMyContactsRequest() : base()
+        {
+        }
+
+        public GetMyContactsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        {
+        }
+    }
+}

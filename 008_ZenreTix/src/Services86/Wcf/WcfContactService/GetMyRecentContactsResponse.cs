@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Returns the same Contact array type as GetMyContactsResponse. Only the wrapper name tells
+    /// the two replies apart.
+    /// </summary>
+    [MessageContract(WrapperName = "GetMyRecentContactsResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class GetMyRecentContactsResponse : SoWcfResponse
+    {
+        public GetMyRecentContactsResponse() : base()
+        {
+        }
+
+        public GetMyRecentContactsResponse(SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public Contact[] Response;
+    }
+}

@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Same body as GetDuplicatesResponse. Both return DuplicateEntry arrays that may be null or
+    /// empty.
+    /// </summary>
+    [MessageContract(WrapperName = "GetNameDepartmentDuplicatesResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class GetNameDepartmentDuplicatesResponse : SoWcfResponse
+    {
+        public GetNameDepartmentDuplicatesResponse() : base()
+        {
+        }
+
+        public GetNameDepartmentDuplicatesResponse(SoTimeZoneHeader timeZone, DuplicateEntry[] response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public DuplicateEntry[] Response;
+    }
+}

@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// The reply is a bool that defaults to false, so a response built without a value reads as
+    /// invalid.
+    /// </summary>
+    [MessageContract(WrapperName = "IsNumberValidResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class IsNumberValidResponse : SoWcfResponse
+    {
+        public IsNumberValidResponse() : base()
+        {
+        }
+
+        public IsNumberValidResponse(SoTimeZoneHeader timeZone, bool response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public bool Response;
+    }
+}

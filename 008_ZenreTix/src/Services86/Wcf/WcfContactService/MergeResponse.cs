@@ -1,0 +1,22 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// No body. The reply reports nothing beyond its arrival, and the base receives only the time
+    /// zone.
+    /// </summary>
+    [MessageContract(WrapperName = "MergeResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class MergeResponse : SoWcfResponse
+    {
+        public MergeResponse() : base()
+        {
+        }
+
+        public MergeResponse(SoTimeZoneHeader timeZone) : base(timeZone)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// The reply holds one Address, a new object read from the reply rather than the one passed in
+    /// the request.
+    /// </summary>
+    [MessageContract(WrapperName = "SaveQuoteVersionAddressResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class SaveQuoteVersionAddressResponse : SoWcfResponse
+    {
+        public SaveQuoteVersionAddressResponse() : base()
+        {
+        }
+
+        public SaveQuoteVersionAddressResponse(SoTimeZoneHeader timeZone, Address response) : base(timeZone)
+        {
+            Response = response;
+        }
+
+        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        public Address Response;
+    }
+}

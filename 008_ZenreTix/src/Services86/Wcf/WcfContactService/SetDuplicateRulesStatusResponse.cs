@@ -1,0 +1,22 @@
+using System.ServiceModel;
+using ZenreTix.Contracts.CRM.Services;
+using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
+
+namespace ZenreTix.Services86.Wcf.WcfContactService
+{
+    /// <summary>
+    /// Reply with an empty body. It holds only the wrapper element and the time zone given to the
+    /// base.
+    /// </summary>
+    [MessageContract(WrapperName = "SetDuplicateRulesStatusResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class SetDuplicateRulesStatusResponse : SoWcfResponse
+    {
+        public SetDuplicateRulesStatusResponse() : base()
+        {
+        }
+
+        public SetDuplicateRulesStatusResponse(SoTimeZoneHeader timeZone) : base(timeZone)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace ZenreTix.Services86.Wcf.WcfDiagnosticsService {
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    
+    /// <summary>
+    /// The reply has no body. Only the time zone header given to the base is returned.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeLogSettingsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
+    public class ChangeLogSettingsResponse : SoWcfResponse {
+        
+        public ChangeLogSettingsResponse() {
+        }
+        
+        public ChangeLogSettingsResponse(SoTimeZoneHeader timeZone) : 
+                base(timeZone) {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace ZenreTix.Services86.Wcf.WcfDiagnosticsService {
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    
+    /// <summary>
+    /// The reply has no body. Only the time zone header passed to the base comes back.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CollectWinUsageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
+    public class CollectWinUsageResponse : SoWcfResponse {
+        
+        public CollectWinUsageResponse() {
+        }
+        
+        public CollectWinUsageResponse(SoTimeZoneHeader timeZone) : 
+                base(timeZone) {
+        }
+    }
+}

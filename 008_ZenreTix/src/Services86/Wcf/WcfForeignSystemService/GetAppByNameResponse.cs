@@ -1,0 +1,20 @@
+namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
+{
+    using System.Xml.Serialization;
+
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "GetAppByNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class GetAppByNameResponse : SoWcfResponse
+    {
+        /// <summary>
+        /// A single entity. Unlike the CreateDefaultForeignAppEntity reply, this member is not
+        /// marked IsNullable.
+        /// </summary>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
+        public ForeignAppEntity Response;
+
+        public GetAppByNameResponse() { }
+
+        public GetAppByNameResponse(SoTimeZoneHeader timeZone, ForeignAppEntity response)
+            : base(timeZone) { this.Response = response; }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using ZenreTix.Services86.Wcf.WcfProjectService;
+using System.ServiceModel;
+namespace ZenreTix.Services86.Wcf.WcfProjectService
+{
+    /// <summary>
+    ///This is the message contract that wraps the operation parameters.
+    ///</summary>
+    [MessageContract(WrapperName = "CreateDefaultProjectMember", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
+    public class CreateDefaultProjectMemberRequest : SoWcfAuthenticatedRequest
+    {
+        /// <summary>
+        ///Default constructor
+        ///</summary>
+        public CreateDefaultProjectMemberRequest()
+        {
+        }
+
+        /// <summary>
+        ///Constructor
+        ///</summary>
+        public CreateDefaultProjectMemberRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        {
+        }
+    }
+}

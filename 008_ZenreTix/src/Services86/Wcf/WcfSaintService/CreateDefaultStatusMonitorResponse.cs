@@ -1,0 +1,36 @@
+using System.Net.Http;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Encoding = System.Text.Encoding;
+using ZenreTix.Services86.Wcf;
+using ZenreTix.Services86.Wcf.WcfSaintService;
+
+namespace ZenreTix.Services86.Wcf.WcfSaintService
+{
+	[ MessageContract( WrapperName = "CreateDefaultStatusMonitorResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true ) ]
+	public class CreateDefaultStatusMonitorResponse : SoWcfResponse {
+	
+	    /// <summary>
+	    /// Under the XmlSerializer, IsNullable lets a null Response travel as an element marked
+	    /// xsi:nil instead of being left out.
+	    /// </summary>
+	    [ MessageBodyMember( Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0 ) ] 
+		[ System.Xml.Serialization.XmlElementAttribute( IsNullable = true ) ]
+	    public StatusMonitor Response;
+	
+	    public CreateDefaultStatusMonitorResponse()
+	    {
+	    }
+	    
+	    /// <summary>
+	    /// Keeps the given reference without copying it.
+	    /// </summary>
+	    public CreateDefaultStatusMonitorResponse(
+	                SoTimeZoneHeader timeZone, 
+	                StatusMonitor response) : 
+	            base(timeZone)
+	    {
+	        this.Response = response;
+	    }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ZenreTix.Services87;
+
+/// <summary>
+/// Status value with an icon hint and text for display.
+/// </summary>
+[Serializable]
+[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")]
+public class QuoteVersionStatusInformation : Carrier
+{
+    public QuoteVersionStatusInformation() { }
+
+    [DataMember(Order = 10)]
+    public QuoteStatus Status { get; set; }
+
+    [DataMember(Order = 11)]
+    public string IconHint { get; set; }
+
+    [DataMember(Order = 12)]
+    public string DisplayMessage { get; set; }
+
+    [DataMember(Order = 13)]
+    public string DisplayTooltip { get; set; }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using System.Net.Http;
+
+namespace ZenreTix.Services87
+{
+	#region RelationToOwner
+	/// <summary>
+	/// Same Id, Value, Tooltip contract shape as Reason, at orders 10 to 12 after Carrier.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87")]
+	public class RelationToOwner:Carrier
+	{
+		public RelationToOwner()
+		{
+		}
+
+		#region Properties
+		[DataMember(Order=10)]
+		public int Id
+		{
+			get;set;
+		}
+
+		[DataMember(Order=11)]
+		public string Value
+		{
+			get;set;
+		}
+
+		[DataMember(Order=12)]
+		public string Tooltip
+		{
+			get;set;
+		}
+
+		
+		#endregion
+
+		#region Service specific properties
+
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CreateAndAcceptWithEmailConfirmationResponse CreateAndAcceptWithEmailConfirmation()
+		{
+			// Sends a default request, so neither an email item nor a confirmation recipient is
+			// supplied.
+			return CreateAndAcceptWithEmailConfirmation(new CreateAndAcceptWithEmailConfirmationRequest());
+		}
+	}
+}

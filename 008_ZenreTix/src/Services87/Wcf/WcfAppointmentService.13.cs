@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CreateDefaultAppointmentEntityResponse CreateDefaultAppointmentEntity()
+		{
+			// Sends a default request; the server fills in the default values that an entity needs
+			// before it can be created and stored.
+			return CreateDefaultAppointmentEntity(new CreateDefaultAppointmentEntityRequest());
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CreateDefaultAppointmentEntityFromSaleSuggestionResponse CreateDefaultAppointmentEntityFromSaleSuggestion()
+		{
+			// Sends a default request, so no sale suggestion is named to build the appointment
+			// from.
+			return CreateDefaultAppointmentEntityFromSaleSuggestion(new CreateDefaultAppointmentEntityFromSaleSuggestionRequest());
+		}
+	}
+}

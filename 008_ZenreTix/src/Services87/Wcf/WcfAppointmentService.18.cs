@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CreateDefaultRecurrenceResponse CreateDefaultRecurrence()
+		{
+			// Sends a default request, so no appointment type is given to base the default
+			// recurrence on.
+			return CreateDefaultRecurrence(new CreateDefaultRecurrenceRequest());
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CreateDefaultSuggestedAppointmentEntityResponse CreateDefaultSuggestedAppointmentEntity()
+		{
+			// Sends a default request; the server fills in the defaults a suggested appointment
+			// needs before it is stored.
+			return CreateDefaultSuggestedAppointmentEntity(new CreateDefaultSuggestedAppointmentEntityRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public DeclineInvitationFromEmailItemResponse DeclineInvitationFromEmailItem()
+		{
+			// Sends a default request, so no email item is named to decline.
+			return DeclineInvitationFromEmailItem(new DeclineInvitationFromEmailItemRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public DeleteResponse Delete()
+		{
+			// Sends a default request, so no booking is named for deletion.
+			return Delete(new DeleteRequest());
+		}
+	}
+}

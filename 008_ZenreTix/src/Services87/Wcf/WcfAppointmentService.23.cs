@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public DeleteAppointmentEntityResponse DeleteAppointmentEntity()
+		{
+			// Sends a default request, so no entity id is given to delete.
+			return DeleteAppointmentEntity(new DeleteAppointmentEntityRequest());
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetActivityInformationListByDatesAndAssociateResponse GetActivityInformationListByDatesAndAssociate()
+		{
+			// Sends a default request, so the date interval and associate are left at their
+			// defaults.
+			return GetActivityInformationListByDatesAndAssociate(new GetActivityInformationListByDatesAndAssociateRequest());
+		}
+	}
+}

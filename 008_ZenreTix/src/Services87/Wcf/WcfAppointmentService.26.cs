@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetAlarmsResponse GetAlarms()
+		{
+			// Sends a default request, so the server applies its own defaults for which alarms to
+			// return.
+			return GetAlarms(new GetAlarmsRequest());
+		}
+	}
+}

@@ -1,0 +1,28 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetAppointmentFromUIDResponse GetAppointmentFromUID()
+		{
+			// Sends a default request, so the UID is left at its default.
+			return GetAppointmentFromUID(new GetAppointmentFromUIDRequest());
+		}
+
+		/// <summary>
+		/// Service invocation
+		/// </summary>
+		/// <param name="uid"></param>
+
+		public int GetAppointmentFromUID(string uid)
+		{
+			// The UID is looked up as given, with no trimming or case change on the client side.
+			var response = GetAppointmentFromUID(new GetAppointmentFromUIDRequest(uid));
+			// Only the int result is passed back to the caller.
+			return response.GetAppointmentFromUIDResult;
+		}
+	}
+}

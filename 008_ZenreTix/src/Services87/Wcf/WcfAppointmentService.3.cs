@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public AcceptWithEmailConfirmationResponse AcceptWithEmailConfirmation()
+		{
+			// Sends a default request, so no invitation is named; the confirmation email depends
+			// on what the server does with defaults.
+			return AcceptWithEmailConfirmation(new AcceptWithEmailConfirmationRequest());
+		}
+	}
+}

@@ -1,0 +1,30 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetAppointmentListResponse GetAppointmentList()
+		{
+			// Sends a default request, so the id array is not set.
+			return GetAppointmentList(new GetAppointmentListRequest());
+		}
+
+		/// <summary>
+		/// Service invocation
+		/// </summary>
+		/// <param name="idArray"></param>
+
+		public Appointment[] GetAppointmentList(int[] idArray)
+		{
+			// The array is sent as given; whether null, empty or duplicate ids are accepted is up
+			// to the server.
+			var response = GetAppointmentList(new GetAppointmentListRequest(idArray));
+			// Only the array of results is passed back; a caller should not assume it lines up
+			// one-to-one with idArray.
+			return response.GetAppointmentListResult;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetAppointmentsByTaskHeadingResponse GetAppointmentsByTaskHeading()
+		{
+			// Sends a default request, so no task heading is named to filter appointments by.
+			return GetAppointmentsByTaskHeading(new GetAppointmentsByTaskHeadingRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetAssociateDiaryResponse GetAssociateDiary()
+		{
+			// Sends a default request, so no associate or time range is given.
+			return GetAssociateDiary(new GetAssociateDiaryRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetAssociatesDiaryResponse GetAssociatesDiary()
+		{
+			// Sends a default request, so no set of associates is given.
+			return GetAssociatesDiary(new GetAssociatesDiaryRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetCanInsertForAssociatesResponse GetCanInsertForAssociates()
+		{
+			// Sends a default request; the answer is about the current associate's rights.
+			return GetCanInsertForAssociates(new GetCanInsertForAssociatesRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetContactAppointmentsByTaskResponse GetContactAppointmentsByTask()
+		{
+			// Sends a default request, so no contact or task type is given.
+			return GetContactAppointmentsByTask(new GetContactAppointmentsByTaskRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetContactAppointmentsByTypeResponse GetContactAppointmentsByType()
+		{
+			// Sends a default request, so no contact or appointment type is given.
+			return GetContactAppointmentsByType(new GetContactAppointmentsByTypeRequest());
+		}
+	}
+}

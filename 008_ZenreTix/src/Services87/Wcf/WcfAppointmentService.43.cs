@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetDiaryByGroupResponse GetDiaryByGroup()
+		{
+			// Sends a default request, so no group is named for the diary.
+			return GetDiaryByGroup(new GetDiaryByGroupRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetMySyncAppointmentsResponse GetMySyncAppointments()
+		{
+			// Sends a default request; the results belong to the logged-on user.
+			return GetMySyncAppointments(new GetMySyncAppointmentsRequest());
+		}
+	}
+}

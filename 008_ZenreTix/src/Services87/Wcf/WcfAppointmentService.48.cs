@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetMyTasksResponse GetMyTasks()
+		{
+			// Sends a default request; only the logged-on user's task list entries are returned.
+			return GetMyTasks(new GetMyTasksRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetNextSuggestedAppointmentBySaleResponse GetNextSuggestedAppointmentBySale()
+		{
+			// Sends a default request, so no sale is named to get the next suggestion for.
+			return GetNextSuggestedAppointmentBySale(new GetNextSuggestedAppointmentBySaleRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetPersonAppointmentsByTaskHeadingResponse GetPersonAppointmentsByTaskHeading()
+		{
+			// Sends a default request, so no person or task heading is given.
+			return GetPersonAppointmentsByTaskHeading(new GetPersonAppointmentsByTaskHeadingRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetPersonTasksResponse GetPersonTasks()
+		{
+			// Sends a default request; only entries shown in the person's task list are returned.
+			return GetPersonTasks(new GetPersonTasksRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetProjectAppointmentsByTaskHeadingResponse GetProjectAppointmentsByTaskHeading()
+		{
+			// Sends a default request, so no project or task heading is given.
+			return GetProjectAppointmentsByTaskHeading(new GetProjectAppointmentsByTaskHeadingRequest());
+		}
+	}
+}

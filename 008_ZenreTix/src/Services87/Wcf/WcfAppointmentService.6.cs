@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CanAssignToProjectMemberResponse CanAssignToProjectMember()
+		{
+			// Sends a default request, so the server is asked about no particular project member.
+			return CanAssignToProjectMember(new CanAssignToProjectMemberRequest());
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetProjectAppointmentsResponse GetProjectAppointments()
+		{
+			// Sends a default request; the server throws if the user may not view the project's
+			// appointments.
+			return GetProjectAppointments(new GetProjectAppointmentsRequest());
+		}
+	}
+}

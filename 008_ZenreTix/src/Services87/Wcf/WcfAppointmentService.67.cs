@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetProjectMemberAppointmentsResponse GetProjectMemberAppointments()
+		{
+			// Sends a default request; the results cover the projects the person is a member of.
+			return GetProjectMemberAppointments(new GetProjectMemberAppointmentsRequest());
+		}
+	}
+}

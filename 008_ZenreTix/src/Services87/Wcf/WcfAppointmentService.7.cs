@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CleanUpBookingDeletedResponse CleanUpBookingDeleted()
+		{
+			// Sends a default request, so no array of appointment ids is given to clean up.
+			return CleanUpBookingDeleted(new CleanUpBookingDeletedRequest());
+		}
+	}
+}

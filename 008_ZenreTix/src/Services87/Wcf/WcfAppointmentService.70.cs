@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetPublishedProjectAppointmentsResponse GetPublishedProjectAppointments()
+		{
+			// Sends a default request, so the project id is left at its default.
+			return GetPublishedProjectAppointments(new GetPublishedProjectAppointmentsRequest());
+		}
+	}
+}

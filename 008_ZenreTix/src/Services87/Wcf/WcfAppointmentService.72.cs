@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetSuggestedAppointmentEntityResponse GetSuggestedAppointmentEntity()
+		{
+			// Sends a default request, so the suggested entity id is left at its default.
+			return GetSuggestedAppointmentEntity(new GetSuggestedAppointmentEntityRequest());
+		}
+	}
+}

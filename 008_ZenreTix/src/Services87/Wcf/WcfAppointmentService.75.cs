@@ -1,0 +1,19 @@
+namespace ZenreTix.Services87.Wcf
+{
+	using System.Net.Http;
+	using SoCommon.Types.SoAttribute;
+
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetTaskListItemsResponse GetTaskListItems()
+		{
+			// Sends a default request, so no mother id is given to list items under.
+			return GetTaskListItems(new GetTaskListItemsRequest());
+		}
+	}
+
+}

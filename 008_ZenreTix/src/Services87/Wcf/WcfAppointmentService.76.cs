@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public MoveResponse Move()
+		{
+			// Sends a default request, so no booking or new start time is given.
+			return Move(new MoveRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public RejectResponse Reject()
+		{
+			// Sends a default request, so no invitation is named to reject.
+			return Reject(new RejectRequest());
+		}
+	}
+}

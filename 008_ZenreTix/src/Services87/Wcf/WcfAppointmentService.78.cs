@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public RejectWithEmailConfirmationResponse RejectWithEmailConfirmation()
+		{
+			// Sends a default request, so no invitation or organizer is named for the
+			// confirmation.
+			return RejectWithEmailConfirmation(new RejectWithEmailConfirmationRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CleanUpRecurringBookingDeletedResponse CleanUpRecurringBookingDeleted()
+		{
+			// Sends a default request; any scoping comes from the logged-on user on the server.
+			return CleanUpRecurringBookingDeleted(new CleanUpRecurringBookingDeletedRequest());
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public SaveAppointmentEntityResponse SaveAppointmentEntity()
+		{
+			// Sends a default request; the contract says an empty id creates a new entity rather
+			// than updating one.
+			return SaveAppointmentEntity(new SaveAppointmentEntityRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public SaveResponse Save()
+		{
+			// Sends a default request, so no booking data is given to save.
+			return Save(new SaveRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public SaveSuggestedAppointmentEntityResponse SaveSuggestedAppointmentEntity()
+		{
+			// Sends a default request; an empty id creates a new suggested entity.
+			return SaveSuggestedAppointmentEntity(new SaveSuggestedAppointmentEntityRequest());
+		}
+	}
+}

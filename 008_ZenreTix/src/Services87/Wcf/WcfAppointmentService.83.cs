@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public SaveTaskListItemResponse SaveTaskListItem()
+		{
+			// Sends a default request; an empty id creates a new task list item.
+			return SaveTaskListItem(new SaveTaskListItemRequest());
+		}
+	}
+}

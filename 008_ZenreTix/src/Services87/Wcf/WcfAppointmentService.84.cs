@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public SetActivityStatusResponse SetActivityStatus()
+		{
+			// Sends a default request; the contract says an unknown id leaves all records
+			// unchanged.
+			return SetActivityStatus(new SetActivityStatusRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public ToggleActivitiesResponse ToggleActivities()
+		{
+			// Sends a default request, so no array of activities is given to toggle.
+			return ToggleActivities(new ToggleActivitiesRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public ToggleAndSetActivitiesResponse ToggleAndSetActivities()
+		{
+			// Sends a default request, so no activities or target status are given.
+			return ToggleAndSetActivities(new ToggleAndSetActivitiesRequest());
+		}
+	}
+}

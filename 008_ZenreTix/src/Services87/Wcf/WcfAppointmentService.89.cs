@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public ToggleAppointmentStatusResponse ToggleAppointmentStatus()
+		{
+			// Sends a default request; per the contract the status flips between Completed and
+			// started.
+			return ToggleAppointmentStatus(new ToggleAppointmentStatusRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public CreateAndAcceptResponse CreateAndAccept()
+		{
+			// Sends a default request, so no email item is given to create the appointment from.
+			return CreateAndAccept(new CreateAndAcceptRequest());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public UpdateAppointmentFromIcsResponseResponse UpdateAppointmentFromIcsResponse()
+		{
+			// Sends a default request, so no ICS RSVP data is supplied.
+			return UpdateAppointmentFromIcsResponse(new UpdateAppointmentFromIcsResponseRequest());
+		}
+	}
+}

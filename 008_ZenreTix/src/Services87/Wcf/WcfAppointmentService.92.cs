@@ -1,0 +1,15 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public ValidateDaysResponse ValidateDays()
+		{
+			// Sends a default request, so no set of dates is given to check for conflicts.
+			return ValidateDays(new ValidateDaysRequest());
+		}
+	}
+}

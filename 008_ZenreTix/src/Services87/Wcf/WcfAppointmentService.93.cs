@@ -1,0 +1,13 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <param name="configurationName"></param>
+		/// <param name="remoteAddress"></param>
+		/// <param name="ticket"></param>
+		public WcfAppointmentService(string configurationName, string remoteAddress, string ticket)
+			: this("WcfAppointmentService", remoteAddress)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace ZenreTix.Services87.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public AcceptRejectedResponse AcceptRejected()
+		{
+			// Sends a request with every field left at its default, so the server sees no
+			// invitation to act on unless its defaults mean something.
+			return AcceptRejected(new AcceptRejectedRequest());
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services87.Wcf.WcfListService {
+    /// <summary>
+    /// Request with no body; only the headers are sent.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetConsentSources", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
+    public class GetConsentSourcesRequest : SoWcfAuthenticatedRequest {
+        
+        public GetConsentSourcesRequest() {
+        }
+        
+        public GetConsentSourcesRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone) {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace ZenreTix.Services87.Wcf.WcfViewStateService
+{
+    using System.ServiceModel;
+    using ZenreTix.Services87;
+    using ZenreTix.Services87.Wcf.WcfAdministrationService;
+
+    /// <summary>
+    /// Reply to GetHistoriesByNames, carrying an array of History entries.
+    /// </summary>
+    [MessageContract(WrapperName = "GetHistoriesByNamesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
+    public class GetHistoriesByNamesResponse : SoWcfResponse
+    {
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
+        public History[] Response;
+
+        public GetHistoriesByNamesResponse()
+        {
+        }
+
+        /// <summary>
+        /// Stores the time zone header through the base class and the array as given.
+        /// </summary>
+        public GetHistoriesByNamesResponse(SoTimeZoneHeader timeZone, History[] response)
+            : base(timeZone)
+        {
+            Response = response;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using ZenreTix.Agents;
+
+namespace ZenreTix.Services87
+{
+	/// <summary>
+	/// Agent used for Marketing functions, such as Forms
+	/// </summary>
+	[AgentAttribute("Marketing Agent",
+					"Interface for the Marketing Agent. Agent used for Marketing functions, such as Forms")]
+	public interface IMarketingAgent : IAgent
+	{
+		/// <summary>
+		/// Forms and form submissions each follow the same CreateDefault, Save, Delete and Get
+		/// pattern.
+		/// </summary>
+		FormEntity CreateDefaultFormEntity();
+
+		FormEntity SaveFormEntity(FormEntity formEntity);
+
+		void DeleteFormEntity(int formEntityId);
+
+		FormSubmissionEntity CreateDefaultFormSubmissionEntity();
+
+		FormSubmissionEntity SaveFormSubmissionEntity(FormSubmissionEntity formSubmissionEntity);
+
+		void DeleteFormSubmissionEntity(int formSubmissionEntityId);
+
+		FormEntity GetFormEntity(int formEntityId);
+
+		/// <summary>
+		/// The parameter name marks the secret key as optional.
+		/// </summary>
+		bool VerifyGoogleRecaptcha(string token, string optionalSecretKey);
+
+		FormSubmissionEntity GetFormSubmissionEntity(int formSubmissionEntityId);
+	}
+}

@@ -1,0 +1,75 @@
+namespace ZenreTix.Services88.Converters
+{
+	/// <summary>
+	/// Maps the project status list item, which holds Id, Value and Tooltip, between the contracts.
+	/// </summary>
+	public static class ProjectStatusConverter
+	{
+		/// <summary>
+		/// Returns null for a null source. ProjectEntity relies on this so a missing status stays
+		/// missing.
+		/// </summary>
+		public static ProjectStatus ToServices88(this ZenreTix.CRM.Services.ProjectStatus source)
+		{
+			if (source == null)
+			{
+				return null;
+			}
+			var target = new ProjectStatus
+			{
+				Id = source.Id,
+				Value = source.Value,
+				Tooltip = source.Tooltip,
+			};
+			CustomConverters.ToServices88(source, target);
+			return target;
+		}
+
+		public static ZenreTix.CRM.Services.ProjectStatus FromServices88(this ProjectStatus source)
+		{
+			if (source == null)
+			{
+				return null;
+			}
+			var target = new ZenreTix.CRM.Services.ProjectStatus
+			{
+				Id = source.Id,
+				Value = source.Value,
+				Tooltip = source.Tooltip,
+			};
+			CustomConverters.FromServices88(source, target);
+			return target;
+		}
+
+		/// <summary>
+		/// Converts item by item, keeping the length. A null array gives null.
+		/// </summary>
+		public static ProjectStatus[] ToServices88(this ZenreTix.CRM.Services.ProjectStatus[] source)
+		{
+			if (source == null)
+			{
+				return null;
+			}
+			var target = new ProjectStatus[source.Length];
+			for (int i = 0; i < source.Length; i++)
+			{
+				target[i] = ToServices88(source[i]);
+			}
+			return target;
+		}
+
+		public static ZenreTix.CRM.Services.ProjectStatus[] FromServices88(this ProjectStatus[] source)
+		{
+			if (source == null)
+			{
+				return null;
+			}
+			var target = new ZenreTix.CRM.Services.ProjectStatus[source.Length];
+			for (int i = 0; i < source.Length; i++)
+			{
+				target[i] = FromServices88(source[i]);
+			}
+			return target;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization;
+using ZenreTix.CRM.R8.Common;
+using ZenreTix.Services;
+using ZenreTix.CRM.Services;
+
+namespace ZenreTix.Services88
+{
+	/// <summary>
+	/// Represents selection category
+	/// </summary>
+	[DataContract( Namespace = NetServerConsts.Namespace )]
+	[Serializable]
+	public class SelectionCategory : Carrier
+	{
+		/// <summary>
+		/// Identifier
+		/// </summary>
+		[DataMember( Order = 10 )]
+		public int Id { get; set; }
+
+		/// <summary>
+		/// The category
+		/// </summary>
+		[DataMember( Order = 11 )]
+		public String Value { get; set; }
+
+		/// <summary>
+		/// Help text
+		/// </summary>
+		[DataMember( Order = 12 )]
+		public String Tooltip { get; set; }
+	}
+}

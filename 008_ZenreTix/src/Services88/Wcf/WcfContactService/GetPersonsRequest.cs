@@ -1,0 +1,29 @@
+using System.ServiceModel;
+
+namespace ZenreTix.Services88.Wcf.WcfContactService
+{
+	/// <summary>
+	/// Wrapper element name must match the operation name the service expects.
+	/// </summary>
+	[MessageContract(WrapperName = "GetPersons", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	public class GetPersonsRequest : SoWcfAuthenticatedRequest
+	{
+		/// <summary>
+		/// The contact whose persons are listed; an unset value is sent as zero.
+		/// </summary>
+		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public int ContactId;
+
+		public GetPersonsRequest() : base()
+		{
+		}
+
+		public GetPersonsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		{
+		}
+
+		public GetPersonsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int contactId) : base(soCredentials, timeZone)
+		{
+			ContactId = contactId;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+namespace ZenreTix.Services88.Wcf.WcfDocumentService
+{
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultTemplateVariablesParameters", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
+    public partial class CreateDefaultTemplateVariablesParametersRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    {
+
+        /// <remarks/>
+        public CreateDefaultTemplateVariablesParametersRequest()
+        {
+        }
+
+        /// <remarks/>
+        public CreateDefaultTemplateVariablesParametersRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone)
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace ZenreTix.Services88.Wcf.WcfDocumentService
+{
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SaveDocumentEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
+    public partial class SaveDocumentEntityRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    {
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
+        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity DocumentEntity;
+
+        /// <remarks/>
+        public SaveDocumentEntityRequest()
+        {
+        }
+
+        /// <remarks/>
+        public SaveDocumentEntityRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone)
+        {
+        }
+
+        /// <remarks/>
+        public SaveDocumentEntityRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity documentEntity) : 
+                base(soCredentials, timeZone)
+        {
+            // The entity reference is stored as given, not copied. Changes made to it before the
+            // call is sent show up in the message. A null entity is accepted here and serialized
+            // as whatever the serializer emits for a missing member.
+            this.DocumentEntity = documentEntity;
+        }
+    }
+}

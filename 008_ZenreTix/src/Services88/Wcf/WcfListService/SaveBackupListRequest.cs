@@ -1,0 +1,48 @@
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace ZenreTix.Services88.Wcf.WcfListService
+{
+    /// <summary>
+    /// Request message</summary>
+    [MessageContract(WrapperName = "BackupList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
+    public partial class SaveBackupListRequest : SoWcfAuthenticatedRequest
+    {
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
+        
+        public ZenreTix.Services88.Wcf.WcfListService.ListType ListType;
+        
+        public SaveBackupListRequest()
+        {
+        }
+        
+        public SaveBackupListRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ListType listType) : 
+                base(soCredentials, timeZone)
+        {
+            this.ListType = listType;
+        }
+    }
+
+    /// <summary>
+    /// Response message</summary>
+    [MessageContract(WrapperName = "BackupListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
+    public partial class SaveBackupListResponse : ZenreTix.Services88.Wcf.WcfListService.SoWcfResponse
+    {
+        /// <summary>
+        /// The outcome is reported as a bool, with false as its default when the element is absent.
+        /// </summary>
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
+        
+        public bool Response;
+        
+        public SaveBackupListResponse()
+        {
+        }
+        
+        public SaveBackupListResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, bool response) : 
+                base(timeZone)
+        {
+            this.Response = response;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.ServiceModel;
+using ZenreTix;
+using ZenreTix.Settings;
+using ZenreTix.Data;
+using ZenreTix.CRM.Data;
+using System.Security.Principal;
+using System.Management;
+using Microsoft.Win32;
+using System.Xml.Serialization;
+using ZenreTix.Text;
+using ZenreTix.Globalization;
+using ZenreTix.Util;
+
+namespace ZenreTix.Services88.Wcf.WcfPreferenceService
+{
+	#region GetAllFromSection
+
+	/// <summary>
+	/// Request for the descriptions in one section.
+	/// </summary>
+	[MessageContract(WrapperName = "GetAllFromSection", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
+	public class GetAllFromSectionRequest : SoWcfAuthenticatedRequest
+	{
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
+		public string Section;
+
+		public GetAllFromSectionRequest()
+		{
+		}
+
+		public GetAllFromSectionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone)
+			: base(soCredentials, timeZone)
+		{
+		}
+
+		public GetAllFromSectionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string section)
+			: base(soCredentials, timeZone)
+		{
+			Section = section;
+		}
+	}
+
+	/// <summary>
+	/// Returns the matching descriptions as an array.
+	/// </summary>
+	[MessageContract(WrapperName = "GetAllFromSectionResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
+	public class GetAllFromSectionResponse : SoWcfResponse
+	{
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
+		public ZenreTix.CRM.Data.PreferenceDescription[] Response;
+
+		public GetAllFromSectionResponse()
+		{
+		}
+
+		public GetAllFromSectionResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.PreferenceDescription[] response)
+			: base(timeZone)
+		{
+			Response = response;
+		}
+	}
+
+	#endregion
+}

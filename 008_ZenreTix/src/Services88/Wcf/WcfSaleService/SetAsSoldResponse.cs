@@ -1,0 +1,30 @@
+namespace ZenreTix.Services88.Wcf.WcfSaleService
+{
+    using System.ServiceModel;
+
+    /// <summary>
+    /// Response class containing the returned value from SetAsSold
+    /// on ZenreTix.CRM.Services.WcfSaleService
+    /// </summary>
+    [MessageContract(
+        WrapperName = "SetAsSoldResponse",
+        WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88",
+        IsWrapped = true)]
+    public class SetAsSoldResponse : SoWcfResponse
+    {
+        /// <summary>
+        /// Parameterless constructor as WCF requires this.
+        /// </summary>
+        public SetAsSoldResponse() : base()
+        {
+        }
+
+        /// <summary>
+        /// Constructor which takes the time zone header.
+        /// </summary>
+        /// <param name="timeZone">Relative time for server interactions</param>
+        public SetAsSoldResponse(SoTimeZoneHeader timeZone) : base(timeZone)
+        {
+        }
+    }
+}
