@@ -1,6 +1,6 @@
 using WeldeVel.UI;
 
-using SVGLayer = WeldeVel.UI.SVGLayer;
+using SVGLayer = PocketResources.SVGLayer;
 
 namespace PocketResources
 {

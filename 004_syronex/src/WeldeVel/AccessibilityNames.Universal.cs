@@ -3,7 +3,6 @@ using syronex.pocket.common.util;
 using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
 using WeldeVel.UI;
-using WeldeVel.UI.Triggers;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using Action = System.Action;

@@ -5,11 +5,11 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using System.Net.Http;
 using WeldeVel.Core;
-using WeldeVel.Core.WCF;
 using ZenreTix.CRM.Services.Reflection;
 using Netserver.Services;
 using Newtonsoft.Json;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 
 namespace WeldeVel
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.client;
-using WeldeVel.Exceptions;
 using WeldeVel.Threading;
 using WeldeVel.Utils;
 using Microsoft.AppCenter.Analytics;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 
 namespace WeldeVel.Core
 {

@@ -11,7 +11,7 @@ namespace WeldeVel.Json
 {
 	public enum GrantType
 	{
-		Code,
+		AuthorizationCode,
 		RefreshToken
 	};
 
@@ -57,7 +57,7 @@ namespace WeldeVel.Json
 		{
 			switch (grantType)
 			{
-				case GrantType.Code:
+				case GrantType.AuthorizationCode:
 					return "code";
 				case GrantType.RefreshToken:
 					return "refresh_token";
@@ -70,7 +70,7 @@ namespace WeldeVel.Json
 		{
 			switch (grantType)
 			{
-				case GrantType.Code:
+				case GrantType.AuthorizationCode:
 					return "authorization_code";
 				case GrantType.RefreshToken:
 					return "refresh_token";

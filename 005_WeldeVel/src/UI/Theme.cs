@@ -1,6 +1,3 @@
-using ZenreTix.CRM.Xamarin.UI;
-using ZenreTix.CRM.Xamarin.UI.Util;
-
 namespace WeldeVel.UI
 {
 	/// <summary>

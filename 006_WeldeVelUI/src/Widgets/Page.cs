@@ -1,5 +1,5 @@
 using System;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.UI.Layout;
 using System.Collections.Generic;
 using System.Linq;
@@ -364,7 +364,7 @@ namespace WeldeVel.UI.Widgets
     						// ForceRender without ForceRenderChildren draws only this page's
     						// background and border.
     						if (!pen.ForceRender || pen.ForceRenderChildren) {
-    							if (w.intersects(invalidatedArea) && w.getWidgetState() != Widget.State.DESTROYED)
+    							if (w.intersects(invalidatedArea) && w.getWidgetState() != WidgetState.Gone)
     							{
     								Area invalidatedChildArea = new Area() ;
     								if (w is Page)

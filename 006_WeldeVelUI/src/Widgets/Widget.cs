@@ -193,7 +193,7 @@ namespace WeldeVel.UI.Widgets
 			
 		public INativeWidget NativeWidget { get; set; }
 
-		public NativeWidgetType NativeType { get; protected set; } = NativeWidgetType.ContentOnly;
+		public NativeWidgetType NativeType { get; protected set; } = NativeWidgetType.WidgetTypeGeneric;
 
 		/// <summary>
 		/// If the widget is a native one, it can have its own internal widget hierarchy, and these widgets should be also created. Default is false.

@@ -4,7 +4,7 @@ namespace WeldeVel.Source.Analytics
     using System.Linq;
     using System.Collections.Concurrent;
 
-    using NativeHelper;
+    using static WeldeVel.NativeHelper;
     using syronex.pocket.client;
     using syronex.pocket.services;
     using SQLite.Net;
@@ -62,7 +62,7 @@ namespace WeldeVel.Source.Analytics
 
         int eventCounter = 0;        
         string _viewStatePrefix = null;
-        IDiagnosticsAgent diagnosticsAgent;
+        syronex.pocket.services.IDiagnosticsAgent diagnosticsAgent;
 
         Dictionary<int, WebAppUsageLocal> usageEvents;
 

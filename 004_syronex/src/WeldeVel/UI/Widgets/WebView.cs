@@ -4,7 +4,7 @@ namespace WeldeVel.UI.Widgets
 	using syronex.pocket.util;
 	using WeldeVel.UI.Layout;
 	using System;
-	using WeldeVel.Native.NativeHelper;
+	using static WeldeVel.Native.NativeHelper;
 	using Utils;
 	using WeldeVel.UI;
 
@@ -23,7 +23,7 @@ namespace WeldeVel.UI.Widgets
 			HeightDimension = Dimension.autoParentFill();
 			WidthDimension = Dimension.autoParentFill();
 			_openingLogic = openingLogic;
-			NativeType = NativeWidgetType.WEB;
+			NativeType = NativeWidgetType.WidgetTypeWebView;
 			ShowErrorMessages = true;
 			DebugBorderColor = Color.Brown;
 			IsVisible = false;
@@ -49,12 +49,12 @@ namespace WeldeVel.UI.Widgets
 
 		public void Hide()
 		{
-			SetWidgetState(State.HIDDEN, true);
+			SetWidgetState(WidgetState.Gone, true);
 		}
 
 		public void Show()
 		{
-			SetWidgetState(State.VISIBLE, true);
+			SetWidgetState(WidgetState.Visible, true);
 		}
 
 		protected INativeWebWidget NativeWebWidget
