@@ -1,10 +1,6 @@
 namespace ZenreTix.Services83
 {
     using System;
-    using ZenreTix.Services.ServiceModel;
-    using ZenreTix.DotNet;
-    using ZenreTix.ServiceModel;
-    using ZenreTix.Services.ServiceModel.ProxyBase;
 
     /// <summary>
     /// Every agent contract in this file follows the same shape: an Agent attribute holding a

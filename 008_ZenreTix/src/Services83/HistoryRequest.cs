@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZenreTix.Services83.Wcf.Serialization.Converters;
 
 namespace ZenreTix.Services83
 {

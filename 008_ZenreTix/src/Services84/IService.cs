@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Net.Http;
-using ZenreTix.Services.Portable;
 using System.Drawing;
 using System.Runtime.Serialization.Json;
 

@@ -1,6 +1,5 @@
 namespace ZenreTix.Services84
 {
-    using ZenreTix.Agent;
     
     [Agent("List Agent", "Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc.")]
     public interface IListAgent : IAgent

@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.Licensing;
 using ZenreTix.Services85;
 
 namespace ZenreTix.Services85 {

@@ -1,4 +1,3 @@
-using ZenreTix.Licensing;
 using ZenreTix.Services85;
 
 namespace ZenreTix.Services85 {

@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
     /// </summary>
     [Serializable]
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class CredentialsGroupUsers : ZenreTix.Services.Portable.WcfProxy.Carrier
+    public class CredentialsGroupUsers : ZenreTix.Services86.Carrier
     {
         [System.Runtime.Serialization.DataMemberAttribute(Order = 10)]
         public string[] Headings { get; set; }

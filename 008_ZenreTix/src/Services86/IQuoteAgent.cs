@@ -2,12 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Collections.Specialized;
 
-using ZenreTix.Services86.Entities;
-using ZenreTix.Services86.Collections;
-using ZenreTix.Services86.Collections.Generic;
-using ZenreTix.Services86.Enums;
-using ZenreTix.Services86.Helpers;
-using ZenreTix.Services86.Plugin;
 
 namespace ZenreTix.Services86
 {

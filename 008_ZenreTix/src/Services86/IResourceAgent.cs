@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 
-using ZenreTix.Services86.Enums;
 
 namespace ZenreTix.Services86
 {

@@ -1,7 +1,5 @@
 using System.ServiceModel;
 
-using ZenreTix.Services86.Enums;
-using ZenreTix.Services86.Entities;
 
 namespace ZenreTix.Services86
 {

@@ -2,11 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
 
-using ZenreTix.Services86.Entities;
-using ZenreTix.Services86.Collections;
-using ZenreTix.Services86.Collections.Generic;
-using ZenreTix.Services86.Enums;
-using ZenreTix.Services86.Helpers;
 
 namespace ZenreTix.Services86
 {

@@ -1,8 +1,6 @@
 using System;
 using System.ServiceModel;
 
-using ZenreTix.Services86.Entities;
-using ZenreTix.Services86.Collections;
 
 namespace ZenreTix.Services86
 {

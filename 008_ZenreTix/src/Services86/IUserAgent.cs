@@ -2,10 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.ServiceModel;
 
-using ZenreTix.Services86.Entities;
-using ZenreTix.Services86.Collections.Generic;
-using ZenreTix.Services86.Collections;
-using ZenreTix.Services86.Enums;
 using System.Collections.Specialized;
 
 namespace ZenreTix.Services86

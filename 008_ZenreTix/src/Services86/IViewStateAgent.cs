@@ -1,7 +1,5 @@
 using System.ServiceModel;
 
-using ZenreTix.Services86.Entities;
-using ZenreTix.Services86.Collections;
 
 namespace ZenreTix.Services86
 {

@@ -1,5 +1,3 @@
-using ZenreTix.Services86.Enums;
-using ZenreTix.Services86.Entities;
 
 
 namespace ZenreTix.Services86

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel.Channels;
-using ZenreTix.Contracts;
 using System.Net.Http;
 
 #pragma warning disable 0618

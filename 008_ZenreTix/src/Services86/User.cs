@@ -1,4 +1,3 @@
-using ZenreTix.Services.Portable.WcfProxy;
 using System;
 
 namespace ZenreTix.Services86

@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// </summary>
     [Serializable]
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class UserGroup : ZenreTix.Services.Portable.WcfProxy.Carrier
+    public class UserGroup : ZenreTix.Services86.Carrier
     {
         [System.Runtime.Serialization.DataMemberAttribute(Order = 10)]
         public string Value { get; set; }

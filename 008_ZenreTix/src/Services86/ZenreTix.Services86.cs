@@ -8,7 +8,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Appointment", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class Appointment : ZenreTix.Contracts.CRM16.Carrier {
+    public class Appointment : ZenreTix.Services86.Carrier {
         
         /// <summary>
         /// Orders here start at 10, while ParticipantInfo starts at 0. DataContractSerializer
@@ -345,7 +345,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="AppointmentEntity", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class AppointmentEntity : ZenreTix.Contracts.CRM16.Carrier, ZenreTix.Contracts.CRM16.IUdefFieldCarrier, ZenreTix.Contracts.CRM16.IExtraFieldCarrier, ZenreTix.Contracts.CRM16.IPublishedCarrier, ZenreTix.Contracts.CRM16.IVisibleForCarrier {
+    public class AppointmentEntity : ZenreTix.Services86.Carrier, ZenreTix.Services86.IUdefFieldCarrier, ZenreTix.Services86.IExtraFieldCarrier, ZenreTix.Services86.IPublishedCarrier, ZenreTix.Services86.IVisibleForCarrier {
         
         /// <summary>
         /// Nested Associate, Contact and Person objects may be absent and then deserialize as null.
@@ -643,13 +643,13 @@ namespace ZenreTix.Services86 {
         /// StringDictionary contract, so their shape is defined outside this namespace.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order=54)]
-        public ZenreTix.Contracts.CRM16.StringDictionary UserDefinedFields {
+        public ZenreTix.Services86.StringDictionary UserDefinedFields {
             get;
             set;
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=55)]
-        public ZenreTix.Contracts.CRM16.StringDictionary ExtraFields {
+        public ZenreTix.Services86.StringDictionary ExtraFields {
             get;
             set;
         }
@@ -687,7 +687,7 @@ namespace ZenreTix.Services86 {
         /// entries.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order=60)]
-        public ZenreTix.Contracts.CRM16.VisibleFor[] VisibleFor {
+        public ZenreTix.Services86.VisibleFor[] VisibleFor {
             get;
             set;
         }
@@ -699,7 +699,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="AppointmentSyncData", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class AppointmentSyncData : ZenreTix.Contracts.CRM16.Carrier {
+    public class AppointmentSyncData : ZenreTix.Services86.Carrier {
         
         /// <summary>
         /// When HasAlarm is false this may still hold DateTime.MinValue. Check HasAlarm before
@@ -876,7 +876,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="DayInformationListItem", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class DayInformationListItem : ZenreTix.Contracts.CRM16.Carrier {
+    public class DayInformationListItem : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public ZenreTix.Services86.ActivitySummary ActivityInformation {
@@ -903,7 +903,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MultiAlarmData", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class MultiAlarmData : ZenreTix.Contracts.CRM16.Carrier {
+    public class MultiAlarmData : ZenreTix.Services86.Carrier {
         
         /// <summary>
         /// The array may be null or empty when no alarms are due. Treat both the same way.
@@ -982,7 +982,7 @@ namespace ZenreTix.Services86 {
     
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ParticipantSyncData", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class ParticipantSyncData : ZenreTix.Contracts.CRM16.Carrier {
+    public class ParticipantSyncData : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public int PersonId {
@@ -1208,7 +1208,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="RedLetterDetails", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class RedLetterDetails : ZenreTix.Contracts.CRM16.Carrier {
+    public class RedLetterDetails : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public string[] OwnCountryDayTexts {
@@ -1229,7 +1229,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="RedLetterInformationListItem", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class RedLetterInformationListItem : ZenreTix.Contracts.CRM16.Carrier {
+    public class RedLetterInformationListItem : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public System.DateTime Date {
@@ -1256,7 +1256,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="RedLetterSummary", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class RedLetterSummary : ZenreTix.Contracts.CRM16.Carrier {
+    public class RedLetterSummary : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public bool IsOwnCountryHoliday {
@@ -1277,7 +1277,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="SalesActivity", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class SalesActivity : ZenreTix.Contracts.CRM16.Carrier {
+    public class SalesActivity : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public ZenreTix.Services86.Contact[] RequestedContacts {
@@ -1305,7 +1305,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="SuggestedAppointment", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class SuggestedAppointment : ZenreTix.Contracts.CRM16.Carrier {
+    public class SuggestedAppointment : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public short AutoSuggest {
@@ -1410,7 +1410,7 @@ namespace ZenreTix.Services86 {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="SuggestedAppointmentEntity", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
-    public class SuggestedAppointmentEntity : ZenreTix.Contracts.CRM16.Carrier {
+    public class SuggestedAppointmentEntity : ZenreTix.Services86.Carrier {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
         public int SuggestedAppointmentId {

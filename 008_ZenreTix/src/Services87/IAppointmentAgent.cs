@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using ZenreTix.Contracts;
 
 namespace ZenreTix.Services87
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.IO;
-using ZenreTix.Contracts;
 
 namespace ZenreTix.Services87
 {

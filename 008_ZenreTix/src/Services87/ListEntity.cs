@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZenreTix.CRM.Data;
-using ZenreTix.CRM.Exceptions;
 using ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.ServiceModel;
-using ZenreTix.Agents;
 
 namespace ZenreTix.Services87
 {

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System;
 using System.ServiceModel;
-using ZenreTix.Agents;
 
 namespace ZenreTix.Services87
 {

@@ -1,4 +1,3 @@
-using ZenreTix.CRM.R8.Common;
 using System;
 using System.Runtime.Serialization;
 

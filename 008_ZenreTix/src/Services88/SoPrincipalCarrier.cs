@@ -2,7 +2,6 @@ using System;
 using System.Security.Principal;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using ZenreTix.CRM.R8.Common;
 using ZenreTix.Services;
 
 namespace ZenreTix.Services88

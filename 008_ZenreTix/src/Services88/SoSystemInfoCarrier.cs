@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using ZenreTix.CRM.R8.Common;
 using ZenreTix.Services;
 using ZenreTix.CRM.Services;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZenreTix.CRM.R8.Common;
 using ZenreTix.Services;
 using ZenreTix.CRM.Services;
 

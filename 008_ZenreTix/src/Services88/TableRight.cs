@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZenreTix.Contracts.Enums;
 
 namespace ZenreTix.Services88 {
 	/// <summary>

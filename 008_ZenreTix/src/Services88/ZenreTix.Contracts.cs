@@ -4,9 +4,6 @@ namespace ZenreTix.Services88
    using System.Runtime.Serialization;
    using System.Xml.Serialization;
    using ZenreTix;
-   using ZenreTix.DataValues;
-   using ZenreTix.WcfRuntime;
-   using ZenreTix.External;
 
    /// <summary>
    /// The numeric values travel as the enum's underlying int. Renumbering a member changes its

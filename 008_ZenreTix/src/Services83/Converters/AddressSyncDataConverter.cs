@@ -1,4 +1,3 @@
-using ZenreTix.Services83.Wcf.Serialization.Converters;
 
 namespace ZenreTix.Services83.Converters
 {

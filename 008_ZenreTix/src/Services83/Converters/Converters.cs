@@ -1,65 +1,15 @@
-using ZenreTix.Services83.Wcf.WcfAdminService;
-using ZenreTix.Services83.Wcf.WcfArchiveImportService;
 using ZenreTix.Services83.Wcf.WcfArchiveService;
 using ZenreTix.Services83.Wcf.WcfAssociateService;
-using ZenreTix.Services83.Wcf.WcfAuthorizationService;
 using ZenreTix.Services83.Wcf.WcfBatchService;
-using ZenreTix.Services83.Wcf.WcfBrowserEventService;
-using ZenreTix.Services83.Wcf.WcfCalendarEventService;
-using ZenreTix.Services83.Wcf.WcfCampaignConcludingService;
-using ZenreTix.Services83.Wcf.WcfCampaignDispatchService;
-using ZenreTix.Services83.Wcf.WcfCampaignStepService;
-using ZenreTix.Services83.Wcf.WcfCampaignStepSubscrListService;
-using ZenreTix.Services83.Wcf.WcfContactPersonService;
 using ZenreTix.Services83.Wcf.WcfDatabaseService;
-using ZenreTix.Services83.Wcf.WcfDocumentEventService;
 using ZenreTix.Services83.Wcf.WcfDocumentService;
-using ZenreTix.Services83.Wcf.WcfDotNetEvent;
-using ZenreTix.Services83.Wcf.WcfEmailSenderService;
-using ZenreTix.Services83.Wcf.WcfExternalSearchService;
 using ZenreTix.Services83.Wcf.WcfFileManager;
-using ZenreTix.Services83.Wcf.WcfFileManagerService;
-using ZenreTix.Services83.Wcf.WcfFolderService;
-using ZenreTix.Services83.Wcf.WcfFormService;
-using ZenreTix.Services83.Wcf.WcfFormsSecurity;
-using ZenreTix.Services83.Wcf.WcfHelpService;
 using ZenreTix.Services83.Wcf.WcfLicenseService;
-using ZenreTix.Services83.Wcf.WcfLogger;
-using ZenreTix.Services83.Wcf.WcfMailMergeService;
-using ZenreTix.Services83.Wcf.WcfMarketingFilterService;
-using ZenreTix.Services83.Wcf.WcfMarketingListService;
-using ZenreTix.Services83.Wcf.WcfMarketingTemplateService;
-using ZenreTix.Services83.Wcf.WcfMetaDataService;
-using ZenreTix.Services83.Wcf.WcfMirrorService;
-using ZenreTix.Services83.Wcf.WcfMobileService;
-using ZenreTix.Services83.Wcf.WcfObjectValidationService;
-using ZenreTix.Services83.Wcf.WcfOfflineMergeService;
-using ZenreTix.Services83.Wcf.WcfOpportunityService;
 using ZenreTix.Services83.Wcf.WcfPersonService;
-using ZenreTix.Services83.Wcf.WcfProcessService;
 using ZenreTix.Services83.Wcf.WcfProjectService;
-using ZenreTix.Services83.Wcf.WcfQueryService;
-using ZenreTix.Services83.Wcf.WcfRDLReportService;
-using ZenreTix.Services83.Wcf.WcfReplRoundLogService;
-using ZenreTix.Services83.Wcf.WcfReplVersionService;
 using ZenreTix.Services83.Wcf.WcfReportService;
-using ZenreTix.Services83.Wcf.WcfRoleService;
 using ZenreTix.Services83.Wcf.WcfSaleService;
-using ZenreTix.Services83.Wcf.WcfSearchService;
-using ZenreTix.Services83.Wcf.WcfSelectionLogService;
 using ZenreTix.Services83.Wcf.WcfSelectionService;
-using ZenreTix.Services83.Wcf.WcfSelectionText;
-using ZenreTix.Services83.Wcf.WcfServiceHelperService;
-using ZenreTix.Services83.Wcf.WcfServiceLevelService;
-using ZenreTix.Services83.Wcf.WcfSettingsService;
-using ZenreTix.Services83.Wcf.WcfTaxRateService;
-using ZenreTix.Services83.Wcf.WcfTextService;
-using ZenreTix.Services83.Wcf.WcfTicketService;
-using ZenreTix.Services83.Wcf.WcfTimeService;
-using ZenreTix.Services83.Wcf.WcfUtilityService;
-using ZenreTix.Services83.Wcf.WcfWordProcessingService;
-using ZenreTix.Services83.Wcf.WcfWorkflow;
-using ZenreTix.Services83.Wcf.WcfWorkflowService;
 
 namespace ZenreTix.Services83.Converters;
 
@@ -430,17 +380,17 @@ public static class UrlEncodingConverter
 /// </summary>
 public static class UserTypeConverter
 {
-    public static UserType ToServices83(this License.UserType source)
+    public static UserType ToServices83(this ZenreTix.Services83.UserType source)
     {
         return (UserType)source;
     }
 
-    public static License.UserType FromServices83(this UserType source)
+    public static ZenreTix.Services83.UserType FromServices83(this UserType source)
     {
         return (License.UserType)source;
     }
 
-    public static UserType[] ToServices83(this License.UserType[] source)
+    public static UserType[] ToServices83(this ZenreTix.Services83.UserType[] source)
     {
         UserType[] nativeArray = new UserType[source.Length];
         for (int i = 0; i < source.Length; i++)
@@ -448,7 +398,7 @@ public static class UserTypeConverter
         return nativeArray;
     }
 
-    public static License.UserType[] FromServices83(this UserType[] source)
+    public static ZenreTix.Services83.UserType[] FromServices83(this UserType[] source)
     {
         License.UserType[] shellArray = new License.UserType[source.Length];
         for (int i = 0; i < source.Length; i++)

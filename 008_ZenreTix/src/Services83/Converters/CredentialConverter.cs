@@ -1,7 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
 using XS = ZenreTix.CRM.Services;
-using ZenreTix.CRM.Database;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 

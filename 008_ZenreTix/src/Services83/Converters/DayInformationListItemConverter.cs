@@ -1,4 +1,3 @@
-using ZenreTix.Services83.Wcf.Serialization.Converters;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -7,7 +6,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class DayInformationListItemConverter
     {
-        public static DayInformationListItem ToServices83(this ZenreTix.CRM.Services.DayInformationListItem source)
+        public static DayInformationListItem ToServices83(this ZenreTix.Services83.DayInformationListItem source)
         {
             if (source == null)
                 return null;
@@ -26,7 +25,7 @@ namespace ZenreTix.Services83.Converters
             return remote;
         }
 
-        public static ZenreTix.CRM.Services.DayInformationListItem FromServices83(this DayInformationListItem source)
+        public static ZenreTix.Services83.DayInformationListItem FromServices83(this DayInformationListItem source)
         {
             if (source == null)
                 return null;
@@ -47,7 +46,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Null array gives null; element order and nulls are preserved.
 		/// </summary>
-		public static DayInformationListItem[] ToServices83(this ZenreTix.CRM.Services.DayInformationListItem[] source)
+		public static DayInformationListItem[] ToServices83(this ZenreTix.Services83.DayInformationListItem[] source)
         {
             if (source == null)
                 return null;
@@ -58,7 +57,7 @@ namespace ZenreTix.Services83.Converters
             return remote;
         }
 
-        public static ZenreTix.CRM.Services.DayInformationListItem[] FromServices83(this DayInformationListItem[] source)
+        public static ZenreTix.Services83.DayInformationListItem[] FromServices83(this DayInformationListItem[] source)
         {
             if (source == null)
                 return null;

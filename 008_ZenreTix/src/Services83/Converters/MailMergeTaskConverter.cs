@@ -1,7 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
 using XS = ZenreTix.CRM.Services;
-using ZenreTix.CRM.Database;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -20,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeTask</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static MailMergeTask ToServices83(this XS.MailMergeTask source) {
+		public static MailMergeTask ToServices83(this ZenreTix.Services83.MailMergeTask source) {
 			if (source == null) {
 				return null;
 			}
@@ -47,7 +46,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeTask</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static XS.MailMergeTask FromServices83(this MailMergeTask source) {
+		public static ZenreTix.Services83.MailMergeTask FromServices83(this MailMergeTask source) {
 			if (source == null) {
 				return null;
 			}
@@ -74,7 +73,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeTask[]</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static MailMergeTask[] ToServices83(this XS.MailMergeTask[] source) {
+		public static MailMergeTask[] ToServices83(this ZenreTix.Services83.MailMergeTask[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -91,7 +90,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeTask[]</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static XS.MailMergeTask[] FromServices83(this MailMergeTask[] source) {
+		public static ZenreTix.Services83.MailMergeTask[] FromServices83(this MailMergeTask[] source) {
 			if (source == null) {
 				return null;
 			}

@@ -1,4 +1,3 @@
-using ZenreTix.Services83.Wcf.Serialization.Converters;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -7,7 +6,7 @@ namespace ZenreTix.Services83.Converters
 	/// </summary>
 	public static class MultiAlarmDataConverter
 	{
-		public static MultiAlarmData ToServices83(this ZenreTix.CRM.Services.MultiAlarmData source)
+		public static MultiAlarmData ToServices83(this ZenreTix.Services83.MultiAlarmData source)
         {
 			if (source == null)
 				return null;
@@ -27,7 +26,7 @@ namespace ZenreTix.Services83.Converters
 			return remote;
         }
 
-        public static ZenreTix.CRM.Services.MultiAlarmData FromServices83(this MultiAlarmData source)
+        public static ZenreTix.Services83.MultiAlarmData FromServices83(this MultiAlarmData source)
         {
 			if (source == null)
 				return null;
@@ -47,7 +46,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Null array gives null; order and null entries are kept.
 		/// </summary>
-		public static MultiAlarmData[] ToServices83(this ZenreTix.CRM.Services.MultiAlarmData[] source)
+		public static MultiAlarmData[] ToServices83(this ZenreTix.Services83.MultiAlarmData[] source)
 		{
 			if (source == null)
 				return null;
@@ -58,7 +57,7 @@ namespace ZenreTix.Services83.Converters
 			return remote;
 		}
 
-		public static ZenreTix.CRM.Services.MultiAlarmData[] FromServices83(this MultiAlarmData[] source)
+		public static ZenreTix.Services83.MultiAlarmData[] FromServices83(this MultiAlarmData[] source)
 		{
 			if (source == null)
 				return null;

@@ -4,7 +4,6 @@ namespace ZenreTix.Services83.Wcf
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using System.Net.Http;
-    using ZenreTix.Util.Contracts;
 
 	/// <summary>
     /// Declaration of Wcf web services for Favourite

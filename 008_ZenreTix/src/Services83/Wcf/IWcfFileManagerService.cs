@@ -5,7 +5,6 @@ namespace ZenreTix.Services83.Wcf
     using System.ServiceModel.Channels;
     using System.Net.Http;
     using System.IO;
-    using ZenreTix.Util.Contracts;
 
     /// <summary>
     /// Declaration of Wcf web services for custom File streaming

@@ -1,5 +1,4 @@
 namespace ZenreTix.Services83.Wcf {
-    using ZenreTix.CRM.Restrictions;
     using System.Xml.Serialization;
     using System;
 

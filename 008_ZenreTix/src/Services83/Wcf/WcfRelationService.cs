@@ -4,8 +4,6 @@ namespace ZenreTix.Services83.Wcf
     using System.Diagnostics.CodeAnalysis;
     using System.Net.Http;
     using System.ServiceModel;
-    using ZenreTix.Services.WcfProxies;
-    using ZenreTix.Services.WcfProxies.Tracing;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services84.Converters
 {
     using ZenreTix;
-    using ZenreTix.Collections;
 
     /// <summary>
     /// Maps companies; Address converts through its own extension method and the rest are copied.

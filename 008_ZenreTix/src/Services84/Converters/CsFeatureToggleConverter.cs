@@ -13,7 +13,7 @@ namespace ZenreTix.Services84.Converters
         /// Copies the name and state as they are, then the shared Carrier part. No defaults are
         /// applied, so a missing state stays at whatever the source holds.
         /// </summary>
-        public static Local.CsFeatureToggle ToServices84(this ZenreTix.CRM.Services.CsFeatureToggle source) 
+        public static Local.CsFeatureToggle ToServices84(this ZenreTix.Services84.CsFeatureToggle source) 
         {
             if (source == null)
             {
@@ -33,7 +33,7 @@ namespace ZenreTix.Services84.Converters
         /// Builds a new server toggle and fills its Carrier part from the local one, so the result
         /// does not share an instance with the source.
         /// </summary>
-        public static ZenreTix.CRM.Services.CsFeatureToggle FromServices84(this Local.CsFeatureToggle source) 
+        public static ZenreTix.Services84.CsFeatureToggle FromServices84(this Local.CsFeatureToggle source) 
         {
             if (source == null)
             {
@@ -52,7 +52,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Converts each toggle in turn. A null element stays null, and a null array gives null.
         /// </summary>
-        public static Local.CsFeatureToggle[] ToServices84(this ZenreTix.CRM.Services.CsFeatureToggle[] source) 
+        public static Local.CsFeatureToggle[] ToServices84(this ZenreTix.Services84.CsFeatureToggle[] source) 
         {
             if (source == null)
             {
@@ -70,7 +70,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// The array keeps the input's length, so a caller can match results to inputs by index.
         /// </summary>
-        public static ZenreTix.CRM.Services.CsFeatureToggle[] FromServices84(this Local.CsFeatureToggle[] source) 
+        public static ZenreTix.Services84.CsFeatureToggle[] FromServices84(this Local.CsFeatureToggle[] source) 
         {
             if (source == null)
             {

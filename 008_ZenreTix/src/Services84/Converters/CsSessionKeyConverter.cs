@@ -13,7 +13,7 @@ namespace ZenreTix.Services84.Converters
         /// Key, LoginId and UserId are copied without checks, so an empty or missing key passes
         /// through unchanged. The Carrier part is copied afterwards.
         /// </summary>
-        public static Local.CsSessionKey ToServices84(this ZenreTix.CRM.Services.CsSessionKey source) 
+        public static Local.CsSessionKey ToServices84(this ZenreTix.Services84.CsSessionKey source) 
         {
             if (source == null)
             {
@@ -34,7 +34,7 @@ namespace ZenreTix.Services84.Converters
         /// Builds a new server key from the local one. Null gives null, so a caller cannot tell a
         /// missing key from a failed conversion.
         /// </summary>
-        public static ZenreTix.CRM.Services.CsSessionKey FromServices84(this Local.CsSessionKey source) 
+        public static ZenreTix.Services84.CsSessionKey FromServices84(this Local.CsSessionKey source) 
         {
             if (source == null)
             {
@@ -54,7 +54,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// One converted key per index. A null element stays null.
         /// </summary>
-        public static Local.CsSessionKey[] ToServices84(this ZenreTix.CRM.Services.CsSessionKey[] source) 
+        public static Local.CsSessionKey[] ToServices84(this ZenreTix.Services84.CsSessionKey[] source) 
         {
             if (source == null)
             {
@@ -72,7 +72,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// A null array gives null. An empty array gives an empty array.
         /// </summary>
-        public static ZenreTix.CRM.Services.CsSessionKey[] FromServices84(this Local.CsSessionKey[] source) 
+        public static ZenreTix.Services84.CsSessionKey[] FromServices84(this Local.CsSessionKey[] source) 
         {
             if (source == null)
             {

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services84.Converters
 {
     using ZenreTix;
-    using ZenreTix.Collections;
 
     /// <summary>
     /// Maps monthly recurrence patterns between the CRM service model and the Services84 contract;

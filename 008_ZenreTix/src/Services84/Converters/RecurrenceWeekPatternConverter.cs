@@ -1,7 +1,6 @@
 namespace ZenreTix.Services84.Converters
 {
     using ZenreTix;
-    using ZenreTix.Collections;
 
     /// <summary>
     /// Maps weekly recurrence patterns between the two models; null in gives null out.

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services84.Converters
 {
     using ZenreTix;
-    using ZenreTix.Collections;
 
     /// <summary>
     /// Maps sale type stage links; plain fields are copied first and the custom converter runs

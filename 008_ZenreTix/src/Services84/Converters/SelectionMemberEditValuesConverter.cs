@@ -1,7 +1,6 @@
 namespace ZenreTix.Services84.Converters
 {
     using ZenreTix;
-    using ZenreTix.Collections;
 
     /// <summary>
     /// Maps selection member edit values; each value field has a matching Change flag, and both

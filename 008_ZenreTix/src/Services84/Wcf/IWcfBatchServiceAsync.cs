@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.ServiceModel;
 using System.Xml.Serialization;
 
-using ZenreTix.Contracts;
 
 // ReSharper disable once CheckNamespace
 namespace ZenreTix.Services84.Wcf

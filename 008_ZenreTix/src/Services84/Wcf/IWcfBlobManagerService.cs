@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.ServiceModel;
 using System.Xml.Serialization;
 
-using ZenreTix.Contracts;
-using ZenreTix.WebServices;
 
 namespace ZenreTix.Services84.Wcf
 {

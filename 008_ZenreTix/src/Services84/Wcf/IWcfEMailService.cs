@@ -5,10 +5,7 @@ namespace ZenreTix.Services84.Wcf
 	using System.Net.Security;
 	using System.ServiceModel;
 	using ZenreTix;
-	using ZenreTix.CDF;
 	using ZenreTix.CRM.WCFHelpers; using ZenreTix.WCFServiceHelpers;
-	using ZenreTix.Logging;
-	using ZenreTix.Remoting.Entity;
 
 	/// <summary>
 	/// The Name and Namespace here, not the interface name, make up the wire identity of every

@@ -1,10 +1,4 @@
 using ZenreTix;
-using ZenreTix.Collections;
-using ZenreTix.Contracts;
-using ZenreTix.Ini;
-using ZenreTix.Services.Portable;
-using ZenreTix.Services.Shared;
-using ZenreTix.Services84.Wcf.WsdlAnnotation;
 using System.ServiceModel;
 using System.Xml.Serialization;
 namespace ZenreTix.Services84.Wcf {

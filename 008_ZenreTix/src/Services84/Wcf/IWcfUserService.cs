@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using System.ServiceModel;
-using ZenreTix.Services.WcfTools;
-using ZenreTix.CRM.Messages;
 using ZenreTix.Services84.Wcf;
 
 namespace ZenreTix.Services84.Wcf

@@ -1,8 +1,3 @@
-using ZenreTix.Runtime.Constants;
-using ZenreTix.Runtime.Legacy;
-using ZenreTix.Runtime.Serialization;
-using ZenreTix.Runtime.Serialization.Common.Context;
-using ZenreTix.Selections;
 using ZenreTix.Services;
 using System;
 using System.CodeDom.Compiler;

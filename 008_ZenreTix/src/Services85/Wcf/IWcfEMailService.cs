@@ -1,14 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using ZenreTix.CRM.Data.NetServerBE.Command;
-using ZenreTix.CRM.Data.NetServerBE.Command.Query;
-using ZenreTix.CRM.Data.NetServerBE.OutputParams;
-using ZenreTix.CRM.Entities;
-using ZenreTix.CRM.Resources;
 using ZenreTix.Util;
 using System.ServiceModel;
-using ZenreTix.CRM.Commands.Query;
-using ZenreTix.CRM.Commands;
 using ZenreTix.Services85.Wcf.WcfEMailService;
 
 namespace ZenreTix.Services85.Wcf

@@ -4,7 +4,6 @@ namespace ZenreTix.Services85.Wcf
 	using System.ServiceModel;
 
 	using System.ServiceModel.Dispatcher;
-	using ZenreTix.Services85.Wcf.Utils;
 
 	/// <summary>
 	/// Contract name and namespace must match the server's Find service, because WCF builds the

@@ -3,7 +3,6 @@ namespace ZenreTix.Services85.Wcf {
     using System.ServiceModel;
     using System.Runtime.CompilerServices;
     using ZenreTix;
-    using ZenreTix.Web.Services;
     using ZenreTix.Services84.Wcf;
     using ZenreTix.CRM.Services;
     using Lib = ZenreTix.Lib;

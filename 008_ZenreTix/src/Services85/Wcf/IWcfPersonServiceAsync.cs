@@ -6,8 +6,6 @@ namespace ZenreTix.Services85.Wcf
     using System.ServiceModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using ZenreTix.Contracts.CrmCore.DataContracts;
-    using ZenreTix.Contracts.Interface;
     using ZenreTix.Services85.Wcf;
     
     /// <summary>

@@ -1,6 +1,3 @@
-using ZenreTix.Diagnostics;
-using ZenreTix.Services85.DataIntegration;
-using ZenreTix.Services85.WsdlHelpers;
 using System;
 using System.ServiceModel;
 using static ZenreTix.Services85.Wcf.WcfSelectionService;

@@ -2,8 +2,6 @@ namespace ZenreTix.Services85.Wcf
 {
     using System.Diagnostics.CodeAnalysis;
     using System.ServiceModel;
-    using ZenreTix.Base.Server;
-    using ZenreTix.Contracts.Wcf;
     using ZenreTix.Util;
     using SoServices = ZenreTix.Services85;
 

@@ -1,7 +1,3 @@
-using ZenreTix.Diagnostics;
-using ZenreTix.Integration.Contracts;
-using ZenreTix.Services85.Contracts;
-using ZenreTix.Services85.WsdlHelpers;
 using System;
 using System.ServiceModel;
 using static ZenreTix.Services85.Wcf.WcfSoPrincipalService;

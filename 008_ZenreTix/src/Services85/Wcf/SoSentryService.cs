@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
-using ZenreTix.Diagnostics;
-using ZenreTix.Services85.WsdlHelpers;
 using static ZenreTix.Services85.Wcf.WcfSentryService;
 
 namespace ZenreTix.Services85.Wcf

@@ -4,10 +4,6 @@ namespace ZenreTix.Services85.Wcf
     using System.CodeDom.Compiler;
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using ZenreTix.Services.PortableTypes;
-    using ProgPortable;
-    using ZenreTix.Services85.Services;
-    using ZenreTix.Services85.ErpSyncWebService;
     /// <summary>
     /// Declaration of Wcf web services
     /// </summary>

@@ -1,4 +1,3 @@
-using ZenreTix.Converters;
 
 namespace ZenreTix.Services86.Converters
 {

@@ -1,4 +1,3 @@
-using ZenreTix.Converters;
 
 namespace ZenreTix.Services86.Converters
 {
@@ -10,7 +9,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static CsFeatureToggle ToServices86(this global::ZenreTix.CRM.Services.CsFeatureToggle source)
+        public static CsFeatureToggle ToServices86(this global::ZenreTix.Services86.CsFeatureToggle source)
         {
             if (source == null)
                 return null;
@@ -31,7 +30,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.CRM.Services.CsFeatureToggle FromServices86(this CsFeatureToggle source)
+        public static global::ZenreTix.Services86.CsFeatureToggle FromServices86(this CsFeatureToggle source)
         {
             if (source == null)
                 return null;
@@ -51,7 +50,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static CsFeatureToggle[] ToServices86(this global::ZenreTix.CRM.Services.CsFeatureToggle[] source)
+        public static CsFeatureToggle[] ToServices86(this global::ZenreTix.Services86.CsFeatureToggle[] source)
         {
             if (source == null)
                 return null;
@@ -69,7 +68,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.CRM.Services.CsFeatureToggle[] FromServices86(this CsFeatureToggle[] source)
+        public static global::ZenreTix.Services86.CsFeatureToggle[] FromServices86(this CsFeatureToggle[] source)
         {
             if (source == null)
                 return null;

@@ -1,4 +1,3 @@
-using ZenreTix.Converters;
 
 namespace ZenreTix.Services86.Converters
 {
@@ -10,7 +9,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static CsSessionKey ToServices86(this global::ZenreTix.CRM.Services.CsSessionKey source)
+        public static CsSessionKey ToServices86(this global::ZenreTix.Services86.CsSessionKey source)
         {
             if (source == null)
                 return null;
@@ -32,7 +31,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.CRM.Services.CsSessionKey FromServices86(this CsSessionKey source)
+        public static global::ZenreTix.Services86.CsSessionKey FromServices86(this CsSessionKey source)
         {
             if (source == null)
                 return null;
@@ -53,7 +52,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static CsSessionKey[] ToServices86(this global::ZenreTix.CRM.Services.CsSessionKey[] source)
+        public static CsSessionKey[] ToServices86(this global::ZenreTix.Services86.CsSessionKey[] source)
         {
             if (source == null)
                 return null;
@@ -71,7 +70,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.CRM.Services.CsSessionKey[] FromServices86(this CsSessionKey[] source)
+        public static global::ZenreTix.Services86.CsSessionKey[] FromServices86(this CsSessionKey[] source)
         {
             if (source == null)
                 return null;

@@ -1,4 +1,3 @@
-using ZenreTix.Converters;
 
 namespace ZenreTix.Services86.Converters
 {
@@ -10,7 +9,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static Dashboard ToServices86(this global::ZenreTix.CRM.Services.Dashboard source)
+        public static Dashboard ToServices86(this global::ZenreTix.Services86.Dashboard source)
         {
             if (source == null)
                 return null;
@@ -34,7 +33,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.CRM.Services.Dashboard FromServices86(this Dashboard source)
+        public static global::ZenreTix.Services86.Dashboard FromServices86(this Dashboard source)
         {
             if (source == null)
                 return null;
@@ -57,7 +56,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static Dashboard[] ToServices86(this global::ZenreTix.CRM.Services.Dashboard[] source)
+        public static Dashboard[] ToServices86(this global::ZenreTix.Services86.Dashboard[] source)
         {
             if (source == null)
                 return null;
@@ -75,7 +74,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.CRM.Services.Dashboard[] FromServices86(this Dashboard[] source)
+        public static global::ZenreTix.Services86.Dashboard[] FromServices86(this Dashboard[] source)
         {
             if (source == null)
                 return null;

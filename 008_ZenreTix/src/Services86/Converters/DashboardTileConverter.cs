@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.Converters;
 
 namespace ZenreTix.Services86.Converters
 {
@@ -11,7 +10,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static DashboardTile ToServices86(this global::ZenreTix.CRM.Services.DashboardTile source)
+        public static DashboardTile ToServices86(this global::ZenreTix.Services86.DashboardTile source)
         {
             if (source == null)
                 return null;
@@ -44,7 +43,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.CRM.Services.DashboardTile FromServices86(this DashboardTile source)
+        public static global::ZenreTix.Services86.DashboardTile FromServices86(this DashboardTile source)
         {
             if (source == null)
                 return null;
@@ -76,7 +75,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static DashboardTile[] ToServices86(this global::ZenreTix.CRM.Services.DashboardTile[] source)
+        public static DashboardTile[] ToServices86(this global::ZenreTix.Services86.DashboardTile[] source)
         {
             if (source == null)
                 return null;
@@ -94,7 +93,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.CRM.Services.DashboardTile[] FromServices86(this DashboardTile[] source)
+        public static global::ZenreTix.Services86.DashboardTile[] FromServices86(this DashboardTile[] source)
         {
             if (source == null)
                 return null;

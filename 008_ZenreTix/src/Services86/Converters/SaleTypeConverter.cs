@@ -1,4 +1,3 @@
-using ZenreTix.Extensions.Converter;
 
 namespace ZenreTix.Services86.Converters
 {

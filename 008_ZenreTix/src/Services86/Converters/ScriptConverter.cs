@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.Converters;
 
 namespace ZenreTix.Services86.Converters
 {

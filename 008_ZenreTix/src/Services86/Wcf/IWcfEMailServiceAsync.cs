@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using ZenreTix.CRM.Services;
-using ZenreTix.Services86.Connection;
 
 namespace ZenreTix.Services86.Wcf {
     /// <summary>

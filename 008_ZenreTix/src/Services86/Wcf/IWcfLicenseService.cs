@@ -4,8 +4,6 @@ namespace ZenreTix.Services86.Wcf
     using System.ComponentModel;
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using ZenreTix.Services86.Data.License;
-    using ZenreTix.Services86.Data.ZenreTix;
 
     /// <summary>
     /// <para>Declaration of Wcf web services for License</para>

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using ZenreTix.CRM.Globalization;
 using ZenreTix.CRM.Services;
-using ZenreTix.Globalization;
 using ZenreTix.Services86.Wcf;
 using SoService = ZenreTix.CRM.Services.UserDefinedFieldInfoService;
 

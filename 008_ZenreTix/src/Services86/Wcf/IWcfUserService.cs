@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using ZenreTix;
 using ZenreTix.Services86;
 using ZenreTix.Services86.Wcf.WcfUserService;
-using ZenreTix.Services.Portable.Xml;
-using ZenreTix.Services.Wcf.Base;
 using ZenreTix.Services;
 using System.ServiceModel;
 using System.Net.Http;

@@ -7,7 +7,7 @@ namespace ZenreTix.Services86.Wcf {
     /// Namespace changes every action the server must match.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(Name = "Relation", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", ConfigurationName = "WcfRelationService")]
-    [ZenreTix.WebAPI.WsdlDocumentationAttribute("Declaration of Wcf web services for Relation")]
+    [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute("Declaration of Wcf web services for Relation")]
     public interface IWcfRelationService {
 
         /// <summary>
@@ -16,19 +16,19 @@ namespace ZenreTix.Services86.Wcf {
         /// adding a field means changing the wrapper type, not this signature.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Loading default values into a new ContactRelationEntity.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Loading default values into a new ContactRelationEntity.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
         ZenreTix.Services86.Wcf.WcfRelationService.CreateDefaultContactRelationEntityResponse CreateDefaultContactRelationEntity(ZenreTix.Services86.Wcf.WcfRelationService.CreateDefaultContactRelationEntityRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Gets a ContactRelationEntity object..")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Gets a ContactRelationEntity object..")]
         ZenreTix.Services86.Wcf.WcfRelationService.GetContactRelationEntityResponse GetContactRelationEntity(ZenreTix.Services86.Wcf.WcfRelationService.GetContactRelationEntityRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Creates a new or updates an existing contact relation.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Creates a new or updates an existing contact relation.")]
         ZenreTix.Services86.Wcf.WcfRelationService.SaveContactRelationResponse SaveContactRelation(ZenreTix.Services86.Wcf.WcfRelationService.SaveContactRelationRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Deletes the spesified contact relation.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Deletes the spesified contact relation.")]
         ZenreTix.Services86.Wcf.WcfRelationService.DeleteContactRelationResponse DeleteContactRelation(ZenreTix.Services86.Wcf.WcfRelationService.DeleteContactRelationRequest request);
     }
 
@@ -73,7 +73,7 @@ namespace ZenreTix.Services86.Wcf {
     /// own Name.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(Name = "Replication", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", ConfigurationName = "WcfReplicationService")]
-    [ZenreTix.WebAPI.WsdlDocumentationAttribute("Declaration of Wcf web services for Replication")]
+    [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute("Declaration of Wcf web services for Replication")]
     public interface IWcfReplicationService {
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace ZenreTix.Services86.Wcf {
         /// in order to store it.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Loading default values into a new Satellite.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Loading default values into a new Satellite.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
         ZenreTix.Services86.Wcf.WcfReplicationService.CreateDefaultSatelliteResponse CreateDefaultSatellite(ZenreTix.Services86.Wcf.WcfReplicationService.CreateDefaultSatelliteRequest request);
 
         /// <summary>
@@ -90,31 +90,31 @@ namespace ZenreTix.Services86.Wcf {
         /// updating one. Callers that want an update must send the existing id.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Updates the existing Satellite or creates a new Satellite if the id parameter is empty.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Updates the existing Satellite or creates a new Satellite if the id parameter is empty.")]
         ZenreTix.Services86.Wcf.WcfReplicationService.SaveSatelliteResponse SaveSatellite(ZenreTix.Services86.Wcf.WcfReplicationService.SaveSatelliteRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Gets a Area object..")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Gets a Area object..")]
         ZenreTix.Services86.Wcf.WcfReplicationService.GetAreaResponse GetArea(ZenreTix.Services86.Wcf.WcfReplicationService.GetAreaRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Enable freetext search on this area")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Enable freetext search on this area")]
         ZenreTix.Services86.Wcf.WcfReplicationService.SetFreetextSearchEnabledOnAreaResponse SetFreetextSearchEnabledOnArea(ZenreTix.Services86.Wcf.WcfReplicationService.SetFreetextSearchEnabledOnAreaRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Gets an array of Area objects..")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Gets an array of Area objects..")]
         ZenreTix.Services86.Wcf.WcfReplicationService.GetAreaListResponse GetAreaList(ZenreTix.Services86.Wcf.WcfReplicationService.GetAreaListRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Gets a Satellite object..")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Gets a Satellite object..")]
         ZenreTix.Services86.Wcf.WcfReplicationService.GetSatelliteResponse GetSatellite(ZenreTix.Services86.Wcf.WcfReplicationService.GetSatelliteRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute("")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute("")]
         ZenreTix.Services86.Wcf.WcfReplicationService.GetCentralLicenseResponse GetCentralLicense(ZenreTix.Services86.Wcf.WcfReplicationService.GetCentralLicenseRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute("")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute("")]
         ZenreTix.Services86.Wcf.WcfReplicationService.SaveCentralLicenseResponse SaveCentralLicense(ZenreTix.Services86.Wcf.WcfReplicationService.SaveCentralLicenseRequest request);
     }
 
@@ -175,11 +175,11 @@ namespace ZenreTix.Services86.Wcf {
     /// same contract, so their actions also begin with the Report path.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(Name = "Report", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", ConfigurationName = "WcfReportService")]
-    [ZenreTix.WebAPI.WsdlDocumentationAttribute("Declaration of Wcf web services for Report")]
+    [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute("Declaration of Wcf web services for Report")]
     public interface IWcfReportService {
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Loading default values into a new ReportEntity.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Loading default values into a new ReportEntity.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
         ZenreTix.Services86.Wcf.WcfReportService.CreateDefaultReportEntityResponse CreateDefaultReportEntity(ZenreTix.Services86.Wcf.WcfReportService.CreateDefaultReportEntityRequest request);
 
         /// <summary>
@@ -187,23 +187,23 @@ namespace ZenreTix.Services86.Wcf {
         /// instead of updating an existing one.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Updates the existing ReportEntity or creates a new ReportEntity if the id parameter is empty.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Updates the existing ReportEntity or creates a new ReportEntity if the id parameter is empty.")]
         ZenreTix.Services86.Wcf.WcfReportService.SaveReportEntityResponse SaveReportEntity(ZenreTix.Services86.Wcf.WcfReportService.SaveReportEntityRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Loading default values into a new ReportLabelLayoutEntity.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Loading default values into a new ReportLabelLayoutEntity.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
         ZenreTix.Services86.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityResponse CreateDefaultReportLabelLayoutEntity(ZenreTix.Services86.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Updates the existing ReportLabelLayoutEntity or creates a new ReportLabelLayoutEntity if the id parameter is empty.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Updates the existing ReportLabelLayoutEntity or creates a new ReportLabelLayoutEntity if the id parameter is empty.")]
         ZenreTix.Services86.Wcf.WcfReportService.SaveReportLabelLayoutEntityResponse SaveReportLabelLayoutEntity(ZenreTix.Services86.Wcf.WcfReportService.SaveReportLabelLayoutEntityRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Deletes the ReportLabelLayoutEntity")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Deletes the ReportLabelLayoutEntity")]
         ZenreTix.Services86.Wcf.WcfReportService.DeleteReportLabelLayoutEntityResponse DeleteReportLabelLayoutEntity(ZenreTix.Services86.Wcf.WcfReportService.DeleteReportLabelLayoutEntityRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Gets a ReportEntity object..")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Gets a ReportEntity object..")]
         ZenreTix.Services86.Wcf.WcfReportService.GetReportEntityResponse GetReportEntity(ZenreTix.Services86.Wcf.WcfReportService.GetReportEntityRequest request);
 
         /// <summary>
@@ -211,15 +211,15 @@ namespace ZenreTix.Services86.Wcf {
         /// favorite is based on. The favorite is stored as a report of its own.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Creates the report as favorite. The sourceId is the key to the report that the favorite is based on.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Creates the report as favorite. The sourceId is the key to the report that the favorite is based on.")]
         ZenreTix.Services86.Wcf.WcfReportService.CreateFavoriteResponse CreateFavorite(ZenreTix.Services86.Wcf.WcfReportService.CreateFavoriteRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Deletes the report favorite.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Deletes the report favorite.")]
         ZenreTix.Services86.Wcf.WcfReportService.DeleteFavoriteResponse DeleteFavorite(ZenreTix.Services86.Wcf.WcfReportService.DeleteFavoriteRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Updates the favorite.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Updates the favorite.")]
         ZenreTix.Services86.Wcf.WcfReportService.UpdateFavoriteResponse UpdateFavorite(ZenreTix.Services86.Wcf.WcfReportService.UpdateFavoriteRequest request);
 
         /// <summary>
@@ -227,7 +227,7 @@ namespace ZenreTix.Services86.Wcf {
         /// response wrapper.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Generates the report in PDF format")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Generates the report in PDF format")]
         ZenreTix.Services86.Wcf.WcfReportService.GenerateReportResponse GenerateReport(ZenreTix.Services86.Wcf.WcfReportService.GenerateReportRequest request);
 
         /// <summary>
@@ -235,15 +235,15 @@ namespace ZenreTix.Services86.Wcf {
         /// from it. Input that is not valid XML cannot produce a report.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Takes the input stream and create a report. This stream must be on a valid xml format")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Takes the input stream and create a report. This stream must be on a valid xml format")]
         ZenreTix.Services86.Wcf.WcfReportService.ImportReportResponse ImportReport(ZenreTix.Services86.Wcf.WcfReportService.ImportReportRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Delete the report with the given id")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Delete the report with the given id")]
         ZenreTix.Services86.Wcf.WcfReportService.DeleteReportResponse DeleteReport(ZenreTix.Services86.Wcf.WcfReportService.DeleteReportRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Gets a ReportLabelLayoutEntity object..")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Gets a ReportLabelLayoutEntity object..")]
         ZenreTix.Services86.Wcf.WcfReportService.GetReportLabelLayoutEntityResponse GetReportLabelLayoutEntity(ZenreTix.Services86.Wcf.WcfReportService.GetReportLabelLayoutEntityRequest request);
     }
 
@@ -325,11 +325,11 @@ namespace ZenreTix.Services86.Wcf {
     /// culture, not on the resources themselves.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(Name = "Resource", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", ConfigurationName = "WcfResourceService")]
-    [ZenreTix.WebAPI.WsdlDocumentationAttribute("Declaration of Wcf web services for Resource")]
+    [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute("Declaration of Wcf web services for Resource")]
     public interface IWcfResourceService {
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Create or update a resource substitution")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Create or update a resource substitution")]
         ZenreTix.Services86.Wcf.WcfResourceService.SetResourceSubstitutionResponse SetResourceSubstitution(ZenreTix.Services86.Wcf.WcfResourceService.SetResourceSubstitutionRequest request);
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace ZenreTix.Services86.Wcf {
         /// in a single call.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Permanentely delete a resource substitution for one or more cultures")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Permanentely delete a resource substitution for one or more cultures")]
         ZenreTix.Services86.Wcf.WcfResourceService.DeleteResourceSubstitutionResponse DeleteResourceSubstitution(ZenreTix.Services86.Wcf.WcfResourceService.DeleteResourceSubstitutionRequest request);
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace ZenreTix.Services86.Wcf {
         /// so the request has to state which of the two it wants, for one or more cultures.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Activate or deactive a resource substitution for one or more cultures")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Activate or deactive a resource substitution for one or more cultures")]
         ZenreTix.Services86.Wcf.WcfResourceService.ActivateResourceSubstitutionResponse ActivateResourceSubstitution(ZenreTix.Services86.Wcf.WcfResourceService.ActivateResourceSubstitutionRequest request);
 
         /// <summary>
@@ -353,7 +353,7 @@ namespace ZenreTix.Services86.Wcf {
         /// resources.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Get substitutions for some or all resources for one culture")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Get substitutions for some or all resources for one culture")]
         ZenreTix.Services86.Wcf.WcfResourceService.GetResourceSubstitutionsResponse GetResourceSubstitutions(ZenreTix.Services86.Wcf.WcfResourceService.GetResourceSubstitutionsRequest request);
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace ZenreTix.Services86.Wcf {
         /// resources or cultures.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Determine if resource substitution/override is active, globally or for a subset of resources/cultures")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Determine if resource substitution/override is active, globally or for a subset of resources/cultures")]
         ZenreTix.Services86.Wcf.WcfResourceService.IsResourceSubstitutionActiveResponse IsResourceSubstitutionActive(ZenreTix.Services86.Wcf.WcfResourceService.IsResourceSubstitutionActiveRequest request);
     }
 
@@ -402,11 +402,11 @@ namespace ZenreTix.Services86.Wcf {
     /// configurations, and actions use "Saint" in their path.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(Name = "Saint", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", ConfigurationName = "WcfSaintService")]
-    [ZenreTix.WebAPI.WsdlDocumentationAttribute("Declaration of Wcf web services for Saint")]
+    [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute("Declaration of Wcf web services for Saint")]
     public interface IWcfSaintService {
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Loading default values into a new StatusMonitor.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Loading default values into a new StatusMonitor.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
         ZenreTix.Services86.Wcf.WcfSaintService.CreateDefaultStatusMonitorResponse CreateDefaultStatusMonitor(ZenreTix.Services86.Wcf.WcfSaintService.CreateDefaultStatusMonitorRequest request);
 
         /// <summary>
@@ -414,23 +414,23 @@ namespace ZenreTix.Services86.Wcf {
         /// instead of updating one.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Updates the existing StatusMonitor or creates a new StatusMonitor if the id parameter is empty.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Updates the existing StatusMonitor or creates a new StatusMonitor if the id parameter is empty.")]
         ZenreTix.Services86.Wcf.WcfSaintService.SaveStatusMonitorResponse SaveStatusMonitor(ZenreTix.Services86.Wcf.WcfSaintService.SaveStatusMonitorRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Loading default values into a new StatusMonitorPeriods.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Loading default values into a new StatusMonitorPeriods.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
         ZenreTix.Services86.Wcf.WcfSaintService.CreateDefaultStatusMonitorPeriodsResponse CreateDefaultStatusMonitorPeriods(ZenreTix.Services86.Wcf.WcfSaintService.CreateDefaultStatusMonitorPeriodsRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Updates the existing StatusMonitorPeriods or creates a new StatusMonitorPeriods if the id parameter is empty.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Updates the existing StatusMonitorPeriods or creates a new StatusMonitorPeriods if the id parameter is empty.")]
         ZenreTix.Services86.Wcf.WcfSaintService.SaveStatusMonitorPeriodsResponse SaveStatusMonitorPeriods(ZenreTix.Services86.Wcf.WcfSaintService.SaveStatusMonitorPeriodsRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Loading default values into a new SaintConfiguration.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Loading default values into a new SaintConfiguration.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
         ZenreTix.Services86.Wcf.WcfSaintService.CreateDefaultSaintConfigurationResponse CreateDefaultSaintConfiguration(ZenreTix.Services86.Wcf.WcfSaintService.CreateDefaultSaintConfigurationRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Updates the existing SaintConfiguration or creates a new SaintConfiguration if the id parameter is empty.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Updates the existing SaintConfiguration or creates a new SaintConfiguration if the id parameter is empty.")]
         ZenreTix.Services86.Wcf.WcfSaintService.SaveSaintConfigurationResponse SaveSaintConfiguration(ZenreTix.Services86.Wcf.WcfSaintService.SaveSaintConfigurationRequest request);
 
         /// <summary>
@@ -438,18 +438,18 @@ namespace ZenreTix.Services86.Wcf {
         /// target named in the request.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Get all active status monitors for a specified target")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Get all active status monitors for a specified target")]
         ZenreTix.Services86.Wcf.WcfSaintService.GetStatusMonitorsResponse GetStatusMonitors(ZenreTix.Services86.Wcf.WcfSaintService.GetStatusMonitorsRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Get a single status monitor based on its identity")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Get a single status monitor based on its identity")]
         ZenreTix.Services86.Wcf.WcfSaintService.GetStatusMonitorResponse GetStatusMonitor(ZenreTix.Services86.Wcf.WcfSaintService.GetStatusMonitorRequest request);
 
         /// <summary>
         /// Regeneration is a request to the server. The client only waits for the response wrapper.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Regenerate status monitors")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Regenerate status monitors")]
         ZenreTix.Services86.Wcf.WcfSaintService.RegenerateStatusMonitorsResponse RegenerateStatusMonitors(ZenreTix.Services86.Wcf.WcfSaintService.RegenerateStatusMonitorsRequest request);
 
         /// <summary>
@@ -457,11 +457,11 @@ namespace ZenreTix.Services86.Wcf {
         /// call.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Set rank order on status monitors")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Set rank order on status monitors")]
         ZenreTix.Services86.Wcf.WcfSaintService.SetRankOnStatusMonitorsResponse SetRankOnStatusMonitors(ZenreTix.Services86.Wcf.WcfSaintService.SetRankOnStatusMonitorsRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Regenerate the given status monitor")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Regenerate the given status monitor")]
         ZenreTix.Services86.Wcf.WcfSaintService.RegenerateStatusMonitorResponse RegenerateStatusMonitor(ZenreTix.Services86.Wcf.WcfSaintService.RegenerateStatusMonitorRequest request);
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace ZenreTix.Services86.Wcf {
         /// timeout has to allow for that, or the client gives up before the reply arrives.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Regenerate the Saint counters - this can take several minutes")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Regenerate the Saint counters - this can take several minutes")]
         ZenreTix.Services86.Wcf.WcfSaintService.RegenerateCountersResponse RegenerateCounters(ZenreTix.Services86.Wcf.WcfSaintService.RegenerateCountersRequest request);
 
         /// <summary>
@@ -477,11 +477,11 @@ namespace ZenreTix.Services86.Wcf {
         /// monitors that use it.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Returns the StatusMonitorPeriods entity.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Returns the StatusMonitorPeriods entity.")]
         ZenreTix.Services86.Wcf.WcfSaintService.GetStatusMonitorPeriodsResponse GetStatusMonitorPeriods(ZenreTix.Services86.Wcf.WcfSaintService.GetStatusMonitorPeriodsRequest request);
 
         [System.ServiceModel.OperationContractAttribute()]
-        [ZenreTix.WebAPI.WsdlDocumentationAttribute(@"Returns the StatusMonitorPeriods entity.")]
+        [ZenreTix.Services86.Wcf.WsdlDocumentationAttribute(@"Returns the StatusMonitorPeriods entity.")]
         ZenreTix.Services86.Wcf.WcfSaintService.GetSaintConfigurationsResponse GetSaintConfigurations(ZenreTix.Services86.Wcf.WcfSaintService.GetSaintConfigurationsRequest request);
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services86.Data.Import;
-using ZenreTix.Services86.Data.ZenreTix;
 
 namespace ZenreTix.Services86.Wcf
 {

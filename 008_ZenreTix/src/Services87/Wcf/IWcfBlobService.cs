@@ -1,8 +1,4 @@
-using ZenreTix.WebServices;
 using System.ServiceModel;
-using ZenreTix.JsonData;
-using ZenreTix.Contracts.Data;
-using ZenreTix.Contracts.Services;
 using EntityData = ZenreTix.Contracts.Data;
 
 namespace ZenreTix.Services87.Wcf

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services87.Wcf.Attributes;
 
 namespace ZenreTix.Services87.Wcf
 {

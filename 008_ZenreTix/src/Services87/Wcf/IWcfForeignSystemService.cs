@@ -1,7 +1,6 @@
 using System.Linq;
 using System.ServiceModel;
 
-using ZenreTix.CRM.Services.Documentation;
 using ZenreTix.Services87.Wcf;
 
 namespace ZenreTix.Services87.Wcf {

@@ -1,8 +1,4 @@
-using ZenreTix.Services87.DataContract;
-using ZenreTix.Services87.Extensions;
 using ZenreTix.Services87.Wcf;
-using ZenreTix.Services87.Wcf.Extensions;
-using ZenreTix.Services87.Wcf.Proxy;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Net.Http;

@@ -7,8 +7,6 @@ namespace ZenreTix.Services87.Wcf
 
     using ZenreTix;
     using ZenreTix.Services;
-    using ZenreTix.Services.Utilities;
-    using ZenreTix.UDDIClient;
 
     #endregion
 

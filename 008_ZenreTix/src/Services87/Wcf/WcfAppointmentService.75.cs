@@ -1,7 +1,6 @@
 namespace ZenreTix.Services87.Wcf
 {
 	using System.Net.Http;
-	using SoCommon.Types.SoAttribute;
 
 	public partial class WcfAppointmentService
 	{

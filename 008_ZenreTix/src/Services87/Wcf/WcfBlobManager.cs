@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services87.Wcf.BaseClasses;
 using System.Runtime.Serialization.Json;
 using System.Net.Http;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Services87.Wcf.BaseClasses;
 using System.Xml.Serialization;
 
 namespace ZenreTix.Services87.Wcf

@@ -16,13 +16,9 @@ using System.ServiceModel.Dispatcher;
 using System.ServiceModel.MsmqIntegration;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ZenreTix.CRM.Entities;
 using ZenreTix.CRM.Services;
-using ZenreTix.Documents;
-using ZenreTix.Templates;
 using ZenreTix.CRM.Documents;
 using ZenreTix.CRM.Documents.Constants;
-using ZenreTix.CRM.Services.Plugins;
 
 namespace ZenreTix.Services87.Wcf {
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Name="Document", ConfigurationName="WcfDocumentService")]

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using ZenreTix.Services87.Wcf.WcfFileManager;
-using ZenreTix.Services87.Wcf.BaseClasses;
 
 namespace ZenreTix.Services87.Wcf
 {

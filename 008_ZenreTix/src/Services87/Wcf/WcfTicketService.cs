@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services87.Wcf.BaseClasses;
 using System.Xml.Serialization;
 
 namespace ZenreTix.Services87.Wcf

@@ -3,7 +3,6 @@ namespace ZenreTix.Services87.Wcf
    using System;
    using System.Xml.Serialization;
    using ZenreTix;
-   using ZenreTix.Net;
    using System.Net.Http;
 
    /// <summary>

@@ -4,7 +4,6 @@ namespace ZenreTix.Services87.Wcf
    using System.Xml.Serialization;
    using ZenreTix;
    using System.Linq;
-   using ZenreTix.Net;
    using System.Net.Http;
 
    /// <summary>

@@ -1,11 +1,6 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
 using ZenreTix.CRM.Documents;
-using ZenreTix.CRM.Documents.DocumentSystem;
-using ZenreTix.CRM.Documents.Templates;
-using ZenreTix.CRM.Entities;
-using ZenreTix.DocumentAssociations;
-using ZenreTix.MetaData;
 using ZenreTix.Services88.Wcf;
 namespace ZenreTix.Services88.Wcf
 {

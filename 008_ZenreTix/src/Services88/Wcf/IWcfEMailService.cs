@@ -1,6 +1,5 @@
 namespace ZenreTix.Services88.Wcf
 {
-    using ZenreTix.Services88.Entities;
 
     using System;
     using System.Linq;

@@ -2,8 +2,6 @@ namespace ZenreTix.Services88.Wcf
 {
     using System.ServiceModel;
     using Services;
-    using Services.Data;
-    using Services.Connections;
     using ZenreTix.Services88.Wcf.WcfErpSyncService;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Contracts.Extensions.SerializerRenameHelpers;
 using ZenreTix.Services88.Wcf;
 
 namespace ZenreTix.Services88.Wcf

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Contracts.Extensions.SerializerRenameHelpers;
 using ZenreTix.Services88.Wcf;
 
 namespace ZenreTix.Services88.Wcf

@@ -1,5 +1,4 @@
 namespace ZenreTix.Services88.Wcf {
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     using System.Xml.Serialization;
     using System;

@@ -1,9 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using ZenreTix.Contracts.Pocket;
 using ZenreTix.Services;
-using ZenreTix.Services.Wcf.Behaviors;
 
 
 namespace ZenreTix.Services88.Wcf

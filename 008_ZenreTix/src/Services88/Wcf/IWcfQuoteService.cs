@@ -5,12 +5,6 @@ namespace ZenreTix.Services88.Wcf
 
 
     using ZenreTix.CRM.Services;
-    using ZenreTix.CRM.Web.Services.Quote;
-    using ZenreTix.CRM.PriceList;
-    using ZenreTix.CRM.Products;
-    using ZenreTix.CRM.Web.Services.Product;
-    using ZenreTix.CRM.Quotes;
-    using ZenreTix.CRM.Oppertunities;
     using ZenreTix;
     
     

@@ -6,7 +6,6 @@ namespace ZenreTix.Services88.Wcf
     using System.Xml.Serialization;
     using System.Net.Http;
     using ZenreTix.Services88.Wcf;
-    using ZenreTix.Contracts;
 
     /// <summary>
     /// Declaration of Wcf web services for Diagnostics

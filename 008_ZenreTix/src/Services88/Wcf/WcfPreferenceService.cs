@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using ZenreTix.Contracts.Preferences;
-using ZenreTix.Contracts.SuperId;
 using ZenreTix.Services;
-using ZenreTix.Services.Wcf.Behaviors;
 
 
 namespace ZenreTix.Services88.Wcf

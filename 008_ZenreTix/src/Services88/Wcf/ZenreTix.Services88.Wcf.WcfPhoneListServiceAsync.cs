@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 namespace ZenreTix.Services88.Wcf
 {
-    using ZenreTix.Portable;
     using System.Diagnostics.CodeAnalysis;
     using System.ServiceModel;
 

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using ZenreTix;
 using ZenreTix.Services83.Wcf;
-using ZenreTix.Services83.Wcf.WcfCommon;
 
 namespace ZenreTix.Services83.Wcf.WcfAppointmentService
 {

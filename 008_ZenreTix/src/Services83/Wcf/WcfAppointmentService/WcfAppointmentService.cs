@@ -6,14 +6,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// bind to this class.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CalculateDaysResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CalculateDaysResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CalculateDaysResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Order fixes where this element sits in the body. Changing it, or the namespace, changes
         /// the wire format and breaks compatibility with the service.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
+        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
 
         /// <summary>
         /// WCF needs the parameterless constructor to create the message when it deserializes a
@@ -27,8 +27,8 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// Only the time zone header is passed up to SoWcfResponse. Replies carry no credentials
         /// header, unlike the authenticated requests in this file.
         /// </summary>
-        public CalculateDaysResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
+        public CalculateDaysResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.RecurrenceInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -41,14 +41,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// expects, not the class name.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"ValidateDays", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class ValidateDaysRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class ValidateDaysRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Body members are written in ascending Order. The entity goes first and the dates second,
         /// and the service reads them in that sequence.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity AppointmentEntity = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity AppointmentEntity = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         /// <summary>
         /// If this is left at its default it stays null, which is not the same as an empty array.
@@ -70,7 +70,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// This sets only the credentials and time zone headers. The body fields keep their
         /// defaults, so the caller must fill AppointmentEntity and Dates before sending.
         /// </summary>
-        public ValidateDaysRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public ValidateDaysRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -79,8 +79,8 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The array is stored as a reference, not a copy. Changing it after construction and
         /// before the call changes what is sent.
         /// </summary>
-        public ValidateDaysRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity appointmentEntity
+        public ValidateDaysRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity appointmentEntity
                     , System.DateTime[] dates) : 
                 base(soCredentials, timeZone)
         {
@@ -94,21 +94,21 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// pairing if either one is renamed.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"ValidateDaysResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class ValidateDaysResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class ValidateDaysResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This holds one RecurrenceDate entry per returned date. It stays null if the reply body
         /// has no such element.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceDate[] Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceDate[]);
+        public ZenreTix.Services83.RecurrenceDate[] Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceDate[]);
 
         public ValidateDaysResponse()
         {
         }
         
-        public ValidateDaysResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceDate[] response) : 
+        public ValidateDaysResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.RecurrenceDate[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -120,7 +120,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// the base class.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultRecurrence", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultRecurrenceRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultRecurrenceRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         public CreateDefaultRecurrenceRequest()
         {
@@ -129,27 +129,27 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Credentials and time zone are the whole payload of this request.
         /// </summary>
-        public CreateDefaultRecurrenceRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultRecurrenceRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultRecurrenceResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultRecurrenceResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultRecurrenceResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The recurrence info comes back as the single body element at Order 0.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
+        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
 
         public CreateDefaultRecurrenceResponse()
         {
         }
         
-        public CreateDefaultRecurrenceResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
+        public CreateDefaultRecurrenceResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.RecurrenceInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -161,7 +161,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// reordering them changes the XML the service receives.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"AssignTo", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class AssignToRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class AssignToRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// If this is not assigned, it goes out as 0. Nothing here stops a request being sent with
@@ -174,14 +174,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The participant is a reference type, so it is null unless it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.ParticipantInfo Participant = default(ZenreTix.Services83.Wcf.WcfAppointmentService.ParticipantInfo);
+        public ZenreTix.Services83.ParticipantInfo Participant = default(ZenreTix.Services83.Wcf.WcfAppointmentService.ParticipantInfo);
 
         /// <summary>
         /// The default of the enum is the value 0. A request built with the header-only constructor
         /// sends that mode unless UpdateMode is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
 
         /// <summary>
         /// This is used by WCF deserialization. The body fields keep their defaults.
@@ -190,7 +190,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public AssignToRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public AssignToRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -199,10 +199,10 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The arguments map one to one onto the body members in Order sequence: id, participant,
         /// mode.
         /// </summary>
-        public AssignToRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public AssignToRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int appointmentId
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.ParticipantInfo participant
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    , ZenreTix.Services83.ParticipantInfo participant
+                    , ZenreTix.Services83.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -212,20 +212,20 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"AssignToResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class AssignToResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class AssignToResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The updated appointment entity is returned as the single body member.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         public AssignToResponse()
         {
         }
         
-        public AssignToResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+        public AssignToResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -236,7 +236,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// This contract carries the appointment id and the recurrence update mode, in that order.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"SetSeen", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class SetSeenRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class SetSeenRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId = default(int);
@@ -245,20 +245,20 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// If this is not set, the enum default (0) is sent, as with AssignTo and Move.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
 
         public SetSeenRequest()
         {
         }
         
-        public SetSeenRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public SetSeenRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
 
-        public SetSeenRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public SetSeenRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int appointmentId
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    , ZenreTix.Services83.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -271,7 +271,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// the time zone header.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"SetSeenResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class SetSeenResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class SetSeenResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
 
         public SetSeenResponse()
@@ -281,7 +281,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Only the time zone header is set. There is no body value to carry.
         /// </summary>
-        public SetSeenResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public SetSeenResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -291,7 +291,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The new start time sits between the id and the mode. Order 0, 1 and 2 must stay as they are.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"Move", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class MoveRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class MoveRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId = default(int);
@@ -304,13 +304,13 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         public System.DateTime NewStartTime = default(System.DateTime);
 
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
 
         public MoveRequest()
         {
         }
         
-        public MoveRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public MoveRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -319,10 +319,10 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The start time is stored as given. Its Kind is kept, and the time zone header travels
         /// with it.
         /// </summary>
-        public MoveRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public MoveRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int appointmentId
                     , System.DateTime newStartTime
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    , ZenreTix.Services83.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -335,17 +335,17 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The moved appointment comes back as an AppointmentEntity.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"MoveResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class MoveResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class MoveResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         public MoveResponse()
         {
         }
         
-        public MoveResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+        public MoveResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -357,19 +357,19 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// wrapper name alone selects the operation.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"AcceptRejected", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class AcceptRejectedRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class AcceptRejectedRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId = default(int);
 
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
 
         public AcceptRejectedRequest()
         {
         }
         
-        public AcceptRejectedRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public AcceptRejectedRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -377,9 +377,9 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// The arguments are assigned in Order sequence: id at 0, mode at 1.
         /// </summary>
-        public AcceptRejectedRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public AcceptRejectedRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int appointmentId
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    , ZenreTix.Services83.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -391,17 +391,17 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The appointment entity is returned after the accept.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"AcceptRejectedResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class AcceptRejectedResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class AcceptRejectedResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         public AcceptRejectedResponse()
         {
         }
         
-        public AcceptRejectedResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+        public AcceptRejectedResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -413,7 +413,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// date in the body.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultRecurrenceByDate", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultRecurrenceByDateRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultRecurrenceByDateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// If this is not set, DateTime.MinValue is sent.
@@ -425,7 +425,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CreateDefaultRecurrenceByDateRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultRecurrenceByDateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -433,7 +433,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// The start date is the only body value. The headers come from the base class.
         /// </summary>
-        public CreateDefaultRecurrenceByDateRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CreateDefaultRecurrenceByDateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , System.DateTime startDate) : 
                 base(soCredentials, timeZone)
         {
@@ -446,17 +446,17 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// CalculateDaysResponse.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultRecurrenceByDateResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultRecurrenceByDateResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultRecurrenceByDateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
+        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
 
         public CreateDefaultRecurrenceByDateResponse()
         {
         }
         
-        public CreateDefaultRecurrenceByDateResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
+        public CreateDefaultRecurrenceByDateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.RecurrenceInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -468,7 +468,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// differently.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CleanUpBookingDeleted", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CleanUpBookingDeletedRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CleanUpBookingDeletedRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is null by default.
@@ -480,7 +480,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CleanUpBookingDeletedRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CleanUpBookingDeletedRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -488,7 +488,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// The array reference is kept, not copied.
         /// </summary>
-        public CleanUpBookingDeletedRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CleanUpBookingDeletedRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int[] appointmentIds) : 
                 base(soCredentials, timeZone)
         {
@@ -500,7 +500,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The reply is a single int. It stays 0 if the element is absent.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CleanUpBookingDeletedResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CleanUpBookingDeletedResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CleanUpBookingDeletedResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int Response = default(int);
@@ -509,7 +509,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CleanUpBookingDeletedResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CleanUpBookingDeletedResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int response) : 
                 base(timeZone)
         {
@@ -521,13 +521,13 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Like CreateDefaultRecurrence, this request has no body members.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CleanUpRecurringBookingDeleted", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CleanUpRecurringBookingDeletedRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CleanUpRecurringBookingDeletedRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         public CleanUpRecurringBookingDeletedRequest()
         {
         }
         
-        public CleanUpRecurringBookingDeletedRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CleanUpRecurringBookingDeletedRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -537,7 +537,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The single int reply defaults to 0.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CleanUpRecurringBookingDeletedResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CleanUpRecurringBookingDeletedResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CleanUpRecurringBookingDeletedResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int Response = default(int);
@@ -546,7 +546,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CleanUpRecurringBookingDeletedResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CleanUpRecurringBookingDeletedResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int response) : 
                 base(timeZone)
         {
@@ -558,13 +558,13 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The task type comes before the associate id, at Order 0 and 1.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultAppointmentEntityByTypeAndAssociate", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultAppointmentEntityByTypeAndAssociateRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultAppointmentEntityByTypeAndAssociateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is the enum default (0) if it is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.TaskType Type = default(ZenreTix.Services83.Wcf.WcfAppointmentService.TaskType);
+        public ZenreTix.Services83.TaskType Type = default(ZenreTix.Services83.Wcf.WcfAppointmentService.TaskType);
 
         /// <summary>
         /// This is 0 if it is not set.
@@ -576,13 +576,13 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CreateDefaultAppointmentEntityByTypeAndAssociateRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultAppointmentEntityByTypeAndAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
 
-        public CreateDefaultAppointmentEntityByTypeAndAssociateRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.TaskType type
+        public CreateDefaultAppointmentEntityByTypeAndAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.TaskType type
                     , int associateId) : 
                 base(soCredentials, timeZone)
         {
@@ -595,17 +595,17 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The new appointment entity comes back as the single body member.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultAppointmentEntityByTypeAndAssociateResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultAppointmentEntityByTypeAndAssociateResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultAppointmentEntityByTypeAndAssociateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         public CreateDefaultAppointmentEntityByTypeAndAssociateResponse()
         {
         }
         
-        public CreateDefaultAppointmentEntityByTypeAndAssociateResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+        public CreateDefaultAppointmentEntityByTypeAndAssociateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -616,7 +616,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The associate ids are sent as one int array at Order 0.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"GetCanInsertForAssociates", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetCanInsertForAssociatesRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class GetCanInsertForAssociatesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is null by default. Leaving it unset sends no ids.
@@ -628,12 +628,12 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public GetCanInsertForAssociatesRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public GetCanInsertForAssociatesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
 
-        public GetCanInsertForAssociatesRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public GetCanInsertForAssociatesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int[] associateIds) : 
                 base(soCredentials, timeZone)
         {
@@ -642,7 +642,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"GetCanInsertForAssociatesResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetCanInsertForAssociatesResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class GetCanInsertForAssociatesResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This is a parallel bool array. The shown code does not enforce that its length or order
@@ -655,7 +655,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public GetCanInsertForAssociatesResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public GetCanInsertForAssociatesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , bool[] response) : 
                 base(timeZone)
         {
@@ -667,7 +667,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Only the appointment id is sent in the body.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"GetAppointmentHaveParticipantsWithEmail", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetAppointmentHaveParticipantsWithEmailRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class GetAppointmentHaveParticipantsWithEmailRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId = default(int);
@@ -676,12 +676,12 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public GetAppointmentHaveParticipantsWithEmailRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public GetAppointmentHaveParticipantsWithEmailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
 
-        public GetAppointmentHaveParticipantsWithEmailRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public GetAppointmentHaveParticipantsWithEmailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int appointmentId) : 
                 base(soCredentials, timeZone)
         {
@@ -690,7 +690,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"GetAppointmentHaveParticipantsWithEmailResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetAppointmentHaveParticipantsWithEmailResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class GetAppointmentHaveParticipantsWithEmailResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A bool reply. It is false if the element is absent.
@@ -702,7 +702,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public GetAppointmentHaveParticipantsWithEmailResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public GetAppointmentHaveParticipantsWithEmailResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , bool response) : 
                 base(timeZone)
         {
@@ -714,7 +714,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Four body members in fixed order: suggestion id, sale id, CreateNow, owner id.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultAppointmentEntityFromSaleSuggestion", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultAppointmentEntityFromSaleSuggestionRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultAppointmentEntityFromSaleSuggestionRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SuggestedAppointmentId = default(int);
@@ -738,7 +738,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CreateDefaultAppointmentEntityFromSaleSuggestionRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultAppointmentEntityFromSaleSuggestionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -746,7 +746,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// The arguments are assigned in the same order as the Order values 0 to 3.
         /// </summary>
-        public CreateDefaultAppointmentEntityFromSaleSuggestionRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CreateDefaultAppointmentEntityFromSaleSuggestionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int suggestedAppointmentId
                     , int saleId
                     , bool createNow
@@ -761,17 +761,17 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultAppointmentEntityFromSaleSuggestionResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultAppointmentEntityFromSaleSuggestionResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultAppointmentEntityFromSaleSuggestionResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         public CreateDefaultAppointmentEntityFromSaleSuggestionResponse()
         {
         }
         
-        public CreateDefaultAppointmentEntityFromSaleSuggestionResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+        public CreateDefaultAppointmentEntityFromSaleSuggestionResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -782,7 +782,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Sale id, current appointment id and the skip flag go at Order 0 to 2.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"GetNextSuggestedAppointmentBySale", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetNextSuggestedAppointmentBySaleRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class GetNextSuggestedAppointmentBySaleRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SaleId = default(int);
@@ -800,12 +800,12 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public GetNextSuggestedAppointmentBySaleRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public GetNextSuggestedAppointmentBySaleRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
 
-        public GetNextSuggestedAppointmentBySaleRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public GetNextSuggestedAppointmentBySaleRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int saleId
                     , int currentAppointmentId
                     , bool skipCompleteCheck) : 
@@ -818,20 +818,20 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"GetNextSuggestedAppointmentBySaleResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetNextSuggestedAppointmentBySaleResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class GetNextSuggestedAppointmentBySaleResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The reply carries a SuggestedAppointment, not an AppointmentEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.SuggestedAppointment Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.SuggestedAppointment);
+        public ZenreTix.Services83.SuggestedAppointment Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.SuggestedAppointment);
 
         public GetNextSuggestedAppointmentBySaleResponse()
         {
         }
         
-        public GetNextSuggestedAppointmentBySaleResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.SuggestedAppointment response) : 
+        public GetNextSuggestedAppointmentBySaleResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.SuggestedAppointment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -842,7 +842,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The sale id is the only body member.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultReOpenAppointment", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultReOpenAppointmentRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultReOpenAppointmentRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SaleId = default(int);
@@ -851,12 +851,12 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CreateDefaultReOpenAppointmentRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultReOpenAppointmentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
 
-        public CreateDefaultReOpenAppointmentRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CreateDefaultReOpenAppointmentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int saleId) : 
                 base(soCredentials, timeZone)
         {
@@ -865,17 +865,17 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultReOpenAppointmentResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultReOpenAppointmentResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultReOpenAppointmentResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         public CreateDefaultReOpenAppointmentResponse()
         {
         }
         
-        public CreateDefaultReOpenAppointmentResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+        public CreateDefaultReOpenAppointmentResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -887,7 +887,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// also has four members in fixed order.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultAppointmentEntityFromProjectSuggestion", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultAppointmentEntityFromProjectSuggestionRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultAppointmentEntityFromProjectSuggestionRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SuggestedAppointmentId = default(int);
@@ -905,7 +905,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
@@ -913,7 +913,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// The arguments are assigned in Order sequence 0 to 3.
         /// </summary>
-        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int suggestedAppointmentId
                     , int projectId
                     , bool createNow
@@ -928,17 +928,17 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"CreateDefaultAppointmentEntityFromProjectSuggestionResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultAppointmentEntityFromProjectSuggestionResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultAppointmentEntityFromProjectSuggestionResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
 
         public CreateDefaultAppointmentEntityFromProjectSuggestionResponse()
         {
         }
         
-        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
-                    , ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
+                    , ZenreTix.Services83.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -950,7 +950,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// suggestion id is at Order 0.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName = @"CanAssignToProjectMember", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CanAssignToProjectMemberRequest : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CanAssignToProjectMemberRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int ProjectId = default(int);
@@ -962,12 +962,12 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CanAssignToProjectMemberRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public CanAssignToProjectMemberRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }    
 
-        public CanAssignToProjectMemberRequest(ZenreTix.Services83.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CanAssignToProjectMemberRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , int projectId
                     , int suggestedAppointmentId) : 
                 base(soCredentials, timeZone)
@@ -978,7 +978,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = @"CanAssignToProjectMemberResponse", WrapperNamespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CanAssignToProjectMemberResponse : ZenreTix.Services83.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CanAssignToProjectMemberResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A bool reply. It is false if the element is absent.
@@ -990,7 +990,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         {
         }
         
-        public CanAssignToProjectMemberResponse(ZenreTix.Services83.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone
+        public CanAssignToProjectMemberResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone
                     , bool response) : 
                 base(timeZone)
         {

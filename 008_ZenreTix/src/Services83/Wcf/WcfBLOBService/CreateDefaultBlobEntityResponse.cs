@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
-using ZenreTix.Contracts;
 using ZenreTix.Services83.Wcf;
 
 namespace ZenreTix.Services83.Wcf.WcfBLOBService

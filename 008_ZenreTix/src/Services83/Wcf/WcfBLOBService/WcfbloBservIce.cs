@@ -16,7 +16,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
         /// </summary>
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetBlobStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetBlobStreamRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class SetBlobStreamRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             /// <summary>
             /// Order fixes this member's position inside the wrapper element. Keep the Order values
@@ -44,11 +44,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             /// Only the base headers are set here. BlobEntityId stays 0 and Stream stays null until
             /// they are assigned.
             /// </summary>
-            public SetBlobStreamRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetBlobStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public SetBlobStreamRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int blobEntityId, byte[] stream) : 
+            public SetBlobStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int blobEntityId, byte[] stream) : 
                     base(soCredentials, timeZone) {
                 // The array reference is stored as given, not copied. Changing the caller's array
                 // before the message is sent changes what is sent.
@@ -59,19 +59,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
     
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetBlobStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetBlobStreamResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class SetBlobStreamResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public SetBlobStreamResponse() {
             }
     
-            public SetBlobStreamResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetBlobStreamResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobStreamRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetBlobStreamRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int BlobEntityId;
@@ -79,11 +79,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobStreamRequest() {
             }
     
-            public GetBlobStreamRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetBlobStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetBlobStreamRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int blobEntityId) : 
+            public GetBlobStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int blobEntityId) : 
                     base(soCredentials, timeZone) {
                 this.BlobEntityId = blobEntityId;
             }
@@ -91,7 +91,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobStreamResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetBlobStreamResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public byte[] Response;
@@ -99,7 +99,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobStreamResponse() {
             }
     
-            public GetBlobStreamResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, byte[] response) : 
+            public GetBlobStreamResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -107,7 +107,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetProjectImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetProjectImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProjectId;
@@ -115,11 +115,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetProjectImageRequest() {
             }
     
-            public GetProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int projectId) : 
+            public GetProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId) : 
                     base(soCredentials, timeZone) {
                 this.ProjectId = projectId;
             }
@@ -127,7 +127,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetProjectImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetProjectImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public byte[] Response;
@@ -135,7 +135,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetProjectImageResponse() {
             }
     
-            public GetProjectImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, byte[] response) : 
+            public GetProjectImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -143,7 +143,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetPersonImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetPersonImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int PersonId;
@@ -151,11 +151,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetPersonImageRequest() {
             }
     
-            public GetPersonImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetPersonImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetPersonImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int personId) : 
+            public GetPersonImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId) : 
                     base(soCredentials, timeZone) {
                 this.PersonId = personId;
             }
@@ -163,7 +163,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetPersonImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetPersonImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public byte[] Response;
@@ -171,7 +171,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetPersonImageResponse() {
             }
     
-            public GetPersonImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, byte[] response) : 
+            public GetPersonImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -179,7 +179,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetProjectImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetProjectImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class SetProjectImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProjectId;
@@ -190,11 +190,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public SetProjectImageRequest() {
             }
     
-            public SetProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public SetProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int projectId, byte[] image) : 
+            public SetProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId, byte[] image) : 
                     base(soCredentials, timeZone) {
                 this.ProjectId = projectId;
                 this.Image = image;
@@ -203,19 +203,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetProjectImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetProjectImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class SetProjectImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public SetProjectImageResponse() {
             }
     
-            public SetProjectImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetProjectImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetPersonImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetPersonImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class SetPersonImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int PersonId;
@@ -226,11 +226,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public SetPersonImageRequest() {
             }
     
-            public SetPersonImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetPersonImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public SetPersonImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int personId, byte[] image) : 
+            public SetPersonImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, byte[] image) : 
                     base(soCredentials, timeZone) {
                 this.PersonId = personId;
                 this.Image = image;
@@ -239,19 +239,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetPersonImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetPersonImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class SetPersonImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public SetPersonImageResponse() {
             }
     
-            public SetPersonImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetPersonImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeProjectImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class ChangeProjectImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class ChangeProjectImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProjectId;
@@ -262,7 +262,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public ChangeProjectImageRequest() {
             }
     
-            public ChangeProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public ChangeProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
@@ -270,7 +270,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             /// Arguments are stored in the same order as their Order values, ProjectId and then
             /// BlobId.
             /// </summary>
-            public ChangeProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int projectId, int blobId) : 
+            public ChangeProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId, int blobId) : 
                     base(soCredentials, timeZone) {
                 this.ProjectId = projectId;
                 this.BlobId = blobId;
@@ -279,19 +279,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeProjectImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class ChangeProjectImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class ChangeProjectImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public ChangeProjectImageResponse() {
             }
 
-            public ChangeProjectImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public ChangeProjectImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SaveProjectImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SaveProjectImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class SaveProjectImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             /// <summary>
             /// Description is placed before Image. Swapping the Order values reorders the XML
@@ -306,11 +306,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public SaveProjectImageRequest() {
             }
     
-            public SaveProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SaveProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public SaveProjectImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, string description, byte[] image) : 
+            public SaveProjectImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string description, byte[] image) : 
                     base(soCredentials, timeZone) {
                 this.Description = description;
                 this.Image = image;
@@ -319,19 +319,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SaveProjectImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SaveProjectImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class SaveProjectImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public SaveProjectImageResponse() {
             }
     
-            public SaveProjectImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SaveProjectImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnProject", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnProjectRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetBlobEntityOnProjectRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProjectId;
@@ -339,11 +339,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnProjectRequest() {
             }
     
-            public GetBlobEntityOnProjectRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetBlobEntityOnProjectRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetBlobEntityOnProjectRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int projectId) : 
+            public GetBlobEntityOnProjectRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId) : 
                     base(soCredentials, timeZone) {
                 this.ProjectId = projectId;
             }
@@ -351,7 +351,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnProjectResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnProjectResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetBlobEntityOnProjectResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public BlobEntity Response;
@@ -359,7 +359,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnProjectResponse() {
             }
     
-            public GetBlobEntityOnProjectResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, BlobEntity response) : 
+            public GetBlobEntityOnProjectResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, BlobEntity response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -367,7 +367,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnPerson", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnPersonRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetBlobEntityOnPersonRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int PersonId;
@@ -375,11 +375,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnPersonRequest() {
             }
     
-            public GetBlobEntityOnPersonRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetBlobEntityOnPersonRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetBlobEntityOnPersonRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int personId) : 
+            public GetBlobEntityOnPersonRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId) : 
                     base(soCredentials, timeZone) {
                 this.PersonId = personId;
             }
@@ -387,7 +387,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnPersonResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnPersonResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetBlobEntityOnPersonResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public BlobEntity Response;
@@ -395,7 +395,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnPersonResponse() {
             }
     
-            public GetBlobEntityOnPersonResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, BlobEntity response) : 
+            public GetBlobEntityOnPersonResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, BlobEntity response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -403,7 +403,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnCountry", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnCountryRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetBlobEntityOnCountryRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int CountryId;
@@ -411,11 +411,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnCountryRequest() {
             }
     
-            public GetBlobEntityOnCountryRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetBlobEntityOnCountryRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetBlobEntityOnCountryRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int countryId) : 
+            public GetBlobEntityOnCountryRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int countryId) : 
                     base(soCredentials, timeZone) {
                 this.CountryId = countryId;
             }
@@ -423,7 +423,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnCountryResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnCountryResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetBlobEntityOnCountryResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public BlobEntity Response;
@@ -431,7 +431,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnCountryResponse() {
             }
     
-            public GetBlobEntityOnCountryResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, BlobEntity response) : 
+            public GetBlobEntityOnCountryResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, BlobEntity response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -439,7 +439,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnProduct", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnProductRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetBlobEntityOnProductRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProductId;
@@ -447,11 +447,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnProductRequest() {
             }
     
-            public GetBlobEntityOnProductRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetBlobEntityOnProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetBlobEntityOnProductRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int productId) : 
+            public GetBlobEntityOnProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId) : 
                     base(soCredentials, timeZone) {
                 this.ProductId = productId;
             }
@@ -459,7 +459,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetBlobEntityOnProductResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetBlobEntityOnProductResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetBlobEntityOnProductResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public BlobEntity Response;
@@ -467,7 +467,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetBlobEntityOnProductResponse() {
             }
     
-            public GetBlobEntityOnProductResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, BlobEntity response) : 
+            public GetBlobEntityOnProductResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, BlobEntity response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -475,7 +475,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="ChangePersonImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class ChangePersonImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class ChangePersonImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int PersonId;
@@ -486,11 +486,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public ChangePersonImageRequest() {
             }
     
-            public ChangePersonImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public ChangePersonImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public ChangePersonImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int personId, int blobId) : 
+            public ChangePersonImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, int blobId) : 
                     base(soCredentials, timeZone) {
                 this.PersonId = personId;
                 this.BlobId = blobId;
@@ -499,19 +499,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="ChangePersonImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class ChangePersonImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class ChangePersonImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public ChangePersonImageResponse() {
             }
 
-            public ChangePersonImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public ChangePersonImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SaveImageStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SaveImageStreamRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class SaveImageStreamRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             /// <summary>
             /// The enum travels in XML as a member name, not a number. Renaming or removing a
@@ -534,11 +534,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public SaveImageStreamRequest() {
             }
     
-            public SaveImageStreamRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SaveImageStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public SaveImageStreamRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, BlobLinkType type, byte[] image, string description) : 
+            public SaveImageStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, BlobLinkType type, byte[] image, string description) : 
                     base(soCredentials, timeZone) {
                 this.Type = type;
                 this.Image = image;
@@ -548,7 +548,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SaveImageStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SaveImageStreamResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class SaveImageStreamResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int Response;
@@ -556,7 +556,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public SaveImageStreamResponse() {
             }
     
-            public SaveImageStreamResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int response) : 
+            public SaveImageStreamResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -564,7 +564,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetProductImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetProductImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProductId;
@@ -572,11 +572,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetProductImageRequest() {
             }
     
-            public GetProductImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetProductImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int productId) : 
+            public GetProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId) : 
                     base(soCredentials, timeZone) {
                 this.ProductId = productId;
             }
@@ -584,7 +584,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetProductImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetProductImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public byte[] Response;
@@ -592,7 +592,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetProductImageResponse() {
             }
     
-            public GetProductImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, byte[] response) : 
+            public GetProductImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -600,7 +600,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetProductImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetProductImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class SetProductImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProductId;
@@ -611,11 +611,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public SetProductImageRequest() {
             }
     
-            public SetProductImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public SetProductImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
+            public SetProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
                     base(soCredentials, timeZone) {
                 this.ProductId = productId;
                 this.Image = image;
@@ -624,19 +624,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetProductImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetProductImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class SetProductImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public SetProductImageResponse() {
             }
     
-            public SetProductImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetProductImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductThumbnail", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetProductThumbnailRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetProductThumbnailRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProductId;
@@ -644,11 +644,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetProductThumbnailRequest() {
             }
     
-            public GetProductThumbnailRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetProductThumbnailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetProductThumbnailRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int productId) : 
+            public GetProductThumbnailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId) : 
                     base(soCredentials, timeZone) {
                 this.ProductId = productId;
             }
@@ -656,7 +656,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetProductThumbnailResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetProductThumbnailResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetProductThumbnailResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public byte[] Response;
@@ -664,7 +664,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetProductThumbnailResponse() {
             }
     
-            public GetProductThumbnailResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, byte[] response) : 
+            public GetProductThumbnailResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -672,7 +672,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetProductThumbnail", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetProductThumbnailRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class SetProductThumbnailRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProductId;
@@ -683,11 +683,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public SetProductThumbnailRequest() {
             }
     
-            public SetProductThumbnailRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetProductThumbnailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public SetProductThumbnailRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
+            public SetProductThumbnailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
                     base(soCredentials, timeZone) {
                 this.ProductId = productId;
                 this.Image = image;
@@ -696,19 +696,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="SetProductThumbnailResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class SetProductThumbnailResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class SetProductThumbnailResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public SetProductThumbnailResponse() {
             }
     
-            public SetProductThumbnailResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public SetProductThumbnailResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeProductImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class ChangeProductImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class ChangeProductImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int ProductId;
@@ -719,11 +719,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public ChangeProductImageRequest() {
             }
     
-            public ChangeProductImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public ChangeProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public ChangeProductImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int productId, int blobId) : 
+            public ChangeProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId, int blobId) : 
                     base(soCredentials, timeZone) {
                 this.ProductId = productId;
                 this.BlobId = blobId;
@@ -732,19 +732,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeProductImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class ChangeProductImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class ChangeProductImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
 
             public ChangeProductImageResponse() {
             }
 
-            public ChangeProductImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public ChangeProductImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
             }
         }
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetQuoteLineImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetQuoteLineImageRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetQuoteLineImageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public int QuoteLineId;
@@ -752,11 +752,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetQuoteLineImageRequest() {
             }
     
-            public GetQuoteLineImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetQuoteLineImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetQuoteLineImageRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, int quoteLineId) : 
+            public GetQuoteLineImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteLineId) : 
                     base(soCredentials, timeZone) {
                 this.QuoteLineId = quoteLineId;
             }
@@ -764,7 +764,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetQuoteLineImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetQuoteLineImageResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetQuoteLineImageResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public byte[] Response;
@@ -772,7 +772,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetQuoteLineImageResponse() {
             }
     
-            public GetQuoteLineImageResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, byte[] response) : 
+            public GetQuoteLineImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                     base(timeZone) {
                 this.Response = response;
             }
@@ -780,7 +780,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetAppData", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetAppDataRequest : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfAuthenticatedRequest {
+        public class GetAppDataRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public string Key;
@@ -788,11 +788,11 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetAppDataRequest() {
             }
     
-            public GetAppDataRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone) : 
+            public GetAppDataRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
             }
     
-            public GetAppDataRequest(ZenreTix.Services83.Wcf.WcfCommonService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, string key) : 
+            public GetAppDataRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string key) : 
                     base(soCredentials, timeZone) {
                 this.Key = key;
             }
@@ -800,7 +800,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
 
         [System.ServiceModel.MessageContractAttribute(WrapperName="GetAppDataResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83" +
             "", IsWrapped=true)]
-        public class GetAppDataResponse : ZenreTix.Services83.Wcf.WcfCommonService.SoWcfResponse {
+        public class GetAppDataResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
     
             [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
             public string Response;
@@ -808,7 +808,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
             public GetAppDataResponse() {
             }
     
-            public GetAppDataResponse(ZenreTix.Services83.Wcf.WcfCommonService.SoTimeZoneHeader timeZone, string response) : 
+            public GetAppDataResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : 
                     base(timeZone) {
                 this.Response = response;
             }

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Contracts;
 using ZenreTix.Services83.Wcf;
 
 namespace ZenreTix.Services83.Wcf.WcfContactService

@@ -1,7 +1,5 @@
 namespace ZenreTix.Services83.Wcf.WcfCustomerServiceService
 {
-	using ZenreTix.CRM.Configuration;
-	using ZenreTix.CRM.Exceptions;
 	using ZenreTix.CRM.Services;
 	using System.ServiceModel;
 	using System.ServiceModel.Channels;

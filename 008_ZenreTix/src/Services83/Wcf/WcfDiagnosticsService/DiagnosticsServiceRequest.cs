@@ -15,7 +15,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         {
         }
 
-        public FlushCachesRequest(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) :
+        public FlushCachesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -31,7 +31,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         /// <summary>
         /// An empty body, so the response carries only the time zone header.
         /// </summary>
-        public FlushCachesResponse(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) :
+        public FlushCachesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(timeZone)
         {
         }
@@ -44,7 +44,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         {
         }
 
-        public GetCacheNamesRequest(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) :
+        public GetCacheNamesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -63,7 +63,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         {
         }
 
-        public GetCacheNamesResponse(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, string[] response) :
+        public GetCacheNamesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -83,7 +83,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         {
         }
 
-        public FlushCachesByNameRequest(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) :
+        public FlushCachesByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -91,7 +91,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         /// <summary>
         /// Keeps the caller's array by reference rather than copying it.
         /// </summary>
-        public FlushCachesByNameRequest(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, string[] cacheNames) :
+        public FlushCachesByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] cacheNames) :
                 base(soCredentials, timeZone)
         {
             this.CacheNames = cacheNames;
@@ -105,7 +105,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         {
         }
 
-        public FlushCachesByNameResponse(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) :
+        public FlushCachesByNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(timeZone)
         {
         }
@@ -125,12 +125,12 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         {
         }
 
-        public LogViewStateRequest(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) :
+        public LogViewStateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
-        public LogViewStateRequest(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, string viewState) :
+        public LogViewStateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string viewState) :
                 base(soCredentials, timeZone)
         {
             // A null viewState is stored as given.
@@ -145,7 +145,7 @@ namespace ZenreTix.Services83.Wcf.WcfDiagnosticsService
         {
         }
 
-        public LogViewStateResponse(ZenreTix.Services83.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) :
+        public LogViewStateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(timeZone)
         {
         }

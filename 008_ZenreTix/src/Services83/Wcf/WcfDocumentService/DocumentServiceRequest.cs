@@ -14,7 +14,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// among body members, so it must match the service's message layout.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetProjectMemberDocumentsByTemplateHeadingResponse()
         {
@@ -24,7 +24,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// Passes the time zone header to the base response and stores the array as given, without
         /// copying it; a null array stays null.
         /// </summary>
-        public GetProjectMemberDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetProjectMemberDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             // The reference is kept as is, so later changes to the caller's array show up in this
@@ -65,7 +65,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// Sets only the credentials and time zone headers; the body fields stay at their defaults
         /// until assigned.
         /// </summary>
-        public GetProjectMemberDocumentsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetProjectMemberDocumentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// Copies each argument straight into its field without any check, so an EndTime before
         /// StartTime or a negative Count goes to the service unchanged.
         /// </summary>
-        public GetProjectMemberDocumentsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) :
+        public GetProjectMemberDocumentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) :
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -91,13 +91,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetProjectMemberDocumentsResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetProjectMemberDocumentsResponse()
         {
         }
 
-        public GetProjectMemberDocumentsResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetProjectMemberDocumentsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -134,7 +134,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetProjectDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetProjectDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -143,7 +143,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// Stores the documentTemplateIds array by reference, so changing it before the call is
         /// sent changes what goes out.
         /// </summary>
-        public GetProjectDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) :
+        public GetProjectDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) :
                 base(soCredentials, timeZone)
         {
             this.ProjectId = projectId;
@@ -158,13 +158,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetProjectDocumentsByTemplateTypesResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetProjectDocumentsByTemplateTypesResponse()
         {
         }
 
-        public GetProjectDocumentsByTemplateTypesResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetProjectDocumentsByTemplateTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -197,7 +197,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetProjectDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetProjectDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -205,7 +205,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// <summary>
         /// Same layout as the plural template request, but with one id instead of an array.
         /// </summary>
-        public GetProjectDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) :
+        public GetProjectDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) :
                 base(soCredentials, timeZone)
         {
             this.ProjectId = projectId;
@@ -220,13 +220,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetProjectDocumentsByTemplateTypeResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetProjectDocumentsByTemplateTypeResponse()
         {
         }
 
-        public GetProjectDocumentsByTemplateTypeResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetProjectDocumentsByTemplateTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -259,7 +259,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetProjectDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetProjectDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -267,7 +267,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// <summary>
         /// Fills every body field from the arguments, in the same order they are serialized.
         /// </summary>
-        public GetProjectDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) :
+        public GetProjectDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) :
                 base(soCredentials, timeZone)
         {
             this.ProjectId = projectId;
@@ -282,13 +282,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetProjectDocumentsByTemplateHeadingResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetProjectDocumentsByTemplateHeadingResponse()
         {
         }
 
-        public GetProjectDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetProjectDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -318,12 +318,12 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetProjectDocumentsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetProjectDocumentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetProjectDocumentsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count) :
+        public GetProjectDocumentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count) :
                 base(soCredentials, timeZone)
         {
             this.ProjectId = projectId;
@@ -337,13 +337,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetProjectDocumentsResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetProjectDocumentsResponse()
         {
         }
 
-        public GetProjectDocumentsResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetProjectDocumentsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -379,7 +379,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetPersonDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetPersonDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -388,7 +388,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// Argument order follows serialization order, so includeProjectDocuments comes right after
         /// personId.
         /// </summary>
-        public GetPersonDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) :
+        public GetPersonDocumentsByTemplateTypesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) :
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -404,13 +404,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetPersonDocumentsByTemplateTypesResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetPersonDocumentsByTemplateTypesResponse()
         {
         }
 
-        public GetPersonDocumentsByTemplateTypesResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetPersonDocumentsByTemplateTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -445,12 +445,12 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetPersonDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetPersonDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetPersonDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) :
+        public GetPersonDocumentsByTemplateTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) :
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -466,13 +466,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetPersonDocumentsByTemplateTypeResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetPersonDocumentsByTemplateTypeResponse()
         {
         }
 
-        public GetPersonDocumentsByTemplateTypeResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetPersonDocumentsByTemplateTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -507,12 +507,12 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetPersonDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetPersonDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetPersonDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) :
+        public GetPersonDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) :
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -528,13 +528,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetPersonDocumentsByTemplateHeadingResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetPersonDocumentsByTemplateHeadingResponse()
         {
         }
 
-        public GetPersonDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetPersonDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -567,12 +567,12 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetPersonDocumentsByDateRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetPersonDocumentsByDateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetPersonDocumentsByDateRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count) :
+        public GetPersonDocumentsByDateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count) :
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -587,13 +587,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetPersonDocumentsByDateResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetPersonDocumentsByDateResponse()
         {
         }
 
-        public GetPersonDocumentsByDateResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetPersonDocumentsByDateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -613,12 +613,12 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int templateHeadingId) :
+        public GetDocumentsByTemplateHeadingRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int templateHeadingId) :
                 base(soCredentials, timeZone)
         {
             this.TemplateHeadingId = templateHeadingId;
@@ -629,13 +629,13 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
     public partial class GetDocumentsByTemplateHeadingResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
 
         public GetDocumentsByTemplateHeadingResponse()
         {
         }
 
-        public GetDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) :
+        public GetDocumentsByTemplateHeadingResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -655,12 +655,12 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         {
         }
 
-        public GetSuggestedDocumentEntityRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) :
+        public GetSuggestedDocumentEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetSuggestedDocumentEntityRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int suggestedDocumentEntityId) :
+        public GetSuggestedDocumentEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int suggestedDocumentEntityId) :
                 base(soCredentials, timeZone)
         {
             this.SuggestedDocumentEntityId = suggestedDocumentEntityId;
@@ -674,7 +674,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// Returns a single entity rather than an array, unlike the document queries above.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.SuggestedDocumentEntity Response;
+        public ZenreTix.Services83.SuggestedDocumentEntity Response;
 
         public GetSuggestedDocumentEntityResponse()
         {
@@ -683,7 +683,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService
         /// <summary>
         /// Stores the entity reference as given; a null entity stays null.
         /// </summary>
-        public GetSuggestedDocumentEntityResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.SuggestedDocumentEntity response) :
+        public GetSuggestedDocumentEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.SuggestedDocumentEntity response) :
                 base(timeZone)
         {
             this.Response = response;

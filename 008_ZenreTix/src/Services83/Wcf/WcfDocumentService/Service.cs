@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     #pragma warning disable 1591
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SubstituteMergeDocumentTemplateVariablesEx2Response", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SubstituteMergeDocumentTemplateVariablesEx2Response : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class SubstituteMergeDocumentTemplateVariablesEx2Response : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The element name comes from the field name, because the attribute sets no Name. Renaming
@@ -30,14 +30,14 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// The time zone goes to the base response type and is carried as a header. Only the body
         /// member is set here.
         /// </summary>
-        public SubstituteMergeDocumentTemplateVariablesEx2Response(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public SubstituteMergeDocumentTemplateVariablesEx2Response(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentUrl", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentUrlRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetDocumentUrlRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order values fix the sequence of elements inside the GetDocumentUrl wrapper: DocumentId
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// This constructor fills only the credential and time zone headers. Callers must set the
         /// body fields before sending, or the defaults are sent, for example DocumentId 0.
         /// </summary>
-        public GetDocumentUrlRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetDocumentUrlRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -80,7 +80,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// Arguments map one to one onto the body members, in the same order as their Order values
         /// 0, 1 and 2.
         /// </summary>
-        public GetDocumentUrlRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string versionId, bool writeableUrl) : 
+        public GetDocumentUrlRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string versionId, bool writeableUrl) : 
                 base(soCredentials, timeZone) {
             // The id is copied by value. Changing the caller's variable later does not affect this
             // request.
@@ -91,7 +91,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentUrlResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentUrlResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetDocumentUrlResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// For this response only the body element is typed here. The wrapper name
@@ -104,14 +104,14 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetDocumentUrlResponse() {
         }
         
-        public GetDocumentUrlResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string response) : 
+        public GetDocumentUrlResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePhysicalDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class DeletePhysicalDocumentRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class DeletePhysicalDocumentRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// DocumentId is Order 0 and must stay first, ahead of the return type list.
@@ -130,7 +130,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public DeletePhysicalDocumentRequest() {
         }
         
-        public DeletePhysicalDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public DeletePhysicalDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -138,7 +138,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// The array reference is stored as is, without a copy. Changes the caller makes to the
         /// array before the message is serialized are sent.
         /// </summary>
-        public DeletePhysicalDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnType) : 
+        public DeletePhysicalDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnType) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.AllowedReturnType = allowedReturnType;
@@ -146,26 +146,26 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeletePhysicalDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class DeletePhysicalDocumentResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class DeletePhysicalDocumentResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Several operations share ReturnInfo as their result type. Its shape is defined by that
         /// type, not by this contract.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo Response;
+        public ZenreTix.Services83.ReturnInfo Response;
         
         public DeletePhysicalDocumentResponse() {
         }
         
-        public DeletePhysicalDocumentResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo response) : 
+        public DeletePhysicalDocumentResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ReturnInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="RenameDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RenameDocumentRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class RenameDocumentRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// DocumentId is Order 0 and NewFilename is Order 1. The wrapper RenameDocument must list
@@ -184,11 +184,11 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public RenameDocumentRequest() {
         }
         
-        public RenameDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public RenameDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public RenameDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string newFilename) : 
+        public RenameDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string newFilename) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.NewFilename = newFilename;
@@ -196,7 +196,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="RenameDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RenameDocumentResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class RenameDocumentResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The rename reply is a plain string, unlike the other document operations, which return
@@ -208,14 +208,14 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public RenameDocumentResponse() {
         }
         
-        public RenameDocumentResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string response) : 
+        public RenameDocumentResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCheckoutState", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetCheckoutStateRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetCheckoutStateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This is the only body member, so the wrapper holds a single DocumentId element. Left
@@ -227,37 +227,37 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetCheckoutStateRequest() {
         }
         
-        public GetCheckoutStateRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetCheckoutStateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetCheckoutStateRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId) : 
+        public GetCheckoutStateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCheckoutStateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetCheckoutStateResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetCheckoutStateResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The checkout state comes back as CheckoutInfo, a separate type from the ReturnInfo used
         /// by CheckoutDocumentResponse.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.CheckoutInfo Response;
+        public ZenreTix.Services83.CheckoutInfo Response;
         
         public GetCheckoutStateResponse() {
         }
         
-        public GetCheckoutStateResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.CheckoutInfo response) : 
+        public GetCheckoutStateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.CheckoutInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckoutDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CheckoutDocumentRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class CheckoutDocumentRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// DocumentId is Order 0 and AllowedReturnTypes is Order 1. The element order must match
@@ -276,14 +276,14 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public CheckoutDocumentRequest() {
         }
         
-        public CheckoutDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public CheckoutDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// Both body members are set from the arguments. The array is stored by reference.
         /// </summary>
-        public CheckoutDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
+        public CheckoutDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.AllowedReturnTypes = allowedReturnTypes;
@@ -291,22 +291,22 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckoutDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CheckoutDocumentResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class CheckoutDocumentResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo Response;
+        public ZenreTix.Services83.ReturnInfo Response;
         
         public CheckoutDocumentResponse() {
         }
         
-        public CheckoutDocumentResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo response) : 
+        public CheckoutDocumentResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ReturnInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckinDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CheckinDocumentRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class CheckinDocumentRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The check-in body has four members in fixed order: DocumentId 0, AllowedReturnTypes 1,
@@ -335,7 +335,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public CheckinDocumentRequest() {
         }
         
-        public CheckinDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public CheckinDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -343,7 +343,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// The six arguments map in order: two headers go to the base class, and four body values
         /// are stored directly.
         /// </summary>
-        public CheckinDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes, string versionDescription, string[] versionExtraFields) : 
+        public CheckinDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes, string versionDescription, string[] versionExtraFields) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.AllowedReturnTypes = allowedReturnTypes;
@@ -354,22 +354,22 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckinDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CheckinDocumentResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class CheckinDocumentResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo Response;
+        public ZenreTix.Services83.ReturnInfo Response;
         
         public CheckinDocumentResponse() {
         }
         
-        public CheckinDocumentResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo response) : 
+        public CheckinDocumentResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ReturnInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="UndoCheckoutDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class UndoCheckoutDocumentRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class UndoCheckoutDocumentRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// UndoCheckoutDocument uses the same two-member body layout as CheckoutDocument, with
@@ -387,11 +387,11 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public UndoCheckoutDocumentRequest() {
         }
         
-        public UndoCheckoutDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public UndoCheckoutDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public UndoCheckoutDocumentRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
+        public UndoCheckoutDocumentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.AllowedReturnTypes = allowedReturnTypes;
@@ -399,22 +399,22 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="UndoCheckoutDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class UndoCheckoutDocumentResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class UndoCheckoutDocumentResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo Response;
+        public ZenreTix.Services83.ReturnInfo Response;
         
         public UndoCheckoutDocumentResponse() {
         }
         
-        public UndoCheckoutDocumentResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo response) : 
+        public UndoCheckoutDocumentResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ReturnInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetVersionList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetVersionListRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetVersionListRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This is the only body member. If unset, the request asks for document 0.
@@ -425,37 +425,37 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetVersionListRequest() {
         }
         
-        public GetVersionListRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetVersionListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetVersionListRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId) : 
+        public GetVersionListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetVersionListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetVersionListResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetVersionListResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The version list arrives as an array. A reply with no elements may deserialize as an
         /// empty array or as null, so callers should handle both.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.VersionInfo[] Response;
+        public ZenreTix.Services83.VersionInfo[] Response;
         
         public GetVersionListResponse() {
         }
         
-        public GetVersionListResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.VersionInfo[] response) : 
+        public GetVersionListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.VersionInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPluginList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetPluginListRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetPluginListRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// GetPluginList has no body members, so the wrapper element is empty. Only the headers
@@ -467,32 +467,32 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// <summary>
         /// This is the only way to supply headers to this request, since it has no other fields.
         /// </summary>
-        public GetPluginListRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetPluginListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPluginListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetPluginListResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetPluginListResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Plugins are returned as a StringDictionary from this namespace, a generated type, not
         /// System.Collections.Specialized.StringDictionary.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.StringDictionary Response;
+        public ZenreTix.Services83.StringDictionary Response;
         
         public GetPluginListResponse() {
         }
         
-        public GetPluginListResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.StringDictionary response) : 
+        public GetPluginListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.StringDictionary response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPluginCapabilities", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetPluginCapabilitiesRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetPluginCapabilitiesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The plugin is chosen by an int id. If unset, the request sends 0.
@@ -503,37 +503,37 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetPluginCapabilitiesRequest() {
         }
         
-        public GetPluginCapabilitiesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetPluginCapabilitiesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetPluginCapabilitiesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int pluginId) : 
+        public GetPluginCapabilitiesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int pluginId) : 
                 base(soCredentials, timeZone) {
             this.PluginId = pluginId;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPluginCapabilitiesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetPluginCapabilitiesResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetPluginCapabilitiesResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Capabilities use the same StringDictionary type as the plugin list, so key meanings
         /// depend on the service.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.StringDictionary Response;
+        public ZenreTix.Services83.StringDictionary Response;
         
         public GetPluginCapabilitiesResponse() {
         }
         
-        public GetPluginCapabilitiesResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.StringDictionary response) : 
+        public GetPluginCapabilitiesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.StringDictionary response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentProperties", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentPropertiesRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetDocumentPropertiesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// DocumentId is Order 0 and RequestedProperties is Order 1.
@@ -551,11 +551,11 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetDocumentPropertiesRequest() {
         }
         
-        public GetDocumentPropertiesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetDocumentPropertiesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetDocumentPropertiesRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string[] requestedProperties) : 
+        public GetDocumentPropertiesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string[] requestedProperties) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.RequestedProperties = requestedProperties;
@@ -563,25 +563,25 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentPropertiesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentPropertiesResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetDocumentPropertiesResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Properties come back as a StringDictionary, keyed by whatever names the service returns.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.StringDictionary Response;
+        public ZenreTix.Services83.StringDictionary Response;
         
         public GetDocumentPropertiesResponse() {
         }
         
-        public GetDocumentPropertiesResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.StringDictionary response) : 
+        public GetDocumentPropertiesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.StringDictionary response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentCommands", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentCommandsRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetDocumentCommandsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// GetDocumentCommands takes the same two-member layout as CheckoutDocument.
@@ -595,11 +595,11 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetDocumentCommandsRequest() {
         }
         
-        public GetDocumentCommandsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetDocumentCommandsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetDocumentCommandsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
+        public GetDocumentCommandsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.AllowedReturnTypes = allowedReturnTypes;
@@ -607,25 +607,25 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentCommandsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentCommandsResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetDocumentCommandsResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The commands arrive as a CommandInfo array. An empty reply may deserialize as null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.CommandInfo[] Response;
+        public ZenreTix.Services83.CommandInfo[] Response;
         
         public GetDocumentCommandsResponse() {
         }
         
-        public GetDocumentCommandsResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.CommandInfo[] response) : 
+        public GetDocumentCommandsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.CommandInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteDocumentCommand", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class ExecuteDocumentCommandRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class ExecuteDocumentCommandRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// ExecuteDocumentCommand has five body members in fixed order 0 to 4. Inserting a member
@@ -659,7 +659,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public ExecuteDocumentCommandRequest() {
         }
         
-        public ExecuteDocumentCommandRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public ExecuteDocumentCommandRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -667,7 +667,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// The seven arguments map in order: two headers to the base class, then five body values
         /// matching Order 0 to 4.
         /// </summary>
-        public ExecuteDocumentCommandRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string versionId, string[] allowedReturnTypes, string command, string[] additionalData) : 
+        public ExecuteDocumentCommandRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, string versionId, string[] allowedReturnTypes, string command, string[] additionalData) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.VersionId = versionId;
@@ -678,22 +678,22 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteDocumentCommandResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class ExecuteDocumentCommandResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class ExecuteDocumentCommandResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo Response;
+        public ZenreTix.Services83.ReturnInfo Response;
         
         public ExecuteDocumentCommandResponse() {
         }
         
-        public ExecuteDocumentCommandResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.ReturnInfo response) : 
+        public ExecuteDocumentCommandResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ReturnInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultDocumentEntityFromSuggestion", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CreateDefaultDocumentEntityFromSuggestionRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class CreateDefaultDocumentEntityFromSuggestionRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The body member is named SuggestedDocumentId, not DocumentId. The element name must
@@ -705,36 +705,36 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public CreateDefaultDocumentEntityFromSuggestionRequest() {
         }
         
-        public CreateDefaultDocumentEntityFromSuggestionRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultDocumentEntityFromSuggestionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public CreateDefaultDocumentEntityFromSuggestionRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int suggestedDocumentId) : 
+        public CreateDefaultDocumentEntityFromSuggestionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int suggestedDocumentId) : 
                 base(soCredentials, timeZone) {
             this.SuggestedDocumentId = suggestedDocumentId;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultDocumentEntityFromSuggestionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CreateDefaultDocumentEntityFromSuggestionResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class CreateDefaultDocumentEntityFromSuggestionResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The reply is a DocumentEntity built by the service. This contract only carries it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.DocumentEntity Response;
+        public ZenreTix.Services83.DocumentEntity Response;
         
         public CreateDefaultDocumentEntityFromSuggestionResponse() {
         }
         
-        public CreateDefaultDocumentEntityFromSuggestionResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.DocumentEntity response) : 
+        public CreateDefaultDocumentEntityFromSuggestionResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.DocumentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveDocumentTemplateStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveDocumentTemplateStreamRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class SaveDocumentTemplateStreamRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The body has four members: DocumentTemplateId 0, Content 1, LanguageCode 2 and PluginId
@@ -765,7 +765,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public SaveDocumentTemplateStreamRequest() {
         }
         
-        public SaveDocumentTemplateStreamRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public SaveDocumentTemplateStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -773,7 +773,7 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         /// The content array is stored by reference. Changes made to it before sending are included
         /// in the message.
         /// </summary>
-        public SaveDocumentTemplateStreamRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentTemplateId, byte[] content, string languageCode, int pluginId) : 
+        public SaveDocumentTemplateStreamRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentTemplateId, byte[] content, string languageCode, int pluginId) : 
                 base(soCredentials, timeZone) {
             this.DocumentTemplateId = documentTemplateId;
             this.Content = content;
@@ -783,26 +783,26 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveDocumentTemplateStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveDocumentTemplateStreamResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class SaveDocumentTemplateStreamResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The save reply is a TemplateInfo, distinct from the DocumentEntity returned by the
         /// document stream operations.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.TemplateInfo Response;
+        public ZenreTix.Services83.TemplateInfo Response;
         
         public SaveDocumentTemplateStreamResponse() {
         }
         
-        public SaveDocumentTemplateStreamResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.TemplateInfo response) : 
+        public SaveDocumentTemplateStreamResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.TemplateInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetDocumentStreamFromId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SetDocumentStreamFromIdRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class SetDocumentStreamFromIdRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// DocumentId is Order 0 and Stream is Order 1.
@@ -820,11 +820,11 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public SetDocumentStreamFromIdRequest() {
         }
         
-        public SetDocumentStreamFromIdRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public SetDocumentStreamFromIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SetDocumentStreamFromIdRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, byte[] stream) : 
+        public SetDocumentStreamFromIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int documentId, byte[] stream) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.Stream = stream;
@@ -832,25 +832,25 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetDocumentStreamFromIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SetDocumentStreamFromIdResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class SetDocumentStreamFromIdResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Setting the content returns the updated DocumentEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.DocumentEntity Response;
+        public ZenreTix.Services83.DocumentEntity Response;
         
         public SetDocumentStreamFromIdResponse() {
         }
         
-        public SetDocumentStreamFromIdResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.DocumentEntity response) : 
+        public SetDocumentStreamFromIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.DocumentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentListRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetDocumentListRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Several ids are sent in one request. Duplicates and an empty array are passed through
@@ -862,40 +862,40 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetDocumentListRequest() {
         }
         
-        public GetDocumentListRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetDocumentListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// The id array is stored without a copy.
         /// </summary>
-        public GetDocumentListRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int[] documentIds) : 
+        public GetDocumentListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] documentIds) : 
                 base(soCredentials, timeZone) {
             this.DocumentIds = documentIds;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDocumentListResponse : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetDocumentListResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The documents arrive as an array. Its order and length relative to DocumentIds are set
         /// by the service, not by this contract.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services83.Document[] Response;
         
         public GetDocumentListResponse() {
         }
         
-        public GetDocumentListResponse(ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfDocumentService.Document[] response) : 
+        public GetDocumentListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Document[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAppointmentDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetAppointmentDocumentsRequest : ZenreTix.Services83.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetAppointmentDocumentsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The lookup is keyed by appointment id, not document id. If unset, it is sent as 0.
@@ -906,14 +906,14 @@ namespace ZenreTix.Services83.Wcf.WcfDocumentService {
         public GetAppointmentDocumentsRequest() {
         }
         
-        public GetAppointmentDocumentsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetAppointmentDocumentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// Only the appointment id is set in the body, and the headers go to the base class.
         /// </summary>
-        public GetAppointmentDocumentsRequest(ZenreTix.Services83.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int appointmentId) : 
+        public GetAppointmentDocumentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int appointmentId) : 
                 base(soCredentials, timeZone) {
             this.AppointmentId = appointmentId;
         }

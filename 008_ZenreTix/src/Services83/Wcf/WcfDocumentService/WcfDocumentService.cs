@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.IO.WebServices.ProxyClient;
 using System.Xml.Serialization;
 
 namespace ZenreTix.Services83.Wcf.WcfDocumentService

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.IO.WebServices.ProxyClient;
 namespace ZenreTix.Services83.Wcf.WcfEMailService
 {
 	/// <summary>

@@ -1,7 +1,7 @@
 namespace ZenreTix.Services83.Wcf.WcfEMailService
 {
     [System.ServiceModel.MessageContract(WrapperName = "GetEMailAddressesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEMailAddressesResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEMailAddressesResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Order fixes where this member sits inside the GetEMailAddressesResponse wrapper element.
@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// field null instead of failing.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailAddress[] Response;
+        public ZenreTix.Services83.EMailAddress[] Response;
         
         /// <summary>
         /// WCF needs the parameterless constructor to build the message when it reads a reply. The
@@ -22,7 +22,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// <summary>
         /// The time zone goes to the base class; only the body member is set here.
         /// </summary>
-        public GetEMailAddressesResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailAddress[] response) : 
+        public GetEMailAddressesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailAddress[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -30,14 +30,14 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "RefreshFolder", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class RefreshFolderRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class RefreshFolderRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0 puts ConnectionInfo before Folders in the wrapper. Swapping the Order values
         /// changes the order of elements on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services83.EMailConnectionInfo ConnectionInfo;
         
         /// <summary>
         /// A null array and an empty array are different values here; this class does not turn one
@@ -54,7 +54,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// This overload sets only the base-class values, so ConnectionInfo and Folders stay null
         /// until the caller assigns them.
         /// </summary>
-        public RefreshFolderRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public RefreshFolderRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -63,7 +63,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// Both arguments are stored as given; the array reference is kept, not copied, so later
         /// changes by the caller show up in the sent message.
         /// </summary>
-        public RefreshFolderRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, string[] folders) : 
+        public RefreshFolderRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailConnectionInfo connectionInfo, string[] folders) : 
                 base(soCredentials, timeZone)
         {
             this.ConnectionInfo = connectionInfo;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "RefreshFolderResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class RefreshFolderResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class RefreshFolderResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response is a value-type int, so a reply that lacks this element leaves it at 0. A count
@@ -85,7 +85,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public RefreshFolderResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int response) : 
+        public RefreshFolderResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -93,7 +93,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEMailFromTemp", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEMailFromTempRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEMailFromTempRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// FileName is sent as a plain string; this class does not check it for null or empty
@@ -106,12 +106,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public GetEMailFromTempRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEMailFromTempRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetEMailFromTempRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string fileName) : 
+        public GetEMailFromTempRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string fileName) : 
                 base(soCredentials, timeZone)
         {
             this.FileName = fileName;
@@ -119,20 +119,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEMailFromTempResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEMailFromTempResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEMailFromTempResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A null Response is possible if the reply holds no element, so callers should check
         /// before use.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services83.EMailEntity Response;
         
         public GetEMailFromTempResponse()
         {
         }
         
-        public GetEMailFromTempResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailFromTempResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -140,20 +140,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "Authenticate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class AuthenticateRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class AuthenticateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Unlike RefreshFolderRequest, this operation takes the extended connection info type. The
         /// two types are not interchangeable on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended ConnectionInfoExtended;
+        public ZenreTix.Services83.EMailConnectionInfoExtended ConnectionInfoExtended;
         
         public AuthenticateRequest()
         {
         }
         
-        public AuthenticateRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public AuthenticateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -162,7 +162,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// The connection info is stored by reference; changing it after construction and before
         /// sending changes what is sent.
         /// </summary>
-        public AuthenticateRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended connectionInfoExtended) : 
+        public AuthenticateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailConnectionInfoExtended connectionInfoExtended) : 
                 base(soCredentials, timeZone)
         {
             this.ConnectionInfoExtended = connectionInfoExtended;
@@ -170,7 +170,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "AuthenticateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class AuthenticateResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class AuthenticateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response is a bool, so a reply missing this element reads as false. That cannot be told
@@ -183,7 +183,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public AuthenticateResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, bool response) : 
+        public AuthenticateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -191,25 +191,25 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEmailMessageIds", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEmailMessageIdsRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEmailMessageIdsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This carries the same single extended connection info member as AuthenticateRequest,
         /// under its own wrapper name.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended ConnectionInfoExtended;
+        public ZenreTix.Services83.EMailConnectionInfoExtended ConnectionInfoExtended;
         
         public GetEmailMessageIdsRequest()
         {
         }
         
-        public GetEmailMessageIdsRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEmailMessageIdsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetEmailMessageIdsRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended connectionInfoExtended) : 
+        public GetEmailMessageIdsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailConnectionInfoExtended connectionInfoExtended) : 
                 base(soCredentials, timeZone)
         {
             this.ConnectionInfoExtended = connectionInfoExtended;
@@ -217,7 +217,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEmailMessageIdsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEmailMessageIdsResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEmailMessageIdsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The ids come back as strings. They are the only kind of id that GetEmailsAsString and
@@ -230,7 +230,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public GetEmailMessageIdsResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string[] response) : 
+        public GetEmailMessageIdsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -238,10 +238,10 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEmailsAsString", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEmailsAsStringRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEmailsAsStringRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended ConnectionInfoExtended;
+        public ZenreTix.Services83.EMailConnectionInfoExtended ConnectionInfoExtended;
         
         /// <summary>
         /// MessageIds follows ConnectionInfoExtended (Order 1 after Order 0). Passing null here
@@ -254,7 +254,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public GetEmailsAsStringRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEmailsAsStringRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -263,7 +263,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// The array is kept by reference; the caller must not change it until the call has been
         /// sent.
         /// </summary>
-        public GetEmailsAsStringRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended connectionInfoExtended, string[] messageIds) : 
+        public GetEmailsAsStringRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailConnectionInfoExtended connectionInfoExtended, string[] messageIds) : 
                 base(soCredentials, timeZone)
         {
             this.ConnectionInfoExtended = connectionInfoExtended;
@@ -272,7 +272,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEmailsAsStringResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEmailsAsStringResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEmailsAsStringResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Each entry is one message as a string. This class does not enforce that the result pairs
@@ -285,7 +285,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public GetEmailsAsStringResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string[] response) : 
+        public GetEmailsAsStringResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -293,10 +293,10 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "DeleteExtended", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class DeleteExtendedRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class DeleteExtendedRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended ConnectionInfoExtended;
+        public ZenreTix.Services83.EMailConnectionInfoExtended ConnectionInfoExtended;
         
         /// <summary>
         /// These are string ids, unlike the int ids used by DeleteEmails and MoveEmailsToTrash.
@@ -309,12 +309,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public DeleteExtendedRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public DeleteExtendedRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public DeleteExtendedRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended connectionInfoExtended, string[] messageIds) : 
+        public DeleteExtendedRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailConnectionInfoExtended connectionInfoExtended, string[] messageIds) : 
                 base(soCredentials, timeZone)
         {
             this.ConnectionInfoExtended = connectionInfoExtended;
@@ -323,7 +323,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "DeleteExtendedResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class DeleteExtendedResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class DeleteExtendedResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The reply has no body members. Only the empty wrapper element and the base-class data
@@ -333,17 +333,17 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public DeleteExtendedResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public DeleteExtendedResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "RelayMessage", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class RelayMessageRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class RelayMessageRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended ConnectionInfoExtended;
+        public ZenreTix.Services83.EMailConnectionInfoExtended ConnectionInfoExtended;
         
         /// <summary>
         /// Rfc822 carries the whole message as one string. The body member Order runs 0 to 3 here,
@@ -366,7 +366,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public RelayMessageRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public RelayMessageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -374,7 +374,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// <summary>
         /// All four body values are stored as given; none is checked or copied.
         /// </summary>
-        public RelayMessageRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailConnectionInfoExtended connectionInfoExtended, string rfc822, string from, string[] recipients) : 
+        public RelayMessageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailConnectionInfoExtended connectionInfoExtended, string rfc822, string from, string[] recipients) : 
                 base(soCredentials, timeZone)
         {
             this.ConnectionInfoExtended = connectionInfoExtended;
@@ -385,7 +385,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "RelayMessageResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class RelayMessageResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class RelayMessageResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Like DeleteExtendedResponse, this reply carries no body member.
@@ -394,14 +394,14 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public RelayMessageResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public RelayMessageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEMail", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEMailRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEMailRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Id is an int, so an unset request sends 0 rather than leaving the element out.
@@ -420,12 +420,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public GetEMailRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEMailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetEMailRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int id, bool includeAttachments) : 
+        public GetEMailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int id, bool includeAttachments) : 
                 base(soCredentials, timeZone)
         {
             this.Id = id;
@@ -434,20 +434,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEMailResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetEMailResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEMailResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This uses the same EMailEntity type as GetEMailFromTempResponse, SaveResponse and
         /// SendResponse, so one handler can process all of them.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services83.EMailEntity Response;
         
         public GetEMailResponse()
         {
         }
         
-        public GetEMailResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -455,7 +455,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "MarkEmailsAsRead", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class MarkEmailsAsReadRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class MarkEmailsAsReadRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Ids and Read travel together. A request built with the two-argument constructor sends a
@@ -475,7 +475,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public MarkEmailsAsReadRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public MarkEmailsAsReadRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -483,7 +483,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// <summary>
         /// The ids array is stored by reference, not copied.
         /// </summary>
-        public MarkEmailsAsReadRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int[] ids, bool read) : 
+        public MarkEmailsAsReadRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] ids, bool read) : 
                 base(soCredentials, timeZone)
         {
             this.Ids = ids;
@@ -492,20 +492,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "MarkEmailsAsReadResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class MarkEmailsAsReadResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class MarkEmailsAsReadResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         public MarkEmailsAsReadResponse()
         {
         }
         
-        public MarkEmailsAsReadResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public MarkEmailsAsReadResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "DeleteEmails", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class DeleteEmailsRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class DeleteEmailsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Ids comes before MoveToFolder (Order 0, then 1) within the DeleteEmails wrapper.
@@ -524,12 +524,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public DeleteEmailsRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public DeleteEmailsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public DeleteEmailsRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int[] ids, string moveToFolder) : 
+        public DeleteEmailsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] ids, string moveToFolder) : 
                 base(soCredentials, timeZone)
         {
             this.Ids = ids;
@@ -538,20 +538,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "DeleteEmailsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class DeleteEmailsResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class DeleteEmailsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         public DeleteEmailsResponse()
         {
         }
         
-        public DeleteEmailsResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public DeleteEmailsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "MoveEmailsToTrash", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class MoveEmailsToTrashRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class MoveEmailsToTrashRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is the only body member. The target folder is not named in the request, unlike
@@ -564,12 +564,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public MoveEmailsToTrashRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public MoveEmailsToTrashRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public MoveEmailsToTrashRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int[] ids) : 
+        public MoveEmailsToTrashRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] ids) : 
                 base(soCredentials, timeZone)
         {
             this.Ids = ids;
@@ -577,38 +577,38 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "MoveEmailsToTrashResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class MoveEmailsToTrashResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class MoveEmailsToTrashResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         public MoveEmailsToTrashResponse()
         {
         }
         
-        public MoveEmailsToTrashResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public MoveEmailsToTrashResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "Save", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class SaveRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class SaveRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Save and SaveToMailServer take and return the same EMailEntity type but are separate
         /// operations with different wrapper names.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Email;
+        public ZenreTix.Services83.EMailEntity Email;
         
         public SaveRequest()
         {
         }
         
-        public SaveRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SaveRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SaveRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity email) : 
+        public SaveRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity email) : 
                 base(soCredentials, timeZone)
         {
             this.Email = email;
@@ -616,20 +616,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "SaveResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class SaveResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class SaveResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The reply returns an EMailEntity, separate from the one sent; use this returned object
         /// rather than the sent one.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services83.EMailEntity Response;
         
         public SaveResponse()
         {
         }
         
-        public SaveResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity response) : 
+        public SaveResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -637,25 +637,25 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "SaveToMailServer", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class SaveToMailServerRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class SaveToMailServerRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The request shape matches SaveRequest; only the wrapper name "SaveToMailServer" selects
         /// the other operation.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Email;
+        public ZenreTix.Services83.EMailEntity Email;
         
         public SaveToMailServerRequest()
         {
         }
         
-        public SaveToMailServerRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SaveToMailServerRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SaveToMailServerRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity email) : 
+        public SaveToMailServerRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity email) : 
                 base(soCredentials, timeZone)
         {
             this.Email = email;
@@ -663,16 +663,16 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "SaveToMailServerResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class SaveToMailServerResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class SaveToMailServerResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services83.EMailEntity Response;
         
         public SaveToMailServerResponse()
         {
         }
         
-        public SaveToMailServerResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity response) : 
+        public SaveToMailServerResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -680,24 +680,24 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "Send", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class SendRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class SendRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Emails is an array, so several messages go in one call. A null array sends no elements.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity[] Emails;
+        public ZenreTix.Services83.EMailEntity[] Emails;
         
         public SendRequest()
         {
         }
         
-        public SendRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SendRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SendRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity[] emails) : 
+        public SendRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity[] emails) : 
                 base(soCredentials, timeZone)
         {
             this.Emails = emails;
@@ -705,20 +705,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "SendResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class SendResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class SendResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The reply is also an array. This class does not enforce that its length or order matches
         /// the Emails sent.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity[] Response;
+        public ZenreTix.Services83.EMailEntity[] Response;
         
         public SendResponse()
         {
         }
         
-        public SendResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity[] response) : 
+        public SendResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -726,24 +726,24 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "CreateForwardEmail", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class CreateForwardEmailRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class CreateForwardEmailRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The message to forward is passed as a whole EMailEntity, not by id.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Email;
+        public ZenreTix.Services83.EMailEntity Email;
         
         public CreateForwardEmailRequest()
         {
         }
         
-        public CreateForwardEmailRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public CreateForwardEmailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public CreateForwardEmailRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity email) : 
+        public CreateForwardEmailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity email) : 
                 base(soCredentials, timeZone)
         {
             this.Email = email;
@@ -751,19 +751,19 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "CreateForwardEmailResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class CreateForwardEmailResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class CreateForwardEmailResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The reply is a new EMailEntity for the forward, separate from the one sent.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services83.EMailEntity Response;
         
         public CreateForwardEmailResponse()
         {
         }
         
-        public CreateForwardEmailResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEntity response) : 
+        public CreateForwardEmailResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -771,7 +771,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "FindContactOrPersonByEmailName", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class FindContactOrPersonByEmailNameRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class FindContactOrPersonByEmailNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Name precedes EmailAddress (Order 0, then 1). Either may be null, since this class
@@ -787,12 +787,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public FindContactOrPersonByEmailNameRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public FindContactOrPersonByEmailNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public FindContactOrPersonByEmailNameRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string name, string emailAddress) : 
+        public FindContactOrPersonByEmailNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string name, string emailAddress) : 
                 base(soCredentials, timeZone)
         {
             this.Name = name;
@@ -801,20 +801,20 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "FindContactOrPersonByEmailNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class FindContactOrPersonByEmailNameResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class FindContactOrPersonByEmailNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The result is an array and may hold several matches, none, or null if the element is
         /// absent.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.ContactOrPersonFromEmail[] Response;
+        public ZenreTix.Services83.ContactOrPersonFromEmail[] Response;
         
         public FindContactOrPersonByEmailNameResponse()
         {
         }
         
-        public FindContactOrPersonByEmailNameResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.ContactOrPersonFromEmail[] response) : 
+        public FindContactOrPersonByEmailNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ContactOrPersonFromEmail[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -822,7 +822,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "RefreshFolderForAssociate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class RefreshFolderForAssociateRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class RefreshFolderForAssociateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Unlike RefreshFolderRequest, this request has no connection info member; only the folder
@@ -835,12 +835,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public RefreshFolderForAssociateRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public RefreshFolderForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public RefreshFolderForAssociateRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string[] folders) : 
+        public RefreshFolderForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] folders) : 
                 base(soCredentials, timeZone)
         {
             this.Folders = folders;
@@ -848,7 +848,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "RefreshFolderForAssociateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class RefreshFolderForAssociateResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class RefreshFolderForAssociateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This Response is a single string, while RefreshFolderResponse returns an int.
@@ -860,7 +860,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public RefreshFolderForAssociateResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string response) : 
+        public RefreshFolderForAssociateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -868,7 +868,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetNewMail", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetNewMailRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetNewMailRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Folders here are int ids, not the folder name strings used by the refresh requests.
@@ -880,12 +880,12 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public GetNewMailRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetNewMailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetNewMailRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int[] folders) : 
+        public GetNewMailRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] folders) : 
                 base(soCredentials, timeZone)
         {
             this.Folders = folders;
@@ -893,19 +893,19 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetNewMailResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class GetNewMailResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetNewMailResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The reply lists EMailEnvelope items rather than full EMailEntity objects.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailEnvelope[] Response;
+        public ZenreTix.Services83.EMailEnvelope[] Response;
         
         public GetNewMailResponse()
         {
         }
         
-        public GetNewMailResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailEnvelope[] response) : 
+        public GetNewMailResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailEnvelope[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -913,7 +913,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "CacheFolderList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class CacheFolderListRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class CacheFolderListRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The request has no body members. Only the wrapper element and the base-class credentials
@@ -923,27 +923,27 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public CacheFolderListRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public CacheFolderListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "CacheFolderListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class CacheFolderListResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class CacheFolderListResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The folder list comes back as EMailFolder items; a null Response means the element was
         /// absent.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfEMailService.EMailFolder[] Response;
+        public ZenreTix.Services83.EMailFolder[] Response;
         
         public CacheFolderListResponse()
         {
         }
         
-        public CacheFolderListResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfEMailService.EMailFolder[] response) : 
+        public CacheFolderListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.EMailFolder[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -951,7 +951,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "MoveEmailsToFolder", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class MoveEmailsToFolderRequest : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class MoveEmailsToFolderRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// FolderId is an int value type, so a request built without it sends 0 as the target
@@ -971,7 +971,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public MoveEmailsToFolderRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public MoveEmailsToFolderRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -979,7 +979,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         /// <summary>
         /// Both values are stored as given; the array is kept by reference.
         /// </summary>
-        public MoveEmailsToFolderRequest(ZenreTix.Services83.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int folderId, int[] emailItemIds) : 
+        public MoveEmailsToFolderRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int folderId, int[] emailItemIds) : 
                 base(soCredentials, timeZone)
         {
             this.FolderId = folderId;
@@ -988,7 +988,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "MoveEmailsToFolderResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public partial class MoveEmailsToFolderResponse : ZenreTix.Services83.Wcf.WcfEMailService.SoWcfResponse
+    public partial class MoveEmailsToFolderResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The reply carries no body member, only the empty wrapper and the base-class data.
@@ -997,7 +997,7 @@ namespace ZenreTix.Services83.Wcf.WcfEMailService
         {
         }
         
-        public MoveEmailsToFolderResponse(ZenreTix.Services83.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public MoveEmailsToFolderResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services83.Wcf.WcfBase;
 
 namespace ZenreTix.Services83.Wcf.WcfFavouriteService
 {

@@ -4,7 +4,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultForeignAppEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class CreateDefaultForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class CreateDefaultForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// No body members; the server builds the default entity from the caller's context alone.
@@ -26,7 +26,7 @@ public class CreateDefaultForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTy
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultForeignAppEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class CreateDefaultForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class CreateDefaultForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// IsNullable = true makes the serializer write a nil element when Response is null instead of
@@ -53,7 +53,7 @@ public class CreateDefaultForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoT
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SaveForeignAppEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SaveForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class SaveForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// The whole entity travels in the body; a null ForeignAppEntity sends nothing to save.
@@ -87,7 +87,7 @@ public class SaveForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcf
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SaveForeignAppEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SaveForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class SaveForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// The saved entity is sent back, so server-assigned values such as a new id come from this
@@ -113,7 +113,7 @@ public class SaveForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoTypes.SoWc
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteForeignAppEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class DeleteForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class DeleteForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// The id is a value type and defaults to 0 when not set, so a request built with the
@@ -151,7 +151,7 @@ public class DeleteForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTypes.SoW
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteForeignAppEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class DeleteForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class DeleteForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     public DeleteForeignAppEntityResponse()
     {
@@ -169,7 +169,7 @@ public class DeleteForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoTypes.So
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetForeignAppEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// ForeignAppEntityId defaults to 0 when not set, the same as in DeleteForeignAppEntityRequest.
@@ -203,7 +203,7 @@ public class GetForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfA
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetForeignAppEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     public ForeignAppEntity Response;
@@ -225,7 +225,7 @@ public class GetForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcf
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetAppByName", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetAppByNameRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetAppByNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// The lookup key is the application name string, not an id; a null name is sent as a missing
@@ -260,7 +260,7 @@ public class GetAppByNameRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenti
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetAppByNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetAppByNameResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetAppByNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     public ForeignAppEntity Response;
@@ -282,7 +282,7 @@ public class GetAppByNameResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfRespons
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetApplicationDevices", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetApplicationDevicesRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetApplicationDevicesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// Devices are chosen by application name, the same key that GetAppByNameRequest uses.
@@ -316,7 +316,7 @@ public class GetApplicationDevicesRequest : ZenreTix.Services83.Wcf.SoTypes.SoWc
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetApplicationDevicesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetApplicationDevicesResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetApplicationDevicesResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// Response is an array with one entry per device; it may be null or empty when the application
@@ -342,7 +342,7 @@ public class GetApplicationDevicesResponse : ZenreTix.Services83.Wcf.SoTypes.SoW
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetDeviceByName", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetDeviceByNameRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetDeviceByNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// Order 0 and 1 fix ApplicationName before DeviceName on the wire; reordering these members
@@ -386,7 +386,7 @@ public class GetDeviceByNameRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthe
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetDeviceByNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetDeviceByNameResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetDeviceByNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     public ForeignDevice Response;
@@ -408,7 +408,7 @@ public class GetDeviceByNameResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResp
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetDeviceByIdentifier", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// ApplicationName, DeviceName and DeviceIdentifier are sent as three separate elements in this
@@ -457,7 +457,7 @@ public class GetDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoTypes.SoWc
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetDeviceByIdentifierResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetDeviceByIdentifierResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetDeviceByIdentifierResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     public ForeignDevice Response;
@@ -479,7 +479,7 @@ public class GetDeviceByIdentifierResponse : ZenreTix.Services83.Wcf.SoTypes.SoW
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "AddDeviceByIdentifier", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class AddDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class AddDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// Same three members and Order values as GetDeviceByIdentifierRequest, but the
@@ -527,7 +527,7 @@ public class AddDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoTypes.SoWc
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "AddDeviceByIdentifierResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class AddDeviceByIdentifierResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class AddDeviceByIdentifierResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// The device is sent back in Response, so values the server fills in come from here and not

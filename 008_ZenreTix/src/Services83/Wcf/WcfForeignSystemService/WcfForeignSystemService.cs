@@ -28,7 +28,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// so callers fill both the strings and the object when saving by identifier.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice ForeignDevice;
+		public ZenreTix.Services83.ForeignDevice ForeignDevice;
 
 		/// <summary>
 		/// With this constructor every body field starts at its default, null for the strings and
@@ -40,14 +40,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// This overload sets only the headers; the body fields stay null until assigned, which
 		/// lets a caller fill them one at a time.
 		/// </summary>
-		public SaveDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public SaveDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The argument order follows the Order values of the body members, so a new member with a
 		/// higher Order belongs at the end of this list to keep existing calls compiling.
 		/// </summary>
-		public SaveDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice foreignDevice) : 
+		public SaveDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, ZenreTix.Services83.ForeignDevice foreignDevice) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -65,7 +65,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// The saved device comes back here; it is the only body member, so its Order is 0.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice Response;
+		public ZenreTix.Services83.ForeignDevice Response;
 
 		/// <summary>
 		/// The response fields are filled when the reply is read, so this constructor leaves
@@ -77,7 +77,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// Responses take only a time zone header, because the credentials header belongs to the
 		/// authenticated request base and is never part of a reply.
 		/// </summary>
-		public SaveDeviceByIdentifierResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice response) : 
+		public SaveDeviceByIdentifierResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignDevice response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -103,14 +103,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public DeleteDeviceByIdentifierRequest () { }
 
-		public DeleteDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public DeleteDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The three strings are passed in wire order: application name, device name, device
 		/// identifier.
 		/// </summary>
-		public DeleteDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier) : 
+		public DeleteDeviceByIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -132,7 +132,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// <summary>
 		/// Only the time zone header is set; there is no payload to pass in.
 		/// </summary>
-		public DeleteDeviceByIdentifierResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public DeleteDeviceByIdentifierResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 			{ }
 	}
 
@@ -166,7 +166,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// </summary>
 		public GetKeyRequest () { }
 
-		public GetKeyRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetKeyRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
@@ -174,7 +174,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// the device name belongs still compiles, since both are strings, and is sent in the wrong
 		/// element.
 		/// </summary>
-		public GetKeyRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string keyName, string tableName, int recordId) : 
+		public GetKeyRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string keyName, string tableName, int recordId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -194,11 +194,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// string.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public ZenreTix.Services83.ForeignKey Response;
 
 		public GetKeyResponse () { }
 
-		public GetKeyResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey response) : 
+		public GetKeyResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -229,14 +229,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetKeyValueRequest () { }
 
-		public GetKeyValueRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetKeyValueRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// This request has exactly the same members and Order values as GetKeyRequest; only the
 		/// wrapper name, and so the operation, differs.
 		/// </summary>
-		public GetKeyValueRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string keyName, string tableName, int recordId) : 
+		public GetKeyValueRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string keyName, string tableName, int recordId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -259,7 +259,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetKeyValueResponse () { }
 
-		public GetKeyValueResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string response) : base(timeZone)
+		public GetKeyValueResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -293,14 +293,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetKeyOnDeviceIdentifierRequest () { }
 
-		public GetKeyOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetKeyOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The argument list matches GetKeyRequest with deviceIdentifier inserted third, so calls
 		/// converted from the shorter form need that extra string in that place.
 		/// </summary>
-		public GetKeyOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string tableName, int recordId) : 
+		public GetKeyOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string tableName, int recordId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -317,11 +317,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 	public partial class GetKeyOnDeviceIdentifierResponse : SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public ZenreTix.Services83.ForeignKey Response;
 
 		public GetKeyOnDeviceIdentifierResponse () { }
 
-		public GetKeyOnDeviceIdentifierResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey response) : 
+		public GetKeyOnDeviceIdentifierResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -356,14 +356,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetKeyValueOnDeviceIdentifierRequest () { }
 
-		public GetKeyValueOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetKeyValueOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The layout matches GetKeyOnDeviceIdentifierRequest; the wrapper name selects whether the
 		/// object or only the value comes back.
 		/// </summary>
-		public GetKeyValueOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string tableName, int recordId) : 
+		public GetKeyValueOnDeviceIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string tableName, int recordId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -384,7 +384,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetKeyValueOnDeviceIdentifierResponse () { }
 
-		public GetKeyValueOnDeviceIdentifierResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string response) : base(timeZone)
+		public GetKeyValueOnDeviceIdentifierResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -400,7 +400,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// comes last.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey ForeignKey;
+		public ZenreTix.Services83.ForeignKey ForeignKey;
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
 		public string ApplicationName;
@@ -413,14 +413,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public AddForeignKeyRequest () { }
 
-		public AddForeignKeyRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public AddForeignKeyRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The constructor takes the key before the strings, in the same order the elements are
 		/// written.
 		/// </summary>
-		public AddForeignKeyRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier) : 
+		public AddForeignKeyRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier) : 
 				base(soCredentials, timeZone)
 		{
 			this.ForeignKey = foreignKey;
@@ -438,11 +438,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// The added key is returned to the caller in this field.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public ZenreTix.Services83.ForeignKey Response;
 
 		public AddForeignKeyResponse () { }
 
-		public AddForeignKeyResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey response) : 
+		public AddForeignKeyResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -458,7 +458,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// apart.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey ForeignKey;
+		public ZenreTix.Services83.ForeignKey ForeignKey;
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
 		public string ApplicationName;
@@ -471,14 +471,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public SaveForeignKeyRequest () { }
 
-		public SaveForeignKeyRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public SaveForeignKeyRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The arguments mirror AddForeignKeyRequest, so swapping one call for the other changes
 		/// only the operation that is invoked.
 		/// </summary>
-		public SaveForeignKeyRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier) : 
+		public SaveForeignKeyRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier) : 
 				base(soCredentials, timeZone)
 		{
 			this.ForeignKey = foreignKey;
@@ -493,11 +493,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 	public partial class SaveForeignKeyResponse : SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public ZenreTix.Services83.ForeignKey Response;
 
 		public SaveForeignKeyResponse () { }
 
-		public SaveForeignKeyResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey response) : 
+		public SaveForeignKeyResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -535,10 +535,10 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public DeleteForeignKeyOnNameRequest () { }
 
-		public DeleteForeignKeyOnNameRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public DeleteForeignKeyOnNameRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
-		public DeleteForeignKeyOnNameRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string tableName, int recordId) : 
+		public DeleteForeignKeyOnNameRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string tableName, int recordId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -560,7 +560,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// </summary>
 		public DeleteForeignKeyOnNameResponse () { }
 
-		public DeleteForeignKeyOnNameResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public DeleteForeignKeyOnNameResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 			{ }
 	}
 
@@ -592,14 +592,14 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetKeyByValueRequest () { }
 
-		public GetKeyByValueRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetKeyByValueRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// Key name and key value are adjacent string parameters, so passing them in swapped order
 		/// compiles and sends the wrong lookup.
 		/// </summary>
-		public GetKeyByValueRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string keyName, string keyValue, string tableName) : 
+		public GetKeyByValueRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string keyName, string keyValue, string tableName) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -615,11 +615,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 	public partial class GetKeyByValueResponse : SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public ZenreTix.Services83.ForeignKey Response;
 
 		public GetKeyByValueResponse () { }
 
-		public GetKeyByValueResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey response) : 
+		public GetKeyByValueResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -654,13 +654,13 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetKeyByValueAndIdentifierRequest () { }
 
-		public GetKeyByValueAndIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetKeyByValueAndIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The argument list is GetKeyByValueRequest's with deviceIdentifier inserted third.
 		/// </summary>
-		public GetKeyByValueAndIdentifierRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string keyValue, string tableName) : 
+		public GetKeyByValueAndIdentifierRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string keyName, string keyValue, string tableName) : 
 				base(soCredentials, timeZone)
 		{
 			this.ApplicationName = applicationName;
@@ -677,11 +677,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 	public partial class GetKeyByValueAndIdentifierResponse : SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public ZenreTix.Services83.ForeignKey Response;
 
 		public GetKeyByValueAndIdentifierResponse () { }
 
-		public GetKeyByValueAndIdentifierResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignKey response) : 
+		public GetKeyByValueAndIdentifierResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignKey response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -701,13 +701,13 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 
 		public GetForeignDeviceRequest () { }
 
-		public GetForeignDeviceRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetForeignDeviceRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// Only the id is needed besides the headers.
 		/// </summary>
-		public GetForeignDeviceRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, int foreignDeviceId) : 
+		public GetForeignDeviceRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int foreignDeviceId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ForeignDeviceId = foreignDeviceId;
@@ -719,11 +719,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 	public partial class GetForeignDeviceResponse : SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice Response;
+		public ZenreTix.Services83.ForeignDevice Response;
 
 		public GetForeignDeviceResponse () { }
 
-		public GetForeignDeviceResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice response) : 
+		public GetForeignDeviceResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignDevice response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -739,20 +739,20 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// of the order used by the by-identifier requests.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice ForeignDevice;
+		public ZenreTix.Services83.ForeignDevice ForeignDevice;
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
 		public string ApplicationName;
 
 		public SaveForeignDeviceRequest () { }
 
-		public SaveForeignDeviceRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public SaveForeignDeviceRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The arguments follow the wire order: device first, then application name.
 		/// </summary>
-		public SaveForeignDeviceRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice foreignDevice, string applicationName) : 
+		public SaveForeignDeviceRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignDevice foreignDevice, string applicationName) : 
 				base(soCredentials, timeZone)
 		{
 			this.ForeignDevice = foreignDevice;
@@ -768,11 +768,11 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// The stored device is sent back in this field.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice Response;
+		public ZenreTix.Services83.ForeignDevice Response;
 
 		public SaveForeignDeviceResponse () { }
 
-		public SaveForeignDeviceResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice response) : 
+		public SaveForeignDeviceResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignDevice response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -788,21 +788,21 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// application name.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice ForeignDevice;
+		public ZenreTix.Services83.ForeignDevice ForeignDevice;
 
 		[System.ServiceModel.MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
 		public string ApplicationName;
 
 		public DeleteForeignDeviceRequest () { }
 
-		public DeleteForeignDeviceRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public DeleteForeignDeviceRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 			{ }
 
 		/// <summary>
 		/// The arguments match SaveForeignDeviceRequest, so only the type chosen decides whether
 		/// the device is saved or deleted.
 		/// </summary>
-		public DeleteForeignDeviceRequest (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfForeignSystemService.ForeignDevice foreignDevice, string applicationName) : 
+		public DeleteForeignDeviceRequest (ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ForeignDevice foreignDevice, string applicationName) : 
 				base(soCredentials, timeZone)
 		{
 			this.ForeignDevice = foreignDevice;
@@ -819,7 +819,7 @@ namespace ZenreTix.Services83.Wcf.WcfForeignSystemService {
 		/// </summary>
 		public DeleteForeignDeviceResponse () { }
 
-		public DeleteForeignDeviceResponse (ZenreTix.Services83.Wcf.WcfForeignSystemService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public DeleteForeignDeviceResponse (ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 			{ }
 	}
 }

@@ -4,7 +4,7 @@ namespace ZenreTix.Services83.Wcf.WcfFreeTextService
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetStatus", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetStatusRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetStatusRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// GetStatus has no body members, so the request is only the credentials and time zone headers
@@ -27,7 +27,7 @@ public class GetStatusRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticat
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetStatusResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetStatusResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetStatusResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// The FreeText result is the only body member; its element name and namespace must match the
@@ -53,7 +53,7 @@ public class GetStatusResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetEnabled", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetEnabledRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class SetEnabledRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// Enabled is a value type, so a request built through the header-only constructor sends false
@@ -92,7 +92,7 @@ public class SetEnabledRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthentica
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetEnabledResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetEnabledResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class SetEnabledResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// The response has no body members; success is shown only by the call returning without a
@@ -114,7 +114,7 @@ public class SetEnabledResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetAutoEnableTravelAreas", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetAutoEnableTravelAreasRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class SetAutoEnableTravelAreasRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// AutoEnable defaults to false when not set, so the header-only constructor produces a request
@@ -149,7 +149,7 @@ public class SetAutoEnableTravelAreasRequest : ZenreTix.Services83.Wcf.SoTypes.S
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetAutoEnableTravelAreasResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetAutoEnableTravelAreasResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class SetAutoEnableTravelAreasResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     public SetAutoEnableTravelAreasResponse()
     {
@@ -167,7 +167,7 @@ public class SetAutoEnableTravelAreasResponse : ZenreTix.Services83.Wcf.SoTypes.
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetSingleWordOperator", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetSingleWordOperatorRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class SetSingleWordOperatorRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// FreeTextOperator is an enum, so an unset field is sent as the enum's default value, not
@@ -206,7 +206,7 @@ public class SetSingleWordOperatorRequest : ZenreTix.Services83.Wcf.SoTypes.SoWc
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetSingleWordOperatorResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetSingleWordOperatorResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class SetSingleWordOperatorResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     public SetSingleWordOperatorResponse()
     {
@@ -224,7 +224,7 @@ public class SetSingleWordOperatorResponse : ZenreTix.Services83.Wcf.SoTypes.SoW
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetMultiWordOperator", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetMultiWordOperatorRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class SetMultiWordOperatorRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// Same shape as SetSingleWordOperatorRequest, but the wrapper name SetMultiWordOperator routes
@@ -263,7 +263,7 @@ public class SetMultiWordOperatorRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcf
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "SetMultiWordOperatorResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class SetMultiWordOperatorResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class SetMultiWordOperatorResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     public SetMultiWordOperatorResponse()
     {
@@ -281,7 +281,7 @@ public class SetMultiWordOperatorResponse : ZenreTix.Services83.Wcf.SoTypes.SoWc
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetStopWordList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetStopWordListRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetStopWordListRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// No body members; the list is chosen by the server from the caller's credentials alone.
@@ -303,7 +303,7 @@ public class GetStopWordListRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthe
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetStopWordListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetStopWordListResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetStopWordListResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// Response may come back null or empty when there are no stop words; callers need to handle
@@ -329,7 +329,7 @@ public class GetStopWordListResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResp
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "AddWords", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class AddWordsRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class AddWordsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// StopWords is one string rather than an array, so several words travel in a single value and
@@ -367,7 +367,7 @@ public class AddWordsRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticate
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "AddWordsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class AddWordsResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class AddWordsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     public AddWordsResponse()
     {
@@ -385,7 +385,7 @@ public class AddWordsResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteStopWordsById", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class DeleteStopWordsByIdRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class DeleteStopWordsByIdRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// Words are deleted by numeric id, not by text, so the ids must come from an earlier lookup.
@@ -423,7 +423,7 @@ public class DeleteStopWordsByIdRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfA
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteStopWordsByIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class DeleteStopWordsByIdResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class DeleteStopWordsByIdResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     public DeleteStopWordsByIdResponse()
     {
@@ -441,7 +441,7 @@ public class DeleteStopWordsByIdResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcf
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSuggestedStopWords", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetSuggestedStopWordsRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class GetSuggestedStopWordsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// CountWords is an int that defaults to 0 when not set; the request does not check the range,
@@ -476,7 +476,7 @@ public class GetSuggestedStopWordsRequest : ZenreTix.Services83.Wcf.SoTypes.SoWc
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSuggestedStopWordsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class GetSuggestedStopWordsResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class GetSuggestedStopWordsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// Response is an array of MDOListItem, one per suggested word; it may be shorter than
@@ -502,7 +502,7 @@ public class GetSuggestedStopWordsResponse : ZenreTix.Services83.Wcf.SoTypes.SoW
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "RegenerateIndex", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class RegenerateIndexRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class RegenerateIndexRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// RunAsBatch is a value type, so leaving it unset sends false.
@@ -536,7 +536,7 @@ public class RegenerateIndexRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthe
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "RegenerateIndexResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class RegenerateIndexResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class RegenerateIndexResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// The result is a BatchTaskInfo, which describes a task rather than the finished index, so the

@@ -4,14 +4,14 @@ namespace ZenreTix.Services83.Wcf.WcfImportService
 /// This class is used to serialize web service method request parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateErpImportData", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class CreateErpImportDataRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfAuthenticatedRequest
+public class CreateErpImportDataRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
 {
     /// <summary>
     /// Order fixes the element sequence inside the CreateErpImportData wrapper; changing any Order
     /// value here changes the wire format and breaks peers built against the current contract.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-    public ZenreTix.Services83.Wcf.SoTypes.ArchiveRestrictionInfo[] Restriction;
+    public ZenreTix.Services83.ArchiveRestrictionInfo[] Restriction;
 
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
     public string[] Columns;
@@ -67,7 +67,7 @@ public class CreateErpImportDataRequest : ZenreTix.Services83.Wcf.SoTypes.SoWcfA
 /// This class is used to serialize web service method response parameters.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateErpImportDataResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
-public class CreateErpImportDataResponse : ZenreTix.Services83.Wcf.SoTypes.SoWcfResponse
+public class CreateErpImportDataResponse : ZenreTix.Services83.Wcf.SoWcfResponse
 {
     /// <summary>
     /// Response holds the single body member inside the CreateErpImportDataResponse wrapper; the

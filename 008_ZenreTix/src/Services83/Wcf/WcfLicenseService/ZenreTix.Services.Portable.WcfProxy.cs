@@ -3,7 +3,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// ValidateLicenseInfoResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ValidateLicenseInfoResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class ValidateLicenseInfoResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class ValidateLicenseInfoResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The field name becomes the element name inside the ValidateLicenseInfoResponse wrapper,
@@ -24,7 +24,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// Responses pass only the time zone to the base class. Unlike requests, they carry no
         /// credentials header.
         /// </summary>
-        public ValidateLicenseInfoResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public ValidateLicenseInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -34,7 +34,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// ActivateLicenseInfoRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ActivateLicenseInfo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class ActivateLicenseInfoRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class ActivateLicenseInfoRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This is the only body member, so the ActivateLicenseInfo wrapper holds a single
@@ -50,14 +50,14 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// This overload sets only the headers and leaves NewLicense null. NewLicense must be
         /// assigned before sending, or the request goes out without a license.
         /// </summary>
-        public ActivateLicenseInfoRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public ActivateLicenseInfoRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// Fills both headers and the body in one step, the usual way to build this request.
         /// </summary>
-        public ActivateLicenseInfoRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo newLicense) : 
+        public ActivateLicenseInfoRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo newLicense) : 
                 base(soCredentials, timeZone) {
             this.NewLicense = newLicense;
         }
@@ -67,7 +67,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// ActivateLicenseInfoResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ActivateLicenseInfoResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class ActivateLicenseInfoResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class ActivateLicenseInfoResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Returns the same LicenseResult type as the validate and change-serial-number replies, so
@@ -79,7 +79,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public ActivateLicenseInfoResponse() {
         }
         
-        public ActivateLicenseInfoResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public ActivateLicenseInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -89,7 +89,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetLicenseStatusFromLicenseServerRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseStatusFromLicenseServer", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetLicenseStatusFromLicenseServerRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetLicenseStatusFromLicenseServerRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// OwnerName is the only body member. With the two-argument constructor it stays null.
@@ -103,11 +103,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves OwnerName null. Assign it before sending.
         /// </summary>
-        public GetLicenseStatusFromLicenseServerRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetLicenseStatusFromLicenseServerRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetLicenseStatusFromLicenseServerRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string ownerName) : 
+        public GetLicenseStatusFromLicenseServerRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string ownerName) : 
                 base(soCredentials, timeZone) {
             this.OwnerName = ownerName;
         }
@@ -117,7 +117,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetLicenseStatusFromLicenseServerResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseStatusFromLicenseServerResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetLicenseStatusFromLicenseServerResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetLicenseStatusFromLicenseServerResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This reply carries a CheckLicenseStatusResult, not the LicenseResult used by the
@@ -129,7 +129,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetLicenseStatusFromLicenseServerResponse() {
         }
         
-        public GetLicenseStatusFromLicenseServerResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.CheckLicenseStatusResult response) : 
+        public GetLicenseStatusFromLicenseServerResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.CheckLicenseStatusResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -139,7 +139,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetLicenseFromDBRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseFromDB", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetLicenseFromDBRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetLicenseFromDBRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The body has the same shape as GetLicenseStatusFromLicenseServerRequest and
@@ -154,11 +154,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves OwnerName null.
         /// </summary>
-        public GetLicenseFromDBRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetLicenseFromDBRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetLicenseFromDBRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string ownerName) : 
+        public GetLicenseFromDBRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string ownerName) : 
                 base(soCredentials, timeZone) {
             this.OwnerName = ownerName;
         }
@@ -168,7 +168,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetLicenseFromDBResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseFromDBResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetLicenseFromDBResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetLicenseFromDBResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// ExtendedLicenseInfo is the type ActivateLicenseInfoRequest sends as NewLicense and the
@@ -180,7 +180,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetLicenseFromDBResponse() {
         }
         
-        public GetLicenseFromDBResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
+        public GetLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -190,7 +190,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// ChangeSerialNumberRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeSerialNumber", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class ChangeSerialNumberRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class ChangeSerialNumberRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order 0 puts NewCompanyName first in the ChangeSerialNumber wrapper. Swapping the Order
@@ -211,7 +211,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves both NewCompanyName and NewSerialNumber null.
         /// </summary>
-        public ChangeSerialNumberRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public ChangeSerialNumberRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -219,7 +219,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// The parameter order matches the Order values: company name (0), then serial number (1).
         /// Both are strings, so a call that swaps the arguments still compiles.
         /// </summary>
-        public ChangeSerialNumberRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string newCompanyName, string newSerialNumber) : 
+        public ChangeSerialNumberRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string newCompanyName, string newSerialNumber) : 
                 base(soCredentials, timeZone) {
             this.NewCompanyName = newCompanyName;
             this.NewSerialNumber = newSerialNumber;
@@ -230,7 +230,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// ChangeSerialNumberResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeSerialNumberResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class ChangeSerialNumberResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class ChangeSerialNumberResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult Response;
@@ -238,7 +238,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public ChangeSerialNumberResponse() {
         }
         
-        public ChangeSerialNumberResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public ChangeSerialNumberResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -248,7 +248,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetUserLicensesRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserLicenses", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserLicensesRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetUserLicensesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// AssociateId is an int, so it cannot be null. The two-argument constructor leaves it at
@@ -263,11 +263,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves AssociateId at 0, not unset.
         /// </summary>
-        public GetUserLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetUserLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetUserLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, int associateId) : 
+        public GetUserLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int associateId) : 
                 base(soCredentials, timeZone) {
             this.AssociateId = associateId;
         }
@@ -277,7 +277,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetUserLicensesResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserLicensesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserLicensesResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetUserLicensesResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This and GetSatelliteLicensesResponse both return LicenseOwner[]. The array can be null
@@ -289,7 +289,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetUserLicensesResponse() {
         }
         
-        public GetUserLicensesResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] response) : 
+        public GetUserLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -299,7 +299,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetSatelliteLicensesRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSatelliteLicenses", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetSatelliteLicensesRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetSatelliteLicensesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Same rule as AssociateId: an int that defaults to 0 and is always written.
@@ -313,11 +313,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves SatelliteId at 0.
         /// </summary>
-        public GetSatelliteLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetSatelliteLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetSatelliteLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, int satelliteId) : 
+        public GetSatelliteLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int satelliteId) : 
                 base(soCredentials, timeZone) {
             this.SatelliteId = satelliteId;
         }
@@ -327,7 +327,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetSatelliteLicensesResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSatelliteLicensesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetSatelliteLicensesResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetSatelliteLicensesResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Same element type as GetUserLicensesResponse. Only the wrapper name separates the two
@@ -339,7 +339,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetSatelliteLicensesResponse() {
         }
         
-        public GetSatelliteLicensesResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] response) : 
+        public GetSatelliteLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -349,7 +349,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// RemoveLicenseFromDBRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveLicenseFromDB", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RemoveLicenseFromDBRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class RemoveLicenseFromDBRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This element is named ModuleOwner, while the other single-string license requests use
@@ -364,11 +364,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves ModuleOwner null.
         /// </summary>
-        public RemoveLicenseFromDBRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public RemoveLicenseFromDBRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public RemoveLicenseFromDBRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string moduleOwner) : 
+        public RemoveLicenseFromDBRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string moduleOwner) : 
                 base(soCredentials, timeZone) {
             this.ModuleOwner = moduleOwner;
         }
@@ -378,7 +378,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// RemoveLicenseFromDBResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveLicenseFromDBResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RemoveLicenseFromDBResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class RemoveLicenseFromDBResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult Response;
@@ -386,7 +386,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public RemoveLicenseFromDBResponse() {
         }
         
-        public RemoveLicenseFromDBResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public RemoveLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -396,7 +396,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetLicenseFromFileRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseFromFile", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetLicenseFromFileRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetLicenseFromFileRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The file is carried as a string, so whatever the file holds must already be text when it
@@ -411,11 +411,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves FileContent null.
         /// </summary>
-        public GetLicenseFromFileRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetLicenseFromFileRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetLicenseFromFileRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string fileContent) : 
+        public GetLicenseFromFileRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string fileContent) : 
                 base(soCredentials, timeZone) {
             this.FileContent = fileContent;
         }
@@ -425,7 +425,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetLicenseFromFileResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseFromFileResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetLicenseFromFileResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetLicenseFromFileResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Same reply type as AddLicenseFromFileResponse. The two requests also have the same body
@@ -437,7 +437,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetLicenseFromFileResponse() {
         }
         
-        public GetLicenseFromFileResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
+        public GetLicenseFromFileResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -447,7 +447,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetShopUrlRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetShopUrl", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetShopUrlRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetShopUrlRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Same body as GetLicenseFromDBRequest. The wrapper name GetShopUrl is what selects the
@@ -459,11 +459,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetShopUrlRequest() {
         }
         
-        public GetShopUrlRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetShopUrlRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetShopUrlRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string ownerName) : 
+        public GetShopUrlRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string ownerName) : 
                 base(soCredentials, timeZone) {
             this.OwnerName = ownerName;
         }
@@ -473,7 +473,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetShopUrlResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetShopUrlResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetShopUrlResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetShopUrlResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The reply body is a plain string, not a result object, so it carries no status beyond
@@ -485,7 +485,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetShopUrlResponse() {
         }
         
-        public GetShopUrlResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string response) : 
+        public GetShopUrlResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -495,7 +495,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetUserLicensesMDOListRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserLicensesMDOList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserLicensesMDOListRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetUserLicensesMDOListRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This request has no body members at all. The GetUserLicensesMDOList wrapper goes out
@@ -507,7 +507,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// This is the only constructor with arguments, because there is no body member to fill.
         /// </summary>
-        public GetUserLicensesMDOListRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetUserLicensesMDOListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -516,18 +516,18 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetUserLicensesMDOListResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetUserLicensesMDOListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserLicensesMDOListResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetUserLicensesMDOListResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Returns SelectableMDOListItem[], which may be null or empty.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services83.SelectableMDOListItem[] Response;
         
         public GetUserLicensesMDOListResponse() {
         }
         
-        public GetUserLicensesMDOListResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.SelectableMDOListItem[] response) : 
+        public GetUserLicensesMDOListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.SelectableMDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -537,7 +537,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetModuleLicenseFromDBRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetModuleLicenseFromDB", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetModuleLicenseFromDBRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetModuleLicenseFromDBRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order 0: OwnerName comes before ModuleName in the body.
@@ -557,7 +557,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves both OwnerName and ModuleName null.
         /// </summary>
-        public GetModuleLicenseFromDBRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetModuleLicenseFromDBRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -565,7 +565,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// The argument order matches the Order values: owner first, module second. Both are
         /// strings, so a swap would not be caught at compile time.
         /// </summary>
-        public GetModuleLicenseFromDBRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string ownerName, string moduleName) : 
+        public GetModuleLicenseFromDBRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string ownerName, string moduleName) : 
                 base(soCredentials, timeZone) {
             this.OwnerName = ownerName;
             this.ModuleName = moduleName;
@@ -576,7 +576,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetModuleLicenseFromDBResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetModuleLicenseFromDBResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetModuleLicenseFromDBResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetModuleLicenseFromDBResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The reply carries a single ModuleLicense, not an array like the assignment operations
@@ -588,7 +588,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetModuleLicenseFromDBResponse() {
         }
         
-        public GetModuleLicenseFromDBResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicense response) : 
+        public GetModuleLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicense response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -598,7 +598,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// AddLicenseFromFileRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddLicenseFromFile", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class AddLicenseFromFileRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class AddLicenseFromFileRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The same single FileContent string as GetLicenseFromFileRequest. The wrapper
@@ -613,11 +613,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves FileContent null.
         /// </summary>
-        public AddLicenseFromFileRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public AddLicenseFromFileRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public AddLicenseFromFileRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, string fileContent) : 
+        public AddLicenseFromFileRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string fileContent) : 
                 base(soCredentials, timeZone) {
             this.FileContent = fileContent;
         }
@@ -627,7 +627,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// AddLicenseFromFileResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddLicenseFromFileResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class AddLicenseFromFileResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class AddLicenseFromFileResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         public ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo Response;
@@ -635,7 +635,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public AddLicenseFromFileResponse() {
         }
         
-        public AddLicenseFromFileResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
+        public AddLicenseFromFileResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -645,7 +645,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetThirdPartyLicenseAssignmentsRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetThirdPartyLicenseAssignments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetThirdPartyLicenseAssignmentsRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class GetThirdPartyLicenseAssignmentsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order 0: the int AssociateId is written first and defaults to 0 when not set.
@@ -665,11 +665,11 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves AssociateId at 0 and ModuleOwner null.
         /// </summary>
-        public GetThirdPartyLicenseAssignmentsRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public GetThirdPartyLicenseAssignmentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetThirdPartyLicenseAssignmentsRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, int associateId, string moduleOwner) : 
+        public GetThirdPartyLicenseAssignmentsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int associateId, string moduleOwner) : 
                 base(soCredentials, timeZone) {
             this.AssociateId = associateId;
             this.ModuleOwner = moduleOwner;
@@ -680,7 +680,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// GetThirdPartyLicenseAssignmentsResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetThirdPartyLicenseAssignmentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetThirdPartyLicenseAssignmentsResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class GetThirdPartyLicenseAssignmentsResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This reply, the assign reply and the unassign reply all return ModuleLicenseLink[].
@@ -692,7 +692,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public GetThirdPartyLicenseAssignmentsResponse() {
         }
         
-        public GetThirdPartyLicenseAssignmentsResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
+        public GetThirdPartyLicenseAssignmentsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -702,7 +702,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// AssignThirdPartyLicensesRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AssignThirdPartyLicenses", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class AssignThirdPartyLicensesRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class AssignThirdPartyLicensesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order 0: AssociateId comes first, as in the get and unassign requests.
@@ -729,14 +729,14 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves AssociateId at 0 and both reference members null.
         /// </summary>
-        public AssignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public AssignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// The arguments follow the Order sequence 0, 1, 2.
         /// </summary>
-        public AssignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, int associateId, string moduleOwner, string[] moduleLicenseNames) : 
+        public AssignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int associateId, string moduleOwner, string[] moduleLicenseNames) : 
                 base(soCredentials, timeZone) {
             this.AssociateId = associateId;
             this.ModuleOwner = moduleOwner;
@@ -748,7 +748,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// AssignThirdPartyLicensesResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AssignThirdPartyLicensesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class AssignThirdPartyLicensesResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class AssignThirdPartyLicensesResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Returns ModuleLicenseLink[] like GetThirdPartyLicenseAssignmentsResponse. It may be null
@@ -760,7 +760,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public AssignThirdPartyLicensesResponse() {
         }
         
-        public AssignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
+        public AssignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -770,7 +770,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// UnassignThirdPartyLicensesRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="UnassignThirdPartyLicenses", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class UnassignThirdPartyLicensesRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class UnassignThirdPartyLicensesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This body is identical to AssignThirdPartyLicensesRequest. Only the wrapper name
@@ -798,7 +798,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Leaves AssociateId at 0 and both reference members null.
         /// </summary>
-        public UnassignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public UnassignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -806,7 +806,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// The argument order matches the assign request, so the same values can be passed to
         /// either constructor.
         /// </summary>
-        public UnassignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, int associateId, string moduleOwner, string[] moduleLicenseNames) : 
+        public UnassignThirdPartyLicensesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int associateId, string moduleOwner, string[] moduleLicenseNames) : 
                 base(soCredentials, timeZone) {
             this.AssociateId = associateId;
             this.ModuleOwner = moduleOwner;
@@ -818,7 +818,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     /// UnassignThirdPartyLicensesResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="UnassignThirdPartyLicensesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class UnassignThirdPartyLicensesResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class UnassignThirdPartyLicensesResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Same reply shape as the assign and get-assignments operations.
@@ -829,7 +829,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         public UnassignThirdPartyLicensesResponse() {
         }
         
-        public UnassignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
+        public UnassignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -842,14 +842,14 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
     /// PreviewImportRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="PreviewImport", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class PreviewImportRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class PreviewImportRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order 0: the lines to preview. ImportLine is also the reply element type, so a change to
         /// it affects both directions.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfImportService.ImportLine[] ImportLines;
+        public ZenreTix.Services83.ImportLine[] ImportLines;
         
         /// <summary>
         /// Order 1: ColumnDefinition, sent as a string array right after the lines.
@@ -876,7 +876,7 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
         /// <summary>
         /// Leaves all four body members null.
         /// </summary>
-        public PreviewImportRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public PreviewImportRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -884,7 +884,7 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
         /// The parameters follow Order 0 to 3. Culture and Context are both strings, so swapping
         /// them still compiles.
         /// </summary>
-        public PreviewImportRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfImportService.ImportLine[] importLines, string[] columnDefinition, string culture, string context) : 
+        public PreviewImportRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ImportLine[] importLines, string[] columnDefinition, string culture, string context) : 
                 base(soCredentials, timeZone) {
             this.ImportLines = importLines;
             this.ColumnDefinition = columnDefinition;
@@ -897,18 +897,18 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
     /// PreviewImportResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="PreviewImportResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class PreviewImportResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class PreviewImportResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The reply is ImportLine[], the same type sent in ImportLines. It may be null or empty.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfImportService.ImportLine[] Response;
+        public ZenreTix.Services83.ImportLine[] Response;
         
         public PreviewImportResponse() {
         }
         
-        public PreviewImportResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfImportService.ImportLine[] response) : 
+        public PreviewImportResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ImportLine[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -918,13 +918,13 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
     /// SaveImportRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveImport", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveImportRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class SaveImportRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order 0, the same as in PreviewImportRequest.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfImportService.ImportLine[] ImportLines;
+        public ZenreTix.Services83.ImportLine[] ImportLines;
         
         /// <summary>
         /// Order 1, the same as in PreviewImportRequest.
@@ -957,7 +957,7 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
         /// <summary>
         /// Leaves CreateSelection false and the reference members null.
         /// </summary>
-        public SaveImportRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public SaveImportRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -965,7 +965,7 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
         /// CreateSelection sits between ColumnDefinition and Culture, mirroring Order 2. Keep the
         /// parameter sequence aligned with the Order values.
         /// </summary>
-        public SaveImportRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfImportService.ImportLine[] importLines, string[] columnDefinition, bool createSelection, string culture, string context) : 
+        public SaveImportRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ImportLine[] importLines, string[] columnDefinition, bool createSelection, string culture, string context) : 
                 base(soCredentials, timeZone) {
             this.ImportLines = importLines;
             this.ColumnDefinition = columnDefinition;
@@ -979,7 +979,7 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
     /// SaveImportResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveImportResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveImportResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class SaveImportResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The reply is a plain int array and may be null or empty.
@@ -990,7 +990,7 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
         public SaveImportResponse() {
         }
         
-        public SaveImportResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, int[] response) : 
+        public SaveImportResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -1000,7 +1000,7 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
     /// CreateDefaultImportLineRequest
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultImportLine", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CreateDefaultImportLineRequest : ZenreTix.Services83.Wcf.BaseServices.SoWcfAuthenticatedRequest {
+    public partial class CreateDefaultImportLineRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// CountColumns is an int. The two-argument constructor leaves it at 0, and 0 is sent as
@@ -1015,11 +1015,11 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
         /// <summary>
         /// Leaves CountColumns at 0.
         /// </summary>
-        public CreateDefaultImportLineRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultImportLineRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public CreateDefaultImportLineRequest(ZenreTix.Services83.Wcf.BaseServices.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, int countColumns) : 
+        public CreateDefaultImportLineRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int countColumns) : 
                 base(soCredentials, timeZone) {
             this.CountColumns = countColumns;
         }
@@ -1029,18 +1029,18 @@ namespace ZenreTix.Services83.Wcf.WcfImportService {
     /// CreateDefaultImportLineResponse
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultImportLineResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CreateDefaultImportLineResponse : ZenreTix.Services83.Wcf.BaseServices.SoWcfResponse {
+    public partial class CreateDefaultImportLineResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Returns a single ImportLine, not an array like PreviewImportResponse.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfImportService.ImportLine Response;
+        public ZenreTix.Services83.ImportLine Response;
         
         public CreateDefaultImportLineResponse() {
         }
         
-        public CreateDefaultImportLineResponse(ZenreTix.Services83.Wcf.BaseServices.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfImportService.ImportLine response) : 
+        public CreateDefaultImportLineResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ImportLine response) : 
                 base(timeZone) {
             this.Response = response;
         }

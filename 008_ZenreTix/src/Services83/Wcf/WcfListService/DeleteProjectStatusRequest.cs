@@ -24,7 +24,7 @@ public class DeleteProjectStatusRequest : SoWcfAuthenticatedRequest {
     public DeleteProjectStatusRequest() {
     }
     
-    public DeleteProjectStatusRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public DeleteProjectStatusRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
@@ -32,7 +32,7 @@ public class DeleteProjectStatusRequest : SoWcfAuthenticatedRequest {
     /// Passes the credentials and time zone headers to the base request, then stores the id of the
     /// entry to delete.
     /// </summary>
-    public DeleteProjectStatusRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int projectStatusId) : 
+    public DeleteProjectStatusRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectStatusId) : 
             base(soCredentials, timeZone) {
         this.ProjectStatusId = projectStatusId;
     }

@@ -19,7 +19,7 @@ public class DeleteProjectStatusResponse : SoWcfResponse {
     /// <summary>
     /// Passes only the time zone header on to the base response.
     /// </summary>
-    public DeleteProjectStatusResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public DeleteProjectStatusResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(timeZone) {
     }
 }

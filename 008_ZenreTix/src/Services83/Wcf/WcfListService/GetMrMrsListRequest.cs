@@ -23,7 +23,7 @@ public class GetMrMrsListRequest : SoWcfAuthenticatedRequest {
     public GetMrMrsListRequest() {
     }
     
-    public GetMrMrsListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetMrMrsListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
@@ -31,7 +31,7 @@ public class GetMrMrsListRequest : SoWcfAuthenticatedRequest {
     /// Passes the credentials and time zone headers to the base request, then keeps the given id
     /// array as it is, without copying it.
     /// </summary>
-    public GetMrMrsListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] mrMrsIds) : 
+    public GetMrMrsListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] mrMrsIds) : 
             base(soCredentials, timeZone) {
         this.MrMrsIds = mrMrsIds;
     }

@@ -24,7 +24,7 @@ public class GetMrMrsListResponse : SoWcfResponse {
     public GetMrMrsListResponse() {
     }
     
-    public GetMrMrsListResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.MrMrs[] response) : 
+    public GetMrMrsListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.MrMrs[] response) : 
             base(timeZone) {
         this.Response = response;
     }

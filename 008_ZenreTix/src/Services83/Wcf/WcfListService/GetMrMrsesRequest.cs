@@ -20,7 +20,7 @@ public class GetMrMrsesRequest : SoWcfAuthenticatedRequest {
     public GetMrMrsesRequest() {
     }
     
-    public GetMrMrsesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetMrMrsesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }

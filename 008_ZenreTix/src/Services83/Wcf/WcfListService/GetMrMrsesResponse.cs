@@ -23,7 +23,7 @@ public class GetMrMrsesResponse : SoWcfResponse {
     public GetMrMrsesResponse() {
     }
     
-    public GetMrMrsesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.MrMrs[] response) : 
+    public GetMrMrsesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.MrMrs[] response) : 
             base(timeZone) {
         this.Response = response;
     }

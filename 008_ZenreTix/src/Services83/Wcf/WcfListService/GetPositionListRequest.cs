@@ -24,7 +24,7 @@ public class GetPositionListRequest : SoWcfAuthenticatedRequest {
     public GetPositionListRequest() {
     }
     
-    public GetPositionListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetPositionListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
@@ -32,7 +32,7 @@ public class GetPositionListRequest : SoWcfAuthenticatedRequest {
     /// Passes the credentials and time zone headers to the base request, then keeps the given array
     /// reference without copying it.
     /// </summary>
-    public GetPositionListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] positionIds) : 
+    public GetPositionListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] positionIds) : 
             base(soCredentials, timeZone) {
         this.PositionIds = positionIds;
     }

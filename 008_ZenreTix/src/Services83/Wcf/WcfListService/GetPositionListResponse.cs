@@ -23,7 +23,7 @@ public class GetPositionListResponse : SoWcfResponse {
     public GetPositionListResponse() {
     }
     
-    public GetPositionListResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position[] response) : 
+    public GetPositionListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -24,14 +24,14 @@ public class GetPositionRequest : SoWcfAuthenticatedRequest {
     public GetPositionRequest() {
     }
     
-    public GetPositionRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetPositionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     /// <summary>
     /// Passes the credentials and time zone headers to the base request, then stores the id.
     /// </summary>
-    public GetPositionRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int positionId) : 
+    public GetPositionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int positionId) : 
             base(soCredentials, timeZone) {
         this.PositionId = positionId;
     }

@@ -24,7 +24,7 @@ public class GetPositionResponse : SoWcfResponse {
     public GetPositionResponse() {
     }
     
-    public GetPositionResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position response) : 
+    public GetPositionResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position response) : 
             base(timeZone) {
         this.Response = response;
     }

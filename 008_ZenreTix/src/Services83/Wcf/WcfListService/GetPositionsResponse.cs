@@ -22,7 +22,7 @@ public class GetPositionsResponse : SoWcfResponse {
     public GetPositionsResponse() {
     }
     
-    public GetPositionsResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position[] response) : 
+    public GetPositionsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position[] response) : 
             base(timeZone) {
         this.Response = response;
     }

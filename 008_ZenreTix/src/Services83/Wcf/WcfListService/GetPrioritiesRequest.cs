@@ -19,7 +19,7 @@ public class GetPrioritiesRequest : SoWcfAuthenticatedRequest {
     public GetPrioritiesRequest() {
     }
     
-    public GetPrioritiesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetPrioritiesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }

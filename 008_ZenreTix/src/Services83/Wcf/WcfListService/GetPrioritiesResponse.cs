@@ -23,7 +23,7 @@ public class GetPrioritiesResponse : SoWcfResponse {
     public GetPrioritiesResponse() {
     }
     
-    public GetPrioritiesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority[] response) : 
+    public GetPrioritiesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -24,7 +24,7 @@ public class GetPriorityListRequest : SoWcfAuthenticatedRequest {
     public GetPriorityListRequest() {
     }
     
-    public GetPriorityListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetPriorityListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
@@ -32,7 +32,7 @@ public class GetPriorityListRequest : SoWcfAuthenticatedRequest {
     /// Passes the credentials and time zone headers to the base request, then keeps the given array
     /// reference without copying it.
     /// </summary>
-    public GetPriorityListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] priorityIds) : 
+    public GetPriorityListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] priorityIds) : 
             base(soCredentials, timeZone) {
         this.PriorityIds = priorityIds;
     }

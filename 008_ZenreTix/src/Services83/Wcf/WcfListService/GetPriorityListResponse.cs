@@ -23,7 +23,7 @@ public class GetPriorityListResponse : SoWcfResponse {
     public GetPriorityListResponse() {
     }
     
-    public GetPriorityListResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority[] response) : 
+    public GetPriorityListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -23,7 +23,7 @@ public class GetPriorityResponse : SoWcfResponse {
     public GetPriorityResponse() {
     }
     
-    public GetPriorityResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority response) : 
+    public GetPriorityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority response) : 
             base(timeZone) {
         this.Response = response;
     }

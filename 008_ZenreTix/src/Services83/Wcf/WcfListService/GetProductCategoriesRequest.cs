@@ -19,7 +19,7 @@ public class GetProductCategoriesRequest : SoWcfAuthenticatedRequest {
     public GetProductCategoriesRequest() {
     }
     
-    public GetProductCategoriesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProductCategoriesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }

@@ -24,7 +24,7 @@ public class GetProductCategoriesResponse : SoWcfResponse {
     public GetProductCategoriesResponse() {
     }
     
-    public GetProductCategoriesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductCategory[] response) : 
+    public GetProductCategoriesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductCategory[] response) : 
             base(timeZone) {
         this.Response = response;
     }

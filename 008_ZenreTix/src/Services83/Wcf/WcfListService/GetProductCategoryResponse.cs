@@ -23,7 +23,7 @@ public class GetProductCategoryResponse : SoWcfResponse {
     public GetProductCategoryResponse() {
     }
     
-    public GetProductCategoryResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductCategory response) : 
+    public GetProductCategoryResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductCategory response) : 
             base(timeZone) {
         this.Response = response;
     }

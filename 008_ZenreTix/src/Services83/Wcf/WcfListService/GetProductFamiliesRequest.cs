@@ -19,7 +19,7 @@ public class GetProductFamiliesRequest : SoWcfAuthenticatedRequest {
     public GetProductFamiliesRequest() {
     }
     
-    public GetProductFamiliesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProductFamiliesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }

@@ -23,7 +23,7 @@ public class GetProductFamiliesResponse : SoWcfResponse {
     public GetProductFamiliesResponse() {
     }
     
-    public GetProductFamiliesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductFamily[] response) : 
+    public GetProductFamiliesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductFamily[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -23,14 +23,14 @@ public class GetProductFamilyRequest : SoWcfAuthenticatedRequest {
     public GetProductFamilyRequest() {
     }
     
-    public GetProductFamilyRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProductFamilyRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     /// <summary>
     /// Passes the credentials and time zone headers to the base request, then stores the id.
     /// </summary>
-    public GetProductFamilyRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int productFamilyId) : 
+    public GetProductFamilyRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productFamilyId) : 
             base(soCredentials, timeZone) {
         this.ProductFamilyId = productFamilyId;
     }

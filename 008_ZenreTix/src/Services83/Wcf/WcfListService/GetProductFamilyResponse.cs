@@ -23,7 +23,7 @@ public class GetProductFamilyResponse : SoWcfResponse {
     public GetProductFamilyResponse() {
     }
     
-    public GetProductFamilyResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductFamily response) : 
+    public GetProductFamilyResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductFamily response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -23,14 +23,14 @@ public class GetProductTypeRequest : SoWcfAuthenticatedRequest {
     public GetProductTypeRequest() {
     }
     
-    public GetProductTypeRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProductTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     /// <summary>
     /// Passes the credentials and time zone headers to the base request, then stores the id.
     /// </summary>
-    public GetProductTypeRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int productTypeId) : 
+    public GetProductTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productTypeId) : 
             base(soCredentials, timeZone) {
         this.ProductTypeId = productTypeId;
     }

@@ -23,7 +23,7 @@ public class GetProductTypeResponse : SoWcfResponse {
     public GetProductTypeResponse() {
     }
     
-    public GetProductTypeResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductType response) : 
+    public GetProductTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductType response) : 
             base(timeZone) {
         this.Response = response;
     }

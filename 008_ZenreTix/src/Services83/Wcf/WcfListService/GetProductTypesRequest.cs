@@ -19,7 +19,7 @@ public class GetProductTypesRequest : SoWcfAuthenticatedRequest {
     public GetProductTypesRequest() {
     }
     
-    public GetProductTypesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProductTypesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }

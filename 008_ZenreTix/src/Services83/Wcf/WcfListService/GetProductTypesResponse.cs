@@ -22,7 +22,7 @@ public class GetProductTypesResponse : SoWcfResponse {
     public GetProductTypesResponse() {
     }
     
-    public GetProductTypesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductType[] response) : 
+    public GetProductTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductType[] response) : 
             base(timeZone) {
         this.Response = response;
     }

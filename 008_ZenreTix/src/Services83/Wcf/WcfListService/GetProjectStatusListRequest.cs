@@ -24,7 +24,7 @@ public class GetProjectStatusListRequest : SoWcfAuthenticatedRequest {
     public GetProjectStatusListRequest() {
     }
     
-    public GetProjectStatusListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProjectStatusListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
@@ -32,7 +32,7 @@ public class GetProjectStatusListRequest : SoWcfAuthenticatedRequest {
     /// Passes the credentials and time zone headers to the base request, then keeps the given array
     /// reference without copying it.
     /// </summary>
-    public GetProjectStatusListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] projectStatusIds) : 
+    public GetProjectStatusListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] projectStatusIds) : 
             base(soCredentials, timeZone) {
         this.ProjectStatusIds = projectStatusIds;
     }

@@ -23,7 +23,7 @@ public class GetProjectStatusListResponse : SoWcfResponse {
     public GetProjectStatusListResponse() {
     }
     
-    public GetProjectStatusListResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] response) : 
+    public GetProjectStatusListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -23,7 +23,7 @@ public class GetProjectStatusResponse : SoWcfResponse {
     public GetProjectStatusResponse() {
     }
     
-    public GetProjectStatusResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus response) : 
+    public GetProjectStatusResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -19,7 +19,7 @@ public class GetProjectStatusesRequest : SoWcfAuthenticatedRequest {
     public GetProjectStatusesRequest() {
     }
     
-    public GetProjectStatusesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProjectStatusesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }

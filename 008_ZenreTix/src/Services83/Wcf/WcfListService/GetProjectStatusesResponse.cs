@@ -23,7 +23,7 @@ public class GetProjectStatusesResponse : SoWcfResponse {
     public GetProjectStatusesResponse() {
     }
     
-    public GetProjectStatusesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] response) : 
+    public GetProjectStatusesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] response) : 
             base(timeZone) {
         this.Response = response;
     }

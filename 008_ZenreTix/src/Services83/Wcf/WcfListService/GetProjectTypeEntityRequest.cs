@@ -23,14 +23,14 @@ public class GetProjectTypeEntityRequest : SoWcfAuthenticatedRequest {
     public GetProjectTypeEntityRequest() {
     }
     
-    public GetProjectTypeEntityRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProjectTypeEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     /// <summary>
     /// Passes the credentials and time zone headers to the base request, then stores the id.
     /// </summary>
-    public GetProjectTypeEntityRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int projectTypeEntityId) : 
+    public GetProjectTypeEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectTypeEntityId) : 
             base(soCredentials, timeZone) {
         this.ProjectTypeEntityId = projectTypeEntityId;
     }

@@ -23,7 +23,7 @@ public class GetProjectTypeEntityResponse : SoWcfResponse {
     public GetProjectTypeEntityResponse() {
     }
     
-    public GetProjectTypeEntityResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity response) : 
+    public GetProjectTypeEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -24,7 +24,7 @@ public class GetProjectTypeListRequest : SoWcfAuthenticatedRequest {
     public GetProjectTypeListRequest() {
     }
     
-    public GetProjectTypeListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProjectTypeListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
@@ -32,7 +32,7 @@ public class GetProjectTypeListRequest : SoWcfAuthenticatedRequest {
     /// Passes the credentials and time zone headers to the base request, then keeps the given array
     /// reference without copying it.
     /// </summary>
-    public GetProjectTypeListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] projectTypeIds) : 
+    public GetProjectTypeListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] projectTypeIds) : 
             base(soCredentials, timeZone) {
         this.ProjectTypeIds = projectTypeIds;
     }

@@ -23,7 +23,7 @@ public class GetProjectTypeListResponse : SoWcfResponse {
     public GetProjectTypeListResponse() {
     }
     
-    public GetProjectTypeListResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType[] response) : 
+    public GetProjectTypeListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType[] response) : 
             base(timeZone) {
         this.Response = response;
     }

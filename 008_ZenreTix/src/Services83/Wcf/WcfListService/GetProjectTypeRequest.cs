@@ -23,14 +23,14 @@ public class GetProjectTypeRequest : SoWcfAuthenticatedRequest {
     public GetProjectTypeRequest() {
     }
     
-    public GetProjectTypeRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProjectTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     /// <summary>
     /// Passes the credentials and time zone headers to the base request, then stores the id.
     /// </summary>
-    public GetProjectTypeRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, int projectTypeId) : 
+    public GetProjectTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int projectTypeId) : 
             base(soCredentials, timeZone) {
         this.ProjectTypeId = projectTypeId;
     }

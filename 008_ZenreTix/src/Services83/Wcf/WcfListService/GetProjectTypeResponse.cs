@@ -23,7 +23,7 @@ public class GetProjectTypeResponse : SoWcfResponse {
     public GetProjectTypeResponse() {
     }
     
-    public GetProjectTypeResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType response) : 
+    public GetProjectTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType response) : 
             base(timeZone) {
         this.Response = response;
     }

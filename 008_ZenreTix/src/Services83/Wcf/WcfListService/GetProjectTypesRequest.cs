@@ -19,7 +19,7 @@ public class GetProjectTypesRequest : SoWcfAuthenticatedRequest {
     public GetProjectTypesRequest() {
     }
     
-    public GetProjectTypesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+    public GetProjectTypesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }

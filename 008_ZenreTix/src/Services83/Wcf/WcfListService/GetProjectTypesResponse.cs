@@ -22,7 +22,7 @@ public class GetProjectTypesResponse : SoWcfResponse {
     public GetProjectTypesResponse() {
     }
     
-    public GetProjectTypesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType[] response) : 
+    public GetProjectTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -23,7 +23,7 @@ public class GetRatingResponse : SoWcfResponse {
     public GetRatingResponse() {
     }
     
-    public GetRatingResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Rating response) : 
+    public GetRatingResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Rating response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -29,7 +29,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// The time zone goes to the base class, and only the body member is set here. The same
         /// split applies to every response type in this file.
         /// </summary>
-        public GetLanguageInfoListResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetLanguageInfoListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.LanguageInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -54,8 +54,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Credentials and time zone go to the base constructor, which is the only place these
         /// headers are stored for this request.
         /// </summary>
-        public GetInstalledLanguagesRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetInstalledLanguagesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -69,7 +69,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public GetInstalledLanguagesResponse() {
         }
         
-        public GetInstalledLanguagesResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetInstalledLanguagesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.LanguageInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -93,8 +93,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// This overload sets only the headers, so LinkId stays 0 and is sent as 0, because an int
         /// always serialises a value. A caller using it must assign LinkId before sending.
         /// </summary>
-        public GetLinkRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetLinkRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -102,8 +102,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Use this overload when the link id is known up front. It stores the id unchanged, and no
         /// range check is made on the client.
         /// </summary>
-        public GetLinkRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetLinkRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int linkId) : 
                 base(soCredentials, timeZone) {
             this.LinkId = linkId;
@@ -119,7 +119,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public GetLinkResponse() {
         }
         
-        public GetLinkResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetLinkResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.Link response) : 
                 base(timeZone) {
             this.Response = response;
@@ -143,13 +143,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves LinkIds null until it is assigned.
         /// </summary>
-        public GetLinkListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetLinkListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetLinkListRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetLinkListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int[] linkIds) : 
                 base(soCredentials, timeZone) {
             this.LinkIds = linkIds;
@@ -165,7 +165,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public GetLinkListResponse() {
         }
         
-        public GetLinkListResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetLinkListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.Link[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -184,13 +184,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves ListEntityId at 0 until it is assigned.
         /// </summary>
-        public GetListEntityRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetListEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetListEntityRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetListEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int listEntityId) : 
                 base(soCredentials, timeZone) {
             this.ListEntityId = listEntityId;
@@ -206,7 +206,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public GetListEntityResponse() {
         }
         
-        public GetListEntityResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetListEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.ListEntity response) : 
                 base(timeZone) {
             this.Response = response;
@@ -229,13 +229,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// IncludeDeleted defaults to false with this overload.
         /// </summary>
-        public GetListDefinitionsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetListDefinitionsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetListDefinitionsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetListDefinitionsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             bool includeDeleted) : 
                 base(soCredentials, timeZone) {
             this.IncludeDeleted = includeDeleted;
@@ -251,7 +251,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public GetListDefinitionsResponse() {
         }
         
-        public GetListDefinitionsResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetListDefinitionsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.ListEntity[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -274,13 +274,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves Name null until it is assigned.
         /// </summary>
-        public GetListEntityByNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetListEntityByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetListEntityByNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetListEntityByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string name) : 
                 base(soCredentials, timeZone) {
             this.Name = name;
@@ -296,7 +296,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public GetListEntityByNameResponse() {
         }
         
-        public GetListEntityByNameResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetListEntityByNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.ListEntity response) : 
                 base(timeZone) {
             this.Response = response;
@@ -323,8 +323,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public SaveListEntityByNameRequest() {
         }
         
-        public SaveListEntityByNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SaveListEntityByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -332,8 +332,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Both body values are stored as given. Neither is checked against the other, so a Name
         /// that differs from data inside listEntity is passed through unchanged.
         /// </summary>
-        public SaveListEntityByNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SaveListEntityByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string name,
             ZenreTix.Services83.Wcf.WcfListService.ListEntity listEntity) : 
                 base(soCredentials, timeZone) {
@@ -351,7 +351,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public SaveListEntityByNameResponse() {
         }
         
-        public SaveListEntityByNameResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SaveListEntityByNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.ListEntity response) : 
                 base(timeZone) {
             this.Response = response;
@@ -370,13 +370,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public DeleteListEntityByNameRequest() {
         }
         
-        public DeleteListEntityByNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public DeleteListEntityByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public DeleteListEntityByNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public DeleteListEntityByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string name) : 
                 base(soCredentials, timeZone) {
             this.Name = name;
@@ -396,7 +396,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// This response has nothing to set beyond the time zone header handled by the base class.
         /// </summary>
-        public DeleteListEntityByNameResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public DeleteListEntityByNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -414,13 +414,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public SaveListItemEntityRequest() {
         }
         
-        public SaveListItemEntityRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SaveListItemEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SaveListItemEntityRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SaveListItemEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.ListItemEntity listItemEntity) : 
                 base(soCredentials, timeZone) {
             this.ListItemEntity = listItemEntity;
@@ -436,7 +436,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public SaveListItemEntityResponse() {
         }
         
-        public SaveListItemEntityResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SaveListItemEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             ZenreTix.Services83.Wcf.WcfListService.ListItemEntity response) : 
                 base(timeZone) {
             this.Response = response;
@@ -466,13 +466,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// This overload leaves UdListDefinitionId at 0 and CultureName null.
         /// </summary>
-        public SortListItemsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SortListItemsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SortListItemsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SortListItemsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int udListDefinitionId,
             string cultureName) : 
                 base(soCredentials, timeZone) {
@@ -491,7 +491,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public SortListItemsResponse() {
         }
         
-        public SortListItemsResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SortListItemsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -522,13 +522,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves all three ints at 0. Each 0 is still sent, because value types cannot be omitted.
         /// </summary>
-        public MoveListItemRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public MoveListItemRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public MoveListItemRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public MoveListItemRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int udListDefinitionId,
             int listItemId,
             int direction) : 
@@ -548,7 +548,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public MoveListItemResponse() {
         }
         
-        public MoveListItemResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public MoveListItemResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -573,13 +573,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves UdListDefinitionId and ListItemId at 0.
         /// </summary>
-        public GetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int udListDefinitionId,
             int listItemId) : 
                 base(soCredentials, timeZone) {
@@ -596,13 +596,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// requests send back in UserGroups.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services83.SelectableMDOListItem[] Response;
         
         public GetVisibleForUserGroupsResponse() {
         }
         
-        public GetVisibleForUserGroupsResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public GetVisibleForUserGroupsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectableMDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -627,13 +627,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves UdListDefinitionName null and ListItemId at 0.
         /// </summary>
-        public GetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string udListDefinitionName,
             int listItemId) : 
                 base(soCredentials, timeZone) {
@@ -646,13 +646,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetVisibleForUserGroupsFromListNameResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services83.SelectableMDOListItem[] Response;
         
         public GetVisibleForUserGroupsFromListNameResponse() {
         }
         
-        public GetVisibleForUserGroupsFromListNameResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public GetVisibleForUserGroupsFromListNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectableMDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -672,7 +672,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// serialise differently.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=2)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] UserGroups;
+        public ZenreTix.Services83.SelectableMDOListItem[] UserGroups;
         
         public SetVisibleForUserGroupsRequest() {
         }
@@ -680,8 +680,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves UserGroups null, along with zero ids.
         /// </summary>
-        public SetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -689,11 +689,11 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// The array reference is stored as given, so changes the caller makes to it before sending
         /// show up in the message.
         /// </summary>
-        public SetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SetVisibleForUserGroupsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int udListDefinitionId,
             int listItemId,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] userGroups) : 
+            ZenreTix.Services83.SelectableMDOListItem[] userGroups) : 
                 base(soCredentials, timeZone) {
             this.UdListDefinitionId = udListDefinitionId;
             this.ListItemId = listItemId;
@@ -708,13 +708,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// The set call returns a SelectableMDOListItem array, the same shape it was sent.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services83.SelectableMDOListItem[] Response;
         
         public SetVisibleForUserGroupsResponse() {
         }
         
-        public SetVisibleForUserGroupsResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public SetVisibleForUserGroupsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectableMDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -734,24 +734,24 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public int ListItemId;
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=2)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] UserGroups;
+        public ZenreTix.Services83.SelectableMDOListItem[] UserGroups;
         
         public SetVisibleForUserGroupsFromListNameRequest() {
         }
         
-        public SetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// All three values are stored unchanged. Neither the name nor the array is checked here.
         /// </summary>
-        public SetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SetVisibleForUserGroupsFromListNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string udListDefinitionName,
             int listItemId,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] userGroups) : 
+            ZenreTix.Services83.SelectableMDOListItem[] userGroups) : 
                 base(soCredentials, timeZone) {
             this.UdListDefinitionName = udListDefinitionName;
             this.ListItemId = listItemId;
@@ -763,13 +763,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class SetVisibleForUserGroupsFromListNameResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services83.SelectableMDOListItem[] Response;
         
         public SetVisibleForUserGroupsFromListNameResponse() {
         }
         
-        public SetVisibleForUserGroupsFromListNameResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public SetVisibleForUserGroupsFromListNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectableMDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -803,8 +803,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves the ids at 0, UserGroupId null and Enable false.
         /// </summary>
-        public SetVisibleForUserGroupRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SetVisibleForUserGroupRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -812,8 +812,8 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// The same Enable value applies to every id in userGroupId. Groups that need different
         /// settings need separate requests.
         /// </summary>
-        public SetVisibleForUserGroupRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public SetVisibleForUserGroupRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int udListDefinitionId,
             int listItemId,
             int[] userGroupId,
@@ -836,7 +836,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public SetVisibleForUserGroupResponse() {
         }
         
-        public SetVisibleForUserGroupResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SetVisibleForUserGroupResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -863,13 +863,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves both ids at 0 and ShowDeleted false.
         /// </summary>
-        public GetHeadingsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetHeadingsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetHeadingsRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetHeadingsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int udListDefinitionId,
             int listItemId,
             bool showDeleted) : 
@@ -887,13 +887,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Headings come back as SelectableMDOListItem entries, the same type used for user groups.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services83.SelectableMDOListItem[] Response;
         
         public GetHeadingsResponse() {
         }
         
-        public GetHeadingsResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public GetHeadingsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectableMDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -921,13 +921,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Leaves UdListDefinitionName null, ListItemId 0 and ShowDeleted false.
         /// </summary>
-        public GetHeadingsForListItemFromListNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetHeadingsForListItemFromListNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetHeadingsForListItemFromListNameRequest(ZenreTix.Services83.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+        public GetHeadingsForListItemFromListNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string udListDefinitionName,
             int listItemId,
             bool showDeleted) : 
@@ -942,13 +942,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetHeadingsForListItemFromListNameResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services83.SelectableMDOListItem[] Response;
         
         public GetHeadingsForListItemFromListNameResponse() {
         }
         
-        public GetHeadingsForListItemFromListNameResponse(ZenreTix.Services83.Wcf.WcfListService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public GetHeadingsForListItemFromListNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectableMDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

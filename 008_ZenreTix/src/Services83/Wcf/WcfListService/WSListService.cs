@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services83.WCF.Base;
 
 namespace ZenreTix.Services83.Wcf.WcfListService
 {

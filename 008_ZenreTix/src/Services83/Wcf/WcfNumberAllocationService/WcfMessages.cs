@@ -40,7 +40,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the CreateDefaultRefCountEntityResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity</param>
         public CreateDefaultRefCountEntityResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity response) : base(timeZone) {
+                ZenreTix.Services83.RefCountEntity response) : base(timeZone) {
             // Only this response marks its member XmlElement IsNullable, so a null entity is
             // written as an explicit nil element instead of being left out, unlike the other
             // RefCountEntity responses.
@@ -52,7 +52,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [XmlElement(IsNullable = true)]
-        public ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity Response;
+        public ZenreTix.Services83.RefCountEntity Response;
     }
     
     /// <summary>
@@ -79,7 +79,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the SaveRefCountEntityRequest operation</param>
         /// <param name="refCountEntity">refCountEntity of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity</param>
         public SaveRefCountEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity refCountEntity) : base(soCredentials, timeZone) {
+                ZenreTix.Services83.RefCountEntity refCountEntity) : base(soCredentials, timeZone) {
             // The entity reference is stored without copying, so edits the caller makes to the
             // same object before sending are what get saved.
             this.RefCountEntity = refCountEntity;
@@ -89,7 +89,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// refCountEntity of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity - defined in the service as: [in] refCountEntity
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
-        public ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity RefCountEntity;
+        public ZenreTix.Services83.RefCountEntity RefCountEntity;
     }
     
     /// <summary>
@@ -107,7 +107,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the SaveRefCountEntityResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity</param>
         public SaveRefCountEntityResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity response) : base(timeZone) {
+                ZenreTix.Services83.RefCountEntity response) : base(timeZone) {
             // The saved entity comes back as a separate reference; code should read values from
             // Response rather than the object it sent.
             Response = response;
@@ -117,7 +117,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// response of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity - defined in the service as: [out] response
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
-        public ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity Response;
+        public ZenreTix.Services83.RefCountEntity Response;
     }
     
     /// <summary>
@@ -228,7 +228,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetRefCountEntityResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity</param>
         public GetRefCountEntityResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity response) : base(timeZone) {
+                ZenreTix.Services83.RefCountEntity response) : base(timeZone) {
             // Response is stored as given and may be null when nothing matches, as nothing here
             // enforces a value.
             Response = response;
@@ -238,7 +238,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// response of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity - defined in the service as: [out] response
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
-        public ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity Response;
+        public ZenreTix.Services83.RefCountEntity Response;
     }
     
     /// <summary>
@@ -265,7 +265,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the SaveDefaultNumberingRequest operation</param>
         /// <param name="refCountEntity">refCountEntity of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity</param>
         public SaveDefaultNumberingRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity refCountEntity) : base(soCredentials, timeZone) {
+                ZenreTix.Services83.RefCountEntity refCountEntity) : base(soCredentials, timeZone) {
             // Same body layout as SaveRefCountEntityRequest, a single RefCountEntity at Order 0,
             // but sent under the SaveDefaultNumbering wrapper name and with an empty response.
             this.RefCountEntity = refCountEntity;
@@ -275,7 +275,7 @@ namespace ZenreTix.Services83.Wcf.WcfNumberAllocationService {
         /// refCountEntity of type ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity - defined in the service as: [in] refCountEntity
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
-        public ZenreTix.Services83.Wcf.WcfNumberAllocationService.RefCountEntity RefCountEntity;
+        public ZenreTix.Services83.RefCountEntity RefCountEntity;
     }
     
     /// <summary>

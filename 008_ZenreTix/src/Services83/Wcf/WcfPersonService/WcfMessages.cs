@@ -136,7 +136,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetPersonListResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person[]</param>
         public GetPersonListResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person[] response) : base(timeZone) {
+                ZenreTix.Services83.Person[] response) : base(timeZone) {
             // The service's Person array is kept by reference; callers reading Response should
             // allow for null as well as an empty array, since this constructor stores whatever it
             // is handed.
@@ -148,7 +148,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person[] Response;
+        public ZenreTix.Services83.Person[] Response;
     }
     
     /// <summary>
@@ -203,7 +203,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetPersonsFromContactResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person[]</param>
         public GetPersonsFromContactResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person[] response) : base(timeZone) {
+                ZenreTix.Services83.Person[] response) : base(timeZone) {
             // Same shape as the other person-list responses: a single body member at Order 0
             // holding the array, stored without copying.
             Response = response;
@@ -214,7 +214,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person[] Response;
+        public ZenreTix.Services83.Person[] Response;
     }
     
     /// <summary>
@@ -269,7 +269,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetPersonsFromProjectResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person[]</param>
         public GetPersonsFromProjectResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person[] response) : base(timeZone) {
+                ZenreTix.Services83.Person[] response) : base(timeZone) {
             // Response holds the array exactly as received or constructed, so consumers must
             // handle a null value.
             Response = response;
@@ -280,7 +280,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person[] Response;
+        public ZenreTix.Services83.Person[] Response;
     }
     
     /// <summary>
@@ -318,7 +318,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetColleaguesResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person[]</param>
         public GetColleaguesResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person[] response) : base(timeZone) {
+                ZenreTix.Services83.Person[] response) : base(timeZone) {
             // The colleagues request carries no body members, so the server can only decide which
             // people to return from the credentials and time zone headers set by the base class.
             Response = response;
@@ -329,7 +329,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person[] Response;
+        public ZenreTix.Services83.Person[] Response;
     }
     
     /// <summary>
@@ -384,7 +384,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetColleaguesByDepartmentResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person[]</param>
         public GetColleaguesByDepartmentResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person[] response) : base(timeZone) {
+                ZenreTix.Services83.Person[] response) : base(timeZone) {
             // The Person array is assigned by reference, matching the other list responses in this
             // file.
             Response = response;
@@ -395,7 +395,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person[] Response;
+        public ZenreTix.Services83.Person[] Response;
     }
     
     /// <summary>
@@ -423,7 +423,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="sourceType">sourceType of type ZenreTix.Services83.Wcf.WcfPersonService.AssociateSourceType</param>
         /// <param name="count">count of type System.Int32</param>
         public GetColleaguesBySourceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.AssociateSourceType sourceType, 
+                ZenreTix.Services83.AssociateSourceType sourceType, 
                 System.Int32 count) : base(soCredentials, timeZone) {
             // SourceType must be a value the service's AssociateSourceType contract knows; an
             // undefined enum value cast in code would fail when serialized rather than here.
@@ -437,7 +437,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// sourceType of type ZenreTix.Services83.Wcf.WcfPersonService.AssociateSourceType - defined in the service as: [in] sourceType
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.AssociateSourceType SourceType;
+        public ZenreTix.Services83.AssociateSourceType SourceType;
         /// <summary>
         /// count of type System.Int32 - defined in the service as: [in] count
         /// </summary>
@@ -460,7 +460,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetColleaguesBySourceResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person[]</param>
         public GetColleaguesBySourceResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person[] response) : base(timeZone) {
+                ZenreTix.Services83.Person[] response) : base(timeZone) {
             // As with the other list responses, Response may be null and is not copied.
             Response = response;
         }
@@ -470,7 +470,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person[] Response;
+        public ZenreTix.Services83.Person[] Response;
     }
     
     /// <summary>
@@ -508,7 +508,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetMyOwnerResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person</param>
         public GetMyOwnerResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person response) : base(timeZone) {
+                ZenreTix.Services83.Person response) : base(timeZone) {
             // Unlike the list responses this holds a single Person, so the CA1819 suppression used
             // on array members is not needed here.
             Response = response;
@@ -518,7 +518,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// response of type ZenreTix.Services83.Wcf.WcfPersonService.Person - defined in the service as: [out] response
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person Response;
+        public ZenreTix.Services83.Person Response;
     }
     
     /// <summary>
@@ -573,7 +573,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetOwnerOnPersonIdResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfPersonService.Person</param>
         public GetOwnerOnPersonIdResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfPersonService.Person response) : base(timeZone) {
+                ZenreTix.Services83.Person response) : base(timeZone) {
             // A single Person reference is stored; a missing owner arrives as a null Response.
             Response = response;
         }
@@ -582,7 +582,7 @@ namespace ZenreTix.Services83.Wcf.WcfPersonService {
         /// response of type ZenreTix.Services83.Wcf.WcfPersonService.Person - defined in the service as: [out] response
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
-        public ZenreTix.Services83.Wcf.WcfPersonService.Person Response;
+        public ZenreTix.Services83.Person Response;
     }
     
     /// <summary>

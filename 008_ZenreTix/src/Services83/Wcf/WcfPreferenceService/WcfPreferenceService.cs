@@ -3,11 +3,6 @@ using System.ServiceModel.Description;
 using System.Xml;
 using System.Xml.Serialization;
 
-using ZenreTix.Contracts.Exceptions;
-using ZenreTix.Contracts.Preference;
-using ZenreTix.Contracts.WcfServices;
-using ZenreTix.Contracts.WcfServices.Contracts;
-using ZenreTix.Services.Portable.WcfProxy.Wcf;
 
 namespace ZenreTix.Services83.Wcf.WcfPreferenceService {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ZenreTix.Services83.Wcf.WcfProjectService {
 using System.ServiceModel;
-using ZenreTix.Services83.Wcf.Net;
 
     /// <summary>
     /// The same namespace string appears on every wrapper and body member in this file and must

@@ -1,4 +1,3 @@
-using ZenreTix.Variants.SOAP.Proxy;
 using System.ServiceModel;
 using System.Xml.Serialization;
 

@@ -20,7 +20,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// element to be matched by qualified name.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.StringDictionary ConnectionData;
+        public ZenreTix.Services83.StringDictionary ConnectionData;
         
         /// <summary>
         /// Leaves ConnectorName and ConnectionData null. Nothing is passed to the base constructor
@@ -34,7 +34,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// Sets only the two headers through the base constructor. Both body members stay null
         /// until assigned.
         /// </summary>
-        public TestConnectionRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public TestConnectionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -43,7 +43,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// straight through. ConnectionData keeps the caller's dictionary reference, so changes
         /// made to it before sending show up in this request.
         /// </summary>
-        public TestConnectionRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, string connectorName, ZenreTix.Services83.Wcf.WcfQuoteService.StringDictionary connectionData) : 
+        public TestConnectionRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string connectorName, ZenreTix.Services83.StringDictionary connectionData) : 
                 base(soCredentials, timeZone) {
             this.ConnectorName = connectorName;
             this.ConnectionData = connectionData;
@@ -58,7 +58,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// credentials. The PluginResponse is the single body member at Order 0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.PluginResponse Response;
+        public ZenreTix.Services83.PluginResponse Response;
         
         public TestConnectionResponse() {
         }
@@ -66,7 +66,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// <summary>
         /// Stores the given PluginResponse reference as is; a null response stays null.
         /// </summary>
-        public TestConnectionResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.PluginResponse response) : 
+        public TestConnectionResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.PluginResponse response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -88,11 +88,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// <summary>
         /// Leaves PriceListId at 0.
         /// </summary>
-        public GetPriceListRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetPriceListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetPriceListRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int priceListId) : 
+        public GetPriceListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int priceListId) : 
                 base(soCredentials, timeZone) {
             this.PriceListId = priceListId;
         }
@@ -106,12 +106,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// CopyZenreTixPriceList share this response shape.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.PriceList Response;
+        public ZenreTix.Services83.PriceList Response;
         
         public GetPriceListResponse() {
         }
         
-        public GetPriceListResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.PriceList response) : 
+        public GetPriceListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.PriceList response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -162,7 +162,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// Leaves all six body members at their defaults: 0 for the ids, null for NewName,
         /// DateTime.MinValue for both dates, and false for ConvertCurrency.
         /// </summary>
-        public CopyZenreTixPriceListRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public CopyZenreTixPriceListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -171,7 +171,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// compiles. The same goes for the int pair originalPriceListId and newCurrencyId if their
         /// positions are confused. Values are stored exactly as given, with no checks.
         /// </summary>
-        public CopyZenreTixPriceListRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int originalPriceListId, string newName, System.DateTime validFrom, System.DateTime validTo, int newCurrencyId, bool convertCurrency) : 
+        public CopyZenreTixPriceListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int originalPriceListId, string newName, System.DateTime validFrom, System.DateTime validTo, int newCurrencyId, bool convertCurrency) : 
                 base(soCredentials, timeZone) {
             this.OriginalPriceListId = originalPriceListId;
             this.NewName = newName;
@@ -189,12 +189,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// The copy returns a PriceList, the same type GetPriceListResponse carries.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.PriceList Response;
+        public ZenreTix.Services83.PriceList Response;
         
         public CopyZenreTixPriceListResponse() {
         }
         
-        public CopyZenreTixPriceListResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.PriceList response) : 
+        public CopyZenreTixPriceListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.PriceList response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -219,7 +219,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetProductImageRequest() {
         }
         
-        public GetProductImageRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -227,7 +227,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// quoteConnectionId and rank are both ints, separated by the key string. Values are stored
         /// without range checks, so a negative rank is sent as given.
         /// </summary>
-        public GetProductImageRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int quoteConnectionId, string eRPProductKey, int rank) : 
+        public GetProductImageRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteConnectionId, string eRPProductKey, int rank) : 
                 base(soCredentials, timeZone) {
             this.QuoteConnectionId = quoteConnectionId;
             this.ERPProductKey = eRPProductKey;
@@ -248,7 +248,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetProductImageResponse() {
         }
         
-        public GetProductImageResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, string response) : 
+        public GetProductImageResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -274,7 +274,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public FindProductRequest() {
         }
         
-        public FindProductRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public FindProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -282,7 +282,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// userInput and priceListKey are adjacent strings, so swapping them compiles. Null and
         /// empty values are kept as passed.
         /// </summary>
-        public FindProductRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int quoteAlternativeId, string userInput, string priceListKey) : 
+        public FindProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteAlternativeId, string userInput, string priceListKey) : 
                 base(soCredentials, timeZone) {
             this.QuoteAlternativeId = quoteAlternativeId;
             this.UserInput = userInput;
@@ -298,7 +298,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// and the constructor keeps whichever one it receives.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.Product[] Response;
+        public ZenreTix.Services83.Product[] Response;
         
         public FindProductResponse() {
         }
@@ -307,7 +307,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// Stores the array reference itself. Later changes to the caller's array are visible
         /// through Response.
         /// </summary>
-        public FindProductResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.Product[] response) : 
+        public FindProductResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Product[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -329,11 +329,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetProductRequest() {
         }
         
-        public GetProductRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetProductRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int quoteConnectionId, string eRPProductKey) : 
+        public GetProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteConnectionId, string eRPProductKey) : 
                 base(soCredentials, timeZone) {
             this.QuoteConnectionId = quoteConnectionId;
             this.ERPProductKey = eRPProductKey;
@@ -344,12 +344,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
     public partial class GetProductResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.Product Response;
+        public ZenreTix.Services83.Product Response;
         
         public GetProductResponse() {
         }
         
-        public GetProductResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.Product response) : 
+        public GetProductResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Product response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -368,11 +368,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetProductFromDbIdRequest() {
         }
         
-        public GetProductFromDbIdRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetProductFromDbIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetProductFromDbIdRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int productId) : 
+        public GetProductFromDbIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId) : 
                 base(soCredentials, timeZone) {
             this.ProductId = productId;
         }
@@ -385,12 +385,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// Returns a single Product, the same type that GetProductResponse carries.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.Product Response;
+        public ZenreTix.Services83.Product Response;
         
         public GetProductFromDbIdResponse() {
         }
         
-        public GetProductFromDbIdResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.Product response) : 
+        public GetProductFromDbIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Product response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -409,11 +409,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public RemoveProductRequest() {
         }
         
-        public RemoveProductRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public RemoveProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public RemoveProductRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int productId) : 
+        public RemoveProductRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId) : 
                 base(soCredentials, timeZone) {
             this.ProductId = productId;
         }
@@ -429,7 +429,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public RemoveProductResponse() {
         }
         
-        public RemoveProductResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public RemoveProductResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -448,11 +448,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public ToggleProductInAssortmentRequest() {
         }
         
-        public ToggleProductInAssortmentRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public ToggleProductInAssortmentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public ToggleProductInAssortmentRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int productId) : 
+        public ToggleProductInAssortmentRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int productId) : 
                 base(soCredentials, timeZone) {
             this.ProductId = productId;
         }
@@ -467,7 +467,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public ToggleProductInAssortmentResponse() {
         }
         
-        public ToggleProductInAssortmentResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public ToggleProductInAssortmentResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -480,16 +480,16 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// SaveQuoteResponse carries a Quote of its own.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.Quote Quote;
+        public ZenreTix.Services83.Quote Quote;
         
         public SaveQuoteRequest() {
         }
         
-        public SaveQuoteRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public SaveQuoteRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SaveQuoteRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.Quote quote) : 
+        public SaveQuoteRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Quote quote) : 
                 base(soCredentials, timeZone) {
             this.Quote = quote;
         }
@@ -503,12 +503,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// QuoteEntity instead.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.Quote Response;
+        public ZenreTix.Services83.Quote Response;
         
         public SaveQuoteResponse() {
         }
         
-        public SaveQuoteResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.Quote response) : 
+        public SaveQuoteResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Quote response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -527,11 +527,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetQuoteRequest() {
         }
         
-        public GetQuoteRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetQuoteRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetQuoteRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int quoteId) : 
+        public GetQuoteRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteId) : 
                 base(soCredentials, timeZone) {
             this.QuoteId = quoteId;
         }
@@ -541,12 +541,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
     public partial class GetQuoteResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.Quote Response;
+        public ZenreTix.Services83.Quote Response;
         
         public GetQuoteResponse() {
         }
         
-        public GetQuoteResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.Quote response) : 
+        public GetQuoteResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Quote response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -564,11 +564,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetQuoteFromSaleIdRequest() {
         }
         
-        public GetQuoteFromSaleIdRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetQuoteFromSaleIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetQuoteFromSaleIdRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int saleId) : 
+        public GetQuoteFromSaleIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int saleId) : 
                 base(soCredentials, timeZone) {
             this.SaleId = saleId;
         }
@@ -578,12 +578,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
     public partial class GetQuoteFromSaleIdResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.Quote Response;
+        public ZenreTix.Services83.Quote Response;
         
         public GetQuoteFromSaleIdResponse() {
         }
         
-        public GetQuoteFromSaleIdResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.Quote response) : 
+        public GetQuoteFromSaleIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Quote response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -608,14 +608,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public CreateAndSaveQuoteRequest() {
         }
         
-        public CreateAndSaveQuoteRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public CreateAndSaveQuoteRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// saleId and connectionId are both ints, so swapping them at a call site compiles.
         /// </summary>
-        public CreateAndSaveQuoteRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int saleId, int connectionId, string firstAlternativeName) : 
+        public CreateAndSaveQuoteRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int saleId, int connectionId, string firstAlternativeName) : 
                 base(soCredentials, timeZone) {
             this.SaleId = saleId;
             this.ConnectionId = connectionId;
@@ -630,12 +630,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// Unlike SaveQuote, this call returns a QuoteEntity rather than a Quote.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services83.QuoteEntity Response;
         
         public CreateAndSaveQuoteResponse() {
         }
         
-        public CreateAndSaveQuoteResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity response) : 
+        public CreateAndSaveQuoteResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -654,11 +654,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetQuoteEntityRequest() {
         }
         
-        public GetQuoteEntityRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetQuoteEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetQuoteEntityRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int quoteId) : 
+        public GetQuoteEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteId) : 
                 base(soCredentials, timeZone) {
             this.QuoteId = quoteId;
         }
@@ -668,12 +668,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
     public partial class GetQuoteEntityResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services83.QuoteEntity Response;
         
         public GetQuoteEntityResponse() {
         }
         
-        public GetQuoteEntityResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity response) : 
+        public GetQuoteEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -691,11 +691,11 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetQuoteEntityFromSaleIdRequest() {
         }
         
-        public GetQuoteEntityFromSaleIdRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetQuoteEntityFromSaleIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetQuoteEntityFromSaleIdRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int saleId) : 
+        public GetQuoteEntityFromSaleIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int saleId) : 
                 base(soCredentials, timeZone) {
             this.SaleId = saleId;
         }
@@ -705,12 +705,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
     public partial class GetQuoteEntityFromSaleIdResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services83.QuoteEntity Response;
         
         public GetQuoteEntityFromSaleIdResponse() {
         }
         
-        public GetQuoteEntityFromSaleIdResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity response) : 
+        public GetQuoteEntityFromSaleIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -723,16 +723,16 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// SaveQuoteEntity sends a QuoteEntity, stored by reference like the other body members.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity QuoteEntity;
+        public ZenreTix.Services83.QuoteEntity QuoteEntity;
         
         public SaveQuoteEntityRequest() {
         }
         
-        public SaveQuoteEntityRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public SaveQuoteEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SaveQuoteEntityRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity quoteEntity) : 
+        public SaveQuoteEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.QuoteEntity quoteEntity) : 
                 base(soCredentials, timeZone) {
             this.QuoteEntity = quoteEntity;
         }
@@ -742,12 +742,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
     public partial class SaveQuoteEntityResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services83.QuoteEntity Response;
         
         public SaveQuoteEntityResponse() {
         }
         
-        public SaveQuoteEntityResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity response) : 
+        public SaveQuoteEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -769,7 +769,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public CreateAndSaveQuoteFromSaleRequest() {
         }
         
-        public CreateAndSaveQuoteFromSaleRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public CreateAndSaveQuoteFromSaleRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -777,7 +777,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// Both sale ids are ints and sit side by side. Passing copyToSaleId where copyFromSaleId
         /// belongs compiles without complaint and sends the copy the other way round.
         /// </summary>
-        public CreateAndSaveQuoteFromSaleRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int copyFromSaleId, int copyToSaleId) : 
+        public CreateAndSaveQuoteFromSaleRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int copyFromSaleId, int copyToSaleId) : 
                 base(soCredentials, timeZone) {
             this.CopyFromSaleId = copyFromSaleId;
             this.CopyToSaleId = copyToSaleId;
@@ -791,12 +791,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// The quote created for the target sale comes back as a QuoteEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services83.QuoteEntity Response;
         
         public CreateAndSaveQuoteFromSaleResponse() {
         }
         
-        public CreateAndSaveQuoteFromSaleResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.QuoteEntity response) : 
+        public CreateAndSaveQuoteFromSaleResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -833,7 +833,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public PlaceOrderRequest() {
         }
         
-        public PlaceOrderRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public PlaceOrderRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -841,7 +841,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// poNumber, orderComment and culture are three adjacent strings, so mixing up their order
         /// at a call site compiles. Null or empty strings are stored unchanged.
         /// </summary>
-        public PlaceOrderRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int quoteAlternativeId, bool markSaleAsSold, string poNumber, string orderComment, string culture) : 
+        public PlaceOrderRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteAlternativeId, bool markSaleAsSold, string poNumber, string orderComment, string culture) : 
                 base(soCredentials, timeZone) {
             this.QuoteAlternativeId = quoteAlternativeId;
             this.MarkSaleAsSold = markSaleAsSold;
@@ -859,12 +859,12 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         /// uses.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfQuoteService.PluginUrlResponse Response;
+        public ZenreTix.Services83.PluginUrlResponse Response;
         
         public PlaceOrderResponse() {
         }
         
-        public PlaceOrderResponse(ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfQuoteService.PluginUrlResponse response) : 
+        public PlaceOrderResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.PluginUrlResponse response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -883,14 +883,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService {
         public GetOrderStateRequest() {
         }
         
-        public GetOrderStateRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone) : 
+        public GetOrderStateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// Stores quoteVersionId unchecked; 0 and negative values are sent as given.
         /// </summary>
-        public GetOrderStateRequest(ZenreTix.Services83.Wcf.WcfQuoteService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfQuoteService.SoTimeZoneHeader timeZone, int quoteVersionId) : 
+        public GetOrderStateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int quoteVersionId) : 
                 base(soCredentials, timeZone) {
             this.QuoteVersionId = quoteVersionId;
         }

@@ -5,7 +5,6 @@ namespace ZenreTix.Services83.Wcf.WcfSaintService
     using System.Xml.Serialization;
     using System.Net.Http.Headers;
     using System.Net.Http;
-    using ZenreTix.Contracts;
 
     /// <summary>
     /// The wrapper name and namespace must match what the server expects for this operation. WCF
@@ -127,7 +126,6 @@ namespace ZenreTix.Services83.Wcf.WcfResourceService
     using System.Xml.Serialization;
     using System.Net.Http.Headers;
     using System.Net.Http;
-    using ZenreTix.Contracts;
 
     /// <summary>
     /// ResourceValues is a single string, not an array. Any structure inside it is up to the
@@ -437,7 +435,6 @@ namespace ZenreTix.Services83.Wcf.WcfReportService
     using System.Xml.Serialization;
     using System.Net.Http.Headers;
     using System.Net.Http;
-    using ZenreTix.Contracts;
 
     /// <summary>
     /// This request has no body members. The default entity comes back in the response and is not

@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// order the Order values give.
     /// </summary>
     [MessageContract(WrapperName = "AddContactSelectionMembers", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class AddContactSelectionMembersRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class AddContactSelectionMembersRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0: the target selection id. It defaults to 0 when not set.
@@ -20,7 +20,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Order 1. Stays null unless it is set. Both a null array and an empty array can be sent.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 1)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+        public ZenreTix.Services83.ContactPersonId[] ContactPersonIds;
         public AddContactSelectionMembersRequest()
         {
         }
@@ -28,8 +28,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets only the headers. Both body fields keep their default values.
         /// </summary>
         public AddContactSelectionMembersRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -37,10 +37,10 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets the headers and both body fields. The array reference is stored without a copy.
         /// </summary>
         public AddContactSelectionMembersRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int selectionId,
-            ZenreTix.Services83.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+            ZenreTix.Services83.ContactPersonId[] contactPersonIds) : 
                 base(soCredentials, timeZone)
         {
             this.SelectionId = selectionId;

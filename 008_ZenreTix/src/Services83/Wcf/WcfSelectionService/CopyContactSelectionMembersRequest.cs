@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Order values give.
     /// </summary>
     [MessageContract(WrapperName = "CopyContactSelectionMembers", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CopyContactSelectionMembersRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class CopyContactSelectionMembersRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0: the source id. Swapping the Order values would change the element sequence on
@@ -29,8 +29,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets only the headers. Both ids stay 0 unless they are assigned.
         /// </summary>
         public CopyContactSelectionMembersRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -38,8 +38,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// The argument order matches the body order: source first, then target.
         /// </summary>
         public CopyContactSelectionMembersRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int fromSelectionId,
             int toSelectionId) : 
                 base(soCredentials, timeZone)

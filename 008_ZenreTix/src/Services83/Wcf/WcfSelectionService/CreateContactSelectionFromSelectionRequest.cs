@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// in the order the Order values give.
     /// </summary>
     [MessageContract(WrapperName = "CreateContactSelectionFromSelection", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateContactSelectionFromSelectionRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class CreateContactSelectionFromSelectionRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0: the source selection id. It defaults to 0 when not set.
@@ -25,7 +25,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Order 2. An enum field defaults to its zero value when it is not set.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 2)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.SelectionType TargetSelectionType;
+        public ZenreTix.Services83.SelectionType TargetSelectionType;
         /// <summary>
         /// Order 3. Defaults to false when not set, so members are not copied unless this is set
         /// explicitly.
@@ -39,8 +39,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets only the headers. All four body fields keep their default values.
         /// </summary>
         public CreateContactSelectionFromSelectionRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -48,11 +48,11 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Full constructor. Its arguments map one to one, in order, onto the four body fields.
         /// </summary>
         public CreateContactSelectionFromSelectionRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int selectionId,
             string name,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SelectionType targetSelectionType,
+            ZenreTix.Services83.SelectionType targetSelectionType,
             bool copyMembers) : 
                 base(soCredentials, timeZone)
         {

@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// response element.
     /// </summary>
     [MessageContract(WrapperName = "CreateDefaultMailMergeSettingsResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultMailMergeSettingsResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    public class CreateDefaultMailMergeSettingsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// With IsNullable set, the XmlSerializer writes a null value as an element marked nil
@@ -18,7 +18,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.MailMergeSettings Response;
+        public ZenreTix.Services83.MailMergeSettings Response;
         public CreateDefaultMailMergeSettingsResponse()
         {
         }
@@ -27,8 +27,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// given.
         /// </summary>
         public CreateDefaultMailMergeSettingsResponse(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.MailMergeSettings response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.MailMergeSettings response) : 
                 base(timeZone)
         {
             this.Response = response;

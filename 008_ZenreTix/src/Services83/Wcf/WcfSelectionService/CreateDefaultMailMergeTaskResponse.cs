@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// response element.
     /// </summary>
     [MessageContract(WrapperName = "CreateDefaultMailMergeTaskResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultMailMergeTaskResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    public class CreateDefaultMailMergeTaskResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// With IsNullable set, a null task is written as an element marked nil rather than being
@@ -18,7 +18,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.MailMergeTask Response;
+        public ZenreTix.Services83.MailMergeTask Response;
         public CreateDefaultMailMergeTaskResponse()
         {
         }
@@ -26,8 +26,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets the header through the base class and stores the task reference.
         /// </summary>
         public CreateDefaultMailMergeTaskResponse(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.MailMergeTask response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.MailMergeTask response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// This request has no body members. Only the headers from the base class are sent.
     /// </summary>
     [MessageContract(WrapperName = "CreateDefaultSelectionEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultSelectionEntityRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class CreateDefaultSelectionEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Needed by the serializer. It leaves the headers unset.
@@ -17,8 +17,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         {
         }
         public CreateDefaultSelectionEntityRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }

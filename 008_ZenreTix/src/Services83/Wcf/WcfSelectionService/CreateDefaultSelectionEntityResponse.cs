@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// response element.
     /// </summary>
     [MessageContract(WrapperName = "CreateDefaultSelectionEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateDefaultSelectionEntityResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    public class CreateDefaultSelectionEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// With IsNullable set, a null entity is written as an element marked nil rather than being
@@ -18,7 +18,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services83.SelectionEntity Response;
         public CreateDefaultSelectionEntityResponse()
         {
         }
@@ -26,8 +26,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets the time zone header through the base class and stores the entity reference.
         /// </summary>
         public CreateDefaultSelectionEntityResponse(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectionEntity response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -9,13 +9,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// match the service's response element.
     /// </summary>
     [MessageContract(WrapperName = "CreateTemporaryContactSelectionFromContactPersonIdsResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateTemporaryContactSelectionFromContactPersonIdsResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    public class CreateTemporaryContactSelectionFromContactPersonIdsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the element is absent. Check for null before you use it.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services83.SelectionEntity Response;
         public CreateTemporaryContactSelectionFromContactPersonIdsResponse()
         {
         }
@@ -23,8 +23,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets the header through the base class and stores the entity reference.
         /// </summary>
         public CreateTemporaryContactSelectionFromContactPersonIdsResponse(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectionEntity response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// single project id.
     /// </summary>
     [MessageContract(WrapperName = "CreateTemporaryContactSelectionFromProjectMembers", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CreateTemporaryContactSelectionFromProjectMembersRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class CreateTemporaryContactSelectionFromProjectMembersRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A value type, so it defaults to 0 and is still sent when it is never set.
@@ -23,8 +23,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets only the headers. ProjectId stays 0 unless it is assigned.
         /// </summary>
         public CreateTemporaryContactSelectionFromProjectMembersRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -32,8 +32,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets the headers and the project id together.
         /// </summary>
         public CreateTemporaryContactSelectionFromProjectMembersRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int projectId) : 
                 base(soCredentials, timeZone)
         {

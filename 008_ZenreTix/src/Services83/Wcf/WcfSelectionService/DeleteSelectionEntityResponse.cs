@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// This reply has no body members. Only the header is returned.
     /// </summary>
     [MessageContract(WrapperName = "DeleteSelectionEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class DeleteSelectionEntityResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    public class DeleteSelectionEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Needed by the serializer to build the reply.
@@ -17,7 +17,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         {
         }
         public DeleteSelectionEntityResponse(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }

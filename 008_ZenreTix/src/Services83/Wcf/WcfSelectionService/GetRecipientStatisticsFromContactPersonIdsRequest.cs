@@ -9,13 +9,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// id objects.
     /// </summary>
     [MessageContract(WrapperName = "GetRecipientStatisticsFromContactPersonIds", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetRecipientStatisticsFromContactPersonIdsRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class GetRecipientStatisticsFromContactPersonIdsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Stays null unless it is set. Both a null array and an empty array can be sent.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+        public ZenreTix.Services83.ContactPersonId[] ContactPersonIds;
         public GetRecipientStatisticsFromContactPersonIdsRequest()
         {
         }
@@ -23,8 +23,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets only the headers. ContactPersonIds must be assigned before the request is sent.
         /// </summary>
         public GetRecipientStatisticsFromContactPersonIdsRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -33,9 +33,9 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// show up in the request.
         /// </summary>
         public GetRecipientStatisticsFromContactPersonIdsRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.ContactPersonId[] contactPersonIds) : 
                 base(soCredentials, timeZone)
         {
             this.ContactPersonIds = contactPersonIds;

@@ -9,13 +9,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// the service's response element.
     /// </summary>
     [MessageContract(WrapperName = "GetRecipientStatisticsFromContactPersonIdsResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetRecipientStatisticsFromContactPersonIdsResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    public class GetRecipientStatisticsFromContactPersonIdsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the element is absent. Check for null before you read it.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.RecipientStatistics Response;
+        public ZenreTix.Services83.RecipientStatistics Response;
         public GetRecipientStatisticsFromContactPersonIdsResponse()
         {
         }
@@ -23,8 +23,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets the header through the base class and stores the statistics reference.
         /// </summary>
         public GetRecipientStatisticsFromContactPersonIdsResponse(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.RecipientStatistics response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.RecipientStatistics response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped request for GetRecipientStatistics. The body holds a single selection id.
     /// </summary>
     [MessageContract(WrapperName = "GetRecipientStatistics", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetRecipientStatisticsRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class GetRecipientStatisticsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A value type, so it defaults to 0 and is still sent when it is never set.
@@ -22,8 +22,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets only the headers. SelectionId stays 0 unless it is assigned.
         /// </summary>
         public GetRecipientStatisticsRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -31,8 +31,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets the headers and the selection id together.
         /// </summary>
         public GetRecipientStatisticsRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int selectionId) : 
                 base(soCredentials, timeZone)
         {

@@ -9,19 +9,19 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// element.
     /// </summary>
     [MessageContract(WrapperName = "GetSelectionEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetSelectionEntityResponse : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfResponse
+    public class GetSelectionEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the element is absent. Check for null before you use it.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services83.SelectionEntity Response;
         public GetSelectionEntityResponse()
         {
         }
         public GetSelectionEntityResponse(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectionEntity response) : 
                 base(timeZone)
         {
             this.Response = response;

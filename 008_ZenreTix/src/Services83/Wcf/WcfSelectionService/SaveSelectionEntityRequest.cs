@@ -8,14 +8,14 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped request for SaveSelectionEntity. The body holds the whole entity to save.
     /// </summary>
     [MessageContract(WrapperName = "SaveSelectionEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class SaveSelectionEntityRequest : ZenreTix.Services83.Wcf.WcfSelectionService.SoWcfAuthenticatedRequest
+    public class SaveSelectionEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Stays null when the credentials-only constructor is used. This member has no IsNullable
         /// setting, unlike the default-creation replies.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity SelectionEntity;
+        public ZenreTix.Services83.SelectionEntity SelectionEntity;
         public SaveSelectionEntityRequest()
         {
         }
@@ -23,8 +23,8 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Sets only the headers. SelectionEntity must be assigned before the request is sent.
         /// </summary>
         public SaveSelectionEntityRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -32,9 +32,9 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
         /// Stores the entity reference itself, not a copy.
         /// </summary>
         public SaveSelectionEntityRequest(
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSelectionService.SelectionEntity selectionEntity) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.SelectionEntity selectionEntity) : 
                 base(soCredentials, timeZone)
         {
             this.SelectionEntity = selectionEntity;

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// This request has no body members. Only the headers set through the base class are sent.
     /// </summary>
     [MessageContract(WrapperName = "CanCreateAppointmentInAllDiaries", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CanCreateAppointmentInAllDiariesRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    public class CanCreateAppointmentInAllDiariesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Needed by the serializer. It leaves the headers unset.
@@ -16,8 +16,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         {
         }
         public CanCreateAppointmentInAllDiariesRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// Wrapped reply for CanCreateAppointmentInAllDiaries. The body carries a single boolean.
     /// </summary>
     [MessageContract(WrapperName = "CanCreateAppointmentInAllDiariesResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CanCreateAppointmentInAllDiariesResponse : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfResponse
+    public class CanCreateAppointmentInAllDiariesResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Defaults to false when the element is missing, so a missing element reads the same as a
@@ -20,7 +20,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         {
         }
         public CanCreateAppointmentInAllDiariesResponse(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             System.Boolean response) : 
                 base(timeZone)
         {

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// associate ids.
     /// </summary>
     [MessageContract(WrapperName = "CanCreateAppointmentInAssociateDiaries", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class CanCreateAppointmentInAssociateDiariesRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    public class CanCreateAppointmentInAssociateDiariesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Stays null unless it is set. A null array and an empty array are both possible inputs.
@@ -22,14 +22,14 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         /// Sets only the headers. AssociateIds must be assigned separately.
         /// </summary>
         public CanCreateAppointmentInAssociateDiariesRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         public CanCreateAppointmentInAssociateDiariesRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             int[] associateIds) : 
                 base(soCredentials, timeZone)
         {

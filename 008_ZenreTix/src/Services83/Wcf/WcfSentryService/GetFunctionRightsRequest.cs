@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// it.
     /// </summary>
     [MessageContract(WrapperName = "GetFunctionRights", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetFunctionRightsRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    public class GetFunctionRightsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Needed by the serializer. It leaves the headers unset.
@@ -17,8 +17,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         {
         }
         public GetFunctionRightsRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// Wrapped reply for GetFunctionRights. The body holds a single string array.
     /// </summary>
     [MessageContract(WrapperName = "GetFunctionRightsResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetFunctionRightsResponse : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfResponse
+    public class GetFunctionRightsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the element is absent. Check for null before you loop over it.
@@ -21,7 +21,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         /// Stores the array reference as given; the array is not copied.
         /// </summary>
         public GetFunctionRightsResponse(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string[] response) : 
                 base(timeZone)
         {

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// match the service's element exactly, or the call fails to dispatch.
     /// </summary>
     [MessageContract(WrapperName = "GetNewTableRight", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetNewTableRightRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    public class GetNewTableRightRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The only body element. Left null when the credentials-only constructor is used.
@@ -22,8 +22,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         {
         }
         public GetNewTableRightRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -31,8 +31,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         /// Sets the headers through the base class and the table name in one step.
         /// </summary>
         public GetNewTableRightRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string tableName) : 
                 base(soCredentials, timeZone)
         {

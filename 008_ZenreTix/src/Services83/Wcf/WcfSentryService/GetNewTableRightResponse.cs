@@ -8,13 +8,13 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// not bind.
     /// </summary>
     [MessageContract(WrapperName = "GetNewTableRightResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetNewTableRightResponse : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfResponse
+    public class GetNewTableRightResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the body carries no element.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfSentryService.TableRight Response;
+        public ZenreTix.Services83.TableRight Response;
         /// <summary>
         /// Needed by the serializer to build the reply before it fills the fields.
         /// </summary>
@@ -22,8 +22,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         {
         }
         public GetNewTableRightResponse(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSentryService.TableRight response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.TableRight response) : 
                 base(timeZone)
         {
             this.Response = response;

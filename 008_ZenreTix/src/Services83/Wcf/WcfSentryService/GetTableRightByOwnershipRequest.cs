@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// order the Order values give.
     /// </summary>
     [MessageContract(WrapperName = "GetTableRightByOwnership", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetTableRightByOwnershipRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    public class GetTableRightByOwnershipRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Element order 0. The order must stay 0, 1, 2 so the elements match the sequence the
@@ -30,8 +30,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         {
         }
         public GetTableRightByOwnershipRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -39,8 +39,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         /// Full constructor. Its arguments map one to one onto the three body fields.
         /// </summary>
         public GetTableRightByOwnershipRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string tableName,
             int contactGroupId,
             int contactAssociateId) : 

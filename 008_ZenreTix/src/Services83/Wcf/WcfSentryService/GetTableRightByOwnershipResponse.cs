@@ -8,19 +8,19 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// response element.
     /// </summary>
     [MessageContract(WrapperName = "GetTableRightByOwnershipResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class GetTableRightByOwnershipResponse : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfResponse
+    public class GetTableRightByOwnershipResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The single body element. It is null when the reply leaves it out.
         /// </summary>
         [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.Wcf.WcfSentryService.TableRight Response;
+        public ZenreTix.Services83.TableRight Response;
         public GetTableRightByOwnershipResponse()
         {
         }
         public GetTableRightByOwnershipResponse(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfSentryService.TableRight response) : 
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.TableRight response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// element.
     /// </summary>
     [MessageContract(WrapperName = "HasFunctionRight", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class HasFunctionRightRequest : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfAuthenticatedRequest
+    public class HasFunctionRightRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The name of the right to check. Stays null when the credentials-only constructor is
@@ -23,8 +23,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         /// Sets only the headers. FunctionRight must be assigned before the request is sent.
         /// </summary>
         public HasFunctionRightRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone) : 
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -32,8 +32,8 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         /// Sets the headers and the right name together.
         /// </summary>
         public HasFunctionRightRequest(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string functionRight) : 
                 base(soCredentials, timeZone)
         {

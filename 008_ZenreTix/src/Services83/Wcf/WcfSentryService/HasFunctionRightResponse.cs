@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// Wrapped reply for HasFunctionRight. The body carries a single boolean.
     /// </summary>
     [MessageContract(WrapperName = "HasFunctionRightResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
-    public class HasFunctionRightResponse : ZenreTix.Services83.Wcf.WcfSentryService.SoWcfResponse
+    public class HasFunctionRightResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A value type, so it defaults to false when the element is missing. A missing element
@@ -20,7 +20,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
         {
         }
         public HasFunctionRightResponse(
-            ZenreTix.Services83.Wcf.WcfSentryService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             System.Boolean response) : 
                 base(timeZone)
         {

@@ -29,10 +29,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
 		[XmlElement(IsNullable=true)]
-		public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+		public ZenreTix.Services83.UserDefinedFieldInfo Response;
 
 		public CreateDefaultUserDefinedFieldInfoResponse() : base() { }
-		public CreateDefaultUserDefinedFieldInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response): base(timeZone)
+		public CreateDefaultUserDefinedFieldInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response): base(timeZone)
 		{
 			Response = response; 
 		}
@@ -46,12 +46,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService
 		/// SaveUserDefinedFieldInfoResponse.Response after saving.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo UserDefinedFieldInfo;
+		public ZenreTix.Services83.UserDefinedFieldInfo UserDefinedFieldInfo;
 
 		public SaveUserDefinedFieldInfoRequest() : base() { }
 
 		public SaveUserDefinedFieldInfoRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
-		public SaveUserDefinedFieldInfoRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo userDefinedFieldInfo)
+		public SaveUserDefinedFieldInfoRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,ZenreTix.Services83.UserDefinedFieldInfo userDefinedFieldInfo)
 			: base(soCredentials, timeZone)
 		{
 			this.UserDefinedFieldInfo = userDefinedFieldInfo;
@@ -61,10 +61,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService
 	public class SaveUserDefinedFieldInfoResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+		public ZenreTix.Services83.UserDefinedFieldInfo Response;
 
 		public SaveUserDefinedFieldInfoResponse() : base() { }
-		public SaveUserDefinedFieldInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response): base(timeZone)
+		public SaveUserDefinedFieldInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response): base(timeZone)
 		{
 			Response = response; 
 		}

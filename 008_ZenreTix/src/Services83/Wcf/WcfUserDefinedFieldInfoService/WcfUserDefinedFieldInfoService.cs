@@ -91,12 +91,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// sends no element, so callers should check before use.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo Response;
         
         public GetUserDefinedFieldInfoResponse() {
         }
         
-        public GetUserDefinedFieldInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public GetUserDefinedFieldInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -110,7 +110,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// than nothing at all.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public GetUserDefinedFieldListRequest() {
         }
@@ -122,7 +122,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// <summary>
         /// Sets the owner type that selects which kind of record the list is for.
         /// </summary>
-        public GetUserDefinedFieldListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public GetUserDefinedFieldListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
         }
@@ -136,12 +136,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// should treat both as "no fields".
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo[] Response;
         
         public GetUserDefinedFieldListResponse() {
         }
         
-        public GetUserDefinedFieldListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetUserDefinedFieldListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -155,7 +155,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// published list from the working list.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public GetPublishedUserDefinedFieldListRequest() {
         }
@@ -164,7 +164,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetPublishedUserDefinedFieldListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public GetPublishedUserDefinedFieldListRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
         }
@@ -178,12 +178,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// or empty.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo[] Response;
         
         public GetPublishedUserDefinedFieldListResponse() {
         }
         
-        public GetPublishedUserDefinedFieldListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetPublishedUserDefinedFieldListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -205,7 +205,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// the elements it reads.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public GetUserDefinedFieldFromFieldLabelRequest() {
         }
@@ -218,7 +218,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// Both body members are set here; the argument order matches their Order values, label
         /// first and owner type second.
         /// </summary>
-        public GetUserDefinedFieldFromFieldLabelRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string fieldLabel, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public GetUserDefinedFieldFromFieldLabelRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string fieldLabel, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.FieldLabel = fieldLabel;
             this.OwnerType = ownerType;
@@ -232,12 +232,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// May be null when no element comes back, so check it before reading.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo Response;
         
         public GetUserDefinedFieldFromFieldLabelResponse() {
         }
         
-        public GetUserDefinedFieldFromFieldLabelResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public GetUserDefinedFieldFromFieldLabelResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -257,7 +257,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// Order 1 keeps OwnerType after FieldLabel on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public GetPublishedUserDefinedFieldFromFieldLabelRequest() {
         }
@@ -266,7 +266,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetPublishedUserDefinedFieldFromFieldLabelRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string fieldLabel, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public GetPublishedUserDefinedFieldFromFieldLabelRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string fieldLabel, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.FieldLabel = fieldLabel;
             this.OwnerType = ownerType;
@@ -280,12 +280,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// May be null when no element comes back, so check it before reading.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo Response;
         
         public GetPublishedUserDefinedFieldFromFieldLabelResponse() {
         }
         
-        public GetPublishedUserDefinedFieldFromFieldLabelResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public GetPublishedUserDefinedFieldFromFieldLabelResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -304,7 +304,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// Order 1 places OwnerType after ProgId; the pair together identifies the lookup.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public GetUserDefinedFieldFromProgIdRequest() {
         }
@@ -316,7 +316,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// <summary>
         /// Argument order follows body order: progId, then ownerType.
         /// </summary>
-        public GetUserDefinedFieldFromProgIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string progId, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public GetUserDefinedFieldFromProgIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string progId, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.ProgId = progId;
             this.OwnerType = ownerType;
@@ -330,12 +330,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// May be null when no element comes back, so check it before reading.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo Response;
         
         public GetUserDefinedFieldFromProgIdResponse() {
         }
         
-        public GetUserDefinedFieldFromProgIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public GetUserDefinedFieldFromProgIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -351,7 +351,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         public string ProgId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public GetPublishedUserDefinedFieldFromProgIdRequest() {
         }
@@ -360,7 +360,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetPublishedUserDefinedFieldFromProgIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string progId, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public GetPublishedUserDefinedFieldFromProgIdRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string progId, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.ProgId = progId;
             this.OwnerType = ownerType;
@@ -374,12 +374,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// May be null when no element comes back, so check it before reading.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo Response;
         
         public GetPublishedUserDefinedFieldFromProgIdResponse() {
         }
         
-        public GetPublishedUserDefinedFieldFromProgIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public GetPublishedUserDefinedFieldFromProgIdResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -420,12 +420,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// request's positions without checking.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo[] Response;
         
         public GetUserDefinedFieldFromIdsResponse() {
         }
         
-        public GetUserDefinedFieldFromIdsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetUserDefinedFieldFromIdsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -442,7 +442,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         public string[] ProgIds;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public GetUserDefinedFieldFromProgIdsRequest() {
         }
@@ -454,7 +454,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// <summary>
         /// Argument order follows body order: progIds, then ownerType.
         /// </summary>
-        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] progIds, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] progIds, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.ProgIds = progIds;
             this.OwnerType = ownerType;
@@ -468,12 +468,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// May be null or empty; nothing here ties it to ProgIds by count or position.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo[] Response;
         
         public GetUserDefinedFieldFromProgIdsResponse() {
         }
         
-        public GetUserDefinedFieldFromProgIdsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetUserDefinedFieldFromProgIdsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -487,10 +487,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// are never set their default values are still sent.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefFieldType FieldType;
+        public ZenreTix.Services83.UDefFieldType FieldType;
         
         public CreateUserDefinedFieldInfoRequest() {
         }
@@ -502,7 +502,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// <summary>
         /// Argument order matches body order: owner type, then field type.
         /// </summary>
-        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefFieldType fieldType) : 
+        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType, ZenreTix.Services83.UDefFieldType fieldType) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
             this.FieldType = fieldType;
@@ -517,12 +517,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// service, not from this request.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo Response;
         
         public CreateUserDefinedFieldInfoResponse() {
         }
         
-        public CreateUserDefinedFieldInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public CreateUserDefinedFieldInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -536,10 +536,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// sequence.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Info;
+        public ZenreTix.Services83.UserDefinedFieldInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefFieldType FieldType;
+        public ZenreTix.Services83.UDefFieldType FieldType;
         
         /// <summary>
         /// Unset bool fields go out as false, so a request built with the short constructor always
@@ -559,7 +559,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// Only this constructor sets all three body members; the shorter ones leave Info null,
         /// FieldType at its default and IsIndexed false.
         /// </summary>
-        public ChangeFieldTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefFieldType fieldType, bool isIndexed) : 
+        public ChangeFieldTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo info, ZenreTix.Services83.UDefFieldType fieldType, bool isIndexed) : 
                 base(soCredentials, timeZone) {
             this.Info = info;
             this.FieldType = fieldType;
@@ -575,12 +575,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// updated.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo Response;
         
         public ChangeFieldTypeResponse() {
         }
         
-        public ChangeFieldTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public ChangeFieldTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -590,7 +590,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
     public partial class GetUserDefinedPageOneFieldsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         /// <summary>
         /// Order 1 after OwnerType. An int that is never set goes out as 0.
@@ -608,7 +608,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// <summary>
         /// Argument order matches body order: ownerType, then userGroupId.
         /// </summary>
-        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, int userGroupId) : 
+        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType, int userGroupId) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
             this.UserGroupId = userGroupId;
@@ -622,12 +622,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// May be null or empty; treat both as no fields.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo[] Response;
         
         public GetUserDefinedPageOneFieldsResponse() {
         }
         
-        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -637,7 +637,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
     public partial class GetPublishedUserDefinedPageOneFieldsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         /// <summary>
         /// Same layout as GetUserDefinedPageOneFieldsRequest; an unset value is sent as 0.
@@ -652,7 +652,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, int userGroupId) : 
+        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType, int userGroupId) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
             this.UserGroupId = userGroupId;
@@ -666,12 +666,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// May be null or empty; treat both as no fields.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services83.UserDefinedFieldInfo[] Response;
         
         public GetPublishedUserDefinedPageOneFieldsResponse() {
         }
         
-        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -685,7 +685,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// is never set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public PublishRequest() {
         }
@@ -694,7 +694,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
                 base(soCredentials, timeZone) {
         }
         
-        public PublishRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public PublishRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
         }
@@ -726,7 +726,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// Revert also takes only the owner type and carries no field list.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public RevertRequest() {
         }
@@ -735,7 +735,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
                 base(soCredentials, timeZone) {
         }
         
-        public RevertRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public RevertRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
         }
@@ -764,7 +764,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// and null may serialize differently from an empty array.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Infos;
+        public ZenreTix.Services83.UserDefinedFieldInfo[] Infos;
         
         public SaveUserDefinedFieldInfosRequest() {
         }
@@ -776,7 +776,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// <summary>
         /// Keeps the array reference passed in; see Infos.
         /// </summary>
-        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] infos) : 
+        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UserDefinedFieldInfo[] infos) : 
                 base(soCredentials, timeZone) {
             this.Infos = infos;
         }
@@ -803,7 +803,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
         /// Takes only the owner type, the same as Publish and Revert.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services83.UDefType OwnerType;
         
         public DetectUnpublishedChangesRequest() {
         }
@@ -812,7 +812,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService {
                 base(soCredentials, timeZone) {
         }
         
-        public DetectUnpublishedChangesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public DetectUnpublishedChangesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UDefType ownerType) : 
                 base(soCredentials, timeZone) {
             this.OwnerType = ownerType;
         }

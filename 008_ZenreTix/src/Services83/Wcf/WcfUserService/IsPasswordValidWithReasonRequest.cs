@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using ZenreTix.Services83.Wcf.WcfSharedEntities;
 
 namespace ZenreTix.Services83.Wcf.WcfUserService
 {

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services83.Wcf.WcfSharedEntities;
 
 namespace ZenreTix.Services83.Wcf.WcfUserService
 {

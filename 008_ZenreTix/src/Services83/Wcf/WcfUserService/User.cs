@@ -18,7 +18,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
 		public System.Int32 AssociateId;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserType Type;
+		public ZenreTix.Services83.UserType Type;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
 		public System.Int32 PersonId;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
@@ -36,7 +36,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// The full constructor copies each argument straight into its field without validation. A
 		/// null userName is sent as it is, and what that means is decided by the service.
 		/// </summary>
-		public IsUserNameValidWithReasonRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,System.Int32 associateId,ZenreTix.Services83.Wcf.WcfUserService.UserType type,System.Int32 personId,System.String userName)
+		public IsUserNameValidWithReasonRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,System.Int32 associateId,ZenreTix.Services83.UserType type,System.Int32 personId,System.String userName)
 			: base(soCredentials, timeZone)
 		{
 			AssociateId = associateId;
@@ -75,9 +75,9 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// Order values changes the XML sequence the service expects.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.User User;
+		public ZenreTix.Services83.User User;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserType UserType;
+		public ZenreTix.Services83.UserType UserType;
 
 		public ChangeUserTypeRequest() : base() { }
 
@@ -86,7 +86,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// Both the user and the new type travel in one body. The reply returns a User object,
 		/// which is what a caller should keep after the change, not the instance it sent.
 		/// </summary>
-		public ChangeUserTypeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.User user,ZenreTix.Services83.Wcf.WcfUserService.UserType userType)
+		public ChangeUserTypeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.User user,ZenreTix.Services83.UserType userType)
 			: base(soCredentials, timeZone)
 		{
 			this.User = user;
@@ -97,10 +97,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class ChangeUserTypeResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.User Response;
+		public ZenreTix.Services83.User Response;
 
 		public ChangeUserTypeResponse() : base() { }
-		public ChangeUserTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.User response): base(timeZone)
+		public ChangeUserTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.User response): base(timeZone)
 		{
 			Response = response; 
 		}
@@ -114,7 +114,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// position and names.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserType UserType;
+		public ZenreTix.Services83.UserType UserType;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
 		public System.Int32 ContactId;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
@@ -131,7 +131,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// The assignments mix this-qualified and unqualified names. Both forms set the same
 		/// fields, because the constructor parameters are lower-case and do not shadow them.
 		/// </summary>
-		public CreateDefaultUserFromUserTypeAndCredentialRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,ZenreTix.Services83.Wcf.WcfUserService.UserType userType,System.Int32 contactId,System.String credentialType,System.String credentialValue,System.String credentialDisplayValue)
+		public CreateDefaultUserFromUserTypeAndCredentialRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,ZenreTix.Services83.UserType userType,System.Int32 contactId,System.String credentialType,System.String credentialValue,System.String credentialDisplayValue)
 			: base(soCredentials, timeZone)
 		{
 			this.UserType = userType;
@@ -145,10 +145,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class CreateDefaultUserFromUserTypeAndCredentialResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.User Response;
+		public ZenreTix.Services83.User Response;
 
 		public CreateDefaultUserFromUserTypeAndCredentialResponse() : base() { }
-		public CreateDefaultUserFromUserTypeAndCredentialResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.User response): base(timeZone)
+		public CreateDefaultUserFromUserTypeAndCredentialResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.User response): base(timeZone)
 		{
 			Response = response; 
 		}
@@ -163,7 +163,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
 		public System.Int32 AssociateId;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserType Type;
+		public ZenreTix.Services83.UserType Type;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
 		public System.Int32 PersonId;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
@@ -172,7 +172,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		public GetValidUserNameRequest() : base() { }
 
 		public GetValidUserNameRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
-		public GetValidUserNameRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,System.Int32 associateId,ZenreTix.Services83.Wcf.WcfUserService.UserType type,System.Int32 personId,System.String userName)
+		public GetValidUserNameRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,System.Int32 associateId,ZenreTix.Services83.UserType type,System.Int32 personId,System.String userName)
 			: base(soCredentials, timeZone)
 		{
 			AssociateId = associateId;
@@ -332,13 +332,13 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
 		public System.String[] Emails;
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserType UserType;
+		public ZenreTix.Services83.UserType UserType;
 		/// <summary>
 		/// Credential comes last at Order 5, after UserType. Any new member should take a higher
 		/// Order so the existing element sequence stays the same.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
-		public ZenreTix.Services83.Wcf.WcfUserService.Credential Credential;
+		public ZenreTix.Services83.Credential Credential;
 
 		public ResolveUserFromInfoRequest() : base() { }
 
@@ -347,7 +347,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// The arrays are assigned by reference, so changing them after construction and before
 		/// sending alters what goes out.
 		/// </summary>
-		public ResolveUserFromInfoRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,System.Int32 contactId,System.String personName,System.String[] phoneNumbers,System.String[] emails,ZenreTix.Services83.Wcf.WcfUserService.UserType userType,ZenreTix.Services83.Wcf.WcfUserService.Credential credential)
+		public ResolveUserFromInfoRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,System.Int32 contactId,System.String personName,System.String[] phoneNumbers,System.String[] emails,ZenreTix.Services83.UserType userType,ZenreTix.Services83.Credential credential)
 			: base(soCredentials, timeZone)
 		{
 			ContactId = contactId;
@@ -366,10 +366,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// one ChangeUserType returns.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.ResolvedUser Response;
+		public ZenreTix.Services83.ResolvedUser Response;
 
 		public ResolveUserFromInfoResponse() : base() { }
-		public ResolveUserFromInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.ResolvedUser response): base(timeZone)
+		public ResolveUserFromInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ResolvedUser response): base(timeZone)
 		{
 			Response = response; 
 		}
@@ -399,10 +399,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class GetUserGroupResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserGroup Response;
+		public ZenreTix.Services83.UserGroup Response;
 
 		public GetUserGroupResponse() : base() { }
-		public GetUserGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UserGroup response): base(timeZone)
+		public GetUserGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserGroup response): base(timeZone)
 		{
 			this.Response = response; 
 		}
@@ -413,7 +413,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class SaveUserGroupRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserGroup UserGroup;
+		public ZenreTix.Services83.UserGroup UserGroup;
 
 		public SaveUserGroupRequest() : base() { }
 
@@ -422,7 +422,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 		/// The group object is sent as the caller built it. The saved form comes back in
 		/// SaveUserGroupResponse.Response, and callers should use that copy.
 		/// </summary>
-		public SaveUserGroupRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,ZenreTix.Services83.Wcf.WcfUserService.UserGroup userGroup)
+		public SaveUserGroupRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone,ZenreTix.Services83.UserGroup userGroup)
 			: base(soCredentials, timeZone)
 		{
 			this.UserGroup = userGroup;
@@ -432,10 +432,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class SaveUserGroupResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserGroup Response;
+		public ZenreTix.Services83.UserGroup Response;
 
 		public SaveUserGroupResponse() : base() { }
-		public SaveUserGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UserGroup response): base(timeZone)
+		public SaveUserGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserGroup response): base(timeZone)
 		{
 			this.Response = response; 
 		}
@@ -464,10 +464,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class GetAllUserGroupsResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserGroup[] Response;
+		public ZenreTix.Services83.UserGroup[] Response;
 
 		public GetAllUserGroupsResponse() : base() { }
-		public GetAllUserGroupsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UserGroup[] response): base(timeZone)
+		public GetAllUserGroupsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserGroup[] response): base(timeZone)
 		{
 			this.Response = response; 
 		}
@@ -488,10 +488,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class CreateUserGroupResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserGroup Response;
+		public ZenreTix.Services83.UserGroup Response;
 
 		public CreateUserGroupResponse() : base() { }
-		public CreateUserGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UserGroup response): base(timeZone)
+		public CreateUserGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserGroup response): base(timeZone)
 		{
 			this.Response = response; 
 		}
@@ -555,10 +555,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class GetUserGroupListResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserGroup[] Response;
+		public ZenreTix.Services83.UserGroup[] Response;
 
 		public GetUserGroupListResponse() : base() { }
-		public GetUserGroupListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UserGroup[] response): base(timeZone)
+		public GetUserGroupListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserGroup[] response): base(timeZone)
 		{
 			Response = response; 
 		}
@@ -584,10 +584,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class GetUserInfoResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserInfo Response;
+		public ZenreTix.Services83.UserInfo Response;
 
 		public GetUserInfoResponse() : base() { }
-		public GetUserInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UserInfo response): base(timeZone)
+		public GetUserInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserInfo response): base(timeZone)
 		{
 			Response = response; 
 		}
@@ -615,10 +615,10 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
 	public class GetUserInfoListResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-		public ZenreTix.Services83.Wcf.WcfUserService.UserInfo[] Response;
+		public ZenreTix.Services83.UserInfo[] Response;
 
 		public GetUserInfoListResponse() : base() { }
-		public GetUserInfoListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UserInfo[] response): base(timeZone)
+		public GetUserInfoListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.UserInfo[] response): base(timeZone)
 		{
 			Response = response; 
 		}

@@ -1,7 +1,7 @@
 namespace ZenreTix.Services83.Wcf.WcfUserService
 {
     [global::System.ServiceModel.MessageContract(WrapperName="SetFunctionalRightsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SetFunctionalRightsResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class SetFunctionalRightsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -15,14 +15,14 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// This response declares no body members, so the time-zone header set by the base class is
         /// all it carries.
         /// </summary>
-        public SetFunctionalRightsResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SetFunctionalRightsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SetDataRight", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SetDataRightRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class SetDataRightRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -36,7 +36,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         public string TableName;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=2)]
-        public ZenreTix.Services83.Wcf.WcfUserService.RoleRelationToOwner RelationToOwner;
+        public ZenreTix.Services83.RoleRelationToOwner RelationToOwner;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=3)]
         public string DataRightValue;
@@ -54,7 +54,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// Sets only the credentials and time-zone headers through the base class. All body members
         /// keep their defaults until they are assigned.
         /// </summary>
-        public SetDataRightRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SetDataRightRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -63,7 +63,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// Arguments follow the same order as the body members' Order values, 0 to 3. Each one is
         /// assigned as given, with no check, so a null string goes out as it is.
         /// </summary>
-        public SetDataRightRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int roleId, string tableName, ZenreTix.Services83.Wcf.WcfUserService.RoleRelationToOwner relationToOwner, string dataRightValue) : 
+        public SetDataRightRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int roleId, string tableName, ZenreTix.Services83.RoleRelationToOwner relationToOwner, string dataRightValue) : 
                 base(soCredentials, timeZone)
         {
             this.RoleId = roleId;
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SetDataRightResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SetDataRightResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class SetDataRightResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -85,14 +85,14 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public SetDataRightResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SetDataRightResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetDataRight", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDataRightRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class GetDataRightRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         public string TableName;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=2)]
-        public ZenreTix.Services83.Wcf.WcfUserService.RoleRelationToOwner RelationToOwner;
+        public ZenreTix.Services83.RoleRelationToOwner RelationToOwner;
         
         /// <summary>
         /// If this form is used and RoleId is never set, the request sends 0.
@@ -115,7 +115,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetDataRightRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public GetDataRightRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -123,7 +123,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// <summary>
         /// The argument order matches the body Order 0 to 2.
         /// </summary>
-        public GetDataRightRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int roleId, string tableName, ZenreTix.Services83.Wcf.WcfUserService.RoleRelationToOwner relationToOwner) : 
+        public GetDataRightRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int roleId, string tableName, ZenreTix.Services83.RoleRelationToOwner relationToOwner) : 
                 base(soCredentials, timeZone)
         {
             this.RoleId = roleId;
@@ -133,7 +133,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetDataRightResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDataRightResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class GetDataRightResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -147,7 +147,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetDataRightResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string response) : 
+        public GetDataRightResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -155,7 +155,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetDataRights", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDataRightsRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class GetDataRightsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -172,7 +172,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetDataRightsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public GetDataRightsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -180,7 +180,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// <summary>
         /// Assigns RoleId and TableName in Order sequence after the headers are set.
         /// </summary>
-        public GetDataRightsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int roleId, string tableName) : 
+        public GetDataRightsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int roleId, string tableName) : 
                 base(soCredentials, timeZone)
         {
             this.RoleId = roleId;
@@ -189,7 +189,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetDataRightsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetDataRightsResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class GetDataRightsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -197,13 +197,13 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// that type is declared.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.StringDictionary Response;
+        public ZenreTix.Services83.StringDictionary Response;
         
         public GetDataRightsResponse()
         {
         }
         
-        public GetDataRightsResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.StringDictionary response) : 
+        public GetDataRightsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -211,7 +211,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="CreateDefaultRoleEntityFromType", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CreateDefaultRoleEntityFromTypeRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class CreateDefaultRoleEntityFromTypeRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -219,7 +219,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// outside the declared members cannot be written.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.RoleType Type;
+        public ZenreTix.Services83.RoleType Type;
         
         /// <summary>
         /// Type defaults to the enum's zero value when this constructor is used.
@@ -228,12 +228,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.RoleType type) : 
+        public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.RoleType type) : 
                 base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -241,20 +241,20 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="CreateDefaultRoleEntityFromTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CreateDefaultRoleEntityFromTypeResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class CreateDefaultRoleEntityFromTypeResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
         /// The RoleEntity comes back from the service. This type builds nothing on the client side.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.RoleEntity Response;
+        public ZenreTix.Services83.RoleEntity Response;
         
         public CreateDefaultRoleEntityFromTypeResponse()
         {
         }
         
-        public CreateDefaultRoleEntityFromTypeResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.RoleEntity response) : 
+        public CreateDefaultRoleEntityFromTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.RoleEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -262,7 +262,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="FindRolesWithFunctionalRight", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class FindRolesWithFunctionalRightRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class FindRolesWithFunctionalRightRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -276,12 +276,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public FindRolesWithFunctionalRightRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public FindRolesWithFunctionalRightRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public FindRolesWithFunctionalRightRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string functionalRightName) : 
+        public FindRolesWithFunctionalRightRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string functionalRightName) : 
                 base(soCredentials, timeZone)
         {
             this.FunctionalRightName = functionalRightName;
@@ -289,7 +289,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="FindRolesWithFunctionalRightResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class FindRolesWithFunctionalRightResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class FindRolesWithFunctionalRightResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -303,7 +303,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public FindRolesWithFunctionalRightResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.MDOListItem[] response) : 
+        public FindRolesWithFunctionalRightResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.MDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -311,7 +311,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="FindRolesWithFunctionalRights", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class FindRolesWithFunctionalRightsRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class FindRolesWithFunctionalRightsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -325,12 +325,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public FindRolesWithFunctionalRightsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public FindRolesWithFunctionalRightsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public FindRolesWithFunctionalRightsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
+        public FindRolesWithFunctionalRightsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
                 base(soCredentials, timeZone)
         {
             this.FunctionalRightNames = functionalRightNames;
@@ -338,7 +338,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="FindRolesWithFunctionalRightsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class FindRolesWithFunctionalRightsResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class FindRolesWithFunctionalRightsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -351,7 +351,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public FindRolesWithFunctionalRightsResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int[] response) : 
+        public FindRolesWithFunctionalRightsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -359,7 +359,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="FindRolesWithoutFunctionalRights", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class FindRolesWithoutFunctionalRightsRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class FindRolesWithoutFunctionalRightsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -373,12 +373,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
+        public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
                 base(soCredentials, timeZone)
         {
             this.FunctionalRightNames = functionalRightNames;
@@ -386,7 +386,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="FindRolesWithoutFunctionalRightsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class FindRolesWithoutFunctionalRightsResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class FindRolesWithoutFunctionalRightsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -399,7 +399,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public FindRolesWithoutFunctionalRightsResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int[] response) : 
+        public FindRolesWithoutFunctionalRightsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -407,7 +407,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUser", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class GetUserRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -420,12 +420,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetUserRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public GetUserRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetUserRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int userId) : 
+        public GetUserRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int userId) : 
                 base(soCredentials, timeZone)
         {
             this.UserId = userId;
@@ -433,20 +433,20 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUserResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class GetUserResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
         /// May be null when the service returns no user element.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.User Response;
+        public ZenreTix.Services83.User Response;
         
         public GetUserResponse()
         {
         }
         
-        public GetUserResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.User response) : 
+        public GetUserResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.User response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -454,7 +454,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUserFromName", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserFromNameRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class GetUserFromNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -467,12 +467,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetUserFromNameRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public GetUserFromNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetUserFromNameRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string userName) : 
+        public GetUserFromNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string userName) : 
                 base(soCredentials, timeZone)
         {
             this.UserName = userName;
@@ -480,17 +480,17 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUserFromNameResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUserFromNameResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class GetUserFromNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.User Response;
+        public ZenreTix.Services83.User Response;
         
         public GetUserFromNameResponse()
         {
         }
         
-        public GetUserFromNameResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.User response) : 
+        public GetUserFromNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.User response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -498,7 +498,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SaveUserFromName", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveUserFromNameRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class SaveUserFromNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -509,13 +509,13 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         public string UserName;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserService.User User;
+        public ZenreTix.Services83.User User;
         
         public SaveUserFromNameRequest()
         {
         }
         
-        public SaveUserFromNameRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SaveUserFromNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -524,7 +524,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// Both values are stored as given. No check is made that userName agrees with any name
         /// held inside user.
         /// </summary>
-        public SaveUserFromNameRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string userName, ZenreTix.Services83.Wcf.WcfUserService.User user) : 
+        public SaveUserFromNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string userName, ZenreTix.Services83.User user) : 
                 base(soCredentials, timeZone)
         {
             this.UserName = userName;
@@ -533,7 +533,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SaveUserFromNameResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveUserFromNameResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class SaveUserFromNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -541,13 +541,13 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// the one they sent is unchanged.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.User Response;
+        public ZenreTix.Services83.User Response;
         
         public SaveUserFromNameResponse()
         {
         }
         
-        public SaveUserFromNameResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.User response) : 
+        public SaveUserFromNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.User response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -555,7 +555,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="DeleteUserFromName", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class DeleteUserFromNameRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class DeleteUserFromNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -568,12 +568,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public DeleteUserFromNameRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public DeleteUserFromNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public DeleteUserFromNameRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string userName) : 
+        public DeleteUserFromNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string userName) : 
                 base(soCredentials, timeZone)
         {
             this.UserName = userName;
@@ -581,7 +581,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="DeleteUserFromNameResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class DeleteUserFromNameResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class DeleteUserFromNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -591,14 +591,14 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public DeleteUserFromNameResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public DeleteUserFromNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetCredentialTypes", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetCredentialTypesRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class GetCredentialTypesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -608,14 +608,14 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetCredentialTypesRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public GetCredentialTypesRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetCredentialTypesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetCredentialTypesResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class GetCredentialTypesResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -623,13 +623,13 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// are meant to match.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.CredentialType[] Response;
+        public ZenreTix.Services83.CredentialType[] Response;
         
         public GetCredentialTypesResponse()
         {
         }
         
-        public GetCredentialTypesResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.CredentialType[] response) : 
+        public GetCredentialTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.CredentialType[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -637,7 +637,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SaveUntrustedCredentials", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveUntrustedCredentialsRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class SaveUntrustedCredentialsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -650,18 +650,18 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// Credentials follows Type in Order.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials Credentials;
+        public ZenreTix.Services83.UntrustedCredentials Credentials;
         
         public SaveUntrustedCredentialsRequest()
         {
         }
         
-        public SaveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SaveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SaveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string type, ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials credentials) : 
+        public SaveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string type, ZenreTix.Services83.UntrustedCredentials credentials) : 
                 base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -670,21 +670,21 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SaveUntrustedCredentialsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveUntrustedCredentialsResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class SaveUntrustedCredentialsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         public SaveUntrustedCredentialsResponse()
         {
         }
         
-        public SaveUntrustedCredentialsResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SaveUntrustedCredentialsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUntrustedCredentials", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUntrustedCredentialsRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class GetUntrustedCredentialsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -697,12 +697,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public GetUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string type) : 
+        public GetUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string type) : 
                 base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -710,20 +710,20 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUntrustedCredentialsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUntrustedCredentialsResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class GetUntrustedCredentialsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
         /// Null when the service sends no element.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials[] Response;
+        public ZenreTix.Services83.UntrustedCredentials[] Response;
         
         public GetUntrustedCredentialsResponse()
         {
         }
         
-        public GetUntrustedCredentialsResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials[] response) : 
+        public GetUntrustedCredentialsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UntrustedCredentials[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -731,7 +731,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUntrustedCredentialsForAssociate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUntrustedCredentialsForAssociateRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class GetUntrustedCredentialsForAssociateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -748,7 +748,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -756,7 +756,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// <summary>
         /// The argument order matches the body Order: associate id, then type.
         /// </summary>
-        public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId, string type) : 
+        public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int associateId, string type) : 
                 base(soCredentials, timeZone)
         {
             this.AssociateId = associateId;
@@ -765,17 +765,17 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="GetUntrustedCredentialsForAssociateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class GetUntrustedCredentialsForAssociateResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class GetUntrustedCredentialsForAssociateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials[] Response;
+        public ZenreTix.Services83.UntrustedCredentials[] Response;
         
         public GetUntrustedCredentialsForAssociateResponse()
         {
         }
         
-        public GetUntrustedCredentialsForAssociateResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials[] response) : 
+        public GetUntrustedCredentialsForAssociateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.UntrustedCredentials[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -783,7 +783,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SaveUntrustedCredentialsForAssociate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveUntrustedCredentialsForAssociateRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class SaveUntrustedCredentialsForAssociateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -797,13 +797,13 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         public string Type;
         
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=2)]
-        public ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials Credentials;
+        public ZenreTix.Services83.UntrustedCredentials Credentials;
         
         public SaveUntrustedCredentialsForAssociateRequest()
         {
         }
         
-        public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -811,7 +811,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// <summary>
         /// Each value is stored as passed. An unset AssociateId is sent as 0.
         /// </summary>
-        public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId, string type, ZenreTix.Services83.Wcf.WcfUserService.UntrustedCredentials credentials) : 
+        public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int associateId, string type, ZenreTix.Services83.UntrustedCredentials credentials) : 
                 base(soCredentials, timeZone)
         {
             this.AssociateId = associateId;
@@ -821,21 +821,21 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="SaveUntrustedCredentialsForAssociateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class SaveUntrustedCredentialsForAssociateResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class SaveUntrustedCredentialsForAssociateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         public SaveUntrustedCredentialsForAssociateResponse()
         {
         }
         
-        public SaveUntrustedCredentialsForAssociateResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public SaveUntrustedCredentialsForAssociateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="RemoveUntrustedCredentials", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RemoveUntrustedCredentialsRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class RemoveUntrustedCredentialsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -851,12 +851,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public RemoveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public RemoveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public RemoveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string type, string publicValue) : 
+        public RemoveUntrustedCredentialsRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, string type, string publicValue) : 
                 base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -865,7 +865,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="RemoveUntrustedCredentialsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RemoveUntrustedCredentialsResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class RemoveUntrustedCredentialsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -875,14 +875,14 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public RemoveUntrustedCredentialsResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public RemoveUntrustedCredentialsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="RemoveUntrustedCredentialsForAssociate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RemoveUntrustedCredentialsForAssociateRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class RemoveUntrustedCredentialsForAssociateRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -902,12 +902,12 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId, string type, string publicValue) : 
+        public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int associateId, string type, string publicValue) : 
                 base(soCredentials, timeZone)
         {
             this.AssociateId = associateId;
@@ -917,21 +917,21 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="RemoveUntrustedCredentialsForAssociateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class RemoveUntrustedCredentialsForAssociateResponse : ZenreTix.Services83.Wcf.WcfUserService.SoWcfResponse
+    public partial class RemoveUntrustedCredentialsForAssociateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         
         public RemoveUntrustedCredentialsForAssociateResponse()
         {
         }
         
-        public RemoveUntrustedCredentialsForAssociateResponse(ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public RemoveUntrustedCredentialsForAssociateResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [global::System.ServiceModel.MessageContract(WrapperName="CreateExternalUser", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped=true)]
-    public partial class CreateExternalUserRequest : ZenreTix.Services83.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public partial class CreateExternalUserRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -961,7 +961,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         {
         }
         
-        public CreateExternalUserRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+        public CreateExternalUserRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -970,7 +970,7 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// The arguments are assigned in the same order as the body Order values. None is checked,
         /// so a null userName or password is sent as it is.
         /// </summary>
-        public CreateExternalUserRequest(ZenreTix.Services83.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int personId, string userName, string password, int roleId, bool isActive) : 
+        public CreateExternalUserRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, int personId, string userName, string password, int roleId, bool isActive) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;

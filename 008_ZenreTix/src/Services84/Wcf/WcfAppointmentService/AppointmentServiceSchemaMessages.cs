@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using ZenreTix.Services84.Wcf;
-using ZenreTix.Contracts.V84;
 
 
 namespace ZenreTix.Services84.Wcf.WcfAppointmentService {

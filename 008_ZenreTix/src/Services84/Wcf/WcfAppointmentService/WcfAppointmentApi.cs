@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Contracts;
 
 namespace ZenreTix.Services84.Wcf.WcfAppointmentService
 {

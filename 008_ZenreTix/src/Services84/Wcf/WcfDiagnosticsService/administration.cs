@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services84.Wcf.WcfContractService;
 namespace ZenreTix.Services84.Wcf.WcfDiagnosticsService {
 	/// <summary>
 	/// Flush request with no body members, so the wrapped body holds only an empty FlushCaches

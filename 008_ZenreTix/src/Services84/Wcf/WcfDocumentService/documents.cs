@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services84.Wcf.WcfContractService;
 namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	/// <summary>
 	/// Message contract for the reply to a project-member document query filtered by template type.

@@ -432,10 +432,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// iterating.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.PersonEntity[] Response;
+        public ZenreTix.Services84.PersonEntity[] Response;
         
         public GetPersonEntitiesFromEmailAddressResponse() : base() {}
-        public GetPersonEntitiesFromEmailAddressResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.PersonEntity[] response) : 
+        public GetPersonEntitiesFromEmailAddressResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.PersonEntity[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -460,7 +460,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// Flags is an enum, and it is sent with its default value if never assigned.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=3)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailFlags Flags;
+        public ZenreTix.Services84.EMailFlags Flags;
         /// <summary>
         /// If IncludeAttachments is never assigned it defaults to false.
         /// </summary>
@@ -483,7 +483,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
                 ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, 
                 System.Int32 messageServerId, 
                 System.Boolean lookupAddresses, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailFlags flags, 
+                ZenreTix.Services84.EMailFlags flags, 
                 System.Boolean includeAttachments) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;

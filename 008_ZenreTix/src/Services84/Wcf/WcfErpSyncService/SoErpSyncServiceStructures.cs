@@ -14,7 +14,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         public System.Int32 RecordId;
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=1)]
-        public ZenreTix.Services84.Wcf.CrmActorType ActorTypeCrm;
+        public ZenreTix.Services84.CrmActorType ActorTypeCrm;
         
         /// <summary>
         /// A parameterless constructor lets WCF create the message while deserializing. Callers
@@ -36,7 +36,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
                 System.Int32 recordId, 
-                ZenreTix.Services84.Wcf.CrmActorType actorTypeCrm) : 
+                ZenreTix.Services84.CrmActorType actorTypeCrm) : 
                 base(soCredentials, timeZone) {
             this.RecordId = recordId;
             this.ActorTypeCrm = actorTypeCrm;
@@ -83,7 +83,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         public System.Int32 ErpConnectionId;
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=1)]
-        public ZenreTix.Services84.Wcf.ErpActorType ActorTypeErp;
+        public ZenreTix.Services84.ErpActorType ActorTypeErp;
         /// <summary>
         /// ErpKey is a string with no attribute marking it nullable. A null value is simply left
         /// out of the body, and what the server then does is up to the server.
@@ -111,7 +111,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
                 System.Int32 erpConnectionId, 
-                ZenreTix.Services84.Wcf.ErpActorType actorTypeErp, 
+                ZenreTix.Services84.ErpActorType actorTypeErp, 
                 System.String erpKey) : 
                 base(soCredentials, timeZone) {
             this.ErpConnectionId = erpConnectionId;
@@ -175,7 +175,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         /// higher Order values so this one keeps its place.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfErpSyncService.PluginResponse Response;
+        public ZenreTix.Services84.PluginResponse Response;
         
         /// <summary>
         /// WCF uses this constructor when reading the reply.
@@ -185,7 +185,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         /// This overload sets the time-zone header through the base class and stores the result
         /// object.
         /// </summary>
-        public SyncAllResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfErpSyncService.PluginResponse response) : 
+        public SyncAllResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.PluginResponse response) : 
                 base(timeZone) {
             this.Response = response;
         }

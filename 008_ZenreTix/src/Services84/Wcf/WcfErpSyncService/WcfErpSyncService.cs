@@ -1,4 +1,3 @@
-using ZenreTix.Services84.Udt;
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

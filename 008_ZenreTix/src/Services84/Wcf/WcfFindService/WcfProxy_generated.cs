@@ -2,7 +2,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 {
     // SaveRestrictionsWithContext2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "SaveRestrictionsWithContext2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class SaveRestrictionsWithContext2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class SaveRestrictionsWithContext2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order sets the position of each element inside the wrapped body, so 0 through 4 here
@@ -37,7 +37,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// This overload sets only the credential and time zone headers through the base class.
         /// Every body field keeps its default: null for strings and 0 for ints.
         /// </summary>
-        public SaveRestrictionsWithContext2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public SaveRestrictionsWithContext2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -46,7 +46,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// Each argument goes to the field of the same name, so the order of the parameters is the
         /// order of the elements on the wire.
         /// </summary>
-        public SaveRestrictionsWithContext2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string context) : 
+        public SaveRestrictionsWithContext2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string context) : 
                 base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
@@ -62,7 +62,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     /// success is shown only by the call returning without a fault.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "SaveRestrictionsWithContext2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class SaveRestrictionsWithContext2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class SaveRestrictionsWithContext2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public SaveRestrictionsWithContext2Response() : base()
         {
@@ -71,7 +71,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// <summary>
         /// Only the time zone goes to the base. Responses carry no credentials.
         /// </summary>
-        public SaveRestrictionsWithContext2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public SaveRestrictionsWithContext2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -79,7 +79,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 
     // SaveRestrictionsAndGetCriteriaInformation2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "SaveRestrictionsAndGetCriteriaInformation2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class SaveRestrictionsAndGetCriteriaInformation2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class SaveRestrictionsAndGetCriteriaInformation2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string StorageType;
@@ -104,12 +104,12 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string staticColumns) : 
+        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string staticColumns) : 
                 base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
@@ -126,7 +126,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     /// reply is not recognised.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "SaveRestrictionsAndGetCriteriaInformation2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class SaveRestrictionsAndGetCriteriaInformation2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class SaveRestrictionsAndGetCriteriaInformation2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response holds the service's CriteriaInformation. It stays null when the reply leaves it
@@ -139,7 +139,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public SaveRestrictionsAndGetCriteriaInformation2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, CriteriaInformation response) : 
+        public SaveRestrictionsAndGetCriteriaInformation2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, CriteriaInformation response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -148,7 +148,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 
     // FindFromRestrictions2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindFromRestrictions2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindFromRestrictions2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class FindFromRestrictions2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string Restrictions;
@@ -174,7 +174,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindFromRestrictions2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public FindFromRestrictions2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -183,7 +183,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// The arguments follow the Order values in sequence: restrictions, providerName, pageSize,
         /// pageNumber.
         /// </summary>
-        public FindFromRestrictions2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string restrictions, string providerName, int pageSize, int pageNumber) : 
+        public FindFromRestrictions2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string restrictions, string providerName, int pageSize, int pageNumber) : 
                 base(soCredentials, timeZone)
         {
             this.Restrictions = restrictions;
@@ -194,7 +194,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindFromRestrictions2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindFromRestrictions2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class FindFromRestrictions2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Every find operation here returns the same FindResults type, so the same result handling
@@ -207,7 +207,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindFromRestrictions2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, FindResults response) : 
+        public FindFromRestrictions2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, FindResults response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -216,7 +216,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 
     // FindFromRestrictionsColumns2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindFromRestrictionsColumns2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindFromRestrictionsColumns2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class FindFromRestrictionsColumns2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string Restrictions;
@@ -240,12 +240,12 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindFromRestrictionsColumns2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public FindFromRestrictionsColumns2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public FindFromRestrictionsColumns2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber) : 
+        public FindFromRestrictionsColumns2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber) : 
                 base(soCredentials, timeZone)
         {
             this.Restrictions = restrictions;
@@ -257,7 +257,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindFromRestrictionsColumns2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindFromRestrictionsColumns2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class FindFromRestrictionsColumns2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public FindResults Response;
@@ -266,7 +266,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindFromRestrictionsColumns2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, FindResults response) : 
+        public FindFromRestrictionsColumns2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, FindResults response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -275,7 +275,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 
     // FindFromRestrictionsColumnsOrderBy2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindFromRestrictionsColumnsOrderBy2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindFromRestrictionsColumnsOrderBy2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class FindFromRestrictionsColumnsOrderBy2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string Restrictions;
@@ -302,7 +302,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -310,7 +310,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// <summary>
         /// The parameter list mirrors the element order, with orderBy coming before pageSize.
         /// </summary>
-        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber) : 
+        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber) : 
                 base(soCredentials, timeZone)
         {
             this.Restrictions = restrictions;
@@ -323,7 +323,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindFromRestrictionsColumnsOrderBy2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindFromRestrictionsColumnsOrderBy2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class FindFromRestrictionsColumnsOrderBy2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public FindResults Response;
@@ -332,7 +332,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindFromRestrictionsColumnsOrderBy2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, FindResults response) : 
+        public FindFromRestrictionsColumnsOrderBy2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, FindResults response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -341,7 +341,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 
     // GetDefaultDesiredColumnsFromRestrictions2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "GetDefaultDesiredColumnsFromRestrictions2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class GetDefaultDesiredColumnsFromRestrictions2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class GetDefaultDesiredColumnsFromRestrictions2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// ProviderName is element 0 and Restrictions is element 1, the reverse of the find
@@ -358,7 +358,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -367,7 +367,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// Both arguments are strings, so passing restrictions first and provider name second still
         /// compiles. The result is a request with the values in the wrong elements.
         /// </summary>
-        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string providerName, string restrictions) : 
+        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string providerName, string restrictions) : 
                 base(soCredentials, timeZone)
         {
             this.ProviderName = providerName;
@@ -376,7 +376,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "GetDefaultDesiredColumnsFromRestrictions2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class GetDefaultDesiredColumnsFromRestrictions2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class GetDefaultDesiredColumnsFromRestrictions2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The array can be null when the reply holds no element, so callers should check for null
@@ -389,7 +389,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public GetDefaultDesiredColumnsFromRestrictions2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ArchiveColumnInfo[] response) : 
+        public GetDefaultDesiredColumnsFromRestrictions2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ArchiveColumnInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -398,7 +398,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 
     // FindOrderBy2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindOrderBy2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindOrderBy2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class FindOrderBy2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string StorageType;
@@ -428,7 +428,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindOrderBy2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public FindOrderBy2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -439,7 +439,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// orderBy, pageSize, pageNumber) by habit will not compile, because the types differ, so
         /// the mismatch shows at build time rather than on the wire.
         /// </summary>
-        public FindOrderBy2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy) : 
+        public FindOrderBy2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy) : 
                 base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
@@ -452,7 +452,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindOrderBy2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindOrderBy2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class FindOrderBy2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public FindResults Response;
@@ -461,7 +461,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindOrderBy2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, FindResults response) : 
+        public FindOrderBy2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, FindResults response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -470,7 +470,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
 
     // FindWithExtraRestrictions2 operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindWithExtraRestrictions2", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindWithExtraRestrictions2Request : ZenreTix.Services84.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public class FindWithExtraRestrictions2Request : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string StorageType;
@@ -507,7 +507,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindWithExtraRestrictions2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : 
+        public FindWithExtraRestrictions2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -516,7 +516,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         /// There are eight arguments, each in the same sequence as Order 0 to 7. Several
         /// neighbouring arguments are strings, so a swapped pair still compiles.
         /// </summary>
-        public FindWithExtraRestrictions2Request(ZenreTix.Services84.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string extraRestrictions, string orderBy, string desiredColumns, int pageSize, int pageNumber) : 
+        public FindWithExtraRestrictions2Request(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string extraRestrictions, string orderBy, string desiredColumns, int pageSize, int pageNumber) : 
                 base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
@@ -531,7 +531,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "FindWithExtraRestrictions2Response", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class FindWithExtraRestrictions2Response : ZenreTix.Services84.Wcf.WcfFindService.SoWcfResponse
+    public class FindWithExtraRestrictions2Response : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public FindResults Response;
@@ -540,7 +540,7 @@ namespace ZenreTix.Services84.Wcf.WcfFindService
         {
         }
         
-        public FindWithExtraRestrictions2Response(ZenreTix.Services84.Wcf.WcfFindService.SoTimeZoneHeader timeZone, FindResults response) : 
+        public FindWithExtraRestrictions2Response(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, FindResults response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -552,7 +552,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
 {
     // IsFavourite operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "IsFavourite", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class IsFavouriteRequest : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfAuthenticatedRequest
+    public class IsFavouriteRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string TableName;
@@ -574,7 +574,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public IsFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public IsFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -583,7 +583,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         /// The argument order is tableName, recordId, associateId. This matches the element order
         /// and the RemoveFavourite request.
         /// </summary>
-        public IsFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId) : 
+        public IsFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -593,7 +593,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "IsFavouriteResponse", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class IsFavouriteResponse : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfResponse
+    public class IsFavouriteResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The answer is a bool. It is false both when the record is not a favourite and when the
@@ -606,7 +606,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public IsFavouriteResponse(ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, bool response) : 
+        public IsFavouriteResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -615,7 +615,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
 
     // AddFavourite operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "AddFavourite", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class AddFavouriteRequest : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfAuthenticatedRequest
+    public class AddFavouriteRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string TableName;
@@ -637,12 +637,12 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public AddFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public AddFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public AddFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId, string extraInfo) : 
+        public AddFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId, string extraInfo) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -656,13 +656,13 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
     /// Like the other write operations, this reply has no body. A fault is the only failure signal.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "AddFavouriteResponse", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class AddFavouriteResponse : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfResponse
+    public class AddFavouriteResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public AddFavouriteResponse() : base()
         {
         }
         
-        public AddFavouriteResponse(ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public AddFavouriteResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -670,7 +670,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
 
     // AddFavourites operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "AddFavourites", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class AddFavouritesRequest : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfAuthenticatedRequest
+    public class AddFavouritesRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string TableName;
@@ -692,7 +692,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public AddFavouritesRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public AddFavouritesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -701,7 +701,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         /// The array reference is stored, not copied. Changing the array after the request is
         /// built, but before it is sent, changes what is sent.
         /// </summary>
-        public AddFavouritesRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, string tableName, int[] recordIds, int associateId, string extraInfo) : 
+        public AddFavouritesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string tableName, int[] recordIds, int associateId, string extraInfo) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -712,13 +712,13 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "AddFavouritesResponse", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class AddFavouritesResponse : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfResponse
+    public class AddFavouritesResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public AddFavouritesResponse() : base()
         {
         }
         
-        public AddFavouritesResponse(ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public AddFavouritesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -726,7 +726,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
 
     // GetFavourites operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "GetFavourites", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class GetFavouritesRequest : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfAuthenticatedRequest
+    public class GetFavouritesRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string TableName;
@@ -738,12 +738,12 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public GetFavouritesRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public GetFavouritesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetFavouritesRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, string tableName, int associateId) : 
+        public GetFavouritesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string tableName, int associateId) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -752,7 +752,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "GetFavouritesResponse", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class GetFavouritesResponse : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfResponse
+    public class GetFavouritesResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A list of Favourite entries. It is null when the reply carries none.
@@ -764,7 +764,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public GetFavouritesResponse(ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, Favourite[] response) : 
+        public GetFavouritesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, Favourite[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -773,7 +773,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
 
     // RemoveFavourite operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "RemoveFavourite", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class RemoveFavouriteRequest : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfAuthenticatedRequest
+    public class RemoveFavouriteRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", Order =  0)]
         public string TableName;
@@ -792,12 +792,12 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public RemoveFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public RemoveFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public RemoveFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId) : 
+        public RemoveFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -807,13 +807,13 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "RemoveFavouriteResponse", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class RemoveFavouriteResponse : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfResponse
+    public class RemoveFavouriteResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public RemoveFavouriteResponse() : base()
         {
         }
         
-        public RemoveFavouriteResponse(ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public RemoveFavouriteResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -821,7 +821,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
 
     // RemoveAllFavourites operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "RemoveAllFavourites", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class RemoveAllFavouritesRequest : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfAuthenticatedRequest
+    public class RemoveAllFavouritesRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Only the table and the associate are sent. There is no record id, so the request covers
@@ -837,12 +837,12 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public RemoveAllFavouritesRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public RemoveAllFavouritesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public RemoveAllFavouritesRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, string tableName, int associateId) : 
+        public RemoveAllFavouritesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string tableName, int associateId) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -851,13 +851,13 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "RemoveAllFavouritesResponse", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class RemoveAllFavouritesResponse : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfResponse
+    public class RemoveAllFavouritesResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public RemoveAllFavouritesResponse() : base()
         {
         }
         
-        public RemoveAllFavouritesResponse(ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public RemoveAllFavouritesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -865,7 +865,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
 
     // ToggleFavourite operation
     [System.ServiceModel.MessageContractAttribute(WrapperName =  "ToggleFavourite", WrapperNamespace =  "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped =  true)]
-    public class ToggleFavouriteRequest : ZenreTix.Services84.Wcf.WcfFavouriteService.SoWcfAuthenticatedRequest
+    public class ToggleFavouriteRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This has the same four elements as AddFavouriteRequest, in the same order, including
@@ -887,7 +887,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         {
         }
         
-        public ToggleFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone) : 
+        public ToggleFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -896,7 +896,7 @@ namespace ZenreTix.Services84.Wcf.WcfFavouriteService
         /// The arguments follow the AddFavourite constructor exactly: tableName, recordId,
         /// associateId, extraInfo.
         /// </summary>
-        public ToggleFavouriteRequest(ZenreTix.Services84.Wcf.WcfFavouriteService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfFavouriteService.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId, string extraInfo) : 
+        public ToggleFavouriteRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string tableName, int recordId, int associateId, string extraInfo) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;

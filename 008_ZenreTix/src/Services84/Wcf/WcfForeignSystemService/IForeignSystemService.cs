@@ -1,4 +1,3 @@
-using ZenreTix.Services84.Wcf.Interfaces;
 using System.ServiceModel;
 
 namespace ZenreTix.Services84.Wcf.WcfForeignSystemService

@@ -1,6 +1,5 @@
 using ZenreTix.Services84.Wcf;
 using System.ServiceModel;
-using ZenreTix.Services84.Wcf.WcfTable;
 using System.ServiceModel.Channels;
 using System.Net.Http;
 

@@ -1,5 +1,4 @@
 using ZenreTix.Services84.Wcf;
-using ZenreTix.Services84.Wcf.WcfTable;
 using System.Net.Http;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -15,7 +15,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Only the time zone goes to the base class; the payload is held in Response.
         /// </summary>
-        public GetSaleStageEntityResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleStageEntity response)
+        public GetSaleStageEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleStageEntity response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -44,7 +44,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// Leaves SaleTypeId at 0. The request then asks for id 0 rather than omitting the id,
         /// because an int member cannot be absent.
         /// </summary>
-        public GetSaleTypeRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSaleTypeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -52,7 +52,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// This is the usual constructor; the id is the single body member, at Order 0.
         /// </summary>
-        public GetSaleTypeRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int saleTypeId)
+        public GetSaleTypeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int saleTypeId)
                 : base(soCredentials, timeZone)
         {
             this.SaleTypeId = saleTypeId;
@@ -69,7 +69,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSaleTypeResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType response)
+        public GetSaleTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -89,12 +89,12 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Same pattern as GetSaleTypeRequest: the two-argument form sends SaleTypeEntityId as 0.
         /// </summary>
-        public GetSaleTypeEntityRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSaleTypeEntityRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
 
-        public GetSaleTypeEntityRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int saleTypeEntityId)
+        public GetSaleTypeEntityRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int saleTypeEntityId)
                 : base(soCredentials, timeZone)
         {
             this.SaleTypeEntityId = saleTypeEntityId;
@@ -111,7 +111,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSaleTypeEntityResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleTypeEntity response)
+        public GetSaleTypeEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleTypeEntity response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -136,7 +136,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// The "all" request has no body members, so only the inherited credentials and time zone
         /// travel with it.
         /// </summary>
-        public GetAllSaleTypeRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetAllSaleTypeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -153,7 +153,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// The response array may be whatever the service returned, including empty. Callers should
         /// handle both empty and null.
         /// </summary>
-        public GetAllSaleTypeResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType[] response)
+        public GetAllSaleTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -174,7 +174,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// With this constructor SaleTypeIds stays null. A null array is serialized as given and is
         /// not turned into an empty list.
         /// </summary>
-        public GetSaleTypeListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSaleTypeListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -183,7 +183,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// The array is stored by reference, so changing it after construction and before sending
         /// changes what is sent.
         /// </summary>
-        public GetSaleTypeListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] saleTypeIds)
+        public GetSaleTypeListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int[] saleTypeIds)
                 : base(soCredentials, timeZone)
         {
             this.SaleTypeIds = saleTypeIds;
@@ -204,7 +204,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSaleTypeListResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType[] response)
+        public GetSaleTypeListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -224,12 +224,12 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Leaves SelectionCategoryId at 0, which is then sent as an explicit id.
         /// </summary>
-        public GetSelectionCategoryRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSelectionCategoryRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
 
-        public GetSelectionCategoryRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int selectionCategoryId)
+        public GetSelectionCategoryRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int selectionCategoryId)
                 : base(soCredentials, timeZone)
         {
             this.SelectionCategoryId = selectionCategoryId;
@@ -250,7 +250,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSelectionCategoryResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory response)
+        public GetSelectionCategoryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -270,7 +270,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetAllSelectionCategoryRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetAllSelectionCategoryRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -283,7 +283,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetAllSelectionCategoryResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] response)
+        public GetAllSelectionCategoryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -300,7 +300,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSelectionCategoryListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSelectionCategoryListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -308,7 +308,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// A null or empty id array is passed through unchanged; nothing here checks its length.
         /// </summary>
-        public GetSelectionCategoryListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] selectionCategoryIds)
+        public GetSelectionCategoryListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int[] selectionCategoryIds)
                 : base(soCredentials, timeZone)
         {
             this.SelectionCategoryIds = selectionCategoryIds;
@@ -325,7 +325,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSelectionCategoryListResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] response)
+        public GetSelectionCategoryListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -345,12 +345,12 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Sends SourceId as 0 when this constructor is used.
         /// </summary>
-        public GetSourceRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSourceRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
 
-        public GetSourceRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int sourceId)
+        public GetSourceRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int sourceId)
                 : base(soCredentials, timeZone)
         {
             this.SourceId = sourceId;
@@ -367,7 +367,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourceResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source response)
+        public GetSourceResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -384,7 +384,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourceListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSourceListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -392,7 +392,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// The id array is sent as given, including any repeated ids.
         /// </summary>
-        public GetSourceListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] sourceIds)
+        public GetSourceListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int[] sourceIds)
                 : base(soCredentials, timeZone)
         {
             this.SourceIds = sourceIds;
@@ -409,7 +409,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourceListResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source[] response)
+        public GetSourceListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -430,7 +430,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourcesRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetSourcesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -443,7 +443,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourcesResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source[] response)
+        public GetSourcesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -463,12 +463,12 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Sends TaskId as 0 when this constructor is used.
         /// </summary>
-        public GetTaskRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetTaskRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
 
-        public GetTaskRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int taskId)
+        public GetTaskRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int taskId)
                 : base(soCredentials, timeZone)
         {
             this.TaskId = taskId;
@@ -485,7 +485,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTaskResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task response)
+        public GetTaskResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -509,12 +509,12 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Sends DocumentTemplateId as 0 when this constructor is used.
         /// </summary>
-        public GetDocumentTemplateTaskRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetDocumentTemplateTaskRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
 
-        public GetDocumentTemplateTaskRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int documentTemplateId)
+        public GetDocumentTemplateTaskRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int documentTemplateId)
                 : base(soCredentials, timeZone)
         {
             this.DocumentTemplateId = documentTemplateId;
@@ -535,7 +535,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// The payload is a Task, the same type GetTaskResponse returns, so both responses can be
         /// handled by the same code.
         /// </summary>
-        public GetDocumentTemplateTaskResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task response)
+        public GetDocumentTemplateTaskResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -552,7 +552,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTaskListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetTaskListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -560,7 +560,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// The id array is stored by reference and sent as given.
         /// </summary>
-        public GetTaskListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] taskIds)
+        public GetTaskListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int[] taskIds)
                 : base(soCredentials, timeZone)
         {
             this.TaskIds = taskIds;
@@ -577,7 +577,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTaskListResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
+        public GetTaskListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -597,7 +597,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTasksRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetTasksRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -610,7 +610,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTasksResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
+        public GetTasksResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -631,7 +631,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetDocumentTemplatesTasksRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetDocumentTemplatesTasksRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -644,7 +644,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetDocumentTemplatesTasksResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
+        public GetDocumentTemplatesTasksResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -661,7 +661,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetAllTasksRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetAllTasksRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -670,7 +670,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// IncludeDeleted is a plain bool. Requests built through the shorter constructors send
         /// false, not an absent value.
         /// </summary>
-        public GetAllTasksRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, bool includeDeleted)
+        public GetAllTasksRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool includeDeleted)
                 : base(soCredentials, timeZone)
         {
             this.IncludeDeleted = includeDeleted;
@@ -695,7 +695,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// Unlike the other task responses, this one carries TaskListItem entries rather than Task.
         /// Code reading GetAllTasks results must use that type.
         /// </summary>
-        public GetAllTasksResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TaskListItem[] response)
+        public GetAllTasksResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.TaskListItem[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -706,7 +706,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// three return tasks.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.TaskListItem[] Response;
+        public ZenreTix.Services84.TaskListItem[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetTicketPriority", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -719,12 +719,12 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Sends TicketPriorityId as 0 when this constructor is used.
         /// </summary>
-        public GetTicketPriorityRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetTicketPriorityRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
 
-        public GetTicketPriorityRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int ticketPriorityId)
+        public GetTicketPriorityRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int ticketPriorityId)
                 : base(soCredentials, timeZone)
         {
             this.TicketPriorityId = ticketPriorityId;
@@ -741,7 +741,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPriorityResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority response)
+        public GetTicketPriorityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -758,7 +758,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPriorityListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetTicketPriorityListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -766,7 +766,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// The id array is stored by reference; a null array stays null.
         /// </summary>
-        public GetTicketPriorityListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] ticketPriorityIds)
+        public GetTicketPriorityListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int[] ticketPriorityIds)
                 : base(soCredentials, timeZone)
         {
             this.TicketPriorityIds = ticketPriorityIds;
@@ -783,7 +783,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPriorityListResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] response)
+        public GetTicketPriorityListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -803,7 +803,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPrioritiesRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetTicketPrioritiesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -816,7 +816,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPrioritiesResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] response)
+        public GetTicketPrioritiesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -836,12 +836,12 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Sends WebPanelEntityId as 0 when this constructor is used.
         /// </summary>
-        public GetWebPanelEntityRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetWebPanelEntityRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
 
-        public GetWebPanelEntityRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, int webPanelEntityId)
+        public GetWebPanelEntityRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int webPanelEntityId)
                 : base(soCredentials, timeZone)
         {
             this.WebPanelEntityId = webPanelEntityId;
@@ -858,7 +858,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetWebPanelEntityResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity response)
+        public GetWebPanelEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -879,7 +879,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// Leaves VisibleIn at its enum default and WindowName null. The message then carries those
         /// values rather than leaving the members out.
         /// </summary>
-        public GenerateNavigationUrlRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GenerateNavigationUrlRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -888,7 +888,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// This is the only request here with two body members. Both are set together, so callers
         /// wanting only one must still pass the other.
         /// </summary>
-        public GenerateNavigationUrlRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Navigation visibleIn, string windowName)
+        public GenerateNavigationUrlRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Navigation visibleIn, string windowName)
                 : base(soCredentials, timeZone)
         {
             this.VisibleIn = visibleIn;
@@ -920,7 +920,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// The reply body is a single string, and it may be null if the service sends none.
         /// </summary>
-        public GenerateNavigationUrlResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, string response)
+        public GenerateNavigationUrlResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -940,7 +940,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetWebPanelListRequest(ZenreTix.Services84.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone)
+        public GetWebPanelListRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
                 : base(soCredentials, timeZone)
         {
         }
@@ -953,7 +953,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetWebPanelListResponse(ZenreTix.Services84.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity[] response)
+        public GetWebPanelListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity[] response)
                 : base(timeZone)
         {
             this.Response = response;

@@ -1,4 +1,3 @@
-using ZenreTix.Services84.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 

@@ -18,7 +18,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// the service.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.EntityElement[] Response;
+        public ZenreTix.Services84.EntityElement[] Response;
         
         /// <summary>
         /// The message formatter builds responses through this parameterless constructor before it
@@ -32,7 +32,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// Responses carry only the time-zone header and no credentials, which is why they pass
         /// nothing but the time zone to the base.
         /// </summary>
-        public GetPhonesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.EntityElement[] response) : 
+        public GetPhonesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.EntityElement[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -48,7 +48,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
     {
         
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity PersonEntity;
+        public ZenreTix.Services84.PersonEntity PersonEntity;
         
         /// <summary>
         /// Order 1 places the country id after the entity. Swapping the two orders changes the
@@ -66,7 +66,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// references null), and those defaults are sent as they are unless they are assigned
         /// before the call.
         /// </summary>
-        public ChangeCountryRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public ChangeCountryRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -75,7 +75,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// The argument order here is the constructor's own. The wire order comes only from the
         /// Order values on the fields.
         /// </summary>
-        public ChangeCountryRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity personEntity, int toCountryId) : 
+        public ChangeCountryRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.PersonEntity personEntity, int toCountryId) : 
                 base(soCredentials, timeZone)
         {
             this.PersonEntity = personEntity;
@@ -88,13 +88,13 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
     {
         
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services84.PersonEntity Response;
         
         public ChangeCountryResponse()
         {
         }
         
-        public ChangeCountryResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity response) : 
+        public ChangeCountryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.PersonEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -116,12 +116,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public GetAddressRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetAddressRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetAddressRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId) : 
+        public GetAddressRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -133,13 +133,13 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
     {
         
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.Address Response;
+        public ZenreTix.Services84.Address Response;
         
         public GetAddressResponse()
         {
         }
         
-        public GetAddressResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.Address response) : 
+        public GetAddressResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Address response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -164,12 +164,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public GetAddressByCountryRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetAddressByCountryRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetAddressByCountryRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, int countryId) : 
+        public GetAddressByCountryRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, int countryId) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -182,13 +182,13 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
     {
         
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.Address Response;
+        public ZenreTix.Services84.Address Response;
         
         public GetAddressByCountryResponse()
         {
         }
         
-        public GetAddressByCountryResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.Address response) : 
+        public GetAddressByCountryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Address response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -209,12 +209,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public GetPersonImageRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetPersonImageRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetPersonImageRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId) : 
+        public GetPersonImageRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -236,7 +236,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public GetPersonImageResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetPersonImageResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -261,12 +261,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public SetPersonImageRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetPersonImageRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SetPersonImageRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, byte[] image) : 
+        public SetPersonImageRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, byte[] image) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -286,7 +286,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public SetPersonImageResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetPersonImageResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -307,12 +307,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public CreateDefaultByContactIdRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultByContactIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public CreateDefaultByContactIdRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId) : 
+        public CreateDefaultByContactIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int contactId) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -324,13 +324,13 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
     {
         
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services84.PersonEntity Response;
         
         public CreateDefaultByContactIdResponse()
         {
         }
         
-        public CreateDefaultByContactIdResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity response) : 
+        public CreateDefaultByContactIdResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.PersonEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -363,12 +363,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public MoveRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MoveRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public MoveRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, int destinationContactId, System.DateTime moveAfterDate) : 
+        public MoveRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, int destinationContactId, System.DateTime moveAfterDate) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -385,7 +385,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public MoveResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MoveResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -426,7 +426,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public MergeRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MergeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -435,7 +435,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// The parameters follow the same sequence as the Order values, but only the attributes
         /// govern serialization.
         /// </summary>
-        public MergeRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int sourcePersonId, int destinationPersonId, System.DateTime moveAfterDate, bool deleteSource, bool replaceEmptyFieldsOnDestination) : 
+        public MergeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int sourcePersonId, int destinationPersonId, System.DateTime moveAfterDate, bool deleteSource, bool replaceEmptyFieldsOnDestination) : 
                 base(soCredentials, timeZone)
         {
             this.SourcePersonId = sourcePersonId;
@@ -454,7 +454,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public MergeResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MergeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -484,12 +484,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public CreateDefaultFromCredentialRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultFromCredentialRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public CreateDefaultFromCredentialRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId, string credentialType, string credentialValue, string credentialDisplayValue) : 
+        public CreateDefaultFromCredentialRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int contactId, string credentialType, string credentialValue, string credentialDisplayValue) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -504,13 +504,13 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
     {
         
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services84.PersonEntity Response;
         
         public CreateDefaultFromCredentialResponse()
         {
         }
         
-        public CreateDefaultFromCredentialResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.PersonEntity response) : 
+        public CreateDefaultFromCredentialResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.PersonEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -535,12 +535,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public IsNumberValidRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public IsNumberValidRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public IsNumberValidRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId, string number) : 
+        public IsNumberValidRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int contactId, string number) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -563,7 +563,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public IsNumberValidResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, bool response) : 
+        public IsNumberValidResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -597,12 +597,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public SetConsentRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetConsentRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SetConsentRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string purpose, string source, string legalBase, string comment) : 
+        public SetConsentRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, string purpose, string source, string legalBase, string comment) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -621,7 +621,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public SetConsentResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetConsentResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -644,12 +644,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public RemoveConsentRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public RemoveConsentRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public RemoveConsentRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string purpose) : 
+        public RemoveConsentRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, string purpose) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -665,7 +665,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public RemoveConsentResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public RemoveConsentResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -685,12 +685,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public HasConsentRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public HasConsentRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public HasConsentRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string purpose) : 
+        public HasConsentRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, string purpose) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -712,7 +712,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public HasConsentResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, bool response) : 
+        public HasConsentResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -730,12 +730,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public GetConsentInfosRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetConsentInfosRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetConsentInfosRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId) : 
+        public GetConsentInfosRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -750,13 +750,13 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// The array may come back null or empty. Callers should handle both before they iterate.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.ConsentInfo[] Response;
+        public ZenreTix.Services84.ConsentInfo[] Response;
         
         public GetConsentInfosResponse()
         {
         }
         
-        public GetConsentInfosResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.ConsentInfo[] response) : 
+        public GetConsentInfosResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.ConsentInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -794,12 +794,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public SendConsentConfirmationEmailRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SendConsentConfirmationEmailRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SendConsentConfirmationEmailRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string emailAddress, int emailTemplateId, int cultureLcidId, string subject) : 
+        public SendConsentConfirmationEmailRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, string emailAddress, int emailTemplateId, int cultureLcidId, string subject) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -818,7 +818,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public SendConsentConfirmationEmailResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SendConsentConfirmationEmailResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -848,12 +848,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public ResolvePersonFromInfoRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public ResolvePersonFromInfoRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public ResolvePersonFromInfoRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId, string personName, string[] phoneNumbers, string[] emails) : 
+        public ResolvePersonFromInfoRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int contactId, string personName, string[] phoneNumbers, string[] emails) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -871,13 +871,13 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// The resolved result is a single ResolvedPerson, not an array, and it may be null.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.ResolvedPerson Response;
+        public ZenreTix.Services84.ResolvedPerson Response;
         
         public ResolvePersonFromInfoResponse()
         {
         }
         
-        public ResolvePersonFromInfoResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.ResolvedPerson response) : 
+        public ResolvePersonFromInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.ResolvedPerson response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -905,12 +905,12 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public AddEmailAddressToPersonRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public AddEmailAddressToPersonRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public AddEmailAddressToPersonRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string emailAddress, bool setAsPrimaryEmail) : 
+        public AddEmailAddressToPersonRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, string emailAddress, bool setAsPrimaryEmail) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -927,7 +927,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public AddEmailAddressToPersonResponse(ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public AddEmailAddressToPersonResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -942,7 +942,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// the service accepts.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfPersonService.TemporaryKeyDomain Domain;
+        public ZenreTix.Services84.TemporaryKeyDomain Domain;
         
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=1)]
         public int TargetId;
@@ -961,7 +961,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         {
         }
         
-        public CreateTemporaryKeyRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public CreateTemporaryKeyRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -970,7 +970,7 @@ namespace ZenreTix.Services84.Wcf.WcfPersonService
         /// The arguments map one to one onto the four fields. The wire order follows the Order
         /// values: domain, target, person, expiry.
         /// </summary>
-        public CreateTemporaryKeyRequest(ZenreTix.Services84.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfPersonService.TemporaryKeyDomain domain, int targetId, int personId, System.DateTime expires) : 
+        public CreateTemporaryKeyRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.TemporaryKeyDomain domain, int targetId, int personId, System.DateTime expires) : 
                 base(soCredentials, timeZone)
         {
             this.Domain = domain;

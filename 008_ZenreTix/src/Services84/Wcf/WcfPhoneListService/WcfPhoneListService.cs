@@ -1,4 +1,3 @@
-using ZenreTix.Services84.Serialization;
 using System.ServiceModel;
 
 namespace ZenreTix.Services84.Wcf.WcfPhoneListService

@@ -3,11 +3,7 @@ namespace ZenreTix.Services84.Wcf.WcfPreferenceService;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
-using Api;
 using Preference;
-using Context;
-using PreferenceService;
-using EntityMigrator;
 
 /// <summary>
 /// WcfPreferenceService server request wrapper for CreateDefaultPreference operation
@@ -42,12 +38,12 @@ public class CreateDefaultPreferenceResponse : SoWcfResponse
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 	[XmlElement(IsNullable=true)]
-	public ZenreTix.Services84.Common.Preference.Preference Response;
+	public ZenreTix.Services84.Preference.Preference Response;
 
 	public CreateDefaultPreferenceResponse() : base()
 	{
 	}
-	public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.Preference response) : base(timeZone)
+	public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -82,12 +78,12 @@ public class CreateDefaultPreferenceDescriptionResponse : SoWcfResponse
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 	[XmlElement(IsNullable=true)]
-	public ZenreTix.Services84.Common.Preference.PreferenceDescription Response;
+	public ZenreTix.Services84.Preference.PreferenceDescription Response;
 
 	public CreateDefaultPreferenceDescriptionResponse() : base()
 	{
 	}
-	public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.PreferenceDescription response) : base(timeZone)
+	public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescription response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -106,7 +102,7 @@ public class SavePreferenceDescriptionRequest : SoWcfAuthenticatedRequest
 	/// hence this. in the constructor.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.PreferenceDescription PreferenceDescription;
+	public ZenreTix.Services84.Preference.PreferenceDescription PreferenceDescription;
 
 	public SavePreferenceDescriptionRequest() : base()
 	{
@@ -114,7 +110,7 @@ public class SavePreferenceDescriptionRequest : SoWcfAuthenticatedRequest
 	public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 	{
 	}
-	public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.PreferenceDescription preferenceDescription) : base(soCredentials, timeZone)
+	public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescription preferenceDescription) : base(soCredentials, timeZone)
 	{
 		this.PreferenceDescription = preferenceDescription;
 	}
@@ -132,12 +128,12 @@ public class SavePreferenceDescriptionResponse : SoWcfResponse
 	/// they sent.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.PreferenceDescription Response;
+	public ZenreTix.Services84.Preference.PreferenceDescription Response;
 
 	public SavePreferenceDescriptionResponse() : base()
 	{
 	}
-	public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.PreferenceDescription response) : base(timeZone)
+	public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescription response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -215,12 +211,12 @@ public class CreateDefaultPreferenceDescriptionLineResponse : SoWcfResponse
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 	[XmlElement(IsNullable=true)]
-	public ZenreTix.Services84.Common.Preference.PreferenceDescriptionLine Response;
+	public ZenreTix.Services84.Preference.PreferenceDescriptionLine Response;
 
 	public CreateDefaultPreferenceDescriptionLineResponse() : base()
 	{
 	}
-	public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.PreferenceDescriptionLine response) : base(timeZone)
+	public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescriptionLine response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -239,7 +235,7 @@ public class SavePreferenceRequest : SoWcfAuthenticatedRequest
 	/// this.Preference.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.Preference Preference;
+	public ZenreTix.Services84.Preference.Preference Preference;
 
 	public SavePreferenceRequest() : base()
 	{
@@ -247,7 +243,7 @@ public class SavePreferenceRequest : SoWcfAuthenticatedRequest
 	public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 	{
 	}
-	public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.Preference preference) : base(soCredentials, timeZone)
+	public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference preference) : base(soCredentials, timeZone)
 	{
 		this.Preference = preference;
 	}
@@ -283,7 +279,7 @@ public class SaveTabOrderRequest : SoWcfAuthenticatedRequest
 	/// The whole tab order object is sent in one element. The field name matches the type name.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.TabOrder TabOrder;
+	public ZenreTix.Services84.Preference.TabOrder TabOrder;
 
 	public SaveTabOrderRequest() : base()
 	{
@@ -291,7 +287,7 @@ public class SaveTabOrderRequest : SoWcfAuthenticatedRequest
 	public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 	{
 	}
-	public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.TabOrder tabOrder) : base(soCredentials, timeZone)
+	public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.TabOrder tabOrder) : base(soCredentials, timeZone)
 	{
 		this.TabOrder = tabOrder;
 	}
@@ -348,12 +344,12 @@ public class GetTabOrderResponse : SoWcfResponse
 	/// Response may be null when nothing is stored for the tab.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.TabOrder Response;
+	public ZenreTix.Services84.Preference.TabOrder Response;
 
 	public GetTabOrderResponse() : base()
 	{
 	}
-	public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.TabOrder response) : base(timeZone)
+	public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.TabOrder response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -393,12 +389,12 @@ public class GetPreferenceResponse : SoWcfResponse
 {
 
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.Preference Response;
+	public ZenreTix.Services84.Preference.Preference Response;
 
 	public GetPreferenceResponse() : base()
 	{
 	}
-	public GetPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.Preference response) : base(timeZone)
+	public GetPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -417,7 +413,7 @@ public class SavePreferenceEntityRequest : SoWcfAuthenticatedRequest
 	/// Order alters the wire format.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.Preference Preference;
+	public ZenreTix.Services84.Preference.Preference Preference;
 
 	/// <summary>
 	/// RemoveLowerLevels is a bool, so it is always sent. Leaving it unset sends false.
@@ -435,7 +431,7 @@ public class SavePreferenceEntityRequest : SoWcfAuthenticatedRequest
 	/// Both body values are set here. The other constructors leave Preference null and
 	/// RemoveLowerLevels false.
 	/// </summary>
-	public SavePreferenceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.Preference preference, bool removeLowerLevels) : base(soCredentials, timeZone)
+	public SavePreferenceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference preference, bool removeLowerLevels) : base(soCredentials, timeZone)
 	{
 		this.Preference = preference;
 		RemoveLowerLevels = removeLowerLevels;
@@ -453,12 +449,12 @@ public class SavePreferenceEntityResponse : SoWcfResponse
 	/// The saved Preference is returned here. SavePreference, by contrast, returns no body.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Common.Preference.Preference Response;
+	public ZenreTix.Services84.Preference.Preference Response;
 
 	public SavePreferenceEntityResponse() : base()
 	{
 	}
-	public SavePreferenceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Common.Preference.Preference response) : base(timeZone)
+	public SavePreferenceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;

@@ -3,11 +3,6 @@ namespace ZenreTix.Services84.Wcf.WcfProjectService;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 
-using ZenreTix.Services84.Api;
-using ZenreTix.Services84.Common;
-using ZenreTix.Services84.Context;
-using ZenreTix.Services84.ProjectService;
-using ZenreTix.Services84.Wcf.EntityMigrator;
 
 // Request objects for the operations
 

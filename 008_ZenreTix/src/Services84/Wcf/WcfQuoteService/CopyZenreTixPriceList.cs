@@ -81,13 +81,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// The response carries the new price list, not the original.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.PriceList Response;
+		public ZenreTix.Services84.PriceList Response;
 		
 		public CopyZenreTixPriceListResponse()
 		{
 		}
 		
-		public CopyZenreTixPriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.PriceList response) :
+		public CopyZenreTixPriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PriceList response) :
                 base(timeZone)
 		{
 			Response = response;

@@ -34,13 +34,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-		public ZenreTix.Services84.Wcf.PriceList Response;
+		public ZenreTix.Services84.PriceList Response;
 		
 		public CreateDefaultPriceListResponse()
 		{
 		}
 		
-		public CreateDefaultPriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.PriceList response) :
+		public CreateDefaultPriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PriceList response) :
                 base(timeZone)
 		{
 			Response = response;

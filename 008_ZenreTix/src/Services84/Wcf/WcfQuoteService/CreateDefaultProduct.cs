@@ -31,7 +31,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-		public ZenreTix.Services84.Wcf.Product Response;
+		public ZenreTix.Services84.Product Response;
 		
 		public CreateDefaultProductResponse()
 		{
@@ -40,7 +40,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         /// <summary>
         /// Passing null here yields the nil element described above.
         /// </summary>
-        public CreateDefaultProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.Product response) : 
+        public CreateDefaultProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Product response) : 
                 base(timeZone)
 		{
 			Response = response;

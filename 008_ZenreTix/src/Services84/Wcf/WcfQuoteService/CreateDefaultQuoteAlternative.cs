@@ -32,7 +32,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-		public ZenreTix.Services84.Wcf.QuoteAlternative Response;
+		public ZenreTix.Services84.QuoteAlternative Response;
 		
 		public CreateDefaultQuoteAlternativeResponse()
 		{
@@ -41,7 +41,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// <summary>
 		/// Null here produces the nil element rather than an omitted one.
 		/// </summary>
-		public CreateDefaultQuoteAlternativeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.QuoteAlternative response) : 
+		public CreateDefaultQuoteAlternativeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteAlternative response) : 
                 base(timeZone)
 		{
 			Response = response;

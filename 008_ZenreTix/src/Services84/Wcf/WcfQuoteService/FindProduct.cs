@@ -53,13 +53,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// Results come back as an array; a null array is omitted from the body.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.Product[] Response;
+		public ZenreTix.Services84.Product[] Response;
 		
 		public FindProductResponse()
 		{
 		}
 		
-		public FindProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.Product[] response) : 
+		public FindProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Product[] response) : 
                 base(timeZone)
 		{
 			Response = response;

@@ -57,13 +57,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// FieldMetadataDictionary.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.FieldMetadataDictionary Response;
+		public ZenreTix.Services84.FieldMetadataDictionary Response;
 		
 		public GetConfigurationFieldsResponse()
 		{
 		}
 		
-		public GetConfigurationFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.FieldMetadataDictionary response) : 
+		public GetConfigurationFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.FieldMetadataDictionary response) : 
                 base(timeZone)
 		{
 			Response = response;

@@ -46,13 +46,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// No IsNullable, so a missing price list is omitted from the body.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.PriceList Response;
+		public ZenreTix.Services84.PriceList Response;
 		
 		public GetPriceListResponse()
 		{
 		}
 		
-		public GetPriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.PriceList response) : 
+		public GetPriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PriceList response) : 
                 base(timeZone)
 		{
 			Response = response;

@@ -48,13 +48,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.Product Response;
+		public ZenreTix.Services84.Product Response;
 		
 		public GetProductResponse()
 		{
 		}
 		
-		public GetProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.Product response) : 
+		public GetProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Product response) : 
                 base(timeZone)
 		{
 			Response = response;

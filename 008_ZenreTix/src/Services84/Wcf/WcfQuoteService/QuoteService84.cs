@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using ZenreTix.Util;
-using ZenreTix.WebServices;
 
 namespace ZenreTix.Services84.Wcf.WcfQuoteService {
     // CreateQuoteLine

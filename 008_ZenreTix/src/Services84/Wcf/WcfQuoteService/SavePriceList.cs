@@ -17,7 +17,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// side.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.PriceList PriceList;
+		public ZenreTix.Services84.PriceList PriceList;
 
 		public SavePriceListRequest()
 		{
@@ -33,7 +33,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		}
 
 
-		public SavePriceListRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.PriceList priceList) : 
+		public SavePriceListRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.PriceList priceList) : 
                 base(soCredentials, timeZone)
 		{
 			this.PriceList = priceList;
@@ -49,13 +49,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// omitted rather than sent as nil.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.PriceList Response;
+		public ZenreTix.Services84.PriceList Response;
 			
 		public SavePriceListResponse()
 		{
 		}
 		
-		public SavePriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.PriceList response) : 
+		public SavePriceListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PriceList response) : 
                 base(timeZone)
 		{
 			Response = response;

@@ -16,7 +16,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// A null Product arrives at the service as null.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.Product Product;
+		public ZenreTix.Services84.Product Product;
 
 		public SaveProductRequest()
 		{
@@ -32,7 +32,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		}
 
 
-		public SaveProductRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.Product product) : 
+		public SaveProductRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Product product) : 
                 base(soCredentials, timeZone)
 		{
 			this.Product = product;
@@ -47,13 +47,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// No IsNullable here, so a null product is left out of the response body.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.Product Response;
+		public ZenreTix.Services84.Product Response;
 		
 		public SaveProductResponse()
 		{
 		}
 		
-		public SaveProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.Product response) :
+		public SaveProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Product response) :
                 base(timeZone)
 		{
 			Response = response;

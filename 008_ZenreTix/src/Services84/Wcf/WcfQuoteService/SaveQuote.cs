@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 
-using ZenreTix.Services78.Wcf.WcfPluginService;
 
 using DataContractAttribute = System.Runtime.Serialization.DataContractAttribute;
 using EnumMemberAttribute = System.Runtime.Serialization.EnumMemberAttribute;
@@ -223,13 +222,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// namespace than the one this file imports.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public CreateAndSaveQuoteResponse()
 		{
 		}
 
-		public CreateAndSaveQuoteResponse(SoTimeZoneHeader timeZone, ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity response) : 
+		public CreateAndSaveQuoteResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -273,13 +272,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class GetQuoteEntityResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public GetQuoteEntityResponse()
 		{
 		}
 
-		public GetQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity response) : 
+		public GetQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -319,13 +318,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class GetQuoteEntityFromSaleIdResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public GetQuoteEntityFromSaleIdResponse()
 		{
 		}
 
-		public GetQuoteEntityFromSaleIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity response) : 
+		public GetQuoteEntityFromSaleIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -343,7 +342,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class SaveQuoteEntityRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity QuoteEntity;
+		public ZenreTix.Services84.QuoteEntity QuoteEntity;
 
 		public SaveQuoteEntityRequest()
 		{
@@ -354,7 +353,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		{
 		}
 
-		public SaveQuoteEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity quoteEntity) : 
+		public SaveQuoteEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity quoteEntity) : 
 				base(soCredentials, timeZone)
 		{
 			this.QuoteEntity = quoteEntity;
@@ -368,13 +367,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class SaveQuoteEntityResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public SaveQuoteEntityResponse()
 		{
 		}
 
-		public SaveQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity response) : 
+		public SaveQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -425,13 +424,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class CreateAndSaveQuoteFromSaleResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public CreateAndSaveQuoteFromSaleResponse()
 		{
 		}
 
-		public CreateAndSaveQuoteFromSaleResponse(SoTimeZoneHeader timeZone, ZenreTix.Services78.Wcf.PluginManagementService.QuoteEntity response) : 
+		public CreateAndSaveQuoteFromSaleResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;

@@ -16,7 +16,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// A null QuoteAlternative is received by the service as null.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.QuoteAlternative QuoteAlternative;
+		public ZenreTix.Services84.QuoteAlternative QuoteAlternative;
 
 		public SaveQuoteAlternativeRequest()
 		{
@@ -32,7 +32,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		}
 
 
-		public SaveQuoteAlternativeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.QuoteAlternative quoteAlternative) : 
+		public SaveQuoteAlternativeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteAlternative quoteAlternative) : 
                 base(soCredentials, timeZone)
 		{
 			this.QuoteAlternative = quoteAlternative;
@@ -47,13 +47,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// No IsNullable, so a null result is omitted from the body.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.QuoteAlternative Response;
+		public ZenreTix.Services84.QuoteAlternative Response;
 			
 		public SaveQuoteAlternativeResponse()
 		{
 		}
 		
-		public SaveQuoteAlternativeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.QuoteAlternative response) : 
+		public SaveQuoteAlternativeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteAlternative response) : 
                 base(timeZone)
 		{
 			Response = response;

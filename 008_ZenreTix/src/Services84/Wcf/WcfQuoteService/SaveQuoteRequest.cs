@@ -16,7 +16,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// A null Quote arrives at the service as null.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.Quote Quote;
+		public ZenreTix.Services84.Quote Quote;
 
 		public SaveQuoteRequest()
 		{
@@ -30,7 +30,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		{
 		}
 
-        public SaveQuoteRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.Quote quote) : 
+        public SaveQuoteRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Quote quote) : 
                 base(soCredentials, timeZone)
 		{
 			this.Quote = quote;

@@ -22,7 +22,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         /// Null ConnectionData is sent as an absent element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
-        public ZenreTix.Services84.Wcf.StringDictionary ConnectionData;
+        public ZenreTix.Services84.StringDictionary ConnectionData;
 
 		public TestConnectionRequest()
 		{
@@ -37,7 +37,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		{
 		}
 
-        public TestConnectionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string connectorName, ZenreTix.Services84.Wcf.StringDictionary connectionData) :
+        public TestConnectionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string connectorName, ZenreTix.Services84.StringDictionary connectionData) :
                 base(soCredentials, timeZone)
         {
             this.ConnectorName = connectorName;
@@ -53,13 +53,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// can still come back as a normal response.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public ZenreTix.Services84.Wcf.PluginResponse Response;
+		public ZenreTix.Services84.PluginResponse Response;
 		
 		public TestConnectionResponse()
 		{
 		}
 		
-		public TestConnectionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.PluginResponse response) : 
+		public TestConnectionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PluginResponse response) : 
                 base(timeZone)
 		{
 			Response = response;

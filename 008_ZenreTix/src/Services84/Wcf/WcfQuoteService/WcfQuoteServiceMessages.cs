@@ -1,5 +1,3 @@
-using ZenreTix.Abstractions;
-using ZenreTix.Contracts;
 using System.ServiceModel;
 
 #pragma warning disable IDE1006 // Naming Styles
@@ -32,8 +30,8 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         /// default values.
         /// </summary>
         public GetAllAvailableQuoteConnectionsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
@@ -71,7 +69,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         /// just timeZone to SoWcfResponse.
         /// </summary>
         public GetAllAvailableQuoteConnectionsResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             QuoteConnection[] response)
           : base(timeZone)
         {
@@ -91,8 +89,8 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetAllAvailableQuoteConnectionsWithPriceListsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
@@ -112,7 +110,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetAllAvailableQuoteConnectionsWithPriceListsResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             QuoteConnection[] response)
           : base(timeZone)
         {
@@ -142,16 +140,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         /// sending, or the operation receives a null name.
         /// </summary>
         public CreateConnectionFromConnectorNameRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public CreateConnectionFromConnectorNameRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             string connectorName)
           : base(
               soCredentials,
@@ -174,7 +172,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public CreateConnectionFromConnectorNameResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             QuoteConnection response)
           : base(timeZone)
         {
@@ -203,16 +201,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         /// or the request targets id 0.
         /// </summary>
         public GetConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId)
           : base(
               soCredentials,
@@ -235,7 +233,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             QuoteConnection response)
           : base(timeZone)
         {
@@ -260,16 +258,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public SaveConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public SaveConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             QuoteConnection connection)
           : base(
               soCredentials,
@@ -296,7 +294,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public SaveConnectionResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             QuoteConnection response)
           : base(timeZone)
         {
@@ -317,16 +315,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public DeleteConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public DeleteConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId)
           : base(
               soCredentials,
@@ -349,7 +347,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public DeleteConnectionResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               timeZone)
         { }
@@ -372,16 +370,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public RestoreConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public RestoreConnectionRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId)
           : base(
               soCredentials,
@@ -404,7 +402,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public RestoreConnectionResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               timeZone)
         { }
@@ -427,16 +425,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionsForAssociateRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetConnectionsForAssociateRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int associateId)
           : base(
               soCredentials,
@@ -459,7 +457,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionsForAssociateResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             QuoteConnection[] response)
           : base(timeZone)
         {
@@ -492,8 +490,8 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetActivePriceListsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
@@ -504,8 +502,8 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         /// currency.
         /// </summary>
         public GetActivePriceListsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId,
             string currency)
           : base(
@@ -530,7 +528,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetActivePriceListsResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             PriceList[] response)
           : base(timeZone)
         {
@@ -563,16 +561,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetActivePriceListsByCurrencyIdRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetActivePriceListsByCurrencyIdRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId,
             int currencyId)
           : base(
@@ -597,7 +595,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetActivePriceListsByCurrencyIdResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             PriceList[] response)
           : base(timeZone)
         {
@@ -627,16 +625,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetAllPriceListsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetAllPriceListsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId,
             string currency)
           : base(
@@ -661,7 +659,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetAllPriceListsResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             PriceList[] response)
           : base(timeZone)
         {
@@ -690,16 +688,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetAllPriceListsByCurrencyIdRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetAllPriceListsByCurrencyIdRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId,
             int currencyId)
           : base(
@@ -724,7 +722,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetAllPriceListsByCurrencyIdResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             PriceList[] response)
           : base(timeZone)
         {
@@ -745,16 +743,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectorCapabilityNamesRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetConnectorCapabilityNamesRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId)
           : base(
               soCredentials,
@@ -780,7 +778,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectorCapabilityNamesResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             string[] response)
           : base(timeZone)
         {
@@ -801,16 +799,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectorCapabilitiesRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetConnectorCapabilitiesRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId)
           : base(
               soCredentials,
@@ -837,7 +835,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectorCapabilitiesResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             string[] response)
           : base(timeZone)
         {
@@ -866,16 +864,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public CanConnectorProvideCapabilityRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public CanConnectorProvideCapabilityRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId,
             string capabilityName)
           : base(
@@ -904,7 +902,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public CanConnectorProvideCapabilityResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             bool response)
           : base(timeZone)
         {
@@ -925,8 +923,8 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionStartupErrorsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
@@ -950,7 +948,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionStartupErrorsResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             PluginResponse[] response)
           : base(timeZone)
         {
@@ -977,16 +975,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionStartupResponseRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetConnectionStartupResponseRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId)
           : base(
               soCredentials,
@@ -1015,7 +1013,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionStartupResponseResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             PluginResponse response)
           : base(timeZone)
         {
@@ -1036,16 +1034,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionConfigFieldsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public GetConnectionConfigFieldsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId)
           : base(
               soCredentials,
@@ -1072,7 +1070,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public GetConnectionConfigFieldsResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             StringDictionary response)
           : base(timeZone)
         {
@@ -1101,16 +1099,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public SaveConnectionConfigFieldsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public SaveConnectionConfigFieldsRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteConnectionId,
             StringDictionary connectionConfigFields)
           : base(
@@ -1139,7 +1137,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public SaveConnectionConfigFieldsResponse(
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             StringDictionary response)
           : base(timeZone)
         {
@@ -1171,16 +1169,16 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
         { }
 
         public CreateQuoteLineRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone)
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
           : base(
               soCredentials,
               timeZone)
         { }
 
         public CreateQuoteLineRequest(
-            ZenreTix.Contracts.SoCredentialsHeader soCredentials,
-            ZenreTix.Contracts.SoTimeZoneHeader timeZone,
+            ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone,
             int quoteAlternativeId,
             string eRPProductKey)
           : base(

@@ -19,7 +19,7 @@ namespace ZenreTix.Services84.Wcf.WcfRelationService
         /// or nil element and reaches the service as null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.ContactRelationEntity ContactRelationEntity;
+        public ZenreTix.Services84.ContactRelationEntity ContactRelationEntity;
 
         /// <summary>
         /// The parameterless constructor lets WCF build the message when deserializing; the headers
@@ -40,7 +40,7 @@ namespace ZenreTix.Services84.Wcf.WcfRelationService
         }
 
 
-        public SaveContactRelationRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.ContactRelationEntity contactRelationEntity) : 
+        public SaveContactRelationRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.ContactRelationEntity contactRelationEntity) : 
                 base(soCredentials, timeZone)
         {
             this.ContactRelationEntity = contactRelationEntity;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services84.Wcf.WcfRelationService
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.ContactRelationEntity Response;
+        public ZenreTix.Services84.ContactRelationEntity Response;
         
         public SaveContactRelationResponse()
         {
@@ -65,7 +65,7 @@ namespace ZenreTix.Services84.Wcf.WcfRelationService
         /// The returned entity is what the service saved, so callers should use it rather than
         /// their sent copy for any server-assigned values.
         /// </summary>
-        public SaveContactRelationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.ContactRelationEntity response) : 
+        public SaveContactRelationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ContactRelationEntity response) : 
                 base(timeZone)
         {
             Response = response;

@@ -59,7 +59,7 @@ namespace ZenreTix.Services84.Wcf.WcfRelationService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         [System.Xml.Serialization.XmlElement (IsNullable = true)]
-        public ZenreTix.Services84.Wcf.WcfRelationService.ContactRelationEntity Response;
+        public ZenreTix.Services84.ContactRelationEntity Response;
     }
 
     /// <summary>
@@ -122,6 +122,6 @@ namespace ZenreTix.Services84.Wcf.WcfRelationService {
         }
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfRelationService.ContactRelationEntity Response;
+        public ZenreTix.Services84.ContactRelationEntity Response;
     }
 }

@@ -59,7 +59,7 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         [System.Xml.Serialization.XmlElement (IsNullable = true)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.Satellite Response;
+        public ZenreTix.Services84.Satellite Response;
     }
 
     /// <summary>
@@ -87,14 +87,14 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         /// Sets the headers and the satellite to save.
         /// </summary>
         public SaveSatelliteRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, 
-          ZenreTix.Services84.Wcf.WcfReplicationService.Satellite satellite)
+          ZenreTix.Services84.Satellite satellite)
           : base (soCredentials, timeZone)
         {
           this.Satellite = satellite;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.Satellite Satellite;
+        public ZenreTix.Services84.Satellite Satellite;
     }
     
     /// <summary>
@@ -114,14 +114,14 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         /// Reply with the time-zone header and the saved satellite.
         /// </summary>
         public SaveSatelliteResponse (SoTimeZoneHeader timeZone
-                                    , ZenreTix.Services84.Wcf.WcfReplicationService.Satellite response)
+                                    , ZenreTix.Services84.Satellite response)
         : base (timeZone)
         {
           Response = response; 
         }
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.Satellite Response;
+        public ZenreTix.Services84.Satellite Response;
     }
 
     /// <summary>
@@ -184,7 +184,7 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         }
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.Area Response;
+        public ZenreTix.Services84.Area Response;
     }
 
     /// <summary>
@@ -297,7 +297,7 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.Area[] Response;
+        public ZenreTix.Services84.Area[] Response;
 
         /// <summary>
         /// Needed by the serializer.
@@ -370,14 +370,14 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         /// Reply with the time-zone header and the satellite.
         /// </summary>
         public GetSatelliteResponse (SoTimeZoneHeader timeZone
-                                   , ZenreTix.Services84.Wcf.WcfReplicationService.Satellite response)
+                                   , ZenreTix.Services84.Satellite response)
         : base (timeZone)
         {
           Response = response; 
         }
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.Satellite Response;
+        public ZenreTix.Services84.Satellite Response;
     }
 
     /// <summary>

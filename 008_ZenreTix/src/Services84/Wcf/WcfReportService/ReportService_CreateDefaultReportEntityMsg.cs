@@ -9,7 +9,6 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
     using System.ServiceModel;
     using System.Xml.Serialization;
 
-    using ZenreTix.Contracts;
 
 
     #region CreateDefaultReportEntityRequest/Response

@@ -43,7 +43,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         [System.Xml.Serialization.XmlElement (IsNullable = true)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportLabelLayoutEntity Response;
+        public ZenreTix.Services84.ReportLabelLayoutEntity Response;
     }
 
     /// <summary>
@@ -74,7 +74,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// nothing here checks it for null.
         /// </summary>
         public SaveReportLabelLayoutEntityRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone 
-          , ZenreTix.Services84.Wcf.WcfReportService.ReportLabelLayoutEntity reportLabelLayoutEntity)
+          , ZenreTix.Services84.ReportLabelLayoutEntity reportLabelLayoutEntity)
           : base (soCredentials, timeZone)
         {
           this.ReportLabelLayoutEntity = reportLabelLayoutEntity;
@@ -85,7 +85,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// the namespace must line up with the contract.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportLabelLayoutEntity ReportLabelLayoutEntity;
+        public ZenreTix.Services84.ReportLabelLayoutEntity ReportLabelLayoutEntity;
     }
     
     /// <summary>
@@ -106,7 +106,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// Reply with the time-zone header and the saved layout.
         /// </summary>
         public SaveReportLabelLayoutEntityResponse (SoTimeZoneHeader timeZone
-          , ZenreTix.Services84.Wcf.WcfReportService.ReportLabelLayoutEntity response)
+          , ZenreTix.Services84.ReportLabelLayoutEntity response)
           : base (timeZone)
         {
           Response = response;
@@ -117,7 +117,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// therefore be left out of the body instead of sent as nil.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportLabelLayoutEntity Response;
+        public ZenreTix.Services84.ReportLabelLayoutEntity Response;
     }
     
     /// <summary>
@@ -239,7 +239,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// Reply with the time-zone header and the report.
         /// </summary>
         public GetReportEntityResponse (SoTimeZoneHeader timeZone
-                                      , ZenreTix.Services84.Wcf.WcfReportService.ReportEntity response)
+                                      , ZenreTix.Services84.ReportEntity response)
         : base (timeZone)
         {
           Response = response; 
@@ -249,7 +249,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// Has no IsNullable, so a missing report can arrive as an absent element rather than nil.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportEntity Response;
+        public ZenreTix.Services84.ReportEntity Response;
     }
     
     /// <summary>
@@ -324,7 +324,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// <summary>
         /// Reply with the time-zone header and the created favourite.
         /// </summary>
-        public CreateFavoriteResponse (SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfReportService.ReportEntity response)
+        public CreateFavoriteResponse (SoTimeZoneHeader timeZone, ZenreTix.Services84.ReportEntity response)
         : base (timeZone)
         {
           Response = response; 
@@ -334,7 +334,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// The favourite comes back typed as ReportEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportEntity Response;
+        public ZenreTix.Services84.ReportEntity Response;
     }
     
     /// <summary>
@@ -425,7 +425,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// Sets the headers and the report entity to send.
         /// </summary>
         public UpdateFavoriteRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, 
-                                      ZenreTix.Services84.Wcf.WcfReportService.ReportEntity reportEntity)
+                                      ZenreTix.Services84.ReportEntity reportEntity)
           : base (soCredentials, timeZone)
         {
           this.ReportEntity = reportEntity; 
@@ -435,7 +435,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// The complete entity is sent as the favourite's new state.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportEntity ReportEntity;
+        public ZenreTix.Services84.ReportEntity ReportEntity;
     }
     
     /// <summary>
@@ -454,7 +454,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// <summary>
         /// Reply with the time-zone header and the updated entity.
         /// </summary>
-        public UpdateFavoriteResponse (SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfReportService.ReportEntity response)
+        public UpdateFavoriteResponse (SoTimeZoneHeader timeZone, ZenreTix.Services84.ReportEntity response)
         : base (timeZone)
         {
           Response = response; 
@@ -464,7 +464,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// Has no IsNullable, so a null value may be left out.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportEntity Response;
+        public ZenreTix.Services84.ReportEntity Response;
     }
     
     /// <summary>
@@ -501,7 +501,7 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// purpose.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=5)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ArchiveRestrictionInfo[] Restrictions;
+        public ZenreTix.Services84.ArchiveRestrictionInfo[] Restrictions;
 
 
         /// <summary>
@@ -745,13 +745,13 @@ namespace ZenreTix.Services84.Wcf.WcfReportService
         /// Reply with the time-zone header and the layout.
         /// </summary>
         public GetReportLabelLayoutEntityResponse (SoTimeZoneHeader timeZone
-                                                 , ZenreTix.Services84.Wcf.WcfReportService.ReportLabelLayoutEntity response)
+                                                 , ZenreTix.Services84.ReportLabelLayoutEntity response)
         : base (timeZone)
         {
           Response = response; 
         }
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReportService.ReportLabelLayoutEntity Response;
+        public ZenreTix.Services84.ReportLabelLayoutEntity Response;
     }
 }

@@ -9,7 +9,6 @@ namespace ZenreTix.Services84.Wcf.WcfResourceService
     using System.ServiceModel;
     using System.Xml.Serialization;
 
-    using ZenreTix.Contracts;
 
 
     #region SetResourceSubstitutionRequest/Response

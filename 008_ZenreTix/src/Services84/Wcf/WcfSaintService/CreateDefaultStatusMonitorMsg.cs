@@ -10,7 +10,6 @@ namespace ZenreTix.Services84.Wcf.WcfSaintService
     using System.ServiceModel;
     using System.Xml.Serialization;
 
-    using ZenreTix.Contracts;
 
 
     #region CreateDefaultStatusMonitorRequest/Response

@@ -8,7 +8,6 @@ namespace ZenreTix.Services84.Wcf.WcfSaleService
 {
     using System;
     using System.ServiceModel;
-    using ZenreTix.Contracts;
 
 
     #region GetSummaryByContactRequest/Response

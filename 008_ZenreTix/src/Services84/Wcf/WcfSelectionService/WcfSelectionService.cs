@@ -584,7 +584,7 @@ namespace ZenreTix.Services84.Wcf.WcfSelectionService {
     /// SelectionType and not to a type of the same name elsewhere.
     /// </summary>
     [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=2)]
-    public  ZenreTix.Services84.Wcf.WcfSelectionService.SelectionType TargetSelectionType;
+    public  ZenreTix.Services84.SelectionType TargetSelectionType;
     
     [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=3)]
     public  bool CopyMembers;
@@ -600,7 +600,7 @@ namespace ZenreTix.Services84.Wcf.WcfSelectionService {
     /// The constructor parameters follow the body Order 0 to 3, keeping the call site and the wire
     /// layout in the same sequence.
     /// </summary>
-    public CreateSelectionFromSelectionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int selectionId, string name, ZenreTix.Services84.Wcf.WcfSelectionService.SelectionType targetSelectionType, bool copyMembers) : 
+    public CreateSelectionFromSelectionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int selectionId, string name, ZenreTix.Services84.SelectionType targetSelectionType, bool copyMembers) : 
             base(soCredentials, timeZone) {
       this.SelectionId = selectionId;
       this.Name = name;

@@ -6,7 +6,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// members are read only from inside that element.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetUserDefinedFieldFromProgIds", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetUserDefinedFieldFromProgIdsRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class GetUserDefinedFieldFromProgIdsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order fixes the position of each element inside the wrapper. The sender and receiver
@@ -17,7 +17,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         public string[] ProgIds;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         /// <summary>
         /// A public parameterless constructor lets the message serializer create an empty instance
@@ -33,7 +33,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// ProgIds null and OwnerType at its default enum value. The caller must fill the body
         /// members before sending.
         /// </summary>
-        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
@@ -42,7 +42,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Stores the arrays and values by reference, so a caller that changes progIds after
         /// building the request and before sending it changes what goes on the wire.
         /// </summary>
-        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, string[] progIds, ZenreTix.CRM.UserDefinedFields.UDefType ownerType)
+        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string[] progIds, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.ProgIds = progIds;
@@ -51,14 +51,14 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetUserDefinedFieldFromProgIdsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetUserDefinedFieldFromProgIdsResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class GetUserDefinedFieldFromProgIdsResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response is the only body member. Because it is an array, an empty array and a null
         /// value are two different results on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Response;
 
         public GetUserDefinedFieldFromProgIdsResponse()
         {
@@ -68,7 +68,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Responses pass only the time zone to the base class, unlike requests, which also pass
         /// credentials.
         /// </summary>
-        public GetUserDefinedFieldFromProgIdsResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] response)
+        public GetUserDefinedFieldFromProgIdsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -80,19 +80,19 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// in CreateUserDefinedFieldInfoResponse.Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateUserDefinedFieldInfo", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class CreateUserDefinedFieldInfoRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class CreateUserDefinedFieldInfoRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
-        public ZenreTix.CRM.UserDefinedFields.UDefFieldType FieldType;
+        public ZenreTix.Services84.UDefFieldType FieldType;
 
         public CreateUserDefinedFieldInfoRequest()
         {
         }
 
-        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
@@ -101,7 +101,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// OwnerType is at Order 0 and FieldType at Order 1. Both are enum values, so both are
         /// always present on the wire even when the caller never sets them.
         /// </summary>
-        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType, ZenreTix.CRM.UserDefinedFields.UDefFieldType fieldType)
+        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, ZenreTix.Services84.UDefFieldType fieldType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -110,16 +110,16 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateUserDefinedFieldInfoResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class CreateUserDefinedFieldInfoResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class CreateUserDefinedFieldInfoResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo Response;
 
         public CreateUserDefinedFieldInfoResponse()
         {
         }
 
-        public CreateUserDefinedFieldInfoResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo response)
+        public CreateUserDefinedFieldInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo response)
             : base(timeZone)
         {
             this.Response = response;
@@ -132,13 +132,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// than assume the one they sent was updated in place.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "ChangeFieldType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class ChangeFieldTypeRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class ChangeFieldTypeRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo Info;
+        public ZenreTix.Services84.UserDefinedFieldInfo Info;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
-        public ZenreTix.CRM.UserDefinedFields.UDefFieldType FieldType;
+        public ZenreTix.Services84.UDefFieldType FieldType;
 
         /// <summary>
         /// IsIndexed comes after FieldType at Order 2, so a peer that reads the body in sequence
@@ -152,7 +152,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public ChangeFieldTypeRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public ChangeFieldTypeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
@@ -160,7 +160,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// <summary>
         /// Info is a reference type and may be null here. Nothing in this constructor checks it.
         /// </summary>
-        public ChangeFieldTypeRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo info, ZenreTix.CRM.UserDefinedFields.UDefFieldType fieldType, bool isIndexed)
+        public ChangeFieldTypeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo info, ZenreTix.Services84.UDefFieldType fieldType, bool isIndexed)
             : base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -170,16 +170,16 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "ChangeFieldTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class ChangeFieldTypeResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class ChangeFieldTypeResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo Response;
 
         public ChangeFieldTypeResponse()
         {
         }
 
-        public ChangeFieldTypeResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo response)
+        public ChangeFieldTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo response)
             : base(timeZone)
         {
             this.Response = response;
@@ -191,10 +191,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// a different group id is a separate query.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetUserDefinedPageOneFields", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetUserDefinedPageOneFieldsRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class GetUserDefinedPageOneFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int UserGroupId;
@@ -203,12 +203,12 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType, int userGroupId)
+        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int userGroupId)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -217,16 +217,16 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetUserDefinedPageOneFieldsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetUserDefinedPageOneFieldsResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class GetUserDefinedPageOneFieldsResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Response;
 
         public GetUserDefinedPageOneFieldsResponse()
         {
         }
 
-        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] response)
+        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -238,10 +238,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// the two operations apart, so that name must not be changed to match the other one.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPublishedUserDefinedPageOneFields", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetPublishedUserDefinedPageOneFieldsRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class GetPublishedUserDefinedPageOneFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int UserGroupId;
@@ -250,12 +250,12 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType, int userGroupId)
+        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int userGroupId)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -264,16 +264,16 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPublishedUserDefinedPageOneFieldsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetPublishedUserDefinedPageOneFieldsResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class GetPublishedUserDefinedPageOneFieldsResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Response;
 
         public GetPublishedUserDefinedPageOneFieldsResponse()
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] response)
+        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -285,21 +285,21 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// what that number means.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "Publish", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class PublishRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class PublishRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public PublishRequest()
         {
         }
 
-        public PublishRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public PublishRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public PublishRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType)
+        public PublishRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -307,7 +307,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "PublishResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class PublishResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class PublishResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public int Response;
@@ -316,7 +316,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public PublishResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, int response)
+        public PublishResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int response)
             : base(timeZone)
         {
             this.Response = response;
@@ -324,21 +324,21 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "Revert", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class RevertRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class RevertRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public RevertRequest()
         {
         }
 
-        public RevertRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public RevertRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public RevertRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType)
+        public RevertRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -350,13 +350,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// Success has to be read from the call completing, not from any returned value.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "RevertResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class RevertResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class RevertResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public RevertResponse()
         {
         }
 
-        public RevertResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public RevertResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(timeZone)
         {
         }
@@ -367,21 +367,21 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// being empty here.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SaveUserDefinedFieldInfos", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SaveUserDefinedFieldInfosRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class SaveUserDefinedFieldInfosRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] Infos;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Infos;
 
         public SaveUserDefinedFieldInfosRequest()
         {
         }
 
-        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo[] infos)
+        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] infos)
             : base(soCredentials, timeZone)
         {
             this.Infos = infos;
@@ -392,13 +392,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// This response has no body members, in the same way as RevertResponse.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SaveUserDefinedFieldInfosResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SaveUserDefinedFieldInfosResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class SaveUserDefinedFieldInfosResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public SaveUserDefinedFieldInfosResponse()
         {
         }
 
-        public SaveUserDefinedFieldInfosResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SaveUserDefinedFieldInfosResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(timeZone)
         {
         }
@@ -409,21 +409,21 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// bool.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "DetectUnpublishedChanges", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class DetectUnpublishedChangesRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class DetectUnpublishedChangesRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public DetectUnpublishedChangesRequest()
         {
         }
 
-        public DetectUnpublishedChangesRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public DetectUnpublishedChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public DetectUnpublishedChangesRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType)
+        public DetectUnpublishedChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -431,7 +431,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "DetectUnpublishedChangesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class DetectUnpublishedChangesResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class DetectUnpublishedChangesResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public bool Response;
@@ -440,7 +440,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public DetectUnpublishedChangesResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, bool response)
+        public DetectUnpublishedChangesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool response)
             : base(timeZone)
         {
             this.Response = response;
@@ -451,21 +451,21 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// Has the same shape as DetectUnpublishedChangesRequest and differs only in WrapperName.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "DetectColumnIdChanges", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class DetectColumnIdChangesRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class DetectColumnIdChangesRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public DetectColumnIdChangesRequest()
         {
         }
 
-        public DetectColumnIdChangesRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public DetectColumnIdChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public DetectColumnIdChangesRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType)
+        public DetectColumnIdChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -473,7 +473,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "DetectColumnIdChangesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class DetectColumnIdChangesResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class DetectColumnIdChangesResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public bool Response;
@@ -482,7 +482,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public DetectColumnIdChangesResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, bool response)
+        public DetectColumnIdChangesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool response)
             : base(timeZone)
         {
             this.Response = response;
@@ -490,10 +490,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetUserDefinedPageOneField", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetUserDefinedPageOneFieldRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class SetUserDefinedPageOneFieldRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         /// <summary>
         /// UdefFieldId, UserGroupId and FieldLineNo are all plain ints with no default other than
@@ -518,7 +518,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
@@ -528,7 +528,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Keep the parameter list and the Order numbers aligned so that a call reads the same way
         /// the message is laid out.
         /// </summary>
-        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType, int udefFieldId, int userGroupId, int fieldLineNo)
+        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int udefFieldId, int userGroupId, int fieldLineNo)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -539,13 +539,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetUserDefinedPageOneFieldResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetUserDefinedPageOneFieldResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class SetUserDefinedPageOneFieldResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public SetUserDefinedPageOneFieldResponse()
         {
         }
 
-        public SetUserDefinedPageOneFieldResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetUserDefinedPageOneFieldResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(timeZone)
         {
         }
@@ -556,21 +556,21 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// follows the member name, so renaming it to match the other requests changes the contract.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "IsPublishEventActive", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class IsPublishEventActiveRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class IsPublishEventActiveRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType Type;
+        public ZenreTix.Services84.UDefType Type;
 
         public IsPublishEventActiveRequest()
         {
         }
 
-        public IsPublishEventActiveRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public IsPublishEventActiveRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public IsPublishEventActiveRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType type)
+        public IsPublishEventActiveRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType type)
             : base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -578,7 +578,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "IsPublishEventActiveResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class IsPublishEventActiveResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class IsPublishEventActiveResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public bool Response;
@@ -587,7 +587,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public IsPublishEventActiveResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, bool response)
+        public IsPublishEventActiveResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool response)
             : base(timeZone)
         {
             this.Response = response;
@@ -598,20 +598,20 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// This request has no body members of its own and carries only what the base request holds.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "IsAnyPublishEventActive", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class IsAnyPublishEventActiveRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class IsAnyPublishEventActiveRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         public IsAnyPublishEventActiveRequest()
         {
         }
 
-        public IsAnyPublishEventActiveRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public IsAnyPublishEventActiveRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "IsAnyPublishEventActiveResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class IsAnyPublishEventActiveResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class IsAnyPublishEventActiveResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public bool Response;
@@ -620,7 +620,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public IsAnyPublishEventActiveResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, bool response)
+        public IsAnyPublishEventActiveResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool response)
             : base(timeZone)
         {
             this.Response = response;
@@ -628,10 +628,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetChangedPageOneFields", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetChangedPageOneFieldsRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class GetChangedPageOneFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int UserGroupId;
@@ -640,12 +640,12 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetChangedPageOneFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public GetChangedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public GetChangedPageOneFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType, int userGroupId)
+        public GetChangedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int userGroupId)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -654,7 +654,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetChangedPageOneFieldsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class GetChangedPageOneFieldsResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class GetChangedPageOneFieldsResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response is an array of bool rather than a single flag. Nothing in this contract ties
@@ -668,7 +668,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetChangedPageOneFieldsResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, bool[] response)
+        public GetChangedPageOneFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, bool[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -680,10 +680,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// sent, so a default-constructed request sends false.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetPageOneFieldGrouping", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetPageOneFieldGroupingRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class SetPageOneFieldGroupingRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public bool Active;
@@ -692,12 +692,12 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetPageOneFieldGroupingRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetPageOneFieldGroupingRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public SetPageOneFieldGroupingRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType, bool active)
+        public SetPageOneFieldGroupingRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, bool active)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -706,13 +706,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetPageOneFieldGroupingResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetPageOneFieldGroupingResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class SetPageOneFieldGroupingResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public SetPageOneFieldGroupingResponse()
         {
         }
 
-        public SetPageOneFieldGroupingResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetPageOneFieldGroupingResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(timeZone)
         {
         }
@@ -723,10 +723,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// the response, and callers should read the changed values from that returned object.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetListTableIdAndUDListDefinitionIdFromSelectedListId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo Info;
+        public ZenreTix.Services84.UserDefinedFieldInfo Info;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int SelectedListId;
@@ -735,12 +735,12 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo info, int selectedListId)
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo info, int selectedListId)
             : base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -749,16 +749,16 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo Response;
 
         public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse()
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo response)
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo response)
             : base(timeZone)
         {
             this.Response = response;
@@ -770,21 +770,21 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// zero cannot be told apart from an unset value.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "FigureOutListIdFromListTableIdAndUDListDefinitionId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo Info;
+        public ZenreTix.Services84.UserDefinedFieldInfo Info;
 
         public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest()
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UserDefinedFieldInfo info)
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo info)
             : base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -792,7 +792,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "FigureOutListIdFromListTableIdAndUDListDefinitionIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class FigureOutListIdFromListTableIdAndUDListDefinitionIdResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class FigureOutListIdFromListTableIdAndUDListDefinitionIdResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public int Response;
@@ -801,7 +801,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, int response)
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int response)
             : base(timeZone)
         {
             this.Response = response;
@@ -813,10 +813,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// the ids in the array is what gets sent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetRankOnFields", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetRankOnFieldsRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class SetRankOnFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         /// <summary>
         /// RankedFieldsIds is sent as an array. The contract does not itself define how a null or
@@ -829,12 +829,12 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetRankOnFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetRankOnFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
 
-        public SetRankOnFieldsRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType, int[] rankedFieldsIds)
+        public SetRankOnFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int[] rankedFieldsIds)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -843,13 +843,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetRankOnFieldsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetRankOnFieldsResponse : ZenreTix.Services84.Wcf.WcfBase.SoWcfResponse
+    public class SetRankOnFieldsResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         public SetRankOnFieldsResponse()
         {
         }
 
-        public SetRankOnFieldsResponse(ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetRankOnFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(timeZone)
         {
         }
@@ -860,16 +860,16 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     /// this file.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SetPublishStartSystemEvent", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
-    public class SetPublishStartSystemEventRequest : ZenreTix.Services84.Wcf.WcfBase.SoWcfAuthenticatedRequest
+    public class SetPublishStartSystemEventRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.UserDefinedFields.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public SetPublishStartSystemEventRequest()
         {
         }
 
-        public SetPublishStartSystemEventRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone)
+        public SetPublishStartSystemEventRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone)
             : base(soCredentials, timeZone)
         {
         }
@@ -878,7 +878,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Sets OwnerType after the base constructor has run. The base class is given the
         /// credentials and time zone first.
         /// </summary>
-        public SetPublishStartSystemEventRequest(ZenreTix.Services84.Wcf.WcfBase.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.WcfBase.SoTimeZoneHeader timeZone, ZenreTix.CRM.UserDefinedFields.UDefType ownerType)
+        public SetPublishStartSystemEventRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 
-using ZenreTix.Services.Portable.WcfProxy.WcfBase;
 
 namespace ZenreTix.Services84.Wcf.WcfUserService
 {

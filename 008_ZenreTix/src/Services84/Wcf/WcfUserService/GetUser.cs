@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services.Portable.WcfProxy.WcfBase;
 
 namespace ZenreTix.Services84.Wcf.WcfUserService
 {

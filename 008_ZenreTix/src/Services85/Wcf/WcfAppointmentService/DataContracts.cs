@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// match what the service expects exactly, or the call fails to dispatch.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="Delete", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class DeleteRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class DeleteRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -29,7 +29,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// RecurrenceUpdateMode cannot be written.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+        public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
         
         /// <summary>
         /// This defaults to false when it is not set, and false is still sent explicitly.
@@ -42,10 +42,10 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// the message.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=3)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo SmtpEMailConnectionInfo;
+        public ZenreTix.Services85.EMailConnectionInfo SmtpEMailConnectionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=4)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo ImapEMailConnectionInfo;
+        public ZenreTix.Services85.EMailConnectionInfo ImapEMailConnectionInfo;
         
         /// <summary>
         /// The parameterless constructor lets WCF create the instance while it deserializes a
@@ -60,8 +60,8 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// Every body member keeps its default: 0, false, the first enum value, or null.
         /// </summary>
         public DeleteRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -71,13 +71,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// order comes from the Order attributes, not from the parameter list.
         /// </summary>
         public DeleteRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int appointmentId, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode, 
+                    ZenreTix.Services85.RecurrenceUpdateMode updateMode, 
                     bool sendEmailToParticipants, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo smtpEMailConnectionInfo, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo imapEMailConnectionInfo) : 
+                    ZenreTix.Services85.EMailConnectionInfo smtpEMailConnectionInfo, 
+                    ZenreTix.Services85.EMailConnectionInfo imapEMailConnectionInfo) : 
                 base(soCredentials, timeZone)
         {
             // The assignments can run in any order. Each one only copies a value into a field, and
@@ -95,7 +95,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// success is signalled by the absence of a fault rather than by a value.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class DeleteResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class DeleteResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// <summary>
         /// This constructor is for building a reply that carries only the time-zone value.
         /// </summary>
-        public DeleteResponse(ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public DeleteResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -118,7 +118,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This is the request for CalculateDays. The whole appointment travels as one body member.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CalculateDays", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CalculateDaysRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CalculateDaysRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -126,23 +126,23 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// null and is not rejected here.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity AppointmentEntity;
+        public ZenreTix.Services85.AppointmentEntity AppointmentEntity;
         
         public CalculateDaysRequest()
         {
         }
         
         public CalculateDaysRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public CalculateDaysRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity appointmentEntity) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity appointmentEntity) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentEntity = appointmentEntity;
@@ -153,7 +153,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The CalculateDays reply wraps one RecurrenceInfo under the member name Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CalculateDaysResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CalculateDaysResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CalculateDaysResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -168,7 +168,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CalculateDaysResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
                 base(timeZone)
         {
@@ -181,11 +181,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// that order (Order 0 then 1).
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ValidateDays", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class ValidateDaysRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class ValidateDaysRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity AppointmentEntity;
+        public ZenreTix.Services85.AppointmentEntity AppointmentEntity;
         
         /// <summary>
         /// The dates are serialized with their DateTimeKind. Utc values are marked as UTC, Local
@@ -201,16 +201,16 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public ValidateDaysRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public ValidateDaysRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity appointmentEntity, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity appointmentEntity, 
                     System.DateTime[] dates) : 
                 base(soCredentials, timeZone)
         {
@@ -224,7 +224,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// length or order to the Dates array that was sent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ValidateDaysResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class ValidateDaysResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class ValidateDaysResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -235,7 +235,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public ValidateDaysResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceDate[] response) : 
                 base(timeZone)
         {
@@ -248,7 +248,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// and only the base-class values take part in the call.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultRecurrence", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultRecurrenceRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultRecurrenceRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         public CreateDefaultRecurrenceRequest()
@@ -256,8 +256,8 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CreateDefaultRecurrenceRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -267,7 +267,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The CreateDefaultRecurrence reply carries a single RecurrenceInfo.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultRecurrenceResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultRecurrenceResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultRecurrenceResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -278,7 +278,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CreateDefaultRecurrenceResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
                 base(timeZone)
         {
@@ -291,7 +291,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// series is affected.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AssignTo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class AssignToRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class AssignToRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -301,32 +301,32 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// The participant is a reference type and is null unless it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.ParticipantInfo Participant;
+        public ZenreTix.Services85.ParticipantInfo Participant;
         
         /// <summary>
         /// UpdateMode comes after the participant at Order 2. Keep that position if members are
         /// added.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=2)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+        public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
         
         public AssignToRequest()
         {
         }
         
         public AssignToRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public AssignToRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int appointmentId, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.ParticipantInfo participant, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    ZenreTix.Services85.ParticipantInfo participant, 
+                    ZenreTix.Services85.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -339,19 +339,19 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The AssignTo reply returns the appointment entity under Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AssignToResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class AssignToResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class AssignToResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
         
         public AssignToResponse()
         {
         }
         
         public AssignToResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -362,31 +362,31 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This is the request for SetSeen: an appointment id plus the recurrence update mode.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetSeen", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SetSeenRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class SetSeenRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         public int AppointmentId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+        public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
         
         public SetSeenRequest()
         {
         }
         
         public SetSeenRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public SetSeenRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int appointmentId, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    ZenreTix.Services85.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -398,14 +398,14 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The SetSeen reply has no body. Completion is signalled only by a normal return.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetSeenResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SetSeenResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class SetSeenResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         public SetSeenResponse()
         {
         }
         
-        public SetSeenResponse(ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+        public SetSeenResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -416,7 +416,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// mode, sent in Order 0 to 2.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="Move", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class MoveRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class MoveRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -430,25 +430,25 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         public System.DateTime NewStartTime;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=2)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+        public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
         
         public MoveRequest()
         {
         }
         
         public MoveRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public MoveRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int appointmentId, 
                     System.DateTime newStartTime, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    ZenreTix.Services85.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -461,19 +461,19 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The Move reply returns the appointment entity under Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="MoveResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class MoveResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class MoveResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
         
         public MoveResponse()
         {
         }
         
         public MoveResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -484,31 +484,31 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This is the request for AcceptRejected: an appointment id plus the recurrence update mode.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AcceptRejected", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class AcceptRejectedRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class AcceptRejectedRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         public int AppointmentId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+        public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
         
         public AcceptRejectedRequest()
         {
         }
         
         public AcceptRejectedRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public AcceptRejectedRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int appointmentId, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) : 
+                    ZenreTix.Services85.RecurrenceUpdateMode updateMode) : 
                 base(soCredentials, timeZone)
         {
             this.AppointmentId = appointmentId;
@@ -520,19 +520,19 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The AcceptRejected reply returns the appointment entity under Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AcceptRejectedResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class AcceptRejectedResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class AcceptRejectedResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
         
         public AcceptRejectedResponse()
         {
         }
         
         public AcceptRejectedResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -543,7 +543,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This is the request for CreateDefaultRecurrenceByDate, with a single start date.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultRecurrenceByDate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultRecurrenceByDateRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultRecurrenceByDateRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -558,15 +558,15 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CreateDefaultRecurrenceByDateRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public CreateDefaultRecurrenceByDateRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     System.DateTime startDate) : 
                 base(soCredentials, timeZone)
         {
@@ -578,7 +578,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The CreateDefaultRecurrenceByDate reply carries a single RecurrenceInfo.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultRecurrenceByDateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultRecurrenceByDateResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultRecurrenceByDateResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -589,7 +589,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CreateDefaultRecurrenceByDateResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
                 base(timeZone)
         {
@@ -601,7 +601,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This is the request for CleanUpBookingDeleted, with a list of appointment ids.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CleanUpBookingDeleted", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CleanUpBookingDeletedRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CleanUpBookingDeletedRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -616,15 +616,15 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CleanUpBookingDeletedRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public CleanUpBookingDeletedRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int[] appointmentIds) : 
                 base(soCredentials, timeZone)
         {
@@ -637,7 +637,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// reads as 0.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CleanUpBookingDeletedResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CleanUpBookingDeletedResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CleanUpBookingDeletedResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -648,7 +648,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CleanUpBookingDeletedResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int response) : 
                 base(timeZone)
         {
@@ -660,7 +660,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The CleanUpRecurringBookingDeleted request has no body members, only the base-class values.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CleanUpRecurringBookingDeleted", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CleanUpRecurringBookingDeletedRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CleanUpRecurringBookingDeletedRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         public CleanUpRecurringBookingDeletedRequest()
@@ -668,8 +668,8 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CleanUpRecurringBookingDeletedRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -679,7 +679,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// The CleanUpRecurringBookingDeleted reply carries a single int under Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CleanUpRecurringBookingDeletedResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CleanUpRecurringBookingDeletedResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CleanUpRecurringBookingDeletedResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -690,7 +690,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CleanUpRecurringBookingDeletedResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int response) : 
                 base(timeZone)
         {
@@ -703,7 +703,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// associate id, at Order 0 and 1.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultAppointmentEntityByTypeAndAssociate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultAppointmentEntityByTypeAndAssociateRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultAppointmentEntityByTypeAndAssociateRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -711,7 +711,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// changes the element name.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.TaskType Type;
+        public ZenreTix.Services85.TaskType Type;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
         public int AssociateId;
@@ -721,16 +721,16 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CreateDefaultAppointmentEntityByTypeAndAssociateRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public CreateDefaultAppointmentEntityByTypeAndAssociateRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.TaskType type, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.TaskType type, 
                     int associateId) : 
                 base(soCredentials, timeZone)
         {
@@ -743,19 +743,19 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This reply returns an AppointmentEntity under Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultAppointmentEntityByTypeAndAssociateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultAppointmentEntityByTypeAndAssociateResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultAppointmentEntityByTypeAndAssociateResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
         
         public CreateDefaultAppointmentEntityByTypeAndAssociateResponse()
         {
         }
         
         public CreateDefaultAppointmentEntityByTypeAndAssociateResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -766,7 +766,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This is the request for GetCanInsertForAssociates, with a list of associate ids.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCanInsertForAssociates", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetCanInsertForAssociatesRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class GetCanInsertForAssociatesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -777,15 +777,15 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public GetCanInsertForAssociatesRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public GetCanInsertForAssociatesRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int[] associateIds) : 
                 base(soCredentials, timeZone)
         {
@@ -798,7 +798,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// that were sent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCanInsertForAssociatesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetCanInsertForAssociatesResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class GetCanInsertForAssociatesResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -809,7 +809,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public GetCanInsertForAssociatesResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     bool[] response) : 
                 base(timeZone)
         {
@@ -822,7 +822,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// id.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAppointmentHaveParticipantsWithEmail", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetAppointmentHaveParticipantsWithEmailRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class GetAppointmentHaveParticipantsWithEmailRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -833,15 +833,15 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public GetAppointmentHaveParticipantsWithEmailRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public GetAppointmentHaveParticipantsWithEmailRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int appointmentId) : 
                 base(soCredentials, timeZone)
         {
@@ -853,7 +853,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This reply is one bool, and it reads as false when it is absent from the reply body.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAppointmentHaveParticipantsWithEmailResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetAppointmentHaveParticipantsWithEmailResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class GetAppointmentHaveParticipantsWithEmailResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -864,7 +864,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public GetAppointmentHaveParticipantsWithEmailResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     bool response) : 
                 base(timeZone)
         {
@@ -877,7 +877,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// are sent in Order 0 to 3. The int members default to 0 and the bool defaults to false.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultAppointmentEntityFromSaleSuggestion", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultAppointmentEntityFromSaleSuggestionRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultAppointmentEntityFromSaleSuggestionRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -897,15 +897,15 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CreateDefaultAppointmentEntityFromSaleSuggestionRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public CreateDefaultAppointmentEntityFromSaleSuggestionRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int suggestedAppointmentId, 
                     int saleId, 
                     bool createNow, 
@@ -923,19 +923,19 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This reply returns an AppointmentEntity under Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultAppointmentEntityFromSaleSuggestionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultAppointmentEntityFromSaleSuggestionResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultAppointmentEntityFromSaleSuggestionResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
         
         public CreateDefaultAppointmentEntityFromSaleSuggestionResponse()
         {
         }
         
         public CreateDefaultAppointmentEntityFromSaleSuggestionResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -947,7 +947,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// id, and a flag, sent in Order 0 to 2.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextSuggestedAppointmentBySale", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetNextSuggestedAppointmentBySaleRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class GetNextSuggestedAppointmentBySaleRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -964,15 +964,15 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public GetNextSuggestedAppointmentBySaleRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public GetNextSuggestedAppointmentBySaleRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int saleId, 
                     int currentAppointmentId, 
                     bool skipCompleteCheck) : 
@@ -988,19 +988,19 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This reply returns a SuggestedAppointment under Response, which may be null.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextSuggestedAppointmentBySaleResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetNextSuggestedAppointmentBySaleResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class GetNextSuggestedAppointmentBySaleResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointment Response;
+        public ZenreTix.Services85.SuggestedAppointment Response;
         
         public GetNextSuggestedAppointmentBySaleResponse()
         {
         }
         
         public GetNextSuggestedAppointmentBySaleResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointment response) : 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.SuggestedAppointment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1011,7 +1011,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This is the request for CreateDefaultReOpenAppointment, with a single sale id.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultReOpenAppointment", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultReOpenAppointmentRequest : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+    public class CreateDefaultReOpenAppointmentRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -1022,15 +1022,15 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         }
         
         public CreateDefaultReOpenAppointmentRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public CreateDefaultReOpenAppointmentRequest(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                     int saleId) : 
                 base(soCredentials, timeZone)
         {
@@ -1042,19 +1042,19 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     /// This reply returns an AppointmentEntity under Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultReOpenAppointmentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultReOpenAppointmentResponse : ZenreTix.Services85.Wcf.WcfAppointmentService.SoWcfResponse
+    public class CreateDefaultReOpenAppointmentResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
         
         public CreateDefaultReOpenAppointmentResponse()
         {
         }
         
         public CreateDefaultReOpenAppointmentResponse(
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) : 
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services85.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -77,7 +77,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// carries no such element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
         
         public CreateDefaultAppointmentEntityFromProjectSuggestionResponse()
         {
@@ -87,7 +87,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// Response constructors take only a time zone header. The response base type is built
         /// without credentials, unlike the request.
         /// </summary>
-        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.AppointmentEntity response) : 
+        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -42,7 +42,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         /// This overload fills only the headers handled by the base class. Every body member keeps
         /// its default, so it suits callers that set the public fields afterwards.
         /// </summary>
-        public GetContactAppointmentsByTaskHeadingRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetContactAppointmentsByTaskHeadingRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -51,7 +51,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         /// between startTime and endTime. An inverted or empty period reaches the service exactly
         /// as given.
         /// </summary>
-        public GetContactAppointmentsByTaskHeadingRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int contactId, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
+        public GetContactAppointmentsByTaskHeadingRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
                 base(soCredentials, timeZone) {
             this.ContactId = contactId;
             this.StartTime = startTime;
@@ -81,7 +81,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         /// Responses carry only the time-zone header. The credentials header appears only on the
         /// request types, which derive from SoWcfAuthenticatedRequest.
         /// </summary>
-        public GetContactAppointmentsByTaskHeadingResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetContactAppointmentsByTaskHeadingResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -99,11 +99,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetPublishedAppointmentRequest() {
         }
         
-        public GetPublishedAppointmentRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetPublishedAppointmentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetPublishedAppointmentRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int appointmentId) : 
+        public GetPublishedAppointmentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int appointmentId) : 
                 base(soCredentials, timeZone) {
             this.AppointmentId = appointmentId;
         }
@@ -117,7 +117,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetPublishedAppointmentResponse() {
         }
         
-        public GetPublishedAppointmentResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment response) : 
+        public GetPublishedAppointmentResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -135,11 +135,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetPublishedAppointmentsRequest() {
         }
         
-        public GetPublishedAppointmentsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetPublishedAppointmentsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetPublishedAppointmentsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int[] appointmentIds) : 
+        public GetPublishedAppointmentsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int[] appointmentIds) : 
                 base(soCredentials, timeZone) {
             this.AppointmentIds = appointmentIds;
         }
@@ -153,7 +153,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetPublishedAppointmentsResponse() {
         }
         
-        public GetPublishedAppointmentsResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetPublishedAppointmentsResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -168,7 +168,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetMyPublishedAppointmentsRequest() {
         }
         
-        public GetMyPublishedAppointmentsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetMyPublishedAppointmentsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -185,7 +185,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetMyPublishedAppointmentsResponse() {
         }
         
-        public GetMyPublishedAppointmentsResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetMyPublishedAppointmentsResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -199,11 +199,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetPublishedProjectAppointmentsRequest() {
         }
         
-        public GetPublishedProjectAppointmentsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetPublishedProjectAppointmentsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetPublishedProjectAppointmentsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int projectId) : 
+        public GetPublishedProjectAppointmentsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int projectId) : 
                 base(soCredentials, timeZone) {
             this.ProjectId = projectId;
         }
@@ -217,7 +217,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetPublishedProjectAppointmentsResponse() {
         }
         
-        public GetPublishedProjectAppointmentsResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetPublishedProjectAppointmentsResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -236,11 +236,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAppointmentsByTaskHeadingRequest() {
         }
         
-        public GetAppointmentsByTaskHeadingRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetAppointmentsByTaskHeadingRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetAppointmentsByTaskHeadingRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int taskHeadingId) : 
+        public GetAppointmentsByTaskHeadingRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int taskHeadingId) : 
                 base(soCredentials, timeZone) {
             this.TaskHeadingId = taskHeadingId;
         }
@@ -254,7 +254,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAppointmentsByTaskHeadingResponse() {
         }
         
-        public GetAppointmentsByTaskHeadingResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetAppointmentsByTaskHeadingResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -281,11 +281,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAssociateDiaryRequest() {
         }
         
-        public GetAssociateDiaryRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetAssociateDiaryRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetAssociateDiaryRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int associateId, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetAssociateDiaryRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int associateId, System.DateTime startTime, System.DateTime endTime, int count) : 
                 base(soCredentials, timeZone) {
             this.AssociateId = associateId;
             this.StartTime = startTime;
@@ -302,7 +302,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAssociateDiaryResponse() {
         }
         
-        public GetAssociateDiaryResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetAssociateDiaryResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -332,11 +332,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetDiaryByGroupRequest() {
         }
         
-        public GetDiaryByGroupRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetDiaryByGroupRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetDiaryByGroupRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int groupId, int groupType, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetDiaryByGroupRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int groupId, int groupType, System.DateTime startTime, System.DateTime endTime, int count) : 
                 base(soCredentials, timeZone) {
             this.GroupId = groupId;
             this.GroupType = groupType;
@@ -354,7 +354,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetDiaryByGroupResponse() {
         }
         
-        public GetDiaryByGroupResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetDiaryByGroupResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -392,7 +392,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public UpdateAppointmentRequest() {
         }
         
-        public UpdateAppointmentRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public UpdateAppointmentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -400,7 +400,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         /// The argument order of this overload matches the body Order numbers. Swapping status and
         /// type arguments still compiles because both are int.
         /// </summary>
-        public UpdateAppointmentRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int id, System.DateTime startTime, System.DateTime endTime, int status, int type, int associateId) : 
+        public UpdateAppointmentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int id, System.DateTime startTime, System.DateTime endTime, int status, int type, int associateId) : 
                 base(soCredentials, timeZone) {
             this.Id = id;
             this.StartTime = startTime;
@@ -422,7 +422,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public UpdateAppointmentResponse() {
         }
         
-        public UpdateAppointmentResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment response) : 
+        public UpdateAppointmentResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -449,11 +449,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAssociatesDiaryRequest() {
         }
         
-        public GetAssociatesDiaryRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetAssociatesDiaryRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetAssociatesDiaryRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int[] associateIds, System.DateTime startTime, System.DateTime endTime) : 
+        public GetAssociatesDiaryRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int[] associateIds, System.DateTime startTime, System.DateTime endTime) : 
                 base(soCredentials, timeZone) {
             this.AssociateIds = associateIds;
             this.StartTime = startTime;
@@ -469,7 +469,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAssociatesDiaryResponse() {
         }
         
-        public GetAssociatesDiaryResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetAssociatesDiaryResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -490,11 +490,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAppointmentRecordsRequest() {
         }
         
-        public GetAppointmentRecordsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetAppointmentRecordsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetAppointmentRecordsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, int motherId, int recurrenceRuleId) : 
+        public GetAppointmentRecordsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int motherId, int recurrenceRuleId) : 
                 base(soCredentials, timeZone) {
             this.MotherId = motherId;
             this.RecurrenceRuleId = recurrenceRuleId;
@@ -509,7 +509,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAppointmentRecordsResponse() {
         }
         
-        public GetAppointmentRecordsResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, Appointment[] response) : 
+        public GetAppointmentRecordsResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -534,11 +534,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetDayInformationListByDatesAndAssociateRequest() {
         }
         
-        public GetDayInformationListByDatesAndAssociateRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetDayInformationListByDatesAndAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetDayInformationListByDatesAndAssociateRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, System.DateTime startDate, System.DateTime endDate, int associateId) : 
+        public GetDayInformationListByDatesAndAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, System.DateTime startDate, System.DateTime endDate, int associateId) : 
                 base(soCredentials, timeZone) {
             this.StartDate = startDate;
             this.EndDate = endDate;
@@ -558,7 +558,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetDayInformationListByDatesAndAssociateResponse() {
         }
         
-        public GetDayInformationListByDatesAndAssociateResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, DayInformationListItem[] response) : 
+        public GetDayInformationListByDatesAndAssociateResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, DayInformationListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -582,11 +582,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetActivityInformationListByDatesAndAssociateRequest() {
         }
         
-        public GetActivityInformationListByDatesAndAssociateRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetActivityInformationListByDatesAndAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetActivityInformationListByDatesAndAssociateRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, System.DateTime startDate, System.DateTime endDate, int associateId) : 
+        public GetActivityInformationListByDatesAndAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, System.DateTime startDate, System.DateTime endDate, int associateId) : 
                 base(soCredentials, timeZone) {
             this.StartDate = startDate;
             this.EndDate = endDate;
@@ -602,7 +602,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetActivityInformationListByDatesAndAssociateResponse() {
         }
         
-        public GetActivityInformationListByDatesAndAssociateResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, ActivityInformationListItem[] response) : 
+        public GetActivityInformationListByDatesAndAssociateResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ActivityInformationListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -626,11 +626,11 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetRedLetterInformationListByDatesAndAssociateRequest() {
         }
         
-        public GetRedLetterInformationListByDatesAndAssociateRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetRedLetterInformationListByDatesAndAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetRedLetterInformationListByDatesAndAssociateRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, System.DateTime startDate, System.DateTime endDate, int associateId) : 
+        public GetRedLetterInformationListByDatesAndAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, System.DateTime startDate, System.DateTime endDate, int associateId) : 
                 base(soCredentials, timeZone) {
             this.StartDate = startDate;
             this.EndDate = endDate;
@@ -646,7 +646,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetRedLetterInformationListByDatesAndAssociateResponse() {
         }
         
-        public GetRedLetterInformationListByDatesAndAssociateResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, RedLetterInformationListItem[] response) : 
+        public GetRedLetterInformationListByDatesAndAssociateResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, RedLetterInformationListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -674,7 +674,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAlarmsRequest() {
         }
         
-        public GetAlarmsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone) : 
+        public GetAlarmsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -682,7 +682,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         /// The two bool arguments are adjacent and share a type. Passing them in the wrong order
         /// still compiles, but it swaps their meaning on the wire.
         /// </summary>
-        public GetAlarmsRequest(ZenreTix.Services85.SoCredentialsHeader soCredentials, ZenreTix.Services85.SoTimeZoneHeader timeZone, bool includeInvitations, bool includeAllAppointments, int defaultAlarmLeadTimeInMinutes) : 
+        public GetAlarmsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, bool includeInvitations, bool includeAllAppointments, int defaultAlarmLeadTimeInMinutes) : 
                 base(soCredentials, timeZone) {
             this.IncludeInvitations = includeInvitations;
             this.IncludeAllAppointments = includeAllAppointments;
@@ -702,7 +702,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService {
         public GetAlarmsResponse() {
         }
         
-        public GetAlarmsResponse(ZenreTix.Services85.SoTimeZoneHeader timeZone, MultiAlarmData response) : 
+        public GetAlarmsResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, MultiAlarmData response) : 
                 base(timeZone) {
             this.Response = response;
         }

@@ -28,13 +28,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
 
         public CreateDefaultAppointmentEntityResponse()
         {
         }
 
-		public CreateDefaultAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) :
+		public CreateDefaultAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -52,7 +52,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 	public class SaveAppointmentEntityRequest : SoWcfAuthenticatedRequest 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity AppointmentEntity;
+        public ZenreTix.Services85.AppointmentEntity AppointmentEntity;
 
         public SaveAppointmentEntityRequest()
         {
@@ -67,7 +67,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		{
 		}
 
-		public SaveAppointmentEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity appointmentEntity) :
+		public SaveAppointmentEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity appointmentEntity) :
 			base(soCredentials, timeZone)
 		{
 			this.AppointmentEntity = appointmentEntity;
@@ -78,13 +78,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     public class SaveAppointmentEntityResponse : SoWcfResponse 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
 		
         public SaveAppointmentEntityResponse()
         {
         }
 
-		public SaveAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) :
+		public SaveAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -165,13 +165,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointmentEntity Response;
+        public ZenreTix.Services85.SuggestedAppointmentEntity Response;
 
         public CreateDefaultSuggestedAppointmentEntityResponse()
         {
         }
 
-		public CreateDefaultSuggestedAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointmentEntity response) :
+		public CreateDefaultSuggestedAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.SuggestedAppointmentEntity response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -185,7 +185,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 	public class SaveSuggestedAppointmentEntityRequest : SoWcfAuthenticatedRequest 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointmentEntity SuggestedAppointmentEntity;
+        public ZenreTix.Services85.SuggestedAppointmentEntity SuggestedAppointmentEntity;
 
         public SaveSuggestedAppointmentEntityRequest()
         {
@@ -199,7 +199,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		{
 		}
 
-		public SaveSuggestedAppointmentEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointmentEntity suggestedAppointmentEntity) :
+		public SaveSuggestedAppointmentEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.SuggestedAppointmentEntity suggestedAppointmentEntity) :
 			base(soCredentials, timeZone)
 		{
 			this.SuggestedAppointmentEntity = suggestedAppointmentEntity;
@@ -210,13 +210,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 	public class SaveSuggestedAppointmentEntityResponse : SoWcfResponse
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointmentEntity Response;
+        public ZenreTix.Services85.SuggestedAppointmentEntity Response;
 
         public SaveSuggestedAppointmentEntityResponse()
         {
         }
 
-		public SaveSuggestedAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.SuggestedAppointmentEntity response) :
+		public SaveSuggestedAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.SuggestedAppointmentEntity response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -250,13 +250,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.TaskListItem Response;
+        public ZenreTix.Services85.TaskListItem Response;
 
         public CreateDefaultTaskListItemResponse()
         {
         }
 
-		public CreateDefaultTaskListItemResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.TaskListItem response) :
+		public CreateDefaultTaskListItemResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.TaskListItem response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -267,7 +267,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 	public class SaveTaskListItemRequest : SoWcfAuthenticatedRequest 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.TaskListItem TaskListItem;
+        public ZenreTix.Services85.TaskListItem TaskListItem;
 
         public SaveTaskListItemRequest()
         {
@@ -281,7 +281,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		{
 		}
 
-		public SaveTaskListItemRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.TaskListItem taskListItem) :
+		public SaveTaskListItemRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.TaskListItem taskListItem) :
 			base(soCredentials, timeZone)
 		{
 			this.TaskListItem = taskListItem;
@@ -292,13 +292,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     public class SaveTaskListItemResponse : SoWcfResponse 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.TaskListItem Response;
+        public ZenreTix.Services85.TaskListItem Response;
 		
         public SaveTaskListItemResponse()
         {
         }
 
-		public SaveTaskListItemResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.TaskListItem response) :
+		public SaveTaskListItemResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.TaskListItem response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -341,13 +341,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// GetAppointmentEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.Appointment Response;
+        public ZenreTix.Services85.Appointment Response;
 		
         public GetAppointmentResponse()
         {
         }
 
-		public GetAppointmentResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.Appointment response) :
+		public GetAppointmentResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Appointment response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -390,13 +390,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// server sets nothing.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentStatus Response;
+        public ZenreTix.Services85.AppointmentStatus Response;
 		
         public ToggleAppointmentStatusResponse()
         {
         }
 
-		public ToggleAppointmentStatusResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentStatus response) :
+		public ToggleAppointmentStatusResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentStatus response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -435,13 +435,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     public class ToggleActivityResponse : SoWcfResponse 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.ActivityStatus Response;
+        public ZenreTix.Services85.ActivityStatus Response;
 
         public ToggleActivityResponse()
         {
         }
 
-		public ToggleActivityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.ActivityStatus response) :
+		public ToggleActivityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.ActivityStatus response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -484,13 +484,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// A single status is returned for the whole array of toggled activities.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.ActivityStatus Response;
+        public ZenreTix.Services85.ActivityStatus Response;
 
         public ToggleActivitiesResponse()
         {
         }
 
-		public ToggleActivitiesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.ActivityStatus response) :
+		public ToggleActivitiesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.ActivityStatus response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -511,7 +511,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         public string[] ActivityIdentifier;
 
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.ActivityStatus ActivityStatus;
+        public ZenreTix.Services85.ActivityStatus ActivityStatus;
 
         public SetActivityStatusRequest()
         {
@@ -522,7 +522,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		{
 		}
 
-		public SetActivityStatusRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string[] activityIdentifier, ZenreTix.Services85.Wcf.WcfAppointmentService.ActivityStatus activityStatus) :
+		public SetActivityStatusRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string[] activityIdentifier, ZenreTix.Services85.ActivityStatus activityStatus) :
 			base(soCredentials, timeZone)
 		{
 			this.ActivityIdentifier = activityIdentifier;
@@ -642,13 +642,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// server.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentSyncData[] Response;
+        public ZenreTix.Services85.AppointmentSyncData[] Response;
 		
         public GetMySyncAppointmentsResponse()
         {
         }
 
-		public GetMySyncAppointmentsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentSyncData[] response) :
+		public GetMySyncAppointmentsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentSyncData[] response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -683,13 +683,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     public class GetAppointmentEntityResponse : SoWcfResponse 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
 		
         public GetAppointmentEntityResponse()
         {
         }
 
-		public GetAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) :
+		public GetAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -706,7 +706,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 	public class CreateDefaultAppointmentEntityByTypeRequest : SoWcfAuthenticatedRequest 
 	{		
 		[System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfAppointmentService.TaskType Type;
+		public ZenreTix.Services85.TaskType Type;
 		
 		public CreateDefaultAppointmentEntityByTypeRequest()
 		{
@@ -717,7 +717,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		{
 		}
 
-		public CreateDefaultAppointmentEntityByTypeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.TaskType type) :
+		public CreateDefaultAppointmentEntityByTypeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.TaskType type) :
 			base(soCredentials, timeZone)
 		{
 			this.Type = type;
@@ -728,13 +728,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     public class CreateDefaultAppointmentEntityByTypeResponse : SoWcfResponse 
 	{
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
 		
         public CreateDefaultAppointmentEntityByTypeResponse()
         {
         }
 
-		public CreateDefaultAppointmentEntityByTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) :
+		public CreateDefaultAppointmentEntityByTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity response) :
 			base(timeZone)
         {
 			this.Response = response;
@@ -754,7 +754,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		public int AppointmentId;
 
 		[System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-		public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+		public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
 		
 		public AcceptRequest()
 		{
@@ -765,7 +765,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		{
 		}
 
-		public AcceptRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int appointmentId, ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) :
+		public AcceptRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int appointmentId, ZenreTix.Services85.RecurrenceUpdateMode updateMode) :
 			base(soCredentials, timeZone)
 		{
 			this.AppointmentId = appointmentId;
@@ -805,7 +805,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		public string RejectReason;
 
 		[System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=2)]
-		public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+		public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
 		
 		public RejectRequest()
 		{
@@ -816,7 +816,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		{
 		}
 
-		public RejectRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int appointmentId, string rejectReason, ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode) :
+		public RejectRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int appointmentId, string rejectReason, ZenreTix.Services85.RecurrenceUpdateMode updateMode) :
 			base(soCredentials, timeZone)
 		{
 			this.AppointmentId = appointmentId;
@@ -848,10 +848,10 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 	public class SaveRequest : SoWcfAuthenticatedRequest 
 	{		
 		[System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity AppointmentEntity;
+		public ZenreTix.Services85.AppointmentEntity AppointmentEntity;
 
 		[System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-		public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode UpdateMode;
+		public ZenreTix.Services85.RecurrenceUpdateMode UpdateMode;
 
 		/// <summary>
 		/// When false the two connection info members may still be sent, but nothing here requires
@@ -865,10 +865,10 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		/// order.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=3)]
-		public ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo SmtpEMailConnectionInfo;
+		public ZenreTix.Services85.EMailConnectionInfo SmtpEMailConnectionInfo;
 
 		[System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=4)]
-		public ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo ImapEMailConnectionInfo;
+		public ZenreTix.Services85.EMailConnectionInfo ImapEMailConnectionInfo;
 		
 		public SaveRequest()
 		{
@@ -883,7 +883,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
 		/// Assigns every body member; the two-argument constructor leaves them all at defaults,
 		/// with SendEmailToParticipants false.
 		/// </summary>
-		public SaveRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity appointmentEntity, ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceUpdateMode updateMode, bool sendEmailToParticipants, ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo smtpEMailConnectionInfo, ZenreTix.Services85.Wcf.WcfAppointmentService.EMailConnectionInfo imapEMailConnectionInfo) :
+		public SaveRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity appointmentEntity, ZenreTix.Services85.RecurrenceUpdateMode updateMode, bool sendEmailToParticipants, ZenreTix.Services85.EMailConnectionInfo smtpEMailConnectionInfo, ZenreTix.Services85.EMailConnectionInfo imapEMailConnectionInfo) :
 			base(soCredentials, timeZone)
 		{
 			this.AppointmentEntity = appointmentEntity;
@@ -901,13 +901,13 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// The saved entity is returned so callers can pick up values assigned by the server.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity Response;
+        public ZenreTix.Services85.AppointmentEntity Response;
 		
         public SaveResponse()
         {
         }
 
-		public SaveResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfAppointmentService.AppointmentEntity response) :
+		public SaveResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.AppointmentEntity response) :
 			base(timeZone)
         {
 			this.Response = response;

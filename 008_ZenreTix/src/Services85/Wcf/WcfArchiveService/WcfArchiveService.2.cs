@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ZenreTix.Services85.Contracts;
 
 namespace ZenreTix.Services85.Wcf.WcfArchiveService
 {

@@ -327,12 +327,12 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService {
         /// SuggestedDocumentEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfDocumentService.SuggestedDocumentEntity Response;
+        public ZenreTix.Services85.SuggestedDocumentEntity Response;
         
         public GetSuggestedDocumentEntityResponse() {
         }
         
-        public GetSuggestedDocumentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfDocumentService.SuggestedDocumentEntity response) : 
+        public GetSuggestedDocumentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.SuggestedDocumentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }

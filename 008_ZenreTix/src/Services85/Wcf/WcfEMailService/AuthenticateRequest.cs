@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services85.Dto;
-using ZenreTix.Services85.Headers;
 
 namespace ZenreTix.Services85.Wcf.WcfEMailService {
 	/// <summary>

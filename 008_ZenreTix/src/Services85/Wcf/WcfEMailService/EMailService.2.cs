@@ -71,7 +71,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// A null Email is serialized as an empty or nil element. This wrapper does not reject it.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Email;
+		public ZenreTix.Services85.EMailEntity Email;
 		
 		public SaveRequest()  {}
 		
@@ -80,7 +80,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		{
 		}
 		
-		public SaveRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity email)
+		public SaveRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity email)
 			: base(soCredentials, timeZone)
 		{
 			Email = email;
@@ -99,10 +99,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// should use Response rather than their own copy.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+		public ZenreTix.Services85.EMailEntity Response;
 		
 		public SaveResponse() {}
-		public SaveResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response)
+		public SaveResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -121,7 +121,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// operations apart on the wire.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Email;
+		public ZenreTix.Services85.EMailEntity Email;
 		
 		public SaveToMailServerRequest()  {}
 		
@@ -130,7 +130,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		{
 		}
 		
-		public SaveToMailServerRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity email)
+		public SaveToMailServerRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity email)
 			: base(soCredentials, timeZone)
 		{
 			Email = email;
@@ -148,10 +148,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// The returned entity reflects the server-side save to the mail server.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+		public ZenreTix.Services85.EMailEntity Response;
 		
 		public SaveToMailServerResponse() {}
-		public SaveToMailServerResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response)
+		public SaveToMailServerResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -170,7 +170,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// nothing in this type ties its order to the order of this array.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity[] Emails;
+		public ZenreTix.Services85.EMailEntity[] Emails;
 		
 		public SendRequest()  {}
 		
@@ -179,7 +179,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		{
 		}
 		
-		public SendRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity[] emails)
+		public SendRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity[] emails)
 			: base(soCredentials, timeZone)
 		{
 			Emails = emails;
@@ -197,10 +197,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// The result is an array of entities, one body member at Order 0.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity[] Response;
+		public ZenreTix.Services85.EMailEntity[] Response;
 		
 		public SendResponse() {}
-		public SendResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity[] response)
+		public SendResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity[] response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -218,7 +218,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// The source mail is passed in, and the service builds the forward from it.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Email;
+		public ZenreTix.Services85.EMailEntity Email;
 		
 		public CreateForwardEmailRequest()  {}
 		
@@ -227,7 +227,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		{
 		}
 		
-		public CreateForwardEmailRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity email)
+		public CreateForwardEmailRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity email)
 			: base(soCredentials, timeZone)
 		{
 			Email = email;
@@ -246,10 +246,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// one in the request.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+		public ZenreTix.Services85.EMailEntity Response;
 		
 		public CreateForwardEmailResponse() {}
-		public CreateForwardEmailResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response)
+		public CreateForwardEmailResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -304,10 +304,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// empty.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.ContactOrPersonFromEmail[] Response;
+		public ZenreTix.Services85.ContactOrPersonFromEmail[] Response;
 		
 		public FindContactOrPersonByEmailNameResponse() {}
-		public FindContactOrPersonByEmailNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.ContactOrPersonFromEmail[] response)
+		public FindContactOrPersonByEmailNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.ContactOrPersonFromEmail[] response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -402,10 +402,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// The result is envelopes rather than full entities.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEnvelope[] Response;
+		public ZenreTix.Services85.EMailEnvelope[] Response;
 		
 		public GetNewMailResponse() {}
-		public GetNewMailResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEnvelope[] response)
+		public GetNewMailResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEnvelope[] response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -442,10 +442,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// This array of folders is the only body member of the response.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailFolder[] Response;
+		public ZenreTix.Services85.EMailFolder[] Response;
 		
 		public CacheFolderListResponse() {}
-		public CacheFolderListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailFolder[] response)
+		public CacheFolderListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailFolder[] response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -538,10 +538,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 	{
 	
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+		public ZenreTix.Services85.EMailEntity Response;
 		
 		public GetMailFromMessageIdResponse() {}
-		public GetMailFromMessageIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response)
+		public GetMailFromMessageIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -584,10 +584,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 	{
 	
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+		public ZenreTix.Services85.EMailEntity Response;
 		
 		public GetMailFromInReplyToResponse() {}
-		public GetMailFromInReplyToResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response)
+		public GetMailFromInReplyToResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -606,7 +606,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// sends false for StripAttachments.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Email;
+		public ZenreTix.Services85.EMailEntity Email;
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
 		public bool StripAttachments;
@@ -618,7 +618,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		{
 		}
 		
-		public SendAndSaveEmailToTmpDocumentRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity email, bool stripAttachments)
+		public SendAndSaveEmailToTmpDocumentRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity email, bool stripAttachments)
 			: base(soCredentials, timeZone)
 		{
 			Email = email;
@@ -659,7 +659,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// bool fields go out as 0 and false, not as absent values.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Email;
+		public ZenreTix.Services85.EMailEntity Email;
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
 		public int FolderId;
@@ -677,7 +677,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// <summary>
 		/// The argument order matches the body Order: email, folderId, stripAttachments.
 		/// </summary>
-		public SaveEmailToTmpDocumentRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity email, int folderId, bool stripAttachments)
+		public SaveEmailToTmpDocumentRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity email, int folderId, bool stripAttachments)
 			: base(soCredentials, timeZone)
 		{
 			Email = email;
@@ -716,7 +716,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// the wire follows that.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Entity;
+		public ZenreTix.Services85.EMailEntity Entity;
 		
 		public SaveDraftRequest()  {}
 		
@@ -725,7 +725,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		{
 		}
 		
-		public SaveDraftRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity entity)
+		public SaveDraftRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity entity)
 			: base(soCredentials, timeZone)
 		{
 			Entity = entity;
@@ -740,10 +740,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 	{
 	
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+		public ZenreTix.Services85.EMailEntity Response;
 		
 		public SaveDraftResponse() {}
-		public SaveDraftResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response)
+		public SaveDraftResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -828,10 +828,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 	{
 	
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+		public ZenreTix.Services85.EMailEntity Response;
 		
 		public GetEMailFromDocumentIdWithoutAttachmentStreamResponse() {}
-		public GetEMailFromDocumentIdWithoutAttachmentStreamResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response)
+		public GetEMailFromDocumentIdWithoutAttachmentStreamResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -881,10 +881,10 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
 		/// A single attachment is returned.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-		public ZenreTix.Services85.Wcf.WcfEMailService.EMailAttachment Response;
+		public ZenreTix.Services85.EMailAttachment Response;
 		
 		public GetAttachmentFromIdResponse() {}
-		public GetAttachmentFromIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailAttachment response)
+		public GetAttachmentFromIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailAttachment response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -1,6 +1,5 @@
 using System;
 using ZenreTix;
-using ZenreTix.ServiceModel;
 using ZenreTix.Util;
 using ZenreTix.Services85;
 

@@ -1,4 +1,3 @@
-using ZenreTix.Services85.DataContracts.Helpers;
 using ZenreTix.Services85.Wcf.WcfEMailService;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfEMailService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     
     
@@ -43,7 +42,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailAddress Response;
+        public ZenreTix.Services85.EMailAddress Response;
         
         public CreateDefaultEMailAddressResponse()
         {
@@ -53,7 +52,7 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// Sets the time zone header through the base class and stores the object without copying
         /// it.
         /// </summary>
-        public CreateDefaultEMailAddressResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailAddress response) : 
+        public CreateDefaultEMailAddressResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailAddress response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -93,13 +92,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailAttachment Response;
+        public ZenreTix.Services85.EMailAttachment Response;
         
         public CreateDefaultEMailAttachmentResponse()
         {
         }
 
-        public CreateDefaultEMailAttachmentResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailAttachment response) : 
+        public CreateDefaultEMailAttachmentResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailAttachment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -139,13 +138,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailConnectionInfo Response;
+        public ZenreTix.Services85.EMailConnectionInfo Response;
         
         public CreateDefaultEMailConnectionInfoResponse()
         {
         }
 
-        public CreateDefaultEMailConnectionInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailConnectionInfo response) : 
+        public CreateDefaultEMailConnectionInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailConnectionInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -185,13 +184,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailConnectionInfoExtended Response;
+        public ZenreTix.Services85.EMailConnectionInfoExtended Response;
         
         public CreateDefaultEMailConnectionInfoExtendedResponse()
         {
         }
 
-        public CreateDefaultEMailConnectionInfoExtendedResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailConnectionInfoExtended response) : 
+        public CreateDefaultEMailConnectionInfoExtendedResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailConnectionInfoExtended response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -230,13 +229,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailCustomHeader Response;
+        public ZenreTix.Services85.EMailCustomHeader Response;
         
         public CreateDefaultEMailCustomHeaderResponse()
         {
         }
 
-        public CreateDefaultEMailCustomHeaderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailCustomHeader response) : 
+        public CreateDefaultEMailCustomHeaderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailCustomHeader response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -275,13 +274,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services85.EMailEntity Response;
         
         public CreateDefaultEMailEntityResponse()
         {
         }
 
-        public CreateDefaultEMailEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEntity response) : 
+        public CreateDefaultEMailEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -320,13 +319,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailEnvelope Response;
+        public ZenreTix.Services85.EMailEnvelope Response;
         
         public CreateDefaultEMailEnvelopeResponse()
         {
         }
 
-        public CreateDefaultEMailEnvelopeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailEnvelope response) : 
+        public CreateDefaultEMailEnvelopeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailEnvelope response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -365,13 +364,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailFolder Response;
+        public ZenreTix.Services85.EMailFolder Response;
         
         public CreateDefaultEMailFolderResponse()
         {
         }
 
-        public CreateDefaultEMailFolderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailFolder response) : 
+        public CreateDefaultEMailFolderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailFolder response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -412,13 +411,13 @@ namespace ZenreTix.Services85.Wcf.WcfEMailService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services85.Wcf.WcfEMailService.EMailSOInfo Response;
+        public ZenreTix.Services85.EMailSOInfo Response;
         
         public CreateDefaultEMailSOInfoResponse()
         {
         }
 
-        public CreateDefaultEMailSOInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfEMailService.EMailSOInfo response) : 
+        public CreateDefaultEMailSOInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.EMailSOInfo response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     
     
@@ -23,7 +22,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         public int CrmRecordId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=2)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.CrmActorType CrmActorType;
+        public ZenreTix.Services85.CrmActorType CrmActorType;
         
         /// <summary>
         /// ERP-side identifier, carried as a string since its form depends on the ERP system.
@@ -32,13 +31,13 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         public string ErpKey;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=4)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType ErpActorType;
+        public ZenreTix.Services85.ErpActorType ErpActorType;
         
         /// <summary>
         /// Field values sent with the link; the array may be null or empty.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=5)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.ErpSyncFieldValue[] FieldValues;
+        public ZenreTix.Services85.ErpSyncFieldValue[] FieldValues;
         
         public ConnectActorRequest()
         {
@@ -52,7 +51,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// <summary>
         /// Sets the headers through the base class, then the six body members in wire order.
         /// </summary>
-        public ConnectActorRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, int crmRecordId, ZenreTix.Services85.Wcf.WcfErpSyncService.CrmActorType crmActorType, string erpKey, ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType erpActorType, ZenreTix.Services85.Wcf.WcfErpSyncService.ErpSyncFieldValue[] fieldValues) : 
+        public ConnectActorRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, int crmRecordId, ZenreTix.Services85.CrmActorType crmActorType, string erpKey, ZenreTix.Services85.ErpActorType erpActorType, ZenreTix.Services85.ErpSyncFieldValue[] fieldValues) : 
                 base(soCredentials, timeZone)
         {
             this.ErpConnectionId = erpConnectionId;

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     
     /// <summary>
     /// Response wrapper for ConnectActor; it has no body, so the outcome shows only as success or a

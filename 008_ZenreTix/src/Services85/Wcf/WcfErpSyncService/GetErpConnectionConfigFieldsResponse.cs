@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     
     /// <summary>
     /// Response wrapper for GetErpConnectionConfigFields; the element name and namespace must stay

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     
     
@@ -21,7 +20,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// so renaming breaks the contract.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.CrmActorType ActorTypeCrm;
+        public ZenreTix.Services85.CrmActorType ActorTypeCrm;
         
         public GetFieldValuesFromCrmRequest()
         {
@@ -35,7 +34,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// <summary>
         /// Sets the headers through the base class, then the record id and actor type.
         /// </summary>
-        public GetFieldValuesFromCrmRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int recordId, ZenreTix.Services85.Wcf.WcfErpSyncService.CrmActorType actorTypeCrm) : 
+        public GetFieldValuesFromCrmRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int recordId, ZenreTix.Services85.CrmActorType actorTypeCrm) : 
                 base(soCredentials, timeZone)
         {
             this.RecordId = recordId;

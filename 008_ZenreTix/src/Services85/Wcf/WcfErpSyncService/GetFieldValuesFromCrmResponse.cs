@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     
     /// <summary>
     /// Response wrapper for GetFieldValuesFromCrm; it carries the same value type that ConnectActor
@@ -15,13 +14,13 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// The array may be null when the server sends no element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.ErpSyncFieldValue[] Response;
+        public ZenreTix.Services85.ErpSyncFieldValue[] Response;
         
         public GetFieldValuesFromCrmResponse()
         {
         }
 
-        public GetFieldValuesFromCrmResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) : 
+        public GetFieldValuesFromCrmResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.ErpSyncFieldValue[] response) : 
                 base(timeZone)
         {
             this.Response = response;

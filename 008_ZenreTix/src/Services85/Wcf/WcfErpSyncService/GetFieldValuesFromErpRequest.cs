@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     
     
@@ -21,7 +20,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// with other requests.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType ActorTypeErp;
+        public ZenreTix.Services85.ErpActorType ActorTypeErp;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=2)]
         public string ErpKey;
@@ -38,7 +37,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// <summary>
         /// Sets the headers through the base class, then the three body members in wire order.
         /// </summary>
-        public GetFieldValuesFromErpRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType actorTypeErp, string erpKey) : 
+        public GetFieldValuesFromErpRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, ZenreTix.Services85.ErpActorType actorTypeErp, string erpKey) : 
                 base(soCredentials, timeZone)
         {
             this.ErpConnectionId = erpConnectionId;

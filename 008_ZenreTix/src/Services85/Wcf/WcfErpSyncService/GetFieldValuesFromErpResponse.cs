@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     
     /// <summary>
     /// Response wrapper for GetFieldValuesFromErp; its shape matches the CRM-side lookup result.
@@ -14,13 +13,13 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// The array may be null when the server sends no element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.ErpSyncFieldValue[] Response;
+        public ZenreTix.Services85.ErpSyncFieldValue[] Response;
         
         public GetFieldValuesFromErpResponse()
         {
         }
 
-        public GetFieldValuesFromErpResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) : 
+        public GetFieldValuesFromErpResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.ErpSyncFieldValue[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     
     
@@ -30,7 +29,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// the field.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=3)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType ErpActorType;
+        public ZenreTix.Services85.ErpActorType ErpActorType;
         
         public MoveErpFieldItemRequest()
         {
@@ -44,7 +43,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// <summary>
         /// All four body values are set in the order the wire contract lists them.
         /// </summary>
-        public MoveErpFieldItemRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpFieldId, int direction, int erpConnectionId, ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType erpActorType) : 
+        public MoveErpFieldItemRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpFieldId, int direction, int erpConnectionId, ZenreTix.Services85.ErpActorType erpActorType) : 
                 base(soCredentials, timeZone)
         {
             this.ErpFieldId = erpFieldId;

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     
     
@@ -20,7 +19,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// Order 1 places the actor type after the connection id in the body.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType ErpActorType;
+        public ZenreTix.Services85.ErpActorType ErpActorType;
         
         public SupportsAdvancedSearchRequest()
         {
@@ -34,7 +33,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// <summary>
         /// Sets the headers through the base class and both body values.
         /// </summary>
-        public SupportsAdvancedSearchRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, ZenreTix.Services85.Wcf.WcfErpSyncService.ErpActorType erpActorType) : 
+        public SupportsAdvancedSearchRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, ZenreTix.Services85.ErpActorType erpActorType) : 
                 base(soCredentials, timeZone)
         {
             this.ErpConnectionId = erpConnectionId;

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     using System.ServiceModel;
     
     /// <summary>
@@ -15,13 +14,13 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// This PluginResponse may be null if the reply holds no element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfErpSyncService.PluginResponse Response;
+        public ZenreTix.Services85.PluginResponse Response;
         
         public SyncAllResponse()
         {
         }
 
-        public SyncAllResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfErpSyncService.PluginResponse response) : 
+        public SyncAllResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.PluginResponse response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services85.Wcf.WcfErpSyncService
 {
     using System.Xml.Serialization;
-    using ZenreTix.Contracts;
     
     /// <summary>
     /// Response wrapper for TestConnectionById; the wrapper name must match the server's reply.

@@ -13,11 +13,11 @@ namespace ZenreTix.Services85.Wcf.WcfFindService
 		/// Holds the criteria information returned for the given storage key.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfFindService.CriteriaInformation Response;
+		public global::ZenreTix.Services85.CriteriaInformation Response;
 
 		public GetCriteriaInformationResponse() { }
 
-		public GetCriteriaInformationResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfFindService.CriteriaInformation response)
+		public GetCriteriaInformationResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.CriteriaInformation response)
 			: base(timeZone)
 		{
 			Response = response;

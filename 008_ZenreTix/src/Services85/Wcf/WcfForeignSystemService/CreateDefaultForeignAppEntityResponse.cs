@@ -1,8 +1,6 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
 using ZenreTix.CRM.Globalization;
-using ZenreTix.Globalization;
-using ZenreTix.SoftCore;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services85.Wcf.WcfForeignSystemService

@@ -10,7 +10,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 	public class DeleteForeignDeviceRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice ForeignDevice;
+		public global::ZenreTix.Services85.ForeignDevice ForeignDevice;
 
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
 		public string ApplicationName;
@@ -21,7 +21,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// <summary>
 		/// Credentials and time zone go to the base; the device and application name fill the body.
 		/// </summary>
-		public DeleteForeignDeviceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice foreignDevice, string applicationName)
+		public DeleteForeignDeviceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignDevice foreignDevice, string applicationName)
 			: base(soCredentials, timeZone)
 		{
 			this.ForeignDevice = foreignDevice;

@@ -10,7 +10,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 	public class DeleteForeignKeyRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey ForeignKey;
+		public global::ZenreTix.Services85.ForeignKey ForeignKey;
 
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
 		public string ApplicationName;
@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// <summary>
 		/// Argument order matches the body Order of the members, from ForeignKey through RecordId.
 		/// </summary>
-		public DeleteForeignKeyRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier, string tableName, int recordId)
+		public DeleteForeignKeyRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier, string tableName, int recordId)
 			: base(soCredentials, timeZone)
 		{
 			this.ForeignKey = foreignKey;

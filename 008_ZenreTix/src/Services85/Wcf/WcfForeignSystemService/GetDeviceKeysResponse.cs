@@ -10,11 +10,11 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 	public class GetDeviceKeysResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey[] Response;
+		public global::ZenreTix.Services85.ForeignKey[] Response;
 
 		public GetDeviceKeysResponse() {}
 
-		public GetDeviceKeysResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey[] response)
+		public GetDeviceKeysResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignKey[] response)
 			: base(timeZone)
 		{
 			Response = response;

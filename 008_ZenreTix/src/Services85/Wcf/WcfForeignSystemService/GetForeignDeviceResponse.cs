@@ -13,11 +13,11 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// Holds the device returned by the service.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice Response;
+		public global::ZenreTix.Services85.ForeignDevice Response;
 
 		public GetForeignDeviceResponse() {}
 
-		public GetForeignDeviceResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice response)
+		public GetForeignDeviceResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignDevice response)
 			: base(timeZone)
 		{
 			Response = response;

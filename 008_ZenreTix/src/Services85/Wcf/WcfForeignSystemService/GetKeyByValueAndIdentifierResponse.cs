@@ -12,11 +12,11 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// Holds the single matched key, or null if none is returned.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public global::ZenreTix.Services85.ForeignKey Response;
 
 		public GetKeyByValueAndIdentifierResponse() {}
 
-		public GetKeyByValueAndIdentifierResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey response)
+		public GetKeyByValueAndIdentifierResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignKey response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Globalization;
-using ZenreTix.SoftCore;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services85.Wcf.WcfForeignSystemService

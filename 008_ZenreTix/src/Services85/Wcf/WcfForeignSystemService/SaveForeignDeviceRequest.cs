@@ -10,7 +10,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 	public class SaveForeignDeviceRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice ForeignDevice;
+		public global::ZenreTix.Services85.ForeignDevice ForeignDevice;
 
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
 		public string ApplicationName;
@@ -25,7 +25,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// Credentials and time zone go to the base request; the device and application name fill
 		/// the body.
 		/// </summary>
-		public SaveForeignDeviceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice foreignDevice, string applicationName)
+		public SaveForeignDeviceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignDevice foreignDevice, string applicationName)
 			: base(soCredentials, timeZone)
 		{
 			this.ForeignDevice = foreignDevice;

@@ -13,11 +13,11 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// Holds the device as the service returns it after the save.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice Response;
+		public global::ZenreTix.Services85.ForeignDevice Response;
 
 		public SaveForeignDeviceResponse() {}
 
-		public SaveForeignDeviceResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignDevice response)
+		public SaveForeignDeviceResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignDevice response)
 			: base(timeZone)
 		{
 			Response = response;

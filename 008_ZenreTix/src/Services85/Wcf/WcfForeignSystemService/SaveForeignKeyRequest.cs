@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// order on the wire.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey ForeignKey;
+		public global::ZenreTix.Services85.ForeignKey ForeignKey;
 
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
 		public string ApplicationName;
@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// Credentials and time zone go to the base request; the remaining arguments fill the body
 		/// members one to one.
 		/// </summary>
-		public SaveForeignKeyRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier)
+		public SaveForeignKeyRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier)
 			: base(soCredentials, timeZone)
 		{
 			this.ForeignKey = foreignKey;

@@ -14,11 +14,11 @@ namespace ZenreTix.Services85.Wcf.WcfForeignSystemService
 		/// Holds the key as returned by the service after the save.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey Response;
+		public global::ZenreTix.Services85.ForeignKey Response;
 
 		public SaveForeignKeyResponse() {}
 
-		public SaveForeignKeyResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.Wcf.WcfForeignSystemService.ForeignKey response)
+		public SaveForeignKeyResponse(SoTimeZoneHeader timeZone, global::ZenreTix.Services85.ForeignKey response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using ZenreTix;
-using ZenreTix.Audit;
 using System.ServiceModel;
 namespace ZenreTix.Services85.Wcf.WcfListService
 {

@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfMDOService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Request for GetList. Its four body members are serialized strictly in their Order sequence 0..3.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfMDOService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Request for GetListWithRestriction. It sends name, additional info and search value, in Order

@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfMDOService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Reply for GetListWithRestriction holds an array of list items.

@@ -3,7 +3,6 @@ namespace ZenreTix.Services85.Wcf.WcfNumberAllocationService;
 using System.ServiceModel;
 using System.Xml.Serialization;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Reply for CreateDefaultRefCountEntity holds one RefCountEntity.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfNumberAllocationService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Empty reply. Success is signalled only by the call returning without a fault.

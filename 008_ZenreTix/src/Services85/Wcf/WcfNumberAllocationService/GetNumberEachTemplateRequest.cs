@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfNumberAllocationService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// No body members. Only the base headers travel with the request.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfNumberAllocationService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Request for SaveRefCountEntity. The whole counter entity travels in the body.

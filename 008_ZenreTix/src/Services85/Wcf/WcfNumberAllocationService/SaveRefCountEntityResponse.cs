@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfNumberAllocationService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Reply for SaveRefCountEntity carries the entity back from the server.

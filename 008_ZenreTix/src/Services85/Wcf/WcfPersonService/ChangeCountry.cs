@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "ChangeCountry", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class ChangeCountryRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class ChangeCountryRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. PersonEntity is null and ToCountryId is 0.
         /// </summary>
         public ChangeCountryRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -41,8 +41,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This sets the headers, the entity and the target country in one step.
         /// </summary>
         public ChangeCountryRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity personEntity,
                     int toCountryId) :
                 base(soCredentials, timeZone)
@@ -56,7 +56,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service's element name.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "ChangeCountryResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class ChangeCountryResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class ChangeCountryResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the entity.
         /// </summary>
         public ChangeCountryResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
                 base(timeZone)
         {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// This has no body members. The default consent entry is built from the header data alone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultConsentPerson", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class CreateDefaultConsentPersonRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class CreateDefaultConsentPersonRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         public CreateDefaultConsentPersonRequest()
         {
@@ -17,8 +17,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// Both headers go to the base class. There is no body content to set.
         /// </summary>
         public CreateDefaultConsentPersonRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -28,7 +28,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service, or Response stays null.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultConsentPersonResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class CreateDefaultConsentPersonResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class CreateDefaultConsentPersonResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the consent entry.
         /// </summary>
         public CreateDefaultConsentPersonResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.ConsentPerson response) :
                 base(timeZone)
         {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// This has no body members. The server builds the default entity from the header data alone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultPersonEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class CreateDefaultPersonEntityRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class CreateDefaultPersonEntityRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
 
         public CreateDefaultPersonEntityRequest()
@@ -18,8 +18,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// Both headers go to the base class. There is no body content to set.
         /// </summary>
         public CreateDefaultPersonEntityRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -29,7 +29,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service, or Response is never filled in.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultPersonEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class CreateDefaultPersonEntityResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class CreateDefaultPersonEntityResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the entity.
         /// </summary>
         public CreateDefaultPersonEntityResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
                 base(timeZone)
         {

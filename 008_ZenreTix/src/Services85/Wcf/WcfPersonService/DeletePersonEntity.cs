@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePersonEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class DeletePersonEntityRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class DeletePersonEntityRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is an int, so it is sent as 0 when never assigned. Set it explicitly before
@@ -23,15 +23,15 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. PersonEntityId stays 0 and is still sent.
         /// </summary>
         public DeletePersonEntityRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
         public DeletePersonEntityRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     int personEntityId) :
                 base(soCredentials, timeZone)
         {
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// This reply has no body. Success shows only as the absence of a fault.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePersonEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class DeletePersonEntityResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class DeletePersonEntityResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
 
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes just the time zone header to the base class.
         /// </summary>
         public DeletePersonEntityResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(timeZone)
         {
         }

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName= "GetAddressByCountry", WrapperNamespace= "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetAddressByCountryRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetAddressByCountryRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. Both ids stay 0 and are still sent.
         /// </summary>
         public GetAddressByCountryRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -41,8 +41,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// The parameter order matches the body Order values, with the person before the country.
         /// </summary>
         public GetAddressByCountryRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     int personId,
                     int countryId) :
                 base(soCredentials, timeZone)
@@ -56,14 +56,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service's element name.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetAddressByCountryResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetAddressByCountryResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetAddressByCountryResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
         /// This may be null when the server returns no address for that person and country.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.Address Response;
+        public ZenreTix.Services85.Address Response;
 
         public GetAddressByCountryResponse()
         {
@@ -73,8 +73,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the address.
         /// </summary>
         public GetAddressByCountryResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.Address response) :
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Address response) :
                 base(timeZone)
         {
             this.Response = response;

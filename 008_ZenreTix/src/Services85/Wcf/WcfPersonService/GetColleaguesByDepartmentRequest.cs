@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Request for GetColleaguesByDepartment. Its single body member identifies the department.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Reply wrapper for GetColleaguesByDepartment. It must keep this exact name and namespace.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Carries no body members. Only the credentials and time zone from the base request are sent.

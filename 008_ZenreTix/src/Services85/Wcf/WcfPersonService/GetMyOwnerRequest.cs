@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// No body members. The server resolves the person from the credentials passed to the base class.

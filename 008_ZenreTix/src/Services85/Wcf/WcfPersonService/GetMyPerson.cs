@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// This has no body members. Which person is returned depends only on the header data.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetMyPerson", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetMyPersonRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetMyPersonRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
 
         public GetMyPersonRequest()
@@ -18,8 +18,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// Both headers go to the base class. There is no body content to set.
         /// </summary>
         public GetMyPersonRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -29,7 +29,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service's element name.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetMyPersonResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetMyPersonResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetMyPersonResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the entity.
         /// </summary>
         public GetMyPersonResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
                 base(timeZone)
         {

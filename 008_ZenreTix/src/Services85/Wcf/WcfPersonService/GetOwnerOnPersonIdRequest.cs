@@ -2,7 +2,6 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService;
 
 using System.ServiceModel;
 
-using ZenreTix.Services85.Wcf.WcfSoGeneralService;
 
 /// <summary>
 /// Request for GetOwnerOnPersonId. The person id is the only body member.

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPerson", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetPersonRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetPersonRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is an int, so an unset PersonId is sent as 0 rather than left out.
@@ -22,15 +22,15 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. PersonId keeps its default of 0.
         /// </summary>
         public GetPersonRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
         public GetPersonRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     int personId) :
                 base(soCredentials, timeZone)
         {
@@ -42,7 +42,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service, or Response is never filled in.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPersonResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetPersonResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetPersonResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the person.
         /// </summary>
         public GetPersonResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.Person response) :
                 base(timeZone)
         {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPersonEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetPersonEntityRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetPersonEntityRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is an int, so it defaults to 0 and is still sent when never assigned.
@@ -22,15 +22,15 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. PersonEntityId stays 0 and is still sent.
         /// </summary>
         public GetPersonEntityRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
         public GetPersonEntityRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     int personEntityId) :
                 base(soCredentials, timeZone)
         {
@@ -42,7 +42,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service's element name.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetPersonEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetPersonEntityResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetPersonEntityResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the entity.
         /// </summary>
         public GetPersonEntityResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
                 base(timeZone)
         {

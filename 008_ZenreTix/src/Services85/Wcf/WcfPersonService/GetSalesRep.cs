@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSalesRep", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetSalesRepRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetSalesRepRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. All five lookup strings stay null.
         /// </summary>
         public GetSalesRepRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -54,8 +54,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// order puts, for example, a first name into the contact name slot.
         /// </summary>
         public GetSalesRepRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     string contactName,
                     string personFirstname,
                     string personLastname,
@@ -75,7 +75,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service, or Response stays null.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSalesRepResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class GetSalesRepResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetSalesRepResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the result.
         /// </summary>
         public GetSalesRepResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
                 base(timeZone)
         {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// will not map to the operation.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetPersonImageRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetPersonImageRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -29,7 +29,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes only the headers, so PersonId stays 0 until the caller sets it. The
         /// credentials and time zone are stored by the base class, not by this type.
         /// </summary>
-        public GetPersonImageRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetPersonImageRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -37,7 +37,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// This is the form to use for a complete call: headers plus the one body value.
         /// </summary>
-        public GetPersonImageRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId) : 
+        public GetPersonImageRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -49,7 +49,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// side breaks matching with the service reply.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetPersonImageResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetPersonImageResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The response constructors take only the time zone header. No credentials travel back.
         /// </summary>
-        public GetPersonImageResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetPersonImageResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -78,7 +78,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// the wire.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetPersonImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SetPersonImageRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class SetPersonImageRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -102,7 +102,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public SetPersonImageRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetPersonImageRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -110,7 +110,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// All body values are assigned here, in the same order as their Order values.
         /// </summary>
-        public SetPersonImageRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, byte[] image) : 
+        public SetPersonImageRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId, byte[] image) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -123,7 +123,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// caller anything.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetPersonImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SetPersonImageResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class SetPersonImageResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -136,7 +136,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// Only the time zone header is carried.
         /// </summary>
-        public SetPersonImageResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetPersonImageResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -146,7 +146,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The request body holds a single contact id. The reply carries the created PersonEntity.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultByContactId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultByContactIdRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class CreateDefaultByContactIdRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -163,7 +163,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CreateDefaultByContactIdRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultByContactIdRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -171,7 +171,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// Sets the headers through the base class, then the one body value.
         /// </summary>
-        public CreateDefaultByContactIdRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId) : 
+        public CreateDefaultByContactIdRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -182,7 +182,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply body is one PersonEntity element named Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultByContactIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultByContactIdResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class CreateDefaultByContactIdResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -195,7 +195,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CreateDefaultByContactIdResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, PersonEntity response) : 
+        public CreateDefaultByContactIdResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, PersonEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -206,7 +206,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// Body order is PersonId, DestinationContactId, MoveAfterDate.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="Move", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class MoveRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class MoveRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -237,7 +237,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// With this constructor the date is also left at DateTime.MinValue, not at the current
         /// time.
         /// </summary>
-        public MoveRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MoveRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -245,7 +245,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The date is passed as given. Its Kind is not changed here.
         /// </summary>
-        public MoveRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, int destinationContactId, System.DateTime moveAfterDate) : 
+        public MoveRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId, int destinationContactId, System.DateTime moveAfterDate) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -258,14 +258,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// An empty reply body. Completion without a fault is the only result.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="MoveResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class MoveResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class MoveResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         public MoveResponse()
         {
         }
         
-        public MoveResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MoveResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -276,7 +276,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// ReplaceEmptyFieldsOnDestination.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="Merge", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class MergeRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class MergeRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -314,7 +314,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The flags and ids keep their defaults unless they are set afterwards.
         /// </summary>
-        public MergeRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MergeRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -322,7 +322,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The five body values are assigned in the same order as their Order values 0 to 4.
         /// </summary>
-        public MergeRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int sourcePersonId, int destinationPersonId, System.DateTime moveAfterDate, bool deleteSource, bool replaceEmptyFieldsOnDestination) : 
+        public MergeRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int sourcePersonId, int destinationPersonId, System.DateTime moveAfterDate, bool deleteSource, bool replaceEmptyFieldsOnDestination) : 
                 base(soCredentials, timeZone)
         {
             this.SourcePersonId = sourcePersonId;
@@ -337,14 +337,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// An empty reply body.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="MergeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class MergeResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class MergeResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         public MergeResponse()
         {
         }
         
-        public MergeResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public MergeResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -354,7 +354,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body is ContactId followed by three credential strings, in Order 0 to 3.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultFromCredential", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultFromCredentialRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class CreateDefaultFromCredentialRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -379,7 +379,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CreateDefaultFromCredentialRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultFromCredentialRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -387,7 +387,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The strings are stored as given. No trimming or checking happens here.
         /// </summary>
-        public CreateDefaultFromCredentialRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId, string credentialType, string credentialValue, string credentialDisplayValue) : 
+        public CreateDefaultFromCredentialRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId, string credentialType, string credentialValue, string credentialDisplayValue) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -401,7 +401,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply carries one PersonEntity, or null when it is absent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultFromCredentialResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateDefaultFromCredentialResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class CreateDefaultFromCredentialResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -411,7 +411,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CreateDefaultFromCredentialResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, PersonEntity response) : 
+        public CreateDefaultFromCredentialResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, PersonEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -422,7 +422,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body is ContactId and then Number.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="IsNumberValid", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class IsNumberValidRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class IsNumberValidRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -441,12 +441,12 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public IsNumberValidRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public IsNumberValidRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public IsNumberValidRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId, string number) : 
+        public IsNumberValidRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId, string number) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -458,7 +458,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The Boolean reply is always present in the object. It reads false if the element is missing.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="IsNumberValidResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class IsNumberValidResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class IsNumberValidResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -472,7 +472,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public IsNumberValidResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, bool response) : 
+        public IsNumberValidResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -483,7 +483,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body is PersonId, Purpose, Source, LegalBase, Comment, in Order 0 to 4.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetConsent", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SetConsentRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class SetConsentRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -511,7 +511,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public SetConsentRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetConsentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -520,7 +520,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// Values are stored in Order sequence. The constructor argument order matches the wire
         /// order.
         /// </summary>
-        public SetConsentRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string purpose, string source, string legalBase, string comment) : 
+        public SetConsentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId, string purpose, string source, string legalBase, string comment) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -535,14 +535,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// An empty reply body.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetConsentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SetConsentResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class SetConsentResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         public SetConsentResponse()
         {
         }
         
-        public SetConsentResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SetConsentResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -552,7 +552,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// Removal is addressed by PersonId and Purpose only.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveConsent", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class RemoveConsentRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class RemoveConsentRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -568,12 +568,12 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public RemoveConsentRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public RemoveConsentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public RemoveConsentRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string purpose) : 
+        public RemoveConsentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId, string purpose) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -585,14 +585,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// An empty reply body.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveConsentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class RemoveConsentResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class RemoveConsentResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         public RemoveConsentResponse()
         {
         }
         
-        public RemoveConsentResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public RemoveConsentResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -603,7 +603,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// name selects the operation.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="HasConsent", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class HasConsentRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class HasConsentRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -616,12 +616,12 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public HasConsentRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public HasConsentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public HasConsentRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string purpose) : 
+        public HasConsentRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId, string purpose) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -633,7 +633,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The Boolean reply defaults to false when it is absent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="HasConsentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class HasConsentResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class HasConsentResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -643,7 +643,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public HasConsentResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, bool response) : 
+        public HasConsentResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -654,7 +654,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body holds only PersonId.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetConsentInfos", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetConsentInfosRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetConsentInfosRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -664,12 +664,12 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public GetConsentInfosRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetConsentInfosRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetConsentInfosRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId) : 
+        public GetConsentInfosRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -681,7 +681,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// before iterating.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetConsentInfosResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetConsentInfosResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetConsentInfosResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -691,7 +691,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public GetConsentInfosResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ConsentInfo[] response) : 
+        public GetConsentInfosResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ConsentInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -703,7 +703,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// 4.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SendConsentConfirmationEmail", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SendConsentConfirmationEmailRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class SendConsentConfirmationEmailRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -732,7 +732,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public SendConsentConfirmationEmailRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SendConsentConfirmationEmailRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -741,7 +741,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// The constructor parameter order matches the body Order, so the template id and the
         /// culture id are not interchangeable by position.
         /// </summary>
-        public SendConsentConfirmationEmailRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string emailAddress, int emailTemplateId, int cultureLcidId, string subject) : 
+        public SendConsentConfirmationEmailRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId, string emailAddress, int emailTemplateId, int cultureLcidId, string subject) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -756,14 +756,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// An empty reply body.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SendConsentConfirmationEmailResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class SendConsentConfirmationEmailResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class SendConsentConfirmationEmailResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         public SendConsentConfirmationEmailResponse()
         {
         }
         
-        public SendConsentConfirmationEmailResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public SendConsentConfirmationEmailResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -773,7 +773,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body is ContactId, PersonName, PhoneNumbers, Emails.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ResolvePersonFromInfo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class ResolvePersonFromInfoRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class ResolvePersonFromInfoRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -799,7 +799,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public ResolvePersonFromInfoRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public ResolvePersonFromInfoRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -807,7 +807,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The arrays are stored by reference, not copied.
         /// </summary>
-        public ResolvePersonFromInfoRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId, string personName, string[] phoneNumbers, string[] emails) : 
+        public ResolvePersonFromInfoRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId, string personName, string[] phoneNumbers, string[] emails) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -821,7 +821,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply is a single ResolvedPerson, or null when it is absent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ResolvePersonFromInfoResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class ResolvePersonFromInfoResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class ResolvePersonFromInfoResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -831,7 +831,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public ResolvePersonFromInfoResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ResolvedPerson response) : 
+        public ResolvePersonFromInfoResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ResolvedPerson response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -842,7 +842,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body is PersonId, EmailAddress, SetAsPrimaryEmail.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddEmailAddressToPerson", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class AddEmailAddressToPersonRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class AddEmailAddressToPersonRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -864,12 +864,12 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public AddEmailAddressToPersonRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public AddEmailAddressToPersonRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public AddEmailAddressToPersonRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int personId, string emailAddress, bool setAsPrimaryEmail) : 
+        public AddEmailAddressToPersonRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int personId, string emailAddress, bool setAsPrimaryEmail) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -882,14 +882,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// An empty reply body.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddEmailAddressToPersonResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class AddEmailAddressToPersonResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class AddEmailAddressToPersonResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         public AddEmailAddressToPersonResponse()
         {
         }
         
-        public AddEmailAddressToPersonResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public AddEmailAddressToPersonResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -899,14 +899,14 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body is Domain, TargetId, PersonId, Expires, in Order 0 to 3.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTemporaryKey", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateTemporaryKeyRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class CreateTemporaryKeyRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
         /// An enum member. If it is never assigned, it serializes as the enum's zero value.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.TemporaryKeyDomain Domain;
+        public ZenreTix.Services85.TemporaryKeyDomain Domain;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
         public int TargetId;
@@ -927,7 +927,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CreateTemporaryKeyRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public CreateTemporaryKeyRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -935,7 +935,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The arguments follow the body Order: domain, target, person, expiry.
         /// </summary>
-        public CreateTemporaryKeyRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfPersonService.TemporaryKeyDomain domain, int targetId, int personId, System.DateTime expires) : 
+        public CreateTemporaryKeyRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.TemporaryKeyDomain domain, int targetId, int personId, System.DateTime expires) : 
                 base(soCredentials, timeZone)
         {
             this.Domain = domain;
@@ -949,7 +949,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The key comes back as a string. It is null when the element is missing.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTemporaryKeyResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CreateTemporaryKeyResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class CreateTemporaryKeyResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -959,7 +959,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CreateTemporaryKeyResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, string response) : 
+        public CreateTemporaryKeyResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -970,7 +970,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body holds only the key string returned by CreateTemporaryKey.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckTemporaryKey", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CheckTemporaryKeyRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class CheckTemporaryKeyRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -983,12 +983,12 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CheckTemporaryKeyRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public CheckTemporaryKeyRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public CheckTemporaryKeyRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, string temporaryKey) : 
+        public CheckTemporaryKeyRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, string temporaryKey) : 
                 base(soCredentials, timeZone)
         {
             this.TemporaryKey = temporaryKey;
@@ -999,7 +999,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply is a TemporaryKeyInfo, or null when it is absent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckTemporaryKeyResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class CheckTemporaryKeyResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class CheckTemporaryKeyResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -1009,7 +1009,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public CheckTemporaryKeyResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, TemporaryKeyInfo response) : 
+        public CheckTemporaryKeyResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, TemporaryKeyInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1020,7 +1020,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body is an array of ids, sent in the order given. Duplicates are not removed here.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetPersonListRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetPersonListRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         /// <summary>
@@ -1036,7 +1036,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public GetPersonListRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetPersonListRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -1044,7 +1044,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// <summary>
         /// The array is stored by reference, not copied.
         /// </summary>
-        public GetPersonListRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int[] personIds) : 
+        public GetPersonListRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int[] personIds) : 
                 base(soCredentials, timeZone)
         {
             this.PersonIds = personIds;
@@ -1056,7 +1056,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// set by this contract.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetPersonListResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetPersonListResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -1066,7 +1066,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public GetPersonListResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, Person[] response) : 
+        public GetPersonListResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Person[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1077,7 +1077,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The body holds only ContactId.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonsFromContact", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetPersonsFromContactRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class GetPersonsFromContactRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -1087,12 +1087,12 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public GetPersonsFromContactRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) : 
+        public GetPersonsFromContactRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetPersonsFromContactRequest(ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, int contactId) : 
+        public GetPersonsFromContactRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -1103,7 +1103,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply is a Person array, possibly null rather than empty.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonsFromContactResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-    public class GetPersonsFromContactResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class GetPersonsFromContactResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
@@ -1113,7 +1113,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         {
         }
         
-        public GetPersonsFromContactResponse(ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone, Person[] response) : 
+        public GetPersonsFromContactResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, Person[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SavePersonEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class SavePersonEntityRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class SavePersonEntityRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. PersonEntity stays null unless it is set later.
         /// </summary>
         public SavePersonEntityRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -34,8 +34,8 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This sets the headers and the entity to save in one step.
         /// </summary>
         public SavePersonEntityRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity personEntity) :
                 base(soCredentials, timeZone)
         {
@@ -47,7 +47,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The reply wrapper must match the service's element name.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "SavePersonEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class SavePersonEntityResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class SavePersonEntityResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes the time zone header to the base class and stores the saved entity.
         /// </summary>
         public SavePersonEntityResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
                 base(timeZone)
         {

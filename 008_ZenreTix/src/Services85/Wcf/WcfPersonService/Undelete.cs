@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// The wrapper name and namespace must match the service operation exactly.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "Undelete", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class UndeleteRequest : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfAuthenticatedRequest
+    public class UndeleteRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The record to restore. Its name does not say which kind of record it refers to. It is
@@ -23,15 +23,15 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This overload sets only the headers. Id keeps its default of 0.
         /// </summary>
         public UndeleteRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
 
         public UndeleteRequest(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
                     int id) :
                 base(soCredentials, timeZone)
         {
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
     /// This reply has no body. Success shows only as the absence of a fault.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName = "UndeleteResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-    public class UndeleteResponse : ZenreTix.Services85.Wcf.WcfPersonService.SoWcfResponse
+    public class UndeleteResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     {
 
 
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This passes just the time zone header to the base class.
         /// </summary>
         public UndeleteResponse(
-                    ZenreTix.Services85.Wcf.WcfPersonService.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
                 base(timeZone)
         {
         }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfPhoneListService {
 /// The wrapper name and namespace must match the service operation.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="AddToFavorites", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class AddToFavoritesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfAuthenticatedRequest {
+public class AddToFavoritesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest {
     
     /// <summary>
     /// The contact to add. It defaults to 0 when only the header constructor is used.
@@ -17,8 +17,8 @@ public class AddToFavoritesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService
     }
     
     public AddToFavoritesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone) : 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
@@ -26,8 +26,8 @@ public class AddToFavoritesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService
     /// This is the usual overload. It sets the headers and the contact in one step.
     /// </summary>
     public AddToFavoritesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 int contactId) : 
             base(soCredentials, timeZone) {
         this.ContactId = contactId;
@@ -38,7 +38,7 @@ public class AddToFavoritesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService
 /// The reply wrapper must match the service's element name.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="AddToFavoritesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class AddToFavoritesResponse : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfResponse {
+public class AddToFavoritesResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
     
     /// <summary>
     /// This is an int, so an element missing from the reply reads as 0. Zero cannot be told apart
@@ -51,7 +51,7 @@ public class AddToFavoritesResponse : ZenreTix.Services85.Wcf.WcfPhoneListServic
     }
     
     public AddToFavoritesResponse(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 int response) : 
             base(timeZone) {
         this.Response = response;

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfPhoneListService {
 /// The wrapper name and namespace must match the service operation exactly.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetContactPhones", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetContactPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfAuthenticatedRequest {
+public class GetContactPhonesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest {
     
     /// <summary>
     /// This is an int, so a ContactId that is never assigned is sent as 0 rather than left out.
@@ -20,14 +20,14 @@ public class GetContactPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListServi
     /// This overload sets only the headers. ContactId stays 0 and is still serialized.
     /// </summary>
     public GetContactPhonesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone) : 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     public GetContactPhonesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 int contactId) : 
             base(soCredentials, timeZone) {
         this.ContactId = contactId;
@@ -38,7 +38,7 @@ public class GetContactPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListServi
 /// The reply wrapper must match the service, or Response stays null.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetContactPhonesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetContactPhonesResponse : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfResponse {
+public class GetContactPhonesResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
     
     /// <summary>
     /// This may be null or an empty array when the contact has no phone entries.
@@ -50,7 +50,7 @@ public class GetContactPhonesResponse : ZenreTix.Services85.Wcf.WcfPhoneListServ
     }
     
     public GetContactPhonesResponse(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] response) : 
             base(timeZone) {
         this.Response = response;

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfPhoneListService {
 /// The wrapper name and namespace must match the service operation exactly.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetDepartmentPhones", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetDepartmentPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfAuthenticatedRequest {
+public class GetDepartmentPhonesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest {
     
     /// <summary>
     /// This is an int, so it is sent as 0 when never assigned. A zero id is still sent, not left
@@ -21,14 +21,14 @@ public class GetDepartmentPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListSe
     /// This overload sets only the headers. DepartmentId keeps its default of 0 and is still sent.
     /// </summary>
     public GetDepartmentPhonesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone) : 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     public GetDepartmentPhonesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 int departmentId) : 
             base(soCredentials, timeZone) {
         this.DepartmentId = departmentId;
@@ -39,7 +39,7 @@ public class GetDepartmentPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListSe
 /// The reply wrapper must match the service, or deserialization leaves Response null.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetDepartmentPhonesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetDepartmentPhonesResponse : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfResponse {
+public class GetDepartmentPhonesResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
     
     /// <summary>
     /// This may be null or empty when the department has no phone entries.
@@ -51,7 +51,7 @@ public class GetDepartmentPhonesResponse : ZenreTix.Services85.Wcf.WcfPhoneListS
     }
     
     public GetDepartmentPhonesResponse(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] response) : 
             base(timeZone) {
         this.Response = response;

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPhoneListService {
 /// class.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetFavoritesPhones", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetFavoritesPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfAuthenticatedRequest {
+public class GetFavoritesPhonesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest {
     
     public GetFavoritesPhonesRequest() {
     }
@@ -15,8 +15,8 @@ public class GetFavoritesPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListSer
     /// Both headers go to the base class. There is no body content to set.
     /// </summary>
     public GetFavoritesPhonesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone) : 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }
@@ -25,7 +25,7 @@ public class GetFavoritesPhonesRequest : ZenreTix.Services85.Wcf.WcfPhoneListSer
 /// The wrapper name must match the service's reply element.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetFavoritesPhonesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetFavoritesPhonesResponse : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfResponse {
+public class GetFavoritesPhonesResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
     
     /// <summary>
     /// This may come back null or empty when there are no favourites. Callers should handle both.
@@ -37,7 +37,7 @@ public class GetFavoritesPhonesResponse : ZenreTix.Services85.Wcf.WcfPhoneListSe
     }
     
     public GetFavoritesPhonesResponse(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] response) : 
             base(timeZone) {
         this.Response = response;

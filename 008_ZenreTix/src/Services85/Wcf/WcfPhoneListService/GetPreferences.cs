@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfPhoneListService {
 /// This has no body members. Whose preferences are returned depends only on the header data.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetPreferences", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetPreferencesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfAuthenticatedRequest {
+public class GetPreferencesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest {
     
     public GetPreferencesRequest() {
     }
@@ -14,8 +14,8 @@ public class GetPreferencesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService
     /// Both headers go to the base class. Nothing else is sent.
     /// </summary>
     public GetPreferencesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone) : 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
 }
@@ -24,7 +24,7 @@ public class GetPreferencesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService
 /// The reply wrapper must match the service, or Response stays null.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="GetPreferencesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class GetPreferencesResponse : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfResponse {
+public class GetPreferencesResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
     
     /// <summary>
     /// This may be null if the server returns no preferences. Check it before reading its members.
@@ -36,7 +36,7 @@ public class GetPreferencesResponse : ZenreTix.Services85.Wcf.WcfPhoneListServic
     }
     
     public GetPreferencesResponse(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences response) : 
             base(timeZone) {
         this.Response = response;

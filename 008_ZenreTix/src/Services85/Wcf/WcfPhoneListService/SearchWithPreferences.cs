@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfPhoneListService {
 /// inside this wrapper element. Renaming either makes the server reject or ignore the call.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="SearchWithPreferences", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class SearchWithPreferencesRequest : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfAuthenticatedRequest {
+public class SearchWithPreferencesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedRequest {
     
     /// <summary>
     /// Order fixes where this element sits in the wrapper. The search text goes first, before the
@@ -34,14 +34,14 @@ public class SearchWithPreferencesRequest : ZenreTix.Services85.Wcf.WcfPhoneList
     /// set later.
     /// </summary>
     public SearchWithPreferencesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone) : 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) : 
             base(soCredentials, timeZone) {
     }
     
     public SearchWithPreferencesRequest(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoCredentialsHeader soCredentials, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 string searchString, 
                 ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences preferences) : 
             base(soCredentials, timeZone) {
@@ -54,7 +54,7 @@ public class SearchWithPreferencesRequest : ZenreTix.Services85.Wcf.WcfPhoneList
 /// The wrapper must match the service's reply element, or Response is never filled in.
 /// </summary>
 [System.ServiceModel.MessageContractAttribute(WrapperName="SearchWithPreferencesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
-public class SearchWithPreferencesResponse : ZenreTix.Services85.Wcf.WcfPhoneListService.SoWcfResponse {
+public class SearchWithPreferencesResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
     
     /// <summary>
     /// This can be null or an empty array when nothing matches. Check for both before indexing.
@@ -66,7 +66,7 @@ public class SearchWithPreferencesResponse : ZenreTix.Services85.Wcf.WcfPhoneLis
     }
     
     public SearchWithPreferencesResponse(
-                ZenreTix.Services85.Wcf.WcfPhoneListService.SoTimeZoneHeader timeZone, 
+                ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] response) : 
             base(timeZone) {
         this.Response = response;

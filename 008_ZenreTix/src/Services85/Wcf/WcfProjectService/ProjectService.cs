@@ -153,13 +153,13 @@ namespace ZenreTix.Services85.Wcf.WcfProjectService
         /// ProjectMember type used by the other contracts in this namespace.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfProjectService.ProjectMember Response;
+        public ZenreTix.Services85.ProjectMember Response;
         
         public UpdateProjectMemberResponse()
         {
         }
         
-        public UpdateProjectMemberResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfProjectService.ProjectMember response) : 
+        public UpdateProjectMemberResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.ProjectMember response) : 
                 base(timeZone)
         {
             this.Response = response;

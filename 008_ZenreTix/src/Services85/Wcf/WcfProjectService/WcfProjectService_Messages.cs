@@ -49,7 +49,7 @@ namespace ZenreTix.Services85.Wcf.WcfProjectService {
         /// all, so callers should allow for a null value.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.Appointment Response;
+        public ZenreTix.Services85.Appointment Response;
         
         public GetNextMilestoneResponse() {
         }
@@ -58,7 +58,7 @@ namespace ZenreTix.Services85.Wcf.WcfProjectService {
         /// Response constructors take only a time zone header and no credentials, which matches the
         /// base response type. The appointment reference is stored as given; it is not copied.
         /// </summary>
-        public GetNextMilestoneResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.Appointment response) : 
+        public GetNextMilestoneResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.Appointment response) : 
                 base(timeZone) {
             this.Response = response;
         }

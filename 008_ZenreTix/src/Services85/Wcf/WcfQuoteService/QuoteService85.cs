@@ -1,6 +1,5 @@
 namespace ZenreTix.Services85.Wcf.WcfQuoteService
 {
-    using ZenreTix.Services.Wcf.Common;
     using System.ServiceModel;
     using ZenreTix.Services85;
     

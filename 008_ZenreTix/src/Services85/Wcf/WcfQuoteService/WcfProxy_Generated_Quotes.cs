@@ -51,7 +51,7 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// Response holds the deserialized QuoteEntity. It is null if the reply body carries none.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services85.QuoteEntity Response;
         
         public GetQuoteEntityFromSaleIdResponse() {
         }
@@ -62,7 +62,7 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// </summary>
         public GetQuoteEntityFromSaleIdResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity response) : 
+            ZenreTix.Services85.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -76,7 +76,7 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// returns an entity of the same type, which callers can use in place of the one they sent.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity QuoteEntity;
+        public ZenreTix.Services85.QuoteEntity QuoteEntity;
         
         public SaveQuoteEntityRequest() {
         }
@@ -94,7 +94,7 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         public SaveQuoteEntityRequest(
             ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity quoteEntity) : 
+            ZenreTix.Services85.QuoteEntity quoteEntity) : 
                 base(soCredentials, timeZone) {
             this.QuoteEntity = quoteEntity;
         }
@@ -104,14 +104,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class SaveQuoteEntityResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services85.QuoteEntity Response;
         
         public SaveQuoteEntityResponse() {
         }
         
         public SaveQuoteEntityResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity response) : 
+            ZenreTix.Services85.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -163,14 +163,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class CreateAndSaveQuoteFromSaleResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity Response;
+        public ZenreTix.Services85.QuoteEntity Response;
         
         public CreateAndSaveQuoteFromSaleResponse() {
         }
         
         public CreateAndSaveQuoteFromSaleResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteEntity response) : 
+            ZenreTix.Services85.QuoteEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -252,14 +252,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// one reply can be shared with the other.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.PluginUrlResponse Response;
+        public ZenreTix.Services85.PluginUrlResponse Response;
         
         public PlaceOrderResponse() {
         }
         
         public PlaceOrderResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.PluginUrlResponse response) : 
+            ZenreTix.Services85.PluginUrlResponse response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -302,14 +302,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class GetOrderStateResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.PluginUrlResponse Response;
+        public ZenreTix.Services85.PluginUrlResponse Response;
         
         public GetOrderStateResponse() {
         }
         
         public GetOrderStateResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.PluginUrlResponse response) : 
+            ZenreTix.Services85.PluginUrlResponse response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -391,14 +391,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class GetQuoteAlternativeResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative Response;
+        public ZenreTix.Services85.QuoteAlternative Response;
         
         public GetQuoteAlternativeResponse() {
         }
         
         public GetQuoteAlternativeResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative response) : 
+            ZenreTix.Services85.QuoteAlternative response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -441,14 +441,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// so it is not interchangeable with the reply from GetQuoteAlternative.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternativeRecalculated Response;
+        public ZenreTix.Services85.QuoteAlternativeRecalculated Response;
         
         public RecalculateQuoteAlternativeResponse() {
         }
         
         public RecalculateQuoteAlternativeResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternativeRecalculated response) : 
+            ZenreTix.Services85.QuoteAlternativeRecalculated response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -490,14 +490,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// depending on the reply.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative[] Response;
+        public ZenreTix.Services85.QuoteAlternative[] Response;
         
         public GetQuoteAlternativesResponse() {
         }
         
         public GetQuoteAlternativesResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative[] response) : 
+            ZenreTix.Services85.QuoteAlternative[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -602,14 +602,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class CreateQuoteAlternativeResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative Response;
+        public ZenreTix.Services85.QuoteAlternative Response;
         
         public CreateQuoteAlternativeResponse() {
         }
         
         public CreateQuoteAlternativeResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative response) : 
+            ZenreTix.Services85.QuoteAlternative response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -665,14 +665,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class CopyQuoteAlternativeResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative Response;
+        public ZenreTix.Services85.QuoteAlternative Response;
         
         public CopyQuoteAlternativeResponse() {
         }
         
         public CopyQuoteAlternativeResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteAlternative response) : 
+            ZenreTix.Services85.QuoteAlternative response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -742,14 +742,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// result from that object.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.PluginResponse Response;
+        public ZenreTix.Services85.PluginResponse Response;
         
         public HasConnectionsResponse() {
         }
         
         public HasConnectionsResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.PluginResponse response) : 
+            ZenreTix.Services85.PluginResponse response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -779,14 +779,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// The array may come back empty or null. Check for both before indexing into it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection[] Response;
+        public ZenreTix.Services85.QuoteConnection[] Response;
         
         public GetAllInstalledQuoteConnectionsResponse() {
         }
         
         public GetAllInstalledQuoteConnectionsResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection[] response) : 
+            ZenreTix.Services85.QuoteConnection[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -813,14 +813,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class GetAllAvailableQuoteConnectionsResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection[] Response;
+        public ZenreTix.Services85.QuoteConnection[] Response;
         
         public GetAllAvailableQuoteConnectionsResponse() {
         }
         
         public GetAllAvailableQuoteConnectionsResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection[] response) : 
+            ZenreTix.Services85.QuoteConnection[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -847,14 +847,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
     public partial class GetAllAvailableQuoteConnectionsWithPriceListsResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection[] Response;
+        public ZenreTix.Services85.QuoteConnection[] Response;
         
         public GetAllAvailableQuoteConnectionsWithPriceListsResponse() {
         }
         
         public GetAllAvailableQuoteConnectionsWithPriceListsResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection[] response) : 
+            ZenreTix.Services85.QuoteConnection[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -896,14 +896,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// service assigned.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection Response;
+        public ZenreTix.Services85.QuoteConnection Response;
         
         public CreateConnectionFromConnectorNameResponse() {
         }
         
         public CreateConnectionFromConnectorNameResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection response) : 
+            ZenreTix.Services85.QuoteConnection response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -944,14 +944,14 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// of its members.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection Response;
+        public ZenreTix.Services85.QuoteConnection Response;
         
         public GetConnectionResponse() {
         }
         
         public GetConnectionResponse(
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection response) : 
+            ZenreTix.Services85.QuoteConnection response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -965,7 +965,7 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         /// reply member for it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection Connection;
+        public ZenreTix.Services85.QuoteConnection Connection;
         
         public SaveConnectionRequest() {
         }
@@ -983,7 +983,7 @@ namespace ZenreTix.Services85.Wcf.WcfQuoteService {
         public SaveConnectionRequest(
             ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
             ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-            ZenreTix.Services85.Wcf.WcfQuoteService.QuoteConnection connection) : 
+            ZenreTix.Services85.QuoteConnection connection) : 
                 base(soCredentials, timeZone) {
             this.Connection = connection;
         }

@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// <summary>
         /// The credential and time-zone headers are the whole request content for this operation.
         /// </summary>
-        public CreateDefaultStatusMonitorRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone) :
+        public CreateDefaultStatusMonitorRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -32,7 +32,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitor Response;
+        public ZenreTix.Services85.StatusMonitor Response;
 
         public CreateDefaultStatusMonitorResponse()
         {
@@ -41,7 +41,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// <summary>
         /// response may be null, which the nillable element allows for.
         /// </summary>
-        public CreateDefaultStatusMonitorResponse(ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitor response) :
+        public CreateDefaultStatusMonitorResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.StatusMonitor response) :
             base(timeZone)
         {
             this.Response = response;
@@ -56,13 +56,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// element.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitor StatusMonitor;
+        public ZenreTix.Services85.StatusMonitor StatusMonitor;
 
         public SaveStatusMonitorRequest()
         {
         }
 
-        public SaveStatusMonitorRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone) :
+        public SaveStatusMonitorRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -70,7 +70,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// <summary>
         /// statusMonitor is stored by reference, not copied.
         /// </summary>
-        public SaveStatusMonitorRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitor statusMonitor) :
+        public SaveStatusMonitorRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.StatusMonitor statusMonitor) :
             base(soCredentials, timeZone)
         {
             this.StatusMonitor = statusMonitor;
@@ -85,13 +85,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// two as they are, since each must match what the server writes.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitor Response;
+        public ZenreTix.Services85.StatusMonitor Response;
 
         public SaveStatusMonitorResponse()
         {
         }
 
-        public SaveStatusMonitorResponse(ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitor response) :
+        public SaveStatusMonitorResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.StatusMonitor response) :
             base(timeZone)
         {
             this.Response = response;
@@ -109,7 +109,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         {
         }
 
-        public CreateDefaultStatusMonitorPeriodsRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone) :
+        public CreateDefaultStatusMonitorPeriodsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -124,13 +124,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitorPeriods Response;
+        public ZenreTix.Services85.StatusMonitorPeriods Response;
 
         public CreateDefaultStatusMonitorPeriodsResponse()
         {
         }
 
-        public CreateDefaultStatusMonitorPeriodsResponse(ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitorPeriods response) :
+        public CreateDefaultStatusMonitorPeriodsResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.StatusMonitorPeriods response) :
             base(timeZone)
         {
             this.Response = response;
@@ -141,13 +141,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
     public partial class SaveStatusMonitorPeriodsRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitorPeriods StatusMonitorPeriods;
+        public ZenreTix.Services85.StatusMonitorPeriods StatusMonitorPeriods;
 
         public SaveStatusMonitorPeriodsRequest()
         {
         }
 
-        public SaveStatusMonitorPeriodsRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone) :
+        public SaveStatusMonitorPeriodsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -155,7 +155,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// <summary>
         /// statusMonitorPeriods is stored by reference.
         /// </summary>
-        public SaveStatusMonitorPeriodsRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitorPeriods statusMonitorPeriods) :
+        public SaveStatusMonitorPeriodsRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.StatusMonitorPeriods statusMonitorPeriods) :
             base(soCredentials, timeZone)
         {
             this.StatusMonitorPeriods = statusMonitorPeriods;
@@ -169,13 +169,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// Not marked nillable, unlike the CreateDefaultStatusMonitorPeriodsResponse member.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitorPeriods Response;
+        public ZenreTix.Services85.StatusMonitorPeriods Response;
 
         public SaveStatusMonitorPeriodsResponse()
         {
         }
 
-        public SaveStatusMonitorPeriodsResponse(ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.StatusMonitorPeriods response) :
+        public SaveStatusMonitorPeriodsResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.StatusMonitorPeriods response) :
             base(timeZone)
         {
             this.Response = response;
@@ -192,7 +192,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         {
         }
 
-        public CreateDefaultSaintConfigurationRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone) :
+        public CreateDefaultSaintConfigurationRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -206,13 +206,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.SaintConfiguration Response;
+        public ZenreTix.Services85.SaintConfiguration Response;
 
         public CreateDefaultSaintConfigurationResponse()
         {
         }
 
-        public CreateDefaultSaintConfigurationResponse(ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.SaintConfiguration response) :
+        public CreateDefaultSaintConfigurationResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaintConfiguration response) :
             base(timeZone)
         {
             this.Response = response;
@@ -223,13 +223,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
     public partial class SaveSaintConfigurationRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.SaintConfiguration SaintConfiguration;
+        public ZenreTix.Services85.SaintConfiguration SaintConfiguration;
 
         public SaveSaintConfigurationRequest()
         {
         }
 
-        public SaveSaintConfigurationRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone) :
+        public SaveSaintConfigurationRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -237,7 +237,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// <summary>
         /// saintConfiguration is stored by reference, not copied.
         /// </summary>
-        public SaveSaintConfigurationRequest(ZenreTix.Services85.Wcf.WcfSaintService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.SaintConfiguration saintConfiguration) :
+        public SaveSaintConfigurationRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaintConfiguration saintConfiguration) :
             base(soCredentials, timeZone)
         {
             this.SaintConfiguration = saintConfiguration;
@@ -252,13 +252,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaintService
         /// either.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaintService.SaintConfiguration Response;
+        public ZenreTix.Services85.SaintConfiguration Response;
 
         public SaveSaintConfigurationResponse()
         {
         }
 
-        public SaveSaintConfigurationResponse(ZenreTix.Services85.Wcf.WcfSaintService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaintService.SaintConfiguration response) :
+        public SaveSaintConfigurationResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaintConfiguration response) :
             base(timeZone)
         {
             this.Response = response;

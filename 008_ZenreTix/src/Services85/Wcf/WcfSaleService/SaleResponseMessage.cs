@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using ZenreTix.Services.Portable.WcfProxy;
 
 namespace ZenreTix.Services85.Wcf.WcfSaleService
 {

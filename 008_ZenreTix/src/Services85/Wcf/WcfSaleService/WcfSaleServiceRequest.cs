@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// stays null after deserialization.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.Sale[] Response;
+        public ZenreTix.Services85.Sale[] Response;
 
         /// <summary>
         /// WCF needs a public parameterless constructor to build the message before it fills the
@@ -27,7 +27,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// The time-zone header goes to the base class so that all responses carry it the same way.
         /// The array is stored as given, and an empty array is kept as empty, not turned into null.
         /// </summary>
-        public GetRecentSalesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.Sale[] response) :
+        public GetRecentSalesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.Sale[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -59,7 +59,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// Sets only the credential and time-zone headers. WeightedAmountLimit and Count stay 0
         /// until they are assigned.
         /// </summary>
-        public GetUpcomingSalesRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetUpcomingSalesRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -68,7 +68,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// Both limits are copied as plain ints. Negative or zero values pass through unchanged, so
         /// any range rule is left to the server.
         /// </summary>
-        public GetUpcomingSalesRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int weightedAmountLimit, int count) :
+        public GetUpcomingSalesRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int weightedAmountLimit, int count) :
             base(soCredentials, timeZone)
         {
             this.WeightedAmountLimit = weightedAmountLimit;
@@ -80,13 +80,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetUpcomingSalesResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.Sale[] Response;
+        public ZenreTix.Services85.Sale[] Response;
 
         public GetUpcomingSalesResponse()
         {
         }
 
-        public GetUpcomingSalesResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.Sale[] response) :
+        public GetUpcomingSalesResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.Sale[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -114,7 +114,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// in step with the server's contract, or the message fails to deserialize.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 3)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleStatus Status;
+        public ZenreTix.Services85.SaleStatus Status;
 
         /// <summary>
         /// Leaves FromDate and ToDate at DateTime.MinValue, AmountLimit at 0 and Status at its zero
@@ -124,7 +124,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSalesByDateRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSalesByDateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -133,7 +133,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// Copies the four filter values in the same order as the body members' Order attributes.
         /// No check is made here that fromDate is not after toDate.
         /// </summary>
-        public GetSalesByDateRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, System.DateTime fromDate, System.DateTime toDate, int amountLimit, ZenreTix.Services85.Wcf.WcfSaleService.SaleStatus status) :
+        public GetSalesByDateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, System.DateTime fromDate, System.DateTime toDate, int amountLimit, ZenreTix.Services85.SaleStatus status) :
             base(soCredentials, timeZone)
         {
             this.FromDate = fromDate;
@@ -147,13 +147,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetSalesByDateResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.Sale[] Response;
+        public ZenreTix.Services85.Sale[] Response;
 
         public GetSalesByDateResponse()
         {
         }
 
-        public GetSalesByDateResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.Sale[] response) :
+        public GetSalesByDateResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.Sale[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -174,7 +174,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetOpenSalesForContactRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetOpenSalesForContactRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -182,7 +182,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// <summary>
         /// contactId is sent unchanged. A value of 0 is serialized like any other id.
         /// </summary>
-        public GetOpenSalesForContactRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int contactId) :
+        public GetOpenSalesForContactRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId) :
             base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -193,13 +193,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetOpenSalesForContactResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.Sale[] Response;
+        public ZenreTix.Services85.Sale[] Response;
 
         public GetOpenSalesForContactResponse()
         {
         }
 
-        public GetOpenSalesForContactResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.Sale[] response) :
+        public GetOpenSalesForContactResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.Sale[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -220,7 +220,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public SetAsSoldRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public SetAsSoldRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -229,7 +229,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// saleIds is stored by reference, not copied. Changes the caller makes to the array before
         /// the call is sent show up in the message.
         /// </summary>
-        public SetAsSoldRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int[] saleIds) :
+        public SetAsSoldRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int[] saleIds) :
             base(soCredentials, timeZone)
         {
             this.SaleIds = saleIds;
@@ -247,7 +247,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public SetAsSoldResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public SetAsSoldResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(timeZone)
         {
         }
@@ -267,7 +267,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public SetAsLostRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public SetAsLostRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -275,7 +275,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// <summary>
         /// saleIds is kept by reference. Duplicates or an empty array go to the server untouched.
         /// </summary>
-        public SetAsLostRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int[] saleIds) :
+        public SetAsLostRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int[] saleIds) :
             base(soCredentials, timeZone)
         {
             this.SaleIds = saleIds;
@@ -292,7 +292,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public SetAsLostResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public SetAsLostResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(timeZone)
         {
         }
@@ -311,12 +311,12 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSaleStakeholderRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSaleStakeholderRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
 
-        public GetSaleStakeholderRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int saleStakeholderId) :
+        public GetSaleStakeholderRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int saleStakeholderId) :
             base(soCredentials, timeZone)
         {
             this.SaleStakeholderId = saleStakeholderId;
@@ -331,13 +331,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// file.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder Response;
+        public ZenreTix.Services85.SaleStakeholder Response;
 
         public GetSaleStakeholderResponse()
         {
         }
 
-        public GetSaleStakeholderResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder response) :
+        public GetSaleStakeholderResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleStakeholder response) :
             base(timeZone)
         {
             this.Response = response;
@@ -358,12 +358,12 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSaleStakeholderListRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSaleStakeholderListRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
 
-        public GetSaleStakeholderListRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int[] saleStakeholderIds) :
+        public GetSaleStakeholderListRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int[] saleStakeholderIds) :
             base(soCredentials, timeZone)
         {
             // Kept by reference, not copied.
@@ -375,13 +375,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetSaleStakeholderListResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] Response;
+        public ZenreTix.Services85.SaleStakeholder[] Response;
 
         public GetSaleStakeholderListResponse()
         {
         }
 
-        public GetSaleStakeholderListResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] response) :
+        public GetSaleStakeholderListResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleStakeholder[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -402,12 +402,12 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSaleStakeholdersRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSaleStakeholdersRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
 
-        public GetSaleStakeholdersRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int saleId) :
+        public GetSaleStakeholdersRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int saleId) :
             base(soCredentials, timeZone)
         {
             this.SaleId = saleId;
@@ -418,13 +418,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetSaleStakeholdersResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] Response;
+        public ZenreTix.Services85.SaleStakeholder[] Response;
 
         public GetSaleStakeholdersResponse()
         {
         }
 
-        public GetSaleStakeholdersResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] response) :
+        public GetSaleStakeholdersResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleStakeholder[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -439,18 +439,18 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// carries stakeholders back as a separate array.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] Stakeholders;
+        public ZenreTix.Services85.SaleStakeholder[] Stakeholders;
 
         public UpdateSaleStakeholdersRequest()
         {
         }
 
-        public UpdateSaleStakeholdersRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public UpdateSaleStakeholdersRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
 
-        public UpdateSaleStakeholdersRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] stakeholders) :
+        public UpdateSaleStakeholdersRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleStakeholder[] stakeholders) :
             base(soCredentials, timeZone)
         {
             // stakeholders is stored by reference, so changes made to its elements before sending
@@ -463,13 +463,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class UpdateSaleStakeholdersResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] Response;
+        public ZenreTix.Services85.SaleStakeholder[] Response;
 
         public UpdateSaleStakeholdersResponse()
         {
         }
 
-        public UpdateSaleStakeholdersResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] response) :
+        public UpdateSaleStakeholdersResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleStakeholder[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -490,12 +490,12 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSaleStakeholderByIdRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSaleStakeholderByIdRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
 
-        public GetSaleStakeholderByIdRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int[] saleStakeholderIds) :
+        public GetSaleStakeholderByIdRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int[] saleStakeholderIds) :
             base(soCredentials, timeZone)
         {
             this.SaleStakeholderIds = saleStakeholderIds;
@@ -506,13 +506,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetSaleStakeholderByIdResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] Response;
+        public ZenreTix.Services85.SaleStakeholder[] Response;
 
         public GetSaleStakeholderByIdResponse()
         {
         }
 
-        public GetSaleStakeholderByIdResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleStakeholder[] response) :
+        public GetSaleStakeholderByIdResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleStakeholder[] response) :
             base(timeZone)
         {
             this.Response = response;
@@ -542,7 +542,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSummaryByAssociateRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSummaryByAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -551,7 +551,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// Values are copied in body-member order. No check is made that fromDate is not after
         /// toDate.
         /// </summary>
-        public GetSummaryByAssociateRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int associateId, System.DateTime fromDate, System.DateTime toDate) :
+        public GetSummaryByAssociateRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int associateId, System.DateTime fromDate, System.DateTime toDate) :
             base(soCredentials, timeZone)
         {
             this.AssociateId = associateId;
@@ -567,13 +567,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// A single SaleSummary object, not an array.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleSummary Response;
+        public ZenreTix.Services85.SaleSummary Response;
 
         public GetSummaryByAssociateResponse()
         {
         }
 
-        public GetSummaryByAssociateResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleSummary response) :
+        public GetSummaryByAssociateResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleSummary response) :
             base(timeZone)
         {
             this.Response = response;
@@ -600,7 +600,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSummaryByGroupRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSummaryByGroupRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -608,7 +608,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// <summary>
         /// Copies the group id and the date range as given, with no range check.
         /// </summary>
-        public GetSummaryByGroupRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int groupId, System.DateTime fromDate, System.DateTime toDate) :
+        public GetSummaryByGroupRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int groupId, System.DateTime fromDate, System.DateTime toDate) :
             base(soCredentials, timeZone)
         {
             this.GroupId = groupId;
@@ -621,13 +621,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetSummaryByGroupResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleSummary Response;
+        public ZenreTix.Services85.SaleSummary Response;
 
         public GetSummaryByGroupResponse()
         {
         }
 
-        public GetSummaryByGroupResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleSummary response) :
+        public GetSummaryByGroupResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleSummary response) :
             base(timeZone)
         {
             this.Response = response;
@@ -653,7 +653,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         {
         }
 
-        public GetSummaryByContactRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone) :
+        public GetSummaryByContactRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -661,7 +661,7 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
         /// <summary>
         /// Copies the contact id and both dates unchanged.
         /// </summary>
-        public GetSummaryByContactRequest(ZenreTix.Services85.Wcf.WcfSaleService.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, int contactId, System.DateTime fromDate, System.DateTime toDate) :
+        public GetSummaryByContactRequest(ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, int contactId, System.DateTime fromDate, System.DateTime toDate) :
             base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -674,13 +674,13 @@ namespace ZenreTix.Services85.Wcf.WcfSaleService
     public partial class GetSummaryByContactResponse : SoWcfResponse
     {
         [MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfSaleService.SaleSummary Response;
+        public ZenreTix.Services85.SaleSummary Response;
 
         public GetSummaryByContactResponse()
         {
         }
 
-        public GetSummaryByContactResponse(ZenreTix.Services85.Wcf.WcfSaleService.SoTimeZoneHeader timeZone, ZenreTix.Services85.Wcf.WcfSaleService.SaleSummary response) :
+        public GetSummaryByContactResponse(ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services85.SaleSummary response) :
             base(timeZone)
         {
             this.Response = response;

@@ -1,13 +1,5 @@
 using System;
-using ZenreTix.Services85.Wcf.WcfSoObjects;
-using ZenreTix.Services85.Wcf.WcfProgIdInfoService;
-using ZenreTix.Services85.Wcf.WcfTagInfoService;
 using ZenreTix.Services85.Wcf.WcfUserDefinedFieldInfoService;
-using ZenreTix.Services85.Wcf.WcfProfileService.Dynamic;
-using ZenreTix.Services85.Wcf.WcfDynamicKutil;
-using ZenreTix.Services85.Wcf.WcfDynamicReferenceInfo;
-using ZenreTix.Services85.Wcf.WcfQueryParamInfo;
-using ZenreTix.Services85.Wcf.WcfQueryService;
 namespace ZenreTix.Services85.Wcf.WcfUserDefinedFieldInfoService
 {
     [System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteUserDefinedFieldInfo", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]

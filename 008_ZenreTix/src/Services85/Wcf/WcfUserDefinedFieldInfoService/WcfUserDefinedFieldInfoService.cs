@@ -1,6 +1,4 @@
-using ZenreTix.Services85.Contracts;
 using ZenreTix.Services85.Wcf;
-using ZenreTix.Services85.Wcf.UserDefinedFieldInfoService;
 using System;
 using System.Net.Http;
 using System.ServiceModel;

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 using System.Xml.Serialization;
 
-using ZenreTix.Services85.Wcf.UserService;
 
 namespace ZenreTix.Services85.Wcf.WcfUserService
 {

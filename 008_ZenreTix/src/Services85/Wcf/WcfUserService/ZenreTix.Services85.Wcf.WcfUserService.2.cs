@@ -1,4 +1,3 @@
-using ZenreTix.Contracts;
 
 namespace ZenreTix.Services85.Wcf.WcfUserService
 {

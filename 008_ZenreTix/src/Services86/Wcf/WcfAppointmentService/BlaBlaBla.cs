@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Contracts;
 
 // ReSharper disable once CheckNamespace
 namespace ZenreTix.Services86.Wcf.WcfAppointmentService

@@ -1,7 +1,6 @@
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.ServiceModel;
-using ZenreTix.WCF;
 
 namespace ZenreTix.Services86.Wcf.WcfAppointmentService
 {

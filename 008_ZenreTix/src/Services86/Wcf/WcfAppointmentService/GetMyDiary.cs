@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.ServiceModel;
 using System.Threading.Tasks;
-using ZenreTix.WCF;
 
 namespace ZenreTix.Services86.Wcf.WcfAppointmentService
 {

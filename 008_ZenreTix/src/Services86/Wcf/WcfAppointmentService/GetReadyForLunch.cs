@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using ZenreTix.Contracts;
 
 // ReSharper disable once CheckNamespace
 namespace ZenreTix.Services86.Wcf.WcfAppointmentService

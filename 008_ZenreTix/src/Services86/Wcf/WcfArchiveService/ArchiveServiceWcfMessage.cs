@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services86.Wcf.WcfArchiveService.Ws;
 
 namespace ZenreTix.Services86.Wcf.WcfArchiveService
 {

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// element is not matched during deserialization.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter Response;
+		public ZenreTix.Services86.AudienceConfigParameter Response;
 		
 		/// <summary>
 		/// WCF creates message contracts through a parameterless constructor when it deserializes a
@@ -24,7 +24,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// The time zone goes to the base class, which holds the header part of the message; only
 		/// the body member is set here.
 		/// </summary>
-		public GetMyConfigParameterResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter response) : 
+		public GetMyConfigParameterResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceConfigParameter response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -54,12 +54,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// This overload sets only the headers and leaves ParameterName null. A caller must assign
 		/// it before sending if the service needs a name.
 		/// </summary>
-		public GetMyConfigParameterValueRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetMyConfigParameterValueRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetMyConfigParameterValueRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string parameterName) : 
+		public GetMyConfigParameterValueRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string parameterName) : 
 				base(soCredentials, timeZone)
 		{
 			this.ParameterName = parameterName;
@@ -81,7 +81,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetMyConfigParameterValueResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string response) : 
+		public GetMyConfigParameterValueResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -118,7 +118,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// Only the headers are set here. The body fields keep their defaults: null for the name
 		/// and 0 for the person id.
 		/// </summary>
-		public GetConfigParameterValueOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetConfigParameterValueOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -127,7 +127,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// The arguments map straight onto the two body members, in the same order as their Order
 		/// values.
 		/// </summary>
-		public GetConfigParameterValueOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string parameterName, int personId) : 
+		public GetConfigParameterValueOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string parameterName, int personId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ParameterName = parameterName;
@@ -150,7 +150,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetConfigParameterValueOnPersonResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string response) : 
+		public GetConfigParameterValueOnPersonResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -179,12 +179,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetConfigParameterOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetConfigParameterOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetConfigParameterOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string parameterName, int personId) : 
+		public GetConfigParameterOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string parameterName, int personId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ParameterName = parameterName;
@@ -201,13 +201,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// element.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter Response;
+		public ZenreTix.Services86.AudienceConfigParameter Response;
 		
 		public GetConfigParameterOnPersonResponse()
 		{
 		}
 		
-		public GetConfigParameterOnPersonResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter response) : 
+		public GetConfigParameterOnPersonResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceConfigParameter response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -229,12 +229,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetConfigParametersByLayoutNameRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetConfigParametersByLayoutNameRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetConfigParametersByLayoutNameRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName) : 
+		public GetConfigParametersByLayoutNameRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -250,13 +250,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// callers should handle both null and zero length.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter[] Response;
+		public ZenreTix.Services86.AudienceConfigParameter[] Response;
 		
 		public GetConfigParametersByLayoutNameResponse()
 		{
 		}
 		
-		public GetConfigParametersByLayoutNameResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter[] response) : 
+		public GetConfigParametersByLayoutNameResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceConfigParameter[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -275,7 +275,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetMyConfigParametersRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetMyConfigParametersRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -290,13 +290,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// empty array.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter[] Response;
+		public ZenreTix.Services86.AudienceConfigParameter[] Response;
 		
 		public GetMyConfigParametersResponse()
 		{
 		}
 		
-		public GetMyConfigParametersResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter[] response) : 
+		public GetMyConfigParametersResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceConfigParameter[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -317,12 +317,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetConfigParametersOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetConfigParametersOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetConfigParametersOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, int personId) : 
+		public GetConfigParametersOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, int personId) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -338,13 +338,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// iterating.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter[] Response;
+		public ZenreTix.Services86.AudienceConfigParameter[] Response;
 		
 		public GetConfigParametersOnPersonResponse()
 		{
 		}
 		
-		public GetConfigParametersOnPersonResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceConfigParameter[] response) : 
+		public GetConfigParametersOnPersonResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceConfigParameter[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -366,12 +366,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetAudienceLayoutEntityRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetAudienceLayoutEntityRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetAudienceLayoutEntityRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, int audienceLayoutEntityId) : 
+		public GetAudienceLayoutEntityRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, int audienceLayoutEntityId) : 
 				base(soCredentials, timeZone)
 		{
 			this.AudienceLayoutEntityId = audienceLayoutEntityId;
@@ -386,13 +386,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// A single layout entity; it may be null when the reply body holds no element.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity Response;
+		public ZenreTix.Services86.AudienceLayoutEntity Response;
 		
 		public GetAudienceLayoutEntityResponse()
 		{
 		}
 		
-		public GetAudienceLayoutEntityResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity response) : 
+		public GetAudienceLayoutEntityResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceLayoutEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -413,12 +413,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetAudienceLayoutByNameRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetAudienceLayoutByNameRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetAudienceLayoutByNameRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName) : 
+		public GetAudienceLayoutByNameRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -430,13 +430,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity Response;
+		public ZenreTix.Services86.AudienceLayoutEntity Response;
 		
 		public GetAudienceLayoutByNameResponse()
 		{
 		}
 		
-		public GetAudienceLayoutByNameResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity response) : 
+		public GetAudienceLayoutByNameResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceLayoutEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -455,7 +455,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetMyAudienceLayoutRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetMyAudienceLayoutRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -466,13 +466,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity Response;
+		public ZenreTix.Services86.AudienceLayoutEntity Response;
 		
 		public GetMyAudienceLayoutResponse()
 		{
 		}
 		
-		public GetMyAudienceLayoutResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity response) : 
+		public GetMyAudienceLayoutResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceLayoutEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -493,12 +493,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetAudienceLayoutOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetAudienceLayoutOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetAudienceLayoutOnPersonRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, int personId) : 
+		public GetAudienceLayoutOnPersonRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, int personId) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -510,13 +510,13 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity Response;
+		public ZenreTix.Services86.AudienceLayoutEntity Response;
 		
 		public GetAudienceLayoutOnPersonResponse()
 		{
 		}
 		
-		public GetAudienceLayoutOnPersonResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAudienceService.AudienceLayoutEntity response) : 
+		public GetAudienceLayoutOnPersonResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.AudienceLayoutEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -538,12 +538,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName) : 
+		public GetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -565,7 +565,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetDefaultProjectImageResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, byte[] response) : 
+		public GetDefaultProjectImageResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -594,7 +594,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -603,7 +603,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// The array reference is stored as given and not copied. Changes made to it before the
 		/// message is serialized are sent.
 		/// </summary>
-		public SetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
+		public SetDefaultProjectImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -623,7 +623,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetDefaultProjectImageResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetDefaultProjectImageResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -646,7 +646,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -655,7 +655,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// The image array is stored by reference, so it should not be changed until the call has
 		/// been sent.
 		/// </summary>
-		public SetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
+		public SetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -671,7 +671,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetDefaultPersonImageResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetDefaultPersonImageResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -691,12 +691,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName) : 
+		public GetDefaultPersonImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -718,7 +718,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetDefaultPersonImageResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, byte[] response) : 
+		public GetDefaultPersonImageResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -742,7 +742,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -750,7 +750,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// <summary>
 		/// The arguments fill the two body members in the order of their Order values.
 		/// </summary>
-		public SetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
+		public SetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -769,7 +769,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetDefaultCountryFlagResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetDefaultCountryFlagResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -786,12 +786,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName) : 
+		public GetDefaultCountryFlagRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -812,7 +812,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetDefaultCountryFlagResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, byte[] response) : 
+		public GetDefaultCountryFlagResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -833,12 +833,12 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetLogoImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public GetLogoImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetLogoImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName) : 
+		public GetLogoImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -859,7 +859,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public GetLogoImageResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, byte[] response) : 
+		public GetLogoImageResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -883,7 +883,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetLogoImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetLogoImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -891,7 +891,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		/// <summary>
 		/// The byte array is kept by reference and not copied.
 		/// </summary>
-		public SetLogoImageRequest(ZenreTix.Services86.Wcf.WcfAudienceService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
+		public SetLogoImageRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string layoutName, byte[] image) : 
 				base(soCredentials, timeZone)
 		{
 			this.LayoutName = layoutName;
@@ -910,7 +910,7 @@ namespace ZenreTix.Services86.Wcf.WcfAudienceService
 		{
 		}
 		
-		public SetLogoImageResponse(ZenreTix.Services86.Wcf.WcfAudienceService.SoTimeZoneHeader timeZone) : 
+		public SetLogoImageResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}

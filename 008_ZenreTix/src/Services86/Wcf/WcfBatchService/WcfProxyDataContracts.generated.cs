@@ -396,12 +396,12 @@ namespace ZenreTix.Services86.Wcf.WcfAssociateService {
         /// because both classes sit in this namespace.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfAssociateService.Associate Response;
+        public ZenreTix.Services86.Associate Response;
         
         public GetAssociateByPersonIdResponse() {
         }
         
-        public GetAssociateByPersonIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAssociateService.Associate response) : 
+        public GetAssociateByPersonIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Associate response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -517,12 +517,12 @@ namespace ZenreTix.Services86.Wcf.WcfAssociateService {
     public class GetAssociateListResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfAssociateService.Associate[] Response;
+        public ZenreTix.Services86.Associate[] Response;
         
         public GetAssociateListResponse() {
         }
         
-        public GetAssociateListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAssociateService.Associate[] response) : 
+        public GetAssociateListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Associate[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -558,12 +558,12 @@ namespace ZenreTix.Services86.Wcf.WcfAssociateService {
     public class GetAssociatesByGroupResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfAssociateService.Associate[] Response;
+        public ZenreTix.Services86.Associate[] Response;
         
         public GetAssociatesByGroupResponse() {
         }
         
-        public GetAssociatesByGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfAssociateService.Associate[] response) : 
+        public GetAssociatesByGroupResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Associate[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

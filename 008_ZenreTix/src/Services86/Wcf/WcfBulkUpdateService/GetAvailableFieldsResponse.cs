@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Contracts.CRM.Services;
-using ZenreTix.Services.Portable.WcfProxy.WcfBulkUpdateService;
 
 namespace ZenreTix.Services86.Wcf.WcfBulkUpdateService
 {

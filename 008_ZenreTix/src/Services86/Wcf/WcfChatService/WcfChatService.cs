@@ -11,7 +11,7 @@ namespace ZenreTix.Services86.Wcf.WcfChatService
 		{
 		}
 		
-		public GetChatPresenceRequest(ZenreTix.Services86.Wcf.WcfChatService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfChatService.SoTimeZoneHeader timeZone) : 
+		public GetChatPresenceRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -25,13 +25,13 @@ namespace ZenreTix.Services86.Wcf.WcfChatService
 		/// Presence comes back as an array; callers should handle both null and empty.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfChatService.ChatPresence[] Response;
+		public ZenreTix.Services86.ChatPresence[] Response;
 		
 		public GetChatPresenceResponse()
 		{
 		}
 		
-		public GetChatPresenceResponse(ZenreTix.Services86.Wcf.WcfChatService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfChatService.ChatPresence[] response) : 
+		public GetChatPresenceResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ChatPresence[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -47,13 +47,13 @@ namespace ZenreTix.Services86.Wcf.WcfChatService
 		/// XML element the service reads.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-		public ZenreTix.Services86.Wcf.WcfChatService.ChatPresence[] ChatPresence;
+		public ZenreTix.Services86.ChatPresence[] ChatPresence;
 		
 		public SaveChatPresenceRequest()
 		{
 		}
 		
-		public SaveChatPresenceRequest(ZenreTix.Services86.Wcf.WcfChatService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfChatService.SoTimeZoneHeader timeZone) : 
+		public SaveChatPresenceRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -61,7 +61,7 @@ namespace ZenreTix.Services86.Wcf.WcfChatService
 		/// <summary>
 		/// The array is stored as given, and every entry in it is sent in one request.
 		/// </summary>
-		public SaveChatPresenceRequest(ZenreTix.Services86.Wcf.WcfChatService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfChatService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfChatService.ChatPresence[] chatPresence) : 
+		public SaveChatPresenceRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ChatPresence[] chatPresence) : 
 				base(soCredentials, timeZone)
 		{
 			this.ChatPresence = chatPresence;
@@ -76,7 +76,7 @@ namespace ZenreTix.Services86.Wcf.WcfChatService
 		{
 		}
 		
-		public SaveChatPresenceResponse(ZenreTix.Services86.Wcf.WcfChatService.SoTimeZoneHeader timeZone) : 
+		public SaveChatPresenceResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -96,12 +96,12 @@ namespace ZenreTix.Services86.Wcf.WcfChatService
 		{
 		}
 		
-		public IsWithinOpeningHoursRequest(ZenreTix.Services86.Wcf.WcfChatService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfChatService.SoTimeZoneHeader timeZone) : 
+		public IsWithinOpeningHoursRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public IsWithinOpeningHoursRequest(ZenreTix.Services86.Wcf.WcfChatService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfChatService.SoTimeZoneHeader timeZone, int chatTopicId) : 
+		public IsWithinOpeningHoursRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, int chatTopicId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ChatTopicId = chatTopicId;

@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Contracts.CRM.Services;
-using ZenreTix.Services.Portable.WcfProxy.WcfContactService;
 
 namespace ZenreTix.Services86.Wcf.WcfContactService
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using System.ServiceModel.Web;
-using ZenreTix.ServiceDefinition;
 
 namespace ZenreTix.Services86.Wcf.WcfDocumentService
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Web;
 using System.Xml.Serialization;
-using ZenreTix.Services86.Wcf.Client;
-using ZenreTix.Services86.Wcf.WcfCommonService;
 using System.ServiceModel;
-using ZenreTix.Globalization;
 namespace ZenreTix.Services86.Wcf.WcfDocumentService {
     #region GetProjectMemberDocumentsByTemplateType
     /// <summary>

@@ -43,7 +43,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
         /// including null, is stored unchanged and nothing here inspects its entries.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=8)]
-        public ZenreTix.Services86.Wcf.StringDictionary CustomTags;
+        public ZenreTix.Services86.StringDictionary CustomTags;
         
         /// <summary>
         /// Leaves all eight ids at 0 and CustomTags at null. The header-only constructor below does
@@ -75,7 +75,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
                     int appointmentId, 
                     int documentId, 
                     int saleId, 
-                    ZenreTix.Services86.Wcf.StringDictionary customTags) : 
+                    ZenreTix.Services86.StringDictionary customTags) : 
                 base(soCredentials, timeZone)
         {
             // The assignments follow the Order numbers of the fields, but only Order decides the
@@ -626,7 +626,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
         /// key.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.StringDictionary Response;
+        public ZenreTix.Services86.StringDictionary Response;
 
         public GetPluginListResponse()
         {
@@ -634,7 +634,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 
         public GetPluginListResponse(
                     ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services86.Wcf.StringDictionary response) : 
+                    ZenreTix.Services86.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -679,7 +679,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
         /// document properties.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.StringDictionary Response;
+        public ZenreTix.Services86.StringDictionary Response;
 
         public GetPluginCapabilitiesResponse()
         {
@@ -687,7 +687,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 
         public GetPluginCapabilitiesResponse(
                     ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services86.Wcf.StringDictionary response) : 
+                    ZenreTix.Services86.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -734,7 +734,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
     public class GetDocumentPropertiesResponse : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.StringDictionary Response;
+        public ZenreTix.Services86.StringDictionary Response;
 
         public GetDocumentPropertiesResponse()
         {
@@ -742,7 +742,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 
         public GetDocumentPropertiesResponse(
                     ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services86.Wcf.StringDictionary response) : 
+                    ZenreTix.Services86.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.SuperService;
 
 namespace ZenreTix.Services86.Wcf.WcfEMailService
 {

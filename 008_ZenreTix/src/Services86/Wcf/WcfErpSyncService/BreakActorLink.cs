@@ -15,7 +15,7 @@ public class BreakActorLinkRequest : SoWcfAuthenticatedRequest {
     public int CrmRecordId;
 
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
-    public WcfErpSyncService.CrmActorType CrmActorType;
+    public ZenreTix.Services86.CrmActorType CrmActorType;
 
     public BreakActorLinkRequest() {
     }
@@ -25,7 +25,7 @@ public class BreakActorLinkRequest : SoWcfAuthenticatedRequest {
     }
 
     public BreakActorLinkRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, int crmRecordId,
-                WcfErpSyncService.CrmActorType crmActorType) :
+                ZenreTix.Services86.CrmActorType crmActorType) :
             base(soCredentials, timeZone) {
         this.ErpConnectionId = erpConnectionId;
         this.CrmRecordId = crmRecordId;

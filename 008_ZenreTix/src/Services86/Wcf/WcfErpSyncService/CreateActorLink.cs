@@ -15,7 +15,7 @@ public class CreateActorLinkRequest : SoWcfAuthenticatedRequest {
     public int CrmRecordId;
 
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
-    public WcfErpSyncService.CrmActorType CrmActorType;
+    public ZenreTix.Services86.CrmActorType CrmActorType;
 
     /// <summary>
     /// ErpKey is text, unlike the int CrmRecordId. Null is sent as given.
@@ -24,7 +24,7 @@ public class CreateActorLinkRequest : SoWcfAuthenticatedRequest {
     public string ErpKey;
 
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=4)]
-    public WcfErpSyncService.ErpActorType ErpActorType;
+    public ZenreTix.Services86.ErpActorType ErpActorType;
 
     public CreateActorLinkRequest() {
     }
@@ -34,7 +34,7 @@ public class CreateActorLinkRequest : SoWcfAuthenticatedRequest {
     }
 
     public CreateActorLinkRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, int crmRecordId,
-                WcfErpSyncService.CrmActorType crmActorType, string erpKey, WcfErpSyncService.ErpActorType erpActorType) :
+                ZenreTix.Services86.CrmActorType crmActorType, string erpKey, ZenreTix.Services86.ErpActorType erpActorType) :
             base(soCredentials, timeZone) {
         this.ErpConnectionId = erpConnectionId;
         this.CrmRecordId = crmRecordId;

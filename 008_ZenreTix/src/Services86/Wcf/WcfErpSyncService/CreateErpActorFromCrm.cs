@@ -16,10 +16,10 @@ public class CreateErpActorFromCrmRequest : SoWcfAuthenticatedRequest {
     public int CrmEntityId;
 
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
-    public WcfErpSyncService.ErpActorType ErpActorType;
+    public ZenreTix.Services86.ErpActorType ErpActorType;
 
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=3)]
-    public WcfErpSyncService.CrmActorType CrmActorType;
+    public ZenreTix.Services86.CrmActorType CrmActorType;
 
     /// <summary>
     /// The StringDictionary is sent as given. A null value is passed through unchanged.
@@ -35,7 +35,7 @@ public class CreateErpActorFromCrmRequest : SoWcfAuthenticatedRequest {
     }
 
     public CreateErpActorFromCrmRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int connectionId, int crmEntityId,
-                WcfErpSyncService.ErpActorType erpActorType, WcfErpSyncService.CrmActorType crmActorType, StringDictionary erpFieldKeyValues) :
+                ZenreTix.Services86.ErpActorType erpActorType, ZenreTix.Services86.CrmActorType crmActorType, StringDictionary erpFieldKeyValues) :
             base(soCredentials, timeZone) {
         this.ConnectionId = connectionId;
         this.CrmEntityId = crmEntityId;

@@ -14,7 +14,7 @@ public class GetActorTypeMappingRequest : SoWcfAuthenticatedRequest {
     /// An unset ActorType holds the enum value whose underlying number is 0.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
-    public WcfErpSyncService.ErpActorType ActorType;
+    public ZenreTix.Services86.ErpActorType ActorType;
 
     public GetActorTypeMappingRequest() {
     }
@@ -24,7 +24,7 @@ public class GetActorTypeMappingRequest : SoWcfAuthenticatedRequest {
     }
 
     public GetActorTypeMappingRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId,
-                WcfErpSyncService.ErpActorType actorType) :
+                ZenreTix.Services86.ErpActorType actorType) :
             base(soCredentials, timeZone) {
         this.ErpConnectionId = erpConnectionId;
         this.ActorType = actorType;

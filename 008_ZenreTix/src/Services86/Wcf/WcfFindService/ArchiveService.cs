@@ -1,7 +1,7 @@
 namespace ZenreTix.Services86.Wcf.WcfFindService
 {
     [System.ServiceModel.MessageContract(WrapperName = "GetDefaultDesiredColumnsFromRestrictionsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class GetDefaultDesiredColumnsFromRestrictionsResponse : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class GetDefaultDesiredColumnsFromRestrictionsResponse : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The wrapper name, wrapper namespace and this member's namespace must all match the
@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// SoWcfResponse.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.ArchiveColumnInfo[] Response;
+        public ZenreTix.Services86.ArchiveColumnInfo[] Response;
 
         /// <summary>
         /// WCF needs the parameterless constructor to create the message before it fills the fields
@@ -24,7 +24,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Response constructors take only the time-zone header. Credentials go through
         /// SoWcfAuthenticatedRequest, so they appear on requests only.
         /// </summary>
-        public GetDefaultDesiredColumnsFromRestrictionsResponse(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.ArchiveColumnInfo[] response) : base(timeZone)
+        public GetDefaultDesiredColumnsFromRestrictionsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ArchiveColumnInfo[] response) : base(timeZone)
         {
             // The array is stored by reference. Changes the caller makes to it before the message
             // is sent will show up in the message.
@@ -33,7 +33,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "GetDefaultOrderByFromDesiredColumns", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class GetDefaultOrderByFromDesiredColumnsRequest : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class GetDefaultOrderByFromDesiredColumnsRequest : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order fixes the sequence of elements inside the wrapper. ProviderName goes out before
@@ -53,7 +53,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// This overload sets only the two headers. ProviderName and DesiredColumns stay null until
         /// they are assigned.
         /// </summary>
-        public GetDefaultOrderByFromDesiredColumnsRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public GetDefaultOrderByFromDesiredColumnsRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -61,7 +61,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// The constructor parameters follow the Order values of the body members, so positional
         /// callers pass the provider name first and the column list second.
         /// </summary>
-        public GetDefaultOrderByFromDesiredColumnsRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string providerName, string[] desiredColumns) : base(soCredentials, timeZone)
+        public GetDefaultOrderByFromDesiredColumnsRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string providerName, string[] desiredColumns) : base(soCredentials, timeZone)
         {
             this.ProviderName = providerName;
             this.DesiredColumns = desiredColumns;
@@ -69,27 +69,27 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "GetDefaultOrderByFromDesiredColumnsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class GetDefaultOrderByFromDesiredColumnsResponse : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class GetDefaultOrderByFromDesiredColumnsResponse : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Unlike the Find operations, this response carries a sort list as an ArchiveOrderByInfo
         /// array rather than FindResults.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] Response;
+        public ZenreTix.Services86.ArchiveOrderByInfo[] Response;
 
         public GetDefaultOrderByFromDesiredColumnsResponse()
         {
         }
 
-        public GetDefaultOrderByFromDesiredColumnsResponse(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] response) : base(timeZone)
+        public GetDefaultOrderByFromDesiredColumnsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ArchiveOrderByInfo[] response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindOrderBy", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindOrderByRequest : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class FindOrderByRequest : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Each request here sets its own Order numbers. In this type, paging (Order 3 and 4) comes
@@ -111,7 +111,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
         public int PageNumber;
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 5)]
-        public ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] OrderBy;
+        public ZenreTix.Services86.ArchiveOrderByInfo[] OrderBy;
 
         public FindOrderByRequest()
         {
@@ -121,7 +121,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// This overload sets headers only. The three strings and OrderBy remain null, and the two
         /// paging values remain 0.
         /// </summary>
-        public FindOrderByRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public FindOrderByRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -129,7 +129,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// The last two arguments are ints followed by an array. Swapping pageSize and pageNumber
         /// still compiles and silently sends the wrong values.
         /// </summary>
-        public FindOrderByRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, int pageSize, int pageNumber, ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] orderBy) : base(soCredentials, timeZone)
+        public FindOrderByRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, int pageSize, int pageNumber, ZenreTix.Services86.ArchiveOrderByInfo[] orderBy) : base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
             this.ProviderName = providerName;
@@ -141,27 +141,27 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindOrderByResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindOrderByResponse : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class FindOrderByResponse : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// FindResults is the shared result type for all the Find operations in this contract. A
         /// change to it affects every one of their responses.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.FindResults Response;
+        public ZenreTix.Services86.FindResults Response;
 
         public FindOrderByResponse()
         {
         }
 
-        public FindOrderByResponse(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.FindResults response) : base(timeZone)
+        public FindOrderByResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.FindResults response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindWithExtraRestrictions", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindWithExtraRestrictionsRequest : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class FindWithExtraRestrictionsRequest : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// StorageType, ProviderName and StorageKey take Order 0 to 2 here, as in the other
@@ -179,9 +179,9 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// other.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
-        public ZenreTix.Services86.Wcf.WcfFindService.ArchiveRestrictionInfo[] ExtraRestrictions;
+        public ZenreTix.Services86.ArchiveRestrictionInfo[] ExtraRestrictions;
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
-        public ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] OrderBy;
+        public ZenreTix.Services86.ArchiveOrderByInfo[] OrderBy;
         /// <summary>
         /// Here DesiredColumns sits after OrderBy. In FindWithColumnsRequest the order is reversed:
         /// columns first, then paging, then OrderBy.
@@ -197,7 +197,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public FindWithExtraRestrictionsRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public FindWithExtraRestrictionsRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -206,7 +206,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// different element types, then two ints. Because the three leading strings share a type,
         /// the compiler won't catch them being passed in the wrong order.
         /// </summary>
-        public FindWithExtraRestrictionsRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, ZenreTix.Services86.Wcf.WcfFindService.ArchiveRestrictionInfo[] extraRestrictions, ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] orderBy, string[] desiredColumns, int pageSize, int pageNumber) : base(soCredentials, timeZone)
+        public FindWithExtraRestrictionsRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, ZenreTix.Services86.ArchiveRestrictionInfo[] extraRestrictions, ZenreTix.Services86.ArchiveOrderByInfo[] orderBy, string[] desiredColumns, int pageSize, int pageNumber) : base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
             this.ProviderName = providerName;
@@ -220,27 +220,27 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindWithExtraRestrictionsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindWithExtraRestrictionsResponse : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class FindWithExtraRestrictionsResponse : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This response has the same shape as FindOrderByResponse and carries a single FindResults
         /// under a different wrapper name.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.FindResults Response;
+        public ZenreTix.Services86.FindResults Response;
 
         public FindWithExtraRestrictionsResponse()
         {
         }
 
-        public FindWithExtraRestrictionsResponse(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.FindResults response) : base(timeZone)
+        public FindWithExtraRestrictionsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.FindResults response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindWithColumns", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindWithColumnsRequest : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class FindWithColumnsRequest : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The storage fields lead again at Order 0 to 2. Every request here that names a stored
@@ -262,13 +262,13 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// In this type, OrderBy is the last member (Order 6), after both paging values.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 6)]
-        public ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] OrderBy;
+        public ZenreTix.Services86.ArchiveOrderByInfo[] OrderBy;
 
         public FindWithColumnsRequest()
         {
         }
 
-        public FindWithColumnsRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public FindWithColumnsRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -276,7 +276,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// The constructor mirrors the Order sequence. storageType, providerName and storageKey are
         /// all strings, so mixing them up compiles without error.
         /// </summary>
-        public FindWithColumnsRequest(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string[] desiredColumns, int pageSize, int pageNumber, ZenreTix.Services86.Wcf.WcfFindService.ArchiveOrderByInfo[] orderBy) : base(soCredentials, timeZone)
+        public FindWithColumnsRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string[] desiredColumns, int pageSize, int pageNumber, ZenreTix.Services86.ArchiveOrderByInfo[] orderBy) : base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
             this.ProviderName = providerName;
@@ -289,27 +289,27 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindWithColumnsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindWithColumnsResponse : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class FindWithColumnsResponse : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The wire element name is Response in every response type. Only the wrapper name tells
         /// the operations apart.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.FindResults Response;
+        public ZenreTix.Services86.FindResults Response;
 
         public FindWithColumnsResponse()
         {
         }
 
-        public FindWithColumnsResponse(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.FindResults response) : base(timeZone)
+        public FindWithColumnsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.FindResults response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "SaveRestrictions2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class SaveRestrictions2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class SaveRestrictions2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The requests with a "2" suffix pass restrictions as a single string rather than a typed
@@ -332,11 +332,11 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public SaveRestrictions2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public SaveRestrictions2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
-        public SaveRestrictions2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions) : base(soCredentials, timeZone)
+        public SaveRestrictions2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions) : base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
             this.ProviderName = providerName;
@@ -346,7 +346,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "SaveRestrictions2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class SaveRestrictions2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class SaveRestrictions2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// There are no body members, so the only content is the time-zone header. A normal return
@@ -360,13 +360,13 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// This constructor exists so the service side can fill in the time-zone header. There is
         /// nothing else to set.
         /// </summary>
-        public SaveRestrictions2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(timeZone)
+        public SaveRestrictions2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
         {
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "SaveRestrictionsWithContext2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class SaveRestrictionsWithContext2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class SaveRestrictionsWithContext2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The same storage triple comes first here, at Order 0 to 2, matching
@@ -391,7 +391,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public SaveRestrictionsWithContext2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public SaveRestrictionsWithContext2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -399,7 +399,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// The three storage strings, then restrictions and context: five string parameters in a
         /// row. Only the parameter names keep them apart at call sites.
         /// </summary>
-        public SaveRestrictionsWithContext2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string context) : base(soCredentials, timeZone)
+        public SaveRestrictionsWithContext2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string context) : base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
             this.ProviderName = providerName;
@@ -410,7 +410,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "SaveRestrictionsWithContext2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class SaveRestrictionsWithContext2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class SaveRestrictionsWithContext2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Like SaveRestrictions2Response, this response carries no body and returns only the
@@ -420,13 +420,13 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public SaveRestrictionsWithContext2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(timeZone)
+        public SaveRestrictionsWithContext2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
         {
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "SaveRestrictionsAndGetCriteriaInformation2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class SaveRestrictionsAndGetCriteriaInformation2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class SaveRestrictionsAndGetCriteriaInformation2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public string StorageType;
@@ -447,7 +447,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -455,7 +455,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// The last two string arguments are restrictions and then staticColumns. Their positions
         /// match Order 3 and 4.
         /// </summary>
-        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string staticColumns) : base(soCredentials, timeZone)
+        public SaveRestrictionsAndGetCriteriaInformation2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, string restrictions, string staticColumns) : base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
             this.ProviderName = providerName;
@@ -466,27 +466,27 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "SaveRestrictionsAndGetCriteriaInformation2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class SaveRestrictionsAndGetCriteriaInformation2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class SaveRestrictionsAndGetCriteriaInformation2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This is the only save operation here that returns a body, and its type is
         /// CriteriaInformation rather than FindResults.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.CriteriaInformation Response;
+        public ZenreTix.Services86.CriteriaInformation Response;
 
         public SaveRestrictionsAndGetCriteriaInformation2Response()
         {
         }
 
-        public SaveRestrictionsAndGetCriteriaInformation2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.CriteriaInformation response) : base(timeZone)
+        public SaveRestrictionsAndGetCriteriaInformation2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.CriteriaInformation response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindFromRestrictions2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindFromRestrictions2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class FindFromRestrictions2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This request has no storage type or storage key. Restrictions and ProviderName come
@@ -505,7 +505,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public FindFromRestrictions2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public FindFromRestrictions2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -513,7 +513,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Restrictions comes before providerName in this constructor.
         /// GetDefaultDesiredColumnsFromRestrictions2Request uses the opposite order.
         /// </summary>
-        public FindFromRestrictions2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string restrictions, string providerName, int pageSize, int pageNumber) : base(soCredentials, timeZone)
+        public FindFromRestrictions2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string restrictions, string providerName, int pageSize, int pageNumber) : base(soCredentials, timeZone)
         {
             this.Restrictions = restrictions;
             this.ProviderName = providerName;
@@ -523,23 +523,23 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindFromRestrictions2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindFromRestrictions2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class FindFromRestrictions2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.FindResults Response;
+        public ZenreTix.Services86.FindResults Response;
 
         public FindFromRestrictions2Response()
         {
         }
 
-        public FindFromRestrictions2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.FindResults response) : base(timeZone)
+        public FindFromRestrictions2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.FindResults response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindFromRestrictionsColumns2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindFromRestrictionsColumns2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class FindFromRestrictionsColumns2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public string Restrictions;
@@ -561,14 +561,14 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public FindFromRestrictionsColumns2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public FindFromRestrictionsColumns2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
         /// <summary>
         /// desiredColumns sits between providerName and pageSize, matching Order 2.
         /// </summary>
-        public FindFromRestrictionsColumns2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber) : base(soCredentials, timeZone)
+        public FindFromRestrictionsColumns2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber) : base(soCredentials, timeZone)
         {
             this.Restrictions = restrictions;
             this.ProviderName = providerName;
@@ -579,23 +579,23 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindFromRestrictionsColumns2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindFromRestrictionsColumns2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class FindFromRestrictionsColumns2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.FindResults Response;
+        public ZenreTix.Services86.FindResults Response;
 
         public FindFromRestrictionsColumns2Response()
         {
         }
 
-        public FindFromRestrictionsColumns2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.FindResults response) : base(timeZone)
+        public FindFromRestrictionsColumns2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.FindResults response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindFromRestrictionsColumnsOrderBy2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindFromRestrictionsColumnsOrderBy2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class FindFromRestrictionsColumnsOrderBy2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public string Restrictions;
@@ -618,7 +618,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -626,7 +626,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Four strings come before the ints: restrictions, providerName, desiredColumns, orderBy.
         /// Getting their positions wrong compiles without complaint.
         /// </summary>
-        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber) : base(soCredentials, timeZone)
+        public FindFromRestrictionsColumnsOrderBy2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber) : base(soCredentials, timeZone)
         {
             this.Restrictions = restrictions;
             this.ProviderName = providerName;
@@ -638,23 +638,23 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindFromRestrictionsColumnsOrderBy2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindFromRestrictionsColumnsOrderBy2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class FindFromRestrictionsColumnsOrderBy2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.FindResults Response;
+        public ZenreTix.Services86.FindResults Response;
 
         public FindFromRestrictionsColumnsOrderBy2Response()
         {
         }
 
-        public FindFromRestrictionsColumnsOrderBy2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.FindResults response) : base(timeZone)
+        public FindFromRestrictionsColumnsOrderBy2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.FindResults response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "GetDefaultDesiredColumnsFromRestrictions2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class GetDefaultDesiredColumnsFromRestrictions2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class GetDefaultDesiredColumnsFromRestrictions2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// ProviderName comes before Restrictions (Order 0 and 1), the reverse of
@@ -669,7 +669,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -677,7 +677,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Both parameters are strings. Calling this with the argument order used by
         /// FindFromRestrictions2Request compiles but sends the values swapped.
         /// </summary>
-        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string providerName, string restrictions) : base(soCredentials, timeZone)
+        public GetDefaultDesiredColumnsFromRestrictions2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string providerName, string restrictions) : base(soCredentials, timeZone)
         {
             this.ProviderName = providerName;
             this.Restrictions = restrictions;
@@ -685,27 +685,27 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "GetDefaultDesiredColumnsFromRestrictions2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class GetDefaultDesiredColumnsFromRestrictions2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class GetDefaultDesiredColumnsFromRestrictions2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This response has the same body type as
         /// GetDefaultDesiredColumnsFromRestrictionsResponse. Only the wrapper name differs.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.ArchiveColumnInfo[] Response;
+        public ZenreTix.Services86.ArchiveColumnInfo[] Response;
 
         public GetDefaultDesiredColumnsFromRestrictions2Response()
         {
         }
 
-        public GetDefaultDesiredColumnsFromRestrictions2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.ArchiveColumnInfo[] response) : base(timeZone)
+        public GetDefaultDesiredColumnsFromRestrictions2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ArchiveColumnInfo[] response) : base(timeZone)
         {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindOrderBy2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindOrderBy2Request : ZenreTix.Services86.Wcf.WcfFindService.SoWcfAuthenticatedRequest
+    public partial class FindOrderBy2Request : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public string StorageType;
@@ -729,7 +729,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         {
         }
 
-        public FindOrderBy2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+        public FindOrderBy2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
         {
         }
 
@@ -738,7 +738,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// An ArchiveOrderByInfo array passed here will not compile, which keeps the two forms
         /// apart.
         /// </summary>
-        public FindOrderBy2Request(ZenreTix.Services86.Wcf.WcfFindService.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy) : base(soCredentials, timeZone)
+        public FindOrderBy2Request(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy) : base(soCredentials, timeZone)
         {
             this.StorageType = storageType;
             this.ProviderName = providerName;
@@ -750,19 +750,19 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "FindOrderBy2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public partial class FindOrderBy2Response : ZenreTix.Services86.Wcf.WcfFindService.SoWcfResponse
+    public partial class FindOrderBy2Response : ZenreTix.Services86.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Like the other Find responses, this carries FindResults at Order 0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFindService.FindResults Response;
+        public ZenreTix.Services86.FindResults Response;
 
         public FindOrderBy2Response()
         {
         }
 
-        public FindOrderBy2Response(ZenreTix.Services86.Wcf.WcfFindService.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfFindService.FindResults response) : base(timeZone)
+        public FindOrderBy2Response(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.FindResults response) : base(timeZone)
         {
             this.Response = response;
         }

@@ -17,8 +17,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Leaves all four body fields null.
         /// </summary>
         public GetCriteriaInformationRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -28,8 +28,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// this request.
         /// </summary>
         public GetCriteriaInformationRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

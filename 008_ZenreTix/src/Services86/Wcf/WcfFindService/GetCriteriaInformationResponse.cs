@@ -14,7 +14,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Stores the given CriteriaInformation reference with no copy or null check.
         /// </summary>
         public GetCriteriaInformationResponse(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone,
                     CriteriaInformation response) :
             base(timeZone)
         {

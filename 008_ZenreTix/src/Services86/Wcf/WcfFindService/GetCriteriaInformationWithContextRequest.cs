@@ -18,8 +18,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// All five body fields stay null here.
         /// </summary>
         public GetCriteriaInformationWithContextRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -29,8 +29,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// copy.
         /// </summary>
         public GetCriteriaInformationWithContextRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

@@ -14,7 +14,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Keeps the given CriteriaInformation by reference, without a null check.
         /// </summary>
         public GetCriteriaInformationWithContextResponse(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone,
                     CriteriaInformation response) :
             base(timeZone)
         {

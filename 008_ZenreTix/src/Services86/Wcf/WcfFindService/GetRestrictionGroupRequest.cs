@@ -17,8 +17,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// The strings stay null and Rank stays 0.
         /// </summary>
         public GetRestrictionGroupRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -27,8 +27,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Rank is stored as given, so zero and negative values are not rejected here.
         /// </summary>
         public GetRestrictionGroupRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

@@ -1,8 +1,5 @@
 using ZenreTix.Services86.Wcf.WcfFindService;
 using System.ServiceModel;
-using ZenreTix.Services75.WcfContextRestrictions;
-using ZenreTix.Services86.Wcf.SoDataContracts;
-using ZenreTix.Services75.WcfDatacontracts;
 
 namespace ZenreTix.Services86.Wcf.WcfFindService
 {
@@ -17,7 +14,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Stores the single group by reference, with no copy or null check.
         /// </summary>
         public GetRestrictionGroupResponse(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     ArchiveRestrictionGroup response) :
             base(timeZone)
         {

@@ -18,8 +18,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// All four strings stay null with this constructor.
         /// </summary>
         public GetRestrictionGroupsRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -28,8 +28,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Stores the arguments unchecked.
         /// </summary>
         public GetRestrictionGroupsRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials,
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials,
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

@@ -14,7 +14,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Stores the array reference it is given, without copying.
         /// </summary>
         public GetRestrictionGroupsResponse(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone,
                     ArchiveRestrictionGroup[] response) :
             base(timeZone)
         {

@@ -17,8 +17,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Leaves the strings and RestrictionGroup null.
         /// </summary>
         public SaveRestrictionGroupRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -27,8 +27,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Stores the group by reference, so changes made to it before sending are included.
         /// </summary>
         public SaveRestrictionGroupRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

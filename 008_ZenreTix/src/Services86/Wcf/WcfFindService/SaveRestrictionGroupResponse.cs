@@ -1,7 +1,5 @@
 using ZenreTix.Services86.Wcf.WcfFindService;
 using System.ServiceModel;
-using ZenreTix.Services75.WcfContextRestrictions;
-using ZenreTix.Services86.Wcf.SoDataContracts;
 
 namespace ZenreTix.Services86.Wcf.WcfFindService
 {
@@ -17,7 +15,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         }
 
         public SaveRestrictionGroupResponse(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(timeZone)
         {
         }

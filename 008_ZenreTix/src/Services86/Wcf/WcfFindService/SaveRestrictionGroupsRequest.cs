@@ -18,8 +18,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// All body fields stay null here.
         /// </summary>
         public SaveRestrictionGroupsRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -28,8 +28,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Keeps the caller's array reference, and null or empty arrays are not rejected.
         /// </summary>
         public SaveRestrictionGroupsRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

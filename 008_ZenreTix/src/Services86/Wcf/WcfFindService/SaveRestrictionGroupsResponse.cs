@@ -15,7 +15,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// reference.
         /// </summary>
         public SaveRestrictionGroupsResponse(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone,
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone,
                     ArchiveRestrictionGroup[] response) :
             base(timeZone)
         {

@@ -1,8 +1,6 @@
 using ZenreTix.Services86.Wcf.WcfFindService;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services75.WcfContextRestrictions;
-using ZenreTix.Services86.Wcf.SoDataContracts;
 
 namespace ZenreTix.Services86.Wcf.WcfFindService
 {
@@ -21,8 +19,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Leaves the three strings and Restrictions null.
         /// </summary>
         public SaveRestrictionsRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -32,8 +30,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// change what is sent.
         /// </summary>
         public SaveRestrictionsRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

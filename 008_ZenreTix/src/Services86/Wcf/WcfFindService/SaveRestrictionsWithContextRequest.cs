@@ -1,6 +1,5 @@
 using ZenreTix.Services86.Wcf.WcfFindService;
 using System.ServiceModel;
-using ZenreTix.Services75.WcfContextRestrictions;
 
 namespace ZenreTix.Services86.Wcf.WcfFindService
 {
@@ -19,8 +18,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// All body fields stay null with this constructor.
         /// </summary>
         public SaveRestrictionsWithContextRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(soCredentials, timeZone)
         {
         }
@@ -29,8 +28,8 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         /// Stores the arguments unchecked, and Restrictions keeps the caller's array reference.
         /// </summary>
         public SaveRestrictionsWithContextRequest(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, 
                     string storageType, 
                     string providerName, 
                     string storageKey, 

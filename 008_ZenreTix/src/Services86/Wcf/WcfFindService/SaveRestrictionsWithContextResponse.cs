@@ -1,7 +1,6 @@
 using ZenreTix.Services86.Wcf.WcfFindService;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Services75.WcfContextRestrictions;
 
 namespace ZenreTix.Services86.Wcf.WcfFindService
 {
@@ -16,7 +15,7 @@ namespace ZenreTix.Services86.Wcf.WcfFindService
         }
 
         public SaveRestrictionsWithContextResponse(
-                    ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+                    ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
             base(timeZone)
         {
         }

@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -18,7 +17,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// Sets only the base request state. ForeignKey and the strings stay null, and RecordId
         /// stays 0 until assigned.
         /// </summary>
-        public DeleteForeignKeyRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+        public DeleteForeignKeyRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -27,7 +26,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// Stores each argument as given, with no checks, so null or empty names are not rejected
         /// here.
         /// </summary>
-        public DeleteForeignKeyRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier, string tableName, int recordId) :
+        public DeleteForeignKeyRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ForeignKey foreignKey, string applicationName, string deviceName, string deviceIdentifier, string tableName, int recordId) :
                 base(soCredentials, timeZone)
         {
             this.ForeignKey = foreignKey;
@@ -43,7 +42,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// Renumbering changes the wire shape.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey ForeignKey;
+        public ZenreTix.Services86.ForeignKey ForeignKey;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public string ApplicationName;

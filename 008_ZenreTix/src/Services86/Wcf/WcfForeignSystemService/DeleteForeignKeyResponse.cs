@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -13,7 +12,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         {
         }
         
-        public DeleteForeignKeyResponse(ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+        public DeleteForeignKeyResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
                 base(timeZone)
         {
         }

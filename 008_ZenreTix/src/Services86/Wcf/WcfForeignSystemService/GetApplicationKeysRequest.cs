@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
     /// The body carries only ApplicationName, at Order 0.
     /// </summary>
     [MessageContract(WrapperName = "GetApplicationKeys", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
-    public class GetApplicationKeysRequest : ZenreTix.Services86.Wcf.SoDataContracts.SoWcfAuthenticatedRequest
+    public class GetApplicationKeysRequest : ZenreTix.Services86.Wcf.SoWcfAuthenticatedRequest
     {
         public GetApplicationKeysRequest()
         {
@@ -15,7 +15,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// <summary>
         /// ApplicationName stays null with this constructor.
         /// </summary>
-        public GetApplicationKeysRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+        public GetApplicationKeysRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -23,7 +23,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// <summary>
         /// Stores the name unchecked, so null or empty values are not rejected here.
         /// </summary>
-        public GetApplicationKeysRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, string applicationName) :
+        public GetApplicationKeysRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string applicationName) :
                 base(soCredentials, timeZone)
         {
             this.ApplicationName = applicationName;

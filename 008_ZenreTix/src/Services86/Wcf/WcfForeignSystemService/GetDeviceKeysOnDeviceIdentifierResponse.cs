@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -14,7 +13,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// The array is stored by reference, so the caller must not reuse it elsewhere while this
         /// reply is in use.
         /// </summary>
-        public GetDeviceKeysOnDeviceIdentifierResponse(ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] response) :
+        public GetDeviceKeysOnDeviceIdentifierResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ForeignKey[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -24,6 +23,6 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// Null unless set, and a null array and an empty array are distinct values.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] Response;
+        public ZenreTix.Services86.ForeignKey[] Response;
     }
 }

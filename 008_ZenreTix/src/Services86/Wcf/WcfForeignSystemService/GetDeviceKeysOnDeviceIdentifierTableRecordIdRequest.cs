@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -17,7 +16,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// The strings stay null and RecordId stays 0, which cannot be told apart from an explicit
         /// id of 0.
         /// </summary>
-        public GetDeviceKeysOnDeviceIdentifierTableRecordIdRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+        public GetDeviceKeysOnDeviceIdentifierTableRecordIdRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -25,7 +24,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// <summary>
         /// Stores the arguments unchecked, so a negative recordId is not rejected.
         /// </summary>
-        public GetDeviceKeysOnDeviceIdentifierTableRecordIdRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string tableName, int recordId) :
+        public GetDeviceKeysOnDeviceIdentifierTableRecordIdRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string tableName, int recordId) :
                 base(soCredentials, timeZone)
         {
             this.ApplicationName = applicationName;

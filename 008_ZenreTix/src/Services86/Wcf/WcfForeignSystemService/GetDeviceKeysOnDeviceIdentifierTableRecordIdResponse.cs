@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
 {
@@ -14,7 +13,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// Stores the array reference as given, so the reply wraps the caller's array rather than a
         /// copy of it.
         /// </summary>
-        public GetDeviceKeysOnDeviceIdentifierTableRecordIdResponse(ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] response) :
+        public GetDeviceKeysOnDeviceIdentifierTableRecordIdResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ForeignKey[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -24,6 +23,6 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// Null unless assigned, and readers see a null array and an empty one as different values.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] Response;
+        public ZenreTix.Services86.ForeignKey[] Response;
     }
 }

@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -17,7 +16,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// <summary>
         /// All four strings stay null with this constructor.
         /// </summary>
-        public GetDeviceKeysOnDeviceIdentifierTableRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+        public GetDeviceKeysOnDeviceIdentifierTableRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
@@ -25,7 +24,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// <summary>
         /// Stores the arguments as given, so no value is trimmed, checked or defaulted.
         /// </summary>
-        public GetDeviceKeysOnDeviceIdentifierTableRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string tableName) :
+        public GetDeviceKeysOnDeviceIdentifierTableRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName, string deviceIdentifier, string tableName) :
                 base(soCredentials, timeZone)
         {
             this.ApplicationName = applicationName;

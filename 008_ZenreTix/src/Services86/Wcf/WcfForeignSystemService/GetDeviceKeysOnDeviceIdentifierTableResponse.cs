@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -13,7 +12,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// <summary>
         /// Keeps the caller's array reference, so no copy is made.
         /// </summary>
-        public GetDeviceKeysOnDeviceIdentifierTableResponse(ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] response) :
+        public GetDeviceKeysOnDeviceIdentifierTableResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ForeignKey[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -24,6 +23,6 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// well as an empty array.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] Response;
+        public ZenreTix.Services86.ForeignKey[] Response;
     }
 }

@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -16,12 +15,12 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// <summary>
         /// Leaves both names null, so set them before sending.
         /// </summary>
-        public GetDeviceKeysRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone) :
+        public GetDeviceKeysRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone) :
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetDeviceKeysRequest(ZenreTix.Services86.Wcf.SoDataContracts.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, string applicationName, string deviceName) :
+        public GetDeviceKeysRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, string applicationName, string deviceName) :
                 base(soCredentials, timeZone)
         {
             this.ApplicationName = applicationName;

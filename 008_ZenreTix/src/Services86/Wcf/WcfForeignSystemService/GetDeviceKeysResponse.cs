@@ -1,4 +1,3 @@
-using ZenreTix.Services75.Wcf.IWcfForeignSystemService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
@@ -14,7 +13,7 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// Keeps a reference to the caller's array, not a copy, so later changes to it show in this
         /// reply.
         /// </summary>
-        public GetDeviceKeysResponse(ZenreTix.Services86.Wcf.SoDataContracts.SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] response) :
+        public GetDeviceKeysResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.ForeignKey[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -25,6 +24,6 @@ namespace ZenreTix.Services86.Wcf.WcfForeignSystemService
         /// well as an empty array.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfForeignSystemService.ForeignKey[] Response;
+        public ZenreTix.Services86.ForeignKey[] Response;
     }
 }

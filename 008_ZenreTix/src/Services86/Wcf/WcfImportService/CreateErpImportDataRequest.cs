@@ -15,7 +15,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
         /// ErpActorType. Renumbering them changes the layout on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfImportService.ArchiveRestrictionInfo[] Restriction;
+        public ZenreTix.Services86.ArchiveRestrictionInfo[] Restriction;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public string[] Columns;

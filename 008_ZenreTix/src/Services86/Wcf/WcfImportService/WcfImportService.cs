@@ -11,7 +11,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
     public class PreviewImportRequest : SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfImportService.ImportLine[] ImportLines;
+        public ZenreTix.Services86.ImportLine[] ImportLines;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public string[] ColumnDefinition;
@@ -38,7 +38,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
         public PreviewImportRequest(
                     SoCredentialsHeader soCredentials,
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfImportService.ImportLine[] importLines,
+                    ZenreTix.Services86.ImportLine[] importLines,
                     string[] columnDefinition,
                     string culture,
                     string context) :
@@ -57,7 +57,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
     public class PreviewImportResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfImportService.ImportLine[] Response;
+        public ZenreTix.Services86.ImportLine[] Response;
 
         public PreviewImportResponse()
         {
@@ -65,7 +65,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
 
         public PreviewImportResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfImportService.ImportLine[] response) :
+                    ZenreTix.Services86.ImportLine[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -80,7 +80,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
     public class SaveImportRequest : SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfImportService.ImportLine[] ImportLines;
+        public ZenreTix.Services86.ImportLine[] ImportLines;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public string[] ColumnDefinition;
@@ -114,7 +114,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
         public SaveImportRequest(
                     SoCredentialsHeader soCredentials,
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfImportService.ImportLine[] importLines,
+                    ZenreTix.Services86.ImportLine[] importLines,
                     string[] columnDefinition,
                     bool createSelection,
                     string culture,
@@ -180,7 +180,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
     public class CreateDefaultImportLineResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfImportService.ImportLine Response;
+        public ZenreTix.Services86.ImportLine Response;
 
         public CreateDefaultImportLineResponse()
         {
@@ -188,7 +188,7 @@ namespace ZenreTix.Services86.Wcf.WcfImportService
 
         public CreateDefaultImportLineResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfImportService.ImportLine response) :
+                    ZenreTix.Services86.ImportLine response) :
                 base(timeZone)
         {
             this.Response = response;

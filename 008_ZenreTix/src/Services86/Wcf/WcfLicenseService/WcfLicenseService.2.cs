@@ -18,7 +18,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         /// later needs a higher Order to keep this one first.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo NewLicense;
+        public ZenreTix.Services86.ExtendedLicenseInfo NewLicense;
 
         /// <summary>
         /// Leaves NewLicense unset until it is assigned directly.
@@ -43,7 +43,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         public ActivateLicenseInfoRequest(
                     SoCredentialsHeader soCredentials,
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo newLicense) :
+                    ZenreTix.Services86.ExtendedLicenseInfo newLicense) :
                 base(soCredentials, timeZone)
         {
             this.NewLicense = newLicense;
@@ -63,7 +63,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         /// named Response.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.LicenseResult Response;
+        public ZenreTix.Services86.LicenseResult Response;
 
         public ActivateLicenseInfoResponse()
         {
@@ -74,7 +74,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         /// </summary>
         public ActivateLicenseInfoResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.LicenseResult response) :
+                    ZenreTix.Services86.LicenseResult response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -123,7 +123,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         /// body returns ExtendedLicenseInfo.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.CheckLicenseStatusResult Response;
+        public ZenreTix.Services86.CheckLicenseStatusResult Response;
 
         public GetLicenseStatusFromLicenseServerResponse()
         {
@@ -131,7 +131,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetLicenseStatusFromLicenseServerResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.CheckLicenseStatusResult response) :
+                    ZenreTix.Services86.CheckLicenseStatusResult response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -172,7 +172,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class GetLicenseFromDBResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo Response;
+        public ZenreTix.Services86.ExtendedLicenseInfo Response;
 
         public GetLicenseFromDBResponse()
         {
@@ -180,7 +180,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetLicenseFromDBResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo response) :
+                    ZenreTix.Services86.ExtendedLicenseInfo response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -233,7 +233,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class ChangeSerialNumberResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.LicenseResult Response;
+        public ZenreTix.Services86.LicenseResult Response;
 
         public ChangeSerialNumberResponse()
         {
@@ -241,7 +241,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public ChangeSerialNumberResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.LicenseResult response) :
+                    ZenreTix.Services86.LicenseResult response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -281,7 +281,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         /// Same element type, LicenseOwner, as the satellite query's reply.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.LicenseOwner[] Response;
+        public ZenreTix.Services86.LicenseOwner[] Response;
 
         public GetUserLicensesResponse()
         {
@@ -289,7 +289,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetUserLicensesResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.LicenseOwner[] response) :
+                    ZenreTix.Services86.LicenseOwner[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -329,7 +329,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class GetSatelliteLicensesResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.LicenseOwner[] Response;
+        public ZenreTix.Services86.LicenseOwner[] Response;
 
         public GetSatelliteLicensesResponse()
         {
@@ -337,7 +337,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetSatelliteLicensesResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.LicenseOwner[] response) :
+                    ZenreTix.Services86.LicenseOwner[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -378,7 +378,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class RemoveLicenseFromDBResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.LicenseResult Response;
+        public ZenreTix.Services86.LicenseResult Response;
 
         public RemoveLicenseFromDBResponse()
         {
@@ -386,7 +386,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public RemoveLicenseFromDBResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.LicenseResult response) :
+                    ZenreTix.Services86.LicenseResult response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -430,7 +430,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class GetLicenseFromFileResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo Response;
+        public ZenreTix.Services86.ExtendedLicenseInfo Response;
 
         public GetLicenseFromFileResponse()
         {
@@ -438,7 +438,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetLicenseFromFileResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo response) :
+                    ZenreTix.Services86.ExtendedLicenseInfo response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -520,7 +520,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         /// the other user-license query returns.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services86.SelectableMDOListItem[] Response;
 
         public GetUserLicensesMDOListResponse()
         {
@@ -528,7 +528,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetUserLicensesMDOListResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.SelectableMDOListItem[] response) :
+                    ZenreTix.Services86.SelectableMDOListItem[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -577,7 +577,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class GetModuleLicenseFromDBResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicense Response;
+        public ZenreTix.Services86.ModuleLicense Response;
 
         public GetModuleLicenseFromDBResponse()
         {
@@ -585,7 +585,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetModuleLicenseFromDBResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicense response) :
+                    ZenreTix.Services86.ModuleLicense response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -626,7 +626,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class AddLicenseFromFileResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo Response;
+        public ZenreTix.Services86.ExtendedLicenseInfo Response;
 
         public AddLicenseFromFileResponse()
         {
@@ -634,7 +634,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public AddLicenseFromFileResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ExtendedLicenseInfo response) :
+                    ZenreTix.Services86.ExtendedLicenseInfo response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -684,7 +684,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
         /// ModuleLicenseLink[].
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicenseLink[] Response;
+        public ZenreTix.Services86.ModuleLicenseLink[] Response;
 
         public GetThirdPartyLicenseAssignmentsResponse()
         {
@@ -692,7 +692,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public GetThirdPartyLicenseAssignmentsResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicenseLink[] response) :
+                    ZenreTix.Services86.ModuleLicenseLink[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -748,7 +748,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class AssignThirdPartyLicensesResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicenseLink[] Response;
+        public ZenreTix.Services86.ModuleLicenseLink[] Response;
 
         public AssignThirdPartyLicensesResponse()
         {
@@ -756,7 +756,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public AssignThirdPartyLicensesResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicenseLink[] response) :
+                    ZenreTix.Services86.ModuleLicenseLink[] response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -808,7 +808,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
     public class UnassignThirdPartyLicensesResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicenseLink[] Response;
+        public ZenreTix.Services86.ModuleLicenseLink[] Response;
 
         public UnassignThirdPartyLicensesResponse()
         {
@@ -816,7 +816,7 @@ namespace ZenreTix.Services86.Wcf.WcfLicenseService
 
         public UnassignThirdPartyLicensesResponse(
                     SoTimeZoneHeader timeZone,
-                    ZenreTix.Services86.Wcf.WcfLicenseService.ModuleLicenseLink[] response) :
+                    ZenreTix.Services86.ModuleLicenseLink[] response) :
                 base(timeZone)
         {
             this.Response = response;

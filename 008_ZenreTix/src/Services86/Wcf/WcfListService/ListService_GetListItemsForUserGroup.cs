@@ -1,9 +1,7 @@
 using System.ServiceModel;
 
 using ZenreTix.Services86.Wcf;
-using ZenreTix.Services86.Wcf.Proxy;
 
-using ZenreTix.Services86.Wcf.ZenreTixServices;
 
 namespace ZenreTix.Services86.Wcf.WcfListService
 {

@@ -779,13 +779,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetVisibleForUserGroupsResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services86.SelectableMDOListItem[] Response;
         
         public GetVisibleForUserGroupsResponse()
         {
         }
         
-        public GetVisibleForUserGroupsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public GetVisibleForUserGroupsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.SelectableMDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -830,13 +830,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetVisibleForUserGroupsFromListNameResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services86.SelectableMDOListItem[] Response;
         
         public GetVisibleForUserGroupsFromListNameResponse()
         {
         }
         
-        public GetVisibleForUserGroupsFromListNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public GetVisibleForUserGroupsFromListNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.SelectableMDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -860,7 +860,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// The array is stored by reference, and null and empty are sent as distinct values.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
-        public ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] UserGroups;
+        public ZenreTix.Services86.SelectableMDOListItem[] UserGroups;
         
         public SetVisibleForUserGroupsRequest()
         {
@@ -871,7 +871,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         {
         }
         
-        public SetVisibleForUserGroupsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int udListDefinitionId, int listItemId, ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] userGroups) : 
+        public SetVisibleForUserGroupsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int udListDefinitionId, int listItemId, ZenreTix.Services86.SelectableMDOListItem[] userGroups) : 
                 base(soCredentials, timeZone)
         {
             this.UdListDefinitionId = udListDefinitionId;
@@ -888,13 +888,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class SetVisibleForUserGroupsResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services86.SelectableMDOListItem[] Response;
         
         public SetVisibleForUserGroupsResponse()
         {
         }
         
-        public SetVisibleForUserGroupsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public SetVisibleForUserGroupsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.SelectableMDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -915,7 +915,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         public int ListItemId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
-        public ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] UserGroups;
+        public ZenreTix.Services86.SelectableMDOListItem[] UserGroups;
         
         public SetVisibleForUserGroupsFromListNameRequest()
         {
@@ -926,7 +926,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         {
         }
         
-        public SetVisibleForUserGroupsFromListNameRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string udListDefinitionName, int listItemId, ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] userGroups) : 
+        public SetVisibleForUserGroupsFromListNameRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string udListDefinitionName, int listItemId, ZenreTix.Services86.SelectableMDOListItem[] userGroups) : 
                 base(soCredentials, timeZone)
         {
             this.UdListDefinitionName = udListDefinitionName;
@@ -942,13 +942,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class SetVisibleForUserGroupsFromListNameResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services86.SelectableMDOListItem[] Response;
         
         public SetVisibleForUserGroupsFromListNameResponse()
         {
         }
         
-        public SetVisibleForUserGroupsFromListNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.SelectableMDOListItem[] response) : 
+        public SetVisibleForUserGroupsFromListNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.SelectableMDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -59,7 +59,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Business Response;
+        public ZenreTix.Services86.Business Response;
 
         public GetBusinessResponse()
         {
@@ -68,7 +68,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// <summary>
         /// Replies pass only a time zone to their base class and never take credentials.
         /// </summary>
-        public GetBusinessResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Business response) :
+        public GetBusinessResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Business response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -115,13 +115,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Business[] Response;
+        public ZenreTix.Services86.Business[] Response;
 
         public GetBusinessListResponse()
         {
         }
 
-        public GetBusinessListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Business[] response) :
+        public GetBusinessListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Business[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -157,13 +157,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// so the two replies are not interchangeable on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Business[] Response;
+        public ZenreTix.Services86.Business[] Response;
 
         public GetBusinessesResponse()
         {
         }
 
-        public GetBusinessesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Business[] response) :
+        public GetBusinessesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Business[] response) :
                  base(timeZone)
         {
             this.Response = response;

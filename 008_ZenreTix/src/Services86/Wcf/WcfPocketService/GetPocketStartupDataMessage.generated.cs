@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ZenreTix.Services86.Wcf.WcfHelpers;
-using ZenreTix.Services86.Wcf.WcfServerHeaders;
 
 namespace ZenreTix.Services86.Wcf.WcfPocketService
 {

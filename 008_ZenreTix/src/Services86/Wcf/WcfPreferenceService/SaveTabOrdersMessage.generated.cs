@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ZenreTix.Services86.Wcf.WcfHelpers;
-using ZenreTix.Services86.Wcf.WcfServerHeaders;
 
 namespace ZenreTix.Services86.Wcf.WcfPreferenceService
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using ZenreTix.Contracts;
 namespace ZenreTix.Services86.Wcf.WcfProjectService
 {
     /// <summary>

@@ -43,7 +43,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// and read in ascending Order, not in declaration order.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.PluginResponse[] Response;
+        public ZenreTix.Services86.PluginResponse[] Response;
 
         public GetConnectionStartupErrorsResponse()
             : base()
@@ -53,7 +53,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// Responses pass only a time zone to the base; no credentials header goes back to the
         /// caller.
         /// </summary>
-        public GetConnectionStartupErrorsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.PluginResponse[] response)
+        public GetConnectionStartupErrorsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.PluginResponse[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -102,13 +102,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetConnectionStartupResponseResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.PluginResponse Response;
+        public ZenreTix.Services86.PluginResponse Response;
 
         public GetConnectionStartupResponseResponse()
             : base()
         { }
 
-        public GetConnectionStartupResponseResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.PluginResponse response)
+        public GetConnectionStartupResponseResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.PluginResponse response)
             : base(timeZone)
         {
             this.Response = response;
@@ -146,13 +146,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// The connection settings come back as a StringDictionary keyed by string.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.StringDictionary Response;
+        public ZenreTix.Services86.StringDictionary Response;
 
         public GetConnectionConfigFieldsResponse()
             : base()
         { }
 
-        public GetConnectionConfigFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.StringDictionary response)
+        public GetConnectionConfigFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.StringDictionary response)
             : base(timeZone)
         {
             this.Response = response;
@@ -166,7 +166,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         public int QuoteConnectionId;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
-        public ZenreTix.Services86.QuoteService.StringDictionary ConnectionConfigFields;
+        public ZenreTix.Services86.StringDictionary ConnectionConfigFields;
 
         public SaveConnectionConfigFieldsRequest()
             : base()
@@ -180,7 +180,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
             : base(soCredentials, timeZone)
         { }
 
-        public SaveConnectionConfigFieldsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int quoteConnectionId, ZenreTix.Services86.QuoteService.StringDictionary connectionConfigFields)
+        public SaveConnectionConfigFieldsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int quoteConnectionId, ZenreTix.Services86.StringDictionary connectionConfigFields)
             : base(soCredentials, timeZone)
         {
             this.QuoteConnectionId = quoteConnectionId;
@@ -195,13 +195,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// The save replies with a StringDictionary rather than an empty body.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.StringDictionary Response;
+        public ZenreTix.Services86.StringDictionary Response;
 
         public SaveConnectionConfigFieldsResponse()
             : base()
         { }
 
-        public SaveConnectionConfigFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.StringDictionary response)
+        public SaveConnectionConfigFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.StringDictionary response)
             : base(timeZone)
         {
             this.Response = response;
@@ -245,13 +245,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class CreateQuoteLineResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine Response;
+        public ZenreTix.Services86.QuoteLine Response;
 
         public CreateQuoteLineResponse()
             : base()
         { }
 
-        public CreateQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine response)
+        public CreateQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine response)
             : base(timeZone)
         {
             this.Response = response;
@@ -269,7 +269,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// CreateQuoteLineRequest sends. Both operations reply with a QuoteLine.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
-        public ZenreTix.Services86.QuoteService.Product Product;
+        public ZenreTix.Services86.Product Product;
 
         public CreateQuoteLineFromProductRequest()
             : base()
@@ -279,7 +279,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
             : base(soCredentials, timeZone)
         { }
 
-        public CreateQuoteLineFromProductRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int quoteAlternativeId, ZenreTix.Services86.QuoteService.Product product)
+        public CreateQuoteLineFromProductRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int quoteAlternativeId, ZenreTix.Services86.Product product)
             : base(soCredentials, timeZone)
         {
             this.QuoteAlternativeId = quoteAlternativeId;
@@ -291,13 +291,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class CreateQuoteLineFromProductResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine Response;
+        public ZenreTix.Services86.QuoteLine Response;
 
         public CreateQuoteLineFromProductResponse()
             : base()
         { }
 
-        public CreateQuoteLineFromProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine response)
+        public CreateQuoteLineFromProductResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine response)
             : base(timeZone)
         {
             this.Response = response;
@@ -311,7 +311,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// The whole QuoteLine is sent, and the reply carries a QuoteLine back.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine QuoteLine;
+        public ZenreTix.Services86.QuoteLine QuoteLine;
 
         public SaveQuoteLineRequest()
             : base()
@@ -321,7 +321,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
             : base(soCredentials, timeZone)
         { }
 
-        public SaveQuoteLineRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine quoteLine)
+        public SaveQuoteLineRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine quoteLine)
             : base(soCredentials, timeZone)
         {
             this.QuoteLine = quoteLine;
@@ -332,13 +332,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class SaveQuoteLineResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine Response;
+        public ZenreTix.Services86.QuoteLine Response;
 
         public SaveQuoteLineResponse()
             : base()
         { }
 
-        public SaveQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine response)
+        public SaveQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine response)
             : base(timeZone)
         {
             this.Response = response;
@@ -370,13 +370,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetQuoteLineResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine Response;
+        public ZenreTix.Services86.QuoteLine Response;
 
         public GetQuoteLineResponse()
             : base()
         { }
 
-        public GetQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine response)
+        public GetQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine response)
             : base(timeZone)
         {
             this.Response = response;
@@ -412,13 +412,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetQuoteLinesResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine[] Response;
+        public ZenreTix.Services86.QuoteLine[] Response;
 
         public GetQuoteLinesResponse()
             : base()
         { }
 
-        public GetQuoteLinesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine[] response)
+        public GetQuoteLinesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -466,7 +466,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class RecalculateQuoteLineRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine QuoteLine;
+        public ZenreTix.Services86.QuoteLine QuoteLine;
 
         /// <summary>
         /// These field names are sent alongside the line. Order 1 places them after QuoteLine.
@@ -482,7 +482,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
             : base(soCredentials, timeZone)
         { }
 
-        public RecalculateQuoteLineRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine quoteLine, String[] changedFields)
+        public RecalculateQuoteLineRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine quoteLine, String[] changedFields)
             : base(soCredentials, timeZone)
         {
             this.QuoteLine = quoteLine;
@@ -494,13 +494,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class RecalculateQuoteLineResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLine Response;
+        public ZenreTix.Services86.QuoteLine Response;
 
         public RecalculateQuoteLineResponse()
             : base()
         { }
 
-        public RecalculateQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLine response)
+        public RecalculateQuoteLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLine response)
             : base(timeZone)
         {
             this.Response = response;
@@ -644,13 +644,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetExtraInfoResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.ProductExtraDataField[] Response;
+        public ZenreTix.Services86.ProductExtraDataField[] Response;
 
         public GetExtraInfoResponse()
             : base()
         { }
 
-        public GetExtraInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.ProductExtraDataField[] response)
+        public GetExtraInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.ProductExtraDataField[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -686,13 +686,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetQuoteLineConfigurationResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLineConfiguration Response;
+        public ZenreTix.Services86.QuoteLineConfiguration Response;
 
         public GetQuoteLineConfigurationResponse()
             : base()
         { }
 
-        public GetQuoteLineConfigurationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLineConfiguration response)
+        public GetQuoteLineConfigurationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLineConfiguration response)
             : base(timeZone)
         {
             this.Response = response;
@@ -728,13 +728,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetQuoteLineConfigurationFromFieldNameResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLineConfiguration Response;
+        public ZenreTix.Services86.QuoteLineConfiguration Response;
 
         public GetQuoteLineConfigurationFromFieldNameResponse()
             : base()
         { }
 
-        public GetQuoteLineConfigurationFromFieldNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLineConfiguration response)
+        public GetQuoteLineConfigurationFromFieldNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLineConfiguration response)
             : base(timeZone)
         {
             this.Response = response;
@@ -761,13 +761,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetAllQuoteLineConfigurationsResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLineConfiguration[] Response;
+        public ZenreTix.Services86.QuoteLineConfiguration[] Response;
 
         public GetAllQuoteLineConfigurationsResponse()
             : base()
         { }
 
-        public GetAllQuoteLineConfigurationsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLineConfiguration[] response)
+        public GetAllQuoteLineConfigurationsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLineConfiguration[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -794,13 +794,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class GetInUseQuoteLineConfigurationsResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLineConfiguration[] Response;
+        public ZenreTix.Services86.QuoteLineConfiguration[] Response;
 
         public GetInUseQuoteLineConfigurationsResponse()
             : base()
         { }
 
-        public GetInUseQuoteLineConfigurationsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLineConfiguration[] response)
+        public GetInUseQuoteLineConfigurationsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLineConfiguration[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -815,7 +815,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// carries the saved QuoteLineConfiguration.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLineConfiguration QuoteLineConfiguration;
+        public ZenreTix.Services86.QuoteLineConfiguration QuoteLineConfiguration;
 
         public SaveQuoteLineConfigurationRequest()
             : base()
@@ -825,7 +825,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
             : base(soCredentials, timeZone)
         { }
 
-        public SaveQuoteLineConfigurationRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLineConfiguration quoteLineConfiguration)
+        public SaveQuoteLineConfigurationRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLineConfiguration quoteLineConfiguration)
             : base(soCredentials, timeZone)
         {
             this.QuoteLineConfiguration = quoteLineConfiguration;
@@ -836,13 +836,13 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
     public class SaveQuoteLineConfigurationResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLineConfiguration Response;
+        public ZenreTix.Services86.QuoteLineConfiguration Response;
 
         public SaveQuoteLineConfigurationResponse()
             : base()
         { }
 
-        public SaveQuoteLineConfigurationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLineConfiguration response)
+        public SaveQuoteLineConfigurationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLineConfiguration response)
             : base(timeZone)
         {
             this.Response = response;
@@ -857,7 +857,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
         /// QuoteLineConfiguration.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.QuoteService.QuoteLineConfiguration[] QuoteLineConfigurations;
+        public ZenreTix.Services86.QuoteLineConfiguration[] QuoteLineConfigurations;
 
         public SaveQuoteLineConfigurationsRequest()
             : base()
@@ -867,7 +867,7 @@ namespace ZenreTix.Services86.Wcf.WcfQuoteService
             : base(soCredentials, timeZone)
         { }
 
-        public SaveQuoteLineConfigurationsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteService.QuoteLineConfiguration[] quoteLineConfigurations)
+        public SaveQuoteLineConfigurationsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.QuoteLineConfiguration[] quoteLineConfigurations)
             : base(soCredentials, timeZone)
         {
             this.QuoteLineConfigurations = quoteLineConfigurations;

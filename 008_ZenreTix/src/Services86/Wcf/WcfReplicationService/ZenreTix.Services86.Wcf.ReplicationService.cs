@@ -2,7 +2,6 @@ namespace ZenreTix.Services86.Wcf.WcfReplicationService
 {
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using ZenreTix.Services86.WebService;
 
 
     #region CreateDefaultSatellite

@@ -2,7 +2,6 @@ namespace ZenreTix.Services86.Wcf.WcfReportService
 {
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using ZenreTix.Services86.WebService;
 
 
     #region CreateDefaultReportEntity

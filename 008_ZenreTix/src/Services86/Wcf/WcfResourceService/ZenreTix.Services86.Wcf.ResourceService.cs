@@ -1,7 +1,6 @@
 namespace ZenreTix.Services86.Wcf.WcfResourceService
 {
     using System.ServiceModel;
-    using ZenreTix.Services86.WebService;
     
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetResourceSubstitutions", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Services86.Wcf.WcfContracts;
 
 namespace ZenreTix.Services86.Wcf.WcfUserService
 {   

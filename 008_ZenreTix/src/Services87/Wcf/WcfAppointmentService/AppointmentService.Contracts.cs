@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// their defaults: 0 for ints and false for bools. If it is used for a real call, those
         /// defaults are sent as they are.
         /// </summary>
-        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
@@ -54,7 +54,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// Constructor arguments are taken in the same order as the members' Order values, which
         /// keeps the constructor and the wire layout in line.
         /// </summary>
-        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int suggestedAppointmentId, int projectId, bool createNow, int ownerId) : 
+        public CreateDefaultAppointmentEntityFromProjectSuggestionRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int suggestedAppointmentId, int projectId, bool createNow, int ownerId) : 
                 base(soCredentials, timeZone) {
             this.SuggestedAppointmentId = suggestedAppointmentId;
             this.ProjectId = projectId;
@@ -84,7 +84,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// This constructor sets the time-zone header through the base class and then stores the
         /// result. The response's own default constructor leaves Response as null.
         /// </summary>
-        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
+        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -109,11 +109,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public CreateAppointmentForUIDRequest() {
         }
 
-        public CreateAppointmentForUIDRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public CreateAppointmentForUIDRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public CreateAppointmentForUIDRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity appointmentEntity, string uID) : 
+        public CreateAppointmentForUIDRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity appointmentEntity, string uID) : 
                 base(soCredentials, timeZone) {
             this.AppointmentEntity = appointmentEntity;
             this.UID = uID;
@@ -129,7 +129,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public CreateAppointmentForUIDResponse() {
         }
 
-        public CreateAppointmentForUIDResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
+        public CreateAppointmentForUIDResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -148,11 +148,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetAppointmentFromUIDRequest() {
         }
 
-        public GetAppointmentFromUIDRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetAppointmentFromUIDRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetAppointmentFromUIDRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, string uID) : 
+        public GetAppointmentFromUIDRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string uID) : 
                 base(soCredentials, timeZone) {
             this.UID = uID;
         }
@@ -167,7 +167,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetAppointmentFromUIDResponse() {
         }
 
-        public GetAppointmentFromUIDResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
+        public GetAppointmentFromUIDResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -189,11 +189,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public CanAssignToProjectMemberRequest() {
         }
 
-        public CanAssignToProjectMemberRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public CanAssignToProjectMemberRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public CanAssignToProjectMemberRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int projectId, int suggestedAppointmentId) : 
+        public CanAssignToProjectMemberRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId, int suggestedAppointmentId) : 
                 base(soCredentials, timeZone) {
             this.ProjectId = projectId;
             this.SuggestedAppointmentId = suggestedAppointmentId;
@@ -212,7 +212,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public CanAssignToProjectMemberResponse() {
         }
 
-        public CanAssignToProjectMemberResponse(ZenreTix.SoTimeZoneHeader timeZone, bool response) : 
+        public CanAssignToProjectMemberResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -234,11 +234,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetUIDFromAppointmentIdRequest() {
         }
 
-        public GetUIDFromAppointmentIdRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetUIDFromAppointmentIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetUIDFromAppointmentIdRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int appointmentId, bool useMotherId) : 
+        public GetUIDFromAppointmentIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int appointmentId, bool useMotherId) : 
                 base(soCredentials, timeZone) {
             this.AppointmentId = appointmentId;
             this.UseMotherId = useMotherId;
@@ -257,7 +257,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetUIDFromAppointmentIdResponse() {
         }
 
-        public GetUIDFromAppointmentIdResponse(ZenreTix.SoTimeZoneHeader timeZone, string response) : 
+        public GetUIDFromAppointmentIdResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -287,11 +287,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public UpdateAppointmentFromIcsResponseRequest() {
         }
 
-        public UpdateAppointmentFromIcsResponseRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public UpdateAppointmentFromIcsResponseRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public UpdateAppointmentFromIcsResponseRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, string emailAddress, byte[] icsData) : 
+        public UpdateAppointmentFromIcsResponseRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string emailAddress, byte[] icsData) : 
                 base(soCredentials, timeZone) {
             this.EmailAddress = emailAddress;
             this.IcsData = icsData;
@@ -314,7 +314,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public UpdateAppointmentFromIcsResponseResponse() {
         }
 
-        public UpdateAppointmentFromIcsResponseResponse(ZenreTix.SoTimeZoneHeader timeZone, bool response) : 
+        public UpdateAppointmentFromIcsResponseResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -333,11 +333,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetAppointmentListRequest() {
         }
 
-        public GetAppointmentListRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetAppointmentListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetAppointmentListRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int[] appointmentIds) : 
+        public GetAppointmentListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int[] appointmentIds) : 
                 base(soCredentials, timeZone) {
             this.AppointmentIds = appointmentIds;
         }
@@ -356,7 +356,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetAppointmentListResponse() {
         }
 
-        public GetAppointmentListResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetAppointmentListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -385,11 +385,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetMyAppointmentsRequest() {
         }
 
-        public GetMyAppointmentsRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetMyAppointmentsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetMyAppointmentsRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetMyAppointmentsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.DateTime startTime, System.DateTime endTime, int count) : 
                 base(soCredentials, timeZone) {
             this.StartTime = startTime;
             this.EndTime = endTime;
@@ -406,7 +406,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetMyAppointmentsResponse() {
         }
 
-        public GetMyAppointmentsResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetMyAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -437,11 +437,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetPersonAppointmentsRequest() {
         }
 
-        public GetPersonAppointmentsRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetPersonAppointmentsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetPersonAppointmentsRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetPersonAppointmentsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count) : 
                 base(soCredentials, timeZone) {
             this.PersonId = personId;
             this.IncludeProjectAppointments = includeProjectAppointments;
@@ -460,7 +460,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetPersonAppointmentsResponse() {
         }
 
-        public GetPersonAppointmentsResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -481,11 +481,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetMyDiaryRequest() {
         }
 
-        public GetMyDiaryRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetMyDiaryRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetMyDiaryRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetMyDiaryRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.DateTime startTime, System.DateTime endTime, int count) : 
                 base(soCredentials, timeZone) {
             this.StartTime = startTime;
             this.EndTime = endTime;
@@ -502,7 +502,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetMyDiaryResponse() {
         }
 
-        public GetMyDiaryResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetMyDiaryResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -520,11 +520,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetMyTasksRequest() {
         }
 
-        public GetMyTasksRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetMyTasksRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetMyTasksRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int count) : 
+        public GetMyTasksRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int count) : 
                 base(soCredentials, timeZone) {
             this.Count = count;
         }
@@ -539,7 +539,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetMyTasksResponse() {
         }
 
-        public GetMyTasksResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetMyTasksResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -567,11 +567,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetPersonDiaryRequest() {
         }
 
-        public GetPersonDiaryRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetPersonDiaryRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetPersonDiaryRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetPersonDiaryRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) : 
                 base(soCredentials, timeZone) {
             this.PersonId = personId;
             this.StartTime = startTime;
@@ -589,7 +589,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetPersonDiaryResponse() {
         }
 
-        public GetPersonDiaryResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonDiaryResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -610,11 +610,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetPersonTasksRequest() {
         }
 
-        public GetPersonTasksRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetPersonTasksRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetPersonTasksRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int personId, int count) : 
+        public GetPersonTasksRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, int count) : 
                 base(soCredentials, timeZone) {
             this.PersonId = personId;
             this.Count = count;
@@ -630,7 +630,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetPersonTasksResponse() {
         }
 
-        public GetPersonTasksResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonTasksResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -659,16 +659,16 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// service does not know cannot be read.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=5)]
-        public ZenreTix.CRM.Services.AppointmentType AppointmentType;
+        public ZenreTix.Services87.AppointmentType AppointmentType;
 
         public GetPersonAppointmentsByTypeRequest() {
         }
 
-        public GetPersonAppointmentsByTypeRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetPersonAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetPersonAppointmentsByTypeRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.CRM.Services.AppointmentType appointmentType) : 
+        public GetPersonAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services87.AppointmentType appointmentType) : 
                 base(soCredentials, timeZone) {
             this.PersonId = personId;
             this.IncludeProjectAppointments = includeProjectAppointments;
@@ -688,7 +688,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetPersonAppointmentsByTypeResponse() {
         }
 
-        public GetPersonAppointmentsByTypeResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonAppointmentsByTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -716,11 +716,11 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetProjectAppointmentsRequest() {
         }
 
-        public GetProjectAppointmentsRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetProjectAppointmentsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetProjectAppointmentsRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetProjectAppointmentsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count) : 
                 base(soCredentials, timeZone) {
             this.ProjectId = projectId;
             this.StartTime = startTime;
@@ -738,7 +738,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetProjectAppointmentsResponse() {
         }
 
-        public GetProjectAppointmentsResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetProjectAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -764,16 +764,16 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// at Order 4.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
-        public ZenreTix.CRM.Services.AppointmentType AppointmentType;
+        public ZenreTix.Services87.AppointmentType AppointmentType;
 
         public GetProjectAppointmentsByTypeRequest() {
         }
 
-        public GetProjectAppointmentsByTypeRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone) : 
+        public GetProjectAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public GetProjectAppointmentsByTypeRequest(ZenreTix.SoCredentialsHeader soCredentials, ZenreTix.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.CRM.Services.AppointmentType appointmentType) : 
+        public GetProjectAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services87.AppointmentType appointmentType) : 
                 base(soCredentials, timeZone) {
             this.ProjectId = projectId;
             this.StartTime = startTime;
@@ -792,7 +792,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         public GetProjectAppointmentsByTypeResponse() {
         }
 
-        public GetProjectAppointmentsByTypeResponse(ZenreTix.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetProjectAppointmentsByTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

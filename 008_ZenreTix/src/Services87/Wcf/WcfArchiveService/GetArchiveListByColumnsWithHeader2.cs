@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.Contracts;
 
 namespace ZenreTix.Services87.Wcf.WcfArchiveService
 {

@@ -20,10 +20,10 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         public string[] Columns;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] SortOrder;
+        public ZenreTix.Services87.ArchiveOrderByInfo[] SortOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=3)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] Restriction;
+        public ZenreTix.Services87.ArchiveRestrictionInfo[] Restriction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
         public string[] Entities;
@@ -63,7 +63,7 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         /// columns, sort entries or entities are passed through as given. Page and PageSize are not
         /// range-checked either, so zero or negative values reach the service unchanged.
         /// </summary>
-        public GetArchiveListByColumnsWithContextRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string providerName, string[] columns, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context) : 
+        public GetArchiveListByColumnsWithContextRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string providerName, string[] columns, ZenreTix.Services87.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context) : 
                 base(soCredentials, timeZone) {
             this.ProviderName = providerName;
             this.Columns = columns;
@@ -87,12 +87,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveListByColumnsWithContextResponse : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+        public ZenreTix.Services87.ArchiveListItem[] Response;
         
         public GetArchiveListByColumnsWithContextResponse() {
         }
         
-        public GetArchiveListByColumnsWithContextResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+        public GetArchiveListByColumnsWithContextResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -112,10 +112,10 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         public string ProviderName;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] SortOrder;
+        public ZenreTix.Services87.ArchiveOrderByInfo[] SortOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=3)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] Restriction;
+        public ZenreTix.Services87.ArchiveRestrictionInfo[] Restriction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
         public string[] Entities;
@@ -138,7 +138,7 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         /// Swapping those two string arguments still compiles but sends the values in the wrong
         /// elements.
         /// </summary>
-        public GetArchiveListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string guiName, string providerName, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize) : 
+        public GetArchiveListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string guiName, string providerName, ZenreTix.Services87.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize) : 
                 base(soCredentials, timeZone) {
             this.GuiName = guiName;
             this.ProviderName = providerName;
@@ -154,12 +154,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveListResponse : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+        public ZenreTix.Services87.ArchiveListItem[] Response;
         
         public GetArchiveListResponse() {
         }
         
-        public GetArchiveListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+        public GetArchiveListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -180,10 +180,10 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         public string ProviderName;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] SortOrder;
+        public ZenreTix.Services87.ArchiveOrderByInfo[] SortOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=3)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] Restriction;
+        public ZenreTix.Services87.ArchiveRestrictionInfo[] Restriction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
         public string[] Entities;
@@ -204,7 +204,7 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetArchiveListWithContextRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string guiName, string providerName, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context) : 
+        public GetArchiveListWithContextRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string guiName, string providerName, ZenreTix.Services87.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context) : 
                 base(soCredentials, timeZone) {
             this.GuiName = guiName;
             this.ProviderName = providerName;
@@ -221,12 +221,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveListWithContextResponse : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+        public ZenreTix.Services87.ArchiveListItem[] Response;
         
         public GetArchiveListWithContextResponse() {
         }
         
-        public GetArchiveListWithContextResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+        public GetArchiveListWithContextResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -247,10 +247,10 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         public string[] Columns;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] SortOrder;
+        public ZenreTix.Services87.ArchiveOrderByInfo[] SortOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=3)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] Restriction;
+        public ZenreTix.Services87.ArchiveRestrictionInfo[] Restriction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
         public string[] Entities;
@@ -275,7 +275,7 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetArchiveListByColumnsWithHeaderRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string providerName, string[] columns, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options) : 
+        public GetArchiveListByColumnsWithHeaderRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string providerName, string[] columns, ZenreTix.Services87.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options) : 
                 base(soCredentials, timeZone) {
             this.ProviderName = providerName;
             this.Columns = columns;
@@ -296,12 +296,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         /// other list operations as ArchiveListItem[] cannot be reused for it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListResult Response;
+        public ZenreTix.Services87.ArchiveListResult Response;
         
         public GetArchiveListByColumnsWithHeaderResponse() {
         }
         
-        public GetArchiveListByColumnsWithHeaderResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListResult response) : 
+        public GetArchiveListByColumnsWithHeaderResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -355,10 +355,10 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         public string[] Columns;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] SortOrder;
+        public ZenreTix.Services87.ArchiveOrderByInfo[] SortOrder;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=3)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] Restriction;
+        public ZenreTix.Services87.ArchiveRestrictionInfo[] Restriction;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
         public string[] Entities;
@@ -390,7 +390,7 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         /// Options comes before context in this parameter list. A call written for the context-only
         /// request would shift its context value into Options.
         /// </summary>
-        public GetArchiveListByColumnsWithHeaderWithContextRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string providerName, string[] columns, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options, string context) : 
+        public GetArchiveListByColumnsWithHeaderWithContextRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, string providerName, string[] columns, ZenreTix.Services87.ArchiveOrderByInfo[] sortOrder, ZenreTix.Services87.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options, string context) : 
                 base(soCredentials, timeZone) {
             this.ProviderName = providerName;
             this.Columns = columns;
@@ -408,12 +408,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveListByColumnsWithHeaderWithContextResponse : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListResult Response;
+        public ZenreTix.Services87.ArchiveListResult Response;
         
         public GetArchiveListByColumnsWithHeaderWithContextResponse() {
         }
         
-        public GetArchiveListByColumnsWithHeaderWithContextResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListResult response) : 
+        public GetArchiveListByColumnsWithHeaderWithContextResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -454,12 +454,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         /// ByColumns requests refer to.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveColumnInfo[] Response;
+        public ZenreTix.Services87.ArchiveColumnInfo[] Response;
         
         public GetAvailableColumnsResponse() {
         }
         
-        public GetAvailableColumnsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveColumnInfo[] response) : 
+        public GetAvailableColumnsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveColumnInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -500,12 +500,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
         /// Entities members of the list requests nevertheless take strings.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.MDOListItem[] Response;
+        public ZenreTix.Services87.MDOListItem[] Response;
         
         public GetAvailableEntitiesResponse() {
         }
         
-        public GetAvailableEntitiesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.MDOListItem[] response) : 
+        public GetAvailableEntitiesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.MDOListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -573,12 +573,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveListByColumns2Response : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+        public ZenreTix.Services87.ArchiveListItem[] Response;
         
         public GetArchiveListByColumns2Response() {
         }
         
-        public GetArchiveListByColumns2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+        public GetArchiveListByColumns2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -644,12 +644,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveListByColumnsWithContext2Response : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+        public ZenreTix.Services87.ArchiveListItem[] Response;
         
         public GetArchiveListByColumnsWithContext2Response() {
         }
         
-        public GetArchiveListByColumnsWithContext2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+        public GetArchiveListByColumnsWithContext2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -706,12 +706,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveList2Response : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+        public ZenreTix.Services87.ArchiveListItem[] Response;
         
         public GetArchiveList2Response() {
         }
         
-        public GetArchiveList2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+        public GetArchiveList2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -771,12 +771,12 @@ namespace ZenreTix.Services87.Wcf.WcfArchiveService {
     public class GetArchiveListWithContext2Response : ZenreTix.Services87.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+        public ZenreTix.Services87.ArchiveListItem[] Response;
         
         public GetArchiveListWithContext2Response() {
         }
         
-        public GetArchiveListWithContext2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+        public GetArchiveListWithContext2Response(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ArchiveListItem[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfAssociateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Reply to GetAssociateByPersonId; it holds one associate, or null if none was set.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfAssociateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Request for several associates at once, identified by an array of ids.

@@ -3,7 +3,6 @@ namespace ZenreTix.Services87.Wcf.WcfAssociateService
     using System;
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Request for the associates in a group; GroupId and Type are sent in Order 0 and 1.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfAssociateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Request for an associate's note. The note is looked up by associate id, not by any note id.

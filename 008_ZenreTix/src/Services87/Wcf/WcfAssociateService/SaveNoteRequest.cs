@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfAssociateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Request that saves a note for an associate; its two body members are written in Order 0 then

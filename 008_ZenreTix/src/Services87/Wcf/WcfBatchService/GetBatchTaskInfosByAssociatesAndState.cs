@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Contracts;
 
 namespace ZenreTix.Services87.Wcf.WcfBatchService
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ZenreTix.Services87.Portable;
-using ZenreTix.Services87.Portable.Helpers;
-using ZenreTix.Services87.Portable.SoHeaders;
 
 namespace ZenreTix.Services87.Wcf.WcfDiagnosticsService
 {

@@ -1,15 +1,7 @@
 using System.ServiceModel;
-using ZenreTix.DocumentArchive;
 using ZenreTix.CRM;
-using ZenreTix.DocumentArchive.Entities;
-using ZenreTix.WinPlugin;
-using ZenreTix.Template;
-using ZenreTix.CRM.Aop;
-using ZenreTix.Services87.WcfConverter;
 using System.Collections.Specialized;
 using System.IO;
-using ZenreTix.WinPlugin.Metadata;
-using ZenreTix.CRM.Configuration;
 
 
 namespace ZenreTix.Services87.Wcf.WcfDocumentService

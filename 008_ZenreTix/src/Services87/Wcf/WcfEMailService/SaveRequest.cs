@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using ZenreTix.CRM.Services;
-using ZenreTix.CRM.Services.Messages;
 
 namespace ZenreTix.Services87.Wcf.WcfEMailService
 {

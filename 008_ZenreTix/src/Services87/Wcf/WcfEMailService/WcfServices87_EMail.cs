@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Contracts.ConnectedMode_Contracts;
 using ZenreTix.Services87.Wcf;
 
 namespace ZenreTix.Services87.Wcf.WcfEMailService

@@ -1,5 +1,4 @@
 using System.Linq;
-using ZenreTix.Services87.Wcf.WcfPrimaryActivityService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services87.Wcf.WcfFavouriteService

@@ -1,5 +1,4 @@
 namespace ZenreTix.Services87.Wcf.WcfForeignSystemService {
-    using ZenreTix.Services87.Contracts;
     using System.ServiceModel;
 
     /// <summary>

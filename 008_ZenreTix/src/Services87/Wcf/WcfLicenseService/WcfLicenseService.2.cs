@@ -48,7 +48,7 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.ExtendedLicenseInfo Response;
+        public ZenreTix.Services87.ExtendedLicenseInfo Response;
 
         public GetLicenseFromDBResponse()
         {
@@ -58,7 +58,7 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
         /// The time zone is passed to the base response class. The body holds only the licence
         /// info.
         /// </summary>
-        public GetLicenseFromDBResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.ExtendedLicenseInfo response) : 
+        public GetLicenseFromDBResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ExtendedLicenseInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -113,13 +113,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.LicenseResult Response;
+        public ZenreTix.Services87.LicenseResult Response;
 
         public ChangeSerialNumberResponse()
         {
         }
 
-        public ChangeSerialNumberResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.LicenseResult response) : 
+        public ChangeSerialNumberResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.LicenseResult response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -165,13 +165,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
         /// handle both cases.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.LicenseOwner[] Response;
+        public ZenreTix.Services87.LicenseOwner[] Response;
 
         public GetUserLicensesResponse()
         {
         }
 
-        public GetUserLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.LicenseOwner[] response) : 
+        public GetUserLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.LicenseOwner[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -213,13 +213,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.LicenseOwner[] Response;
+        public ZenreTix.Services87.LicenseOwner[] Response;
 
         public GetSatelliteLicensesResponse()
         {
         }
 
-        public GetSatelliteLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.LicenseOwner[] response) : 
+        public GetSatelliteLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.LicenseOwner[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -260,13 +260,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.LicenseResult Response;
+        public ZenreTix.Services87.LicenseResult Response;
 
         public RemoveLicenseFromDBResponse()
         {
         }
 
-        public RemoveLicenseFromDBResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.LicenseResult response) : 
+        public RemoveLicenseFromDBResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.LicenseResult response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -308,13 +308,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.ExtendedLicenseInfo Response;
+        public ZenreTix.Services87.ExtendedLicenseInfo Response;
 
         public GetLicenseFromFileResponse()
         {
         }
 
-        public GetLicenseFromFileResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.ExtendedLicenseInfo response) : 
+        public GetLicenseFromFileResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ExtendedLicenseInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -399,13 +399,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
         /// The items come back as an array of SelectableMDOListItem.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.SelectableMDOListItem[] Response;
+        public ZenreTix.Services87.SelectableMDOListItem[] Response;
 
         public GetUserLicensesMDOListResponse()
         {
         }
 
-        public GetUserLicensesMDOListResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.SelectableMDOListItem[] response) : 
+        public GetUserLicensesMDOListResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectableMDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -456,13 +456,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.ModuleLicense Response;
+        public ZenreTix.Services87.ModuleLicense Response;
 
         public GetModuleLicenseFromDBResponse()
         {
         }
 
-        public GetModuleLicenseFromDBResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.ModuleLicense response) : 
+        public GetModuleLicenseFromDBResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ModuleLicense response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -505,13 +505,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.ExtendedLicenseInfo Response;
+        public ZenreTix.Services87.ExtendedLicenseInfo Response;
 
         public AddLicenseFromFileResponse()
         {
         }
 
-        public AddLicenseFromFileResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.ExtendedLicenseInfo response) : 
+        public AddLicenseFromFileResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ExtendedLicenseInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -559,13 +559,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.ModuleLicenseLink[] Response;
+        public ZenreTix.Services87.ModuleLicenseLink[] Response;
 
         public GetThirdPartyLicenseAssignmentsResponse()
         {
         }
 
-        public GetThirdPartyLicenseAssignmentsResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.ModuleLicenseLink[] response) : 
+        public GetThirdPartyLicenseAssignmentsResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ModuleLicenseLink[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -622,13 +622,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
         /// The response returns the link set as ModuleLicenseLink items.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.ModuleLicenseLink[] Response;
+        public ZenreTix.Services87.ModuleLicenseLink[] Response;
 
         public AssignThirdPartyLicensesResponse()
         {
         }
 
-        public AssignThirdPartyLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.ModuleLicenseLink[] response) : 
+        public AssignThirdPartyLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ModuleLicenseLink[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -685,13 +685,13 @@ namespace ZenreTix.Services87.Wcf.WcfLicenseService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.ModuleLicenseLink[] Response;
+        public ZenreTix.Services87.ModuleLicenseLink[] Response;
 
         public UnassignThirdPartyLicensesResponse()
         {
         }
 
-        public UnassignThirdPartyLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.ModuleLicenseLink[] response) : 
+        public UnassignThirdPartyLicensesResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ModuleLicenseLink[] response) : 
                 base(timeZone)
         {
             this.Response = response;

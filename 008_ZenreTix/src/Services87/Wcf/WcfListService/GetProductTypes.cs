@@ -19,7 +19,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetProductTypesRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetProductTypesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -39,7 +39,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetProductTypesResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProductType[] response) : 
+		public GetProductTypesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProductType[] response) : 
 				base(timeZone)
 		{
 			// The array is stored by reference and not copied.

@@ -27,12 +27,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// This overload leaves ProjectStatusId at its default of 0, so the caller must set the
 		/// field before sending.
 		/// </summary>
-		public GetProjectStatusRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetProjectStatusRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetProjectStatusRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int projectStatusId) : 
+		public GetProjectStatusRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectStatusId) : 
 				base(soCredentials, timeZone)
 		{
 			ProjectStatusId = projectStatusId;
@@ -53,7 +53,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetProjectStatusResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProjectStatus response) : 
+		public GetProjectStatusResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProjectStatus response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -77,12 +77,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// This overload leaves ProjectStatusId at 0. Set it before sending or the delete targets
 		/// id 0.
 		/// </summary>
-		public DeleteProjectStatusRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public DeleteProjectStatusRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public DeleteProjectStatusRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int projectStatusId) : 
+		public DeleteProjectStatusRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectStatusId) : 
 				base(soCredentials, timeZone)
 		{
 			ProjectStatusId = projectStatusId;
@@ -101,7 +101,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public DeleteProjectStatusResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public DeleteProjectStatusResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -127,12 +127,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// This overload leaves ProjectStatusIds null.
 		/// </summary>
-		public GetProjectStatusListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetProjectStatusListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetProjectStatusListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int[] projectStatusIds) : 
+		public GetProjectStatusListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int[] projectStatusIds) : 
 				base(soCredentials, timeZone)
 		{
 			// The caller's array is stored by reference, so changing it before the send changes
@@ -155,7 +155,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetProjectStatusListResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProjectStatus[] response) : 
+		public GetProjectStatusListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProjectStatus[] response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -173,7 +173,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetProjectStatusesRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+        public GetProjectStatusesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -192,7 +192,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetProjectStatusesResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProjectStatus[] response) : 
+        public GetProjectStatusesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProjectStatus[] response) : 
                 base(timeZone)
         {
             Response = response;

@@ -24,12 +24,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ProjectTypeId stays 0 with this overload.
 		/// </summary>
-		public GetProjectTypeRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetProjectTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetProjectTypeRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int projectTypeId) : 
+		public GetProjectTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectTypeId) : 
 				base(soCredentials, timeZone)
 		{
 			ProjectTypeId = projectTypeId;
@@ -49,7 +49,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetProjectTypeResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProjectType response) : 
+		public GetProjectTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProjectType response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -73,12 +73,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ProjectTypeEntityId stays 0 with this overload.
 		/// </summary>
-		public GetProjectTypeEntityRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetProjectTypeEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetProjectTypeEntityRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int projectTypeEntityId) : 
+		public GetProjectTypeEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectTypeEntityId) : 
 				base(soCredentials, timeZone)
 		{
 			ProjectTypeEntityId = projectTypeEntityId;
@@ -99,7 +99,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetProjectTypeEntityResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProjectTypeEntity response) : 
+		public GetProjectTypeEntityResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProjectTypeEntity response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -122,12 +122,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ProjectTypeIds stays null with this overload.
 		/// </summary>
-		public GetProjectTypeListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetProjectTypeListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetProjectTypeListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int[] projectTypeIds) : 
+		public GetProjectTypeListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int[] projectTypeIds) : 
 				base(soCredentials, timeZone)
 		{
 			// The array is kept by reference.
@@ -148,7 +148,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetProjectTypeListResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProjectType[] response) : 
+		public GetProjectTypeListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProjectType[] response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -165,7 +165,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetProjectTypesRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+        public GetProjectTypesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -184,7 +184,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetProjectTypesResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ProjectType[] response) : 
+        public GetProjectTypesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ProjectType[] response) : 
                 base(timeZone)
         {
             Response = response;

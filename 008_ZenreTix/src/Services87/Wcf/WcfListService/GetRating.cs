@@ -21,12 +21,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// RatingId stays 0 with this overload.
 		/// </summary>
-		public GetRatingRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetRatingRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetRatingRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int ratingId) : 
+		public GetRatingRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int ratingId) : 
 				base(soCredentials, timeZone)
 		{
 			RatingId = ratingId;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetRatingResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, Rating response) : 
+		public GetRatingResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, Rating response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -69,12 +69,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// RatingIds stays null with this overload.
 		/// </summary>
-		public GetRatingListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetRatingListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetRatingListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int[] ratingIds) : 
+		public GetRatingListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int[] ratingIds) : 
 				base(soCredentials, timeZone)
 		{
 			// The array is stored by reference and not copied.
@@ -95,7 +95,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetRatingListResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, Rating[] response) : 
+		public GetRatingListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, Rating[] response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -112,7 +112,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetRatingsRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+        public GetRatingsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -131,7 +131,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetRatingsResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, Rating[] response) : 
+        public GetRatingsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, Rating[] response) : 
                 base(timeZone)
         {
             Response = response;

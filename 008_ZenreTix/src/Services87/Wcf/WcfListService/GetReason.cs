@@ -21,12 +21,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ReasonId stays 0 with this overload.
 		/// </summary>
-		public GetReasonRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetReasonRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetReasonRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int reasonId) : 
+		public GetReasonRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int reasonId) : 
 				base(soCredentials, timeZone)
 		{
 			ReasonId = reasonId;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetReasonResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, Reason response) : 
+		public GetReasonResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, Reason response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -69,12 +69,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ReasonIds stays null with this overload.
 		/// </summary>
-		public GetReasonListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetReasonListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetReasonListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int[] reasonIds) : 
+		public GetReasonListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int[] reasonIds) : 
 				base(soCredentials, timeZone)
 		{
 			// The array is stored by reference and not copied.
@@ -95,7 +95,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetReasonListResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, Reason[] response) : 
+		public GetReasonListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, Reason[] response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -112,7 +112,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetReasonsRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+        public GetReasonsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -131,7 +131,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
         }
         
-        public GetReasonsResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, Reason[] response) : 
+        public GetReasonsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, Reason[] response) : 
                 base(timeZone)
         {
             Response = response;

@@ -21,12 +21,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ReasonSoldId stays 0 with this overload.
 		/// </summary>
-		public GetReasonSoldRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetReasonSoldRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetReasonSoldRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int reasonSoldId) : 
+		public GetReasonSoldRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int reasonSoldId) : 
 				base(soCredentials, timeZone)
 		{
 			ReasonSoldId = reasonSoldId;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetReasonSoldResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ReasonSold response) : 
+		public GetReasonSoldResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ReasonSold response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -64,7 +64,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetAllReasonSoldRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetAllReasonSoldRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -83,7 +83,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetAllReasonSoldResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ReasonSold[] response) : 
+		public GetAllReasonSoldResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ReasonSold[] response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -106,12 +106,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ReasonSoldIds stays null with this overload.
 		/// </summary>
-		public GetReasonSoldListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetReasonSoldListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetReasonSoldListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int[] reasonSoldIds) : 
+		public GetReasonSoldListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int[] reasonSoldIds) : 
 				base(soCredentials, timeZone)
 		{
 			// The array is kept by reference.
@@ -132,7 +132,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetReasonSoldListResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ReasonSold[] response) : 
+		public GetReasonSoldListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ReasonSold[] response) : 
 				base(timeZone)
 		{
 			Response = response;

@@ -21,12 +21,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ReasonStalledId stays 0 with this overload.
 		/// </summary>
-		public GetReasonStalledRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetReasonStalledRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetReasonStalledRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int reasonStalledId) : 
+		public GetReasonStalledRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int reasonStalledId) : 
 				base(soCredentials, timeZone)
 		{
 			ReasonStalledId = reasonStalledId;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetReasonStalledResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ReasonStalled response) : 
+		public GetReasonStalledResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ReasonStalled response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -64,7 +64,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetAllReasonStalledRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetAllReasonStalledRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -83,7 +83,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetAllReasonStalledResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ReasonStalled[] response) : 
+		public GetAllReasonStalledResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ReasonStalled[] response) : 
 				base(timeZone)
 		{
 			Response = response;
@@ -106,12 +106,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ReasonStalledIds stays null with this overload.
 		/// </summary>
-		public GetReasonStalledListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetReasonStalledListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetReasonStalledListRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int[] reasonStalledIds) : 
+		public GetReasonStalledListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int[] reasonStalledIds) : 
 				base(soCredentials, timeZone)
 		{
 			// The array is stored by reference and not copied.
@@ -132,7 +132,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetReasonStalledListResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ReasonStalled[] response) : 
+		public GetReasonStalledListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ReasonStalled[] response) : 
 				base(timeZone)
 		{
 			Response = response;

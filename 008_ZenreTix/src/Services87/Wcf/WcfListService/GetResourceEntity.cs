@@ -24,12 +24,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// ResourceEntityId stays 0 with this overload, so the caller must set it before sending.
 		/// </summary>
-		public GetResourceEntityRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetResourceEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetResourceEntityRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, int resourceEntityId) : 
+		public GetResourceEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int resourceEntityId) : 
 				base(soCredentials, timeZone)
 		{
 			ResourceEntityId = resourceEntityId;
@@ -49,7 +49,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetResourceEntityResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, ResourceEntity response) : 
+		public GetResourceEntityResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ResourceEntity response) : 
 				base(timeZone)
 		{
 			Response = response;

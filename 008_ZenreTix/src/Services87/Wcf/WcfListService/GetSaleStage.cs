@@ -24,12 +24,12 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 		/// <summary>
 		/// This overload also leaves IncludeDeleted false.
 		/// </summary>
-		public GetAllSaleStagesRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone) : 
+		public GetAllSaleStagesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetAllSaleStagesRequest(ZenreTix.Services87.Wcf.Credentials.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, bool includeDeleted) : 
+		public GetAllSaleStagesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, bool includeDeleted) : 
 				base(soCredentials, timeZone)
 		{
 			IncludeDeleted = includeDeleted;
@@ -49,7 +49,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         {
 		}
 		
-		public GetAllSaleStagesResponse(ZenreTix.Services87.Wcf.Credentials.SoTimeZoneHeader timeZone, SaleStageEntity[] response) : 
+		public GetAllSaleStagesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, SaleStageEntity[] response) : 
 				base(timeZone)
 		{
 			Response = response;

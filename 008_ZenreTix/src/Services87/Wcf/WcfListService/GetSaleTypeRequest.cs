@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Service87;
 using ZenreTix.CRM.Services;
 
 

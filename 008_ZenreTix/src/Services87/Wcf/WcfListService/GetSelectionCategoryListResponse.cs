@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Service87;
 using ZenreTix.CRM.Services;
 
 

@@ -29,13 +29,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.CurrencyEntity Response;
+        public ZenreTix.Services87.CurrencyEntity Response;
 
         public CreateDefaultCurrencyEntityResponse()
         {
         }
 
-        public CreateDefaultCurrencyEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.CurrencyEntity response) : base(timeZone)
+        public CreateDefaultCurrencyEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.CurrencyEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -54,7 +54,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.CurrencyEntity CurrencyEntity;
+        public ZenreTix.Services87.CurrencyEntity CurrencyEntity;
 
         public SaveCurrencyEntityRequest()
         {
@@ -69,7 +69,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveCurrencyEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.CurrencyEntity currencyEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.CurrencyEntity currencyEntity) : base (soCredentials, timeZone)
         {
             this.CurrencyEntity = currencyEntity;
         }
@@ -84,13 +84,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         /// is left out of the body rather than sent as nil.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.CurrencyEntity Response;
+        public ZenreTix.Services87.CurrencyEntity Response;
 
         public SaveCurrencyEntityResponse()
         {
         }
 
-        public SaveCurrencyEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.CurrencyEntity response) : base(timeZone)
+        public SaveCurrencyEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.CurrencyEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -127,13 +127,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.AmountClassEntity Response;
+        public ZenreTix.Services87.AmountClassEntity Response;
 
         public CreateDefaultAmountClassEntityResponse()
         {
         }
 
-        public CreateDefaultAmountClassEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.AmountClassEntity response) : base(timeZone)
+        public CreateDefaultAmountClassEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.AmountClassEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -151,7 +151,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.AmountClassEntity AmountClassEntity;
+        public ZenreTix.Services87.AmountClassEntity AmountClassEntity;
 
         public SaveAmountClassEntityRequest()
         {
@@ -166,7 +166,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveAmountClassEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.AmountClassEntity amountClassEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.AmountClassEntity amountClassEntity) : base (soCredentials, timeZone)
         {
             this.AmountClassEntity = amountClassEntity;
         }
@@ -177,13 +177,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.AmountClassEntity Response;
+        public ZenreTix.Services87.AmountClassEntity Response;
 
         public SaveAmountClassEntityResponse()
         {
         }
 
-        public SaveAmountClassEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.AmountClassEntity response) : base(timeZone)
+        public SaveAmountClassEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.AmountClassEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -219,13 +219,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.HeadingEntity Response;
+        public ZenreTix.Services87.HeadingEntity Response;
 
         public CreateDefaultHeadingEntityResponse()
         {
         }
 
-        public CreateDefaultHeadingEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.HeadingEntity response) : base(timeZone)
+        public CreateDefaultHeadingEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.HeadingEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -243,7 +243,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.HeadingEntity HeadingEntity;
+        public ZenreTix.Services87.HeadingEntity HeadingEntity;
 
         public SaveHeadingEntityRequest()
         {
@@ -258,7 +258,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveHeadingEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.HeadingEntity headingEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.HeadingEntity headingEntity) : base (soCredentials, timeZone)
         {
             this.HeadingEntity = headingEntity;
         }
@@ -269,13 +269,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.HeadingEntity Response;
+        public ZenreTix.Services87.HeadingEntity Response;
 
         public SaveHeadingEntityResponse()
         {
         }
 
-        public SaveHeadingEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.HeadingEntity response) : base(timeZone)
+        public SaveHeadingEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.HeadingEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -311,13 +311,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services87.ListEntity Response;
 
         public CreateDefaultListEntityResponse()
         {
         }
 
-        public CreateDefaultListEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.ListEntity response) : base(timeZone)
+        public CreateDefaultListEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.ListEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -335,7 +335,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ListEntity ListEntity;
+        public ZenreTix.Services87.ListEntity ListEntity;
 
         public SaveListEntityRequest()
         {
@@ -350,7 +350,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveListEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.ListEntity listEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.ListEntity listEntity) : base (soCredentials, timeZone)
         {
             this.ListEntity = listEntity;
         }
@@ -361,13 +361,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services87.ListEntity Response;
 
         public SaveListEntityResponse()
         {
         }
 
-        public SaveListEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.ListEntity response) : base(timeZone)
+        public SaveListEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.ListEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -453,13 +453,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ListItemEntity Response;
+        public ZenreTix.Services87.ListItemEntity Response;
 
         public CreateDefaultListItemEntityResponse()
         {
         }
 
-        public CreateDefaultListItemEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.ListItemEntity response) : base(timeZone)
+        public CreateDefaultListItemEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.ListItemEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -492,13 +492,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ProjectTypeEntity Response;
+        public ZenreTix.Services87.ProjectTypeEntity Response;
 
         public CreateDefaultProjectTypeEntityResponse()
         {
         }
 
-        public CreateDefaultProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.ProjectTypeEntity response) : base(timeZone)
+        public CreateDefaultProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.ProjectTypeEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -516,7 +516,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ProjectTypeEntity ProjectTypeEntity;
+        public ZenreTix.Services87.ProjectTypeEntity ProjectTypeEntity;
 
         public SaveProjectTypeEntityRequest()
         {
@@ -531,7 +531,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveProjectTypeEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.ProjectTypeEntity projectTypeEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.ProjectTypeEntity projectTypeEntity) : base (soCredentials, timeZone)
         {
             this.ProjectTypeEntity = projectTypeEntity;
         }
@@ -542,13 +542,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ProjectTypeEntity Response;
+        public ZenreTix.Services87.ProjectTypeEntity Response;
 
         public SaveProjectTypeEntityResponse()
         {
         }
 
-        public SaveProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.ProjectTypeEntity response) : base(timeZone)
+        public SaveProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.ProjectTypeEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -581,13 +581,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ResourceEntity Response;
+        public ZenreTix.Services87.ResourceEntity Response;
 
         public CreateDefaultResourceEntityResponse()
         {
         }
 
-        public CreateDefaultResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.ResourceEntity response) : base(timeZone)
+        public CreateDefaultResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.ResourceEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -602,7 +602,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ResourceEntity ResourceEntity;
+        public ZenreTix.Services87.ResourceEntity ResourceEntity;
 
         public SaveResourceEntityRequest()
         {
@@ -617,7 +617,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveResourceEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.ResourceEntity resourceEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.ResourceEntity resourceEntity) : base (soCredentials, timeZone)
         {
             this.ResourceEntity = resourceEntity;
         }
@@ -628,13 +628,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.ResourceEntity Response;
+        public ZenreTix.Services87.ResourceEntity Response;
 
         public SaveResourceEntityResponse()
         {
         }
 
-        public SaveResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.ResourceEntity response) : base(timeZone)
+        public SaveResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.ResourceEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -713,13 +713,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.SaleStageEntity Response;
+        public ZenreTix.Services87.SaleStageEntity Response;
 
         public CreateDefaultSaleStageEntityResponse()
         {
         }
 
-        public CreateDefaultSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.SaleStageEntity response) : base(timeZone)
+        public CreateDefaultSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.SaleStageEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -737,7 +737,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.SaleStageEntity SaleStageEntity;
+        public ZenreTix.Services87.SaleStageEntity SaleStageEntity;
 
         public SaveSaleStageEntityRequest()
         {
@@ -752,7 +752,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveSaleStageEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.SaleStageEntity saleStageEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.SaleStageEntity saleStageEntity) : base (soCredentials, timeZone)
         {
             this.SaleStageEntity = saleStageEntity;
         }
@@ -763,13 +763,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.SaleStageEntity Response;
+        public ZenreTix.Services87.SaleStageEntity Response;
 
         public SaveSaleStageEntityResponse()
         {
         }
 
-        public SaveSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.SaleStageEntity response) : base(timeZone)
+        public SaveSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.SaleStageEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -802,13 +802,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.SaleTypeEntity Response;
+        public ZenreTix.Services87.SaleTypeEntity Response;
 
         public CreateDefaultSaleTypeEntityResponse()
         {
         }
 
-        public CreateDefaultSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.SaleTypeEntity response) : base(timeZone)
+        public CreateDefaultSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.SaleTypeEntity response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -826,7 +826,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.SaleTypeEntity SaleTypeEntity;
+        public ZenreTix.Services87.SaleTypeEntity SaleTypeEntity;
 
         public SaveSaleTypeEntityRequest()
         {
@@ -841,7 +841,7 @@ namespace ZenreTix.Services87.Wcf.WcfListService
         public SaveSaleTypeEntityRequest(
             ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials,
             SoTimeZoneHeader timeZone,
-            ZenreTix.Services87.Wcf.WcfListService.SaleTypeEntity saleTypeEntity) : base (soCredentials, timeZone)
+            ZenreTix.Services87.SaleTypeEntity saleTypeEntity) : base (soCredentials, timeZone)
         {
             this.SaleTypeEntity = saleTypeEntity;
         }
@@ -852,13 +852,13 @@ namespace ZenreTix.Services87.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfListService.SaleTypeEntity Response;
+        public ZenreTix.Services87.SaleTypeEntity Response;
 
         public SaveSaleTypeEntityResponse()
         {
         }
 
-        public SaveSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfListService.SaleTypeEntity response) : base(timeZone)
+        public SaveSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services87.SaleTypeEntity response) : base(timeZone)
         {
             this.Response = response;
         }

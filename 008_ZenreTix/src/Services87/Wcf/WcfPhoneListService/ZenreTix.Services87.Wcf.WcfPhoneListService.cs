@@ -1,14 +1,7 @@
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using ZenreTix;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
-using ZenreTix.Crm;
-using ZenreTix.Workflow;
-using ZenreTix.Analysis;
-using ZenreTix.Communicator;
-using ZenreTix.SoProcess;
-using ZenreTix.WebService;
 using System.ServiceModel;
 
 

@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.Services87.Wcf.WcfPrimaryActivityService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services87.Wcf.WcfPocketService {

@@ -274,7 +274,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.TabOrder TabOrder;
+        public ZenreTix.Services87.TabOrder TabOrder;
 
         public SaveTabOrderRequest()
         {
@@ -285,7 +285,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         {
         }
 
-        public SaveTabOrderRequest(Services87.Wcf.SoCredentialsHeader soCredentials, Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.TabOrder tabOrder) : 
+        public SaveTabOrderRequest(Services87.Wcf.SoCredentialsHeader soCredentials, Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.TabOrder tabOrder) : 
                 base(soCredentials, timeZone)
         {
             this.TabOrder = tabOrder;

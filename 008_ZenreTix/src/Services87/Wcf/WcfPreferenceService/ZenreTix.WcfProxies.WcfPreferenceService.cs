@@ -26,8 +26,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// null unless it is assigned afterwards.
         /// </summary>
         public GetTabOrderRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -37,8 +37,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// member.
         /// </summary>
         public GetTabOrderRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string tabName) : 
                 base(soCredentials, timeZone)
         {
@@ -56,7 +56,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Null when the reply body carries no TabOrder element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.TabOrder Response;
+        public ZenreTix.Services87.TabOrder Response;
         
         /// <summary>
         /// Needed by WCF to create the response before it fills the fields from the reply.
@@ -70,8 +70,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// credentials.
         /// </summary>
         public GetTabOrderResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.TabOrder response) : 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.TabOrder response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -100,8 +100,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Id stays 0 with this constructor, so set it before sending.
         /// </summary>
         public GetPreferenceRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -110,8 +110,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// The id is sent as the only body element, at order 0.
         /// </summary>
         public GetPreferenceRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     int id) : 
                 base(soCredentials, timeZone)
         {
@@ -136,7 +136,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
                 base(timeZone)
         {
@@ -173,8 +173,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Preference stays null and RemoveLowerLevels stays false until they are assigned.
         /// </summary>
         public SavePreferenceEntityRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -184,8 +184,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// request.
         /// </summary>
         public SavePreferenceEntityRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference preference, 
                     bool removeLowerLevels) : 
                 base(soCredentials, timeZone)
@@ -212,7 +212,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public SavePreferenceEntityResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
                 base(timeZone)
         {
@@ -238,15 +238,15 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public DeletePreferenceRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public DeletePreferenceRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     int id) : 
                 base(soCredentials, timeZone)
         {
@@ -269,7 +269,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public DeletePreferenceResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -293,8 +293,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public DeletePreferencesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -304,8 +304,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// goes out changes what is sent.
         /// </summary>
         public DeletePreferencesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     int[] ids) : 
                 base(soCredentials, timeZone)
         {
@@ -327,7 +327,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public DeletePreferencesResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -354,15 +354,15 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// value.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceLevel PrefLevel;
+        public ZenreTix.Services87.PreferenceLevel PrefLevel;
         
         public GetPreferenceByNameRequest()
         {
         }
         
         public GetPreferenceByNameRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -371,11 +371,11 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Sets all three lookup members that the default constructors leave unset.
         /// </summary>
         public GetPreferenceByNameRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string prefSection, 
                     string prefKey, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceLevel prefLevel) : 
+                    ZenreTix.Services87.PreferenceLevel prefLevel) : 
                 base(soCredentials, timeZone)
         {
             this.PrefSection = prefSection;
@@ -401,7 +401,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceByNameResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
                 base(timeZone)
         {
@@ -425,7 +425,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         public string PrefKey;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceLevel PrefLevel;
+        public ZenreTix.Services87.PreferenceLevel PrefLevel;
         
         /// <summary>
         /// An owner id that is never set is sent as 0.
@@ -438,8 +438,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceByNameAndIdRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -448,11 +448,11 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Sets all four lookup members in a single call.
         /// </summary>
         public GetPreferenceByNameAndIdRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string prefSection, 
                     string prefKey, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceLevel prefLevel, 
+                    ZenreTix.Services87.PreferenceLevel prefLevel, 
                     int ownerId) : 
                 base(soCredentials, timeZone)
         {
@@ -477,7 +477,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceByNameAndIdResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
                 base(timeZone)
         {
@@ -499,8 +499,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetNetServicesStatusUrlRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -523,7 +523,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetNetServicesStatusUrlResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string response) : 
                 base(timeZone)
         {
@@ -548,8 +548,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public UpdateNetServicesStatusRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -558,8 +558,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Stores xmlOrJson unchanged as the only body member.
         /// </summary>
         public UpdateNetServicesStatusRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string xmlOrJson) : 
                 base(soCredentials, timeZone)
         {
@@ -581,7 +581,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public UpdateNetServicesStatusResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -606,15 +606,15 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceDescriptionRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public GetPreferenceDescriptionRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     int preferenceDescriptionId) : 
                 base(soCredentials, timeZone)
         {
@@ -640,7 +640,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceDescriptionResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription response) : 
                 base(timeZone)
         {
@@ -668,15 +668,15 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetFromSectionAndKeyRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public GetFromSectionAndKeyRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string section, 
                     string key) : 
                 base(soCredentials, timeZone)
@@ -704,7 +704,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetFromSectionAndKeyResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription response) : 
                 base(timeZone)
         {
@@ -726,8 +726,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetAllRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -751,7 +751,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetAllResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription[] response) : 
                 base(timeZone)
         {
@@ -776,15 +776,15 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetAllFromSectionRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public GetAllFromSectionRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string section) : 
                 base(soCredentials, timeZone)
         {
@@ -809,7 +809,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetAllFromSectionResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription[] response) : 
                 base(timeZone)
         {
@@ -840,8 +840,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public SaveFromSectionAndKeyRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -850,8 +850,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// The section and key are sent separately alongside the description.
         /// </summary>
         public SaveFromSectionAndKeyRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string section, 
                     string key, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription preferenceDescription) : 
@@ -880,7 +880,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public SaveFromSectionAndKeyResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription response) : 
                 base(timeZone)
         {
@@ -908,15 +908,15 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public DeleteFromSectionAndKeyRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public DeleteFromSectionAndKeyRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string section, 
                     string key) : 
                 base(soCredentials, timeZone)
@@ -940,7 +940,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public DeleteFromSectionAndKeyResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -963,15 +963,15 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceDescriptionLineRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
         public GetPreferenceDescriptionLineRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     int preferenceDescriptionLineId) : 
                 base(soCredentials, timeZone)
         {
@@ -993,7 +993,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceDescriptionLineResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescriptionLine response) : 
                 base(timeZone)
         {
@@ -1021,8 +1021,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceDescriptionLineFromIdAndValueRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -1031,8 +1031,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Sets both members used to look up a line by description id and value.
         /// </summary>
         public GetPreferenceDescriptionLineFromIdAndValueRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     int prefDescId, 
                     string prefValue) : 
                 base(soCredentials, timeZone)
@@ -1059,7 +1059,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferenceDescriptionLineFromIdAndValueResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescriptionLine response) : 
                 base(timeZone)
         {
@@ -1084,8 +1084,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferencesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -1094,8 +1094,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Stores the caller's array reference, not a copy of it.
         /// </summary>
         public GetPreferencesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceSpec[] specifications) : 
                 base(soCredentials, timeZone)
         {
@@ -1120,7 +1120,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferencesResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] response) : 
                 base(timeZone)
         {
@@ -1145,8 +1145,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public SavePreferencesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -1155,8 +1155,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Stores the caller's array reference, so changes made to it before sending are included.
         /// </summary>
         public SavePreferencesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] preferences) : 
                 base(soCredentials, timeZone)
         {
@@ -1178,7 +1178,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public SavePreferencesResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -1202,8 +1202,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferencesWithDisplayValuesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -1212,8 +1212,8 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Stores the caller's array reference, not a copy of it.
         /// </summary>
         public GetPreferencesWithDisplayValuesRequest(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceSpec[] specifications) : 
                 base(soCredentials, timeZone)
         {
@@ -1238,7 +1238,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         }
         
         public GetPreferencesWithDisplayValuesResponse(
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] response) : 
                 base(timeZone)
         {

@@ -1,5 +1,3 @@
-using ZenreTix.Services87.Wcf.WcfAdminService;
-using ZenreTix.Services87.Wcf.WcfNoteService;
 using ZenreTix.Services87.Wcf.WcfSaleService;
 using ZenreTix.Services87.Wcf.WcfTicketService;
 using ZenreTix;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ZenreTix.Contracts;
 
 namespace ZenreTix.Services87.Wcf.WcfRelationService
 {

@@ -27,7 +27,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// The response constructors pass only the time zone header to the base class. Response
 		/// messages carry no credentials header, unlike the request types, which pass both headers.
 		/// </summary>
-		public SaveSelectionEntityResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionEntity response) : 
+		public SaveSelectionEntityResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectionEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -50,12 +50,12 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// This overload leaves SelectionEntityId at 0, so the request is sent with id 0 unless the
 		/// field is set before the call.
 		/// </summary>
-		public DeleteSelectionEntityRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public DeleteSelectionEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public DeleteSelectionEntityRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionEntityId) : 
+		public DeleteSelectionEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionEntityId) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionEntityId = selectionEntityId;
@@ -75,7 +75,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public DeleteSelectionEntityResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public DeleteSelectionEntityResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -96,12 +96,12 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// This overload leaves SelectionEntityId at 0 until the caller assigns it.
 		/// </summary>
-		public GetSelectionEntityRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public GetSelectionEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public GetSelectionEntityRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionEntityId) : 
+		public GetSelectionEntityRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionEntityId) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionEntityId = selectionEntityId;
@@ -124,7 +124,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public GetSelectionEntityResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionEntity response) : 
+		public GetSelectionEntityResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectionEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -147,7 +147,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// holds the enum's zero value.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-		public ZenreTix.Services87.Wcf.WcfSelectionService.SelectionType TargetSelectionType;
+		public ZenreTix.Services87.SelectionType TargetSelectionType;
 		
 		/// <summary>
 		/// Being a bool, CopyMembers is always serialized. When this overload is used, or when the
@@ -164,7 +164,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// This overload leaves SelectionId at 0, Name at null, TargetSelectionType at its zero
 		/// value and CopyMembers at false.
 		/// </summary>
-		public CreateContactSelectionFromSelectionRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public CreateContactSelectionFromSelectionRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -173,7 +173,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// The argument order selectionId, name, targetSelectionType, copyMembers follows the Order
 		/// values 0 to 3 of the body members.
 		/// </summary>
-		public CreateContactSelectionFromSelectionRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, string name, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionType targetSelectionType, bool copyMembers) : 
+		public CreateContactSelectionFromSelectionRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, string name, ZenreTix.Services87.SelectionType targetSelectionType, bool copyMembers) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -198,7 +198,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CreateContactSelectionFromSelectionResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionEntity response) : 
+		public CreateContactSelectionFromSelectionResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectionEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -216,18 +216,18 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// passed through here without any check.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-		public ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+		public ZenreTix.Services87.ContactPersonId[] ContactPersonIds;
 		
 		public CreateTemporaryContactSelectionFromContactPersonIdsRequest()
 		{
 		}
 		
-		public CreateTemporaryContactSelectionFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public CreateTemporaryContactSelectionFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-		public CreateTemporaryContactSelectionFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+		public CreateTemporaryContactSelectionFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ContactPersonId[] contactPersonIds) : 
 				base(soCredentials, timeZone)
 		{
 			// The caller's array reference is kept, not copied.
@@ -251,7 +251,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CreateTemporaryContactSelectionFromContactPersonIdsResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionEntity response) : 
+		public CreateTemporaryContactSelectionFromContactPersonIdsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectionEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -270,7 +270,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CreateTemporaryContactSelectionFromProjectMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public CreateTemporaryContactSelectionFromProjectMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -278,7 +278,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// This overload sets ProjectId. The two-argument overload leaves it at 0.
 		/// </summary>
-		public CreateTemporaryContactSelectionFromProjectMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int projectId) : 
+		public CreateTemporaryContactSelectionFromProjectMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ProjectId = projectId;
@@ -297,7 +297,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CreateTemporaryContactSelectionFromProjectMembersResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionEntity response) : 
+		public CreateTemporaryContactSelectionFromProjectMembersResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectionEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -324,7 +324,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CopyContactSelectionMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public CopyContactSelectionMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -333,7 +333,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// The constructor takes the source id first and the target id second, matching Order 0 and
 		/// 1.
 		/// </summary>
-		public CopyContactSelectionMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int fromSelectionId, int toSelectionId) : 
+		public CopyContactSelectionMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int fromSelectionId, int toSelectionId) : 
 				base(soCredentials, timeZone)
 		{
 			this.FromSelectionId = fromSelectionId;
@@ -353,7 +353,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CopyContactSelectionMembersResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public CopyContactSelectionMembersResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -371,7 +371,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public GetRecipientStatisticsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public GetRecipientStatisticsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -379,7 +379,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// selectionId is copied into the single body member.
 		/// </summary>
-		public GetRecipientStatisticsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId) : 
+		public GetRecipientStatisticsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -402,7 +402,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public GetRecipientStatisticsResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.RecipientStatistics response) : 
+		public GetRecipientStatisticsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.RecipientStatistics response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -421,7 +421,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public GetRecipientStatisticsFromProjectMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public GetRecipientStatisticsFromProjectMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -429,7 +429,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// Only ProjectId is set here, in addition to the base headers.
 		/// </summary>
-		public GetRecipientStatisticsFromProjectMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int projectId) : 
+		public GetRecipientStatisticsFromProjectMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ProjectId = projectId;
@@ -448,7 +448,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public GetRecipientStatisticsFromProjectMembersResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.RecipientStatistics response) : 
+		public GetRecipientStatisticsFromProjectMembersResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.RecipientStatistics response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -461,13 +461,13 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 	public partial class GetRecipientStatisticsFromContactPersonIdsRequest : SoWcfAuthenticatedRequest
 	{
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-		public ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+		public ZenreTix.Services87.ContactPersonId[] ContactPersonIds;
 		
 		public GetRecipientStatisticsFromContactPersonIdsRequest()
 		{
 		}
 		
-		public GetRecipientStatisticsFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public GetRecipientStatisticsFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -476,7 +476,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// The array is stored by reference, so later changes by the caller show up in the sent
 		/// message.
 		/// </summary>
-		public GetRecipientStatisticsFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+		public GetRecipientStatisticsFromContactPersonIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.ContactPersonId[] contactPersonIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.ContactPersonIds = contactPersonIds;
@@ -495,7 +495,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public GetRecipientStatisticsFromContactPersonIdsResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.RecipientStatistics response) : 
+		public GetRecipientStatisticsFromContactPersonIdsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.RecipientStatistics response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -511,13 +511,13 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		public int SelectionId;
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
-		public ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+		public ZenreTix.Services87.ContactPersonId[] ContactPersonIds;
 		
 		public AddContactSelectionMembersRequest()
 		{
 		}
 		
-		public AddContactSelectionMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public AddContactSelectionMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -526,7 +526,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// The selection id comes first and the member list second, following the body Order
 		/// values. The array is kept by reference.
 		/// </summary>
-		public AddContactSelectionMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+		public AddContactSelectionMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, ZenreTix.Services87.ContactPersonId[] contactPersonIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -543,7 +543,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public AddContactSelectionMembersResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public AddContactSelectionMembersResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -558,13 +558,13 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		public int SelectionId;
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
-		public ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+		public ZenreTix.Services87.ContactPersonId[] ContactPersonIds;
 		
 		public RemoveContactSelectionMembersRequest()
 		{
 		}
 		
-		public RemoveContactSelectionMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public RemoveContactSelectionMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -573,7 +573,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// This overload has the same shape as the add-members request, so mixing up the two
 		/// request classes sends the opposite operation with the same data.
 		/// </summary>
-		public RemoveContactSelectionMembersRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, ZenreTix.Services87.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+		public RemoveContactSelectionMembersRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, ZenreTix.Services87.ContactPersonId[] contactPersonIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -590,7 +590,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public RemoveContactSelectionMembersResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public RemoveContactSelectionMembersResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -617,7 +617,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public RemoveContactSelectionMembersFromIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public RemoveContactSelectionMembersFromIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -625,7 +625,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// The ids here are plain ints and not ContactPersonId values. They are kept by reference.
 		/// </summary>
-		public RemoveContactSelectionMembersFromIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, int[] selectionMembersIds) : 
+		public RemoveContactSelectionMembersFromIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, int[] selectionMembersIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -642,7 +642,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public RemoveContactSelectionMembersFromIdsResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public RemoveContactSelectionMembersFromIdsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -666,7 +666,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public AddContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public AddContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -674,7 +674,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// selectionId comes before storageKey, matching Order 0 and 1.
 		/// </summary>
-		public AddContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, string storageKey) : 
+		public AddContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, string storageKey) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -698,7 +698,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public AddContactSelectionMembersFromSearchResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int response) : 
+		public AddContactSelectionMembersFromSearchResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -720,7 +720,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public RemoveContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public RemoveContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -729,7 +729,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// Same parameter layout as the add-from-search request. The two differ only in wrapper
 		/// name.
 		/// </summary>
-		public RemoveContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, string storageKey) : 
+		public RemoveContactSelectionMembersFromSearchRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, string storageKey) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -753,7 +753,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public RemoveContactSelectionMembersFromSearchResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int response) : 
+		public RemoveContactSelectionMembersFromSearchResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -775,7 +775,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// Only the headers are passed, because this message has no body fields to set.
 		/// </summary>
-		public CreateTemporaryContactSelectionRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public CreateTemporaryContactSelectionRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -793,7 +793,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CreateTemporaryContactSelectionResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionEntity response) : 
+		public CreateTemporaryContactSelectionResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectionEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -820,7 +820,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CreateTemporaryContactSelectionFromSelectionMemberIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public CreateTemporaryContactSelectionFromSelectionMemberIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -828,7 +828,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// <summary>
 		/// selectionMemberIds is stored without a copy, and a null array is allowed through.
 		/// </summary>
-		public CreateTemporaryContactSelectionFromSelectionMemberIdsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, int[] selectionMemberIds) : 
+		public CreateTemporaryContactSelectionFromSelectionMemberIdsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, int[] selectionMemberIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -848,7 +848,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public CreateTemporaryContactSelectionFromSelectionMemberIdsResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfSelectionService.SelectionEntity response) : 
+		public CreateTemporaryContactSelectionFromSelectionMemberIdsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.SelectionEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -886,7 +886,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public AddRemoveContactSelectionMemberInterestsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public AddRemoveContactSelectionMemberInterestsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -896,7 +896,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		/// compiles and sends company interests as contact interests or additions as removals. Keep
 		/// the argument order in line with the Order values on the fields above.
 		/// </summary>
-		public AddRemoveContactSelectionMemberInterestsRequest(ZenreTix.Services87.Wcf.WcfSelectionService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone, int selectionId, int[] addCompanyInterests, int[] removeCompanyInterests, int[] addContactInterests, int[] removeContactInterests) : 
+		public AddRemoveContactSelectionMemberInterestsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int selectionId, int[] addCompanyInterests, int[] removeCompanyInterests, int[] addContactInterests, int[] removeContactInterests) : 
 				base(soCredentials, timeZone)
 		{
 			this.SelectionId = selectionId;
@@ -916,7 +916,7 @@ namespace ZenreTix.Services87.Wcf.WcfSelectionService
 		{
 		}
 		
-		public AddRemoveContactSelectionMemberInterestsResponse(ZenreTix.Services87.Wcf.WcfSelectionService.SoTimeZoneHeader timeZone) : 
+		public AddRemoveContactSelectionMemberInterestsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}

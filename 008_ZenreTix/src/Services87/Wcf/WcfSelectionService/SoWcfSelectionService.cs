@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ZenreTix.Services87.Portable;
-using ZenreTix.Services87.Portable.Helpers;
-using ZenreTix.Services87.Portable.SoHeaders;
 
 namespace ZenreTix.Services87.Wcf.WcfSelectionService
 {

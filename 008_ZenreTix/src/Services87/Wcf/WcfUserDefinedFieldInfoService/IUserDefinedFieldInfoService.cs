@@ -22,7 +22,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Info;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefFieldType FieldType;
+        public ZenreTix.Services87.UDefFieldType FieldType;
 
         /// <summary>
         /// A bool member is always sent. If the caller never sets it, the service receives false,
@@ -44,7 +44,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// at their defaults, so FieldType goes out as the enum's zero value unless it is set
         /// afterwards.
         /// </summary>
-        public ChangeFieldTypeRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public ChangeFieldTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -53,7 +53,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// Sets the headers through the base constructor, then the body members. The member order
         /// here does not affect the message; only the Order values in the attributes do.
         /// </summary>
-        public ChangeFieldTypeRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefFieldType fieldType, System.Boolean isIndexed) : 
+        public ChangeFieldTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info, ZenreTix.Services87.UDefFieldType fieldType, System.Boolean isIndexed) : 
                 base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -87,7 +87,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// Response constructors take only the time zone. Unlike requests, responses carry no
         /// credentials header.
         /// </summary>
-        public ChangeFieldTypeResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public ChangeFieldTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -105,7 +105,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class GetUserDefinedPageOneFieldsRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         /// <summary>
         /// An int is always serialized. If it is left unset, the service receives 0 as the group id
@@ -118,12 +118,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, System.Int32 userGroupId) : 
+        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType, System.Int32 userGroupId) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -147,7 +147,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -165,7 +165,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class GetPublishedUserDefinedPageOneFieldsRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public System.Int32 UserGroupId;
@@ -174,12 +174,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, System.Int32 userGroupId) : 
+        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType, System.Int32 userGroupId) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -200,7 +200,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -218,18 +218,18 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class PublishRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         public PublishRequest()
         {
         }
 
-        public PublishRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public PublishRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public PublishRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public PublishRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -253,7 +253,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public PublishResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.Int32 response) : 
+        public PublishResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.Int32 response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -271,18 +271,18 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class RevertRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         public RevertRequest()
         {
         }
 
-        public RevertRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public RevertRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public RevertRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public RevertRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -303,7 +303,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public RevertResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public RevertResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -326,12 +326,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] infos) : 
+        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] infos) : 
                 base(soCredentials, timeZone)
         {
             this.Infos = infos;
@@ -351,7 +351,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SaveUserDefinedFieldInfosResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SaveUserDefinedFieldInfosResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -368,18 +368,18 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class DetectUnpublishedChangesRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         public DetectUnpublishedChangesRequest()
         {
         }
 
-        public DetectUnpublishedChangesRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public DetectUnpublishedChangesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public DetectUnpublishedChangesRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public DetectUnpublishedChangesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -403,7 +403,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public DetectUnpublishedChangesResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.Boolean response) : 
+        public DetectUnpublishedChangesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.Boolean response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -421,18 +421,18 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class DetectColumnIdChangesRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         public DetectColumnIdChangesRequest()
         {
         }
 
-        public DetectColumnIdChangesRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public DetectColumnIdChangesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public DetectColumnIdChangesRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public DetectColumnIdChangesRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -452,7 +452,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public DetectColumnIdChangesResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.Boolean response) : 
+        public DetectColumnIdChangesResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.Boolean response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -470,7 +470,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class SetUserDefinedPageOneFieldRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public System.Int32 UdefFieldId;
@@ -488,7 +488,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -497,7 +497,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// Parameter order matches the Order values 0 to 3, which keeps the call site in the same
         /// sequence as the message body.
         /// </summary>
-        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, System.Int32 udefFieldId, System.Int32 userGroupId, System.Int32 fieldLineNo) : 
+        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType, System.Int32 udefFieldId, System.Int32 userGroupId, System.Int32 fieldLineNo) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -517,7 +517,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetUserDefinedPageOneFieldResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetUserDefinedPageOneFieldResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -534,18 +534,18 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class IsPublishEventActiveRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType Type;
+        public ZenreTix.Services87.UDefType Type;
 
         public IsPublishEventActiveRequest()
         {
         }
 
-        public IsPublishEventActiveRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public IsPublishEventActiveRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public IsPublishEventActiveRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType type) : 
+        public IsPublishEventActiveRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType type) : 
                 base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -565,7 +565,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public IsPublishEventActiveResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.Boolean response) : 
+        public IsPublishEventActiveResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.Boolean response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -585,7 +585,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public IsAnyPublishEventActiveRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public IsAnyPublishEventActiveRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -604,7 +604,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public IsAnyPublishEventActiveResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.Boolean response) : 
+        public IsAnyPublishEventActiveResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.Boolean response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -618,7 +618,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class GetChangedPageOneFieldsRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public System.Int32 UserGroupId;
@@ -627,12 +627,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetChangedPageOneFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public GetChangedPageOneFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetChangedPageOneFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, System.Int32 userGroupId) : 
+        public GetChangedPageOneFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType, System.Int32 userGroupId) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -656,7 +656,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetChangedPageOneFieldsResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.Boolean[] response) : 
+        public GetChangedPageOneFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.Boolean[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -674,7 +674,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class SetPageOneFieldGroupingRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public System.Boolean Active;
@@ -683,12 +683,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetPageOneFieldGroupingRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetPageOneFieldGroupingRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetPageOneFieldGroupingRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, System.Boolean active) : 
+        public SetPageOneFieldGroupingRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType, System.Boolean active) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -706,7 +706,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetPageOneFieldGroupingResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetPageOneFieldGroupingResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -735,12 +735,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info, System.Int32 selectedListId) : 
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info, System.Int32 selectedListId) : 
                 base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -761,7 +761,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -784,12 +784,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info) : 
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info) : 
                 base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -813,7 +813,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.Int32 response) : 
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.Int32 response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -831,7 +831,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class SetRankOnFieldsRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         /// <summary>
         /// Duplicate or missing ids are not checked here. The array is sent exactly as given.
@@ -843,12 +843,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetRankOnFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetRankOnFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetRankOnFieldsRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType, System.Int32[] rankedFieldsIds) : 
+        public SetRankOnFieldsRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType, System.Int32[] rankedFieldsIds) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -866,7 +866,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetRankOnFieldsResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetRankOnFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -883,18 +883,18 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class SetPublishStartSystemEventRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType OwnerType;
+        public ZenreTix.Services87.UDefType OwnerType;
 
         public SetPublishStartSystemEventRequest()
         {
         }
 
-        public SetPublishStartSystemEventRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetPublishStartSystemEventRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetPublishStartSystemEventRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UDefType ownerType) : 
+        public SetPublishStartSystemEventRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UDefType ownerType) : 
                 base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -911,7 +911,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetPublishStartSystemEventResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public SetPublishStartSystemEventResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
@@ -937,12 +937,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetCustomFieldInfoListRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public GetCustomFieldInfoListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetCustomFieldInfoListRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.String tableName, System.Boolean includeStandard) : 
+        public GetCustomFieldInfoListRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.String tableName, System.Boolean includeStandard) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -961,13 +961,13 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// should not assume one concrete type.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.FieldInfoBase[] Response;
+        public ZenreTix.Services87.FieldInfoBase[] Response;
 
         public GetCustomFieldInfoListResponse()
         {
         }
 
-        public GetCustomFieldInfoListResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.FieldInfoBase[] response) : 
+        public GetCustomFieldInfoListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.FieldInfoBase[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -993,12 +993,12 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetCustomFieldInfoRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone) : 
+        public GetCustomFieldInfoRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetCustomFieldInfoRequest(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, System.String tableName, System.String fieldName) : 
+        public GetCustomFieldInfoRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, System.String tableName, System.String fieldName) : 
                 base(soCredentials, timeZone)
         {
             this.TableName = tableName;
@@ -1017,13 +1017,13 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// before use.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.FieldInfoBase Response;
+        public ZenreTix.Services87.FieldInfoBase Response;
 
         public GetCustomFieldInfoResponse()
         {
         }
 
-        public GetCustomFieldInfoResponse(ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.FieldInfoBase response) : 
+        public GetCustomFieldInfoResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.FieldInfoBase response) : 
                 base(timeZone)
         {
             this.Response = response;

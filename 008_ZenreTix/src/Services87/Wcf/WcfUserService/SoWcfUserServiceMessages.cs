@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.Contracts;
 using ZenreTix.Services87.Wcf;
 
 namespace ZenreTix.Services87.Wcf.WcfUserService

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using ZenreTix.Services.Portable;
 
 namespace ZenreTix.Services87.Wcf.WcfUserService
 {

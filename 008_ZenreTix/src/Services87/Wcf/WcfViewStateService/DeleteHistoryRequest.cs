@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfViewStateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Request to delete a history entry identified by both a name and an id, in Order 0 and 1.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfViewStateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Request for the current entry of a named history list; the name is the only body member.

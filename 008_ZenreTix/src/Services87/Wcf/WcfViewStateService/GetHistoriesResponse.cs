@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfViewStateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Reply to GetHistories, carrying an array of History entries.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfViewStateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Reply that carries the history length preference as an int.

@@ -2,7 +2,6 @@ namespace ZenreTix.Services87.Wcf.WcfViewStateService
 {
     using System.ServiceModel;
     using ZenreTix.Services87;
-    using ZenreTix.Services87.Wcf.WcfAdministrationService;
 
     /// <summary>
     /// Request for the entry before a given id in a named history; it has the same body layout as

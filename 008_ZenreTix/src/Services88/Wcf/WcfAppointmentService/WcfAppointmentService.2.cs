@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// match the request to its operation or bind the fields.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectMemberAppointments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectMemberAppointmentsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         /// <summary>
         /// Each body member carries the service namespace explicitly. Dropping it would serialize
@@ -45,7 +45,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		/// Sets only the headers held by the base request; body fields keep their defaults (0 for
 		/// ids and Count, DateTime.MinValue for the range).
 		/// </summary>
-		public GetProjectMemberAppointmentsRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectMemberAppointmentsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -54,7 +54,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         /// Full constructor: headers go to the base class, and each body field is copied one to one
         /// from its argument with no checks on the id, range or count.
         /// </summary>
-        public GetProjectMemberAppointmentsRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) : 
+        public GetProjectMemberAppointmentsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -69,14 +69,14 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// name plus "Response", and the request and response classes must keep that pairing.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectMemberAppointmentsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         /// <summary>
         /// Appointments returned by the service. The field can be null when the reply carries no
         /// element, so callers should check before iterating.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectMemberAppointmentsResponse()
 		{
@@ -85,7 +85,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		/// <summary>
 		/// The response base takes only the time zone header, since responses carry no credentials.
 		/// </summary>
-		public GetProjectMemberAppointmentsResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectMemberAppointmentsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -97,7 +97,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// to keep the next Order value so the existing element sequence stays the same.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTypeRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectMemberAppointmentsByTypeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int PersonId;
@@ -116,18 +116,18 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         /// enum names have to stay in step.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.AppointmentType AppointmentType;
+		public ZenreTix.Services88.AppointmentType AppointmentType;
 		
 		public GetProjectMemberAppointmentsByTypeRequest()
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTypeRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectMemberAppointmentsByTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetProjectMemberAppointmentsByTypeRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services88.Wcf.WcfAppointmentService.AppointmentType appointmentType) : 
+        public GetProjectMemberAppointmentsByTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services88.AppointmentType appointmentType) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -139,16 +139,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTypeResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectMemberAppointmentsByTypeResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectMemberAppointmentsByTypeResponse()
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTypeResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectMemberAppointmentsByTypeResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -161,7 +161,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// have no such flag.
     /// </summary>
     [MessageContract(WrapperName = "GetPersonAppointmentsByTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetPersonAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetPersonAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int PersonId;
@@ -188,12 +188,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetPersonAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetPersonAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetPersonAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
+        public GetPersonAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -206,16 +206,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetPersonAppointmentsByTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetPersonAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetPersonAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetPersonAppointmentsByTaskResponse()
 		{
 		}
 		
-		public GetPersonAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetPersonAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -227,7 +227,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// array.
     /// </summary>
     [MessageContract(WrapperName = "GetPersonAppointmentsByTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetPersonAppointmentsByTasksRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetPersonAppointmentsByTasksRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int PersonId;
@@ -255,12 +255,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetPersonAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetPersonAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetPersonAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, int[] taskIds) : 
+        public GetPersonAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, int[] taskIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -275,16 +275,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetPersonAppointmentsByTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetPersonAppointmentsByTasksResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetPersonAppointmentsByTasksResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetPersonAppointmentsByTasksResponse()
 		{
 		}
 		
-		public GetPersonAppointmentsByTasksResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetPersonAppointmentsByTasksResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -296,7 +296,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// single-task person request.
     /// </summary>
     [MessageContract(WrapperName = "GetPersonAppointmentsByTaskHeading", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetPersonAppointmentsByTaskHeadingRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetPersonAppointmentsByTaskHeadingRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int PersonId;
@@ -320,12 +320,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetPersonAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetPersonAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetPersonAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
+        public GetPersonAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -338,16 +338,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetPersonAppointmentsByTaskHeadingResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetPersonAppointmentsByTaskHeadingResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetPersonAppointmentsByTaskHeadingResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetPersonAppointmentsByTaskHeadingResponse()
 		{
 		}
 		
-		public GetPersonAppointmentsByTaskHeadingResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetPersonAppointmentsByTaskHeadingResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -359,7 +359,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// IncludeProjectAppointments flag, so StartTime moves to Order 1.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectAppointmentsByTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ProjectId;
@@ -380,12 +380,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetProjectAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetProjectAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
+        public GetProjectAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ProjectId = projectId;
@@ -397,16 +397,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetProjectAppointmentsByTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectAppointmentsByTaskResponse()
 		{
 		}
 		
-		public GetProjectAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -417,7 +417,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// Project-scoped request with several task ids at Order 4.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectAppointmentsByTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectAppointmentsByTasksRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectAppointmentsByTasksRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ProjectId;
@@ -438,12 +438,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetProjectAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetProjectAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int[] taskIds) : 
+        public GetProjectAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int[] taskIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.ProjectId = projectId;
@@ -455,16 +455,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetProjectAppointmentsByTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectAppointmentsByTasksResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectAppointmentsByTasksResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectAppointmentsByTasksResponse()
 		{
 		}
 		
-		public GetProjectAppointmentsByTasksResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectAppointmentsByTasksResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -475,7 +475,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// Project-scoped request filtered by task heading id.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectAppointmentsByTaskHeading", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectAppointmentsByTaskHeadingRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectAppointmentsByTaskHeadingRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ProjectId;
@@ -496,12 +496,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetProjectAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetProjectAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
+        public GetProjectAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ProjectId = projectId;
@@ -513,16 +513,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetProjectAppointmentsByTaskHeadingResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectAppointmentsByTaskHeadingResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectAppointmentsByTaskHeadingResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectAppointmentsByTaskHeadingResponse()
 		{
 		}
 		
-		public GetProjectAppointmentsByTaskHeadingResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectAppointmentsByTaskHeadingResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -533,7 +533,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// Project-member request by single task, keyed by PersonId with no include flag.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectMemberAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int PersonId;
@@ -554,12 +554,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectMemberAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetProjectMemberAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
+        public GetProjectMemberAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -571,16 +571,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectMemberAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectMemberAppointmentsByTaskResponse()
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectMemberAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -591,7 +591,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// Project-member request with several task ids at Order 4.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTasksRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectMemberAppointmentsByTasksRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int PersonId;
@@ -612,12 +612,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectMemberAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetProjectMemberAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int[] taskIds) : 
+        public GetProjectMemberAppointmentsByTasksRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int[] taskIds) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -629,16 +629,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTasksResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectMemberAppointmentsByTasksResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectMemberAppointmentsByTasksResponse()
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTasksResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectMemberAppointmentsByTasksResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -649,7 +649,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// Project-member request filtered by task heading id.
     /// </summary>
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByTaskHeading", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTaskHeadingRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetProjectMemberAppointmentsByTaskHeadingRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int PersonId;
@@ -670,12 +670,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetProjectMemberAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetProjectMemberAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
+        public GetProjectMemberAppointmentsByTaskHeadingRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int taskHeadingId) : 
 				base(soCredentials, timeZone)
 		{
 			this.PersonId = personId;
@@ -687,16 +687,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetProjectMemberAppointmentsByTaskHeadingResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetProjectMemberAppointmentsByTaskHeadingResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetProjectMemberAppointmentsByTaskHeadingResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetProjectMemberAppointmentsByTaskHeadingResponse()
 		{
 		}
 		
-		public GetProjectMemberAppointmentsByTaskHeadingResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetProjectMemberAppointmentsByTaskHeadingResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -708,7 +708,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// project-member by-task body.
     /// </summary>
     [MessageContract(WrapperName = "GetContactAppointmentsByTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetContactAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfAuthenticatedRequest
+	public class GetContactAppointmentsByTaskRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ContactId;
@@ -729,12 +729,12 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 		{
 		}
 		
-		public GetContactAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone) : 
+		public GetContactAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 		
-        public GetContactAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.WcfAppointmentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, int contactId, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
+        public GetContactAppointmentsByTaskRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, System.DateTime startTime, System.DateTime endTime, int count, int taskId) : 
 				base(soCredentials, timeZone)
 		{
 			this.ContactId = contactId;
@@ -746,16 +746,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 	}
 	
     [MessageContract(WrapperName = "GetContactAppointmentsByTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetContactAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.WcfAppointmentService.SoWcfResponse
+	public class GetContactAppointmentsByTaskResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] Response;
+		public ZenreTix.Services88.Appointment[] Response;
 		
 		public GetContactAppointmentsByTaskResponse()
 		{
 		}
 		
-		public GetContactAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.WcfAppointmentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfAppointmentService.Appointment[] response) : 
+		public GetContactAppointmentsByTaskResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Appointment[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;

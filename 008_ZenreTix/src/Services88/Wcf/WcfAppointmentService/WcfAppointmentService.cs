@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using ZenreTix.Services88.Wcf;
-using ZenreTix.Services88.Annotations;
 
 namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 {

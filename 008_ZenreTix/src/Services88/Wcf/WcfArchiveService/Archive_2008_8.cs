@@ -80,7 +80,7 @@ namespace ZenreTix.Services88.Wcf.WcfArchiveService
 		/// variants, which return an ArchiveListResult.
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+		public ZenreTix.Services88.ArchiveListItem[] Response;
 
 		public GetArchiveListByColumns2Response()
 		{
@@ -90,7 +90,7 @@ namespace ZenreTix.Services88.Wcf.WcfArchiveService
 		/// Response types take only a time zone header, not credentials, because they derive from
 		/// SoWcfResponse rather than the authenticated request base.
 		/// </summary>
-		public GetArchiveListByColumns2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+		public GetArchiveListByColumns2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.ArchiveListItem[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -159,13 +159,13 @@ namespace ZenreTix.Services88.Wcf.WcfArchiveService
 	public partial class GetArchiveListByColumnsWithContext2Response : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+		public ZenreTix.Services88.ArchiveListItem[] Response;
 
 		public GetArchiveListByColumnsWithContext2Response()
 		{
 		}
 
-		public GetArchiveListByColumnsWithContext2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+		public GetArchiveListByColumnsWithContext2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.ArchiveListItem[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -227,13 +227,13 @@ namespace ZenreTix.Services88.Wcf.WcfArchiveService
 	public partial class GetArchiveList2Response : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+		public ZenreTix.Services88.ArchiveListItem[] Response;
 
 		public GetArchiveList2Response()
 		{
 		}
 
-		public GetArchiveList2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+		public GetArchiveList2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.ArchiveListItem[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -297,13 +297,13 @@ namespace ZenreTix.Services88.Wcf.WcfArchiveService
 	public partial class GetArchiveListWithContext2Response : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] Response;
+		public ZenreTix.Services88.ArchiveListItem[] Response;
 
 		public GetArchiveListWithContext2Response()
 		{
 		}
 
-		public GetArchiveListWithContext2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListItem[] response) : 
+		public GetArchiveListWithContext2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.ArchiveListItem[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -371,13 +371,13 @@ namespace ZenreTix.Services88.Wcf.WcfArchiveService
 		/// The WithHeader variants return a single ArchiveListResult instead of an item array.
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListResult Response;
+		public ZenreTix.Services88.ArchiveListResult Response;
 
 		public GetArchiveListByColumnsWithHeader2Response()
 		{
 		}
 
-		public GetArchiveListByColumnsWithHeader2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListResult response) : 
+		public GetArchiveListByColumnsWithHeader2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.ArchiveListResult response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -453,13 +453,13 @@ namespace ZenreTix.Services88.Wcf.WcfArchiveService
 		/// Same result shape as the plain WithHeader response; only the request adds Context.
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListResult Response;
+		public ZenreTix.Services88.ArchiveListResult Response;
 
 		public GetArchiveListByColumnsWithHeaderWithContext2Response()
 		{
 		}
 
-		public GetArchiveListByColumnsWithHeaderWithContext2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfArchiveService.ArchiveListResult response) : 
+		public GetArchiveListByColumnsWithHeaderWithContext2Response(SoTimeZoneHeader timeZone, ZenreTix.Services88.ArchiveListResult response) : 
 				base(timeZone)
 		{
 			this.Response = response;

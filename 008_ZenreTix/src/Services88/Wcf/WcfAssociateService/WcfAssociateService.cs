@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// between the two sets of classes even though they share names.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociateRequest : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfAuthenticatedRequest {
+    public class GetAssociateRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0. It defaults to 0 when set through the headers-only constructor.
@@ -24,15 +24,15 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// Leaves AssociateId at 0. Assign the id before sending.
         /// </summary>
         public GetAssociateRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public GetAssociateRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int associateId) : 
                 base(soCredentials, timeZone) {
@@ -44,7 +44,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// Reply to GetAssociate. It wraps one Associate.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociateResponse : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfResponse {
+    public class GetAssociateResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// A reference type, so it may be null. Check it before use.
@@ -56,7 +56,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetAssociateResponse(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfAssociateService.Associate response) : 
                 base(timeZone) {
             this.Response = response;
@@ -68,7 +68,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// id. The body field name PersonId is what distinguishes it from GetAssociate on the wire.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociateByPersonId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociateByPersonIdRequest : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfAuthenticatedRequest {
+    public class GetAssociateByPersonIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Defaults to 0 when not set.
@@ -80,15 +80,15 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetAssociateByPersonIdRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public GetAssociateByPersonIdRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int personId) : 
                 base(soCredentials, timeZone) {
@@ -101,7 +101,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// wrapper name is different.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociateByPersonIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociateByPersonIdResponse : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfResponse {
+    public class GetAssociateByPersonIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// May be null.
@@ -113,7 +113,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetAssociateByPersonIdResponse(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfAssociateService.Associate response) : 
                 base(timeZone) {
             this.Response = response;
@@ -124,7 +124,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// Message contract for GetNote. The note is keyed by associate id.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNote", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetNoteRequest : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfAuthenticatedRequest {
+    public class GetNoteRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Defaults to 0 when set through the headers-only constructor.
@@ -136,15 +136,15 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetNoteRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public GetNoteRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int associateId) : 
                 base(soCredentials, timeZone) {
@@ -156,7 +156,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// Reply to GetNote. The note comes back as a string array, not as one string.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNoteResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetNoteResponse : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfResponse {
+    public class GetNoteResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// May be null or empty. The array is used as returned, with no joining done in this class.
@@ -171,7 +171,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// Stores the array reference as given.
         /// </summary>
         public GetNoteResponse(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     string[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -183,7 +183,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// array.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveNote", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SaveNoteRequest : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfAuthenticatedRequest {
+    public class SaveNoteRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0, so it is serialized before Note.
@@ -205,15 +205,15 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// Leaves AssociateId at 0 and Note null.
         /// </summary>
         public SaveNoteRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public SaveNoteRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int associateId, 
                     
@@ -228,12 +228,12 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// Reply to SaveNote. It holds only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveNoteResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SaveNoteResponse : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfResponse {
+    public class SaveNoteResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public SaveNoteResponse() {
         }
         
-        public SaveNoteResponse(ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+        public SaveNoteResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -242,7 +242,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// Message contract for GetAssociateList. It requests several associates in one call.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociateList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociateListRequest : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfAuthenticatedRequest {
+    public class GetAssociateListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The array goes into the body as given. This class does no null, empty or duplicate
@@ -255,15 +255,15 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetAssociateListRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public GetAssociateListRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int[] associateIds) : 
                 base(soCredentials, timeZone) {
@@ -276,7 +276,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// array to AssociateIds.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociateListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociateListResponse : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfResponse {
+    public class GetAssociateListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// May be null.
@@ -288,7 +288,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetAssociateListResponse(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfAssociateService.Associate[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -300,7 +300,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// gives no meaning to particular Type values.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociatesByGroup", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociatesByGroupRequest : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfAuthenticatedRequest {
+    public class GetAssociatesByGroupRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0. It defaults to 0 when not set.
@@ -319,8 +319,8 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetAssociatesByGroupRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -328,9 +328,9 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// The two int arguments are positional and can be swapped without a compiler error.
         /// </summary>
         public GetAssociatesByGroupRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int groupId, 
                     
@@ -345,7 +345,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// Reply to GetAssociatesByGroup. It returns an array of Associate.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAssociatesByGroupResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetAssociatesByGroupResponse : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfResponse {
+    public class GetAssociatesByGroupResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// May be null.
@@ -357,7 +357,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public GetAssociatesByGroupResponse(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfAssociateService.Associate[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -368,7 +368,7 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// Message contract for LogOffWindowsUsers. It sends the associate ids as an int array.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="LogOffWindowsUsers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class LogOffWindowsUsersRequest : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfAuthenticatedRequest {
+    public class LogOffWindowsUsersRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Passed to the body as given. With the headers-only constructor it is null.
@@ -380,15 +380,15 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         }
         
         public LogOffWindowsUsersRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public LogOffWindowsUsersRequest(
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int[] associateIds) : 
                 base(soCredentials, timeZone) {
@@ -401,12 +401,12 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
     /// returned.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="LogOffWindowsUsersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class LogOffWindowsUsersResponse : ZenreTix.Services88.Wcf.WcfAssociateService.SoWcfResponse {
+    public class LogOffWindowsUsersResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public LogOffWindowsUsersResponse() {
         }
         
-        public LogOffWindowsUsersResponse(ZenreTix.Services88.Wcf.WcfAssociateService.SoTimeZoneHeader timeZone) : 
+        public LogOffWindowsUsersResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }

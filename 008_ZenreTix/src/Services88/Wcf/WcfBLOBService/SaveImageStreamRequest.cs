@@ -14,7 +14,7 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         
-        public ZenreTix.Services88.Wcf.WcfBLOBService.BlobLinkType Type;
+        public ZenreTix.Services88.BlobLinkType Type;
         
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         
@@ -37,7 +37,7 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         /// keep their defaults (null Type reference fields, null Image, null Description) until
         /// assigned.
         /// </summary>
-        public SaveImageStreamRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public SaveImageStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -46,7 +46,7 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         /// Stores the given array reference as is, so changing the array after construction and
         /// before sending changes what is sent.
         /// </summary>
-        public SaveImageStreamRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfBLOBService.BlobLinkType type, byte[] image, string description) : 
+        public SaveImageStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.BlobLinkType type, byte[] image, string description) : 
                 base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -95,12 +95,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public GetProductImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public GetProductImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetProductImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int productId) : 
+        public GetProductImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int productId) : 
                 base(soCredentials, timeZone)
         {
             this.ProductId = productId;
@@ -144,12 +144,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public SetProductImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public SetProductImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetProductImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
+        public SetProductImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
                 base(soCredentials, timeZone)
         {
             this.ProductId = productId;
@@ -238,12 +238,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public SetProductThumbnailRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public SetProductThumbnailRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetProductThumbnailRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
+        public SetProductThumbnailRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int productId, byte[] image) : 
                 base(soCredentials, timeZone)
         {
             this.ProductId = productId;
@@ -287,12 +287,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public ChangeProductImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public ChangeProductImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public ChangeProductImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int productId, int blobId) : 
+        public ChangeProductImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int productId, int blobId) : 
                 base(soCredentials, timeZone)
         {
             this.ProductId = productId;
@@ -328,12 +328,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public GetQuoteLineImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public GetQuoteLineImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetQuoteLineImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int quoteLineId) : 
+        public GetQuoteLineImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int quoteLineId) : 
                 base(soCredentials, timeZone)
         {
             this.QuoteLineId = quoteLineId;
@@ -422,12 +422,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public SetAppDataRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public SetAppDataRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetAppDataRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, string key, string data) : 
+        public SetAppDataRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string key, string data) : 
                 base(soCredentials, timeZone)
         {
             this.Key = key;
@@ -475,7 +475,7 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public GetPersonImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public GetPersonImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -484,7 +484,7 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         /// Arguments map in order to PersonId, Width and Height, so swapping width and height
         /// compiles but requests a different size.
         /// </summary>
-        public GetPersonImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int personId, int width, int height) : 
+        public GetPersonImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, int width, int height) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -534,12 +534,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public GetProjectImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public GetProjectImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetProjectImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int projectId, int width, int height) : 
+        public GetProjectImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int projectId, int width, int height) : 
                 base(soCredentials, timeZone)
         {
             this.ProjectId = projectId;
@@ -589,12 +589,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public GetChatImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public GetChatImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetChatImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int chatTopicId, int width, int height) : 
+        public GetChatImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int chatTopicId, int width, int height) : 
                 base(soCredentials, timeZone)
         {
             this.ChatTopicId = chatTopicId;
@@ -685,12 +685,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public SetContactImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public SetContactImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public SetContactImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int contactId, byte[] image) : 
+        public SetContactImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, byte[] image) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -734,12 +734,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public ChangeContactImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public ChangeContactImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public ChangeContactImageRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int contactId, int blobId) : 
+        public ChangeContactImageRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, int blobId) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;
@@ -828,12 +828,12 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
         {
         }
         
-        public GetContactImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone) : 
+        public GetContactImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetContactImageWithSizeRequest(ZenreTix.Services88.Wcf.WcfBLOBService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfBLOBService.SoTimeZoneHeader timeZone, int contactId, int width, int height) : 
+        public GetContactImageWithSizeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, int width, int height) : 
                 base(soCredentials, timeZone)
         {
             this.ContactId = contactId;

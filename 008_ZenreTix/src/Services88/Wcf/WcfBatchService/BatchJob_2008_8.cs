@@ -188,7 +188,7 @@ namespace ZenreTix.Services88.Wcf.WcfBatchService
 		/// sends the enum's zero value.
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskState State;
+		public ZenreTix.Services88.BatchTaskState State;
 
 		public GetBatchTaskInfosByStateRequest()
 		{
@@ -199,7 +199,7 @@ namespace ZenreTix.Services88.Wcf.WcfBatchService
 		{
 		}
 
-		public GetBatchTaskInfosByStateRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskState state) : 
+		public GetBatchTaskInfosByStateRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.BatchTaskState state) : 
 				base(soCredentials, timeZone)
 		{
 			this.State = state;

@@ -1,11 +1,10 @@
-using ZenreTix.Services88.Wcf.WcfGroupService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services88.Wcf.WcfContactService
 {
 	// GetAddressByCountry
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetAddressByCountry", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetAddressByCountryRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetAddressByCountryRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -35,7 +34,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// Both arguments go to the base type in this namespace, which sends them as headers. Body
 		/// fields keep their defaults (0 for ints) until the caller sets them.
 		/// </summary>
-		public GetAddressByCountryRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetAddressByCountryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -43,7 +42,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// The arguments map one-to-one onto body members. Keep them in step with the Order values
 		/// so callers passing them in turn fill the right slot.
 		/// </summary>
-		public GetAddressByCountryRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int contactId, int countryId) : base(soCredentials, timeZone)
+		public GetAddressByCountryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, int countryId) : base(soCredentials, timeZone)
 		{
 			ContactId = contactId;
 			CountryId = countryId;
@@ -77,7 +76,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// The only state beyond the base is Response. The timezone goes to SoWcfResponse, never to
 		/// a field of this class.
 		/// </summary>
-		public GetAddressByCountryResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, Address response) : base(timeZone)
+		public GetAddressByCountryResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, Address response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -85,7 +84,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// AddPerson
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "AddPerson", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class AddPersonRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class AddPersonRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -106,7 +105,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public AddPersonRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public AddPersonRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -114,7 +113,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// The entity reference is stored as given, so later changes to the same object before the
 		/// call go out with the request.
 		/// </summary>
-		public AddPersonRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int contactId, PersonEntity newPersonEntity) : base(soCredentials, timeZone)
+		public AddPersonRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, PersonEntity newPersonEntity) : base(soCredentials, timeZone)
 		{
 			ContactId = contactId;
 			NewPersonEntity = newPersonEntity;
@@ -136,7 +135,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public AddPersonResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, PersonEntity response) : base(timeZone)
+		public AddPersonResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, PersonEntity response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -144,7 +143,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// GetDuplicates
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetDuplicates", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetDuplicatesRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetDuplicatesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -158,7 +157,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetDuplicatesRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetDuplicatesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -166,7 +165,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// Only Name is set here. The credentials and timezone are headers handled by the base
 		/// type.
 		/// </summary>
-		public GetDuplicatesRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, string name) : base(soCredentials, timeZone)
+		public GetDuplicatesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string name) : base(soCredentials, timeZone)
 		{
 			Name = name;
 		}
@@ -187,7 +186,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetDuplicatesResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, DuplicateEntry[] response) : base(timeZone)
+		public GetDuplicatesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, DuplicateEntry[] response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -195,7 +194,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// CreateNewEntry
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateNewEntry", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateNewEntryRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class CreateNewEntryRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -209,11 +208,11 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public CreateNewEntryRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public CreateNewEntryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
-		public CreateNewEntryRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, DuplicateEntry duplicate) : base(soCredentials, timeZone)
+		public CreateNewEntryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, DuplicateEntry duplicate) : base(soCredentials, timeZone)
 		{
 			Duplicate = duplicate;
 		}
@@ -234,7 +233,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public CreateNewEntryResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int response) : base(timeZone)
+		public CreateNewEntryResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -242,7 +241,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// GetDuplicateRules
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetDuplicateRules", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetDuplicateRulesRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetDuplicateRulesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -256,7 +255,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// <summary>
 		/// The wrapper element is still sent, even though it is empty, because IsWrapped is true.
 		/// </summary>
-		public GetDuplicateRulesRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetDuplicateRulesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 	}
@@ -275,7 +274,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetDuplicateRulesResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, DuplicateRule[] response) : base(timeZone)
+		public GetDuplicateRulesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, DuplicateRule[] response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -283,7 +282,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// SetDuplicateRulesStatus
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetDuplicateRulesStatus", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SetDuplicateRulesStatusRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class SetDuplicateRulesStatusRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -297,7 +296,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public SetDuplicateRulesStatusRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public SetDuplicateRulesStatusRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -305,7 +304,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// The array reference is kept, not copied, so changing its elements before the call
 		/// changes what is sent.
 		/// </summary>
-		public SetDuplicateRulesStatusRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, DuplicateRule[] rules) : base(soCredentials, timeZone)
+		public SetDuplicateRulesStatusRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, DuplicateRule[] rules) : base(soCredentials, timeZone)
 		{
 			Rules = rules;
 		}
@@ -322,14 +321,14 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public SetDuplicateRulesStatusResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public SetDuplicateRulesStatusResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 		{
 		}
 	}
 
 	// Merge
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "Merge", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class MergeRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class MergeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -362,7 +361,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public MergeRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public MergeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -370,7 +369,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// The order of the arguments follows Order 0 to 3. Passing the two bools in swapped
 		/// positions compiles without any warning.
 		/// </summary>
-		public MergeRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int sourceContactId, int destinationContactId, bool mergeIdenticalPersons, bool replaceEmptyFieldsOnDestination) : base(soCredentials, timeZone)
+		public MergeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int sourceContactId, int destinationContactId, bool mergeIdenticalPersons, bool replaceEmptyFieldsOnDestination) : base(soCredentials, timeZone)
 		{
 			SourceContactId = sourceContactId;
 			DestinationContactId = destinationContactId;
@@ -390,14 +389,14 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// <summary>
 		/// An empty body, so the only reply data is the timezone held by the base.
 		/// </summary>
-		public MergeResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public MergeResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 		{
 		}
 	}
 
 	// Copy
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "Copy", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CopyRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class CopyRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -426,14 +425,14 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public CopyRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public CopyRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
 		/// <summary>
 		/// The constructor does no checks. Null or empty names are passed on unchanged.
 		/// </summary>
-		public CopyRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int sourceContactId, string destinationContactName, string destinationContactDepartment, bool copyPersons) : base(soCredentials, timeZone)
+		public CopyRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int sourceContactId, string destinationContactName, string destinationContactDepartment, bool copyPersons) : base(soCredentials, timeZone)
 		{
 			SourceContactId = sourceContactId;
 			DestinationContactName = destinationContactName;
@@ -456,7 +455,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public CopyResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int response) : base(timeZone)
+		public CopyResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -464,7 +463,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// GetNameDepartmentDuplicates
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetNameDepartmentDuplicates", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetNameDepartmentDuplicatesRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetNameDepartmentDuplicatesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -480,7 +479,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetNameDepartmentDuplicatesRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetNameDepartmentDuplicatesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -488,7 +487,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// Department is set through this., which has the same effect as the bare assignment to
 		/// Name above it.
 		/// </summary>
-		public GetNameDepartmentDuplicatesRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, string name, string department) : base(soCredentials, timeZone)
+		public GetNameDepartmentDuplicatesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string name, string department) : base(soCredentials, timeZone)
 		{
 			Name = name;
 			this.Department = department;
@@ -510,7 +509,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetNameDepartmentDuplicatesResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, DuplicateEntry[] response) : base(timeZone)
+		public GetNameDepartmentDuplicatesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, DuplicateEntry[] response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -518,7 +517,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// IsNumberValid
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "IsNumberValid", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class IsNumberValidRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class IsNumberValidRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -537,11 +536,11 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public IsNumberValidRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public IsNumberValidRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
-		public IsNumberValidRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int contactId, string number) : base(soCredentials, timeZone)
+		public IsNumberValidRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, string number) : base(soCredentials, timeZone)
 		{
 			ContactId = contactId;
 			Number = number;
@@ -562,7 +561,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public IsNumberValidResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, bool response) : base(timeZone)
+		public IsNumberValidResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -570,7 +569,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// GetQuoteVersionAddresses
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetQuoteVersionAddresses", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetQuoteVersionAddressesRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetQuoteVersionAddressesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -583,11 +582,11 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetQuoteVersionAddressesRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetQuoteVersionAddressesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
-		public GetQuoteVersionAddressesRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int quoteVersionId) : base(soCredentials, timeZone)
+		public GetQuoteVersionAddressesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int quoteVersionId) : base(soCredentials, timeZone)
 		{
 			QuoteVersionId = quoteVersionId;
 		}
@@ -607,7 +606,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetQuoteVersionAddressesResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, Address[] response) : base(timeZone)
+		public GetQuoteVersionAddressesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, Address[] response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -615,7 +614,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// SaveQuoteVersionAddress
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveQuoteVersionAddress", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveQuoteVersionAddressRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class SaveQuoteVersionAddressRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -645,7 +644,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public SaveQuoteVersionAddressRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public SaveQuoteVersionAddressRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -653,7 +652,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		/// The four arguments follow Order 0 to 3. The this.-qualified assignments are needed only
 		/// where a field name matches a type name.
 		/// </summary>
-		public SaveQuoteVersionAddressRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int quoteVersionId, Address address, AddressType addressType, int countryId) : base(soCredentials, timeZone)
+		public SaveQuoteVersionAddressRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int quoteVersionId, Address address, AddressType addressType, int countryId) : base(soCredentials, timeZone)
 		{
 			QuoteVersionId = quoteVersionId;
 			this.Address = address;
@@ -677,7 +676,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public SaveQuoteVersionAddressResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, Address response) : base(timeZone)
+		public SaveQuoteVersionAddressResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, Address response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -685,7 +684,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// DeleteExpired
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteExpired", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteExpiredRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class DeleteExpiredRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -695,7 +694,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public DeleteExpiredRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public DeleteExpiredRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 	}
@@ -708,14 +707,14 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public DeleteExpiredResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public DeleteExpiredResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 		{
 		}
 	}
 
 	// GetContactSummary
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetContactSummary", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetContactSummaryRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetContactSummaryRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -731,14 +730,14 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetContactSummaryRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetContactSummaryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
 		/// <summary>
 		/// ContactId and Limit are both ints, so swapping them compiles without error.
 		/// </summary>
-		public GetContactSummaryRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int contactId, int limit) : base(soCredentials, timeZone)
+		public GetContactSummaryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, int limit) : base(soCredentials, timeZone)
 		{
 			ContactId = contactId;
 			Limit = limit;
@@ -756,7 +755,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetContactSummaryResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, ContactSummary response) : base(timeZone)
+		public GetContactSummaryResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ContactSummary response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -764,7 +763,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// ValidateContactEntity
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ValidateContactEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ValidateContactEntityRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class ValidateContactEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -777,11 +776,11 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public ValidateContactEntityRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public ValidateContactEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
-		public ValidateContactEntityRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, ContactEntity contactEntity) : base(soCredentials, timeZone)
+		public ValidateContactEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ContactEntity contactEntity) : base(soCredentials, timeZone)
 		{
 			this.ContactEntity = contactEntity;
 		}
@@ -802,7 +801,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public ValidateContactEntityResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, StringDictionary response) : base(timeZone)
+		public ValidateContactEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, StringDictionary response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -810,7 +809,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// GetContactList
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetContactList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetContactListRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetContactListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -823,11 +822,11 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetContactListRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetContactListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
-		public GetContactListRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, int[] contactIds) : base(soCredentials, timeZone)
+		public GetContactListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] contactIds) : base(soCredentials, timeZone)
 		{
 			ContactIds = contactIds;
 		}
@@ -847,7 +846,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetContactListResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
+		public GetContactListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -855,7 +854,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// GetMyContacts
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetMyContacts", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetMyContactsRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetMyContactsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -865,7 +864,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetMyContactsRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetMyContactsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 	}
@@ -881,7 +880,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetMyContactsResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
+		public GetMyContactsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
 		{
 			Response = response;
 		}
@@ -889,7 +888,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 
 	// GetMyRecentContacts
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetMyRecentContacts", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetMyRecentContactsRequest : ZenreTix.Services88.Wcf.WcfContactService.SoWcfAuthenticatedRequest
+	public class GetMyRecentContactsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -903,11 +902,11 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetMyRecentContactsRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public GetMyRecentContactsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
-		public GetMyRecentContactsRequest(ZenreTix.Services88.Wcf.WcfContactService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, ContactSourceType sourceType) : base(soCredentials, timeZone)
+		public GetMyRecentContactsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ContactSourceType sourceType) : base(soCredentials, timeZone)
 		{
 			SourceType = sourceType;
 		}
@@ -924,7 +923,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 		{
 		}
 
-		public GetMyRecentContactsResponse(ZenreTix.Services88.Wcf.WcfContactService.SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
+		public GetMyRecentContactsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, Contact[] response) : base(timeZone)
 		{
 			Response = response;
 		}

@@ -3,7 +3,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddMessageFromMailDataResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class AddMessageFromMailDataResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class AddMessageFromMailDataResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.TicketInfo Response;
@@ -11,7 +11,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public AddMessageFromMailDataResponse() {
         }
         
-        public AddMessageFromMailDataResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.TicketInfo response) : 
+        public AddMessageFromMailDataResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.TicketInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -20,7 +20,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="FindTicketsByTitleOrId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class FindTicketsByTitleOrIdRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class FindTicketsByTitleOrIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string TitleOrId;
@@ -31,11 +31,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public FindTicketsByTitleOrIdRequest() {
         }
         
-        public FindTicketsByTitleOrIdRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public FindTicketsByTitleOrIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public FindTicketsByTitleOrIdRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, string titleOrId, int maxRows) : 
+        public FindTicketsByTitleOrIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string titleOrId, int maxRows) : 
                 base(soCredentials, timeZone) {
             this.TitleOrId = titleOrId;
             this.MaxRows = maxRows;
@@ -45,7 +45,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="FindTicketsByTitleOrIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class FindTicketsByTitleOrIdResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class FindTicketsByTitleOrIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.TicketInfo[] Response;
@@ -53,7 +53,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public FindTicketsByTitleOrIdResponse() {
         }
         
-        public FindTicketsByTitleOrIdResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.TicketInfo[] response) : 
+        public FindTicketsByTitleOrIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.TicketInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -62,12 +62,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetMailboxes", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetMailboxesRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class GetMailboxesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public GetMailboxesRequest() {
         }
         
-        public GetMailboxesRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public GetMailboxesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -75,7 +75,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetMailboxesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetMailboxesResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class GetMailboxesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.Mailbox[] Response;
@@ -83,7 +83,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public GetMailboxesResponse() {
         }
         
-        public GetMailboxesResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.Mailbox[] response) : 
+        public GetMailboxesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.Mailbox[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -92,7 +92,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="TestSmtpServer", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class TestSmtpServerRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class TestSmtpServerRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string SmtpUri;
@@ -106,11 +106,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public TestSmtpServerRequest() {
         }
         
-        public TestSmtpServerRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public TestSmtpServerRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public TestSmtpServerRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, string smtpUri, string from, bool useStoredPassword) : 
+        public TestSmtpServerRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string smtpUri, string from, bool useStoredPassword) : 
                 base(soCredentials, timeZone) {
             this.SmtpUri = smtpUri;
             this.From = from;
@@ -121,7 +121,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="TestSmtpServerResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class TestSmtpServerResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class TestSmtpServerResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.SmtpTestResult Response;
@@ -129,7 +129,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public TestSmtpServerResponse() {
         }
         
-        public TestSmtpServerResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.SmtpTestResult response) : 
+        public TestSmtpServerResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.SmtpTestResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -138,12 +138,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCustomerServiceStartup", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetCustomerServiceStartupRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class GetCustomerServiceStartupRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public GetCustomerServiceStartupRequest() {
         }
         
-        public GetCustomerServiceStartupRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public GetCustomerServiceStartupRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -151,7 +151,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCustomerServiceStartupResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetCustomerServiceStartupResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class GetCustomerServiceStartupResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.CustomerServiceStartup Response;
@@ -159,7 +159,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public GetCustomerServiceStartupResponse() {
         }
         
-        public GetCustomerServiceStartupResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerServiceStartup response) : 
+        public GetCustomerServiceStartupResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerServiceStartup response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -168,7 +168,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCustomerCenterConfig", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetCustomerCenterConfigRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class GetCustomerCenterConfigRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int CustomerCenterConfigId;
@@ -176,11 +176,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public GetCustomerCenterConfigRequest() {
         }
         
-        public GetCustomerCenterConfigRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public GetCustomerCenterConfigRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetCustomerCenterConfigRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, int customerCenterConfigId) : 
+        public GetCustomerCenterConfigRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int customerCenterConfigId) : 
                 base(soCredentials, timeZone) {
             this.CustomerCenterConfigId = customerCenterConfigId;
         }
@@ -189,7 +189,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCustomerCenterConfigResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetCustomerCenterConfigResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class GetCustomerCenterConfigResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig Response;
@@ -197,7 +197,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public GetCustomerCenterConfigResponse() {
         }
         
-        public GetCustomerCenterConfigResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig response) : 
+        public GetCustomerCenterConfigResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -206,12 +206,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllCustomerCenterConfigs", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetAllCustomerCenterConfigsRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class GetAllCustomerCenterConfigsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public GetAllCustomerCenterConfigsRequest() {
         }
         
-        public GetAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public GetAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -219,7 +219,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllCustomerCenterConfigsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetAllCustomerCenterConfigsResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class GetAllCustomerCenterConfigsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] Response;
@@ -227,7 +227,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public GetAllCustomerCenterConfigsResponse() {
         }
         
-        public GetAllCustomerCenterConfigsResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] response) : 
+        public GetAllCustomerCenterConfigsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -236,7 +236,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveAllCustomerCenterConfigs", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveAllCustomerCenterConfigsRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class SaveAllCustomerCenterConfigsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] CustConfigs;
@@ -244,11 +244,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public SaveAllCustomerCenterConfigsRequest() {
         }
         
-        public SaveAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public SaveAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SaveAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] custConfigs) : 
+        public SaveAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] custConfigs) : 
                 base(soCredentials, timeZone) {
             this.CustConfigs = custConfigs;
         }
@@ -257,12 +257,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveAllCustomerCenterConfigsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveAllCustomerCenterConfigsResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class SaveAllCustomerCenterConfigsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public SaveAllCustomerCenterConfigsResponse() {
         }
         
-        public SaveAllCustomerCenterConfigsResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public SaveAllCustomerCenterConfigsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -270,12 +270,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckIfCustomizedTemplates", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CheckIfCustomizedTemplatesRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class CheckIfCustomizedTemplatesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public CheckIfCustomizedTemplatesRequest() {
         }
         
-        public CheckIfCustomizedTemplatesRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public CheckIfCustomizedTemplatesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -283,7 +283,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckIfCustomizedTemplatesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CheckIfCustomizedTemplatesResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class CheckIfCustomizedTemplatesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public bool Response;
@@ -291,7 +291,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public CheckIfCustomizedTemplatesResponse() {
         }
         
-        public CheckIfCustomizedTemplatesResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, bool response) : 
+        public CheckIfCustomizedTemplatesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -300,7 +300,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateSession", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateSessionRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class CreateSessionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string RemoteIp;
@@ -308,11 +308,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public CreateSessionRequest() {
         }
         
-        public CreateSessionRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public CreateSessionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public CreateSessionRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, string remoteIp) : 
+        public CreateSessionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string remoteIp) : 
                 base(soCredentials, timeZone) {
             this.RemoteIp = remoteIp;
         }
@@ -321,15 +321,15 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateSessionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateSessionResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class CreateSessionResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.CsSessionKey Response;
+        public ZenreTix.Services88.CsSessionKey Response;
         
         public CreateSessionResponse() {
         }
         
-        public CreateSessionResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CsSessionKey response) : 
+        public CreateSessionResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CsSessionKey response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -338,7 +338,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveSession", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class RemoveSessionRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class RemoveSessionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int LoginId;
@@ -346,11 +346,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public RemoveSessionRequest() {
         }
         
-        public RemoveSessionRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public RemoveSessionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public RemoveSessionRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, int loginId) : 
+        public RemoveSessionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int loginId) : 
                 base(soCredentials, timeZone) {
             this.LoginId = loginId;
         }
@@ -359,12 +359,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveSessionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class RemoveSessionResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class RemoveSessionResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public RemoveSessionResponse() {
         }
         
-        public RemoveSessionResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public RemoveSessionResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -372,7 +372,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SessionIsValid", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SessionIsValidRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class SessionIsValidRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string CsSessionKey;
@@ -380,11 +380,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public SessionIsValidRequest() {
         }
         
-        public SessionIsValidRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public SessionIsValidRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SessionIsValidRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, string csSessionKey) : 
+        public SessionIsValidRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string csSessionKey) : 
                 base(soCredentials, timeZone) {
             this.CsSessionKey = csSessionKey;
         }
@@ -393,7 +393,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SessionIsValidResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SessionIsValidResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class SessionIsValidResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public bool Response;
@@ -401,7 +401,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public SessionIsValidResponse() {
         }
         
-        public SessionIsValidResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, bool response) : 
+        public SessionIsValidResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -410,12 +410,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="HasChatNotify", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class HasChatNotifyRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class HasChatNotifyRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public HasChatNotifyRequest() {
         }
         
-        public HasChatNotifyRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public HasChatNotifyRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -423,7 +423,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="HasChatNotifyResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class HasChatNotifyResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class HasChatNotifyResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public bool Response;
@@ -431,7 +431,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public HasChatNotifyResponse() {
         }
         
-        public HasChatNotifyResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, bool response) : 
+        public HasChatNotifyResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -440,7 +440,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckSymmetricEncryption", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CheckSymmetricEncryptionRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class CheckSymmetricEncryptionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string EncryptedString;
@@ -448,11 +448,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public CheckSymmetricEncryptionRequest() {
         }
         
-        public CheckSymmetricEncryptionRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public CheckSymmetricEncryptionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public CheckSymmetricEncryptionRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, string encryptedString) : 
+        public CheckSymmetricEncryptionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string encryptedString) : 
                 base(soCredentials, timeZone) {
             this.EncryptedString = encryptedString;
         }
@@ -461,7 +461,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CheckSymmetricEncryptionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CheckSymmetricEncryptionResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class CheckSymmetricEncryptionResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string Response;
@@ -469,7 +469,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public CheckSymmetricEncryptionResponse() {
         }
         
-        public CheckSymmetricEncryptionResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, string response) : 
+        public CheckSymmetricEncryptionResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -478,19 +478,19 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateFeatureToggles", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class UpdateFeatureTogglesRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class UpdateFeatureTogglesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.CsFeatureToggle[] FeatureToggles;
+        public ZenreTix.Services88.CsFeatureToggle[] FeatureToggles;
         
         public UpdateFeatureTogglesRequest() {
         }
         
-        public UpdateFeatureTogglesRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public UpdateFeatureTogglesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public UpdateFeatureTogglesRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CsFeatureToggle[] featureToggles) : 
+        public UpdateFeatureTogglesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CsFeatureToggle[] featureToggles) : 
                 base(soCredentials, timeZone) {
             this.FeatureToggles = featureToggles;
         }
@@ -499,12 +499,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateFeatureTogglesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class UpdateFeatureTogglesResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class UpdateFeatureTogglesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public UpdateFeatureTogglesResponse() {
         }
         
-        public UpdateFeatureTogglesResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public UpdateFeatureTogglesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -512,19 +512,19 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="EventHandlerExists", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class EventHandlerExistsRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class EventHandlerExistsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.EventHandlerType EventHandlerType;
+        public ZenreTix.Services88.EventHandlerType EventHandlerType;
         
         public EventHandlerExistsRequest() {
         }
         
-        public EventHandlerExistsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public EventHandlerExistsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public EventHandlerExistsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.EventHandlerType eventHandlerType) : 
+        public EventHandlerExistsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EventHandlerType eventHandlerType) : 
                 base(soCredentials, timeZone) {
             this.EventHandlerType = eventHandlerType;
         }
@@ -533,7 +533,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="EventHandlerExistsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class EventHandlerExistsResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class EventHandlerExistsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public bool Response;
@@ -541,7 +541,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public EventHandlerExistsResponse() {
         }
         
-        public EventHandlerExistsResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, bool response) : 
+        public EventHandlerExistsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -550,19 +550,19 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteEventHandlers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class ExecuteEventHandlersRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class ExecuteEventHandlersRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.EventData EventData;
+        public ZenreTix.Services88.EventData EventData;
         
         public ExecuteEventHandlersRequest() {
         }
         
-        public ExecuteEventHandlersRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public ExecuteEventHandlersRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public ExecuteEventHandlersRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.EventData eventData) : 
+        public ExecuteEventHandlersRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EventData eventData) : 
                 base(soCredentials, timeZone) {
             this.EventData = eventData;
         }
@@ -571,15 +571,15 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteEventHandlersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class ExecuteEventHandlersResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class ExecuteEventHandlersResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.EventData Response;
+        public ZenreTix.Services88.EventData Response;
         
         public ExecuteEventHandlersResponse() {
         }
         
-        public ExecuteEventHandlersResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.EventData response) : 
+        public ExecuteEventHandlersResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EventData response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -588,19 +588,19 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetStatistics", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetStatisticsRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class GetStatisticsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.StatusScreenPanelType[] Functions;
+        public ZenreTix.Services88.StatusScreenPanelType[] Functions;
         
         public GetStatisticsRequest() {
         }
         
-        public GetStatisticsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public GetStatisticsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetStatisticsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.StatusScreenPanelType[] functions) : 
+        public GetStatisticsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.StatusScreenPanelType[] functions) : 
                 base(soCredentials, timeZone) {
             this.Functions = functions;
         }
@@ -609,15 +609,15 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetStatisticsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetStatisticsResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class GetStatisticsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.StatisticsDataSet[] Response;
+        public ZenreTix.Services88.StatisticsDataSet[] Response;
         
         public GetStatisticsResponse() {
         }
         
-        public GetStatisticsResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.StatisticsDataSet[] response) : 
+        public GetStatisticsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.StatisticsDataSet[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -626,12 +626,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSmsConfig", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetSmsConfigRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class GetSmsConfigRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public GetSmsConfigRequest() {
         }
         
-        public GetSmsConfigRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public GetSmsConfigRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -639,15 +639,15 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSmsConfigResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetSmsConfigResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class GetSmsConfigResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.SmsConfig Response;
+        public ZenreTix.Services88.SmsConfig Response;
         
         public GetSmsConfigResponse() {
         }
         
-        public GetSmsConfigResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.SmsConfig response) : 
+        public GetSmsConfigResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.SmsConfig response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -656,7 +656,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteChatSessions", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class DeleteChatSessionsRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class DeleteChatSessionsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int[] Ids;
@@ -664,11 +664,11 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
         public DeleteChatSessionsRequest() {
         }
         
-        public DeleteChatSessionsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public DeleteChatSessionsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public DeleteChatSessionsRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, int[] ids) : 
+        public DeleteChatSessionsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] ids) : 
                 base(soCredentials, timeZone) {
             this.Ids = ids;
         }
@@ -677,12 +677,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteChatSessionsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class DeleteChatSessionsResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class DeleteChatSessionsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public DeleteChatSessionsResponse() {
         }
         
-        public DeleteChatSessionsResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public DeleteChatSessionsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -690,12 +690,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ChatSessionsForUser", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class ChatSessionsForUserRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class ChatSessionsForUserRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public ChatSessionsForUserRequest() {
         }
         
-        public ChatSessionsForUserRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public ChatSessionsForUserRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -703,15 +703,15 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ChatSessionsForUserResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class ChatSessionsForUserResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class ChatSessionsForUserResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.ChatSession[] Response;
+        public ZenreTix.Services88.ChatSession[] Response;
         
         public ChatSessionsForUserResponse() {
         }
         
-        public ChatSessionsForUserResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.ChatSession[] response) : 
+        public ChatSessionsForUserResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ChatSession[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

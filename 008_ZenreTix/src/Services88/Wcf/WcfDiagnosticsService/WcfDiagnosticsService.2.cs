@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// body.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="FlushCachesByName", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class FlushCachesByNameRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class FlushCachesByNameRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This is the only body member, so Order=0. Credentials and time zone travel through the
@@ -31,8 +31,8 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// before sending if they mean to name any caches.
         /// </summary>
         public FlushCachesByNameRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -41,8 +41,8 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// seen in the message.
         /// </summary>
         public FlushCachesByNameRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     string[] cacheNames) : 
                 base(soCredentials, timeZone) {
             this.CacheNames = cacheNames;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// nothing more.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="FlushCachesByNameResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class FlushCachesByNameResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class FlushCachesByNameResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Needed by WCF to create the reply on deserialization.
@@ -63,7 +63,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         public FlushCachesByNameResponse() {
         }
         
-        public FlushCachesByNameResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public FlushCachesByNameResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -73,7 +73,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// in whatever form the caller has already encoded it.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="LogViewState", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class LogViewStateRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class LogViewStateRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// A single body member. Its element name is the field name, so renaming the field changes
@@ -89,14 +89,14 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// Leaves ViewState null. Assign it before sending.
         /// </summary>
         public LogViewStateRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public LogViewStateRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     string viewState) : 
                 base(soCredentials, timeZone) {
             this.ViewState = viewState;
@@ -107,12 +107,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to LogViewState. It holds only the base time zone and has no body data.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="LogViewStateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class LogViewStateResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class LogViewStateResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public LogViewStateResponse() {
         }
         
-        public LogViewStateResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public LogViewStateResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -124,7 +124,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// does.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeLogSettings", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class ChangeLogSettingsRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class ChangeLogSettingsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0. The flags from here on are numbered in field order. Keep new members after
@@ -165,9 +165,9 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// unchanged asks for all eight settings off, not for them to be left as they are.
         /// </summary>
         public ChangeLogSettingsRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -176,9 +176,9 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// The assignments below follow the same order as the parameters and the Order values.
         /// </summary>
         public ChangeLogSettingsRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     bool logWarning, 
                     
@@ -211,12 +211,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to ChangeLogSettings. It has no body members and returns only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ChangeLogSettingsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class ChangeLogSettingsResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class ChangeLogSettingsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public ChangeLogSettingsResponse() {
         }
         
-        public ChangeLogSettingsResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public ChangeLogSettingsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -225,7 +225,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Message contract for AddWebAppUsage. It sends a batch of WebAppUsage records in one call.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddWebAppUsage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class AddWebAppUsageRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class AddWebAppUsageRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The array is passed to the body as given. The shown code does no null, empty or
@@ -241,8 +241,8 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// Leaves WebAppUsages null.
         /// </summary>
         public AddWebAppUsageRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -250,8 +250,8 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// Stores the caller's array reference without copying it.
         /// </summary>
         public AddWebAppUsageRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfDiagnosticsService.WebAppUsage[] webAppUsages) : 
                 base(soCredentials, timeZone) {
             this.WebAppUsages = webAppUsages;
@@ -262,12 +262,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to AddWebAppUsage. It carries only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddWebAppUsageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class AddWebAppUsageResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class AddWebAppUsageResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public AddWebAppUsageResponse() {
         }
         
-        public AddWebAppUsageResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public AddWebAppUsageResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -277,7 +277,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// id, a view state string and a start date.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="WebAppUsageExistsInPeriod", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class WebAppUsageExistsInPeriodRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class WebAppUsageExistsInPeriodRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0. The int defaults to 0 when this member is not set.
@@ -306,8 +306,8 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// Leaves AssociateId at 0, ViewState null and FromDate at DateTime.MinValue.
         /// </summary>
         public WebAppUsageExistsInPeriodRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -315,9 +315,9 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// Arguments map one-to-one onto the three body members, in their Order sequence.
         /// </summary>
         public WebAppUsageExistsInPeriodRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int associateId, 
                     
@@ -335,7 +335,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to WebAppUsageExistsInPeriod. The answer is the single bool Response.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="WebAppUsageExistsInPeriodResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class WebAppUsageExistsInPeriodResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class WebAppUsageExistsInPeriodResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Defaults to false. An instance built with the parameterless constructor therefore reads
@@ -350,7 +350,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// <summary>
         /// The only constructor here that sets Response. Replies built by hand should use it.
         /// </summary>
-        public WebAppUsageExistsInPeriodResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, bool response) : 
+        public WebAppUsageExistsInPeriodResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -360,7 +360,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Message contract for GetWebAppUsagesForPeriod. It sends a date range plus a search term.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetWebAppUsagesForPeriod", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetWebAppUsagesForPeriodRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class GetWebAppUsagesForPeriodRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0. Like ToDate, this is a value type and is always sent; it is DateTime.MinValue
@@ -389,14 +389,14 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// range before sending.
         /// </summary>
         public GetWebAppUsagesForPeriodRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public GetWebAppUsagesForPeriodRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     System.DateTime fromDate, 
                     System.DateTime toDate, 
                     string searchTerm) : 
@@ -411,7 +411,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to GetWebAppUsagesForPeriod. It returns the matching records as an array.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetWebAppUsagesForPeriodResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetWebAppUsagesForPeriodResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class GetWebAppUsagesForPeriodResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The array can be null as well as empty. Callers should check for null before iterating.
@@ -423,7 +423,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         }
         
         public GetWebAppUsagesForPeriodResponse(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfDiagnosticsService.WebAppUsage[] response) : 
                 base(timeZone) {
             this.Response = response;
@@ -435,7 +435,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// sent empty and the request carries only its base credentials and time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectDataAdditions", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectDataAdditionsRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class CollectDataAdditionsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// WCF uses this constructor. An instance built this way has no credentials or time zone
@@ -449,8 +449,8 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// the base.
         /// </summary>
         public CollectDataAdditionsRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -459,12 +459,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to CollectDataAdditions. It holds only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectDataAdditionsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectDataAdditionsResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class CollectDataAdditionsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public CollectDataAdditionsResponse() {
         }
         
-        public CollectDataAdditionsResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public CollectDataAdditionsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -474,14 +474,14 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// credentials and time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectWinUsage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectWinUsageRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class CollectWinUsageRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public CollectWinUsageRequest() {
         }
         
         public CollectWinUsageRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -490,12 +490,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to CollectWinUsage. It holds only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectWinUsageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectWinUsageResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class CollectWinUsageResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public CollectWinUsageResponse() {
         }
         
-        public CollectWinUsageResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public CollectWinUsageResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -505,14 +505,14 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// credentials and time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectWebUsage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectWebUsageRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class CollectWebUsageRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public CollectWebUsageRequest() {
         }
         
         public CollectWebUsageRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -521,12 +521,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to CollectWebUsage. It holds only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectWebUsageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectWebUsageResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class CollectWebUsageResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public CollectWebUsageResponse() {
         }
         
-        public CollectWebUsageResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public CollectWebUsageResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -536,14 +536,14 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// credentials and time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectTableSizes", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectTableSizesRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class CollectTableSizesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public CollectTableSizesRequest() {
         }
         
         public CollectTableSizesRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -552,12 +552,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to CollectTableSizes. It holds only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CollectTableSizesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CollectTableSizesResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class CollectTableSizesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public CollectTableSizesResponse() {
         }
         
-        public CollectTableSizesResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public CollectTableSizesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -567,14 +567,14 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// users; what gets resynced is decided entirely by the server.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ResyncUsers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class ResyncUsersRequest : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfAuthenticatedRequest {
+    public class ResyncUsersRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public ResyncUsersRequest() {
         }
         
         public ResyncUsersRequest(
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -583,12 +583,12 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
     /// Reply to ResyncUsers. It holds only the base time zone.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="ResyncUsersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class ResyncUsersResponse : ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoWcfResponse {
+    public class ResyncUsersResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         public ResyncUsersResponse() {
         }
         
-        public ResyncUsersResponse(ZenreTix.Services88.Wcf.WcfDiagnosticsService.SoTimeZoneHeader timeZone) : 
+        public ResyncUsersResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }

@@ -2,13 +2,13 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultSuggestedDocumentEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateDefaultSuggestedDocumentEntityResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class CreateDefaultSuggestedDocumentEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.SuggestedDocumentEntity Response;
+        public ZenreTix.Services88.SuggestedDocumentEntity Response;
 
         /// <remarks/>
         public CreateDefaultSuggestedDocumentEntityResponse()
@@ -16,7 +16,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public CreateDefaultSuggestedDocumentEntityResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.SuggestedDocumentEntity response) : 
+        public CreateDefaultSuggestedDocumentEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.SuggestedDocumentEntity response) : 
                 base(timeZone)
         {
             // The response is marked IsNullable, so a null suggested entity is written as an

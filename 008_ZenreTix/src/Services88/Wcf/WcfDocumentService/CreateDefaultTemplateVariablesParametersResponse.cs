@@ -2,13 +2,13 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultTemplateVariablesParametersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateDefaultTemplateVariablesParametersResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class CreateDefaultTemplateVariablesParametersResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.TemplateVariablesParameters Response;
+        public ZenreTix.Services88.TemplateVariablesParameters Response;
 
         /// <remarks/>
         public CreateDefaultTemplateVariablesParametersResponse()
@@ -16,7 +16,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public CreateDefaultTemplateVariablesParametersResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.TemplateVariablesParameters response) : 
+        public CreateDefaultTemplateVariablesParametersResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.TemplateVariablesParameters response) : 
                 base(timeZone)
         {
             // The response is marked IsNullable, so a null parameters object becomes an explicit

@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteDocumentEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class DeleteDocumentEntityRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class DeleteDocumentEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -14,13 +14,13 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public DeleteDocumentEntityRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public DeleteDocumentEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         /// <remarks/>
-        public DeleteDocumentEntityRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentEntityId) : 
+        public DeleteDocumentEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentEntityId) : 
                 base(soCredentials, timeZone)
         {
             // A plain int id is stored. An unset field is sent as 0, not omitted, so the default

@@ -11,7 +11,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public DeleteDocumentEntityResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public DeleteDocumentEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }

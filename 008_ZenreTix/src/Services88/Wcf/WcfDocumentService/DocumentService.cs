@@ -1,7 +1,7 @@
 namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTemplateStreamFromId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTemplateStreamFromIdRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetTemplateStreamFromIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// The Order values fix the sequence of elements inside the wrapper, and the server expects
         /// exactly this sequence, so renumbering or reordering members breaks the call.
@@ -28,11 +28,11 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// This overload sets only the headers from the base class, so TemplateId stays 0 and
         /// UiCulture stays null until they are assigned.
         /// </summary>
-        public GetTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int templateId, string uiCulture) : 
+        public GetTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int templateId, string uiCulture) : 
                 base(soCredentials, timeZone) {
             this.TemplateId = templateId;
             this.UiCulture = uiCulture;
@@ -40,7 +40,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTemplateStreamFromIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTemplateStreamFromIdResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetTemplateStreamFromIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         /// <summary>
         /// Response is null in a default-constructed instance, so callers reading it must handle
         /// null as well as an empty array.
@@ -55,14 +55,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// The response keeps only the time zone header, because credentials travel on requests and
         /// not on replies.
         /// </summary>
-        public GetTemplateStreamFromIdResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetTemplateStreamFromIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSanitizedTemplateStreamFromId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetSanitizedTemplateStreamFromIdRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetSanitizedTemplateStreamFromIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// This uses the same body layout as GetTemplateStreamFromIdRequest, but the wrapper name
         /// differs, and that name alone selects the sanitized operation.
@@ -76,11 +76,11 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public GetSanitizedTemplateStreamFromIdRequest() {
         }
         
-        public GetSanitizedTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetSanitizedTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetSanitizedTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int templateId, string uiCulture) : 
+        public GetSanitizedTemplateStreamFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int templateId, string uiCulture) : 
                 base(soCredentials, timeZone) {
             this.TemplateId = templateId;
             this.UiCulture = uiCulture;
@@ -88,7 +88,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSanitizedTemplateStreamFromIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetSanitizedTemplateStreamFromIdResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetSanitizedTemplateStreamFromIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         /// <summary>
         /// The array is assigned as is, so the caller shares it with this message rather than
         /// getting a copy.
@@ -99,14 +99,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public GetSanitizedTemplateStreamFromIdResponse() {
         }
         
-        public GetSanitizedTemplateStreamFromIdResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetSanitizedTemplateStreamFromIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetDocumentStreamRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetDocumentStreamRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// DocumentId is an int, so an unset value goes out as 0 and not as an absent element.
         /// </summary>
@@ -116,32 +116,32 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public GetDocumentStreamRequest() {
         }
         
-        public GetDocumentStreamRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetDocumentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetDocumentStreamRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId) : 
+        public GetDocumentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentId) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetDocumentStreamResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetDocumentStreamResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public byte[] Response;
         
         public GetDocumentStreamResponse() {
         }
         
-        public GetDocumentStreamResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetDocumentStreamResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSanitizedDocumentStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetSanitizedDocumentStreamRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetSanitizedDocumentStreamRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// The wrapper name selects the sanitized variant. The body is identical to
         /// GetDocumentStreamRequest.
@@ -152,32 +152,32 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public GetSanitizedDocumentStreamRequest() {
         }
         
-        public GetSanitizedDocumentStreamRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetSanitizedDocumentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetSanitizedDocumentStreamRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId) : 
+        public GetSanitizedDocumentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentId) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSanitizedDocumentStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetSanitizedDocumentStreamResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetSanitizedDocumentStreamResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public byte[] Response;
         
         public GetSanitizedDocumentStreamResponse() {
         }
         
-        public GetSanitizedDocumentStreamResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetSanitizedDocumentStreamResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateNewPhysicalMailMergeDocumentFromTemplate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateNewPhysicalMailMergeDocumentFromTemplateRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class CreateNewPhysicalMailMergeDocumentFromTemplateRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// Order 0 holds DocumentId even though the operation creates its output from a template,
         /// so the element name here must stay DocumentId to match the server contract.
@@ -191,11 +191,11 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public CreateNewPhysicalMailMergeDocumentFromTemplateRequest() {
         }
         
-        public CreateNewPhysicalMailMergeDocumentFromTemplateRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public CreateNewPhysicalMailMergeDocumentFromTemplateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public CreateNewPhysicalMailMergeDocumentFromTemplateRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string uiCulture) : 
+        public CreateNewPhysicalMailMergeDocumentFromTemplateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentId, string uiCulture) : 
                 base(soCredentials, timeZone) {
             this.DocumentId = documentId;
             this.UiCulture = uiCulture;
@@ -203,25 +203,25 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateNewPhysicalMailMergeDocumentFromTemplateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateNewPhysicalMailMergeDocumentFromTemplateResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class CreateNewPhysicalMailMergeDocumentFromTemplateResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         /// <summary>
         /// The reply carries a DocumentEntity instead of raw bytes, unlike the stream operations
         /// above.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity Response;
+        public ZenreTix.Services88.DocumentEntity Response;
         
         public CreateNewPhysicalMailMergeDocumentFromTemplateResponse() {
         }
         
-        public CreateNewPhysicalMailMergeDocumentFromTemplateResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity response) : 
+        public CreateNewPhysicalMailMergeDocumentFromTemplateResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.DocumentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateNewPhysicalDocumentFromTemplateWithCustomTags", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTagsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTagsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// All seven id fields are ints with no nullable form, so an id the caller leaves out is
         /// sent as 0.
@@ -274,7 +274,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public CreateNewPhysicalDocumentFromTemplateWithCustomTagsRequest() {
         }
         
-        public CreateNewPhysicalDocumentFromTemplateWithCustomTagsRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public CreateNewPhysicalDocumentFromTemplateWithCustomTagsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -282,7 +282,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// The two arrays are sent exactly as given, with no check here that their lengths match,
         /// so any pairing of a tag with a value by position must be kept by the caller.
         /// </summary>
-        public CreateNewPhysicalDocumentFromTemplateWithCustomTagsRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string[] customTags, string[] customValues, string uiCulture) : 
+        public CreateNewPhysicalDocumentFromTemplateWithCustomTagsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string[] customTags, string[] customValues, string uiCulture) : 
                 base(soCredentials, timeZone) {
             this.ContactId = contactId;
             this.PersonId = personId;
@@ -298,21 +298,21 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateNewPhysicalDocumentFromTemplateWithCustomTagsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTagsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTagsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity Response;
+        public ZenreTix.Services88.DocumentEntity Response;
         
         public CreateNewPhysicalDocumentFromTemplateWithCustomTagsResponse() {
         }
         
-        public CreateNewPhysicalDocumentFromTemplateWithCustomTagsResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity response) : 
+        public CreateNewPhysicalDocumentFromTemplateWithCustomTagsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.DocumentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateNewPhysicalDocumentFromTemplateWithCustomTags2", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// This body is the same as the first Custom Tags request up to ProjectId at Order 6, and
         /// differs only in the tag members that follow.
@@ -356,7 +356,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request() {
         }
         
-        public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -364,7 +364,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// The dictionary is stored by reference, so changes made to it before the message is sent
         /// are the ones that go out.
         /// </summary>
-        public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary customTags, string uiCulture) : 
+        public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, ZenreTix.Services88.StringDictionary customTags, string uiCulture) : 
                 base(soCredentials, timeZone) {
             this.ContactId = contactId;
             this.PersonId = personId;
@@ -379,21 +379,21 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateNewPhysicalDocumentFromTemplateWithCustomTags2Response", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTags2Response : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTags2Response : ZenreTix.Services88.Wcf.SoWcfResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity Response;
+        public ZenreTix.Services88.DocumentEntity Response;
         
         public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Response() {
         }
         
-        public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Response(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity response) : 
+        public CreateNewPhysicalDocumentFromTemplateWithCustomTags2Response(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.DocumentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SubstituteTemplateVariables", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SubstituteTemplateVariablesRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class SubstituteTemplateVariablesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// Source is the text in which variables are replaced. A null Source is sent as null,
         /// because this class does no check.
@@ -406,7 +406,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// enum's default member.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.GeneratorEncoding GeneratorEncoding;
+        public ZenreTix.Services88.GeneratorEncoding GeneratorEncoding;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=2)]
         public int ContactId;
@@ -439,7 +439,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public SubstituteTemplateVariablesRequest() {
         }
         
-        public SubstituteTemplateVariablesRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public SubstituteTemplateVariablesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -447,7 +447,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// Arguments are assigned in the same order as their Order numbers, which makes it easier
         /// to keep the wire sequence in mind when adding a parameter.
         /// </summary>
-        public SubstituteTemplateVariablesRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string source, ZenreTix.Services88.Wcf.WcfDocumentService.GeneratorEncoding generatorEncoding, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName) : 
+        public SubstituteTemplateVariablesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string source, ZenreTix.Services88.GeneratorEncoding generatorEncoding, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName) : 
                 base(soCredentials, timeZone) {
             this.Source = source;
             this.GeneratorEncoding = generatorEncoding;
@@ -463,7 +463,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SubstituteTemplateVariablesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SubstituteTemplateVariablesResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class SubstituteTemplateVariablesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         /// <summary>
         /// The reply is the substituted text as a string, not a byte array.
         /// </summary>
@@ -473,14 +473,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public SubstituteTemplateVariablesResponse() {
         }
         
-        public SubstituteTemplateVariablesResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string response) : 
+        public SubstituteTemplateVariablesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SubstituteTemplateVariablesWithCustomTags", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SubstituteTemplateVariablesWithCustomTagsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class SubstituteTemplateVariablesWithCustomTagsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// In this request Source and GeneratorEncoding come before the tag arrays, unlike the
         /// create requests, where the ids come first.
@@ -489,7 +489,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public string Source;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.GeneratorEncoding GeneratorEncoding;
+        public ZenreTix.Services88.GeneratorEncoding GeneratorEncoding;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=2)]
         public string[] CustomTags;
@@ -535,7 +535,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public SubstituteTemplateVariablesWithCustomTagsRequest() {
         }
         
-        public SubstituteTemplateVariablesWithCustomTagsRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public SubstituteTemplateVariablesWithCustomTagsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -543,7 +543,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// CustomTags and CustomValues are copied by reference with no length or null check, so
         /// arrays of different lengths reach the server unchanged.
         /// </summary>
-        public SubstituteTemplateVariablesWithCustomTagsRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string source, ZenreTix.Services88.Wcf.WcfDocumentService.GeneratorEncoding generatorEncoding, string[] customTags, string[] customValues, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName) : 
+        public SubstituteTemplateVariablesWithCustomTagsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string source, ZenreTix.Services88.GeneratorEncoding generatorEncoding, string[] customTags, string[] customValues, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName) : 
                 base(soCredentials, timeZone) {
             this.Source = source;
             this.GeneratorEncoding = generatorEncoding;
@@ -561,33 +561,33 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SubstituteTemplateVariablesWithCustomTagsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SubstituteTemplateVariablesWithCustomTagsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class SubstituteTemplateVariablesWithCustomTagsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string Response;
         
         public SubstituteTemplateVariablesWithCustomTagsResponse() {
         }
         
-        public SubstituteTemplateVariablesWithCustomTagsResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string response) : 
+        public SubstituteTemplateVariablesWithCustomTagsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SubstituteTemplateVariablesWithCustomTags2", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SubstituteTemplateVariablesWithCustomTags2Request : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class SubstituteTemplateVariablesWithCustomTags2Request : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string Source;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.GeneratorEncoding GeneratorEncoding;
+        public ZenreTix.Services88.GeneratorEncoding GeneratorEncoding;
         
         /// <summary>
         /// A StringDictionary at Order 2 replaces the array pair used by the WithCustomTags
         /// request, which shifts every later member down by one Order compared with that request.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=2)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary CustomTags;
+        public ZenreTix.Services88.StringDictionary CustomTags;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=3)]
         public int ContactId;
@@ -619,7 +619,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public SubstituteTemplateVariablesWithCustomTags2Request() {
         }
         
-        public SubstituteTemplateVariablesWithCustomTags2Request(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public SubstituteTemplateVariablesWithCustomTags2Request(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -627,7 +627,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// The dictionary argument replaces the two arrays but keeps the same position between
         /// generatorEncoding and the ids.
         /// </summary>
-        public SubstituteTemplateVariablesWithCustomTags2Request(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string source, ZenreTix.Services88.Wcf.WcfDocumentService.GeneratorEncoding generatorEncoding, ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary customTags, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName) : 
+        public SubstituteTemplateVariablesWithCustomTags2Request(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string source, ZenreTix.Services88.GeneratorEncoding generatorEncoding, ZenreTix.Services88.StringDictionary customTags, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName) : 
                 base(soCredentials, timeZone) {
             this.Source = source;
             this.GeneratorEncoding = generatorEncoding;
@@ -644,21 +644,21 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="SubstituteTemplateVariablesWithCustomTags2Response", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SubstituteTemplateVariablesWithCustomTags2Response : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class SubstituteTemplateVariablesWithCustomTags2Response : ZenreTix.Services88.Wcf.SoWcfResponse {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string Response;
         
         public SubstituteTemplateVariablesWithCustomTags2Response() {
         }
         
-        public SubstituteTemplateVariablesWithCustomTags2Response(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string response) : 
+        public SubstituteTemplateVariablesWithCustomTags2Response(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTempFile", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateTempFileRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class CreateTempFileRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// Filename is passed to the server unchanged, and this class does not check it for content
         /// or path form.
@@ -676,14 +676,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public CreateTempFileRequest() {
         }
         
-        public CreateTempFileRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public CreateTempFileRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// Both arguments are stored by reference, and a null array is sent as null.
         /// </summary>
-        public CreateTempFileRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string filename, byte[] dataStream) : 
+        public CreateTempFileRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string filename, byte[] dataStream) : 
                 base(soCredentials, timeZone) {
             this.Filename = filename;
             this.DataStream = dataStream;
@@ -691,7 +691,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTempFileResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateTempFileResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class CreateTempFileResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         /// <summary>
         /// The reply string is what later calls to GetTempFile and DeleteTempFile take as their
         /// Filename.
@@ -702,14 +702,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public CreateTempFileResponse() {
         }
         
-        public CreateTempFileResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string response) : 
+        public CreateTempFileResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTempFile", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTempFileRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class GetTempFileRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// Filename is expected to be a name returned from CreateTempFile, and it is sent as given.
         /// </summary>
@@ -719,18 +719,18 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public GetTempFileRequest() {
         }
         
-        public GetTempFileRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetTempFileRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public GetTempFileRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string filename) : 
+        public GetTempFileRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string filename) : 
                 base(soCredentials, timeZone) {
             this.Filename = filename;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTempFileResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTempFileResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse {
+    public partial class GetTempFileResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         /// <summary>
         /// The file comes back whole in one array. It is null when a default-constructed instance
         /// is read.
@@ -741,14 +741,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public GetTempFileResponse() {
         }
         
-        public GetTempFileResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetTempFileResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
     }
     
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteTempFile", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class DeleteTempFileRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest {
+    public partial class DeleteTempFileRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         /// <summary>
         /// This request has no matching response class here, and its only body member is Filename.
         /// </summary>
@@ -758,14 +758,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         public DeleteTempFileRequest() {
         }
         
-        public DeleteTempFileRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public DeleteTempFileRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         /// <summary>
         /// Only the name is sent, and this class performs no check that the file exists.
         /// </summary>
-        public DeleteTempFileRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, string filename) : 
+        public DeleteTempFileRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string filename) : 
                 base(soCredentials, timeZone) {
             this.Filename = filename;
         }

@@ -2,11 +2,11 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentStreamFromEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetDocumentStreamFromEntityRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetDocumentStreamFromEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity DocumentEntity;
+        public ZenreTix.Services88.DocumentEntity DocumentEntity;
 
         /// <remarks/>
         public GetDocumentStreamFromEntityRequest()
@@ -14,13 +14,13 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public GetDocumentStreamFromEntityRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetDocumentStreamFromEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         /// <remarks/>
-        public GetDocumentStreamFromEntityRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity documentEntity) : 
+        public GetDocumentStreamFromEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.DocumentEntity documentEntity) : 
                 base(soCredentials, timeZone)
         {
             // The whole entity is sent, not just an id, so the entity must be populated enough for

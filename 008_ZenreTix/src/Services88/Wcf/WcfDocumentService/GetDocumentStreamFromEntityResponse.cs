@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentStreamFromEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetDocumentStreamFromEntityResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetDocumentStreamFromEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <remarks/>
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public GetDocumentStreamFromEntityResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetDocumentStreamFromEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone)
         {
             // The document content is returned as one byte array, not as a stream. The whole

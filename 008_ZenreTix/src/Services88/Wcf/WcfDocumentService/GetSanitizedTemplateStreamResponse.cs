@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSanitizedTemplateStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetSanitizedTemplateStreamResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetSanitizedTemplateStreamResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <remarks/>
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public GetSanitizedTemplateStreamResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetSanitizedTemplateStreamResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone)
         {
             // This holds the content bytes from GetSanitizedTemplateStream. The array is stored by

@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTemplateStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTemplateStreamRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetTemplateStreamRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -22,15 +22,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public GetTemplateStreamRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetTemplateStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         /// <remarks/>
         public GetTemplateStreamRequest(
-            ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
             string templateName,
             bool allowPersonal,
             string uiCulture) : 

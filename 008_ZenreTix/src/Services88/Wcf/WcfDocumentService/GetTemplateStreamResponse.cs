@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTemplateStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTemplateStreamResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetTemplateStreamResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <remarks/>
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public GetTemplateStreamResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetTemplateStreamResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone)
         {
             // This holds the template content, returned as a single in-memory byte array. The

@@ -2,12 +2,12 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveSuggestedDocumentEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveSuggestedDocumentEntityResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class SaveSuggestedDocumentEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.SuggestedDocumentEntity Response;
+        public ZenreTix.Services88.SuggestedDocumentEntity Response;
 
         /// <remarks/>
         public SaveSuggestedDocumentEntityResponse()
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public SaveSuggestedDocumentEntityResponse(ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.SuggestedDocumentEntity response) : 
+        public SaveSuggestedDocumentEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.SuggestedDocumentEntity response) : 
                 base(timeZone)
         {
             // This holds the suggested entity returned by the server after the save, and callers

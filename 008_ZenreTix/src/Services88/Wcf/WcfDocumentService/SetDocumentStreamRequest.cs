@@ -2,12 +2,12 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SetDocumentStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SetDocumentStreamRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class SetDocumentStreamRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity DocumentEntity;
+        public ZenreTix.Services88.DocumentEntity DocumentEntity;
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
@@ -23,13 +23,13 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         /// <remarks/>
-        public SetDocumentStreamRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public SetDocumentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         /// <remarks/>
-        public SetDocumentStreamRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity documentEntity, byte[] stream, bool overwriteExistingData) : 
+        public SetDocumentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.DocumentEntity documentEntity, byte[] stream, bool overwriteExistingData) : 
                 base(soCredentials, timeZone)
         {
             // The entity is serialized first (Order 0). The wrapper's element order must stay

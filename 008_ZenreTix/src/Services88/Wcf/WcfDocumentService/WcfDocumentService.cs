@@ -3,7 +3,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     using System.ServiceModel;
 
     [MessageContract(WrapperName = "UndoCheckoutDocument", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class UndoCheckoutDocumentRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class UndoCheckoutDocumentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// Only the header values go to the base type; the body fields keep their defaults (0 and
         /// null) until set.
         /// </summary>
-        public UndoCheckoutDocumentRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public UndoCheckoutDocumentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -43,7 +43,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// The arrays are stored by reference, not copied, so changes the caller makes to them
         /// before the call is sent end up in the message.
         /// </summary>
-        public UndoCheckoutDocumentRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
+        public UndoCheckoutDocumentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentId, string[] allowedReturnTypes) : 
                 base(soCredentials, timeZone)
         {
             this.DocumentId = documentId;
@@ -52,7 +52,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "UndoCheckoutDocumentResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class UndoCheckoutDocumentResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class UndoCheckoutDocumentResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// from the field name, so renaming the field changes the wire format.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.ReturnInfo Response;
+        public ZenreTix.Services88.ReturnInfo Response;
 
         public UndoCheckoutDocumentResponse()
         {
@@ -71,8 +71,8 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// never on replies.
         /// </summary>
         public UndoCheckoutDocumentResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.ReturnInfo response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.ReturnInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -80,7 +80,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetVersionList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetVersionListRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetVersionListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -95,12 +95,12 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         {
         }
 
-        public GetVersionListRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetVersionListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetVersionListRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int documentId) : 
+        public GetVersionListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentId) : 
                 base(soCredentials, timeZone)
         {
             this.DocumentId = documentId;
@@ -108,7 +108,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetVersionListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetVersionListResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetVersionListResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetVersionListResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfDocumentService.VersionInfo[] response) : 
                 base(timeZone)
         {
@@ -132,7 +132,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPluginList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPluginListRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetPluginListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -143,14 +143,14 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         {
         }
 
-        public GetPluginListRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetPluginListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
     }
 
     [MessageContract(WrapperName = "GetPluginListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPluginListResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetPluginListResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -158,15 +158,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// System.Collections.Specialized.StringDictionary, and the two cannot be swapped.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary Response;
+        public ZenreTix.Services88.StringDictionary Response;
 
         public GetPluginListResponse()
         {
         }
 
         public GetPluginListResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -174,7 +174,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPluginCapabilities", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPluginCapabilitiesRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetPluginCapabilitiesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -188,12 +188,12 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         {
         }
 
-        public GetPluginCapabilitiesRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+        public GetPluginCapabilitiesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetPluginCapabilitiesRequest(ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, int pluginId) : 
+        public GetPluginCapabilitiesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int pluginId) : 
                 base(soCredentials, timeZone)
         {
             this.PluginId = pluginId;
@@ -201,19 +201,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPluginCapabilitiesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPluginCapabilitiesResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetPluginCapabilitiesResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary Response;
+        public ZenreTix.Services88.StringDictionary Response;
 
         public GetPluginCapabilitiesResponse()
         {
         }
 
         public GetPluginCapabilitiesResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -221,7 +221,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetDocumentProperties", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetDocumentPropertiesRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetDocumentPropertiesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -242,15 +242,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetDocumentPropertiesRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetDocumentPropertiesRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int documentId, string[] requestedProperties) : 
                 base(soCredentials, timeZone)
         {
@@ -260,19 +260,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetDocumentPropertiesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetDocumentPropertiesResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetDocumentPropertiesResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary Response;
+        public ZenreTix.Services88.StringDictionary Response;
 
         public GetDocumentPropertiesResponse()
         {
         }
 
         public GetDocumentPropertiesResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -280,7 +280,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetDocumentCommands", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetDocumentCommandsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetDocumentCommandsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -298,15 +298,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetDocumentCommandsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetDocumentCommandsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int documentId, 
                     string[] allowedReturnTypes) : 
                 base(soCredentials, timeZone)
@@ -317,7 +317,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetDocumentCommandsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetDocumentCommandsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetDocumentCommandsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetDocumentCommandsResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     ZenreTix.Services88.Wcf.WcfDocumentService.CommandInfo[] response) : 
                 base(timeZone)
         {
@@ -341,7 +341,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "ExecuteDocumentCommand", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class ExecuteDocumentCommandRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class ExecuteDocumentCommandRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -376,8 +376,8 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public ExecuteDocumentCommandRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -387,8 +387,8 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// constructor aligned with the wire layout.
         /// </summary>
         public ExecuteDocumentCommandRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int documentId, 
                     string versionId, 
                     string[] allowedReturnTypes, 
@@ -405,19 +405,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "ExecuteDocumentCommandResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class ExecuteDocumentCommandResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class ExecuteDocumentCommandResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.ReturnInfo Response;
+        public ZenreTix.Services88.ReturnInfo Response;
 
         public ExecuteDocumentCommandResponse()
         {
         }
 
         public ExecuteDocumentCommandResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.ReturnInfo response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.ReturnInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -425,7 +425,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "CreateDefaultDocumentEntityFromSuggestion", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class CreateDefaultDocumentEntityFromSuggestionRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class CreateDefaultDocumentEntityFromSuggestionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -439,15 +439,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public CreateDefaultDocumentEntityFromSuggestionRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public CreateDefaultDocumentEntityFromSuggestionRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int suggestedDocumentId) : 
                 base(soCredentials, timeZone)
         {
@@ -456,19 +456,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "CreateDefaultDocumentEntityFromSuggestionResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class CreateDefaultDocumentEntityFromSuggestionResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class CreateDefaultDocumentEntityFromSuggestionResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity Response;
+        public ZenreTix.Services88.DocumentEntity Response;
 
         public CreateDefaultDocumentEntityFromSuggestionResponse()
         {
         }
 
         public CreateDefaultDocumentEntityFromSuggestionResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.DocumentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -476,7 +476,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "SaveDocumentTemplateStream", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class SaveDocumentTemplateStreamRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class SaveDocumentTemplateStreamRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -508,8 +508,8 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public SaveDocumentTemplateStreamRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -519,8 +519,8 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// sent.
         /// </summary>
         public SaveDocumentTemplateStreamRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int documentTemplateId, byte[] content, 
                     string languageCode, 
                     int pluginId) : 
@@ -534,19 +534,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "SaveDocumentTemplateStreamResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class SaveDocumentTemplateStreamResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class SaveDocumentTemplateStreamResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.TemplateInfo Response;
+        public ZenreTix.Services88.TemplateInfo Response;
 
         public SaveDocumentTemplateStreamResponse()
         {
         }
 
         public SaveDocumentTemplateStreamResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.TemplateInfo response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.TemplateInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -554,7 +554,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "SetDocumentStreamFromId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class SetDocumentStreamFromIdRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class SetDocumentStreamFromIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -572,15 +572,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public SetDocumentStreamFromIdRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public SetDocumentStreamFromIdRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int documentId, byte[] stream) : 
                 base(soCredentials, timeZone)
         {
@@ -590,19 +590,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "SetDocumentStreamFromIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class SetDocumentStreamFromIdResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class SetDocumentStreamFromIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity Response;
+        public ZenreTix.Services88.DocumentEntity Response;
 
         public SetDocumentStreamFromIdResponse()
         {
         }
 
         public SetDocumentStreamFromIdResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.DocumentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -610,7 +610,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "SavePrivacyReport", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class SavePrivacyReportRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class SavePrivacyReportRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -631,15 +631,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public SavePrivacyReportRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public SavePrivacyReportRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     string htmlReport, string title, 
                     int personId) : 
                 base(soCredentials, timeZone)
@@ -651,7 +651,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "SavePrivacyReportResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class SavePrivacyReportResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class SavePrivacyReportResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -665,7 +665,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public SavePrivacyReportResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int response) : 
                 base(timeZone)
         {
@@ -674,7 +674,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "ValidateDocumentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class ValidateDocumentEntityRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class ValidateDocumentEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -682,23 +682,23 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// element.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity DocumentEntity;
+        public ZenreTix.Services88.DocumentEntity DocumentEntity;
 
         public ValidateDocumentEntityRequest()
         {
         }
 
         public ValidateDocumentEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public ValidateDocumentEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.DocumentEntity documentEntity) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.DocumentEntity documentEntity) : 
                 base(soCredentials, timeZone)
         {
             this.DocumentEntity = documentEntity;
@@ -706,7 +706,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "ValidateDocumentEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class ValidateDocumentEntityResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class ValidateDocumentEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -714,15 +714,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// returned entries.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary Response;
+        public ZenreTix.Services88.StringDictionary Response;
 
         public ValidateDocumentEntityResponse()
         {
         }
 
         public ValidateDocumentEntityResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.StringDictionary response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -730,7 +730,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetDocumentList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetDocumentListRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetDocumentListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -745,15 +745,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetDocumentListRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetDocumentListRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int[] documentIds) : 
                 base(soCredentials, timeZone)
         {
@@ -762,22 +762,22 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetDocumentListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetDocumentListResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetDocumentListResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
         /// Reading the response must allow for a null array as well as an empty one.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services88.Document[] Response;
 
         public GetDocumentListResponse()
         {
         }
 
         public GetDocumentListResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.Document[] response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Document[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -785,7 +785,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetAppointmentDocuments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetAppointmentDocumentsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetAppointmentDocumentsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -800,15 +800,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetAppointmentDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetAppointmentDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int appointmentId) : 
                 base(soCredentials, timeZone)
         {
@@ -817,19 +817,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetAppointmentDocumentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetAppointmentDocumentsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetAppointmentDocumentsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services88.Document[] Response;
 
         public GetAppointmentDocumentsResponse()
         {
         }
 
         public GetAppointmentDocumentsResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.Document[] response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Document[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -837,7 +837,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetSaleDocuments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetSaleDocumentsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetSaleDocumentsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -848,15 +848,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetSaleDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetSaleDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int saleId) : 
                 base(soCredentials, timeZone)
         {
@@ -865,19 +865,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetSaleDocumentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetSaleDocumentsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetSaleDocumentsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services88.Document[] Response;
 
         public GetSaleDocumentsResponse()
         {
         }
 
         public GetSaleDocumentsResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.Document[] response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Document[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -885,7 +885,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPersonDocuments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPersonDocumentsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetPersonDocumentsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -896,15 +896,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetPersonDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetPersonDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int personId) : 
                 base(soCredentials, timeZone)
         {
@@ -913,19 +913,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPersonDocumentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPersonDocumentsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetPersonDocumentsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services88.Document[] Response;
 
         public GetPersonDocumentsResponse()
         {
         }
 
         public GetPersonDocumentsResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.Document[] response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Document[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -933,7 +933,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPublishedDocument", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPublishedDocumentRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetPublishedDocumentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -949,15 +949,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetPublishedDocumentRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetPublishedDocumentRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int documentId) : 
                 base(soCredentials, timeZone)
         {
@@ -966,22 +966,22 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPublishedDocumentResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPublishedDocumentResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetPublishedDocumentResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
         /// Unlike the list operations, this reply holds one Document, which may be null.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.Document Response;
+        public ZenreTix.Services88.Document Response;
 
         public GetPublishedDocumentResponse()
         {
         }
 
         public GetPublishedDocumentResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.Document response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Document response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -989,7 +989,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPublishedDocuments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPublishedDocumentsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetPublishedDocumentsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -1000,15 +1000,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetPublishedDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         public GetPublishedDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int[] documentIds) : 
                 base(soCredentials, timeZone)
         {
@@ -1017,19 +1017,19 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetPublishedDocumentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetPublishedDocumentsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetPublishedDocumentsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services88.Document[] Response;
 
         public GetPublishedDocumentsResponse()
         {
         }
 
         public GetPublishedDocumentsResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.Document[] response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Document[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1037,7 +1037,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
     }
 
     [MessageContract(WrapperName = "GetMyPublishedDocuments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetMyPublishedDocumentsRequest : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfAuthenticatedRequest
+    public partial class GetMyPublishedDocumentsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <summary>
@@ -1049,15 +1049,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         }
 
         public GetMyPublishedDocumentsRequest(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
     }
 
     [MessageContract(WrapperName = "GetMyPublishedDocumentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetMyPublishedDocumentsResponse : ZenreTix.Services88.Wcf.WcfDocumentService.SoWcfResponse
+    public partial class GetMyPublishedDocumentsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
 
         /// <summary>
@@ -1065,15 +1065,15 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// any of them.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.Document[] Response;
+        public ZenreTix.Services88.Document[] Response;
 
         public GetMyPublishedDocumentsResponse()
         {
         }
 
         public GetMyPublishedDocumentsResponse(
-                    ZenreTix.Services88.Wcf.WcfDocumentService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.Document[] response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Document[] response) : 
                 base(timeZone)
         {
             this.Response = response;

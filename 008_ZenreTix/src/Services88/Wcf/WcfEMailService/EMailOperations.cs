@@ -16,7 +16,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// body members changes the wire layout the service expects.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         /// <summary>
         /// The serializer writes this array as it is. A null array and an empty array are separate
@@ -51,7 +51,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// The arrays and objects passed in are stored by reference, so changing them after this
         /// call and before the send changes what is sent.
         /// </summary>
-        public DeleteRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, int[] messageServerIds, string moveToFolder) : 
+        public DeleteRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, int[] messageServerIds, string moveToFolder) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.MessageServerIds = messageServerIds;
@@ -86,7 +86,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class MoveToFolderRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
         public int[] MessageServerIds;
@@ -109,7 +109,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// The values are assigned in the same order as their Order values. Field order in the
         /// class does not affect the wire format, because the Order attribute decides it.
         /// </summary>
-        public MoveToFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, int[] messageServerIds, string targetFolder) : 
+        public MoveToFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, int[] messageServerIds, string targetFolder) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.MessageServerIds = messageServerIds;
@@ -136,7 +136,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class EmptyFolderRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
         public string MoveToFolder;
@@ -152,7 +152,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// A moveToFolder value left null is sent as null. This constructor does not check or
         /// change it.
         /// </summary>
-        public EmptyFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, string moveToFolder) : 
+        public EmptyFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, string moveToFolder) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.MoveToFolder = moveToFolder;
@@ -178,7 +178,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class GetEMailAsStreamRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
         public int MessageServerId;
@@ -201,7 +201,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// messageServerId is a value type. Forgetting to set it sends 0 rather than leaving the
         /// element out.
         /// </summary>
-        public GetEMailAsStreamRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, int messageServerId, bool stripAttachments) : 
+        public GetEMailAsStreamRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, int messageServerId, bool stripAttachments) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.MessageServerId = messageServerId;
@@ -261,12 +261,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// before indexing into it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAddress[] Response;
+        public ZenreTix.Services88.EMailAddress[] Response;
         
         public FindAddressResponse() {
         }
         
-        public FindAddressResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAddress[] response) : 
+        public FindAddressResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAddress[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -299,12 +299,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class GetEMailFromDocumentIdResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public GetEMailFromDocumentIdResponse() {
         }
         
-        public GetEMailFromDocumentIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailFromDocumentIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -356,12 +356,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class GetEMailFromAttachmentIdResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public GetEMailFromAttachmentIdResponse() {
         }
         
-        public GetEMailFromAttachmentIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailFromAttachmentIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -405,12 +405,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class GetEMailFromDocumentAttachmentIdResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public GetEMailFromDocumentAttachmentIdResponse() {
         }
         
-        public GetEMailFromDocumentAttachmentIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailFromDocumentAttachmentIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -424,7 +424,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// on unchanged.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
         public int[] MessageServerIds;
@@ -436,7 +436,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetEMailEnvelopesRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, int[] messageServerIds) : 
+        public GetEMailEnvelopesRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, int[] messageServerIds) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.MessageServerIds = messageServerIds;
@@ -451,12 +451,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// code never links the two arrays.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEnvelope[] Response;
+        public ZenreTix.Services88.EMailEnvelope[] Response;
         
         public GetEMailEnvelopesResponse() {
         }
         
-        public GetEMailEnvelopesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEnvelope[] response) : 
+        public GetEMailEnvelopesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEnvelope[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -466,14 +466,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class SetSubscriptionRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         /// <summary>
         /// The request sends complete folder objects rather than folder names, which differs from
         /// GetFolderInfo and RefreshFolder, where folders are given as strings.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailFolder[] Folders;
+        public ZenreTix.Services88.EMailFolder[] Folders;
         
         public SetSubscriptionRequest() {
         }
@@ -482,7 +482,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public SetSubscriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, ZenreTix.Services88.Wcf.WcfEMailService.EMailFolder[] folders) : 
+        public SetSubscriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, ZenreTix.Services88.EMailFolder[] folders) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.Folders = folders;
@@ -508,7 +508,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class CreateFolderRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         public CreateFolderRequest() {
         }
@@ -517,7 +517,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public CreateFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo) : 
+        public CreateFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
         }
@@ -542,7 +542,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class DeleteFolderRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         public DeleteFolderRequest() {
         }
@@ -551,7 +551,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public DeleteFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo) : 
+        public DeleteFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
         }
@@ -575,7 +575,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// This is a single body member, sent as null if it is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.DocumentEntity DocumentEntity;
+        public ZenreTix.Services88.DocumentEntity DocumentEntity;
         
         public CreateEMailFromDocumentEntityRequest() {
         }
@@ -584,7 +584,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public CreateEMailFromDocumentEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.DocumentEntity documentEntity) : 
+        public CreateEMailFromDocumentEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.DocumentEntity documentEntity) : 
                 base(soCredentials, timeZone) {
             this.DocumentEntity = documentEntity;
         }
@@ -598,12 +598,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// at Order=0. Generic handling can rely on that name.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public CreateEMailFromDocumentEntityResponse() {
         }
         
-        public CreateEMailFromDocumentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public CreateEMailFromDocumentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -636,12 +636,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class CreateEMailFromMimeMessageResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public CreateEMailFromMimeMessageResponse() {
         }
         
-        public CreateEMailFromMimeMessageResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public CreateEMailFromMimeMessageResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -651,7 +651,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class GetFolderInfoRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         /// <summary>
         /// Folders are named by string here, not by EMailFolder objects as in SetSubscription.
@@ -666,7 +666,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetFolderInfoRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, string[] folders) : 
+        public GetFolderInfoRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, string[] folders) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.Folders = folders;
@@ -681,12 +681,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// guarantee that the array matches the requested names in length or order.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailFolder[] Response;
+        public ZenreTix.Services88.EMailFolder[] Response;
         
         public GetFolderInfoResponse() {
         }
         
-        public GetFolderInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailFolder[] response) : 
+        public GetFolderInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailFolder[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -696,7 +696,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class GetFolderHasNewEMailRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         public GetFolderHasNewEMailRequest() {
         }
@@ -705,7 +705,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public GetFolderHasNewEMailRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo) : 
+        public GetFolderHasNewEMailRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
         }
@@ -757,12 +757,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class GetEMailAddressesResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAddress[] Response;
+        public ZenreTix.Services88.EMailAddress[] Response;
         
         public GetEMailAddressesResponse() {
         }
         
-        public GetEMailAddressesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAddress[] response) : 
+        public GetEMailAddressesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAddress[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -772,7 +772,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     public class RefreshFolderRequest : SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services88.EMailConnectionInfo ConnectionInfo;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
         public string[] Folders;
@@ -784,7 +784,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
                 base(soCredentials, timeZone) {
         }
         
-        public RefreshFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, string[] folders) : 
+        public RefreshFolderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailConnectionInfo connectionInfo, string[] folders) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.Folders = folders;
@@ -840,12 +840,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// one handler can read Response from any of them.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public GetEMailFromTempResponse() {
         }
         
-        public GetEMailFromTempResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailFromTempResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }

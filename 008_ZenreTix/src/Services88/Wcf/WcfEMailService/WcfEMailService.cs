@@ -1,7 +1,7 @@
 namespace ZenreTix.Services88.Wcf.WcfEMailService
 {
     [System.ServiceModel.MessageContract(WrapperName="GetMailFromInReplyTo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetMailFromInReplyToRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetMailFromInReplyToRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// With IsWrapped set, WCF writes this member inside a GetMailFromInReplyTo element in the
@@ -24,7 +24,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// Passes credentials and time zone to the base, but MessageId stays null. Set it before
         /// sending, or the request goes out without an id.
         /// </summary>
-        public GetMailFromInReplyToRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetMailFromInReplyToRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -33,7 +33,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// Sets the headers and the body in one step. This is the form to use when the caller has
         /// every value ready.
         /// </summary>
-        public GetMailFromInReplyToRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string messageId) : 
+        public GetMailFromInReplyToRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string messageId) : 
                 base(soCredentials, timeZone)
         {
             this.MessageId = messageId;
@@ -41,14 +41,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetMailFromInReplyToResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetMailFromInReplyToResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetMailFromInReplyToResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A null EMailEntity is a valid value for this member, so callers must check Response
         /// before reading it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public GetMailFromInReplyToResponse() : 
                 base()
@@ -59,7 +59,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// Responses take only the time zone, never credentials. Response headers are built only
         /// from the SoTimeZoneHeader passed to the SoWcfResponse base.
         /// </summary>
-        public GetMailFromInReplyToResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetMailFromInReplyToResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -67,14 +67,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SendAndSaveEmailToTmpDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SendAndSaveEmailToTmpDocumentRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class SendAndSaveEmailToTmpDocumentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0 puts Email before StripAttachments in the wrapper. Swapping the Order values
         /// changes the element order on the wire and breaks matching with the service.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Email;
+        public ZenreTix.Services88.EMailEntity Email;
         
         /// <summary>
         /// A bool body member always serializes a value. If it is never set, false is sent rather
@@ -91,7 +91,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public SendAndSaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SendAndSaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -100,7 +100,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// The order of the arguments follows the Order values of the body members: Email, then
         /// StripAttachments.
         /// </summary>
-        public SendAndSaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity email, bool stripAttachments) : 
+        public SendAndSaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity email, bool stripAttachments) : 
                 base(soCredentials, timeZone)
         {
             this.Email = email;
@@ -109,7 +109,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SendAndSaveEmailToTmpDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SendAndSaveEmailToTmpDocumentResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class SendAndSaveEmailToTmpDocumentResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Returned as a plain string; its meaning is set by the service, and this contract does
@@ -123,7 +123,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public SendAndSaveEmailToTmpDocumentResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string response) : 
+        public SendAndSaveEmailToTmpDocumentResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -131,7 +131,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SaveEmailToTmpDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveEmailToTmpDocumentRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class SaveEmailToTmpDocumentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Email, FolderId and StripAttachments are serialized in Order 0, 1, 2. This request
@@ -139,7 +139,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// StripAttachments to Order 2.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Email;
+        public ZenreTix.Services88.EMailEntity Email;
         
         /// <summary>
         /// An int member has no null. If it is not assigned, 0 is sent, and the service cannot tell
@@ -159,7 +159,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public SaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -168,7 +168,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// The arguments follow the wire order of the body members: email, folderId,
         /// stripAttachments.
         /// </summary>
-        public SaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity email, int folderId, bool stripAttachments) : 
+        public SaveEmailToTmpDocumentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity email, int folderId, bool stripAttachments) : 
                 base(soCredentials, timeZone)
         {
             this.Email = email;
@@ -178,7 +178,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SaveEmailToTmpDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveEmailToTmpDocumentResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class SaveEmailToTmpDocumentResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Same shape as SendAndSaveEmailToTmpDocumentResponse, but under its own wrapper name. The
@@ -192,7 +192,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public SaveEmailToTmpDocumentResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string response) : 
+        public SaveEmailToTmpDocumentResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -200,14 +200,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SaveDraft", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveDraftRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class SaveDraftRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This member is named Entity, not Email as in the other EMailEntity requests. The element
         /// name comes from the field name, so renaming it changes the XML.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Entity;
+        public ZenreTix.Services88.EMailEntity Entity;
         
         /// <summary>
         /// Entity stays null until it is assigned.
@@ -217,12 +217,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public SaveDraftRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SaveDraftRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SaveDraftRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity entity) : 
+        public SaveDraftRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity entity) : 
                 base(soCredentials, timeZone)
         {
             this.Entity = entity;
@@ -230,21 +230,21 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SaveDraftResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveDraftResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class SaveDraftResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The saved draft comes back as a full EMailEntity in Response, separate from the object
         /// that was sent in.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public SaveDraftResponse() : 
                 base()
         {
         }
         
-        public SaveDraftResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public SaveDraftResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -252,7 +252,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SetRepliedAt", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SetRepliedAtRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class SetRepliedAtRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// MessageId is the only body member. A null value is serialized as sent.
@@ -268,12 +268,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public SetRepliedAtRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SetRepliedAtRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SetRepliedAtRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string messageId) : 
+        public SetRepliedAtRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string messageId) : 
                 base(soCredentials, timeZone)
         {
             this.MessageId = messageId;
@@ -281,7 +281,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SetRepliedAtResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SetRepliedAtResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class SetRepliedAtResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This response has no body members, so only what the SoWcfResponse base carries is
@@ -295,14 +295,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// <summary>
         /// The time zone is the only value a caller can supply for this response.
         /// </summary>
-        public SetRepliedAtResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public SetRepliedAtResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetEMailFromDocumentIdWithoutAttachmentStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEMailFromDocumentIdWithoutAttachmentStreamRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEMailFromDocumentIdWithoutAttachmentStreamRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// DocumentId defaults to 0 when it is not assigned.
@@ -318,12 +318,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public GetEMailFromDocumentIdWithoutAttachmentStreamRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEMailFromDocumentIdWithoutAttachmentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetEMailFromDocumentIdWithoutAttachmentStreamRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int documentId) : 
+        public GetEMailFromDocumentIdWithoutAttachmentStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentId) : 
                 base(soCredentials, timeZone)
         {
             this.DocumentId = documentId;
@@ -331,21 +331,21 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetEMailFromDocumentIdWithoutAttachmentStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEMailFromDocumentIdWithoutAttachmentStreamResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEMailFromDocumentIdWithoutAttachmentStreamResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Same EMailEntity type as the other lookups. The wrapper name decides which operation's
         /// reply this is.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services88.EMailEntity Response;
         
         public GetEMailFromDocumentIdWithoutAttachmentStreamResponse() : 
                 base()
         {
         }
         
-        public GetEMailFromDocumentIdWithoutAttachmentStreamResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailFromDocumentIdWithoutAttachmentStreamResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -353,7 +353,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetAttachmentFromId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetAttachmentFromIdRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetAttachmentFromIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The mail item is an int, while the attachment id is a string at Order 1. Both are needed
@@ -376,7 +376,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public GetAttachmentFromIdRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetAttachmentFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -384,7 +384,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// <summary>
         /// The argument order matches Order 0 and 1: mailItemId, then attachmentId.
         /// </summary>
-        public GetAttachmentFromIdRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int mailItemId, string attachmentId) : 
+        public GetAttachmentFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int mailItemId, string attachmentId) : 
                 base(soCredentials, timeZone)
         {
             this.MailItemId = mailItemId;
@@ -393,20 +393,20 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetAttachmentFromIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetAttachmentFromIdResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetAttachmentFromIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The attachment comes back as EMailAttachment; its contents are defined by that type.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAttachment Response;
+        public ZenreTix.Services88.EMailAttachment Response;
         
         public GetAttachmentFromIdResponse() : 
                 base()
         {
         }
         
-        public GetAttachmentFromIdResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAttachment response) : 
+        public GetAttachmentFromIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAttachment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -414,7 +414,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetPreviewAttachmentFromId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetPreviewAttachmentFromIdRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetPreviewAttachmentFromIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Four body members in Order 0 to 3. The type and filename go along with the ids, unlike
@@ -444,7 +444,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public GetPreviewAttachmentFromIdRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetPreviewAttachmentFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -453,7 +453,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// The arguments follow the wire order exactly: mailItemId, attachmentId, attachmentType,
         /// attachmentFilename.
         /// </summary>
-        public GetPreviewAttachmentFromIdRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int mailItemId, string attachmentId, string attachmentType, string attachmentFilename) : 
+        public GetPreviewAttachmentFromIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int mailItemId, string attachmentId, string attachmentType, string attachmentFilename) : 
                 base(soCredentials, timeZone)
         {
             this.MailItemId = mailItemId;
@@ -464,17 +464,17 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetPreviewAttachmentFromIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetPreviewAttachmentFromIdResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetPreviewAttachmentFromIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAttachment Response;
+        public ZenreTix.Services88.EMailAttachment Response;
         
         public GetPreviewAttachmentFromIdResponse() : 
                 base()
         {
         }
         
-        public GetPreviewAttachmentFromIdResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAttachment response) : 
+        public GetPreviewAttachmentFromIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAttachment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -482,7 +482,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetPreviewAttachmentFromDocId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetPreviewAttachmentFromDocIdRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetPreviewAttachmentFromDocIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A document id here, where GetPreviewAttachmentFromId uses a mail item id. Each id
@@ -502,7 +502,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public GetPreviewAttachmentFromDocIdRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetPreviewAttachmentFromDocIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -510,7 +510,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// <summary>
         /// The argument order matches Order 0 and 1: docId, then attachmentId.
         /// </summary>
-        public GetPreviewAttachmentFromDocIdRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int docId, string attachmentId) : 
+        public GetPreviewAttachmentFromDocIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int docId, string attachmentId) : 
                 base(soCredentials, timeZone)
         {
             this.DocId = docId;
@@ -519,20 +519,20 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetPreviewAttachmentFromDocIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetPreviewAttachmentFromDocIdResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetPreviewAttachmentFromDocIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Same EMailAttachment type as the other preview reply, under its own wrapper.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAttachment Response;
+        public ZenreTix.Services88.EMailAttachment Response;
         
         public GetPreviewAttachmentFromDocIdResponse() : 
                 base()
         {
         }
         
-        public GetPreviewAttachmentFromDocIdResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAttachment response) : 
+        public GetPreviewAttachmentFromDocIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAttachment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -540,7 +540,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="TestAuthenticate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class TestAuthenticateRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class TestAuthenticateRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This request has no body members; only the base headers are sent. Without credentials,
@@ -555,14 +555,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// The only useful constructor for this request, since it sets the credentials that are
         /// being tested.
         /// </summary>
-        public TestAuthenticateRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public TestAuthenticateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName="TestAuthenticateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class TestAuthenticateResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class TestAuthenticateResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Defaults to false when the response is built with the empty constructor.
@@ -575,7 +575,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public TestAuthenticateResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, bool response) : 
+        public TestAuthenticateResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -583,7 +583,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="ToggleSubscription", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class ToggleSubscriptionRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class ToggleSubscriptionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// FolderId and SubscriptionStatus are sent together. The bool gives the state to set, so
@@ -606,7 +606,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public ToggleSubscriptionRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public ToggleSubscriptionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -614,7 +614,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// <summary>
         /// The argument order matches Order 0 and 1: folderId, then subscriptionStatus.
         /// </summary>
-        public ToggleSubscriptionRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int folderId, bool subscriptionStatus) : 
+        public ToggleSubscriptionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int folderId, bool subscriptionStatus) : 
                 base(soCredentials, timeZone)
         {
             this.FolderId = folderId;
@@ -623,7 +623,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="ToggleSubscriptionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class ToggleSubscriptionResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class ToggleSubscriptionResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// This response has no body members, so success is shown only by receiving it without a
@@ -634,14 +634,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public ToggleSubscriptionResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public ToggleSubscriptionResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }
     }
     
     [System.ServiceModel.MessageContract(WrapperName="HasNewMail", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class HasNewMailRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class HasNewMailRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// MailItemId comes before FolderId on the wire. Both are ints, so mixing up the argument
@@ -661,7 +661,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public HasNewMailRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public HasNewMailRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -670,7 +670,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// The order is mailItemId, then folderId. The compiler cannot catch a swap because both
         /// are int.
         /// </summary>
-        public HasNewMailRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int mailItemId, int folderId) : 
+        public HasNewMailRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int mailItemId, int folderId) : 
                 base(soCredentials, timeZone)
         {
             this.MailItemId = mailItemId;
@@ -679,7 +679,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="HasNewMailResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class HasNewMailResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class HasNewMailResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A bool result; false is also what an unfilled response holds.
@@ -692,7 +692,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public HasNewMailResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, bool response) : 
+        public HasNewMailResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -700,7 +700,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="LatestItemIdByFolder", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class LatestItemIdByFolderRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class LatestItemIdByFolderRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// FolderId defaults to 0 when it is not assigned.
@@ -713,12 +713,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public LatestItemIdByFolderRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public LatestItemIdByFolderRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public LatestItemIdByFolderRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int folderId) : 
+        public LatestItemIdByFolderRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int folderId) : 
                 base(soCredentials, timeZone)
         {
             this.FolderId = folderId;
@@ -726,7 +726,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="LatestItemIdByFolderResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class LatestItemIdByFolderResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class LatestItemIdByFolderResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The result is a plain int, so "no item" can only be an agreed value; 0 is also the
@@ -740,7 +740,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public LatestItemIdByFolderResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int response) : 
+        public LatestItemIdByFolderResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -748,25 +748,25 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="CreateInlineHtmlHeader", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateInlineHtmlHeaderRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class CreateInlineHtmlHeaderRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The whole EMailEntity is sent in order to get back a string in the response.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity Email;
+        public ZenreTix.Services88.EMailEntity Email;
         
         public CreateInlineHtmlHeaderRequest() : 
                 base()
         {
         }
         
-        public CreateInlineHtmlHeaderRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public CreateInlineHtmlHeaderRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public CreateInlineHtmlHeaderRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailEntity email) : 
+        public CreateInlineHtmlHeaderRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailEntity email) : 
                 base(soCredentials, timeZone)
         {
             this.Email = email;
@@ -774,7 +774,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="CreateInlineHtmlHeaderResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateInlineHtmlHeaderResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class CreateInlineHtmlHeaderResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// A string result; it is null when the response is built with the empty constructor.
@@ -787,7 +787,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public CreateInlineHtmlHeaderResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string response) : 
+        public CreateInlineHtmlHeaderResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -795,7 +795,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetEmailAppointment", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEmailAppointmentRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEmailAppointmentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// MailItemId defaults to 0 when it is not assigned.
@@ -808,12 +808,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public GetEmailAppointmentRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEmailAppointmentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetEmailAppointmentRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int mailItemId) : 
+        public GetEmailAppointmentRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int mailItemId) : 
                 base(soCredentials, timeZone)
         {
             this.MailItemId = mailItemId;
@@ -821,21 +821,21 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetEmailAppointmentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEmailAppointmentResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEmailAppointmentResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response is EMailAppointment here, while the recurrence call returns RecurrenceInfo for
         /// the same kind of mail item id.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAppointment Response;
+        public ZenreTix.Services88.EMailAppointment Response;
         
         public GetEmailAppointmentResponse() : 
                 base()
         {
         }
         
-        public GetEmailAppointmentResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAppointment response) : 
+        public GetEmailAppointmentResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAppointment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -843,7 +843,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "GetEmailAppointmentRecurrence", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetEmailAppointmentRecurrenceRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEmailAppointmentRecurrenceRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Same input as GetEmailAppointment, but a separate wrapper name, so each call goes to its
@@ -857,12 +857,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public GetEmailAppointmentRecurrenceRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEmailAppointmentRecurrenceRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public GetEmailAppointmentRecurrenceRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int mailItemId) : 
+        public GetEmailAppointmentRecurrenceRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int mailItemId) : 
                 base(soCredentials, timeZone)
         {
             this.MailItemId = mailItemId;
@@ -870,20 +870,20 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetEmailAppointmentRecurrenceResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetEmailAppointmentRecurrenceResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEmailAppointmentRecurrenceResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// RecurrenceInfo is a reference type, so Response can come back null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.RecurrenceInfo Response;
+        public ZenreTix.Services88.RecurrenceInfo Response;
         
         public GetEmailAppointmentRecurrenceResponse() : 
                 base()
         {
         }
         
-        public GetEmailAppointmentRecurrenceResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.RecurrenceInfo response) : 
+        public GetEmailAppointmentRecurrenceResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.RecurrenceInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -891,7 +891,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
 
     [System.ServiceModel.MessageContract(WrapperName = "GetParticipantInfoFromEmailAddress", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetParticipantInfoFromEmailAddressRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetParticipantInfoFromEmailAddressRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// EmailAddress comes first, then AppointmentId. The lookup takes both values.
@@ -913,7 +913,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
         
-        public GetParticipantInfoFromEmailAddressRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetParticipantInfoFromEmailAddressRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -921,7 +921,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// <summary>
         /// The argument order matches Order 0 and 1: emailAddress, then appointmentId.
         /// </summary>
-        public GetParticipantInfoFromEmailAddressRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, string emailAddress, int appointmentId) : 
+        public GetParticipantInfoFromEmailAddressRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string emailAddress, int appointmentId) : 
                 base(soCredentials, timeZone)
         {
             this.EmailAddress = emailAddress;
@@ -930,20 +930,20 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName = "GetParticipantInfoFromEmailAddressResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class GetParticipantInfoFromEmailAddressResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetParticipantInfoFromEmailAddressResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response is a Person; check it for null before use.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.Person Response;
+        public ZenreTix.Services88.Person Response;
         
         public GetParticipantInfoFromEmailAddressResponse() : 
                 base()
         {
         }
         
-        public GetParticipantInfoFromEmailAddressResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.Person response) : 
+        public GetParticipantInfoFromEmailAddressResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Person response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -951,7 +951,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetEmailDocumentAsMimeStream", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEmailDocumentAsMimeStreamRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEmailDocumentAsMimeStreamRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// DocumentId defaults to 0 when it is not assigned.
@@ -964,12 +964,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
 
-        public GetEmailDocumentAsMimeStreamRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEmailDocumentAsMimeStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
-        public GetEmailDocumentAsMimeStreamRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int documentId) : 
+        public GetEmailDocumentAsMimeStreamRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int documentId) : 
                 base(soCredentials, timeZone)
         {
             this.DocumentId = documentId;
@@ -977,7 +977,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetEmailDocumentAsMimeStreamResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEmailDocumentAsMimeStreamResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEmailDocumentAsMimeStreamResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The document comes back as a byte array inside the message body rather than as a WCF
@@ -995,7 +995,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// <summary>
         /// The array is stored as passed; this constructor does not copy it.
         /// </summary>
-        public GetEmailDocumentAsMimeStreamResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, byte[] response) : 
+        public GetEmailDocumentAsMimeStreamResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, byte[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1003,7 +1003,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
 
     [System.ServiceModel.MessageContract(WrapperName="GetEMailSOInfo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEMailSOInfoRequest : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfAuthenticatedRequest
+    public partial class GetEMailSOInfoRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The field name EMailSOInfoId becomes the XML element name, so its exact casing is part
@@ -1017,7 +1017,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         {
         }
 
-        public GetEMailSOInfoRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone) : 
+        public GetEMailSOInfoRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -1026,7 +1026,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
         /// The parameter is named eMailSOInfoId, but it sets EMailSOInfoId, which is sent at Order
         /// 0.
         /// </summary>
-        public GetEMailSOInfoRequest(ZenreTix.Services88.Wcf.WcfEMailService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, int eMailSOInfoId) : 
+        public GetEMailSOInfoRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int eMailSOInfoId) : 
                 base(soCredentials, timeZone)
         {
             this.EMailSOInfoId = eMailSOInfoId;
@@ -1034,20 +1034,20 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     }
 
     [System.ServiceModel.MessageContract(WrapperName="GetEMailSOInfoResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetEMailSOInfoResponse : ZenreTix.Services88.Wcf.WcfEMailService.SoWcfResponse
+    public partial class GetEMailSOInfoResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Response is EMailSOInfo, a reference type that can come back null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailSOInfo Response;
+        public ZenreTix.Services88.EMailSOInfo Response;
 
         public GetEMailSOInfoResponse() : 
                 base()
         {
         }
         
-        public GetEMailSOInfoResponse(ZenreTix.Services88.Wcf.WcfEMailService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailSOInfo response) : 
+        public GetEMailSOInfoResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailSOInfo response) : 
                 base(timeZone)
         {
             this.Response = response;

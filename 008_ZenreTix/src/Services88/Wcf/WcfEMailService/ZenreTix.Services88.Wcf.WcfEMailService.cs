@@ -5,7 +5,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// fails to bind.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetEMailAccount", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetEMailAccountRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetEMailAccountRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Order fixes this member's position inside the wrapper element; body members are
@@ -25,7 +25,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// Sets only the credential and time-zone headers through the base class; EMailAccountId
         /// keeps its default of zero until assigned.
         /// </summary>
-        public GetEMailAccountRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public GetEMailAccountRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
@@ -33,7 +33,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// Fills the headers and the account id in one step, which is the usual way a caller builds
         /// this request.
         /// </summary>
-        public GetEMailAccountRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, int eMailAccountId) : 
+        public GetEMailAccountRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int eMailAccountId) : 
                 base(soCredentials, timeZone) {
             this.EMailAccountId = eMailAccountId;
         }
@@ -43,10 +43,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// Reply to GetEMailAccount: the time-zone header plus the account as the only body member.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetEMailAccountResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetEMailAccountResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetEMailAccountResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAccount Response;
+        public ZenreTix.Services88.EMailAccount Response;
 
         public GetEMailAccountResponse() {
         }
@@ -55,7 +55,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         /// Response receives the reference that was passed in, so a null argument yields a response
         /// with no account in its body.
         /// </summary>
-        public GetEMailAccountResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAccount response) : 
+        public GetEMailAccountResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAccount response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -66,7 +66,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// exactly as given, so any normalising must happen before assignment.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetEMailAccountFromEMailAddress", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetEMailAccountFromEMailAddressRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetEMailAccountFromEMailAddressRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public string FromAddress;
@@ -74,14 +74,14 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         public GetEMailAccountFromEMailAddressRequest() {
         }
 
-        public GetEMailAccountFromEMailAddressRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public GetEMailAccountFromEMailAddressRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// A null fromAddress is stored as null; this constructor adds no check.
         /// </summary>
-        public GetEMailAccountFromEMailAddressRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, string fromAddress) : 
+        public GetEMailAccountFromEMailAddressRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string fromAddress) : 
                 base(soCredentials, timeZone) {
             this.FromAddress = fromAddress;
         }
@@ -92,15 +92,15 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// handled by the same code on the caller's side.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetEMailAccountFromEMailAddressResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetEMailAccountFromEMailAddressResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetEMailAccountFromEMailAddressResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAccount Response;
+        public ZenreTix.Services88.EMailAccount Response;
 
         public GetEMailAccountFromEMailAddressResponse() {
         }
 
-        public GetEMailAccountFromEMailAddressResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAccount response) : 
+        public GetEMailAccountFromEMailAddressResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAccount response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -110,12 +110,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// Has no body members: the credentials header alone decides which account id comes back.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCurrentAccountId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetCurrentAccountIdRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetCurrentAccountIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         public GetCurrentAccountIdRequest() {
         }
 
-        public GetCurrentAccountIdRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public GetCurrentAccountIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -125,7 +125,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// service defines such a value.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCurrentAccountIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetCurrentAccountIdResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetCurrentAccountIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int Response;
@@ -133,7 +133,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
         public GetCurrentAccountIdResponse() {
         }
 
-        public GetCurrentAccountIdResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, int response) : 
+        public GetCurrentAccountIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -143,26 +143,26 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// Same as GetCurrentAccountId, but asks for the whole account instead of just its id.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCurrentAccount", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetCurrentAccountRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetCurrentAccountRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         public GetCurrentAccountRequest() {
         }
 
-        public GetCurrentAccountRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public GetCurrentAccountRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCurrentAccountResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetCurrentAccountResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetCurrentAccountResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.EMailAccount Response;
+        public ZenreTix.Services88.EMailAccount Response;
 
         public GetCurrentAccountResponse() {
         }
 
-        public GetCurrentAccountResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.EMailAccount response) : 
+        public GetCurrentAccountResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.EMailAccount response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -173,12 +173,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// and the service's own state.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetReadySyncEmailAccounts", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetReadySyncEmailAccountsRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetReadySyncEmailAccountsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         public GetReadySyncEmailAccountsRequest() {
         }
 
-        public GetReadySyncEmailAccountsRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public GetReadySyncEmailAccountsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -188,15 +188,15 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// for an empty array or null.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetReadySyncEmailAccountsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetReadySyncEmailAccountsResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetReadySyncEmailAccountsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.SyncUserAccount[] Response;
+        public ZenreTix.Services88.SyncUserAccount[] Response;
 
         public GetReadySyncEmailAccountsResponse() {
         }
 
-        public GetReadySyncEmailAccountsResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.SyncUserAccount[] response) : 
+        public GetReadySyncEmailAccountsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.SyncUserAccount[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -207,19 +207,19 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// single call.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SyncEmailAccount", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SyncEmailAccountRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class SyncEmailAccountRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.SyncUserAccount SyncUserAccount;
+        public ZenreTix.Services88.SyncUserAccount SyncUserAccount;
 
         public SyncEmailAccountRequest() {
         }
 
-        public SyncEmailAccountRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public SyncEmailAccountRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public SyncEmailAccountRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.SyncUserAccount syncUserAccount) : 
+        public SyncEmailAccountRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.SyncUserAccount syncUserAccount) : 
                 base(soCredentials, timeZone) {
             this.SyncUserAccount = syncUserAccount;
         }
@@ -230,12 +230,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// to arrive as faults instead.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SyncEmailAccountResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SyncEmailAccountResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class SyncEmailAccountResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         public SyncEmailAccountResponse() {
         }
 
-        public SyncEmailAccountResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public SyncEmailAccountResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -245,19 +245,19 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// travels in a single message.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SyncEmailAccounts", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SyncEmailAccountsRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class SyncEmailAccountsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfEMailService.SyncUserAccount[] SyncUserAccounts;
+        public ZenreTix.Services88.SyncUserAccount[] SyncUserAccounts;
 
         public SyncEmailAccountsRequest() {
         }
 
-        public SyncEmailAccountsRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public SyncEmailAccountsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
-        public SyncEmailAccountsRequest(ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfEMailService.SyncUserAccount[] syncUserAccounts) : 
+        public SyncEmailAccountsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.SyncUserAccount[] syncUserAccounts) : 
                 base(soCredentials, timeZone) {
             this.SyncUserAccounts = syncUserAccounts;
         }
@@ -268,12 +268,12 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService {
     /// items in the batch were synchronised.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SyncEmailAccountsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SyncEmailAccountsResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class SyncEmailAccountsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         public SyncEmailAccountsResponse() {
         }
 
-        public SyncEmailAccountsResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public SyncEmailAccountsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }

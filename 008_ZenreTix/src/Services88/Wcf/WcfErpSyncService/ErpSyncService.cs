@@ -4,7 +4,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	/// the server emits exactly, or the body will not bind and Response keeps its default of false.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SupportsAdvancedSearchResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SupportsAdvancedSearchResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class SupportsAdvancedSearchResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// Order fixes this member's position inside the wrapper. Body members are matched by name
@@ -25,7 +25,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		/// Only the time zone goes to the base class; replies carry no credentials, unlike
 		/// requests.
 		/// </summary>
-		public SupportsAdvancedSearchResponse(ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, bool response) : 
+		public SupportsAdvancedSearchResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -36,7 +36,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	/// plus "Response"; the two names must stay paired for the operation to match.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ConnectActor", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ConnectActorRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class ConnectActorRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// The six body members of this request are written in Order 0 to 5. A new member needs the
@@ -76,8 +76,8 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		/// for the ids, null for the key and array, and the zero value for both enums.
 		/// </summary>
 		public ConnectActorRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
@@ -86,8 +86,8 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		/// mirrors the wire layout.
 		/// </summary>
 		public ConnectActorRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				int erpConnectionId, 
 				int crmRecordId, 
 				CrmActorType crmActorType, 
@@ -111,18 +111,18 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	/// has to arrive another way, for example as a fault.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ConnectActorResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ConnectActorResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class ConnectActorResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		public ConnectActorResponse() {
 		}
 
-		public ConnectActorResponse(ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+		public ConnectActorResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone) {
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetFieldValuesFromCrm", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetFieldValuesFromCrmRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class GetFieldValuesFromCrmRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// An unset RecordId stays 0, which is sent as-is; this contract does not check it.
@@ -141,14 +141,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public GetFieldValuesFromCrmRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
 		public GetFieldValuesFromCrmRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				int recordId, 
 				CrmActorType actorTypeCrm) : 
 				base(soCredentials, timeZone) {
@@ -158,7 +158,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetFieldValuesFromCrmResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetFieldValuesFromCrmResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class GetFieldValuesFromCrmResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// May be null or empty. A caller should not assume one entry per mapped field.
@@ -170,7 +170,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public GetFieldValuesFromCrmResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
 				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) :
 				base(timeZone) {
 			this.Response = response;
@@ -178,7 +178,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetFieldValuesFromErp", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetFieldValuesFromErpRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class GetFieldValuesFromErpRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ErpConnectionId;
@@ -200,14 +200,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public GetFieldValuesFromErpRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(soCredentials, timeZone) {
 		}
 
 		public GetFieldValuesFromErpRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
 				int erpConnectionId, 
 				ErpActorType actorTypeErp, 
 				string erpKey) : 
@@ -219,7 +219,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetFieldValuesFromErpResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetFieldValuesFromErpResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class GetFieldValuesFromErpResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] Response;
@@ -228,7 +228,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public GetFieldValuesFromErpResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
 				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) :
 				base(timeZone) {
 			this.Response = response;
@@ -236,7 +236,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SyncAll", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SyncAllRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class SyncAllRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// This request has no body members; the authenticated headers alone identify the caller
@@ -246,28 +246,28 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public SyncAllRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SyncAllResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SyncAllResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class SyncAllResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// The result comes back as a PluginResponse rather than a plain flag, so callers read the
 		/// outcome from that object.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse Response;
+		public ZenreTix.Services88.PluginResponse Response;
 
 		public SyncAllResponse() {
 		}
 
 		public SyncAllResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.PluginResponse response) :
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -278,37 +278,37 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	/// operation is meant.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceSyncAll", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceSyncAllRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class ForceSyncAllRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		public ForceSyncAllRequest() {
 		}
 
 		public ForceSyncAllRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceSyncAllResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceSyncAllResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class ForceSyncAllResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse Response;
+		public ZenreTix.Services88.PluginResponse Response;
 
 		public ForceSyncAllResponse() {
 		}
 
 		public ForceSyncAllResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.PluginResponse response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceResync", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceResyncRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class ForceResyncRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ErpConnectionId;
@@ -324,14 +324,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public ForceResyncRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
 		public ForceResyncRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				int erpConnectionId, 
 				int[] internalKeyIds) : 
 				base(soCredentials, timeZone) {
@@ -341,17 +341,17 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceResyncResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceResyncResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class ForceResyncResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse Response;
+		public ZenreTix.Services88.PluginResponse Response;
 
 		public ForceResyncResponse() {
 		}
 
 		public ForceResyncResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.PluginResponse response) :
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -362,7 +362,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	/// ForceResyncResponse.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceResyncBatchTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceResyncBatchTaskRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class ForceResyncBatchTaskRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ErpConnectionId;
@@ -374,14 +374,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public ForceResyncBatchTaskRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
 		public ForceResyncBatchTaskRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				int erpConnectionId, 
 				int[] internalKeyIds) : 
 				base(soCredentials, timeZone) {
@@ -394,18 +394,18 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	/// Has an empty body: the reply only confirms that the call returned and gives no sync result.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceResyncBatchTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceResyncBatchTaskResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class ForceResyncBatchTaskResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		public ForceResyncBatchTaskResponse() {
 		}
 
-		public ForceResyncBatchTaskResponse(ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+		public ForceResyncBatchTaskResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone) {
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceResyncExternal", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceResyncExternalRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class ForceResyncExternalRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int ErpConnectionId;
@@ -424,14 +424,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public ForceResyncExternalRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
 		public ForceResyncExternalRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				int erpConnectionId, 
 				ErpActorType erpActorType, 
 				string[] externalKeys) : 
@@ -443,24 +443,24 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "ForceResyncExternalResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class ForceResyncExternalResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class ForceResyncExternalResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse Response;
+		public ZenreTix.Services88.PluginResponse Response;
 
 		public ForceResyncExternalResponse() {
 		}
 
 		public ForceResyncExternalResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.PluginResponse response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.PluginResponse response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetConnectionListMappings", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetConnectionListMappingsRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class GetConnectionListMappingsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// This is the only body member, so every mapping returned belongs to this one connection
@@ -473,14 +473,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		}
 
 		public GetConnectionListMappingsRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
 		public GetConnectionListMappingsRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				int erpConnectionId) : 
 				base(soCredentials, timeZone) {
 			this.ErpConnectionId = erpConnectionId;
@@ -488,66 +488,66 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetConnectionListMappingsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetConnectionListMappingsResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class GetConnectionListMappingsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.ErpConnectionListMappingContainer Response;
+		public ZenreTix.Services88.ErpConnectionListMappingContainer Response;
 
 		public GetConnectionListMappingsResponse() {
 		}
 
 		public GetConnectionListMappingsResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpConnectionListMappingContainer response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.ErpConnectionListMappingContainer response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveConnectionListMappings", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveConnectionListMappingsRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class SaveConnectionListMappingsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// The same container type comes back in the save reply, so a caller can replace its local
 		/// copy with what the server returns.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.ErpConnectionListMappingContainer ListMapping;
+		public ZenreTix.Services88.ErpConnectionListMappingContainer ListMapping;
 
 		public SaveConnectionListMappingsRequest() {
 		}
 
 		public SaveConnectionListMappingsRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
 		public SaveConnectionListMappingsRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
-				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpConnectionListMappingContainer listMapping) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.ErpConnectionListMappingContainer listMapping) : 
 				base(soCredentials, timeZone) {
 			this.ListMapping = listMapping;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveConnectionListMappingsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveConnectionListMappingsResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class SaveConnectionListMappingsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// Holds the container as the server returns it after saving, which may differ from the one
 		/// that was sent.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.ErpConnectionListMappingContainer Response;
+		public ZenreTix.Services88.ErpConnectionListMappingContainer Response;
 
 		public SaveConnectionListMappingsResponse() {
 		}
 
 		public SaveConnectionListMappingsResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpConnectionListMappingContainer response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.ErpConnectionListMappingContainer response) :
 				base(timeZone) {
 			this.Response = response;
 		}

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'CanDeleteErpSyncConnectorEntity'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="CanDeleteErpSyncConnectorEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class CanDeleteErpSyncConnectorEntityRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class CanDeleteErpSyncConnectorEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'CanDeleteErpSyncConnectorEntity'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="CanDeleteErpSyncConnectorEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class CanDeleteErpSyncConnectorEntityResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class CanDeleteErpSyncConnectorEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'TestConnectorUrl'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="TestConnectorUrl", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class TestConnectorUrlRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class TestConnectorUrlRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -124,7 +124,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'TestConnectorUrl'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="TestConnectorUrlResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class TestConnectorUrlResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class TestConnectorUrlResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -152,7 +152,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetErpSyncConnectionSummary'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetErpSyncConnectionSummary", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetErpSyncConnectionSummaryRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetErpSyncConnectionSummaryRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetErpSyncConnectionSummary'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetErpSyncConnectionSummaryResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetErpSyncConnectionSummaryResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetErpSyncConnectionSummaryResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -214,7 +214,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'SaveDefaultValueInfo'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="SaveDefaultValueInfo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class SaveDefaultValueInfoRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class SaveDefaultValueInfoRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -253,7 +253,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'SaveDefaultValueInfo'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="SaveDefaultValueInfoResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class SaveDefaultValueInfoResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class SaveDefaultValueInfoResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -281,7 +281,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetDefaultValueInfo'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultValueInfo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetDefaultValueInfoRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetDefaultValueInfoRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -319,7 +319,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetDefaultValueInfo'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultValueInfoResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetDefaultValueInfoResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetDefaultValueInfoResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -343,7 +343,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetConnectionsAndDisplayFields'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetConnectionsAndDisplayFields", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetConnectionsAndDisplayFieldsRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetConnectionsAndDisplayFieldsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -387,7 +387,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetConnectionsAndDisplayFields'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetConnectionsAndDisplayFieldsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetConnectionsAndDisplayFieldsResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetConnectionsAndDisplayFieldsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -415,7 +415,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetErpFieldValues'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetErpFieldValues", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetErpFieldValuesRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetErpFieldValuesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -474,7 +474,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetErpFieldValues'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetErpFieldValuesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetErpFieldValuesResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetErpFieldValuesResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -502,7 +502,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetFieldsForNewErpActor'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetFieldsForNewErpActor", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetFieldsForNewErpActorRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetFieldsForNewErpActorRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -546,7 +546,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetFieldsForNewErpActor'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetFieldsForNewErpActorResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetFieldsForNewErpActorResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetFieldsForNewErpActorResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -573,7 +573,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetConnection'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetConnection", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetConnectionRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetConnectionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -608,7 +608,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetConnection'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetConnectionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetConnectionResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetConnectionResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -632,7 +632,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'SaveConnection'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="SaveConnection", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class SaveConnectionRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class SaveConnectionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -670,7 +670,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'SaveConnection'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="SaveConnectionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class SaveConnectionResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class SaveConnectionResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -697,7 +697,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'DeleteConnection'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="DeleteConnection", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class DeleteConnectionRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class DeleteConnectionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -732,7 +732,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'DeleteConnection'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="DeleteConnectionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class DeleteConnectionResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class DeleteConnectionResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -755,7 +755,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetConfigurationFields'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetConfigurationFields", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetConfigurationFieldsRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetConfigurationFieldsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -793,7 +793,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetConfigurationFields'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetConfigurationFieldsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetConfigurationFieldsResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetConfigurationFieldsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -817,7 +817,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'GetErpConnectionConfigFields'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetErpConnectionConfigFields", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetErpConnectionConfigFieldsRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class GetErpConnectionConfigFieldsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -852,7 +852,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'GetErpConnectionConfigFields'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetErpConnectionConfigFieldsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class GetErpConnectionConfigFieldsResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class GetErpConnectionConfigFieldsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -880,7 +880,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'ToggleErpConnectionActive'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="ToggleErpConnectionActive", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class ToggleErpConnectionActiveRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class ToggleErpConnectionActiveRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -919,7 +919,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'ToggleErpConnectionActive'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="ToggleErpConnectionActiveResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class ToggleErpConnectionActiveResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class ToggleErpConnectionActiveResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -946,7 +946,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'TestConnectionById'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="TestConnectionById", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class TestConnectionByIdRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class TestConnectionByIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -981,7 +981,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'TestConnectionById'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="TestConnectionByIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class TestConnectionByIdResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class TestConnectionByIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -1008,7 +1008,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'TestConnectionByConfig'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="TestConnectionByConfig", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class TestConnectionByConfigRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class TestConnectionByConfigRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -1056,7 +1056,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'TestConnectionByConfig'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="TestConnectionByConfigResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class TestConnectionByConfigResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class TestConnectionByConfigResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -1083,7 +1083,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'SaveErpConnectionSyncPriorities'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="SaveErpConnectionSyncPriorities", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class SaveErpConnectionSyncPrioritiesRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class SaveErpConnectionSyncPrioritiesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -1126,7 +1126,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'SaveErpConnectionSyncPriorities'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="SaveErpConnectionSyncPrioritiesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class SaveErpConnectionSyncPrioritiesResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class SaveErpConnectionSyncPrioritiesResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -1153,7 +1153,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'MoveErpFieldItem'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="MoveErpFieldItem", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class MoveErpFieldItemRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class MoveErpFieldItemRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -1218,7 +1218,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Response message for the method 'MoveErpFieldItem'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="MoveErpFieldItemResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class MoveErpFieldItemResponse : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfResponse
+	public class MoveErpFieldItemResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 
 		/// <summary>
@@ -1242,7 +1242,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService
 	/// Request message for the method 'SupportsAdvancedSearch'.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="SupportsAdvancedSearch", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-	public class SupportsAdvancedSearchRequest : ZenreTix.Services88.Wcf.WcfErpSyncService.SoWcfAuthenticatedRequest
+	public class SupportsAdvancedSearchRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>

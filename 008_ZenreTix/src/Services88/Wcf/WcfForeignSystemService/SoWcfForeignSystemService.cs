@@ -1,8 +1,6 @@
 using System;
-using ProxyLib.Utility.Runtime;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.ServiceModel;
 
 
 namespace ZenreTix.Services88.Wcf.WcfForeignSystemService

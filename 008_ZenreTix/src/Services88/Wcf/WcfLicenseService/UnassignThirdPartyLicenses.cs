@@ -1,13 +1,8 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Globalization;
-using ZenreTix.CRM.Data;
 using ZenreTix.Data;
 using ZenreTix.Security;
-using ZenreTix.Lists;
-using ZenreTix.Licensing;
 using System.Resources;
-using ZenreTix.Diagnostics;
 using ZenreTix.Util;
 using ZenreTix.CRM.Services;
 using System.Xml.Schema;

@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         /// <summary>
         /// The request has no body members; only the credential and time zone headers are sent.
         /// </summary>
-        public CreateDefaultCurrencyEntityRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultCurrencyEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -24,7 +24,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
     /// <summary>
     /// Response message</summary>
     [MessageContract(WrapperName = "CreateDefaultCurrencyEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public class CreateDefaultCurrencyEntityResponse : ZenreTix.Services88.Wcf.WcfListService.SoWcfResponse
+    public class CreateDefaultCurrencyEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -33,13 +33,13 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.WcfListService.CurrencyEntity Response;
+        public ZenreTix.Services88.CurrencyEntity Response;
         
         public CreateDefaultCurrencyEntityResponse()
         {
         }
         
-        public CreateDefaultCurrencyEntityResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.CurrencyEntity response) : 
+        public CreateDefaultCurrencyEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CurrencyEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -57,18 +57,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         
-        public ZenreTix.Services88.Wcf.WcfListService.CurrencyEntity CurrencyEntity;
+        public ZenreTix.Services88.CurrencyEntity CurrencyEntity;
         
         public SaveCurrencyEntityRequest()
         {
         }
         
-        public SaveCurrencyEntityRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public SaveCurrencyEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
         
-        public SaveCurrencyEntityRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.CurrencyEntity currencyEntity) : 
+        public SaveCurrencyEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CurrencyEntity currencyEntity) : 
                 base(soCredentials, timeZone)
         {
             this.CurrencyEntity = currencyEntity;
@@ -78,7 +78,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
     /// <summary>
     /// Response message</summary>
     [MessageContract(WrapperName = "SaveCurrencyEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public class SaveCurrencyEntityResponse : ZenreTix.Services88.Wcf.WcfListService.SoWcfResponse
+    public class SaveCurrencyEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Callers should use the returned entity rather than the one they sent, since it reflects
@@ -86,13 +86,13 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         
-        public ZenreTix.Services88.Wcf.WcfListService.CurrencyEntity Response;
+        public ZenreTix.Services88.CurrencyEntity Response;
         
         public SaveCurrencyEntityResponse()
         {
         }
         
-        public SaveCurrencyEntityResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.CurrencyEntity response) : 
+        public SaveCurrencyEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CurrencyEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -108,7 +108,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         {
         }
         
-        public CreateDefaultAmountClassEntityRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultAmountClassEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
@@ -117,7 +117,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
     /// <summary>
     /// Response message</summary>
     [MessageContract(WrapperName = "CreateDefaultAmountClassEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public class CreateDefaultAmountClassEntityResponse : ZenreTix.Services88.Wcf.WcfListService.SoWcfResponse
+    public class CreateDefaultAmountClassEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         
         /// <summary>
@@ -126,13 +126,13 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.WcfListService.AmountClassEntity Response;
+        public ZenreTix.Services88.AmountClassEntity Response;
         
         public CreateDefaultAmountClassEntityResponse()
         {
         }
         
-        public CreateDefaultAmountClassEntityResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.AmountClassEntity response) : 
+        public CreateDefaultAmountClassEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.AmountClassEntity response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -32,7 +32,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         {
         }
         
-        public GetBatchedCountryRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, int start, int max, bool updateCachedCollection) : 
+        public GetBatchedCountryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int start, int max, bool updateCachedCollection) : 
                 base(soCredentials, timeZone)
         {
             this.Start = start;

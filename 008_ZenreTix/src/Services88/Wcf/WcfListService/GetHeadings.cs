@@ -1,6 +1,5 @@
 #nullable enable
 using System.ServiceModel;
-using ZenreTix.Services88.Wcf.Types;
 
 namespace ZenreTix.Services88.Wcf.WcfListService {
 			/// <summary>

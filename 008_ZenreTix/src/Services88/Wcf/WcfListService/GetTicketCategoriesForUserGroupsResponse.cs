@@ -7,7 +7,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.MDOListItem[] Response;
+        public ZenreTix.Services88.MDOListItem[] Response;
 
         /// <remarks/>
         public GetTicketCategoriesForUserGroupsResponse()
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GetTicketCategoriesForUserGroupsResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.MDOListItem[] response) : 
+        public GetTicketCategoriesForUserGroupsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.MDOListItem[] response) : 
                 base(timeZone)
         {
             // Unlike the other category responses, this one carries MDOListItem entries, not

@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTicketCategories", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTicketCategoriesRequest : ZenreTix.Services88.Wcf.WcfListService.SoWcfAuthenticatedRequest
+    public partial class GetTicketCategoriesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
 
         /// <remarks/>
@@ -11,7 +11,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GetTicketCategoriesRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetTicketCategoriesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }

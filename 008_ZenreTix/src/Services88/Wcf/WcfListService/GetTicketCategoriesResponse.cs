@@ -7,7 +7,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.TicketCategoryEntity[] Response;
+        public ZenreTix.Services88.TicketCategoryEntity[] Response;
 
         /// <remarks/>
         public GetTicketCategoriesResponse()
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GetTicketCategoriesResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.TicketCategoryEntity[] response) : 
+        public GetTicketCategoriesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.TicketCategoryEntity[] response) : 
                 base(timeZone)
         {
             // This holds the result of the parameterless category call. The array is kept by

@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTicketCategoryList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GetTicketCategoryListRequest : ZenreTix.Services88.Wcf.WcfListService.SoWcfAuthenticatedRequest
+    public partial class GetTicketCategoryListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -14,13 +14,13 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GetTicketCategoryListRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GetTicketCategoryListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         /// <remarks/>
-        public GetTicketCategoryListRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, int[] ticketCategoryEntityIds) : 
+        public GetTicketCategoryListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] ticketCategoryEntityIds) : 
                 base(soCredentials, timeZone)
         {
             // The category id array is stored by reference, not copied, so changes the caller

@@ -7,7 +7,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.TicketStatusEntity Response;
+        public ZenreTix.Services88.TicketStatusEntity Response;
 
         /// <remarks/>
         public GetTicketStatusEntityResponse()
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GetTicketStatusEntityResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.TicketStatusEntity response) : 
+        public GetTicketStatusEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.TicketStatusEntity response) : 
                 base(timeZone)
         {
             // The response value is assigned after the base constructor has taken the time zone

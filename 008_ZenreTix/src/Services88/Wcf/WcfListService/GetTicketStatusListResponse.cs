@@ -7,7 +7,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
 
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.TicketStatusEntity[] Response;
+        public ZenreTix.Services88.TicketStatusEntity[] Response;
 
         /// <remarks/>
         public GetTicketStatusListResponse()
@@ -15,7 +15,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GetTicketStatusListResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.TicketStatusEntity[] response) : 
+        public GetTicketStatusListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.TicketStatusEntity[] response) : 
                 base(timeZone)
         {
             // The array is kept by reference, exactly as passed in. It can be null or empty, and

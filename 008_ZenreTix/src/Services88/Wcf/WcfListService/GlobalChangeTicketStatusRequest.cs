@@ -2,7 +2,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
 {
     /// <remarks/>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GlobalChangeTicketStatus", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class GlobalChangeTicketStatusRequest : ZenreTix.Services88.Wcf.WcfListService.SoWcfAuthenticatedRequest
+    public partial class GlobalChangeTicketStatusRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
     {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
@@ -18,15 +18,15 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GlobalChangeTicketStatusRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GlobalChangeTicketStatusRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone)
         {
         }
 
         /// <remarks/>
         public GlobalChangeTicketStatusRequest(
-            ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials,
-            ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone,
+            ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+            ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
             int fromTicketStatusId,
             int toTicketStatusId) : 
                 base(soCredentials, timeZone)

@@ -11,7 +11,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         }
 
         /// <remarks/>
-        public GlobalChangeTicketStatusResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone) : 
+        public GlobalChangeTicketStatusResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone)
         {
         }

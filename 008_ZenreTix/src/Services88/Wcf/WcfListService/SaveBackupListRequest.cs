@@ -16,7 +16,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         {
         }
         
-        public SaveBackupListRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ListType listType) : 
+        public SaveBackupListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ListType listType) : 
                 base(soCredentials, timeZone)
         {
             this.ListType = listType;
@@ -26,7 +26,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
     /// <summary>
     /// Response message</summary>
     [MessageContract(WrapperName = "BackupListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public partial class SaveBackupListResponse : ZenreTix.Services88.Wcf.WcfListService.SoWcfResponse
+    public partial class SaveBackupListResponse : ZenreTix.Services88.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The outcome is reported as a bool, with false as its default when the element is absent.
@@ -39,7 +39,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         {
         }
         
-        public SaveBackupListResponse(ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, bool response) : 
+        public SaveBackupListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, bool response) : 
                 base(timeZone)
         {
             this.Response = response;

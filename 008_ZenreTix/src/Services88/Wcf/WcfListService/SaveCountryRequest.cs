@@ -19,7 +19,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService
         {
         }
         
-        public SaveCountryRequest(ZenreTix.Services88.Wcf.WcfListService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfListService.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.CountryEntity entity) : 
+        public SaveCountryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.CountryEntity entity) : 
                 base(soCredentials, timeZone)
         {
             this.Entity = entity;

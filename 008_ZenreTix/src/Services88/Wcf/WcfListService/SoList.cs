@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
 
-using SoUtilties;
 
 using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88.Wcf.WcfListService;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all localized texts from the requested language and match them to whatever you need to display.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetLocalizedTexts", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetLocalizedTextsRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetLocalizedTextsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// WCF builds message contracts through the parameterless constructor when it reads a
@@ -22,7 +22,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// the request types that carry an id or an array, that means an id of 0 or a null array is
         /// sent unless the caller sets the field afterwards.
         /// </summary>
-        public GetLocalizedTextsRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetLocalizedTextsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
@@ -32,7 +32,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all localized texts from the requested language and match them to whatever you need to display.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetLocalizedTextsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetLocalizedTextsResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetLocalizedTextsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The wrapper name, the wrapper namespace and this member's namespace together form the
@@ -40,7 +40,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// payload no longer matches what the server reads and writes.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.LocalizedText[] Response;
+        public ZenreTix.Services88.LocalizedText[] Response;
         
         /// <summary>
         /// This constructor is needed for deserialization. When it is used, Response stays null
@@ -54,7 +54,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// credentials argument. The array is stored by reference, so later changes to the caller's
         /// array are visible through Response.
         /// </summary>
-        public GetLocalizedTextsResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.LocalizedText[] response) : 
+        public GetLocalizedTextsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.LocalizedText[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -68,7 +68,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all localized texts from the requested language and match them to whatever you need to display.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetLocalizedTextsByLanguageId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetLocalizedTextsByLanguageIdRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetLocalizedTextsByLanguageIdRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0 fixes this field's position inside the wrapper element. Any body member added
@@ -88,7 +88,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// This overload leaves LanguageId at 0, and 0 is still serialized and sent as the language
         /// id.
         /// </summary>
-        public GetLocalizedTextsByLanguageIdRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetLocalizedTextsByLanguageIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -96,7 +96,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// This is the only constructor here that sets the language id. Credentials and time zone
         /// go to the authenticated base request first.
         /// </summary>
-        public GetLocalizedTextsByLanguageIdRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int languageId) : 
+        public GetLocalizedTextsByLanguageIdRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int languageId) : 
                 base(soCredentials, timeZone) {
             this.LanguageId = languageId;
         }
@@ -107,14 +107,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all localized texts from the requested language and match them to whatever you need to display.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetLocalizedTextsByLanguageIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetLocalizedTextsByLanguageIdResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetLocalizedTextsByLanguageIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This uses the same element layout as the GetLocalizedTexts response. Only the wrapper
         /// name differs, so the two cannot be told apart by body shape alone.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.LocalizedText[] Response;
+        public ZenreTix.Services88.LocalizedText[] Response;
         
         public GetLocalizedTextsByLanguageIdResponse() {
         }
@@ -122,7 +122,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// The array is kept by reference and is not copied.
         /// </summary>
-        public GetLocalizedTextsByLanguageIdResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.LocalizedText[] response) : 
+        public GetLocalizedTextsByLanguageIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.LocalizedText[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -136,7 +136,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get localized texts by type from the requested language and match them to whatever you need to display.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetLocalizedTextsByType", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetLocalizedTextsByTypeRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetLocalizedTextsByTypeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The text types are sent as one array in body position 0. With the two-argument
@@ -151,7 +151,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// TextTypes is left null here. Set it before sending, or use the three-argument overload.
         /// </summary>
-        public GetLocalizedTextsByTypeRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetLocalizedTextsByTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -159,7 +159,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// The caller's array is stored as given, so editing it before the message is sent changes
         /// what goes out.
         /// </summary>
-        public GetLocalizedTextsByTypeRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.LocalizedTextType[] textTypes) : 
+        public GetLocalizedTextsByTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.LocalizedTextType[] textTypes) : 
                 base(soCredentials, timeZone) {
             this.TextTypes = textTypes;
         }
@@ -170,15 +170,15 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get localized texts by type from the requested language and match them to whatever you need to display.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetLocalizedTextsByTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetLocalizedTextsByTypeResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetLocalizedTextsByTypeResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.LocalizedText[] Response;
+        public ZenreTix.Services88.LocalizedText[] Response;
         
         public GetLocalizedTextsByTypeResponse() {
         }
 
-        public GetLocalizedTextsByTypeResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.LocalizedText[] response) : 
+        public GetLocalizedTextsByTypeResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.LocalizedText[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -193,7 +193,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a MrMrs on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetMrMrs", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetMrMrsRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetMrMrsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// An int id has no "unset" state. If it is never assigned, 0 is sent.
@@ -207,14 +207,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// MrMrsId stays 0 with this overload.
         /// </summary>
-        public GetMrMrsRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetMrMrsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Fills the id after the base has taken credentials and time zone.
         /// </summary>
-        public GetMrMrsRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int mrMrsId) : 
+        public GetMrMrsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int mrMrsId) : 
                 base(soCredentials, timeZone) {
             this.MrMrsId = mrMrsId;
         }
@@ -224,19 +224,19 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a MrMrs on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetMrMrsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetMrMrsResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetMrMrsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds a single MrMrs entry. It stays null until it is set by the constructor or by
         /// deserialization.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.MrMrs Response;
+        public ZenreTix.Services88.MrMrs Response;
         
         public GetMrMrsResponse() {
         }
 
-        public GetMrMrsResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.MrMrs response) : 
+        public GetMrMrsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.MrMrs response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -248,7 +248,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of MrMrs'es
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetMrMrsList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetMrMrsListRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetMrMrsListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The requested ids travel as an int array. The field is null unless assigned.
@@ -262,14 +262,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// MrMrsIds is left null with this overload.
         /// </summary>
-        public GetMrMrsListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetMrMrsListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// The ids array is kept by reference.
         /// </summary>
-        public GetMrMrsListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int[] mrMrsIds) : 
+        public GetMrMrsListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] mrMrsIds) : 
                 base(soCredentials, timeZone) {
             this.MrMrsIds = mrMrsIds;
         }
@@ -279,18 +279,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of MrMrs'es
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetMrMrsListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetMrMrsListResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetMrMrsListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The entries come back as an array, mirroring the ids that were sent.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.MrMrs[] Response;
+        public ZenreTix.Services88.MrMrs[] Response;
         
         public GetMrMrsListResponse() {
         }
 
-        public GetMrMrsListResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.MrMrs[] response) : 
+        public GetMrMrsListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.MrMrs[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -302,7 +302,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all MrMrs'es
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetMrMrses", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetMrMrsesRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetMrMrsesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// This request has no body member; only the inherited credentials and time zone are sent.
@@ -313,7 +313,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// Nothing beyond the base data is needed to ask for all entries.
         /// </summary>
-        public GetMrMrsesRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetMrMrsesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -322,18 +322,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all MrMrs'es
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetMrMrsesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetMrMrsesResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetMrMrsesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This is the array of every entry the server returns.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.MrMrs[] Response;
+        public ZenreTix.Services88.MrMrs[] Response;
         
         public GetMrMrsesResponse() {
         }
 
-        public GetMrMrsesResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.MrMrs[] response) : 
+        public GetMrMrsesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.MrMrs[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -346,7 +346,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a position
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPosition", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPositionRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetPositionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The single position id goes in body position 0. It defaults to 0 when it is not set.
@@ -360,14 +360,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// PositionId stays 0 with this overload.
         /// </summary>
-        public GetPositionRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetPositionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Sets the position id to look up.
         /// </summary>
-        public GetPositionRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int positionId) : 
+        public GetPositionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int positionId) : 
                 base(soCredentials, timeZone) {
             this.PositionId = positionId;
         }
@@ -377,18 +377,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a position
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPositionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPositionResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetPositionResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds one Position. It is null until it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.Position Response;
+        public ZenreTix.Services88.Position Response;
         
         public GetPositionResponse() {
         }
 
-        public GetPositionResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.Position response) : 
+        public GetPositionResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Position response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -400,7 +400,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of positions
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPositionList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPositionListRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetPositionListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The ids array is null unless assigned.
@@ -414,14 +414,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// PositionIds is left null here.
         /// </summary>
-        public GetPositionListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetPositionListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// The array is stored by reference, not copied.
         /// </summary>
-        public GetPositionListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int[] positionIds) : 
+        public GetPositionListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] positionIds) : 
                 base(soCredentials, timeZone) {
             this.PositionIds = positionIds;
         }
@@ -431,18 +431,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of positions
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPositionListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPositionListResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetPositionListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The matching positions come back as an array.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.Position[] Response;
+        public ZenreTix.Services88.Position[] Response;
         
         public GetPositionListResponse() {
         }
 
-        public GetPositionListResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.Position[] response) : 
+        public GetPositionListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Position[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -454,7 +454,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a all positions
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPositions", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPositionsRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetPositionsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// The body is empty; the request carries only the inherited headers data.
@@ -462,7 +462,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         public GetPositionsRequest() {
         }
 
-        public GetPositionsRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetPositionsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -471,18 +471,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a all positions
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPositionsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPositionsResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetPositionsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This is the array of all positions.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.Position[] Response;
+        public ZenreTix.Services88.Position[] Response;
         
         public GetPositionsResponse() {
         }
 
-        public GetPositionsResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.Position[] response) : 
+        public GetPositionsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Position[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -495,7 +495,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a priority
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPriority", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPriorityRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetPriorityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// PriorityId defaults to 0 if it is never set.
@@ -509,14 +509,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// PriorityId stays 0 with this overload.
         /// </summary>
-        public GetPriorityRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetPriorityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Sets the priority id to look up.
         /// </summary>
-        public GetPriorityRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int priorityId) : 
+        public GetPriorityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int priorityId) : 
                 base(soCredentials, timeZone) {
             this.PriorityId = priorityId;
         }
@@ -526,18 +526,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a priority
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPriorityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPriorityResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetPriorityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds one Priority, null until it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.Priority Response;
+        public ZenreTix.Services88.Priority Response;
         
         public GetPriorityResponse() {
         }
 
-        public GetPriorityResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.Priority response) : 
+        public GetPriorityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Priority response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -549,7 +549,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of priorities
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPriorityList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPriorityListRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetPriorityListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The requested priority ids; null unless assigned.
@@ -563,14 +563,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// PriorityIds is left null here.
         /// </summary>
-        public GetPriorityListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetPriorityListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// The ids array is kept by reference.
         /// </summary>
-        public GetPriorityListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int[] priorityIds) : 
+        public GetPriorityListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] priorityIds) : 
                 base(soCredentials, timeZone) {
             this.PriorityIds = priorityIds;
         }
@@ -580,18 +580,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of priorities
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPriorityListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPriorityListResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetPriorityListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The matching priorities come back as an array.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.Priority[] Response;
+        public ZenreTix.Services88.Priority[] Response;
         
         public GetPriorityListResponse() {
         }
 
-        public GetPriorityListResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.Priority[] response) : 
+        public GetPriorityListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Priority[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -603,7 +603,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a all priorities
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPriorities", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPrioritiesRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetPrioritiesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// No body member; the request sends only credentials and time zone.
@@ -611,7 +611,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         public GetPrioritiesRequest() {
         }
 
-        public GetPrioritiesRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetPrioritiesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -620,18 +620,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a all priorities
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPrioritiesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetPrioritiesResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetPrioritiesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This is the array of all priorities.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.Priority[] Response;
+        public ZenreTix.Services88.Priority[] Response;
         
         public GetPrioritiesResponse() {
         }
 
-        public GetPrioritiesResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.Priority[] response) : 
+        public GetPrioritiesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Priority[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -644,7 +644,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a product category
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductCategory", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductCategoryRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProductCategoryRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// ProductCategoryId defaults to 0 if it is never set.
@@ -658,14 +658,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// ProductCategoryId stays 0 with this overload.
         /// </summary>
-        public GetProductCategoryRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProductCategoryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Sets the category id to look up.
         /// </summary>
-        public GetProductCategoryRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int productCategoryId) : 
+        public GetProductCategoryRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int productCategoryId) : 
                 base(soCredentials, timeZone) {
             this.ProductCategoryId = productCategoryId;
         }
@@ -675,18 +675,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a product category
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductCategoryResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductCategoryResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProductCategoryResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds one ProductCategory, null until it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProductCategory Response;
+        public ZenreTix.Services88.ProductCategory Response;
         
         public GetProductCategoryResponse() {
         }
 
-        public GetProductCategoryResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProductCategory response) : 
+        public GetProductCategoryResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProductCategory response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -698,7 +698,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all product categories
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductCategories", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductCategoriesRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProductCategoriesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// This request has no body member; only the base data is sent.
@@ -706,7 +706,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         public GetProductCategoriesRequest() {
         }
 
-        public GetProductCategoriesRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProductCategoriesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -715,18 +715,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all product categories
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductCategoriesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductCategoriesResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProductCategoriesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This is the array of all product categories.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProductCategory[] Response;
+        public ZenreTix.Services88.ProductCategory[] Response;
         
         public GetProductCategoriesResponse() {
         }
 
-        public GetProductCategoriesResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProductCategory[] response) : 
+        public GetProductCategoriesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProductCategory[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -739,7 +739,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a product family
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductFamily", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductFamilyRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProductFamilyRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// ProductFamilyId defaults to 0 if it is never set.
@@ -753,14 +753,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// ProductFamilyId stays 0 with this overload.
         /// </summary>
-        public GetProductFamilyRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProductFamilyRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Sets the family id to look up.
         /// </summary>
-        public GetProductFamilyRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int productFamilyId) : 
+        public GetProductFamilyRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int productFamilyId) : 
                 base(soCredentials, timeZone) {
             this.ProductFamilyId = productFamilyId;
         }
@@ -770,18 +770,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a product family
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductFamilyResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductFamilyResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProductFamilyResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds one ProductFamily, null until it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProductFamily Response;
+        public ZenreTix.Services88.ProductFamily Response;
         
         public GetProductFamilyResponse() {
         }
 
-        public GetProductFamilyResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProductFamily response) : 
+        public GetProductFamilyResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProductFamily response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -793,7 +793,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all product families
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductFamilies", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductFamiliesRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProductFamiliesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// No body member; only credentials and time zone go out.
@@ -801,7 +801,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         public GetProductFamiliesRequest() {
         }
 
-        public GetProductFamiliesRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProductFamiliesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -810,18 +810,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all product families
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductFamiliesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductFamiliesResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProductFamiliesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This is the array of all product families.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProductFamily[] Response;
+        public ZenreTix.Services88.ProductFamily[] Response;
         
         public GetProductFamiliesResponse() {
         }
 
-        public GetProductFamiliesResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProductFamily[] response) : 
+        public GetProductFamiliesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProductFamily[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -834,7 +834,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a product type
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductType", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductTypeRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProductTypeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// ProductTypeId defaults to 0 if it is never set.
@@ -848,14 +848,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// ProductTypeId stays 0 with this overload.
         /// </summary>
-        public GetProductTypeRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProductTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Sets the product type id to look up.
         /// </summary>
-        public GetProductTypeRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int productTypeId) : 
+        public GetProductTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int productTypeId) : 
                 base(soCredentials, timeZone) {
             this.ProductTypeId = productTypeId;
         }
@@ -865,18 +865,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a product type
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductTypeResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProductTypeResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds one ProductType, null until it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProductType Response;
+        public ZenreTix.Services88.ProductType Response;
         
         public GetProductTypeResponse() {
         }
 
-        public GetProductTypeResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProductType response) : 
+        public GetProductTypeResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProductType response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -888,7 +888,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all product types
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductTypes", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductTypesRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProductTypesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// No body member; only the inherited data is sent.
@@ -896,7 +896,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         public GetProductTypesRequest() {
         }
 
-        public GetProductTypesRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProductTypesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -905,18 +905,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get all product types
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProductTypesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProductTypesResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProductTypesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This is the array of all product types.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProductType[] Response;
+        public ZenreTix.Services88.ProductType[] Response;
         
         public GetProductTypesResponse() {
         }
 
-        public GetProductTypesResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProductType[] response) : 
+        public GetProductTypesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProductType[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -929,7 +929,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a ProjectStatus on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectStatus", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectStatusRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProjectStatusRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// ProjectStatusId defaults to 0 if it is never set.
@@ -943,14 +943,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// ProjectStatusId stays 0 with this overload.
         /// </summary>
-        public GetProjectStatusRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProjectStatusRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Sets the project status id to look up.
         /// </summary>
-        public GetProjectStatusRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int projectStatusId) : 
+        public GetProjectStatusRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int projectStatusId) : 
                 base(soCredentials, timeZone) {
             this.ProjectStatusId = projectStatusId;
         }
@@ -960,18 +960,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a ProjectStatus on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectStatusResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectStatusResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProjectStatusResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds one ProjectStatus, null until it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProjectStatus Response;
+        public ZenreTix.Services88.ProjectStatus Response;
         
         public GetProjectStatusResponse() {
         }
 
-        public GetProjectStatusResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProjectStatus response) : 
+        public GetProjectStatusResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProjectStatus response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -983,7 +983,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Delete a projectstatus on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="DeleteProjectStatus", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class DeleteProjectStatusRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class DeleteProjectStatusRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The id of the status to delete. If it is never assigned, 0 is sent as the target.
@@ -1000,14 +1000,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// With this overload the delete targets id 0 unless ProjectStatusId is set afterwards.
         /// </summary>
-        public DeleteProjectStatusRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public DeleteProjectStatusRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// This is the only constructor that names the status to delete.
         /// </summary>
-        public DeleteProjectStatusRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int projectStatusId) : 
+        public DeleteProjectStatusRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int projectStatusId) : 
                 base(soCredentials, timeZone) {
             this.ProjectStatusId = projectStatusId;
         }
@@ -1017,7 +1017,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Delete a projectstatus on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="DeleteProjectStatusResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class DeleteProjectStatusResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class DeleteProjectStatusResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         /// <summary>
         /// This response has no body member, so a successful reply carries only the base response
@@ -1029,7 +1029,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// Only the time zone is passed on; there is no result value to store.
         /// </summary>
-        public DeleteProjectStatusResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public DeleteProjectStatusResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -1040,7 +1040,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of ProjectStatuses on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectStatusList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectStatusListRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProjectStatusListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The requested status ids; null unless assigned.
@@ -1054,14 +1054,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// ProjectStatusIds is left null here.
         /// </summary>
-        public GetProjectStatusListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProjectStatusListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// The ids array is stored by reference.
         /// </summary>
-        public GetProjectStatusListRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int[] projectStatusIds) : 
+        public GetProjectStatusListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] projectStatusIds) : 
                 base(soCredentials, timeZone) {
             this.ProjectStatusIds = projectStatusIds;
         }
@@ -1071,18 +1071,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a list of ProjectStatuses on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectStatusListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectStatusListResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProjectStatusListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The matching statuses come back as an array.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProjectStatus[] Response;
+        public ZenreTix.Services88.ProjectStatus[] Response;
         
         public GetProjectStatusListResponse() {
         }
 
-        public GetProjectStatusListResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProjectStatus[] response) : 
+        public GetProjectStatusListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProjectStatus[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -1095,7 +1095,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a all ProjectStatuses on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectStatuses", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectStatusesRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProjectStatusesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// No body member; only credentials and time zone are sent.
@@ -1103,7 +1103,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         public GetProjectStatusesRequest() {
         }
 
-        public GetProjectStatusesRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProjectStatusesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -1112,18 +1112,18 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a all ProjectStatuses on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectStatusesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectStatusesResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProjectStatusesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// This is the array of all project statuses.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProjectStatus[] Response;
+        public ZenreTix.Services88.ProjectStatus[] Response;
         
         public GetProjectStatusesResponse() {
         }
 
-        public GetProjectStatusesResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProjectStatus[] response) : 
+        public GetProjectStatusesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProjectStatus[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -1136,7 +1136,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a ProjectType on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectType", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectTypeRequest : ZenreTix.Services88.Wcf.WcfLogin.SoWcfAuthenticatedRequest {
+    public class GetProjectTypeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// ProjectTypeId defaults to 0 if it is never set.
@@ -1150,14 +1150,14 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// ProjectTypeId stays 0 with this overload.
         /// </summary>
-        public GetProjectTypeRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone) : 
+        public GetProjectTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
 
         /// <summary>
         /// Sets the project type id to look up.
         /// </summary>
-        public GetProjectTypeRequest(ZenreTix.Services88.Wcf.WcfLogin.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, int projectTypeId) : 
+        public GetProjectTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int projectTypeId) : 
                 base(soCredentials, timeZone) {
             this.ProjectTypeId = projectTypeId;
         }
@@ -1167,13 +1167,13 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
     /// Get a ProjectType on the server
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetProjectTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetProjectTypeResponse : ZenreTix.Services88.Wcf.WcfLogin.SoWcfResponse {
+    public class GetProjectTypeResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Holds one ProjectType, null until it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.ProjectType Response;
+        public ZenreTix.Services88.ProjectType Response;
         
         public GetProjectTypeResponse() {
         }
@@ -1181,7 +1181,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// <summary>
         /// Only the time zone goes to the base; the result is stored in Response.
         /// </summary>
-        public GetProjectTypeResponse(ZenreTix.Services88.Wcf.WcfLogin.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ProjectType response) : 
+        public GetProjectTypeResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.ProjectType response) : 
                 base(timeZone) {
             this.Response = response;
         }

@@ -81,13 +81,13 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         /// Array of MDOListItem. It may be null or empty, depending on the service.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] Response;
+        public ZenreTix.Services88.MDOListItem[] Response;
         
         public GetListResponse()
         {
         }
         
-        public GetListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] response) : 
+        public GetListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.MDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -162,7 +162,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] Response;
+        public ZenreTix.Services88.MDOListItem[] Response;
         
         public GetListWithHistoryResponse()
         {
@@ -170,7 +170,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         
         public GetListWithHistoryResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] response) : 
+                    ZenreTix.Services88.MDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -234,7 +234,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] Response;
+        public ZenreTix.Services88.MDOListItem[] Response;
         
         public GetListWithRestrictionResponse()
         {
@@ -242,7 +242,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         
         public GetListWithRestrictionResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] response) : 
+                    ZenreTix.Services88.MDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -283,13 +283,13 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] Response;
+        public ZenreTix.Services88.MDOListItem[] Response;
         
         public GetSimpleListResponse()
         {
         }
         
-        public GetSimpleListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem[] response) : 
+        public GetSimpleListResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.MDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -347,13 +347,13 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         /// returns none.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem Response;
+        public ZenreTix.Services88.MDOListItem Response;
         
         public GetListItemResponse()
         {
         }
         
-        public GetListItemResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfMDOService.MDOListItem response) : 
+        public GetListItemResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.MDOListItem response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -491,7 +491,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         /// SelectableMDOListItem for this call.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfMDOService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services88.SelectableMDOListItem[] Response;
         
         public GetSelectableSimpleListResponse()
         {
@@ -499,7 +499,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         
         public GetSelectableSimpleListResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfMDOService.SelectableMDOListItem[] response) : 
+                    ZenreTix.Services88.SelectableMDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -560,7 +560,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         /// SelectableMDOListItem array. It may be null or empty, as with the other list replies.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfMDOService.SelectableMDOListItem[] Response;
+        public ZenreTix.Services88.SelectableMDOListItem[] Response;
         
         public GetSelectableListWithRestrictionResponse()
         {
@@ -568,7 +568,7 @@ namespace ZenreTix.Services88.Wcf.WcfMDOService
         
         public GetSelectableListWithRestrictionResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfMDOService.SelectableMDOListItem[] response) : 
+                    ZenreTix.Services88.SelectableMDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -3,12 +3,12 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultRefCountEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateDefaultRefCountEntityRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class CreateDefaultRefCountEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         public CreateDefaultRefCountEntityRequest() {
         }
         
-        public CreateDefaultRefCountEntityRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public CreateDefaultRefCountEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
     }
@@ -16,7 +16,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultRefCountEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class CreateDefaultRefCountEntityResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class CreateDefaultRefCountEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -25,7 +25,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
         public CreateDefaultRefCountEntityResponse() {
         }
         
-        public CreateDefaultRefCountEntityResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity response) : 
+        public CreateDefaultRefCountEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -34,7 +34,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveRefCountEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveRefCountEntityRequest : ZenreTix.Services88.Wcf.COMMON.SoWcfAuthenticatedRequest {
+    public partial class SaveRefCountEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.RefCountEntity RefCountEntity;
@@ -42,11 +42,11 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
         public SaveRefCountEntityRequest() {
         }
         
-        public SaveRefCountEntityRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone) : 
+        public SaveRefCountEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
-        public SaveRefCountEntityRequest(ZenreTix.Services88.Wcf.COMMON.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity refCountEntity) : 
+        public SaveRefCountEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity refCountEntity) : 
                 base(soCredentials, timeZone) {
             this.RefCountEntity = refCountEntity;
         }
@@ -55,7 +55,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "6.1.8-preview-30925-01 (HEAD, f3b4ed456ce0349bb49f9a7cba8a66e94c04bc4c, f3b4ed4)")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveRefCountEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public partial class SaveRefCountEntityResponse : ZenreTix.Services88.Wcf.COMMON.SoWcfResponse {
+    public partial class SaveRefCountEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public ZenreTix.Services88.Wcf.Shared.RefCountEntity Response;
@@ -63,7 +63,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
         public SaveRefCountEntityResponse() {
         }
         
-        public SaveRefCountEntityResponse(ZenreTix.Services88.Wcf.COMMON.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity response) : 
+        public SaveRefCountEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }

@@ -1,15 +1,11 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -42,13 +38,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[XmlElement(IsNullable = true)]
-		public ZenreTix.CRM.Data.Preference Response;
+		public ZenreTix.Services88.Preference Response;
 
 		public CreateDefaultPreferenceResponse()
 		{
 		}
 
-		public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.Preference response)
+		public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -84,13 +80,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[XmlElement(IsNullable = true)]
-		public ZenreTix.CRM.Data.PreferenceDescription Response;
+		public ZenreTix.Services88.PreferenceDescription Response;
 
 		public CreateDefaultPreferenceDescriptionResponse()
 		{
 		}
 
-		public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.PreferenceDescription response)
+		public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription response)
 			: base(timeZone)
 		{
 			Response = response;

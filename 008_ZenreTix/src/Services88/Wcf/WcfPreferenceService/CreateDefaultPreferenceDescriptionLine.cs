@@ -1,15 +1,11 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -41,13 +37,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[XmlElement(IsNullable = true)]
-		public ZenreTix.CRM.Data.PreferenceDescriptionLine Response;
+		public ZenreTix.Services88.PreferenceDescriptionLine Response;
 
 		public CreateDefaultPreferenceDescriptionLineResponse()
 		{
 		}
 
-		public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.PreferenceDescriptionLine response)
+		public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescriptionLine response)
 			: base(timeZone)
 		{
 			Response = response;

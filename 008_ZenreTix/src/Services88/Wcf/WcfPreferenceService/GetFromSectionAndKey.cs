@@ -1,14 +1,10 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -54,13 +50,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetFromSectionAndKeyResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Data.PreferenceDescription Response;
+		public ZenreTix.Services88.PreferenceDescription Response;
 
 		public GetFromSectionAndKeyResponse()
 		{
 		}
 
-		public GetFromSectionAndKeyResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.PreferenceDescription response)
+		public GetFromSectionAndKeyResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -1,14 +1,10 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -60,13 +56,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetPreferenceByNameResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Data.Preference Response;
+		public ZenreTix.Services88.Preference Response;
 
 		public GetPreferenceByNameResponse()
 		{
 		}
 
-		public GetPreferenceByNameResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.Preference response)
+		public GetPreferenceByNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -1,14 +1,10 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -47,13 +43,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetTabOrderResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Data.TabOrder Response;
+		public ZenreTix.Services88.TabOrder Response;
 
 		public GetTabOrderResponse()
 		{
 		}
 
-		public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.TabOrder response)
+		public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.TabOrder response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -1,14 +1,10 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -22,7 +18,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SavePreferenceRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Data.Preference Preference;
+		public ZenreTix.Services88.Preference Preference;
 
 		public SavePreferenceRequest()
 		{
@@ -33,7 +29,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		{
 		}
 
-		public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.Preference preference)
+		public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference preference)
 			: base(soCredentials, timeZone)
 		{
 			this.Preference = preference;

@@ -1,14 +1,10 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -22,7 +18,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SavePreferenceDescriptionRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Data.PreferenceDescription PreferenceDescription;
+		public ZenreTix.Services88.PreferenceDescription PreferenceDescription;
 
 		public SavePreferenceDescriptionRequest()
 		{
@@ -33,7 +29,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		{
 		}
 
-		public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.PreferenceDescription preferenceDescription)
+		public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription preferenceDescription)
 			: base(soCredentials, timeZone)
 		{
 			// Fills only the body member; the headers go to the base constructor.
@@ -49,13 +45,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SavePreferenceDescriptionResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Data.PreferenceDescription Response;
+		public ZenreTix.Services88.PreferenceDescription Response;
 
 		public SavePreferenceDescriptionResponse()
 		{
 		}
 
-		public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.PreferenceDescription response)
+		public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription response)
 			: base(timeZone)
 		{
 			Response = response;

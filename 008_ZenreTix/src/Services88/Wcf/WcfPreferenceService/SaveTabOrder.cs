@@ -1,14 +1,10 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService
@@ -22,7 +18,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SaveTabOrderRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Data.TabOrder TabOrder;
+		public ZenreTix.Services88.TabOrder TabOrder;
 
 		public SaveTabOrderRequest()
 		{
@@ -33,7 +29,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		{
 		}
 
-		public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.CRM.Data.TabOrder tabOrder)
+		public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.TabOrder tabOrder)
 			: base(soCredentials, timeZone)
 		{
 			this.TabOrder = tabOrder;

@@ -1,14 +1,10 @@
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.Settings;
 using ZenreTix.Data;
-using ZenreTix.CRM.Data;
 using System.Security.Principal;
 using System.Management;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using ZenreTix.Text;
-using ZenreTix.Globalization;
 using ZenreTix.Util;
 
 namespace ZenreTix.Services88.Wcf.WcfPreferenceService

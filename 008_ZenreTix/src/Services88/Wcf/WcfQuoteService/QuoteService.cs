@@ -4,20 +4,20 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	/// them in CreateDefaultPriceListResponse.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultPriceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultPriceListRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class CreateDefaultPriceListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		public CreateDefaultPriceListRequest() {
 		}
 
 		public CreateDefaultPriceListRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultPriceListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultPriceListResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class CreateDefaultPriceListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// With IsNullable set, a null price list is sent as an element marked xsi:nil rather than
@@ -26,69 +26,69 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.PriceList Response;
+		public ZenreTix.Services88.PriceList Response;
 
 		public CreateDefaultPriceListResponse() {
 		}
 
 		public CreateDefaultPriceListResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.PriceList response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.PriceList response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SavePriceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SavePriceListRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class SavePriceListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// The whole price list is sent in one piece. Leaving it null sends no list to save.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.PriceList PriceList;
+		public ZenreTix.Services88.PriceList PriceList;
 
 		public SavePriceListRequest() {
 		}
 
 		public SavePriceListRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(soCredentials, timeZone) {
 		}
 
 		public SavePriceListRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.PriceList priceList) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.PriceList priceList) :
 				base(soCredentials, timeZone) {
 			this.PriceList = priceList;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SavePriceListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SavePriceListResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class SavePriceListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// The saved list comes back from the server, so values the server assigns during the save
 		/// should be read from here.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.PriceList Response;
+		public ZenreTix.Services88.PriceList Response;
 
 		public SavePriceListResponse() {
 		}
 
 		public SavePriceListResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.PriceList response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.PriceList response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePriceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeletePriceListRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class DeletePriceListRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// Only the id is sent; an unset value goes over the wire as 0.
@@ -100,14 +100,14 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		}
 
 		public DeletePriceListRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(soCredentials, timeZone) {
 		}
 
 		public DeletePriceListRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
 				int priceListId) :
 				base(soCredentials, timeZone) {
 			this.PriceListId = priceListId;
@@ -118,13 +118,13 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	/// This reply carries no body, so a successful delete returns only the headers.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeletePriceListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeletePriceListResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class DeletePriceListResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		public DeletePriceListResponse() {
 		}
 
 		public DeletePriceListResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(timeZone) {
 		}
 	}
@@ -133,20 +133,20 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	/// Takes no input. The reply holds a default product that may be null.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultProduct", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultProductRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class CreateDefaultProductRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		public CreateDefaultProductRequest() {
 		}
 
 		public CreateDefaultProductRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultProductResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultProductResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class CreateDefaultProductResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// A null product is written as an explicit nil element instead of being omitted, because
@@ -154,69 +154,69 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.Product Response;
+		public ZenreTix.Services88.Product Response;
 
 		public CreateDefaultProductResponse() {
 		}
 
 		public CreateDefaultProductResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.Product response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Product response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveProduct", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveProductRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class SaveProductRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// Sends the full product object; for a null product, the contract itself raises no error.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.Product Product;
+		public ZenreTix.Services88.Product Product;
 
 		public SaveProductRequest() {
 		}
 
 		public SaveProductRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(soCredentials, timeZone) {
 		}
 
 		public SaveProductRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.Product product) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Product product) :
 				base(soCredentials, timeZone) {
 			this.Product = product;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveProductResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveProductResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class SaveProductResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// Returns the product after the save, so server-side values should be taken from here
 		/// rather than from the object that was sent.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.Product Response;
+		public ZenreTix.Services88.Product Response;
 
 		public SaveProductResponse() {
 		}
 
 		public SaveProductResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.Product response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Product response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteProduct", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteProductRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class DeleteProductRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// An unset ProductId is sent as 0, which this contract does not check.
@@ -228,14 +228,14 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		}
 
 		public DeleteProductRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(soCredentials, timeZone) {
 		}
 
 		public DeleteProductRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
 				int productId) :
 				base(soCredentials, timeZone) {
 			this.ProductId = productId;
@@ -246,13 +246,13 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	/// Carries no body; a success gives only the time zone header.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteProductResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteProductResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class DeleteProductResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		public DeleteProductResponse() {
 		}
 
 		public DeleteProductResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(timeZone) {
 		}
 	}
@@ -261,20 +261,20 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	/// Takes no body; the default alternative comes back in the reply.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultQuoteAlternative", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultQuoteAlternativeRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class CreateDefaultQuoteAlternativeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		public CreateDefaultQuoteAlternativeRequest() {
 		}
 
 		public CreateDefaultQuoteAlternativeRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultQuoteAlternativeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultQuoteAlternativeResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class CreateDefaultQuoteAlternativeResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// IsNullable makes a null quote alternative travel as a nil element; Response can
@@ -282,61 +282,61 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.QuoteAlternative Response;
+		public ZenreTix.Services88.QuoteAlternative Response;
 
 		public CreateDefaultQuoteAlternativeResponse() {
 		}
 
 		public CreateDefaultQuoteAlternativeResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.QuoteAlternative response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.QuoteAlternative response) :
 				base(timeZone) {
 			this.Response = response;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveQuoteAlternative", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveQuoteAlternativeRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class SaveQuoteAlternativeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// Sends the full quote alternative; this file has no delete request for it.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.QuoteAlternative QuoteAlternative;
+		public ZenreTix.Services88.QuoteAlternative QuoteAlternative;
 
 		public SaveQuoteAlternativeRequest() {
 		}
 
 		public SaveQuoteAlternativeRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials,
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) :
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials,
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) :
 				base(soCredentials, timeZone) {
 		}
 
 		public SaveQuoteAlternativeRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
-				ZenreTix.Services88.Wcf.WcfQuoteService.QuoteAlternative quoteAlternative) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.QuoteAlternative quoteAlternative) : 
 				base(soCredentials, timeZone) {
 			this.QuoteAlternative = quoteAlternative;
 		}
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveQuoteAlternativeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveQuoteAlternativeResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class SaveQuoteAlternativeResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// Returns the alternative as the server saved it.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfQuoteService.QuoteAlternative Response;
+		public ZenreTix.Services88.QuoteAlternative Response;
 
 		public SaveQuoteAlternativeResponse() {
 		}
 
 		public SaveQuoteAlternativeResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfQuoteService.QuoteAlternative response) :
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
+				ZenreTix.Services88.QuoteAlternative response) :
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -348,7 +348,7 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	/// unaffected.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetConfigurationFields", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetConfigurationFieldsRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class GetConfigurationFieldsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		/// <summary>
 		/// ConnectionId and ConnectorName are both sent; this contract does not require either one.
@@ -363,14 +363,14 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		}
 
 		public GetConfigurationFieldsRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
 		public GetConfigurationFieldsRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				int connectionId, 
 				string connectorName) : 
 				base(soCredentials, timeZone) {
@@ -380,7 +380,7 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	}
 
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetConfigurationFieldsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetConfigurationFieldsResponse : ZenreTix.Services88.Wcf.WcfTypes.SoWcfResponse {
+	public class GetConfigurationFieldsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		/// <summary>
 		/// The reply uses a dictionary type from the Services88 namespace rather than a
@@ -393,7 +393,7 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		}
 
 		public GetConfigurationFieldsResponse(
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				ZenreTix.Services88.FieldMetadataDictionary response) : 
 				base(timeZone) {
 			this.Response = response;
@@ -404,7 +404,7 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 	/// The reply type for this request is not in this file.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "TestConnection", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class TestConnectionRequest : ZenreTix.Services88.Wcf.WcfTypes.SoWcfAuthenticatedRequest {
+	public class TestConnectionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public string ConnectorName;
@@ -420,8 +420,8 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		}
 
 		public TestConnectionRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone) : 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 
@@ -430,8 +430,8 @@ namespace ZenreTix.Services88.Wcf.WcfQuoteService {
 		/// values.
 		/// </summary>
 		public TestConnectionRequest(
-				ZenreTix.Services88.Wcf.WcfTypes.SoCredentialsHeader soCredentials, 
-				ZenreTix.Services88.Wcf.WcfTypes.SoTimeZoneHeader timeZone, 
+				ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
 				string connectorName, 
 				ZenreTix.Services88.StringDictionary connectionData) : 
 				base(soCredentials, timeZone) {

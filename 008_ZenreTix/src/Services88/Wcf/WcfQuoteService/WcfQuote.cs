@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using System.ServiceModel;
 using ZenreTix.Services87;
-using ZenreTix.Services88.Wcf.Mapping.WcfQuoteService;
 
 namespace ZenreTix.Services88.Wcf.WcfQuoteService
 {

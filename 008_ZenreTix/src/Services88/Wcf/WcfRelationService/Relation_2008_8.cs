@@ -31,13 +31,13 @@ namespace ZenreTix.Services88.Wcf.WcfRelationService
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity Response;
+		public ZenreTix.Services88.ContactRelationEntity Response;
 
 		public CreateDefaultContactRelationEntityResponse()
 		{
 		}
 
-		public CreateDefaultContactRelationEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity response) : 
+		public CreateDefaultContactRelationEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.ContactRelationEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -78,13 +78,13 @@ namespace ZenreTix.Services88.Wcf.WcfRelationService
 		/// leaves the element out when Response is null.
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity Response;
+		public ZenreTix.Services88.ContactRelationEntity Response;
 
 		public GetContactRelationEntityResponse()
 		{
 		}
 
-		public GetContactRelationEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity response) : 
+		public GetContactRelationEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.ContactRelationEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -99,7 +99,7 @@ namespace ZenreTix.Services88.Wcf.WcfRelationService
 		/// can read back after the save.
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity ContactRelationEntity;
+		public ZenreTix.Services88.ContactRelationEntity ContactRelationEntity;
 
 		public SaveContactRelationRequest()
 		{
@@ -110,7 +110,7 @@ namespace ZenreTix.Services88.Wcf.WcfRelationService
 		{
 		}
 
-		public SaveContactRelationRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity contactRelationEntity) : 
+		public SaveContactRelationRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.ContactRelationEntity contactRelationEntity) : 
 				base(soCredentials, timeZone)
 		{
 			this.ContactRelationEntity = contactRelationEntity;
@@ -121,13 +121,13 @@ namespace ZenreTix.Services88.Wcf.WcfRelationService
 	public partial class SaveContactRelationResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity Response;
+		public ZenreTix.Services88.ContactRelationEntity Response;
 
 		public SaveContactRelationResponse()
 		{
 		}
 
-		public SaveContactRelationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfRelationService.ContactRelationEntity response) : 
+		public SaveContactRelationResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.ContactRelationEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;

@@ -1,11 +1,10 @@
-using ZenreTix.Services88.Wcf.WcfGroupService;
 using System.ServiceModel;
 
 namespace ZenreTix.Services88.Wcf.WcfResourceService
 {
 	// SetResourceSubstitution
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetResourceSubstitution", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SetResourceSubstitutionRequest : ZenreTix.Services88.Wcf.WcfResourceService.SoWcfAuthenticatedRequest
+	public class SetResourceSubstitutionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -40,7 +39,7 @@ namespace ZenreTix.Services88.Wcf.WcfResourceService
 		{
 		}
 
-		public SetResourceSubstitutionRequest(ZenreTix.Services88.Wcf.WcfResourceService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfResourceService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public SetResourceSubstitutionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -48,7 +47,7 @@ namespace ZenreTix.Services88.Wcf.WcfResourceService
 		/// The arguments map in order onto Order 0 to 3. Swapping the three strings compiles
 		/// without error.
 		/// </summary>
-		public SetResourceSubstitutionRequest(ZenreTix.Services88.Wcf.WcfResourceService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfResourceService.SoTimeZoneHeader timeZone, string resourceName, string resourceValues, string culture, bool isActive) : base(soCredentials, timeZone)
+		public SetResourceSubstitutionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string resourceName, string resourceValues, string culture, bool isActive) : base(soCredentials, timeZone)
 		{
 			ResourceName = resourceName;
 			ResourceValues = resourceValues;
@@ -69,14 +68,14 @@ namespace ZenreTix.Services88.Wcf.WcfResourceService
 		{
 		}
 
-		public SetResourceSubstitutionResponse(ZenreTix.Services88.Wcf.WcfResourceService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public SetResourceSubstitutionResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 		{
 		}
 	}
 
 	// DeleteResourceSubstitution
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteResourceSubstitution", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteResourceSubstitutionRequest : ZenreTix.Services88.Wcf.WcfResourceService.SoWcfAuthenticatedRequest
+	public class DeleteResourceSubstitutionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 
 		/// <summary>
@@ -93,7 +92,7 @@ namespace ZenreTix.Services88.Wcf.WcfResourceService
 		{
 		}
 
-		public DeleteResourceSubstitutionRequest(ZenreTix.Services88.Wcf.WcfResourceService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfResourceService.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
+		public DeleteResourceSubstitutionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 		{
 		}
 
@@ -101,7 +100,7 @@ namespace ZenreTix.Services88.Wcf.WcfResourceService
 		/// ResourceName and Culture are both strings, so passing them in reverse order is not
 		/// caught.
 		/// </summary>
-		public DeleteResourceSubstitutionRequest(ZenreTix.Services88.Wcf.WcfResourceService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfResourceService.SoTimeZoneHeader timeZone, string resourceName, string culture) : base(soCredentials, timeZone)
+		public DeleteResourceSubstitutionRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string resourceName, string culture) : base(soCredentials, timeZone)
 		{
 			ResourceName = resourceName;
 			Culture = culture;
@@ -116,7 +115,7 @@ namespace ZenreTix.Services88.Wcf.WcfResourceService
 		{
 		}
 
-		public DeleteResourceSubstitutionResponse(ZenreTix.Services88.Wcf.WcfResourceService.SoTimeZoneHeader timeZone) : base(timeZone)
+		public DeleteResourceSubstitutionResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : base(timeZone)
 		{
 		}
 	}

@@ -4,14 +4,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// the service for the authenticated user.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultMailMergeSettings", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateDefaultMailMergeSettingsRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class CreateDefaultMailMergeSettingsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         public CreateDefaultMailMergeSettingsRequest() {
         }
 
         public CreateDefaultMailMergeSettingsRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
     }
@@ -20,7 +20,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Reply with a set of default mail-merge settings that the caller can change before use.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultMailMergeSettingsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateDefaultMailMergeSettingsResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class CreateDefaultMailMergeSettingsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         /// <summary>
         /// IsNullable=true makes XmlSerializer write a null Response as an element marked xsi:nil
@@ -28,14 +28,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.MailMergeSettings Response;
+        public ZenreTix.Services88.MailMergeSettings Response;
 
         public CreateDefaultMailMergeSettingsResponse() {
         }
 
         public CreateDefaultMailMergeSettingsResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.MailMergeSettings response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.MailMergeSettings response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -45,14 +45,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Has no body members; the service chooses the initial values of the task.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultMailMergeTask", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateDefaultMailMergeTaskRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class CreateDefaultMailMergeTaskRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         public CreateDefaultMailMergeTaskRequest() {
         }
 
         public CreateDefaultMailMergeTaskRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
     }
@@ -61,7 +61,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Returns a MailMergeTask populated with defaults.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultMailMergeTaskResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateDefaultMailMergeTaskResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class CreateDefaultMailMergeTaskResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         /// <summary>
         /// As with the settings response, a null task is sent as a nil element rather than being
@@ -69,14 +69,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.MailMergeTask Response;
+        public ZenreTix.Services88.MailMergeTask Response;
 
         public CreateDefaultMailMergeTaskResponse() {
         }
 
         public CreateDefaultMailMergeTaskResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.MailMergeTask response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.MailMergeTask response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -87,14 +87,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// stored at this point, and SaveSelectionEntity is the call that persists one.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultSelectionEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateDefaultSelectionEntityRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class CreateDefaultSelectionEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         public CreateDefaultSelectionEntityRequest() {
         }
 
         public CreateDefaultSelectionEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
     }
@@ -103,21 +103,21 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Reply carrying the default SelectionEntity.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateDefaultSelectionEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateDefaultSelectionEntityResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class CreateDefaultSelectionEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         /// <summary>
         /// IsNullable=true makes a null entity go out as an explicit nil element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services88.SelectionEntity Response;
 
         public CreateDefaultSelectionEntityResponse() {
         }
 
         public CreateDefaultSelectionEntityResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.SelectionEntity response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -128,21 +128,21 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// should read values such as the id from the response rather than from the object they sent.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveSelectionEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SaveSelectionEntityRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class SaveSelectionEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// No nullability attribute here, unlike the default-creation responses, so a null entity
         /// is left out of the body instead of being written as nil.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity SelectionEntity;
+        public ZenreTix.Services88.SelectionEntity SelectionEntity;
 
         public SaveSelectionEntityRequest() {
         }
 
         public SaveSelectionEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
@@ -150,9 +150,9 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// Passes the caller's entity object through unchanged; this constructor does not copy it.
         /// </summary>
         public SaveSelectionEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity selectionEntity) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.SelectionEntity selectionEntity) : 
                     base(soCredentials, timeZone) {
             this.SelectionEntity = selectionEntity;
         }
@@ -162,17 +162,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Returns the entity as the service holds it after the save.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveSelectionEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SaveSelectionEntityResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class SaveSelectionEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services88.SelectionEntity Response;
 
         public SaveSelectionEntityResponse() {
         }
 
         public SaveSelectionEntityResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.SelectionEntity response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -182,7 +182,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Identifies the selection to delete by id alone; zero is sent if the id is never assigned.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSelectionEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class DeleteSelectionEntityRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class DeleteSelectionEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int SelectionEntityId;
@@ -195,14 +195,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// request is sent.
         /// </summary>
         public DeleteSelectionEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
         public DeleteSelectionEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int selectionEntityId) : 
                     base(soCredentials, timeZone) {
             this.SelectionEntityId = selectionEntityId;
@@ -213,12 +213,12 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Empty reply: success is signalled only by the call returning without a fault.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSelectionEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class DeleteSelectionEntityResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class DeleteSelectionEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         public DeleteSelectionEntityResponse() {
         }
 
-        public DeleteSelectionEntityResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public DeleteSelectionEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
         }
     }
@@ -227,7 +227,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Fetches one selection by id; as with delete, leaving the id unset sends zero.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSelectionEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetSelectionEntityRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetSelectionEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int SelectionEntityId;
@@ -236,14 +236,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         }
 
         public GetSelectionEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
         public GetSelectionEntityRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int selectionEntityId) : 
                     base(soCredentials, timeZone) {
             this.SelectionEntityId = selectionEntityId;
@@ -255,17 +255,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// sending it as nil.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetSelectionEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetSelectionEntityResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetSelectionEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services88.SelectionEntity Response;
 
         public GetSelectionEntityResponse() {
         }
 
         public GetSelectionEntityResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.SelectionEntity response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -276,7 +276,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// step with the service contract.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateContactSelectionFromSelection", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateContactSelectionFromSelectionRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class CreateContactSelectionFromSelectionRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Id of the source selection that the new contact selection is built from.
@@ -295,7 +295,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// SelectionType member changes the value on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=2)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionType TargetSelectionType;
+        public ZenreTix.Services88.SelectionType TargetSelectionType;
 
         /// <summary>
         /// When false only the new selection is created; when true the members of the source
@@ -312,8 +312,8 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// zero, and CopyMembers false.
         /// </summary>
         public CreateContactSelectionFromSelectionRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
@@ -322,11 +322,11 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// request.
         /// </summary>
         public CreateContactSelectionFromSelectionRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int selectionId, 
                     string name, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionType targetSelectionType, 
+                    ZenreTix.Services88.SelectionType targetSelectionType, 
                     bool copyMembers) : 
                     base(soCredentials, timeZone) {
             this.SelectionId = selectionId;
@@ -340,17 +340,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Returns the newly created selection.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateContactSelectionFromSelectionResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateContactSelectionFromSelectionResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class CreateContactSelectionFromSelectionResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services88.SelectionEntity Response;
 
         public CreateContactSelectionFromSelectionResponse() {
         }
 
         public CreateContactSelectionFromSelectionResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.SelectionEntity response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -361,21 +361,21 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// from a stored selection.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTemporaryContactSelectionFromContactPersonIds", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateTemporaryContactSelectionFromContactPersonIdsRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class CreateTemporaryContactSelectionFromContactPersonIdsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Array of id pairs; an empty or null array is sent as is, and what the service makes of
         /// it is decided on the service side.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+        public ZenreTix.Services88.ContactPersonId[] ContactPersonIds;
 
         public CreateTemporaryContactSelectionFromContactPersonIdsRequest() {
         }
 
         public CreateTemporaryContactSelectionFromContactPersonIdsRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
@@ -384,9 +384,9 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// request.
         /// </summary>
         public CreateTemporaryContactSelectionFromContactPersonIdsRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.ContactPersonId[] contactPersonIds) : 
                     base(soCredentials, timeZone) {
             this.ContactPersonIds = contactPersonIds;
         }
@@ -397,17 +397,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// calls.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTemporaryContactSelectionFromContactPersonIdsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateTemporaryContactSelectionFromContactPersonIdsResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class CreateTemporaryContactSelectionFromContactPersonIdsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services88.SelectionEntity Response;
 
         public CreateTemporaryContactSelectionFromContactPersonIdsResponse() {
         }
 
         public CreateTemporaryContactSelectionFromContactPersonIdsResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.SelectionEntity response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -417,7 +417,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Builds a temporary selection from a project's members, identified only by ProjectId.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTemporaryContactSelectionFromProjectMembers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateTemporaryContactSelectionFromProjectMembersRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class CreateTemporaryContactSelectionFromProjectMembersRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int ProjectId;
@@ -426,8 +426,8 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         }
 
         public CreateTemporaryContactSelectionFromProjectMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
@@ -435,8 +435,8 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// ProjectId is the only input; if this constructor is not used it stays zero.
         /// </summary>
         public CreateTemporaryContactSelectionFromProjectMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int projectId) : 
                     base(soCredentials, timeZone) {
             this.ProjectId = projectId;
@@ -447,17 +447,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Returns the temporary selection holding the project's members.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CreateTemporaryContactSelectionFromProjectMembersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CreateTemporaryContactSelectionFromProjectMembersResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class CreateTemporaryContactSelectionFromProjectMembersResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity Response;
+        public ZenreTix.Services88.SelectionEntity Response;
 
         public CreateTemporaryContactSelectionFromProjectMembersResponse() {
         }
 
         public CreateTemporaryContactSelectionFromProjectMembersResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.SelectionEntity response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.SelectionEntity response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -468,7 +468,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// members in Order 0 and 1.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CopyContactSelectionMembers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CopyContactSelectionMembersRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class CopyContactSelectionMembersRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Selection the members are read from.
@@ -490,8 +490,8 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// Leaves both ids at zero, so both have to be set before the call.
         /// </summary>
         public CopyContactSelectionMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
@@ -499,8 +499,8 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// Arguments follow the body order: source first, then target.
         /// </summary>
         public CopyContactSelectionMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int fromSelectionId, 
                     int toSelectionId) : 
                     base(soCredentials, timeZone) {
@@ -513,12 +513,12 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Empty reply: there is no count of members copied, only success or a fault.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="CopyContactSelectionMembersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class CopyContactSelectionMembersResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class CopyContactSelectionMembersResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         public CopyContactSelectionMembersResponse() {
         }
 
-        public CopyContactSelectionMembersResponse(ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+        public CopyContactSelectionMembersResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(timeZone) {
         }
     }
@@ -527,7 +527,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Recipient statistics for a stored selection, chosen by SelectionId.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecipientStatistics", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetRecipientStatisticsRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetRecipientStatisticsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int SelectionId;
@@ -536,14 +536,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         }
 
         public GetRecipientStatisticsRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
         public GetRecipientStatisticsRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int selectionId) : 
                     base(soCredentials, timeZone) {
             this.SelectionId = selectionId;
@@ -554,17 +554,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Returns a RecipientStatistics object for the selection.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecipientStatisticsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetRecipientStatisticsResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetRecipientStatisticsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.RecipientStatistics Response;
+        public ZenreTix.Services88.RecipientStatistics Response;
 
         public GetRecipientStatisticsResponse() {
         }
 
         public GetRecipientStatisticsResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.RecipientStatistics response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.RecipientStatistics response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -575,7 +575,7 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// stored selection.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecipientStatisticsFromProjectMembers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetRecipientStatisticsFromProjectMembersRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetRecipientStatisticsFromProjectMembersRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int ProjectId;
@@ -584,14 +584,14 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         }
 
         public GetRecipientStatisticsFromProjectMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
         public GetRecipientStatisticsFromProjectMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int projectId) : 
                     base(soCredentials, timeZone) {
             this.ProjectId = projectId;
@@ -603,17 +603,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// all three can be handled alike.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecipientStatisticsFromProjectMembersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetRecipientStatisticsFromProjectMembersResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetRecipientStatisticsFromProjectMembersResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.RecipientStatistics Response;
+        public ZenreTix.Services88.RecipientStatistics Response;
 
         public GetRecipientStatisticsFromProjectMembersResponse() {
         }
 
         public GetRecipientStatisticsFromProjectMembersResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.RecipientStatistics response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.RecipientStatistics response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -624,28 +624,28 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// exist first.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecipientStatisticsFromContactPersonIds", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetRecipientStatisticsFromContactPersonIdsRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class GetRecipientStatisticsFromContactPersonIdsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Same array type as in CreateTemporaryContactSelectionFromContactPersonIds, so one list
         /// can be used for both statistics and creating the selection.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+        public ZenreTix.Services88.ContactPersonId[] ContactPersonIds;
 
         public GetRecipientStatisticsFromContactPersonIdsRequest() {
         }
 
         public GetRecipientStatisticsFromContactPersonIdsRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
         public GetRecipientStatisticsFromContactPersonIdsRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.ContactPersonId[] contactPersonIds) : 
                     base(soCredentials, timeZone) {
             this.ContactPersonIds = contactPersonIds;
         }
@@ -655,17 +655,17 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// Returns the statistics for the given ids.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecipientStatisticsFromContactPersonIdsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetRecipientStatisticsFromContactPersonIdsResponse : ZenreTix.Services88.Wcf.WcfCommon.SoWcfResponse {
+    public class GetRecipientStatisticsFromContactPersonIdsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.RecipientStatistics Response;
+        public ZenreTix.Services88.RecipientStatistics Response;
 
         public GetRecipientStatisticsFromContactPersonIdsResponse() {
         }
 
         public GetRecipientStatisticsFromContactPersonIdsResponse(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.RecipientStatistics response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.RecipientStatistics response) : 
                     base(timeZone) {
             this.Response = response;
         }
@@ -676,20 +676,20 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
     /// ContactPersonIds, as Order 0 and 1 specify.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddContactSelectionMembers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class AddContactSelectionMembersRequest : ZenreTix.Services88.Wcf.WcfCommon.SoWcfAuthenticatedRequest {
+    public class AddContactSelectionMembersRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         public int SelectionId;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
-        public ZenreTix.Services88.Wcf.WcfSelectionService.ContactPersonId[] ContactPersonIds;
+        public ZenreTix.Services88.ContactPersonId[] ContactPersonIds;
 
         public AddContactSelectionMembersRequest() {
         }
 
         public AddContactSelectionMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                     base(soCredentials, timeZone) {
         }
 
@@ -698,10 +698,10 @@ namespace ZenreTix.Services88.Wcf.WcfSelectionService {
         /// copied.
         /// </summary>
         public AddContactSelectionMembersRequest(
-                    ZenreTix.Services88.Wcf.WcfCommon.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfCommon.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     int selectionId, 
-                    ZenreTix.Services88.Wcf.WcfSelectionService.ContactPersonId[] contactPersonIds) : 
+                    ZenreTix.Services88.ContactPersonId[] contactPersonIds) : 
                     base(soCredentials, timeZone) {
             this.SelectionId = selectionId;
             this.ContactPersonIds = contactPersonIds;

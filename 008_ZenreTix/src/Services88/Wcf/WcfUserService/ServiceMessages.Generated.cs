@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using ZenreTix.Services88.Wcf.WcfCommon;
 
 namespace ZenreTix.Services88.Wcf.WcfUserService
 {

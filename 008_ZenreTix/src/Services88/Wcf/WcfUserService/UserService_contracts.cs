@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
     /// one side alone.
     /// </summary>
     [MessageContract(WrapperName = "GetDataRightsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetDataRightsResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class GetDataRightsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		/// The time zone goes to the base response, which carries it outside the body. Only the
 		/// body member is set here.
 		/// </summary>
-		public GetDataRightsResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, StringDictionary response) : 
+		public GetDataRightsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, StringDictionary response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -45,7 +45,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// call.
 	/// </summary>
 	[MessageContract(WrapperName = "CreateDefaultRoleEntityFromType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultRoleEntityFromTypeRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class CreateDefaultRoleEntityFromTypeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -63,7 +63,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		/// This overload sets only the headers and leaves Type at its default, so a call built this
 		/// way sends that default and not a chosen role type.
 		/// </summary>
-		public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -72,7 +72,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
         /// The credentials and time zone go to the authenticated base request. Only the role type
         /// is carried in the body.
         /// </summary>
-        public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, RoleType type) : 
+        public CreateDefaultRoleEntityFromTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, RoleType type) : 
                 base(soCredentials, timeZone)
 		{
             this.Type = type;
@@ -80,7 +80,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "CreateDefaultRoleEntityFromTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateDefaultRoleEntityFromTypeResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class CreateDefaultRoleEntityFromTypeResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -94,7 +94,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public CreateDefaultRoleEntityFromTypeResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, RoleEntity response) : 
+		public CreateDefaultRoleEntityFromTypeResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, RoleEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -107,7 +107,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// other.
 	/// </summary>
 	[MessageContract(WrapperName = "FindRolesWithFunctionalRight", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class FindRolesWithFunctionalRightRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class FindRolesWithFunctionalRightRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		/// <summary>
@@ -125,12 +125,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		/// This overload leaves FunctionalRightName null. Set it before sending, or use the
 		/// three-argument constructor.
 		/// </summary>
-		public FindRolesWithFunctionalRightRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public FindRolesWithFunctionalRightRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public FindRolesWithFunctionalRightRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string functionalRightName) : 
+        public FindRolesWithFunctionalRightRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string functionalRightName) : 
                 base(soCredentials, timeZone)
 		{
             this.FunctionalRightName = functionalRightName;
@@ -138,7 +138,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "FindRolesWithFunctionalRightResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class FindRolesWithFunctionalRightResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class FindRolesWithFunctionalRightResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -151,7 +151,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public FindRolesWithFunctionalRightResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, MDOListItem[] response) : 
+		public FindRolesWithFunctionalRightResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, MDOListItem[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -163,7 +163,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// callers should pick one on purpose.
 	/// </summary>
 	[MessageContract(WrapperName = "FindRolesWithFunctionalRights", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class FindRolesWithFunctionalRightsRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class FindRolesWithFunctionalRightsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		/// <summary>
@@ -176,12 +176,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public FindRolesWithFunctionalRightsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public FindRolesWithFunctionalRightsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public FindRolesWithFunctionalRightsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
+        public FindRolesWithFunctionalRightsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
                 base(soCredentials, timeZone)
 		{
             this.FunctionalRightNames = functionalRightNames;
@@ -189,7 +189,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "FindRolesWithFunctionalRightsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class FindRolesWithFunctionalRightsResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class FindRolesWithFunctionalRightsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -202,7 +202,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public FindRolesWithFunctionalRightsResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int[] response) : 
+		public FindRolesWithFunctionalRightsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -214,7 +214,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// both classes in step if the body changes.
 	/// </summary>
 	[MessageContract(WrapperName = "FindRolesWithoutFunctionalRights", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class FindRolesWithoutFunctionalRightsRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class FindRolesWithoutFunctionalRightsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -224,12 +224,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
+        public FindRolesWithoutFunctionalRightsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string[] functionalRightNames) : 
                 base(soCredentials, timeZone)
 		{
             this.FunctionalRightNames = functionalRightNames;
@@ -237,7 +237,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "FindRolesWithoutFunctionalRightsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class FindRolesWithoutFunctionalRightsResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class FindRolesWithoutFunctionalRightsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		/// <summary>
 		/// The reply has the same int array shape as the "with" variant, so the same handling code
@@ -250,7 +250,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public FindRolesWithoutFunctionalRightsResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int[] response) : 
+		public FindRolesWithoutFunctionalRightsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -258,7 +258,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "GetUser", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetUserRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class GetUserRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		/// <summary>
@@ -275,12 +275,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		/// This overload leaves UserId at 0, so the request asks for user 0 unless the field is
 		/// assigned.
 		/// </summary>
-		public GetUserRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public GetUserRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public GetUserRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int userId) : 
+        public GetUserRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int userId) : 
                 base(soCredentials, timeZone)
 		{
             this.UserId = userId;
@@ -288,7 +288,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "GetUserResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetUserResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class GetUserResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -301,7 +301,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetUserResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, User response) : 
+		public GetUserResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, User response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -313,7 +313,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// member at Order 0.
 	/// </summary>
 	[MessageContract(WrapperName = "GetUserFromName", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetUserFromNameRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class GetUserFromNameRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -323,12 +323,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetUserFromNameRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public GetUserFromNameRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public GetUserFromNameRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string userName) : 
+        public GetUserFromNameRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string userName) : 
                 base(soCredentials, timeZone)
 		{
             this.UserName = userName;
@@ -336,7 +336,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "GetUserFromNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetUserFromNameResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class GetUserFromNameResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -346,7 +346,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetUserFromNameResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, User response) : 
+		public GetUserFromNameResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, User response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -358,7 +358,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// element sequence the server expects.
 	/// </summary>
 	[MessageContract(WrapperName = "SaveUserFromName", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveUserFromNameRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class SaveUserFromNameRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -375,7 +375,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public SaveUserFromNameRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public SaveUserFromNameRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -383,7 +383,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
         /// <summary>
         /// Both body members are set here. The two-argument overload leaves them null.
         /// </summary>
-        public SaveUserFromNameRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string userName, User user) : 
+        public SaveUserFromNameRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string userName, User user) : 
                 base(soCredentials, timeZone)
 		{
             this.UserName = userName;
@@ -392,7 +392,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "SaveUserFromNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveUserFromNameResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class SaveUserFromNameResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -406,7 +406,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public SaveUserFromNameResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, User response) : 
+		public SaveUserFromNameResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, User response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -414,7 +414,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "DeleteUserFromName", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteUserFromNameRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class DeleteUserFromNameRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -424,12 +424,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public DeleteUserFromNameRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public DeleteUserFromNameRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public DeleteUserFromNameRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string userName) : 
+        public DeleteUserFromNameRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string userName) : 
                 base(soCredentials, timeZone)
 		{
             this.UserName = userName;
@@ -441,14 +441,14 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// without a fault is the only sign the delete worked.
 	/// </summary>
 	[MessageContract(WrapperName = "DeleteUserFromNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteUserFromNameResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class DeleteUserFromNameResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		public DeleteUserFromNameResponse()
 		{
 		}
 		
-		public DeleteUserFromNameResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public DeleteUserFromNameResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -459,21 +459,21 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// an empty wrapper.
 	/// </summary>
 	[MessageContract(WrapperName = "GetCredentialTypes", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetCredentialTypesRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class GetCredentialTypesRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		public GetCredentialTypesRequest()
 		{
 		}
 		
-		public GetCredentialTypesRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public GetCredentialTypesRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 	}
 
 	[MessageContract(WrapperName = "GetCredentialTypesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetCredentialTypesResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class GetCredentialTypesResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -483,7 +483,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetCredentialTypesResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, CredentialType[] response) : 
+		public GetCredentialTypesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, CredentialType[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -491,7 +491,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "GetCredentialTypesForUserType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetCredentialTypesForUserTypeRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class GetCredentialTypesForUserTypeRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		/// <summary>
@@ -508,12 +508,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		/// <summary>
 		/// This overload leaves UserType at its enum default.
 		/// </summary>
-		public GetCredentialTypesForUserTypeRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public GetCredentialTypesForUserTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
 
-        public GetCredentialTypesForUserTypeRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, UserType userType) : 
+        public GetCredentialTypesForUserTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, UserType userType) : 
                 base(soCredentials, timeZone)
         {
             this.UserType = userType;
@@ -521,7 +521,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "GetCredentialTypesForUserTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetCredentialTypesForUserTypeResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class GetCredentialTypesForUserTypeResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -531,7 +531,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetCredentialTypesForUserTypeResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, CredentialType[] response) : 
+		public GetCredentialTypesForUserTypeResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, CredentialType[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -543,7 +543,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// the server.
 	/// </summary>
 	[MessageContract(WrapperName = "SaveUntrustedCredentials", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveUntrustedCredentialsRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class SaveUntrustedCredentialsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -560,12 +560,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public SaveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public SaveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public SaveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string type, UntrustedCredentials credentials) : 
+        public SaveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string type, UntrustedCredentials credentials) : 
                 base(soCredentials, timeZone)
 		{
             this.Type = type;
@@ -574,7 +574,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "SaveUntrustedCredentialsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveUntrustedCredentialsResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class SaveUntrustedCredentialsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -584,14 +584,14 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public SaveUntrustedCredentialsResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public SaveUntrustedCredentialsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
 	}
 
 	[MessageContract(WrapperName = "GetUntrustedCredentials", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetUntrustedCredentialsRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class GetUntrustedCredentialsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		/// <summary>
@@ -604,12 +604,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public GetUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public GetUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string type) : 
+        public GetUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string type) : 
                 base(soCredentials, timeZone)
 		{
             this.Type = type;
@@ -617,7 +617,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "GetUntrustedCredentialsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetUntrustedCredentialsResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class GetUntrustedCredentialsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -630,7 +630,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetUntrustedCredentialsResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, UntrustedCredentials[] response) : 
+		public GetUntrustedCredentialsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, UntrustedCredentials[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -642,7 +642,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
     /// acts on a named associate rather than the caller.
     /// </summary>
     [MessageContract(WrapperName = "GetUntrustedCredentialsForAssociate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public class GetUntrustedCredentialsForAssociateRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public class GetUntrustedCredentialsForAssociateRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		/// <summary>
@@ -658,7 +658,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -666,7 +666,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
         /// <summary>
         /// The arguments follow the body Order: associate id, then type.
         /// </summary>
-        public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId, string type) : 
+        public GetUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int associateId, string type) : 
                 base(soCredentials, timeZone)
 		{
             this.AssociateId = associateId;
@@ -675,7 +675,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "GetUntrustedCredentialsForAssociateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class GetUntrustedCredentialsForAssociateResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class GetUntrustedCredentialsForAssociateResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -685,7 +685,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public GetUntrustedCredentialsForAssociateResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, UntrustedCredentials[] response) : 
+		public GetUntrustedCredentialsForAssociateResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, UntrustedCredentials[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -697,7 +697,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// 2. The constructor follows the same order.
 	/// </summary>
 	[MessageContract(WrapperName = "SaveUntrustedCredentialsForAssociate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveUntrustedCredentialsForAssociateRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class SaveUntrustedCredentialsForAssociateRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -713,12 +713,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId, string type, UntrustedCredentials credentials) : 
+        public SaveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int associateId, string type, UntrustedCredentials credentials) : 
                 base(soCredentials, timeZone)
 		{
             this.AssociateId = associateId;
@@ -728,14 +728,14 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "SaveUntrustedCredentialsForAssociateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SaveUntrustedCredentialsForAssociateResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class SaveUntrustedCredentialsForAssociateResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		public SaveUntrustedCredentialsForAssociateResponse()
 		{
 		}
 		
-		public SaveUntrustedCredentialsForAssociateResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public SaveUntrustedCredentialsForAssociateResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -745,7 +745,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// Type and PublicValue together pick which stored credential to remove.
 	/// </summary>
 	[MessageContract(WrapperName = "RemoveUntrustedCredentials", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class RemoveUntrustedCredentialsRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class RemoveUntrustedCredentialsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -761,12 +761,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public RemoveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public RemoveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public RemoveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, string type, string publicValue) : 
+        public RemoveUntrustedCredentialsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string type, string publicValue) : 
                 base(soCredentials, timeZone)
 		{
             this.Type = type;
@@ -775,14 +775,14 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "RemoveUntrustedCredentialsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class RemoveUntrustedCredentialsResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class RemoveUntrustedCredentialsResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		public RemoveUntrustedCredentialsResponse()
 		{
 		}
 		
-		public RemoveUntrustedCredentialsResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public RemoveUntrustedCredentialsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -793,7 +793,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
     /// at Order 0.
     /// </summary>
     [MessageContract(WrapperName = "RemoveUntrustedCredentialsForAssociate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-    public class RemoveUntrustedCredentialsForAssociateRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+    public class RemoveUntrustedCredentialsForAssociateRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -809,12 +809,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId, string type, string publicValue) : 
+        public RemoveUntrustedCredentialsForAssociateRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int associateId, string type, string publicValue) : 
                 base(soCredentials, timeZone)
         {
             this.AssociateId = associateId;
@@ -824,14 +824,14 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "RemoveUntrustedCredentialsForAssociateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class RemoveUntrustedCredentialsForAssociateResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class RemoveUntrustedCredentialsForAssociateResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		public RemoveUntrustedCredentialsForAssociateResponse()
 		{
 		}
 		
-		public RemoveUntrustedCredentialsForAssociateResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public RemoveUntrustedCredentialsForAssociateResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -842,7 +842,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// way round, so body Order values must not be copied between the two classes.
 	/// </summary>
 	[MessageContract(WrapperName = "CreateExternalUser", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateExternalUserRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class CreateExternalUserRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -868,7 +868,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public CreateExternalUserRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public CreateExternalUserRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -876,7 +876,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
         /// <summary>
         /// The argument order matches the body Order and ends with roleId and then isActive.
         /// </summary>
-        public CreateExternalUserRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int personId, string userName, string password, int roleId, bool isActive) : 
+        public CreateExternalUserRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int personId, string userName, string password, int roleId, bool isActive) : 
                 base(soCredentials, timeZone)
         {
             this.PersonId = personId;
@@ -888,7 +888,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "CreateExternalUserResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class CreateExternalUserResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class CreateExternalUserResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		/// <summary>
@@ -902,7 +902,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-        public CreateExternalUserResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int response) : 
+        public CreateExternalUserResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -910,7 +910,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "DeleteExternalUser", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteExternalUserRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class DeleteExternalUserRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		/// <summary>
@@ -923,12 +923,12 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public DeleteExternalUserRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public DeleteExternalUserRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
         
-        public DeleteExternalUserRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId) : 
+        public DeleteExternalUserRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int associateId) : 
                 base(soCredentials, timeZone)
         {
             this.AssociateId = associateId;
@@ -936,14 +936,14 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	}
 
 	[MessageContract(WrapperName = "DeleteExternalUserResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class DeleteExternalUserResponse : ZenreTix.Services88.Wcf.WcfUserService.SoWcfResponse
+	public class DeleteExternalUserResponse : ZenreTix.Services88.Wcf.SoWcfResponse
 	{
 		
 		public DeleteExternalUserResponse()
 		{
 		}
 		
-		public DeleteExternalUserResponse(ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public DeleteExternalUserResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone)
 		{
 		}
@@ -954,7 +954,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 	/// values matched to the server, not to the sibling class.
 	/// </summary>
 	[MessageContract(WrapperName = "SetExternalUserInfo", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
-	public class SetExternalUserInfoRequest : ZenreTix.Services88.Wcf.WcfUserService.SoWcfAuthenticatedRequest
+	public class SetExternalUserInfoRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest
 	{
 		
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
@@ -982,7 +982,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		{
 		}
 		
-		public SetExternalUserInfoRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone) : 
+		public SetExternalUserInfoRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone)
 		{
 		}
@@ -990,7 +990,7 @@ namespace ZenreTix.Services88.Wcf.WcfUserService
 		/// <summary>
 		/// The argument order follows this class's own body Order: isActive comes before roleId.
 		/// </summary>
-		public SetExternalUserInfoRequest(ZenreTix.Services88.Wcf.WcfUserService.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.WcfUserService.SoTimeZoneHeader timeZone, int associateId, string userName, string password, bool isActive, int roleId, ExternalUserInfoModification externalUserInfoModification) : 
+		public SetExternalUserInfoRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, int associateId, string userName, string password, bool isActive, int roleId, ExternalUserInfoModification externalUserInfoModification) : 
                 base(soCredentials, timeZone)
 		{
             this.AssociateId = associateId;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// from the WcfViewStateService namespace.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetHistory", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetHistoryRequest : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfAuthenticatedRequest {
+    public class GetHistoryRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Defaults to 0 when not set.
@@ -20,15 +20,15 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
         }
         
         public GetHistoryRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public GetHistoryRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     int historyId) : 
                 base(soCredentials, timeZone) {
@@ -40,20 +40,20 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// Reply to GetHistory. It wraps one History.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetHistoryResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetHistoryResponse : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetHistoryResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// A reference type, so it may be null. Check it before use.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History Response;
+        public ZenreTix.Services88.History Response;
         
         public GetHistoryResponse() {
         }
         
         public GetHistoryResponse(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.History response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.History response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -63,7 +63,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// Message contract for GetCurrent. It looks up by history name instead of by id.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCurrent", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetCurrentRequest : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfAuthenticatedRequest {
+    public class GetCurrentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Null when built with the headers-only constructor.
@@ -75,15 +75,15 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
         }
         
         public GetCurrentRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
         public GetCurrentRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     string historyName) : 
                 base(soCredentials, timeZone) {
@@ -96,20 +96,20 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// wrapper name.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetCurrentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetCurrentResponse : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetCurrentResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// May be null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History Response;
+        public ZenreTix.Services88.History Response;
         
         public GetCurrentResponse() {
         }
         
         public GetCurrentResponse(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.History response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.History response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -119,14 +119,14 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// Message contract for SaveCurrent. It sends a whole History object.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveCurrent", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SaveCurrentRequest : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfAuthenticatedRequest {
+    public class SaveCurrentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// The body member is named Current, not Response. Its element name on the wire follows
         /// this field name.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History Current;
+        public ZenreTix.Services88.History Current;
         
         public SaveCurrentRequest() {
         }
@@ -135,8 +135,8 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
         /// Leaves Current null. Assign it before sending.
         /// </summary>
         public SaveCurrentRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -144,11 +144,11 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
         /// Stores the caller's History by reference, without copying it.
         /// </summary>
         public SaveCurrentRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
-                    ZenreTix.Services88.Wcf.WcfViewStateService.History current) : 
+                    ZenreTix.Services88.History current) : 
                 base(soCredentials, timeZone) {
             this.Current = current;
         }
@@ -159,20 +159,20 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// returned object, not the one that was sent, if the server's version is wanted.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="SaveCurrentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class SaveCurrentResponse : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfResponse {
+    public class SaveCurrentResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// May be null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History Response;
+        public ZenreTix.Services88.History Response;
         
         public SaveCurrentResponse() {
         }
         
         public SaveCurrentResponse(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.History response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.History response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -182,7 +182,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// Message contract for GetNextCurrent. It sends a history name and an int id, in that order.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextCurrent", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetNextCurrentRequest : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfAuthenticatedRequest {
+    public class GetNextCurrentRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Order=0. Null when not set.
@@ -200,8 +200,8 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
         }
         
         public GetNextCurrentRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone) : 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone) : 
                 base(soCredentials, timeZone) {
         }
         
@@ -209,9 +209,9 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
         /// Arguments follow the body Order: the name first, then the id.
         /// </summary>
         public GetNextCurrentRequest(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoCredentialsHeader soCredentials, 
+                    ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     
                     string historyName, 
                     
@@ -226,20 +226,20 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService {
     /// Reply to GetNextCurrent. It wraps one History.
     /// </summary>
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNextCurrentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped=true)]
-    public class GetNextCurrentResponse : ZenreTix.Services88.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetNextCurrentResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         /// <summary>
         /// May be null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History Response;
+        public ZenreTix.Services88.History Response;
         
         public GetNextCurrentResponse() {
         }
         
         public GetNextCurrentResponse(
-                    ZenreTix.Services88.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.History response) : 
+                    ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
+                    ZenreTix.Services88.History response) : 
                 base(timeZone) {
             this.Response = response;
         }

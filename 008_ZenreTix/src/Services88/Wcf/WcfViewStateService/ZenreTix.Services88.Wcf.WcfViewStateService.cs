@@ -70,7 +70,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History Response;
+        public ZenreTix.Services88.History Response;
         
         public GetPreviousCurrentResponse()
         {
@@ -80,7 +80,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         /// Only the time zone goes to the base class. Responses take no credentials, unlike the
         /// requests.
         /// </summary>
-        public GetPreviousCurrentResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfViewStateService.History response) : 
+        public GetPreviousCurrentResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.History response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -175,13 +175,13 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services88.History[] Response;
         
         public GetHistoriesResponse()
         {
         }
         
-        public GetHistoriesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfViewStateService.History[] response) : 
+        public GetHistoriesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.History[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -227,13 +227,13 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services88.History[] Response;
         
         public GetHistoriesByNameResponse()
         {
         }
         
-        public GetHistoriesByNameResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfViewStateService.History[] response) : 
+        public GetHistoriesByNameResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.History[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -279,13 +279,13 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services88.History[] Response;
         
         public GetHistoriesByNamesResponse()
         {
         }
         
-        public GetHistoriesByNamesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfViewStateService.History[] response) : 
+        public GetHistoriesByNamesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.History[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -311,7 +311,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         /// the wire, so keep it as it stands.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] History;
+        public ZenreTix.Services88.History[] History;
         
         public SaveHistoriesRequest()
         {
@@ -326,7 +326,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
                     ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
                     string historyName, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.History[] history) : 
+                    ZenreTix.Services88.History[] history) : 
                 base(soCredentials, timeZone)
         {
             this.HistoryName = historyName;
@@ -343,13 +343,13 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         /// contract.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services88.History[] Response;
         
         public SaveHistoriesResponse()
         {
         }
         
-        public SaveHistoriesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfViewStateService.History[] response) : 
+        public SaveHistoriesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.History[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -458,7 +458,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         /// existing callers.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] Currents;
+        public ZenreTix.Services88.History[] Currents;
         
         public SaveCurrentsRequest()
         {
@@ -472,7 +472,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         public SaveCurrentsRequest(
                     ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.History[] currents) : 
+                    ZenreTix.Services88.History[] currents) : 
                 base(soCredentials, timeZone)
         {
             this.Currents = currents;
@@ -484,13 +484,13 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
     {
         
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services88.History[] Response;
         
         public SaveCurrentsResponse()
         {
         }
         
-        public SaveCurrentsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfViewStateService.History[] response) : 
+        public SaveCurrentsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.History[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -510,7 +510,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         /// entry or in the same order.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.HistoryRequest[] Requests;
+        public ZenreTix.Services88.HistoryRequest[] Requests;
         
         public GetHistoriesByNamesAndIdsRequest()
         {
@@ -524,7 +524,7 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         public GetHistoriesByNamesAndIdsRequest(
                     ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfViewStateService.HistoryRequest[] requests) : 
+                    ZenreTix.Services88.HistoryRequest[] requests) : 
                 base(soCredentials, timeZone)
         {
             this.Requests = requests;
@@ -539,13 +539,13 @@ namespace ZenreTix.Services88.Wcf.WcfViewStateService
         /// Flat array of results, not grouped by request entry.
         /// </summary>
         [MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services88.History[] Response;
         
         public GetHistoriesByNamesAndIdsResponse()
         {
         }
         
-        public GetHistoriesByNamesAndIdsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfViewStateService.History[] response) : 
+        public GetHistoriesByNamesAndIdsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.History[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -1,5 +1,3 @@
-using ZenreTix.CRM.Services.ClientProxies.Common;
-using ZenreTix.CRM.Services.ClientProxies.Common.SubAgents;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;

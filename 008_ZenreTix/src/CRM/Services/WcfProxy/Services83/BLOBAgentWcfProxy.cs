@@ -7,6 +7,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Converters;
 using ZenreTix.CRM.Services.Util;
+using WcfBLOBService = ZenreTix.Services83.Wcf.WcfBLOBService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

@@ -2,11 +2,11 @@ using System;
 using System.ServiceModel;
 
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.Wcf;
 using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Data;
 using ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf;
+using WcfBatchService = ZenreTix.Services83.Wcf.WcfBatchService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

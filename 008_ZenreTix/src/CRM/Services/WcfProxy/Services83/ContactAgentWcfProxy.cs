@@ -5,13 +5,11 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Wcf.WcfContactService;
 using WcfContactService = ZenreTix.Services83.Wcf.WcfContactService;
-using ZenreTix.Log;
 using ZenreTix.CRM.Services.Util;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
-    using ZenreTix.Services83.Configuration;
 
     /// <summary>
     /// Registers this class as the IContactAgent implementation for the Services83 agent version;

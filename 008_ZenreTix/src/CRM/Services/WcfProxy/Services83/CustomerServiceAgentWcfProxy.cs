@@ -24,7 +24,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         {
         }
 
-        public ZenreTix.CRM.Services.WcfProxy.SmsConfig CreateDefaultSmsConfig()
+        public ZenreTix.Services83.SmsConfig CreateDefaultSmsConfig()
         {
             // Every request is built the same way: credentials and time zone go in the constructor
             // and the application token is set right after. A new operation that leaves out the
@@ -36,7 +36,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             return SmsConfigConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginCreateDefaultSmsConfig, Channel.EndCreateDefaultSmsConfig).Response);
         }
 
-        public ZenreTix.CRM.Services.WcfProxy.SmsConfig SaveSmsConfig(ZenreTix.CRM.Services.WcfProxy.SmsConfig smsConfig)
+        public ZenreTix.Services83.SmsConfig SaveSmsConfig(ZenreTix.Services83.SmsConfig smsConfig)
         {
             SoService.SaveSmsConfigRequest request = new SoService.SaveSmsConfigRequest(this.SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -113,7 +113,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             return StatisticsDataSetConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetStatistics, Channel.EndGetStatistics).Response);
         }
 
-        public ZenreTix.CRM.Services.WcfProxy.SmsConfig GetSmsConfig()
+        public ZenreTix.Services83.SmsConfig GetSmsConfig()
         {
             SoService.GetSmsConfigRequest request = new SoService.GetSmsConfigRequest(this.SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -129,7 +129,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             TryMethodWithReauthentication(request, Channel.BeginDeleteChatSessions, Channel.EndDeleteChatSessions);
         }
 
-        public ZenreTix.CRM.Services.WcfProxy.ChatSession[] ChatSessionsForUser()
+        public ZenreTix.Services83.ChatSession[] ChatSessionsForUser()
         {
             SoService.ChatSessionsForUserRequest request = new SoService.ChatSessionsForUserRequest(this.SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;

@@ -7,6 +7,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
 using AppComponent = ZenreTix.CRM.Services.AppComponent;
 using ZenreTix.Services83.Converters;
+using WcfDiagnosticsService = ZenreTix.Services83.Wcf.WcfDiagnosticsService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using ZenreTix.Services83.Wcf;
-using ZenreTix.CRM.Services.WcfProxy.Util;
 using ZenreTix.Services83.Converters;
 using ZenreTix.CRM.Documents;
 

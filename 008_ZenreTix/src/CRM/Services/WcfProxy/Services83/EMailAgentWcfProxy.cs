@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.ServiceModel;
-using ZenreTix.CRM.Services.Interfaces;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
 using ZenreTix.Services83.Wcf;
@@ -23,6 +22,7 @@ using Person = ZenreTix.CRM.Services.Person;
 using PersonEntity = ZenreTix.CRM.Services.PersonEntity;
 using RecurrenceInfo = ZenreTix.CRM.Services.RecurrenceInfo;
 using SyncUserAccount = ZenreTix.CRM.Services.SyncUserAccount;
+using WcfEMailService = ZenreTix.Services83.Wcf.WcfEMailService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

@@ -3,6 +3,7 @@ using ZenreTix.Data;
 using ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf;
 using System;
+using WcfErpSyncService = ZenreTix.Services83.Wcf.WcfErpSyncService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 
-using ZenreTix.Services.Portable.Common;
 using ZenreTix.Services83.Wcf;
 
 using Req83 = ZenreTix.Services83.Wcf.WcfForeignSystemService;

@@ -2,8 +2,8 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Converters;
-using ZenreTix.CommonData;
 using ZenreTix.Data;
+using WcfFreeTextService = ZenreTix.Services83.Wcf.WcfFreeTextService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

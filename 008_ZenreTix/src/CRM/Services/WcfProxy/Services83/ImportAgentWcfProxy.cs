@@ -2,9 +2,9 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Converters;
-using ZenreTix.CommonData;
 using ZenreTix.Data;
 using ZenreTix.CRM.ArchiveLists;
+using WcfImportService = ZenreTix.Services83.Wcf.WcfImportService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

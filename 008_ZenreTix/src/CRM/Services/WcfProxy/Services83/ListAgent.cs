@@ -2,7 +2,6 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using System.ServiceModel;
 using ZenreTix;
-using ZenreTix.CRM.Database;
 using ZenreTix.Services83.Wcf;
 using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 

@@ -2,18 +2,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
     using System;
     using System.ServiceModel;
 
-    using ZenreTix.Service.Agent.Utilities;
-    using ZenreTix.CRM.Caching;
-    using ZenreTix.CRM.Entities;
     using ZenreTix.CRM.Globalization;
     using ZenreTix.CRM.Security;
     using ZenreTix.CRM.Services.Reflection;
-    using ZenreTix.Globalization.Internal;
     using ZenreTix.Services83;
-    using ZenreTix.Services83.Tsx;
     using ZenreTix.Services83.Wcf;
-    using ZenreTix.Web.Services;
-    using ZenreTix.Web.Services.Configuration;
     using WcfService = ZenreTix.Services83.Wcf.ListService;
     using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 

@@ -7,7 +7,6 @@ using ZenreTix.CRM.Services.Reflection;
 using Keys = ZenreTix.Services83.Services83Constants.SoCredentialsDictionaryKey;
 using Converters = ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf.WcfMDOService;
-using ZenreTix.Services83.Wrappers;
 
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83

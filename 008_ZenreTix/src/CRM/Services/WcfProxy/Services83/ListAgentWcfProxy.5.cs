@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 
-using ZenreTix.CRM.Services.Exceptions;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using ZenreTix.Services83.Converters;

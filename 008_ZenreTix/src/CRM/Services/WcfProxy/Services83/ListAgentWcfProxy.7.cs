@@ -5,9 +5,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 	using System.ServiceModel;
 	using ZenreTix.Services83.Wcf;
 	using SO = ZenreTix;
-	using ZenreTix.Globalization;
 	using ZenreTix.CRM.Services.Reflection;
-	using ZenreTix.Services83.Client;
 	using Converters = ZenreTix.Services83.Converters;
 	using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 

@@ -3,14 +3,11 @@
 using System;
 using System.ServiceModel;
 using ZenreTix.CRM.Services;
-using ZenreTix.CRM.Services.Agents;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.Generated;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.CRM.Services.Util;
-using ZenreTix.Services83.Utilities.HttpClientSupport;
-using ZenreTix.Services83.Generated;
 using ZenreTix.Services83.Converters;
+using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 { 

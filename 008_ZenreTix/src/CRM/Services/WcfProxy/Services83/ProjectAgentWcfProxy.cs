@@ -6,7 +6,6 @@ using ZenreTix.CRM.Services.Reflection;
 
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
-using ZenreTix.Services83.DataTypes;
 using ZenreTix.Services83.Wcf;
 using ZENRETIX = ZenreTix.Services83.Wcf.WcfProjectService;
 

@@ -2,7 +2,6 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.ArchiveLists;
 
-using ZenreTix.CRM.Portable.ReportModule;
 
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Wcf.WcfReportService;

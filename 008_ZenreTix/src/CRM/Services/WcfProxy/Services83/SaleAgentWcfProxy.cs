@@ -2,8 +2,6 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Converters;
-using ZenreTix.Data.Cdo.Reflection;
-using ZenreTix.Data.Cdo;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Wcf.WcfSaleService;
 using ZenreTix.Data;

@@ -5,6 +5,7 @@ using ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Util;
 using System;
+using WcfSentryService = ZenreTix.Services83.Wcf.WcfSentryService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

@@ -1,3 +1,4 @@
+using WcfSoPrincipalService = ZenreTix.Services83.Wcf.WcfSoPrincipalService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {
     using ZenreTix.CRM.Services.Reflection;

@@ -1,3 +1,4 @@
+using WcfViewStateService = ZenreTix.Services83.Wcf.WcfViewStateService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {
     using ZenreTix.CRM.Services.Reflection;

@@ -1,3 +1,4 @@
+using WcfBLOBService = ZenreTix.Services84.Wcf.WcfBLOBService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
     using System.ComponentModel;

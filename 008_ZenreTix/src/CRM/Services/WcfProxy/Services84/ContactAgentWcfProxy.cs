@@ -1,7 +1,6 @@
 using System;
 using ZenreTix.Data;
 using ZenreTix.Util;
-using ZenreTix.Util.Logging;
 using ZenreTix.CRM.Services.Util;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services84.Wcf.WcfContactService;

@@ -666,7 +666,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Asks the service to sync everything and returns the plugin response.
         /// </summary>
-        public SOD.PluginResponse SyncAll()
+        public ZenreTix.Services84.PluginResponse SyncAll()
         {
             var request = new S84.Wcf.WcfErpSyncService.SyncAllRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
             var response = TryMethodWithReauthentication<S84.Wcf.WcfErpSyncService.SyncAllRequest, S84.Wcf.WcfErpSyncService.SyncAllResponse>(

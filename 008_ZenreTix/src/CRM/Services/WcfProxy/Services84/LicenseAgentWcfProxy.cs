@@ -1,6 +1,5 @@
 using System;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.Utilities.Wcf;
 using ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Wcf.WcfLicenseService;

@@ -2,7 +2,7 @@
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
-    internal partial class ListAgentWcfProxy : global::ZenreTix.CRM.Services.WcfProxy.SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.CRM.Services.IListAgent
+    internal partial class ListAgentWcfProxy : global::ZenreTix.CRM.Services.WcfProxy.SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.Services84.IListAgent
     {
         protected partial class ListAgentWcfClientChannel : global::System.ServiceModel.ClientBase<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>.ChannelBase<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.Services84.Wcf.IWcfListServiceAsync
         {

@@ -10,9 +10,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
     using System.ServiceModel.Channels;
     using ZenreTix.CRM.Services;
     using ZenreTix.CRM.Services.Reflection;
-    using ZenreTix.Diagnostics;
-    using ZenreTix.Globalization;
-    using ZenreTix.Serialization;
     using ZenreTix.Services84.Wcf;
     
     

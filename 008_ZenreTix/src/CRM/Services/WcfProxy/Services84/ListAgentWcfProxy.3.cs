@@ -2,10 +2,8 @@ using System;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
-using ZenreTix.CRM.Services.WcfServices;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Wcf.WcfListService;
-using ZenreTix.Services84.Wcf.WcfTypes;
 using AutoMapperList = ZenreTix.Services84.Converters;
 using WcfListService = ZenreTix.Services84.Wcf.WcfListService;
 

@@ -1,5 +1,4 @@
 #nullable disable
-using ZenreTix.CRM.Services.Agents;
 using ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf;
 using System;

@@ -2,7 +2,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
     using System;
     using System.ServiceModel;
-    using Serialization;
     using ZenreTix.CRM.Services.Reflection;
     using ZenreTix.Services84.Converters;
     using ZenreTix.Services84.Wcf;

@@ -4,7 +4,6 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services84.Converters;
-using ZenreTix.CRM.Services.Netlib;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

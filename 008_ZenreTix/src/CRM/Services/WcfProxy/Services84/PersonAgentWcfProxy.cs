@@ -1,3 +1,4 @@
+using WcfPersonService = ZenreTix.Services84.Wcf.WcfPersonService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
     using System;
@@ -9,7 +10,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
     using ZenreTix.Services84.Converters;
     using Util;
     using ZenreTix.Services84.Wcf;
-    using WcfProxy.Util;
     using EntityElement = CRM.Services.EntityElement;
 
     /// <summary>

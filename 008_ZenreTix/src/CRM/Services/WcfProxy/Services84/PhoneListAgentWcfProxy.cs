@@ -4,6 +4,7 @@ using ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf;
 using System;
 using System.ServiceModel;
+using WcfPhoneListService = ZenreTix.Services84.Wcf.WcfPhoneListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

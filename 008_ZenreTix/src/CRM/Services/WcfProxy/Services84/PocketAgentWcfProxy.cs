@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services84;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Converters;
+using WcfPocketService = ZenreTix.Services84.Wcf.WcfPocketService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

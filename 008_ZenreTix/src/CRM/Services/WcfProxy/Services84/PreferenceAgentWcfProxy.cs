@@ -1,3 +1,4 @@
+using WcfPreferenceService = ZenreTix.Services84.Wcf.WcfPreferenceService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services84;
 
 using ZenreTix.CRM.Services.Reflection;

@@ -3,6 +3,7 @@ using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf;
 using System;
+using WcfSaintService = ZenreTix.Services84.Wcf.WcfSaintService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

@@ -6,6 +6,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Converters;
+using WcfSaleService = ZenreTix.Services84.Wcf.WcfSaleService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

@@ -3,6 +3,7 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf;
+using WcfSelectionService = ZenreTix.Services84.Wcf.WcfSelectionService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

@@ -3,6 +3,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services84;
 using ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf;
+using WcfTimeZoneService = ZenreTix.Services84.Wcf.WcfTimeZoneService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84;
 

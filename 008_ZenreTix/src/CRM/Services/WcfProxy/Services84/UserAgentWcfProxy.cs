@@ -9,8 +9,6 @@ using ZenreTix.License;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Wcf.WcfUserService;
 using ZenreTix.Services84.Converters;
-using ZenreTix.Services84.Serializable.DataCarriers;
-using ZenreTix.CRM.Services.WcfProxy.Utility;
 using Credential = ZenreTix.CRM.Services.Credential;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84

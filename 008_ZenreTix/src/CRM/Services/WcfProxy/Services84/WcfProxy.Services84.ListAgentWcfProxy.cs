@@ -4,14 +4,8 @@ using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.WcfProxy;
-using ZenreTix.Diagnostics;
-using SO.Collections;
 using ZenreTix.CRM.Security;
-using ZenreTix.CRM.Services.DTO.WcfList;
-using ZenreTix.CRM.Services.Input;
 using ZenreTix.Services84.Wcf;
-using ZenreTix.Services84.DTO.WcfList;
-using ZenreTix.Services84.Input;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

@@ -1,9 +1,7 @@
 using System;
 using ZenreTix.Services85.Wcf;
-using ZenreTix.Services85.Dto;
 using ZenreTix.Services85.Converters;
 using ZenreTix.CRM.Services.Util;
-using ZenreTix.CRM.Services.Util.Portable;
 
 using WcfContactService = ZenreTix.Services85.Wcf.WcfContactService;
 

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Types;
 
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85

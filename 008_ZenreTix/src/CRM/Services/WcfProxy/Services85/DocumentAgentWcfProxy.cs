@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.IO;
 using System.ServiceModel;
+using WcfDocumentService = ZenreTix.Services85.Wcf.WcfDocumentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

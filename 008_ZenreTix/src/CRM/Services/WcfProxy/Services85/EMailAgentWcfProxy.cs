@@ -1,7 +1,5 @@
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
-using ZenreTix.CRM.Services.WcfProxy.Global;
-using ZenreTix.CRM.Services.Wcf;
 using ZenreTix.Data;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;

@@ -5,9 +5,7 @@ using ZenreTix.Services85.Converters;
 using ZenreTix.CRM.Services;
 using System.ServiceModel;
 using ZenreTix.Data;
-using ZenreTix.CRM.Entities;
-using ZenreTix.Services.Exceptions;
-using ZenreTix.ErpSync;
+using WcfErpSyncService = ZenreTix.Services85.Wcf.WcfErpSyncService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

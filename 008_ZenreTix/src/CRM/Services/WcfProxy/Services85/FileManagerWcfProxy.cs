@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Contracts;
 using ZenreTix.Exceptions;
 
 using ZenreTix.Services85.Wcf;

@@ -5,9 +5,8 @@ using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Wcf;
-using ZenreTix.CRM.Services.WcfProxy.Services85.Converters;
 using ZenreTix.Services85.Converters;
-using SOCore.Collections;
+using WcfFindService = ZenreTix.Services85.Wcf.WcfFindService;
 
 #endregion
 

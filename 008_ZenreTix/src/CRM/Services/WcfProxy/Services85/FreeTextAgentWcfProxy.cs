@@ -4,8 +4,8 @@ using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.CRM.Services;
-using ZenreTix.CRM.Xml;
 using ZenreTix.Services85.Converters;
+using WcfFreeTextService = ZenreTix.Services85.Wcf.WcfFreeTextService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

@@ -5,6 +5,7 @@ using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Converters;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.ArchiveLists;
+using WcfImportService = ZenreTix.Services85.Wcf.WcfImportService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

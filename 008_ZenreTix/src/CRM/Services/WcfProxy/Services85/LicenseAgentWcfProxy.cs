@@ -5,6 +5,7 @@ using System.ServiceModel;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Converters;
 using ZenreTix.CRM.Services.Reflection;
+using WcfLicenseService = ZenreTix.Services85.Wcf.WcfLicenseService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {
@@ -96,7 +97,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                 Channel.BeginActivateLicenseInfo, Channel.EndActivateLicenseInfo).Response);
 		}
 
-		public ZenreTix.License.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
+		public ZenreTix.Services85.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
 		{
 			var request = new WcfLicenseService.GetLicenseStatusFromLicenseServerRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
@@ -229,7 +230,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 		/// <summary>
 		/// Gets a specific module license from the db
 		/// </summary>
-		public ZenreTix.License.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
+		public ZenreTix.Services85.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
 		{
 			var request = new WcfLicenseService.GetModuleLicenseFromDBRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;

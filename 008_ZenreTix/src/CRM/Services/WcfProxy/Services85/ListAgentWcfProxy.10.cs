@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.WcfProxy.Helpers;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Wcf.WcfListService;
 

@@ -1,6 +1,4 @@
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.DI.Container;
-using ZenreTix.Logging;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Wcf.WcfListService;
 using System;

@@ -5,7 +5,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
   using ZenreTix.CRM.Services;
   using ZenreTix.CRM.Services.Reflection;
   using ZenreTix.Util;
-  using ZenreTix.CRM.Services.WcfClient;
   using ZenreTix.Services85.Wcf;
   using ZenreTix.Services85.Wcf.WcfListService;
 

@@ -3,6 +3,7 @@ using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Converters;
+using WcfListService = ZenreTix.Services85.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

@@ -1,9 +1,5 @@
 using System;
-using ZenreTix.CRM.Services.Converters;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.WcfProxy.Filters;
-using ZenreTix.CRM.Services.WcfProxy.Interfaces;
-using ZenreTix.CRM.Services.WcfProxy.Registration.Connection;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Wcf.WcfMDOService;

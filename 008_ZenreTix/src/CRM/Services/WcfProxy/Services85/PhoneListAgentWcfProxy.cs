@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
 using System.ServiceModel;
+using WcfPhoneListService = ZenreTix.Services85.Wcf.WcfPhoneListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

@@ -2,8 +2,6 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
-using ZenreTix.Services85.Wcf.WcfRelationService;
-using ZenreTix.CRM.Services.Diagnostic;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

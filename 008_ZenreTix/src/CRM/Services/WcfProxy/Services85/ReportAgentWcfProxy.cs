@@ -3,8 +3,8 @@ using System.ServiceModel;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Converters;
-using ZenreTix.Services85.Faults;
 using ZenreTix.Services85.Wcf;
+using WcfReportService = ZenreTix.Services85.Wcf.WcfReportService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

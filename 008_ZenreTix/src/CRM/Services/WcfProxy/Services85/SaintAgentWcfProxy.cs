@@ -1,9 +1,8 @@
 using System;
-using ZenreTix.CRM.CRMService;
-using ZenreTix.CRM.Search;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Converters;
+using WcfSaintService = ZenreTix.Services85.Wcf.WcfSaintService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85;
 

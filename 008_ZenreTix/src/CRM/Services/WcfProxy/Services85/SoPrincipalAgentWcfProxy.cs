@@ -4,6 +4,7 @@ using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
 using System;
 using System.Threading.Tasks;
+using WcfSoPrincipalService = ZenreTix.Services85.Wcf.WcfSoPrincipalService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

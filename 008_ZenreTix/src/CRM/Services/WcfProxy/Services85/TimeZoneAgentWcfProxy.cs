@@ -5,6 +5,7 @@ using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
+using WcfTimeZoneService = ZenreTix.Services85.Wcf.WcfTimeZoneService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

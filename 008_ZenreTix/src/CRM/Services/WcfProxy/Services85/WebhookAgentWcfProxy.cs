@@ -1,6 +1,7 @@
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
+using WcfWebhookService = ZenreTix.Services85.Wcf.WcfWebhookService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85;
 

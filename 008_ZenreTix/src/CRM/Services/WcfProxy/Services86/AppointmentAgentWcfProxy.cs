@@ -6,6 +6,7 @@ using ZenreTix.Services86.Wcf;
 using ZenreTix.Services86.Converters;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy.Services86;
+using WcfAppointmentService = ZenreTix.Services86.Wcf.WcfAppointmentService;
 
 
 

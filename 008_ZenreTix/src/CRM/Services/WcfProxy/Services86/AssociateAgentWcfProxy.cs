@@ -2,6 +2,7 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.Services86.Converters;
+using WcfAssociateService = ZenreTix.Services86.Wcf.WcfAssociateService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

@@ -10,6 +10,7 @@ using ZenreTix.Services86.Converters;
 using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
+using WcfBLOBService = ZenreTix.Services86.Wcf.WcfBLOBService;
 
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86

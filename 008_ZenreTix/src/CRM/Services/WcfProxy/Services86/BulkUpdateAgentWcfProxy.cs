@@ -3,7 +3,6 @@ using ZenreTix.Services86;
 using ZenreTix.Services86.Converters;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
-using ZenreTix.Services86.Wcf.V20;
 using System.ServiceModel.Security;
 using System.ServiceModel;
 using System.Net.Http;
@@ -11,7 +10,7 @@ using System.ServiceModel.Channels;
 using System;
 using System.Xml.Serialization;
 using static ZenreTix.CRM.Services.WcfProxyClasses.WcfExceptions;
-using ZenreTix.LogSetup;
+using WcfBulkUpdateService = ZenreTix.Services86.Wcf.WcfBulkUpdateService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

@@ -1,7 +1,6 @@
 using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
-using ZenreTix.Portable.Exceptions;
 using ZenreTix.Services86.Wcf;
 using W = ZenreTix.Services86.Wcf.WcfContactService;
 

@@ -3,6 +3,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
 using System.ServiceModel;
 using ZenreTix.Services86.Converters;
+using WcfDiagnosticsService = ZenreTix.Services86.Wcf.WcfDiagnosticsService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

@@ -1,13 +1,11 @@
 using System.Collections.Specialized;
+using WcfErpSyncService = ZenreTix.Services86.Wcf.WcfErpSyncService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
   using System;
   using System.ServiceModel;
-  using Converters;
   using Data;
-  using Services86.Converters;
-  using Services86.Wcf;
 
   /// <summary>
   /// The attribute ties this proxy to IErpSyncAgent for the Services86 service version. Any factory

@@ -2,7 +2,6 @@
 
 using System;
 using System.Threading.Tasks;
-using ZenreTix.CRM.Services.Builders.WcfProxy;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
 using WcfFileManager = ZenreTix.Services86.Wcf.WcfFileManager;

@@ -23,7 +23,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         {
         }
 
-        public ZenreTix.CRM.ArchiveLists.CriteriaInformation GetCriteriaInformation(string storageType, string providerName, string storageKey, string[] staticColumns)
+        public ZenreTix.Services86.CriteriaInformation GetCriteriaInformation(string storageType, string providerName, string storageKey, string[] staticColumns)
         {
             // The request object holds the current SoCredentials and TimeZone at the moment it is
             // built.
@@ -46,7 +46,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.CriteriaInformation GetCriteriaInformationWithContext(string storageType, string providerName, string storageKey, string[] staticColumns, string context)
+        public ZenreTix.Services86.CriteriaInformation GetCriteriaInformationWithContext(string storageType, string providerName, string storageKey, string[] staticColumns, string context)
         {
             var request = new GetCriteriaInformationWithContextRequest(SoCredentials, TimeZone)
             {
@@ -227,7 +227,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// <summary>
         /// Saves the restrictions and returns criteria information in a single round trip.
         /// </summary>
-        public ZenreTix.CRM.ArchiveLists.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string[] staticColumns)
+        public ZenreTix.Services86.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string[] staticColumns)
         {
             var request = new SaveRestrictionsAndGetCriteriaInformationRequest(SoCredentials, TimeZone)
             {
@@ -250,7 +250,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// Runs the search stored under storageType, providerName and storageKey, returning the
         /// page selected by pageSize and pageNumber.
         /// </summary>
-        public ZenreTix.CRM.ArchiveLists.FindResults Find(string storageType, string providerName, string storageKey, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults Find(string storageType, string providerName, string storageKey, int pageSize, int pageNumber)
         {
             var request = new FindRequest(SoCredentials, TimeZone)
             {
@@ -272,7 +272,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// <summary>
         /// Searches with restrictions passed in directly; no storage type or key is sent.
         /// </summary>
-        public ZenreTix.CRM.ArchiveLists.FindResults FindFromRestrictions(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindFromRestrictions(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsRequest(SoCredentials, TimeZone)
             {
@@ -290,7 +290,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindFromRestrictionsColumns(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindFromRestrictionsColumns(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumnsRequest(SoCredentials, TimeZone)
             {
@@ -327,7 +327,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return response.Response;
         }
 
-        public ZenreTix.CRM.ArchiveLists.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaults(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns)
+        public ZenreTix.Services86.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaults(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns)
         {
             var request = new GetSpecifiedCriteriaInformationWithDefaultsRequest(SoCredentials, TimeZone)
             {
@@ -346,7 +346,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaultsWithContext(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns, string context)
+        public ZenreTix.Services86.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaultsWithContext(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns, string context)
         {
             var request = new GetSpecifiedCriteriaInformationWithDefaultsWithContextRequest(SoCredentials, TimeZone)
             {
@@ -366,7 +366,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindFromRestrictionsColumnsOrderBy(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindFromRestrictionsColumnsOrderBy(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumnsOrderByRequest(SoCredentials, TimeZone)
             {
@@ -472,7 +472,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return ArchiveOrderByInfoConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindOrderBy(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
+        public ZenreTix.Services86.FindResults FindOrderBy(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
         {
             var request = new FindOrderByRequest(SoCredentials, TimeZone)
             {
@@ -495,7 +495,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// <summary>
         /// The extra restrictions are sent together with the stored search's storage key.
         /// </summary>
-        public ZenreTix.CRM.ArchiveLists.FindResults FindWithExtraRestrictions(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] extraRestrictions, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, string[] desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindWithExtraRestrictions(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] extraRestrictions, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, string[] desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindWithExtraRestrictionsRequest(SoCredentials, TimeZone)
             {
@@ -517,7 +517,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindWithColumns(string storageType, string providerName, string storageKey, string[] desiredColumns, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
+        public ZenreTix.Services86.FindResults FindWithColumns(string storageType, string providerName, string storageKey, string[] desiredColumns, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
         {
             var request = new FindWithColumnsRequest(SoCredentials, TimeZone)
             {
@@ -581,7 +581,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// Here staticColumns is a single string rather than the array used by
         /// SaveRestrictionsAndGetCriteriaInformation.
         /// </summary>
-        public ZenreTix.CRM.ArchiveLists.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation2(string storageType, string providerName, string storageKey, string restrictions, string staticColumns)
+        public ZenreTix.Services86.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation2(string storageType, string providerName, string storageKey, string restrictions, string staticColumns)
         {
             var request = new SaveRestrictionsAndGetCriteriaInformation2Request(SoCredentials, TimeZone)
             {
@@ -600,7 +600,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindFromRestrictions2(string restrictions, string providerName, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindFromRestrictions2(string restrictions, string providerName, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictions2Request(SoCredentials, TimeZone)
             {
@@ -618,7 +618,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindFromRestrictionsColumns2(string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindFromRestrictionsColumns2(string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumns2Request(SoCredentials, TimeZone)
             {
@@ -637,7 +637,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindFromRestrictionsColumnsOrderBy2(string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindFromRestrictionsColumnsOrderBy2(string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumnsOrderBy2Request(SoCredentials, TimeZone)
             {
@@ -673,7 +673,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return ArchiveColumnInfoConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindOrderBy2(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy)
+        public ZenreTix.Services86.FindResults FindOrderBy2(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy)
         {
             var request = new FindOrderBy2Request(SoCredentials, TimeZone)
             {
@@ -693,7 +693,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.CRM.ArchiveLists.FindResults FindWithExtraRestrictions2(string storageType, string providerName, string storageKey, string extraRestrictions, string orderBy, string desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.Services86.FindResults FindWithExtraRestrictions2(string storageType, string providerName, string storageKey, string extraRestrictions, string orderBy, string desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindWithExtraRestrictions2Request(SoCredentials, TimeZone)
             {

@@ -3,9 +3,7 @@ using System.ServiceModel;
 
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
-using ZenreTix.Services86.Wcf.WcfList;
-using ZenreTix.Services86.Contracts;
-using ZenreTix.Services86.Contracts.MultiList;
+using WcfListService = ZenreTix.Services86.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

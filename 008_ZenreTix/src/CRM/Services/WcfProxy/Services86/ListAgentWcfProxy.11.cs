@@ -1,9 +1,7 @@
 using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
-using ZenreTix.Services86.Wcf.WcfActivity;
-using ZenreTix.Services86.Wcf.WcfCommon;
-using ZenreTix.Services86.Wcf.WcfList;
+using WcfListService = ZenreTix.Services86.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

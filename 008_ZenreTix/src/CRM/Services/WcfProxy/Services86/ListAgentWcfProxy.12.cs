@@ -6,7 +6,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
   using System.Net.Http;
   using ZenreTix.CRM.Services.Reflection;
-  using ZenreTix.CRM.Services.WcfProxy.ServiceProvider;
   using ZenreTix.Services86.Wcf;
 
   /// <summary>

@@ -1,4 +1,3 @@
-using ZenreTix.CRM.Services.WcfProxy.Services86.Converters;
 using ZenreTix.Services86;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;

@@ -1,6 +1,3 @@
-using ZenreTix.CRM.List;
-using ZenreTix.CRM.Services.Entities86;
-using ZenreTix.CRM.Services.Entities86.Mapping;
 using ZenreTix.Services86.Wcf;
 using System;
 using ZenreTix.CRM.Globalization;

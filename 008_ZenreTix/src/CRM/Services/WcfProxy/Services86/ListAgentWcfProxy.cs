@@ -4,12 +4,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
 	using System;
 
-	using Agents;
 
 	using Reflection;
 
 	using ZenreTix.CRM.Services;
-	using ZenreTix.CRM.Services.Faults;
 	using ZenreTix.Services86;
 	using ZenreTix.Services86.Converters;
 	using ZenreTix.Services86.Wcf;

@@ -4,7 +4,6 @@ using ZenreTix.Data;
 using ZenreTix.CRM.Services.Util;
 using System.IO;
 using ZenreTix.CRM.Documents;
-using ZenreTix.CRM.Text.Services;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.Services86.Converters;
 

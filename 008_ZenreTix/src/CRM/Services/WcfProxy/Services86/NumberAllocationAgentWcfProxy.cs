@@ -1,10 +1,8 @@
 using System;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.UserAccounts.Entities;
 using ZenreTix.Services86.Converters;
 using ZenreTix.CRM.Services;
-using ZenreTix.CRM.Entities;
 using ZenreTix.Services86.Wcf;
 using S = ZenreTix.Services86.Wcf.WcfNumberAllocationService;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ServiceModel;
 using ZenreTix.Services86.Converters;
-using ZenreTix.CRM.Services.Interfaces;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.Services86.Wcf.WcfPersonService;
@@ -502,7 +501,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Data.ResolvedPerson ResolvePersonFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails)
+        public ZenreTix.Services86.ResolvedPerson ResolvePersonFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails)
         {
             // The phone and email arrays are sent as given. Null and empty arrays are both
             // forwarded.
@@ -561,7 +560,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 .Response;
         }
 
-        public Data.TemporaryKeyInfo CheckTemporaryKey(string temporaryKey)
+        public ZenreTix.Services86.TemporaryKeyInfo CheckTemporaryKey(string temporaryKey)
         {
             var request = new CheckTemporaryKeyRequest(SoCredentials, TimeZone)
             {
@@ -592,7 +591,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 Channel.EndDeleteExpired);
         }
 
-        public ZenreTix.CRM.Entities.Person[] GetPersonList(int[] personIds)
+        public ZenreTix.Services86.Person[] GetPersonList(int[] personIds)
         {
             // The id array is forwarded unchanged, so duplicates or an empty array reach the
             // service as is.
@@ -610,7 +609,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.CRM.Entities.Person[] GetPersonsFromContact(int contactId)
+        public ZenreTix.Services86.Person[] GetPersonsFromContact(int contactId)
         {
             var request = new GetPersonsFromContactRequest(SoCredentials, TimeZone)
             {
@@ -626,7 +625,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.CRM.Entities.Person[] GetPersonsFromProject(int projectId)
+        public ZenreTix.Services86.Person[] GetPersonsFromProject(int projectId)
         {
             var request = new GetPersonsFromProjectRequest(SoCredentials, TimeZone)
             {
@@ -642,7 +641,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.CRM.Entities.Person[] GetColleagues()
+        public ZenreTix.Services86.Person[] GetColleagues()
         {
             var request = new GetColleaguesRequest(SoCredentials, TimeZone)
             {
@@ -657,7 +656,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.CRM.Entities.Person[] GetColleaguesByDepartment(int departmentId)
+        public ZenreTix.Services86.Person[] GetColleaguesByDepartment(int departmentId)
         {
             var request = new GetColleaguesByDepartmentRequest(SoCredentials, TimeZone)
             {
@@ -673,7 +672,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.CRM.Entities.Person[] GetColleaguesBySource(ZenreTix.CRM.Services.Util.AssociateSourceType sourceType, int count)
+        public ZenreTix.Services86.Person[] GetColleaguesBySource(ZenreTix.CRM.Services.Util.AssociateSourceType sourceType, int count)
         {
             // The source type is converted to its wire enum. count is sent unchanged, and any
             // limit on it is applied by the service.
@@ -692,7 +691,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.CRM.Entities.Person GetMyOwner()
+        public ZenreTix.Services86.Person GetMyOwner()
         {
             // Like GetMyPerson, the result depends only on the session in the credentials header.
             var request = new GetMyOwnerRequest(SoCredentials, TimeZone)
@@ -708,7 +707,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.CRM.Entities.Person GetOwnerOnPersonId(int personId)
+        public ZenreTix.Services86.Person GetOwnerOnPersonId(int personId)
         {
             var request = new GetOwnerOnPersonIdRequest(SoCredentials, TimeZone)
             {

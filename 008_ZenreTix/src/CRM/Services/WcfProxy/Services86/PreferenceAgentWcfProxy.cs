@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.CRM.Services.Azure;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using ZenreTix.Security;

@@ -3,8 +3,6 @@
 using System.ServiceModel.Channels;
 
 using ZenreTix.CRM.ArchiveLists;
-using ZenreTix.CRM.Services.Agents.Implementation;
-using ZenreTix.CRM.Services.Converters;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;

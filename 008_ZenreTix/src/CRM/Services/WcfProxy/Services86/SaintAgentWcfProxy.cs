@@ -4,6 +4,7 @@ using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.Services86.Converters;
+using WcfSaintService = ZenreTix.Services86.Wcf.WcfSaintService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

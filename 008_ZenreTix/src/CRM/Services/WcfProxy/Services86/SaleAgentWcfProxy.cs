@@ -5,6 +5,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;
+using WcfSaleService = ZenreTix.Services86.Wcf.WcfSaleService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

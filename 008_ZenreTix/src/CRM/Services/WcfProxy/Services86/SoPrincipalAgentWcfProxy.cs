@@ -5,6 +5,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Security.Principal;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;
+using WcfSoPrincipalService = ZenreTix.Services86.Wcf.WcfSoPrincipalService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using ZenreTix.Configuration;
 using ZenreTix.Exceptions;
 using ZenreTix.Security.Principal;
-using ZenreTix.Services.Internal.Converters;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;
 

@@ -5,6 +5,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.CRM.Services;
 using ZenreTix.Services86.Converters;
+using WcfViewStateService = ZenreTix.Services86.Wcf.WcfViewStateService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86 {
 	/// <summary>

@@ -2,9 +2,9 @@ using System;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
-using ZenreTix.Services.Internal.Converters;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;
+using WcfWebhookService = ZenreTix.Services86.Wcf.WcfWebhookService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

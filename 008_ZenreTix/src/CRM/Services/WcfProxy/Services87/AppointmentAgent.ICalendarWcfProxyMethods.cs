@@ -3,7 +3,6 @@ using System.Security;
 using System.ServiceModel;
 using System.IO;
 
-using ZenreTix.CRM.Logging;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
 using ZenreTix.CRM.Security;

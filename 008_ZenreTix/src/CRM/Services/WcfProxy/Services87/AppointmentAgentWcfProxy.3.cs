@@ -3,7 +3,6 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Converters;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Wcf.WcfAppointmentService;
-using ZenreTix.Services87.Wcf.WcfCommon;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -3,7 +3,6 @@ using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Services87.Wcf;
-using ZenreTix.SoDataSet.Entities;
 using ZenreTix.Util;
 using System;
 using System.CodeDom.Compiler;

@@ -1,8 +1,6 @@
 using System;
 using System.ServiceModel;
-using ZenreTix.CRM.Services.Messages;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.DTO;
 using WCF87 = ZenreTix.Services87.Wcf;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87

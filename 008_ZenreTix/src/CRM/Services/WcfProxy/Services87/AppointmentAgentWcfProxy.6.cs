@@ -1,10 +1,8 @@
 using System.ServiceModel.Configuration;
 using System.ServiceModel;
 
-using ZenreTix.Services87.Soap;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.WcfProxy.Generic;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -1,14 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using ZenreTix.CRM.Services;
-using ZenreTix.CRM.Services.Imp;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Services87.Wcf;
 using System.ServiceModel;
 using ssslith = ZenreTix.Services87;
 using wcf = ZenreTix.Services87.Wcf;
-using ZenreTix.CRM.Logging;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

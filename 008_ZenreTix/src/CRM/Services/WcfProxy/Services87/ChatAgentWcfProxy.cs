@@ -3,7 +3,6 @@
 using System;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.Builders.WcfProxy;
 using ZenreTix.Services87.Wcf;
 using WcfChatService = ZenreTix.Services87.Wcf.WcfChatService;
 using ZenreTix.Services87.Converters;

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.WcfProxy.Converters;
 using ZenreTix.Services87;
 using ZenreTix.Services87.Converters;
 using ZenreTix.Services87.Wcf;

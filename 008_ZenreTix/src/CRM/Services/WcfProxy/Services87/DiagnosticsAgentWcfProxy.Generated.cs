@@ -1,3 +1,4 @@
+using WcfDiagnosticsService = ZenreTix.Services87.Wcf.WcfDiagnosticsService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     using ZenreTix.CRM.Services.Reflection;

@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.CRM.Services.Reflection;
 using Services87Converters = ZenreTix.Services87.Converters;
+using WcfFavouriteService = ZenreTix.Services87.Wcf.WcfFavouriteService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

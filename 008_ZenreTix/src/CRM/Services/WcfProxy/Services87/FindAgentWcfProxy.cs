@@ -1,7 +1,7 @@
+using WcfFindService = ZenreTix.Services87.Wcf.WcfFindService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     using ZenreTix.CRM.ArchiveLists;
-    using ZenreTix.CRM.Services.Exceptions;
     using ZenreTix.CRM.Services.Reflection;
     using ZenreTix.Services87.Converters;
     using ZenreTix.Services87.Wcf;

@@ -1,7 +1,7 @@
 using ZenreTix.CRM.Services;
-using ZenreTix.CRM.Services.Security;
 using System;
 using System.ServiceModel;
+using WcfListService = ZenreTix.Services87.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

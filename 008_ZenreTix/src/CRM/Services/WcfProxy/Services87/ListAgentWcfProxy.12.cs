@@ -1,9 +1,9 @@
+using WcfListService = ZenreTix.Services87.Wcf.WcfListService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     using System;
     using ZenreTix.Services87.Wcf;
 
-    using ZenreTix.CRM.Services.SODataModel;
     using ZenreTix.CRM.Services.Reflection;
 
     internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent, IAgent

@@ -6,6 +6,7 @@ using Wcf = ZenreTix.Services87.Wcf;
 
 // ReSharper disable RedundantUsingDirective
 using System.ServiceModel;
+using WcfListService = ZenreTix.Services87.Wcf.WcfListService;
 
 // ReSharper restore RedundantUsingDirective
 

@@ -1,4 +1,3 @@
-using ZenreTix.CRM.Services.Types;
 using ZenreTix.Services87.Converters;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Wcf.WcfListService;

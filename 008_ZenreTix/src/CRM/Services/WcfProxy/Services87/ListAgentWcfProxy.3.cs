@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.CRM.Services.WcfProxy.Converters;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Converters;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using ZenreTix.CRM.Services.Converters;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Converters;
 using ZenreTix.Services87.Wcf.WcfListService;

@@ -3,8 +3,6 @@
 using System;
 
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.WcfProxy.WcfContract;
-using ZenreTix.CRM.Services.WcfProxy.Services87.Common;
 
 using ZenreTix.Services87.Converters;
 using WcfList = ZenreTix.Services87.Wcf.WcfListService;

@@ -4,14 +4,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
     using System.ServiceModel;
     using System.Xml.Serialization;
     using ZenreTix.CRM;
-    using ZenreTix.CRM.Commands;
-    using ZenreTix.CRM.Queries;
     using ZenreTix.CRM.Services;
     using ZenreTix.CRM.Services.Reflection;
     using ZenreTix.Services87;
     using ZenreTix.Services87.Wcf;
     using ZenreTix.Services87.Wcf.WcfListService;
-    using Wcf;
     using WcfListService = ZenreTix.Services87.Wcf.WcfListService;
 
     internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent

@@ -1,5 +1,3 @@
-using ZenreTix.Contracts.ContainerOperationResult;
-using ZenreTix.Contracts.WcfServices;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Wcf;

@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.Contracts;
 
 using ZenreTix.Services87.Converters;
 using ZenreTix.Services87.Wcf;

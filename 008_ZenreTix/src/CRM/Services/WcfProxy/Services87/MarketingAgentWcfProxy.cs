@@ -2,7 +2,6 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Converters;
-using ZenreTix.Services87.Wcf.RegistrationService;
 using ZenreTix.Services87.Wcf.WcfMarketingService;
 using SoCredentialsHeader = ZenreTix.Services87.Wcf.SoCredentialsHeader;
 using SoTimeZoneHeader = ZenreTix.Services87.Wcf.SoTimeZoneHeader;

@@ -7,7 +7,6 @@ using ZenreTix.Data;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
-using ZenreTix.CRM.Services.Internal;
 using ZenreTix.Services87.Converters;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Wcf.WcfQuoteService;

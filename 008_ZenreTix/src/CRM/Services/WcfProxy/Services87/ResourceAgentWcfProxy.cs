@@ -16,7 +16,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
     /// only serves callers bound to that service version.
     /// </summary>
     [AgentRemote(typeof(IResourceAgent), ServiceAgentVersion.Services87)]
-    class ResourceAgentWcfProxy : SoWcfClientAsync<Services87.IWcfResourceServiceAsync>, IResourceAgent
+    class ResourceAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services87.Wcf.IWcfResourceServiceAsync>, IResourceAgent
     {
         /// <summary>
         /// The ticket and time zone are wrapped in headers once here; every request below is built
@@ -126,7 +126,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// Each channel wraps this client, so every call goes through the name-based mapping in
         /// ResourceAgentWcfClientChannel.
         /// </summary>
-        protected override Services87.IWcfResourceServiceAsync CreateChannel()
+        protected override ZenreTix.Services87.Wcf.IWcfResourceServiceAsync CreateChannel()
         {
             return new ResourceAgentWcfClientChannel(this);
         }
@@ -136,53 +136,53 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// BeginInvoke/EndInvoke by operation name; the name strings must match the service
         /// contract's operation names exactly, or the call fails at run time.
         /// </summary>
-        protected class ResourceAgentWcfClientChannel : ChannelBase<Services87.IWcfResourceServiceAsync>, Services87.IWcfResourceServiceAsync
+        protected class ResourceAgentWcfClientChannel : ChannelBase<ZenreTix.Services87.Wcf.IWcfResourceServiceAsync>, ZenreTix.Services87.Wcf.IWcfResourceServiceAsync
         {
-            public ResourceAgentWcfClientChannel(ClientBase<Services87.IWcfResourceServiceAsync> client) : base(client) { }
+            public ResourceAgentWcfClientChannel(ClientBase<ZenreTix.Services87.Wcf.IWcfResourceServiceAsync> client) : base(client) { }
 
-            public IAsyncResult BeginSetResourceSubstitution(Services87.WcfResourceService.SetResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
+            public IAsyncResult BeginSetResourceSubstitution(ZenreTix.Services87.Wcf.WcfResourceService.SetResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
             {
                 return BeginInvoke("SetResourceSubstitution", new Object[] { request }, callback, asyncState);
             }
-            public Services87.WcfResourceService.SetResourceSubstitutionResponse EndSetResourceSubstitution(IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfResourceService.SetResourceSubstitutionResponse EndSetResourceSubstitution(IAsyncResult result)
             {
                 // EndInvoke takes an empty out-argument array because the operations return their
                 // whole result in the response message and have no out parameters.
                 return (Services87.WcfResourceService.SetResourceSubstitutionResponse)EndInvoke("SetResourceSubstitution", new Object[0], result);
             }
 
-            public IAsyncResult BeginDeleteResourceSubstitution(Services87.WcfResourceService.DeleteResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
+            public IAsyncResult BeginDeleteResourceSubstitution(ZenreTix.Services87.Wcf.WcfResourceService.DeleteResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
             {
                 return BeginInvoke("DeleteResourceSubstitution", new Object[] { request }, callback, asyncState);
             }
-            public Services87.WcfResourceService.DeleteResourceSubstitutionResponse EndDeleteResourceSubstitution(IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfResourceService.DeleteResourceSubstitutionResponse EndDeleteResourceSubstitution(IAsyncResult result)
             {
                 return (Services87.WcfResourceService.DeleteResourceSubstitutionResponse)EndInvoke("DeleteResourceSubstitution", new Object[0], result);
             }
 
-            public IAsyncResult BeginActivateResourceSubstitution(Services87.WcfResourceService.ActivateResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
+            public IAsyncResult BeginActivateResourceSubstitution(ZenreTix.Services87.Wcf.WcfResourceService.ActivateResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
             {
                 return BeginInvoke("ActivateResourceSubstitution", new Object[] { request }, callback, asyncState);
             }
-            public Services87.WcfResourceService.ActivateResourceSubstitutionResponse EndActivateResourceSubstitution(IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfResourceService.ActivateResourceSubstitutionResponse EndActivateResourceSubstitution(IAsyncResult result)
             {
                 return (Services87.WcfResourceService.ActivateResourceSubstitutionResponse)EndInvoke("ActivateResourceSubstitution", new Object[0], result);
             }
 
-            public IAsyncResult BeginGetResourceSubstitutions(Services87.WcfResourceService.GetResourceSubstitutionsRequest request, AsyncCallback callback, Object asyncState)
+            public IAsyncResult BeginGetResourceSubstitutions(ZenreTix.Services87.Wcf.WcfResourceService.GetResourceSubstitutionsRequest request, AsyncCallback callback, Object asyncState)
             {
                 return BeginInvoke("GetResourceSubstitutions", new Object[] { request }, callback, asyncState);
             }
-            public Services87.WcfResourceService.GetResourceSubstitutionsResponse EndGetResourceSubstitutions(IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfResourceService.GetResourceSubstitutionsResponse EndGetResourceSubstitutions(IAsyncResult result)
             {
                 return (Services87.WcfResourceService.GetResourceSubstitutionsResponse)EndInvoke("GetResourceSubstitutions", new Object[0], result);
             }
 
-            public IAsyncResult BeginIsResourceSubstitutionActive(Services87.WcfResourceService.IsResourceSubstitutionActiveRequest request, AsyncCallback callback, Object asyncState)
+            public IAsyncResult BeginIsResourceSubstitutionActive(ZenreTix.Services87.Wcf.WcfResourceService.IsResourceSubstitutionActiveRequest request, AsyncCallback callback, Object asyncState)
             {
                 return BeginInvoke("IsResourceSubstitutionActive", new Object[] { request }, callback, asyncState);
             }
-            public Services87.WcfResourceService.IsResourceSubstitutionActiveResponse EndIsResourceSubstitutionActive(IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfResourceService.IsResourceSubstitutionActiveResponse EndIsResourceSubstitutionActive(IAsyncResult result)
             {
                 return (Services87.WcfResourceService.IsResourceSubstitutionActiveResponse)EndInvoke("IsResourceSubstitutionActive", new Object[0], result);
             }

@@ -1,3 +1,4 @@
+using WcfSaintService = ZenreTix.Services87.Wcf.WcfSaintService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     using System;

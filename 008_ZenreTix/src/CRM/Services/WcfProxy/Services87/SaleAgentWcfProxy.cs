@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Converters;
+using WcfSaleService = ZenreTix.Services87.Wcf.WcfSaleService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -1,13 +1,12 @@
+using WcfSelectionService = ZenreTix.Services87.Wcf.WcfSelectionService;
 #pragma warning disable 1591
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
-    using ZenreTix.CRM.Data.Definition;
     using ZenreTix.Services87.Converters;
     using ZenreTix.Services87.Wcf;
     using System;
     using ZenreTix.CRM.Services.Reflection;
     using ZenreTix;
-    using ZenreTix.CRM.Services.Backup;
     using ZenreTix.CRM.Services;
 
     /// <summary>

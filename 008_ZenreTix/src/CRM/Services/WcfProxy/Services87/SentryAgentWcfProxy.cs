@@ -3,6 +3,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Wcf;
 using System;
 using System.ServiceModel;
+using WcfSentryService = ZenreTix.Services87.Wcf.WcfSentryService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -5,6 +5,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using System.Threading.Tasks;
+using WcfSoPrincipalService = ZenreTix.Services87.Wcf.WcfSoPrincipalService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -9,7 +9,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         }
         
         /// <inheritdoc />
-        public global::ZenreTix.CRM.Services.TimeZoneData[] InitializeTimeZoneData()
+        public global::ZenreTix.Services87.TimeZoneData[] InitializeTimeZoneData()
         {
             var request = new global::ZenreTix.Services87.Wcf.WcfTimeZoneService.InitializeTimeZoneDataRequest(SoCredentials, TimeZone)
             {

@@ -5,6 +5,7 @@ using ZenreTix.Data;
 using ZenreTix.License;
 using ZenreTix.Services87.Wcf;
 using Converters = ZenreTix.Services87.Converters;
+using WcfUserService = ZenreTix.Services87.Wcf.WcfUserService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -5,8 +5,6 @@ using System.Net.Http;
 
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Converters;
-using ZenreTix.Services87.Contracts.Agents;
-using ZenreTix.UDEF;
 using Reflection = ZenreTix.CRM.Services.Reflection;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87 
@@ -18,7 +16,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
     /// naming it. The class is internal for that reason.
     /// </summary>
     [Reflection.AgentRemote(typeof(IUserDefinedFieldInfoAgent), Reflection.ServiceAgentVersion.Services87)]
-    internal class UserDefinedFieldInfoAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.Services87.SoWcfClientAsync<IWcfUserDefinedFieldInfoServiceAsync>, ZenreTix.Services87.Contracts.Agents.IUserDefinedFieldInfoAgent
+    internal class UserDefinedFieldInfoAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.Services87.SoWcfClientAsync<IWcfUserDefinedFieldInfoServiceAsync>, ZenreTix.Services87.IUserDefinedFieldInfoAgent
     {
         /// <summary>
         /// The ticket and time zone are fixed when the proxy is built and wrapped into headers that

@@ -1,3 +1,4 @@
+using WcfViewStateService = ZenreTix.Services87.Wcf.WcfViewStateService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     using System.ServiceModel;

@@ -2,6 +2,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Wcf;
 using System;
 using System.ServiceModel;
+using WcfWebhookService = ZenreTix.Services87.Wcf.WcfWebhookService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -1,3 +1,4 @@
+using WcfDocumentService = ZenreTix.Services87.Wcf.WcfDocumentService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     using System;

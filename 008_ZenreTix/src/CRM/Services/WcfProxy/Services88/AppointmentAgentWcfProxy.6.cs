@@ -1,3 +1,4 @@
+using WcfAppointmentService = ZenreTix.Services88.Wcf.WcfAppointmentService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
     using System;
     using ZenreTix.CRM.Services.Reflection;

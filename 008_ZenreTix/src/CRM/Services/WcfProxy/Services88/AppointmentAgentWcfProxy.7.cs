@@ -1,6 +1,5 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {
-    using ZenreTix.CRM.Schemas;
     using ZenreTix.CRM.Services.Reflection;
     using ZenreTix.Services88;
     using ZenreTix.Services88.Wcf;

@@ -3,6 +3,7 @@ using System.Drawing;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
+using WcfAudienceService = ZenreTix.Services88.Wcf.WcfAudienceService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

@@ -3,6 +3,7 @@ using ZenreTix.Services88;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
 using System.ServiceModel;
+using WcfBulkUpdateService = ZenreTix.Services88.Wcf.WcfBulkUpdateService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

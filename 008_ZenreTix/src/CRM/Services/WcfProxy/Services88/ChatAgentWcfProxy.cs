@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
+using WcfChatService = ZenreTix.Services88.Wcf.WcfChatService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

@@ -4,6 +4,7 @@ using ZenreTix.Data;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
 using System;
+using WcfContactService = ZenreTix.Services88.Wcf.WcfContactService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

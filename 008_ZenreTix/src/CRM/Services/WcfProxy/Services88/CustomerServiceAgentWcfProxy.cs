@@ -3,7 +3,6 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.CRM.Services.Http;
 using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88.Wcf.WcfCustomerServiceService;
 using ZenreTix.Services88.Converters;

@@ -1,6 +1,7 @@
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
+using WcfDataService = ZenreTix.Services88.Wcf.WcfDataService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

@@ -6,6 +6,7 @@ using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88.Converters;
 using ZenreTix.CRM.Services.Util;
 using System.IO;
+using WcfEMailService = ZenreTix.Services88.Wcf.WcfEMailService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
     /// <summary>
@@ -106,7 +107,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
             return PersonEntityConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetPersonEntitiesFromEmailAddress, Channel.EndGetPersonEntitiesFromEmailAddress).Response);
         }
 
-        public ZenreTix.CRM.Services.Person[] GetPersonsFromEmailAddress(string emailAddress) {
+        public ZenreTix.Services88.Person[] GetPersonsFromEmailAddress(string emailAddress) {
             var request = new WcfEMailService.GetPersonsFromEmailAddressRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, EmailAddress = emailAddress };
             return PersonConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetPersonsFromEmailAddress, Channel.EndGetPersonsFromEmailAddress).Response);
         }
@@ -469,7 +470,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
             return RecurrenceInfoConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetEmailAppointmentRecurrence, Channel.EndGetEmailAppointmentRecurrence).Response);
         }
 
-        public ZenreTix.CRM.Services.Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId) {
+        public ZenreTix.Services88.Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId) {
             var request = new WcfEMailService.GetParticipantInfoFromEmailAddressRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, EmailAddress = emailAddress, AppointmentId = appointmentId };
             return PersonConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetParticipantInfoFromEmailAddress, Channel.EndGetParticipantInfoFromEmailAddress).Response);
         }

@@ -5,6 +5,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Threading.Tasks;
+using WcfFileManager = ZenreTix.Services88.Wcf.WcfFileManager;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

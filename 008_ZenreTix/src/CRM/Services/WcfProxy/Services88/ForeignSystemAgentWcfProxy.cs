@@ -5,6 +5,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
+using WcfForeignSystemService = ZenreTix.Services88.Wcf.WcfForeignSystemService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

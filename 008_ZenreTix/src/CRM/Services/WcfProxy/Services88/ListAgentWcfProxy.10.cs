@@ -1,4 +1,3 @@
-using ZenreTix.CRM.Services.Internals;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88;
 using ZenreTix.Services88.Wcf;
@@ -20,7 +19,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// means the operation returns no out or ref values, so only the response message comes
             /// back.
             /// </summary>
-            public Services88.Wcf.WcfListService.CreateDefaultCountryResponse EndCreateDefaultCountry(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.CreateDefaultCountryResponse EndCreateDefaultCountry(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 // A fault or communication error raised by the service surfaces here, when the
@@ -35,7 +34,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// has exactly one slot. The returned IAsyncResult must later be handed to
             /// EndGetCountryList to collect the response and release the call.
             /// </summary>
-            public System.IAsyncResult BeginGetCountryList(Services88.Wcf.WcfListService.GetCountryListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCountryList(ZenreTix.Services88.Wcf.WcfListService.GetCountryListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -50,7 +49,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// This method blocks until the reply arrives if it is called before the asynchronous
             /// operation has completed.
             /// </summary>
-            public Services88.Wcf.WcfListService.GetCountryListResponse EndGetCountryList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCountryListResponse EndGetCountryList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCountryListResponse)(base.EndInvoke("GetCountryList", _args, result)));
@@ -62,7 +61,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// result to another End method fails, because the channel ties each IAsyncResult to
             /// the operation that started it.
             /// </summary>
-            public System.IAsyncResult BeginGetCountries(Services88.Wcf.WcfListService.GetCountriesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCountries(ZenreTix.Services88.Wcf.WcfListService.GetCountriesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -70,14 +69,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCountriesResponse EndGetCountries(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCountriesResponse EndGetCountries(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCountriesResponse)(base.EndInvoke("GetCountries", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetAllCountries(Services88.Wcf.WcfListService.GetAllCountriesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetAllCountries(ZenreTix.Services88.Wcf.WcfListService.GetAllCountriesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -85,7 +84,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetAllCountriesResponse EndGetAllCountries(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetAllCountriesResponse EndGetAllCountries(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetAllCountriesResponse)(base.EndInvoke("GetAllCountries", _args, result)));
@@ -96,7 +95,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// Begin and End for Credited, CreditedList and Crediteds are three separate
             /// operations. Each name string must match its own contract entry.
             /// </summary>
-            public System.IAsyncResult BeginGetCredited(Services88.Wcf.WcfListService.GetCreditedRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCredited(ZenreTix.Services88.Wcf.WcfListService.GetCreditedRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -104,14 +103,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCreditedResponse EndGetCredited(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCreditedResponse EndGetCredited(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCreditedResponse)(base.EndInvoke("GetCredited", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCreditedList(Services88.Wcf.WcfListService.GetCreditedListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCreditedList(ZenreTix.Services88.Wcf.WcfListService.GetCreditedListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -119,14 +118,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCreditedListResponse EndGetCreditedList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCreditedListResponse EndGetCreditedList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCreditedListResponse)(base.EndInvoke("GetCreditedList", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCrediteds(Services88.Wcf.WcfListService.GetCreditedsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCrediteds(ZenreTix.Services88.Wcf.WcfListService.GetCreditedsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -134,14 +133,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCreditedsResponse EndGetCrediteds(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCreditedsResponse EndGetCrediteds(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCreditedsResponse)(base.EndInvoke("GetCrediteds", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCurrency(Services88.Wcf.WcfListService.GetCurrencyRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCurrency(ZenreTix.Services88.Wcf.WcfListService.GetCurrencyRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -149,14 +148,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCurrencyResponse EndGetCurrency(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCurrencyResponse EndGetCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCurrencyResponse)(base.EndInvoke("GetCurrency", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetOurCurrency(Services88.Wcf.WcfListService.GetOurCurrencyRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetOurCurrency(ZenreTix.Services88.Wcf.WcfListService.GetOurCurrencyRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -164,7 +163,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetOurCurrencyResponse EndGetOurCurrency(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetOurCurrencyResponse EndGetOurCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetOurCurrencyResponse)(base.EndInvoke("GetOurCurrency", _args, result)));
@@ -176,7 +175,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// change it makes on the service side is confirmed only when EndChangeCurrency returns
             /// without throwing.
             /// </summary>
-            public System.IAsyncResult BeginChangeCurrency(Services88.Wcf.WcfListService.ChangeCurrencyRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginChangeCurrency(ZenreTix.Services88.Wcf.WcfListService.ChangeCurrencyRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -184,7 +183,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.ChangeCurrencyResponse EndChangeCurrency(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.ChangeCurrencyResponse EndChangeCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.ChangeCurrencyResponse)(base.EndInvoke("ChangeCurrency", _args, result)));
@@ -195,7 +194,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// The spelling "OwnerCompanys" is part of the operation name. It must stay as written
             /// to match the contract.
             /// </summary>
-            public System.IAsyncResult BeginGetOwnerCompanysCurrency(Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetOwnerCompanysCurrency(ZenreTix.Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -203,14 +202,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyResponse EndGetOwnerCompanysCurrency(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyResponse EndGetOwnerCompanysCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyResponse)(base.EndInvoke("GetOwnerCompanysCurrency", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCurrencyEntity(Services88.Wcf.WcfListService.GetCurrencyEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCurrencyEntity(ZenreTix.Services88.Wcf.WcfListService.GetCurrencyEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -218,14 +217,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCurrencyEntityResponse EndGetCurrencyEntity(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCurrencyEntityResponse EndGetCurrencyEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCurrencyEntityResponse)(base.EndInvoke("GetCurrencyEntity", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetBaseCurrency(Services88.Wcf.WcfListService.GetBaseCurrencyRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetBaseCurrency(ZenreTix.Services88.Wcf.WcfListService.GetBaseCurrencyRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -233,14 +232,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetBaseCurrencyResponse EndGetBaseCurrency(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetBaseCurrencyResponse EndGetBaseCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetBaseCurrencyResponse)(base.EndInvoke("GetBaseCurrency", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetAmountClassEntity(Services88.Wcf.WcfListService.GetAmountClassEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetAmountClassEntity(ZenreTix.Services88.Wcf.WcfListService.GetAmountClassEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -248,14 +247,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetAmountClassEntityResponse EndGetAmountClassEntity(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetAmountClassEntityResponse EndGetAmountClassEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetAmountClassEntityResponse)(base.EndInvoke("GetAmountClassEntity", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCurrencyList(Services88.Wcf.WcfListService.GetCurrencyListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCurrencyList(ZenreTix.Services88.Wcf.WcfListService.GetCurrencyListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -263,14 +262,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCurrencyListResponse EndGetCurrencyList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCurrencyListResponse EndGetCurrencyList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCurrencyListResponse)(base.EndInvoke("GetCurrencyList", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCurrencies(Services88.Wcf.WcfListService.GetCurrenciesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCurrencies(ZenreTix.Services88.Wcf.WcfListService.GetCurrenciesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -278,14 +277,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCurrenciesResponse EndGetCurrencies(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCurrenciesResponse EndGetCurrencies(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCurrenciesResponse)(base.EndInvoke("GetCurrencies", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetAllCurrencies(Services88.Wcf.WcfListService.GetAllCurrenciesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetAllCurrencies(ZenreTix.Services88.Wcf.WcfListService.GetAllCurrenciesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -293,14 +292,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetAllCurrenciesResponse EndGetAllCurrencies(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetAllCurrenciesResponse EndGetAllCurrencies(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetAllCurrenciesResponse)(base.EndInvoke("GetAllCurrencies", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCustomerLanguage(Services88.Wcf.WcfListService.GetCustomerLanguageRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCustomerLanguage(ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -308,14 +307,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCustomerLanguageResponse EndGetCustomerLanguage(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageResponse EndGetCustomerLanguage(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCustomerLanguageResponse)(base.EndInvoke("GetCustomerLanguage", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCustomerLanguageList(Services88.Wcf.WcfListService.GetCustomerLanguageListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCustomerLanguageList(ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -323,14 +322,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCustomerLanguageListResponse EndGetCustomerLanguageList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageListResponse EndGetCustomerLanguageList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCustomerLanguageListResponse)(base.EndInvoke("GetCustomerLanguageList", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetCustomerLanguages(Services88.Wcf.WcfListService.GetCustomerLanguagesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetCustomerLanguages(ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguagesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -338,14 +337,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetCustomerLanguagesResponse EndGetCustomerLanguages(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguagesResponse EndGetCustomerLanguages(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetCustomerLanguagesResponse)(base.EndInvoke("GetCustomerLanguages", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDeliveryTerm(Services88.Wcf.WcfListService.GetDeliveryTermRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDeliveryTerm(ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -353,14 +352,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDeliveryTermResponse EndGetDeliveryTerm(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermResponse EndGetDeliveryTerm(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDeliveryTermResponse)(base.EndInvoke("GetDeliveryTerm", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDeliveryTerms(Services88.Wcf.WcfListService.GetDeliveryTermsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDeliveryTerms(ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -368,14 +367,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDeliveryTermsResponse EndGetDeliveryTerms(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermsResponse EndGetDeliveryTerms(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDeliveryTermsResponse)(base.EndInvoke("GetDeliveryTerms", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDeliveryType(Services88.Wcf.WcfListService.GetDeliveryTypeRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDeliveryType(ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypeRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -383,14 +382,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDeliveryTypeResponse EndGetDeliveryType(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypeResponse EndGetDeliveryType(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDeliveryTypeResponse)(base.EndInvoke("GetDeliveryType", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDeliveryTypes(Services88.Wcf.WcfListService.GetDeliveryTypesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDeliveryTypes(ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -398,14 +397,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDeliveryTypesResponse EndGetDeliveryTypes(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypesResponse EndGetDeliveryTypes(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDeliveryTypesResponse)(base.EndInvoke("GetDeliveryTypes", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetPaymentTerm(Services88.Wcf.WcfListService.GetPaymentTermRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetPaymentTerm(ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -413,14 +412,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetPaymentTermResponse EndGetPaymentTerm(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermResponse EndGetPaymentTerm(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetPaymentTermResponse)(base.EndInvoke("GetPaymentTerm", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetPaymentTerms(Services88.Wcf.WcfListService.GetPaymentTermsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetPaymentTerms(ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -428,14 +427,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetPaymentTermsResponse EndGetPaymentTerms(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermsResponse EndGetPaymentTerms(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetPaymentTermsResponse)(base.EndInvoke("GetPaymentTerms", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetPaymentType(Services88.Wcf.WcfListService.GetPaymentTypeRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetPaymentType(ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypeRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -443,14 +442,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetPaymentTypeResponse EndGetPaymentType(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypeResponse EndGetPaymentType(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetPaymentTypeResponse)(base.EndInvoke("GetPaymentType", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetPaymentTypes(Services88.Wcf.WcfListService.GetPaymentTypesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetPaymentTypes(ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -458,14 +457,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetPaymentTypesResponse EndGetPaymentTypes(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypesResponse EndGetPaymentTypes(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetPaymentTypesResponse)(base.EndInvoke("GetPaymentTypes", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDepartment(Services88.Wcf.WcfListService.GetDepartmentRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDepartment(ZenreTix.Services88.Wcf.WcfListService.GetDepartmentRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -473,14 +472,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDepartmentResponse EndGetDepartment(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDepartmentResponse EndGetDepartment(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDepartmentResponse)(base.EndInvoke("GetDepartment", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDepartmentList(Services88.Wcf.WcfListService.GetDepartmentListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDepartmentList(ZenreTix.Services88.Wcf.WcfListService.GetDepartmentListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -488,14 +487,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDepartmentListResponse EndGetDepartmentList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDepartmentListResponse EndGetDepartmentList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDepartmentListResponse)(base.EndInvoke("GetDepartmentList", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDepartments(Services88.Wcf.WcfListService.GetDepartmentsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDepartments(ZenreTix.Services88.Wcf.WcfListService.GetDepartmentsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -503,14 +502,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDepartmentsResponse EndGetDepartments(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDepartmentsResponse EndGetDepartments(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDepartmentsResponse)(base.EndInvoke("GetDepartments", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDocumentTemplate(Services88.Wcf.WcfListService.GetDocumentTemplateRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDocumentTemplate(ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -518,14 +517,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDocumentTemplateResponse EndGetDocumentTemplate(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateResponse EndGetDocumentTemplate(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDocumentTemplateResponse)(base.EndInvoke("GetDocumentTemplate", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDocumentTemplateList(Services88.Wcf.WcfListService.GetDocumentTemplateListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDocumentTemplateList(ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -533,14 +532,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDocumentTemplateListResponse EndGetDocumentTemplateList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateListResponse EndGetDocumentTemplateList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDocumentTemplateListResponse)(base.EndInvoke("GetDocumentTemplateList", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetDocumentTemplates(Services88.Wcf.WcfListService.GetDocumentTemplatesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDocumentTemplates(ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplatesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -548,14 +547,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetDocumentTemplatesResponse EndGetDocumentTemplates(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplatesResponse EndGetDocumentTemplates(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetDocumentTemplatesResponse)(base.EndInvoke("GetDocumentTemplates", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetAllDocumentTemplates(Services88.Wcf.WcfListService.GetAllDocumentTemplatesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetAllDocumentTemplates(ZenreTix.Services88.Wcf.WcfListService.GetAllDocumentTemplatesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -563,14 +562,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetAllDocumentTemplatesResponse EndGetAllDocumentTemplates(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetAllDocumentTemplatesResponse EndGetAllDocumentTemplates(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetAllDocumentTemplatesResponse)(base.EndInvoke("GetAllDocumentTemplates", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetHeadingEntity(Services88.Wcf.WcfListService.GetHeadingEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetHeadingEntity(ZenreTix.Services88.Wcf.WcfListService.GetHeadingEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -578,7 +577,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetHeadingEntityResponse EndGetHeadingEntity(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetHeadingEntityResponse EndGetHeadingEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetHeadingEntityResponse)(base.EndInvoke("GetHeadingEntity", _args, result)));
@@ -589,7 +588,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// This operation's response type shares its name with the operation. The cast in the
             /// matching End method depends on that naming staying consistent.
             /// </summary>
-            public System.IAsyncResult BeginCreateDefaultHeadingFromListDefinition(Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateDefaultHeadingFromListDefinition(ZenreTix.Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -597,14 +596,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionResponse EndCreateDefaultHeadingFromListDefinition(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionResponse EndCreateDefaultHeadingFromListDefinition(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionResponse)(base.EndInvoke("CreateDefaultHeadingFromListDefinition", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetLanguageInfo(Services88.Wcf.WcfListService.GetLanguageInfoRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetLanguageInfo(ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -612,14 +611,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetLanguageInfoResponse EndGetLanguageInfo(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoResponse EndGetLanguageInfo(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetLanguageInfoResponse)(base.EndInvoke("GetLanguageInfo", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetLanguageInfoList(Services88.Wcf.WcfListService.GetLanguageInfoListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetLanguageInfoList(ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -627,14 +626,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetLanguageInfoListResponse EndGetLanguageInfoList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoListResponse EndGetLanguageInfoList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetLanguageInfoListResponse)(base.EndInvoke("GetLanguageInfoList", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetInstalledLanguages(Services88.Wcf.WcfListService.GetInstalledLanguagesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetInstalledLanguages(ZenreTix.Services88.Wcf.WcfListService.GetInstalledLanguagesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -642,14 +641,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetInstalledLanguagesResponse EndGetInstalledLanguages(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetInstalledLanguagesResponse EndGetInstalledLanguages(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetInstalledLanguagesResponse)(base.EndInvoke("GetInstalledLanguages", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetLink(Services88.Wcf.WcfListService.GetLinkRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetLink(ZenreTix.Services88.Wcf.WcfListService.GetLinkRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -657,14 +656,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetLinkResponse EndGetLink(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetLinkResponse EndGetLink(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetLinkResponse)(base.EndInvoke("GetLink", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetLinkList(Services88.Wcf.WcfListService.GetLinkListRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetLinkList(ZenreTix.Services88.Wcf.WcfListService.GetLinkListRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -672,14 +671,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetLinkListResponse EndGetLinkList(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetLinkListResponse EndGetLinkList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetLinkListResponse)(base.EndInvoke("GetLinkList", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetListEntity(Services88.Wcf.WcfListService.GetListEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetListEntity(ZenreTix.Services88.Wcf.WcfListService.GetListEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -687,14 +686,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetListEntityResponse EndGetListEntity(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetListEntityResponse EndGetListEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetListEntityResponse)(base.EndInvoke("GetListEntity", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetListDefinitions(Services88.Wcf.WcfListService.GetListDefinitionsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetListDefinitions(ZenreTix.Services88.Wcf.WcfListService.GetListDefinitionsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -702,14 +701,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetListDefinitionsResponse EndGetListDefinitions(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetListDefinitionsResponse EndGetListDefinitions(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetListDefinitionsResponse)(base.EndInvoke("GetListDefinitions", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetListEntityByName(Services88.Wcf.WcfListService.GetListEntityByNameRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetListEntityByName(ZenreTix.Services88.Wcf.WcfListService.GetListEntityByNameRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -717,7 +716,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.GetListEntityByNameResponse EndGetListEntityByName(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.GetListEntityByNameResponse EndGetListEntityByName(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.GetListEntityByNameResponse)(base.EndInvoke("GetListEntityByName", _args, result)));
@@ -729,7 +728,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// reads. The proxy adds no retry, so a failed call reports its error only through the
             /// matching End method.
             /// </summary>
-            public System.IAsyncResult BeginSaveListEntityByName(Services88.Wcf.WcfListService.SaveListEntityByNameRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSaveListEntityByName(ZenreTix.Services88.Wcf.WcfListService.SaveListEntityByNameRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -737,7 +736,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.SaveListEntityByNameResponse EndSaveListEntityByName(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.SaveListEntityByNameResponse EndSaveListEntityByName(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.SaveListEntityByNameResponse)(base.EndInvoke("SaveListEntityByName", _args, result)));
@@ -748,7 +747,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// A fault from the delete is raised only when EndDeleteListEntityByName is called. The
             /// caller must complete the call to learn whether the delete succeeded.
             /// </summary>
-            public System.IAsyncResult BeginDeleteListEntityByName(Services88.Wcf.WcfListService.DeleteListEntityByNameRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginDeleteListEntityByName(ZenreTix.Services88.Wcf.WcfListService.DeleteListEntityByNameRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -756,14 +755,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.DeleteListEntityByNameResponse EndDeleteListEntityByName(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.DeleteListEntityByNameResponse EndDeleteListEntityByName(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.DeleteListEntityByNameResponse)(base.EndInvoke("DeleteListEntityByName", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginSaveListItemEntity(Services88.Wcf.WcfListService.SaveListItemEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSaveListItemEntity(ZenreTix.Services88.Wcf.WcfListService.SaveListItemEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -771,7 +770,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Services88.Wcf.WcfListService.SaveListItemEntityResponse EndSaveListItemEntity(System.IAsyncResult result)
+            public ZenreTix.Services88.Wcf.WcfListService.SaveListItemEntityResponse EndSaveListItemEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 var _result = ((Services88.Wcf.WcfListService.SaveListItemEntityResponse)(base.EndInvoke("SaveListItemEntity", _args, result)));
@@ -782,7 +781,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             /// This Begin method uses the operation name "SortListItems", and any End call for it
             /// must pass the same name and the IAsyncResult returned here.
             /// </summary>
-            public System.IAsyncResult BeginSortListItems(Services88.Wcf.WcfListService.SortListItemsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSortListItems(ZenreTix.Services88.Wcf.WcfListService.SortListItemsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;

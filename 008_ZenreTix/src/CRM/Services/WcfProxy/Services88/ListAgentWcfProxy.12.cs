@@ -3,10 +3,7 @@ using ZenreTix.Services88.Wcf.WcfListService;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Wcf;
 
-using ZenreTix.SoType;
 using ZenreTix.CRM;
-using ZenreTix.CRM.Lookup;
-using ZenreTix.CRM.Services.BaseClasses;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

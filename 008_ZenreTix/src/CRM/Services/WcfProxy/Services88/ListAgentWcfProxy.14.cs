@@ -1,3 +1,4 @@
+using WcfListService = ZenreTix.Services88.Wcf.WcfListService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {
     using ZenreTix.CRM.Services;

@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.CRM.Services.WcfProxy.Transport;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
 

@@ -5,7 +5,6 @@ using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf.WcfListService;
-using ZenreTix.Contracts;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

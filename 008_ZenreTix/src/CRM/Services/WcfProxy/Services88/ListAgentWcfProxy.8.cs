@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
-using ZenreTix.CRM.Services.WcfProxy.Services88.Converters;
 using ZenreTix.Data;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;

@@ -4,7 +4,6 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Util;
 using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88.Wcf.WcfListService;
-using ZenreTix.Services88.Helpers;
 using System.Runtime.Serialization.Json;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88

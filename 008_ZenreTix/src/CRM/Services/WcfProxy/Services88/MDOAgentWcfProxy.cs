@@ -6,6 +6,7 @@ using ZenreTix.Services88.Wcf;
 using SW = ZenreTix.Services88.Wcf;
 
 using ZenreTix.CRM.Services.Reflection;
+using WcfMDOService = ZenreTix.Services88.Wcf.WcfMDOService;
 #if ASYNC
 #endif
 

@@ -3,6 +3,7 @@ using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88.Converters;
 using System;
 using System.ServiceModel;
+using WcfMarketingService = ZenreTix.Services88.Wcf.WcfMarketingService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

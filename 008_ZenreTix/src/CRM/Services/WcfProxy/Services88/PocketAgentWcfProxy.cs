@@ -1,11 +1,9 @@
 using System;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Services.Wcf;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
-using ZenreTix.CRM.Services.WcfExtensions;
-using ZenreTix.Services.Portable.WcfHelpers;
+using WcfPocketService = ZenreTix.Services88.Wcf.WcfPocketService;
 
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88

@@ -6,6 +6,7 @@ using System.ServiceModel.Channels;
 using ZenreTix.Services88.Wcf;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
+using WcfProjectService = ZenreTix.Services88.Wcf.WcfProjectService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

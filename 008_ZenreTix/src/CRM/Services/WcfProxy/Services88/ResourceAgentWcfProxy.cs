@@ -3,6 +3,7 @@ using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
 using System;
 using System.ServiceModel;
+using WcfResourceService = ZenreTix.Services88.Wcf.WcfResourceService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

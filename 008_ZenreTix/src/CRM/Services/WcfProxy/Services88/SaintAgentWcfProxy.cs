@@ -3,6 +3,7 @@ using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88.Converters;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88;
+using WcfSaintService = ZenreTix.Services88.Wcf.WcfSaintService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.CRM.Services.Exceptions;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;

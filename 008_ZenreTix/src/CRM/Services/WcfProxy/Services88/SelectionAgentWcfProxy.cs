@@ -4,6 +4,7 @@ using System.ServiceModel.Description;
 using System.ServiceModel.Channels;
 using ZenreTix.CRM.Services;
 using ZenreTix.Services88.Converters;
+using WcfSelectionService = ZenreTix.Services88.Wcf.WcfSelectionService;
 
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88

@@ -5,6 +5,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Security;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
+using WcfSentryService = ZenreTix.Services88.Wcf.WcfSentryService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

@@ -6,6 +6,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Threading.Tasks;
+using WcfSoPrincipalService = ZenreTix.Services88.Wcf.WcfSoPrincipalService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

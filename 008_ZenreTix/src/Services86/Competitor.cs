@@ -1,0 +1,32 @@
+namespace ZenreTix.Services86
+{
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
+    public partial class Competitor : Carrier
+    {
+        
+        /// <summary>
+        /// Same three-member shape at Orders 10 to 12.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public int Id
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public string Value
+        {
+            get;
+            set;
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public string Tooltip
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Specialized;
+
+namespace ZenreTix.Services87
+{
+    public interface IUdefFieldCarrier
+    {
+        /// <summary>
+        /// Holds user-defined field values as strings, keyed by field name.
+        /// </summary>
+        StringDictionary UserDefinedFields { get; set; }
+    }
+}

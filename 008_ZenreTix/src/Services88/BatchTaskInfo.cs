@@ -1,0 +1,153 @@
+namespace ZenreTix.Services88
+{
+    /// <summary>
+    /// Wire record for one background task. The Order values 10 to 29 follow the Carrier members at
+    /// orders 0 and 1, so on the wire the inherited TableRight and FieldProperties always come
+    /// first. Keep new members above 29, because reusing a number or inserting one between existing
+    /// ones reorders the XML that peers expect.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="BatchTaskInfo", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88")]
+    [System.SerializableAttribute()]
+    public class BatchTaskInfo : Carrier
+    {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public int Id
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public string Name
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public int AssociateId
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=13)]
+        public short DetailsTable
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=14)]
+        public int DetailsRecord
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=15)]
+        public bool IsSystemTask
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=16)]
+        public bool IsInternalTask
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=17)]
+        public StringDictionary ParameterObject
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=18)]
+        public System.DateTime LastStarted
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=19)]
+        public System.DateTime Created
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=20)]
+        public int StartCount
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=21)]
+        public string DatabaseSerialNumber
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=22)]
+        public string Context
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=23)]
+        public string Result
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=24)]
+        public BatchTaskState State
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=25)]
+        public string Description
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=26)]
+        public string Response
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=27)]
+        public string Request
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=28)]
+        public string ProgressDescription
+        {
+            get;
+            set;
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=29)]
+        public short ProgressPercent
+        {
+            get;
+            set;
+        }
+    }
+}
