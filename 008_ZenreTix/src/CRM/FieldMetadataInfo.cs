@@ -1,6 +1,5 @@
 namespace ZenreTix.CRM
 {
-    using ZenreTix.Services83.Wcf;
 
 	/// <summary>
 	/// Plain metadata holder with no serialization attributes.

@@ -2,7 +2,6 @@ namespace ZenreTix.CRM
 {
     using System;
     using System.Runtime.Serialization;
-    using ZenreTix.Services83.Wcf;
 
 	/// <summary>
 	/// Per-item operation result; members are marked DataMember but the class has no DataContract

@@ -7,7 +7,6 @@ namespace ZenreTix.CRM
     using ZenreTix;
     using System.Globalization;
     using ZenreTix.Exceptions;
-    using ZenreTix.Contracts.Implementation.ComponentRevisioning;
 
     /// <remarks/>
 	[Serializable]

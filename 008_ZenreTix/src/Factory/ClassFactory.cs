@@ -1,12 +1,12 @@
 using System;
 using Contracts = ZenreTix.CRM.Services;
-using Services = ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Configuration;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Exceptions;
 
 namespace ZenreTix.Factory {
+    using Services = ZenreTix.CRM.Services.WcfProxy;
     /// <summary>
     /// Maps a requested contract interface to a concrete WCF proxy for the server API version held
     /// in the proxy configuration. Each version has its own method and its own proxy namespace. The

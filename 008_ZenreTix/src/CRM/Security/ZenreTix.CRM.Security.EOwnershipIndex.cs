@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using ZenreTix.Services.Portable;
 
 namespace ZenreTix.CRM.Security
 {

@@ -1,115 +1,936 @@
 using System;
-using System.Text;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
+using System.Text;
 using ZenreTix.Data;
 
 namespace ZenreTix.CRM.Services
 {
-    ///<summary>
-    ///ZenreTix.CRM.Services.PaymentTerm
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    // App-model carriers that the per-version converters (ZenreTix.ServicesNN.Converters) map
+    // field by field; the members are the fields those converters copy.
+
     [Serializable]
-    public class PaymentTerm : ZenreTix.CRM.Services.Carrier
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class Currency : Carrier
     {
-        /// <summary>
-        /// The public parameterless constructor keeps the type constructible by serializers and
-        /// callers. All members start at their defaults.
-        /// </summary>
-        public PaymentTerm() {
-        }
         [DataMember]
-        public int Id { get; set; }
+        public virtual int Id { get; set; }
         [DataMember]
-        public string Value { get; set; }
+        public virtual string Value { get; set; }
         [DataMember]
-        public string Tooltip { get; set; }
+        public virtual string Tooltip { get; set; }
 
         public override string ToString()
         {
-            // The parameterless override uses an empty prefix, so lines start at the left margin.
-            return ToString("");
+            return ToString(String.Empty);
         }
 
         /// <summary>
-        /// Writes one line per field, in declaration order, as prefix + "Name = value \n". Strings
-        /// that are null print the word null, so every field always produces exactly one line. For
-        /// example, with prefix "  " and Id 7, the first line is "  Id = 7 \n".
+        /// One line per member, each with the caller's prefix.
         /// </summary>
         public string ToString(string prefix)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-
-            // Id is an int, so it always prints, even when unset as 0. Only reference fields need
-            // the null branch.
-            stringBuilder.Append(prefix + "Id = " + this.Id.ToString() + " \n"); 
-            if (this.Value != null) 
-                stringBuilder.Append(prefix + "Value = " + this.Value.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Value = null \n"); 
-            if (this.Tooltip != null) 
-                stringBuilder.Append(prefix + "Tooltip = " + this.Tooltip.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Tooltip = null \n"); 
-
-            return stringBuilder.ToString();
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "Id = " + this.Id.ToString() + " \n");
+            builder.Append(prefix + "Value = " + (this.Value == null ? "null" : this.Value.ToString()) + " \n");
+            builder.Append(prefix + "Tooltip = " + (this.Tooltip == null ? "null" : this.Tooltip.ToString()) + " \n");
+            return builder.ToString();
         }
     }
 
-
-    ///<summary>
-    ///ZenreTix.CRM.Services.PaymentType
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     [Serializable]
-    public class PaymentType : ZenreTix.CRM.Services.Carrier
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class CurrencyEntity : Carrier
     {
-        public PaymentType() {
-        }
         [DataMember]
-        public int Id { get; set; }
+        public virtual int CurrencyId { get; set; }
         [DataMember]
-        public string Value { get; set; }
+        public virtual string Name { get; set; }
         [DataMember]
-        public string Tooltip { get; set; }
+        public virtual string Tooltip { get; set; }
+        [DataMember]
+        public virtual short Rank { get; set; }
+        [DataMember]
+        public virtual double Rate { get; set; }
+        [DataMember]
+        public virtual double Units { get; set; }
+        [DataMember]
+        public virtual bool Deleted { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class CustomerLanguage : Carrier
+    {
+        [DataMember]
+        public virtual int Id { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
 
         public override string ToString()
         {
-            return ToString("");
+            return ToString(String.Empty);
         }
 
         /// <summary>
-        /// Same output rules as PaymentTerm.ToString(prefix): one line per field, with null strings
-        /// printed as null.
+        /// One line per member, each with the caller's prefix.
         /// </summary>
         public string ToString(string prefix)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-
-            stringBuilder.Append(prefix + "Id = " + this.Id.ToString() + " \n"); 
-            if (this.Value != null) 
-                stringBuilder.Append(prefix + "Value = " + this.Value.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Value = null \n"); 
-            if (this.Tooltip != null) 
-                stringBuilder.Append(prefix + "Tooltip = " + this.Tooltip.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Tooltip = null \n"); 
-
-            return stringBuilder.ToString();
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "Id = " + this.Id.ToString() + " \n");
+            builder.Append(prefix + "Value = " + (this.Value == null ? "null" : this.Value.ToString()) + " \n");
+            builder.Append(prefix + "Tooltip = " + (this.Tooltip == null ? "null" : this.Tooltip.ToString()) + " \n");
+            return builder.ToString();
         }
     }
 
-
-    ///<summary>
-    ///ZenreTix.CRM.Services.Person
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     [Serializable]
-    public class Person : ZenreTix.CRM.Services.Carrier
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DeliveryTerm : Carrier
     {
-        public Person() {
+        [DataMember]
+        public virtual int Id { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DeliveryType : Carrier
+    {
+        [DataMember]
+        public virtual int Id { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class Department : Carrier
+    {
+        [DataMember]
+        public virtual int Id { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class MrMrs : Carrier
+    {
+        [DataMember]
+        public virtual int Id { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ModuleLicenseLink : Carrier
+    {
+        [DataMember]
+        public virtual bool Unrestricted { get; set; }
+        [DataMember]
+        public virtual int Total { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
+        [DataMember]
+        public virtual bool CanAssign { get; set; }
+        [DataMember]
+        public virtual int Free { get; set; }
+        [DataMember]
+        public virtual int InUse { get; set; }
+        [DataMember]
+        public virtual bool IsHidden { get; set; }
+        [DataMember]
+        public virtual bool Assigned { get; set; }
+        [DataMember]
+        public virtual int ModuleLicenseId { get; set; }
+        [DataMember]
+        public virtual string Name { get; set; }
+        [DataMember]
+        public virtual string Description { get; set; }
+        [DataMember]
+        public virtual string PrerequisiteModuleName { get; set; }
+        [DataMember]
+        public virtual int SortOrder { get; set; }
+
+        public override string ToString()
+        {
+            return ToString(String.Empty);
         }
+
+        /// <summary>
+        /// One line per member, each with the caller's prefix.
+        /// </summary>
+        public string ToString(string prefix)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "Unrestricted = " + this.Unrestricted.ToString() + " \n");
+            builder.Append(prefix + "Total = " + this.Total.ToString() + " \n");
+            builder.Append(prefix + "Tooltip = " + (this.Tooltip == null ? "null" : this.Tooltip.ToString()) + " \n");
+            builder.Append(prefix + "CanAssign = " + this.CanAssign.ToString() + " \n");
+            builder.Append(prefix + "Free = " + this.Free.ToString() + " \n");
+            builder.Append(prefix + "InUse = " + this.InUse.ToString() + " \n");
+            builder.Append(prefix + "IsHidden = " + this.IsHidden.ToString() + " \n");
+            builder.Append(prefix + "Assigned = " + this.Assigned.ToString() + " \n");
+            builder.Append(prefix + "ModuleLicenseId = " + this.ModuleLicenseId.ToString() + " \n");
+            builder.Append(prefix + "Name = " + (this.Name == null ? "null" : this.Name.ToString()) + " \n");
+            builder.Append(prefix + "Description = " + (this.Description == null ? "null" : this.Description.ToString()) + " \n");
+            builder.Append(prefix + "PrerequisiteModuleName = " + (this.PrerequisiteModuleName == null ? "null" : this.PrerequisiteModuleName.ToString()) + " \n");
+            builder.Append(prefix + "SortOrder = " + this.SortOrder.ToString() + " \n");
+            return builder.ToString();
+        }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DataRights : Carrier
+    {
+        [DataMember]
+        public virtual RelationToOwner[] ColumnsInfo { get; set; }
+        [DataMember]
+        public virtual EntityName[] RowsInfo { get; set; }
+        [DataMember]
+        public virtual DataRight[][] Rights { get; set; }
+
+        public override string ToString()
+        {
+            return ToString(String.Empty);
+        }
+
+        /// <summary>
+        /// One line per member, each with the caller's prefix.
+        /// </summary>
+        public string ToString(string prefix)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "ColumnsInfo = " + (this.ColumnsInfo == null ? "null" : this.ColumnsInfo.Length + " items") + " \n");
+            builder.Append(prefix + "RowsInfo = " + (this.RowsInfo == null ? "null" : this.RowsInfo.Length + " items") + " \n");
+            builder.Append(prefix + "Rights = " + (this.Rights == null ? "null" : this.Rights.Length + " items") + " \n");
+            return builder.ToString();
+        }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DataRight : Carrier
+    {
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Description { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class Dashboard : Carrier
+    {
+        [DataMember]
+        public virtual int DashboardId { get; set; }
+        [DataMember]
+        public virtual int AssociateId { get; set; }
+        [DataMember]
+        public virtual string Caption { get; set; }
+        [DataMember]
+        public virtual DashboardLayout Layout { get; set; }
+        [DataMember]
+        public virtual DashboardTile[] Tiles { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DashboardTile : Carrier
+    {
+        [DataMember]
+        public virtual int DashboardTileId { get; set; }
+        [DataMember]
+        public virtual string Caption { get; set; }
+        [DataMember]
+        public virtual string Description { get; set; }
+        [DataMember]
+        public virtual string ChartName { get; set; }
+        [DataMember]
+        public virtual string ChartId { get; set; }
+        [DataMember]
+        public virtual bool IsDefault { get; set; }
+        [DataMember]
+        public virtual int AssociateId { get; set; }
+        [DataMember]
+        public virtual int GroupId { get; set; }
+        [DataMember]
+        public virtual int SelectionId { get; set; }
+        [DataMember]
+        public virtual string Config { get; set; }
+        [DataMember]
+        public virtual DashboardTileType Type { get; set; }
+        [DataMember]
+        public virtual DashboardTileEntityType EntityType { get; set; }
+        [DataMember]
+        public virtual DashboardTileOption[] Options { get; set; }
+        [DataMember]
+        public virtual VisibleFor[] VisibleFor { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncConnectorEntity : Carrier
+    {
+        [DataMember]
+        public virtual int ErpConnectorId { get; set; }
+        [DataMember]
+        public virtual string DisplayName { get; set; }
+        [DataMember]
+        public virtual string URL { get; set; }
+        [DataMember]
+        public virtual bool Deleted { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncFieldValue : Carrier
+    {
+        [DataMember]
+        public virtual string DisplayName { get; set; }
+        [DataMember]
+        public virtual string CrmFieldKey { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string DisplayValue { get; set; }
+        [DataMember]
+        public virtual bool SyncToCrm { get; set; }
+        [DataMember]
+        public virtual bool SyncToErp { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncDefaultValue : Carrier
+    {
+        [DataMember]
+        public virtual int ErpFieldId { get; set; }
+        [DataMember]
+        public virtual string DefaultValue { get; set; }
+        [DataMember]
+        public virtual bool HasFirstSyncDefaultValue { get; set; }
+        [DataMember]
+        public virtual string FirstSyncDefaultValue { get; set; }
+        [DataMember]
+        public virtual bool PromptUser { get; set; }
+        [DataMember]
+        public virtual bool Mandatory { get; set; }
+        [DataMember]
+        public virtual string ErpFieldKey { get; set; }
+        [DataMember]
+        public virtual FieldMetadataType FieldType { get; set; }
+        [DataMember]
+        public virtual string ListName { get; set; }
+        [DataMember]
+        public virtual FieldAccess Access { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncActorTypeMapping : Carrier
+    {
+        [DataMember]
+        public virtual int ErpConnectionId { get; set; }
+        [DataMember]
+        public virtual bool IsActive { get; set; }
+        [DataMember]
+        public virtual ErpSyncFieldMapping[] FieldMappings { get; set; }
+        [DataMember]
+        public virtual ErpActorType ActorTypeErp { get; set; }
+        [DataMember]
+        public virtual CrmActorType ActorTypeCrm { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncEngineStatus : Carrier
+    {
+        [DataMember]
+        public virtual bool IsRunning { get; set; }
+        [DataMember]
+        public virtual string StatusMessage { get; set; }
+        [DataMember]
+        public virtual TimeSpan Interval { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncConnectionSummary : Carrier
+    {
+        [DataMember]
+        public virtual string DisplayName { get; set; }
+        [DataMember]
+        public virtual string DisplayDescription { get; set; }
+        [DataMember]
+        public virtual bool Active { get; set; }
+        [DataMember]
+        public virtual bool Deleted { get; set; }
+        [DataMember]
+        public virtual DateTime LastSync { get; set; }
+        [DataMember]
+        public virtual ErpSyncActorSummary[] Actors { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class CRMScriptEntity : Carrier
+    {
+        [DataMember]
+        public virtual int EjscriptId { get; set; }
+        [DataMember]
+        public virtual string UniqueIdentifier { get; set; }
+        [DataMember]
+        public virtual string Name { get; set; }
+        [DataMember]
+        public virtual string Description { get; set; }
+        [DataMember]
+        public virtual string IncludeId { get; set; }
+        [DataMember]
+        public virtual int HierarchyId { get; set; }
+        [DataMember]
+        public virtual string Source { get; set; }
+        [DataMember]
+        public virtual System.DateTime Registered { get; set; }
+        [DataMember]
+        public virtual int RegisteredAssociateId { get; set; }
+        [DataMember]
+        public virtual System.DateTime Updated { get; set; }
+        [DataMember]
+        public virtual int UpdatedAssociateId { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class FieldMetadata : Carrier
+    {
+        [DataMember]
+        public virtual string FieldKey { get; set; }
+        [DataMember]
+        public virtual int Rank { get; set; }
+        [DataMember]
+        public virtual string DisplayName { get; set; }
+        [DataMember]
+        public virtual string DisplayDescription { get; set; }
+        [DataMember]
+        public virtual FieldMetadataType FieldType { get; set; }
+        [DataMember]
+        public virtual string ListName { get; set; }
+        [DataMember]
+        public virtual string DefaultValue { get; set; }
+        [DataMember]
+        public virtual int MaxLength { get; set; }
+        [DataMember]
+        public virtual FieldAccess Access { get; set; }
+        [DataMember]
+        public virtual bool ShowInSearch { get; set; }
+
+        public override string ToString()
+        {
+            return ToString(String.Empty);
+        }
+
+        /// <summary>
+        /// One line per member, each with the caller's prefix.
+        /// </summary>
+        public string ToString(string prefix)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "FieldKey = " + (this.FieldKey == null ? "null" : this.FieldKey.ToString()) + " \n");
+            builder.Append(prefix + "Rank = " + this.Rank.ToString() + " \n");
+            builder.Append(prefix + "DisplayName = " + (this.DisplayName == null ? "null" : this.DisplayName.ToString()) + " \n");
+            builder.Append(prefix + "DisplayDescription = " + (this.DisplayDescription == null ? "null" : this.DisplayDescription.ToString()) + " \n");
+            builder.Append(prefix + "FieldType = " + (this.FieldType == null ? "null" : this.FieldType.ToString()) + " \n");
+            builder.Append(prefix + "ListName = " + (this.ListName == null ? "null" : this.ListName.ToString()) + " \n");
+            builder.Append(prefix + "DefaultValue = " + (this.DefaultValue == null ? "null" : this.DefaultValue.ToString()) + " \n");
+            builder.Append(prefix + "MaxLength = " + this.MaxLength.ToString() + " \n");
+            builder.Append(prefix + "Access = " + (this.Access == null ? "null" : this.Access.ToString()) + " \n");
+            builder.Append(prefix + "ShowInSearch = " + this.ShowInSearch.ToString() + " \n");
+            return builder.ToString();
+        }
+    }
+
+    [Serializable]
+    [CollectionDataContract(Name = "FieldMetadataDictionary", ItemName = "FieldMetadataDictionaryKeyValuePair", KeyName = "Key", ValueName = "Value", Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class FieldMetadataDictionary : Dictionary<string, FieldMetadata>
+    {
+        public FieldMetadataDictionary() {}
+
+        public FieldMetadataDictionary(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class TicketEntity : Carrier
+    {
+        [DataMember]
+        public virtual int TicketId { get; set; }
+        [DataMember]
+        public virtual string Title { get; set; }
+        [DataMember]
+        public virtual System.DateTime CreatedAt { get; set; }
+        [DataMember]
+        public virtual System.DateTime LastChanged { get; set; }
+        [DataMember]
+        public virtual System.DateTime ReadByOwner { get; set; }
+        [DataMember]
+        public virtual System.DateTime ReadByCustomer { get; set; }
+        [DataMember]
+        public virtual System.DateTime FirstReadByUser { get; set; }
+        [DataMember]
+        public virtual System.DateTime Activate { get; set; }
+        [DataMember]
+        public virtual System.DateTime ClosedAt { get; set; }
+        [DataMember]
+        public virtual System.DateTime RepliedAt { get; set; }
+        [DataMember]
+        public virtual System.DateTime AlertTimeout { get; set; }
+        [DataMember]
+        public virtual System.DateTime Deadline { get; set; }
+        [DataMember]
+        public virtual Associate CreatedBy { get; set; }
+        [DataMember]
+        public virtual string Author { get; set; }
+        [DataMember]
+        public virtual Associate OwnedBy { get; set; }
+        [DataMember]
+        public virtual TicketCategoryEntity Category { get; set; }
+        [DataMember]
+        public virtual TicketSecurityLevel Slevel { get; set; }
+        [DataMember]
+        public virtual TicketPriorityEntity Priority { get; set; }
+        [DataMember]
+        public virtual TicketBaseStatus BaseStatus { get; set; }
+        [DataMember]
+        public virtual TicketStatusEntity Status { get; set; }
+        [DataMember]
+        public virtual TicketOrigin Origin { get; set; }
+        [DataMember]
+        public virtual Person Person { get; set; }
+        [DataMember]
+        public virtual short AlertLevel { get; set; }
+        [DataMember]
+        public virtual int ConnectId { get; set; }
+        [DataMember]
+        public virtual TicketReadStatus ReadStatus { get; set; }
+        [DataMember]
+        public virtual int TimeToReply { get; set; }
+        [DataMember]
+        public virtual int RealTimeToReply { get; set; }
+        [DataMember]
+        public virtual int TimeToClose { get; set; }
+        [DataMember]
+        public virtual int RealTimeToClose { get; set; }
+        [DataMember]
+        public virtual int TimeSpentInternally { get; set; }
+        [DataMember]
+        public virtual int TimeSpentExternally { get; set; }
+        [DataMember]
+        public virtual int TimeSpentQueue { get; set; }
+        [DataMember]
+        public virtual int RealTimeSpentInternally { get; set; }
+        [DataMember]
+        public virtual int RealTimeSpentExternally { get; set; }
+        [DataMember]
+        public virtual int RealTimeSpentQueue { get; set; }
+        [DataMember]
+        public virtual bool HasAttachment { get; set; }
+        [DataMember]
+        public virtual int NumReplies { get; set; }
+        [DataMember]
+        public virtual int NumMessages { get; set; }
+        [DataMember]
+        public virtual string FromAddress { get; set; }
+        [DataMember]
+        public virtual TicketMessage[] Messages { get; set; }
+        [DataMember]
+        public virtual Tag[] Tags { get; set; }
+        [DataMember]
+        public virtual StringDictionary ExtraFields { get; set; }
+        [DataMember]
+        public virtual StringDictionary CustomFields { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class TicketMessageEntity : Carrier
+    {
+        [DataMember]
+        public virtual int EjMessageId { get; set; }
+        [DataMember]
+        public virtual Ticket Ticket { get; set; }
+        [DataMember]
+        public virtual System.DateTime CreatedAt { get; set; }
+        [DataMember]
+        public virtual Associate CreatedBy { get; set; }
+        [DataMember]
+        public virtual string Author { get; set; }
+        [DataMember]
+        public virtual TicketSecurityLevel Slevel { get; set; }
+        [DataMember]
+        public virtual TicketMessageType Type { get; set; }
+        [DataMember]
+        public virtual string MessageId { get; set; }
+        [DataMember]
+        public virtual int TimeSpent { get; set; }
+        [DataMember]
+        public virtual string Body { get; set; }
+        [DataMember]
+        public virtual string HtmlBody { get; set; }
+        [DataMember]
+        public virtual string EmailHeader { get; set; }
+        [DataMember]
+        public virtual string DebugInfo { get; set; }
+        [DataMember]
+        public virtual string MailSorter { get; set; }
+        [DataMember]
+        public virtual TicketMessageCategory MessageCategory { get; set; }
+        [DataMember]
+        public virtual Person Person { get; set; }
+        [DataMember]
+        public virtual string SearchTitle { get; set; }
+        [DataMember]
+        public virtual StringDictionary ExtraFields { get; set; }
+        [DataMember]
+        public virtual StringDictionary CustomFields { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class MailMergeSettings : Carrier
+    {
+        [DataMember]
+        public virtual int SelectionId { get; set; }
+        [DataMember]
+        public virtual int DocumentId { get; set; }
+        [DataMember]
+        public virtual EMailMergeTargetType MailMergeDeliveryType { get; set; }
+        [DataMember]
+        public virtual string CustomAttention { get; set; }
+        [DataMember]
+        public virtual bool AlwaysUseCustomAttention { get; set; }
+        [DataMember]
+        public virtual bool SaveDocument { get; set; }
+        [DataMember]
+        public virtual string CustomMailBody { get; set; }
+        [DataMember]
+        public virtual MailMergeTask TaskEntity { get; set; }
+        [DataMember]
+        public virtual int AddCompanyInterest { get; set; }
+        [DataMember]
+        public virtual int AddPersonInterest { get; set; }
+        [DataMember]
+        public virtual int RemoveCompanyInterest { get; set; }
+        [DataMember]
+        public virtual int RemovePersonInterest { get; set; }
+        [DataMember]
+        public virtual bool IncludeNoMailingsRecipient { get; set; }
+        [DataMember]
+        public virtual bool TestOnly { get; set; }
+        [DataMember]
+        public virtual int ProjectId { get; set; }
+        [DataMember]
+        public virtual bool IncludeRetiredRecipients { get; set; }
+        [DataMember]
+        public virtual bool IncludeStoppedRecipients { get; set; }
+        [DataMember]
+        public virtual string CustomMailSubject { get; set; }
+        [DataMember]
+        public virtual string ExtraInfo { get; set; }
+        [DataMember]
+        public virtual bool Synchronous { get; set; }
+        [DataMember]
+        public virtual bool IsTemporarySelection { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class MailMergeTask : Carrier
+    {
+        [DataMember]
+        public virtual int ProjectId { get; set; }
+        [DataMember]
+        public virtual int TypeId { get; set; }
+        [DataMember]
+        public virtual System.DateTime StartDate { get; set; }
+        [DataMember]
+        public virtual int Duration { get; set; }
+        [DataMember]
+        public virtual string Description { get; set; }
+        [DataMember]
+        public virtual int PriorityId { get; set; }
+        [DataMember]
+        public virtual VisibleFor VisibleFor { get; set; }
+        [DataMember]
+        public virtual ActivityStatus Completed { get; set; }
+        [DataMember]
+        public virtual int OwnerAssociateId { get; set; }
+        [DataMember]
+        public virtual bool SingleEntryOnEachCompany { get; set; }
+        [DataMember]
+        public virtual int SaleId { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DictionaryStepInformation : Carrier
+    {
+        [DataMember]
+        public virtual string Name { get; set; }
+        [DataMember]
+        public virtual int StepNumber { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class CustomCommand : Carrier
+    {
+        [DataMember]
+        public virtual string Name { get; set; }
+        [DataMember]
+        public virtual string DisplayName { get; set; }
+        [DataMember]
+        public virtual string Description { get; set; }
+        [DataMember]
+        public virtual string ToolTip { get; set; }
+        [DataMember]
+        public virtual CommandAction Actions { get; set; }
+        [DataMember]
+        public virtual string ActionData { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class MultiAlarmData : Carrier
+    {
+        [DataMember]
+        public virtual AlarmData[] Alarms { get; set; }
+        [DataMember]
+        public virtual int PollingInterval { get; set; }
+        [DataMember]
+        public virtual int SilentAfter { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class Favourite : Carrier
+    {
+        [DataMember]
+        public virtual string TableName { get; set; }
+        [DataMember]
+        public virtual int RecordId { get; set; }
+        [DataMember]
+        public virtual int AssociateId { get; set; }
+        [DataMember]
+        public virtual string ExtraInfo { get; set; }
+        [DataMember]
+        public virtual int Rank { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DayInformationListItem : Carrier
+    {
+        [DataMember]
+        public virtual ActivitySummary ActivityInformation { get; set; }
+        [DataMember]
+        public virtual RedLetterSummary RedLetterInformation { get; set; }
+        [DataMember]
+        public virtual DateTime Date { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class CsSessionKey : Carrier
+    {
+        [DataMember]
+        public virtual string Key { get; set; }
+        [DataMember]
+        public virtual int LoginId { get; set; }
+        [DataMember]
+        public virtual int UserId { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class CsFeatureToggle : Carrier
+    {
+        [DataMember]
+        public virtual string Name { get; set; }
+        [DataMember]
+        public virtual bool State { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ParticipantSyncData : Carrier
+    {
+        [DataMember]
+        public virtual int PersonId { get; set; }
+        [DataMember]
+        public virtual string PersonFirstName { get; set; }
+        [DataMember]
+        public virtual string PersonMiddleName { get; set; }
+        [DataMember]
+        public virtual string PersonLastname { get; set; }
+        [DataMember]
+        public virtual string PersonMrmrs { get; set; }
+        [DataMember]
+        public virtual string PersonTitle { get; set; }
+        [DataMember]
+        public virtual string PersonPosition { get; set; }
+        [DataMember]
+        public virtual string PersonAcademicTitle { get; set; }
+        [DataMember]
+        public virtual string PersonFormalName { get; set; }
+        [DataMember]
+        public virtual string PersonFullName { get; set; }
+        [DataMember]
+        public virtual int ContactId { get; set; }
+        [DataMember]
+        public virtual string ContactName { get; set; }
+        [DataMember]
+        public virtual string ContactDepartment { get; set; }
+        [DataMember]
+        public virtual string ContactBusiness { get; set; }
+        [DataMember]
+        public virtual string ContactCountry { get; set; }
+        [DataMember]
+        public virtual string ContactCategory { get; set; }
+        [DataMember]
+        public virtual string ContactFullName { get; set; }
+        [DataMember]
+        public virtual string[] EMail { get; set; }
+        [DataMember]
+        public virtual string[] PhonePrivate { get; set; }
+        [DataMember]
+        public virtual string[] PhoneFax { get; set; }
+        [DataMember]
+        public virtual string[] PhoneMobile { get; set; }
+        [DataMember]
+        public virtual string[] PhoneDirect { get; set; }
+        [DataMember]
+        public virtual string[] PhoneContact { get; set; }
+        [DataMember]
+        public virtual string[] Messenger { get; set; }
+        [DataMember]
+        public virtual string[] Voip { get; set; }
+        [DataMember]
+        public virtual string[] ContactUrl { get; set; }
+        [DataMember]
+        public virtual string[] Url { get; set; }
+        [DataMember]
+        public virtual AddressSyncData StreetAddress { get; set; }
+        [DataMember]
+        public virtual AddressSyncData PostalAddress { get; set; }
+        [DataMember]
+        public virtual string Country { get; set; }
+        [DataMember]
+        public virtual AddressSyncData PersonAddress { get; set; }
+        [DataMember]
+        public virtual string PersonCountry { get; set; }
+        [DataMember]
+        public virtual AppointmentStatus ParticipantStatus { get; set; }
+
+        public override string ToString()
+        {
+            return ToString(String.Empty);
+        }
+
+        /// <summary>
+        /// One line per member, each with the caller's prefix.
+        /// </summary>
+        public string ToString(string prefix)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "PersonId = " + this.PersonId.ToString() + " \n");
+            builder.Append(prefix + "PersonFirstName = " + (this.PersonFirstName == null ? "null" : this.PersonFirstName.ToString()) + " \n");
+            builder.Append(prefix + "PersonMiddleName = " + (this.PersonMiddleName == null ? "null" : this.PersonMiddleName.ToString()) + " \n");
+            builder.Append(prefix + "PersonLastname = " + (this.PersonLastname == null ? "null" : this.PersonLastname.ToString()) + " \n");
+            builder.Append(prefix + "PersonMrmrs = " + (this.PersonMrmrs == null ? "null" : this.PersonMrmrs.ToString()) + " \n");
+            builder.Append(prefix + "PersonTitle = " + (this.PersonTitle == null ? "null" : this.PersonTitle.ToString()) + " \n");
+            builder.Append(prefix + "PersonPosition = " + (this.PersonPosition == null ? "null" : this.PersonPosition.ToString()) + " \n");
+            builder.Append(prefix + "PersonAcademicTitle = " + (this.PersonAcademicTitle == null ? "null" : this.PersonAcademicTitle.ToString()) + " \n");
+            builder.Append(prefix + "PersonFormalName = " + (this.PersonFormalName == null ? "null" : this.PersonFormalName.ToString()) + " \n");
+            builder.Append(prefix + "PersonFullName = " + (this.PersonFullName == null ? "null" : this.PersonFullName.ToString()) + " \n");
+            builder.Append(prefix + "ContactId = " + this.ContactId.ToString() + " \n");
+            builder.Append(prefix + "ContactName = " + (this.ContactName == null ? "null" : this.ContactName.ToString()) + " \n");
+            builder.Append(prefix + "ContactDepartment = " + (this.ContactDepartment == null ? "null" : this.ContactDepartment.ToString()) + " \n");
+            builder.Append(prefix + "ContactBusiness = " + (this.ContactBusiness == null ? "null" : this.ContactBusiness.ToString()) + " \n");
+            builder.Append(prefix + "ContactCountry = " + (this.ContactCountry == null ? "null" : this.ContactCountry.ToString()) + " \n");
+            builder.Append(prefix + "ContactCategory = " + (this.ContactCategory == null ? "null" : this.ContactCategory.ToString()) + " \n");
+            builder.Append(prefix + "ContactFullName = " + (this.ContactFullName == null ? "null" : this.ContactFullName.ToString()) + " \n");
+            builder.Append(prefix + "EMail = " + (this.EMail == null ? "null" : this.EMail.Length + " items") + " \n");
+            builder.Append(prefix + "PhonePrivate = " + (this.PhonePrivate == null ? "null" : this.PhonePrivate.Length + " items") + " \n");
+            builder.Append(prefix + "PhoneFax = " + (this.PhoneFax == null ? "null" : this.PhoneFax.Length + " items") + " \n");
+            builder.Append(prefix + "PhoneMobile = " + (this.PhoneMobile == null ? "null" : this.PhoneMobile.Length + " items") + " \n");
+            builder.Append(prefix + "PhoneDirect = " + (this.PhoneDirect == null ? "null" : this.PhoneDirect.Length + " items") + " \n");
+            builder.Append(prefix + "PhoneContact = " + (this.PhoneContact == null ? "null" : this.PhoneContact.Length + " items") + " \n");
+            builder.Append(prefix + "Messenger = " + (this.Messenger == null ? "null" : this.Messenger.Length + " items") + " \n");
+            builder.Append(prefix + "Voip = " + (this.Voip == null ? "null" : this.Voip.Length + " items") + " \n");
+            builder.Append(prefix + "ContactUrl = " + (this.ContactUrl == null ? "null" : this.ContactUrl.Length + " items") + " \n");
+            builder.Append(prefix + "Url = " + (this.Url == null ? "null" : this.Url.Length + " items") + " \n");
+            builder.Append(prefix + "StreetAddress = " + (this.StreetAddress == null ? "null" : this.StreetAddress.ToString()) + " \n");
+            builder.Append(prefix + "PostalAddress = " + (this.PostalAddress == null ? "null" : this.PostalAddress.ToString()) + " \n");
+            builder.Append(prefix + "Country = " + (this.Country == null ? "null" : this.Country.ToString()) + " \n");
+            builder.Append(prefix + "PersonAddress = " + (this.PersonAddress == null ? "null" : this.PersonAddress.ToString()) + " \n");
+            builder.Append(prefix + "PersonCountry = " + (this.PersonCountry == null ? "null" : this.PersonCountry.ToString()) + " \n");
+            builder.Append(prefix + "ParticipantStatus = " + (this.ParticipantStatus == null ? "null" : this.ParticipantStatus.ToString()) + " \n");
+            return builder.ToString();
+        }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class OperationInfo : Carrier
+    {
+        [DataMember]
+        public virtual string Key { get; set; }
+        [DataMember]
+        public virtual string EncodedDisplayName { get; set; }
+        [DataMember]
+        public virtual string[] EncodedLeadTexts { get; set; }
+
+        public override string ToString()
+        {
+            return ToString(String.Empty);
+        }
+
+        /// <summary>
+        /// One line per member, each with the caller's prefix.
+        /// </summary>
+        public string ToString(string prefix)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "Key = " + (this.Key == null ? "null" : this.Key.ToString()) + " \n");
+            builder.Append(prefix + "EncodedDisplayName = " + (this.EncodedDisplayName == null ? "null" : this.EncodedDisplayName.ToString()) + " \n");
+            builder.Append(prefix + "EncodedLeadTexts = " + (this.EncodedLeadTexts == null ? "null" : this.EncodedLeadTexts.Length + " items") + " \n");
+            return builder.ToString();
+        }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class Person : Carrier
+    {
         [DataMember]
         public virtual string Position { get; set; }
         [DataMember]
@@ -193,156 +1014,98 @@ namespace ZenreTix.CRM.Services
 
         public override string ToString()
         {
-            return ToString("");
+            return ToString(String.Empty);
         }
 
         /// <summary>
-        /// One line per field in declaration order. The numeric, short and bool fields always
-        /// print, showing 0 or False when unset. The string fields take the null branch instead.
+        /// One line per member, each with the caller's prefix.
         /// </summary>
         public string ToString(string prefix)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-
-            if (this.Position != null) 
-                stringBuilder.Append(prefix + "Position = " + this.Position.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Position = null \n"); 
-            stringBuilder.Append(prefix + "PersonId = " + this.PersonId.ToString() + " \n"); 
-            if (this.Mrmrs != null) 
-                stringBuilder.Append(prefix + "Mrmrs = " + this.Mrmrs.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Mrmrs = null \n"); 
-            if (this.Firstname != null) 
-                stringBuilder.Append(prefix + "Firstname = " + this.Firstname.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Firstname = null \n"); 
-            if (this.Lastname != null) 
-                stringBuilder.Append(prefix + "Lastname = " + this.Lastname.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Lastname = null \n"); 
-            if (this.MiddleName != null) 
-                stringBuilder.Append(prefix + "MiddleName = " + this.MiddleName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "MiddleName = null \n"); 
-            if (this.Title != null) 
-                stringBuilder.Append(prefix + "Title = " + this.Title.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Title = null \n"); 
-            if (this.Description != null) 
-                stringBuilder.Append(prefix + "Description = " + this.Description.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Description = null \n"); 
-            if (this.Email != null) 
-                stringBuilder.Append(prefix + "Email = " + this.Email.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Email = null \n"); 
-            if (this.FullName != null) 
-                stringBuilder.Append(prefix + "FullName = " + this.FullName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "FullName = null \n"); 
-            if (this.DirectPhone != null) 
-                stringBuilder.Append(prefix + "DirectPhone = " + this.DirectPhone.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "DirectPhone = null \n"); 
-            if (this.FormalName != null) 
-                stringBuilder.Append(prefix + "FormalName = " + this.FormalName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "FormalName = null \n"); 
-            stringBuilder.Append(prefix + "CountryId = " + this.CountryId.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "ContactId = " + this.ContactId.ToString() + " \n"); 
-            if (this.ContactName != null) 
-                stringBuilder.Append(prefix + "ContactName = " + this.ContactName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ContactName = null \n"); 
-            // Retired, Rank and ActiveInterests are short values printed as plain numbers. Nothing
-            // here interprets them.
-            stringBuilder.Append(prefix + "Retired = " + this.Retired.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "Rank = " + this.Rank.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "ActiveInterests = " + this.ActiveInterests.ToString() + " \n"); 
-            if (this.ContactDepartment != null) 
-                stringBuilder.Append(prefix + "ContactDepartment = " + this.ContactDepartment.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ContactDepartment = null \n"); 
-            stringBuilder.Append(prefix + "ContactCountryId = " + this.ContactCountryId.ToString() + " \n"); 
-            if (this.ContactOrgNr != null) 
-                stringBuilder.Append(prefix + "ContactOrgNr = " + this.ContactOrgNr.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ContactOrgNr = null \n"); 
-            if (this.FaxPhone != null) 
-                stringBuilder.Append(prefix + "FaxPhone = " + this.FaxPhone.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "FaxPhone = null \n"); 
-            if (this.MobilePhone != null) 
-                stringBuilder.Append(prefix + "MobilePhone = " + this.MobilePhone.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "MobilePhone = null \n"); 
-            if (this.ContactPhone != null) 
-                stringBuilder.Append(prefix + "ContactPhone = " + this.ContactPhone.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ContactPhone = null \n"); 
-            if (this.AssociateName != null) 
-                stringBuilder.Append(prefix + "AssociateName = " + this.AssociateName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "AssociateName = null \n"); 
-            stringBuilder.Append(prefix + "AssociateId = " + this.AssociateId.ToString() + " \n"); 
-            // A bool prints as "True" or "False", capitalized as Boolean.ToString gives it.
-            stringBuilder.Append(prefix + "UsePersonAddress = " + this.UsePersonAddress.ToString() + " \n"); 
-            if (this.ContactFax != null) 
-                stringBuilder.Append(prefix + "ContactFax = " + this.ContactFax.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ContactFax = null \n"); 
-            if (this.Kanafname != null) 
-                stringBuilder.Append(prefix + "Kanafname = " + this.Kanafname.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Kanafname = null \n"); 
-            if (this.Kanalname != null) 
-                stringBuilder.Append(prefix + "Kanalname = " + this.Kanalname.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Kanalname = null \n"); 
-            if (this.Post1 != null) 
-                stringBuilder.Append(prefix + "Post1 = " + this.Post1.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Post1 = null \n"); 
-            if (this.Post2 != null) 
-                stringBuilder.Append(prefix + "Post2 = " + this.Post2.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Post2 = null \n"); 
-            if (this.Post3 != null) 
-                stringBuilder.Append(prefix + "Post3 = " + this.Post3.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Post3 = null \n"); 
-            if (this.EmailName != null) 
-                stringBuilder.Append(prefix + "EmailName = " + this.EmailName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "EmailName = null \n"); 
-            if (this.ContactFullName != null) 
-                stringBuilder.Append(prefix + "ContactFullName = " + this.ContactFullName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ContactFullName = null \n"); 
-            stringBuilder.Append(prefix + "ActiveErpLinks = " + this.ActiveErpLinks.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "TicketPriorityId = " + this.TicketPriorityId.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SupportLanguageId = " + this.SupportLanguageId.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SupportAssociateId = " + this.SupportAssociateId.ToString() + " \n"); 
-            if (this.CategoryName != null) 
-                stringBuilder.Append(prefix + "CategoryName = " + this.CategoryName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "CategoryName = null \n"); 
-
-            return stringBuilder.ToString();
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "Position = " + (this.Position == null ? "null" : this.Position.ToString()) + " \n");
+            builder.Append(prefix + "PersonId = " + this.PersonId.ToString() + " \n");
+            builder.Append(prefix + "Mrmrs = " + (this.Mrmrs == null ? "null" : this.Mrmrs.ToString()) + " \n");
+            builder.Append(prefix + "Firstname = " + (this.Firstname == null ? "null" : this.Firstname.ToString()) + " \n");
+            builder.Append(prefix + "Lastname = " + (this.Lastname == null ? "null" : this.Lastname.ToString()) + " \n");
+            builder.Append(prefix + "MiddleName = " + (this.MiddleName == null ? "null" : this.MiddleName.ToString()) + " \n");
+            builder.Append(prefix + "Title = " + (this.Title == null ? "null" : this.Title.ToString()) + " \n");
+            builder.Append(prefix + "Description = " + (this.Description == null ? "null" : this.Description.ToString()) + " \n");
+            builder.Append(prefix + "Email = " + (this.Email == null ? "null" : this.Email.ToString()) + " \n");
+            builder.Append(prefix + "FullName = " + (this.FullName == null ? "null" : this.FullName.ToString()) + " \n");
+            builder.Append(prefix + "DirectPhone = " + (this.DirectPhone == null ? "null" : this.DirectPhone.ToString()) + " \n");
+            builder.Append(prefix + "FormalName = " + (this.FormalName == null ? "null" : this.FormalName.ToString()) + " \n");
+            builder.Append(prefix + "CountryId = " + this.CountryId.ToString() + " \n");
+            builder.Append(prefix + "ContactId = " + this.ContactId.ToString() + " \n");
+            builder.Append(prefix + "ContactName = " + (this.ContactName == null ? "null" : this.ContactName.ToString()) + " \n");
+            builder.Append(prefix + "Retired = " + this.Retired.ToString() + " \n");
+            builder.Append(prefix + "Rank = " + this.Rank.ToString() + " \n");
+            builder.Append(prefix + "ActiveInterests = " + this.ActiveInterests.ToString() + " \n");
+            builder.Append(prefix + "ContactDepartment = " + (this.ContactDepartment == null ? "null" : this.ContactDepartment.ToString()) + " \n");
+            builder.Append(prefix + "ContactCountryId = " + this.ContactCountryId.ToString() + " \n");
+            builder.Append(prefix + "ContactOrgNr = " + (this.ContactOrgNr == null ? "null" : this.ContactOrgNr.ToString()) + " \n");
+            builder.Append(prefix + "FaxPhone = " + (this.FaxPhone == null ? "null" : this.FaxPhone.ToString()) + " \n");
+            builder.Append(prefix + "MobilePhone = " + (this.MobilePhone == null ? "null" : this.MobilePhone.ToString()) + " \n");
+            builder.Append(prefix + "ContactPhone = " + (this.ContactPhone == null ? "null" : this.ContactPhone.ToString()) + " \n");
+            builder.Append(prefix + "AssociateName = " + (this.AssociateName == null ? "null" : this.AssociateName.ToString()) + " \n");
+            builder.Append(prefix + "AssociateId = " + this.AssociateId.ToString() + " \n");
+            builder.Append(prefix + "UsePersonAddress = " + this.UsePersonAddress.ToString() + " \n");
+            builder.Append(prefix + "ContactFax = " + (this.ContactFax == null ? "null" : this.ContactFax.ToString()) + " \n");
+            builder.Append(prefix + "Kanafname = " + (this.Kanafname == null ? "null" : this.Kanafname.ToString()) + " \n");
+            builder.Append(prefix + "Kanalname = " + (this.Kanalname == null ? "null" : this.Kanalname.ToString()) + " \n");
+            builder.Append(prefix + "Post1 = " + (this.Post1 == null ? "null" : this.Post1.ToString()) + " \n");
+            builder.Append(prefix + "Post2 = " + (this.Post2 == null ? "null" : this.Post2.ToString()) + " \n");
+            builder.Append(prefix + "Post3 = " + (this.Post3 == null ? "null" : this.Post3.ToString()) + " \n");
+            builder.Append(prefix + "EmailName = " + (this.EmailName == null ? "null" : this.EmailName.ToString()) + " \n");
+            builder.Append(prefix + "ContactFullName = " + (this.ContactFullName == null ? "null" : this.ContactFullName.ToString()) + " \n");
+            builder.Append(prefix + "ActiveErpLinks = " + this.ActiveErpLinks.ToString() + " \n");
+            builder.Append(prefix + "TicketPriorityId = " + this.TicketPriorityId.ToString() + " \n");
+            builder.Append(prefix + "SupportLanguageId = " + this.SupportLanguageId.ToString() + " \n");
+            builder.Append(prefix + "SupportAssociateId = " + this.SupportAssociateId.ToString() + " \n");
+            builder.Append(prefix + "CategoryName = " + (this.CategoryName == null ? "null" : this.CategoryName.ToString()) + " \n");
+            return builder.ToString();
         }
     }
 
-
-    ///<summary>
-    ///ZenreTix.CRM.Services.PhoneListItem
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     [Serializable]
-    public class PhoneListItem : ZenreTix.CRM.Services.Carrier
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class PluginResponse : Carrier
     {
-        public PhoneListItem() {
+        [DataMember]
+        public virtual bool IsOk { get; set; }
+        [DataMember]
+        public virtual string UserExplanation { get; set; }
+        [DataMember]
+        public virtual string TechExplanation { get; set; }
+        [DataMember]
+        public virtual string ErrorCode { get; set; }
+        [DataMember]
+        public virtual ChangedData Changes { get; set; }
+
+        public override string ToString()
+        {
+            return ToString(String.Empty);
         }
+
+        /// <summary>
+        /// One line per member, each with the caller's prefix.
+        /// </summary>
+        public string ToString(string prefix)
+        {
+            StringBuilder builder = new StringBuilder();
+            builder.Append(prefix + "IsOk = " + this.IsOk.ToString() + " \n");
+            builder.Append(prefix + "UserExplanation = " + (this.UserExplanation == null ? "null" : this.UserExplanation.ToString()) + " \n");
+            builder.Append(prefix + "TechExplanation = " + (this.TechExplanation == null ? "null" : this.TechExplanation.ToString()) + " \n");
+            builder.Append(prefix + "ErrorCode = " + (this.ErrorCode == null ? "null" : this.ErrorCode.ToString()) + " \n");
+            builder.Append(prefix + "Changes = " + (this.Changes == null ? "null" : this.Changes.ToString()) + " \n");
+            return builder.ToString();
+        }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class PhoneListItem : Carrier
+    {
         [DataMember]
         public virtual string PersonDirectPhone { get; set; }
         [DataMember]
@@ -361,83 +1124,32 @@ namespace ZenreTix.CRM.Services
         public virtual string Name { get; set; }
         [DataMember]
         public virtual string Tooltip { get; set; }
-        /// <summary>
-        /// UniqueId is a string, separate from the int Id. Both are printed, and nothing here
-        /// relates them.
-        /// </summary>
         [DataMember]
         public virtual string UniqueId { get; set; }
-
-        public override string ToString()
-        {
-            return ToString("");
-        }
-
-        /// <summary>
-        /// Same per-field line rule as the other carriers. The Person phone and email fields come
-        /// first, followed by Id, Name, Tooltip and UniqueId.
-        /// </summary>
-        public string ToString(string prefix)
-        {
-            StringBuilder stringBuilder = new StringBuilder();
-
-            if (this.PersonDirectPhone != null) 
-                stringBuilder.Append(prefix + "PersonDirectPhone = " + this.PersonDirectPhone.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PersonDirectPhone = null \n"); 
-            if (this.PersonCellPhone != null) 
-                stringBuilder.Append(prefix + "PersonCellPhone = " + this.PersonCellPhone.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PersonCellPhone = null \n"); 
-            if (this.PersonPrivatePhone != null) 
-                stringBuilder.Append(prefix + "PersonPrivatePhone = " + this.PersonPrivatePhone.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PersonPrivatePhone = null \n"); 
-            if (this.PersonFaxNumber != null) 
-                stringBuilder.Append(prefix + "PersonFaxNumber = " + this.PersonFaxNumber.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PersonFaxNumber = null \n"); 
-            if (this.PersonPagerNumber != null) 
-                stringBuilder.Append(prefix + "PersonPagerNumber = " + this.PersonPagerNumber.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PersonPagerNumber = null \n"); 
-            if (this.PersonEmail != null) 
-                stringBuilder.Append(prefix + "PersonEmail = " + this.PersonEmail.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PersonEmail = null \n"); 
-            // Id is an int and always prints, even when 0.
-            stringBuilder.Append(prefix + "Id = " + this.Id.ToString() + " \n"); 
-            if (this.Name != null) 
-                stringBuilder.Append(prefix + "Name = " + this.Name.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Name = null \n"); 
-            if (this.Tooltip != null) 
-                stringBuilder.Append(prefix + "Tooltip = " + this.Tooltip.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Tooltip = null \n"); 
-            if (this.UniqueId != null) 
-                stringBuilder.Append(prefix + "UniqueId = " + this.UniqueId.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "UniqueId = null \n"); 
-
-            return stringBuilder.ToString();
-        }
     }
 
-
-    ///<summary>
-    ///ZenreTix.CRM.Services.PhoneListPreferences
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     [Serializable]
-    public class PhoneListPreferences : ZenreTix.CRM.Services.Carrier
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class PluginUrlResponse : Carrier
     {
-        public PhoneListPreferences() {
-        }
-        /// <summary>
-        /// All four flags default to false, so a default instance has every search field turned
-        /// off.
-        /// </summary>
+        [DataMember]
+        public virtual bool IsOk { get; set; }
+        [DataMember]
+        public virtual string UserExplanation { get; set; }
+        [DataMember]
+        public virtual string TechExplanation { get; set; }
+        [DataMember]
+        public virtual string ErrorCode { get; set; }
+        [DataMember]
+        public virtual ChangedData Changes { get; set; }
+        [DataMember]
+        public virtual string Url { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class PhoneListPreferences : Carrier
+    {
         [DataMember]
         public virtual bool SearchCompany { get; set; }
         [DataMember]
@@ -447,309 +1159,63 @@ namespace ZenreTix.CRM.Services
         [DataMember]
         public virtual bool SearchDepartment { get; set; }
         [DataMember]
-        public virtual ZenreTix.Data.StringSearchType SearchModeCompany { get; set; }
+        public virtual StringSearchType SearchModeCompany { get; set; }
         [DataMember]
-        public virtual ZenreTix.Data.StringSearchType SearchModeDepartment { get; set; }
+        public virtual StringSearchType SearchModeDepartment { get; set; }
         [DataMember]
-        public virtual ZenreTix.Data.StringSearchType SearchModeFirstname { get; set; }
+        public virtual StringSearchType SearchModeFirstname { get; set; }
         [DataMember]
-        public virtual ZenreTix.Data.StringSearchType SearchModeLastname { get; set; }
-
-        public override string ToString()
-        {
-            return ToString("");
-        }
-
-        public string ToString(string prefix)
-        {
-            // Every field here is a bool or an enum, so none can be null and every line always has
-            // a value.
-            StringBuilder stringBuilder = new StringBuilder();
-
-            stringBuilder.Append(prefix + "SearchCompany = " + this.SearchCompany.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SearchFirstname = " + this.SearchFirstname.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SearchLastname = " + this.SearchLastname.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SearchDepartment = " + this.SearchDepartment.ToString() + " \n"); 
-            // The four search-mode enums print by member name, or as a number when the value is
-            // not a defined member.
-            stringBuilder.Append(prefix + "SearchModeCompany = " + this.SearchModeCompany.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SearchModeDepartment = " + this.SearchModeDepartment.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SearchModeFirstname = " + this.SearchModeFirstname.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "SearchModeLastname = " + this.SearchModeLastname.ToString() + " \n"); 
-
-            return stringBuilder.ToString();
-        }
+        public virtual StringSearchType SearchModeLastname { get; set; }
     }
 
-
-    ///<summary>
-    ///ZenreTix.CRM.Services.PluginResponse
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     [Serializable]
-    public class PluginResponse : ZenreTix.CRM.Services.Carrier
-    {
-        /// <summary>
-        /// The default constructor leaves every reference member null, IsOk false and all numbers
-        /// 0. Serializers can build instances through it.
-        /// </summary>
-        public PluginResponse() {
-        }
-        ///<summary>
-        ///Handle pluginresponse. If true, act upon UserExplanation.
-        ///</summary>
-        [DataMember]
-        public virtual bool IsOk { get; set; }
-        ///<summary>
-        ///Human readable message.
-        ///</summary>
-        [DataMember]
-        public virtual string UserExplanation { get; set; }
-        ///<summary>
-        ///System message.
-        ///</summary>
-        [DataMember]
-        public virtual string TechExplanation { get; set; }
-        ///<summary>
-        ///String with errorcode.
-        ///</summary>
-        [DataMember]
-        public virtual string ErrorCode { get; set; }
-        ///<summary>
-        ///WorkFlow only. Data changed in plugin.
-        ///</summary>
-        [DataMember]
-        public virtual ZenreTix.CRM.Services.ChangedData Changes { get; set; }
-
-        public override string ToString()
-        {
-            return ToString("");
-        }
-
-        /// <summary>
-        /// Prints IsOk first, then the three strings, then Changes. Changes is the only member that
-        /// can add more than one line.
-        /// </summary>
-        public string ToString(string prefix)
-        {
-            StringBuilder stringBuilder = new StringBuilder();
-
-            stringBuilder.Append(prefix + "IsOk = " + this.IsOk.ToString() + " \n"); 
-            if (this.UserExplanation != null) 
-                stringBuilder.Append(prefix + "UserExplanation = " + this.UserExplanation.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "UserExplanation = null \n"); 
-            if (this.TechExplanation != null) 
-                stringBuilder.Append(prefix + "TechExplanation = " + this.TechExplanation.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "TechExplanation = null \n"); 
-            if (this.ErrorCode != null) 
-                stringBuilder.Append(prefix + "ErrorCode = " + this.ErrorCode.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ErrorCode = null \n"); 
-            // A nested ChangedData is printed under a "Changes:" header, with its own lines
-            // indented one tab deeper than this object's. With prefix "\t", the header starts with
-            // one tab and the nested fields start with two. A null Changes prints a single
-            // "Changes = null" line and no header.
-            if (this.Changes != null){ 
-                stringBuilder.Append(prefix + "Changes: \n"); 
-                // The nested call passes only the extended prefix. The header line itself stays at
-                // this object's indentation.
-                stringBuilder.Append(this.Changes.ToString(prefix + "\t")); 
-            }else
-                stringBuilder.Append(prefix + "Changes = null \n"); 
-
-            return stringBuilder.ToString();
-        }
-    }
-
-
-    ///<summary>
-    ///ZenreTix.CRM.Services.PluginUrlResponse
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
-    [Serializable]
-    public class PluginUrlResponse : ZenreTix.CRM.Services.Carrier
-    {
-        public PluginUrlResponse() {
-        }
-        ///<summary>
-        ///Handle pluginresponse. If true, act upon UserExplanation.
-        ///</summary>
-        [DataMember]
-        public virtual bool IsOk { get; set; }
-        ///<summary>
-        ///Human readable message.
-        ///</summary>
-        [DataMember]
-        public virtual string UserExplanation { get; set; }
-        ///<summary>
-        ///System message.
-        ///</summary>
-        [DataMember]
-        public virtual string TechExplanation { get; set; }
-        ///<summary>
-        ///String with errorcode.
-        ///</summary>
-        [DataMember]
-        public virtual string ErrorCode { get; set; }
-        ///<summary>
-        ///WorkFlow only. Data changed in plugin.
-        ///</summary>
-        [DataMember]
-        public virtual ZenreTix.CRM.Services.ChangedData Changes { get; set; }
-        ///<summary>
-        ///WorkFlow only. Navigate to this url in the calling application.
-        ///</summary>
-        [DataMember]
-        public virtual string Url { get; set; }
-
-        public override string ToString()
-        {
-            return ToString("");
-        }
-
-        public string ToString(string prefix)
-        {
-            StringBuilder stringBuilder = new StringBuilder();
-
-            stringBuilder.Append(prefix + "IsOk = " + this.IsOk.ToString() + " \n"); 
-            if (this.UserExplanation != null) 
-                stringBuilder.Append(prefix + "UserExplanation = " + this.UserExplanation.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "UserExplanation = null \n"); 
-            if (this.TechExplanation != null) 
-                stringBuilder.Append(prefix + "TechExplanation = " + this.TechExplanation.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "TechExplanation = null \n"); 
-            if (this.ErrorCode != null) 
-                stringBuilder.Append(prefix + "ErrorCode = " + this.ErrorCode.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "ErrorCode = null \n"); 
-            // As in PluginResponse, a non-null Changes gets a "Changes:" header and is printed one
-            // tab deeper than the surrounding fields. Null prints one "Changes = null" line
-            // instead.
-            if (this.Changes != null){ 
-                stringBuilder.Append(prefix + "Changes: \n"); 
-                stringBuilder.Append(this.Changes.ToString(prefix + "\t")); 
-            }else
-                stringBuilder.Append(prefix + "Changes = null \n"); 
-            // Url is printed as given, with no validation or encoding.
-            if (this.Url != null) 
-                stringBuilder.Append(prefix + "Url = " + this.Url.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Url = null \n"); 
-
-            return stringBuilder.ToString();
-        }
-    }
-
-
-    ///<summary>
-    ///PocketDevice for OnDemand
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
-    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     public class PocketDeviceInfo
     {
-        /// <summary>
-        /// All strings start null and Platform starts at the enum's zero value.
-        /// </summary>
-        public PocketDeviceInfo() {
-        }
-        ///<summary>
-        /// IPhone:ce
-        ///</summary>
         [DataMember]
         public virtual string DeviceName { get; set; }
-        ///<summary>
-        /// Generated PDA name
-        ///</summary>
         [DataMember]
         public virtual string DeviceIdentifier { get; set; }
-        ///<summary>
-        /// Version.
-        ///</summary>
         [DataMember]
         public virtual string PocketVersion { get; set; }
-        ///<summary>
-        /// Language OS, name.
-        ///</summary>
         [DataMember]
         public virtual string Language { get; set; }
-        ///<summary>
-        ///<b>Key field</b>
-        ///PNS Url (NetPush URL)
-        ///</summary>
         [DataMember]
         public virtual string PNSHandle { get; set; }
-        /// <summary>
-        /// Platform is a value type. When it is absent from an incoming message, it keeps the
-        /// enum's zero value.
-        /// </summary>
         [DataMember]
-        public virtual ZenreTix.Data.NotificationPlatform Platform { get; set; }
+        public virtual NotificationPlatform Platform { get; set; }
         [DataMember]
         public virtual string OSVersion { get; set; }
-
-        public override string ToString()
-        {
-            return ToString("");
-        }
-
-        /// <summary>
-        /// Each string field prints its value or null. Platform is an enum and always prints.
-        /// </summary>
-        public string ToString(string prefix)
-        {
-            StringBuilder stringBuilder = new StringBuilder();
-
-            if (this.DeviceName != null) 
-                stringBuilder.Append(prefix + "DeviceName = " + this.DeviceName.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "DeviceName = null \n"); 
-            if (this.DeviceIdentifier != null) 
-                stringBuilder.Append(prefix + "DeviceIdentifier = " + this.DeviceIdentifier.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "DeviceIdentifier = null \n"); 
-            if (this.PocketVersion != null) 
-                stringBuilder.Append(prefix + "PocketVersion = " + this.PocketVersion.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PocketVersion = null \n"); 
-            if (this.Language != null) 
-                stringBuilder.Append(prefix + "Language = " + this.Language.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Language = null \n"); 
-            // PNSHandle prints in full here, so ToString output contains the complete handle.
-            if (this.PNSHandle != null) 
-                stringBuilder.Append(prefix + "PNSHandle = " + this.PNSHandle.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "PNSHandle = null \n"); 
-            // Enum ToString prints the member name. A numeric value that matches no defined member
-            // prints as the bare number.
-            stringBuilder.Append(prefix + "Platform = " + this.Platform.ToString() + " \n"); 
-            if (this.OSVersion != null) 
-                stringBuilder.Append(prefix + "OSVersion = " + this.OSVersion.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "OSVersion = null \n"); 
-
-            return stringBuilder.ToString();
-        }
     }
 
-
-    ///<summary>
-    ///Message to be sent to the device.
-    ///</summary>
-    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class PaymentType : Carrier
+    {
+        [DataMember]
+        public virtual int Id { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class PaymentTerm : Carrier
+    {
+        [DataMember]
+        public virtual int Id { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual string Tooltip { get; set; }
+    }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
     public class PocketNotificationMessage
     {
-        /// <summary>
-        /// All members start at their type defaults, including a null ExtraValues.
-        /// </summary>
-        public PocketNotificationMessage() {
-        }
         [DataMember]
         public virtual string Title { get; set; }
         [DataMember]
@@ -759,80 +1225,90 @@ namespace ZenreTix.CRM.Services
         [DataMember]
         public virtual bool Silent { get; set; }
         [DataMember]
-        public virtual ZenreTix.Data.NotificationMessageType Type { get; set; }
-        /// <summary>
-        /// TimeToLive is only carried here. Nothing in this class checks its range, so zero and
-        /// negative values pass through unchanged.
-        /// </summary>
+        public virtual NotificationMessageType Type { get; set; }
         [DataMember]
         public virtual int TimeToLive { get; set; }
         [DataMember]
         public virtual int RecordId { get; set; }
-        /// <summary>
-        /// An unset Date is DateTime.MinValue. In the current culture that prints as something like
-        /// "01/01/0001 00:00:00".
-        /// </summary>
         [DataMember]
-        public virtual System.DateTime Date { get; set; }
-        /// <summary>
-        /// An unset Duration is TimeSpan.Zero and prints as "00:00:00".
-        /// </summary>
+        public virtual DateTime Date { get; set; }
         [DataMember]
-        public virtual System.TimeSpan Duration { get; set; }
-        /// <summary>
-        /// An unset ExtraValues stays null. The default constructor does not create an empty
-        /// dictionary.
-        /// </summary>
+        public virtual TimeSpan Duration { get; set; }
         [DataMember]
-        public virtual ZenreTix.CRM.Services.StringDictionary ExtraValues { get; set; }
+        public virtual StringDictionary ExtraValues { get; set; }
+    }
 
-        public override string ToString()
-        {
-            return ToString("");
-        }
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncFieldMapping : Carrier
+    {
+        [DataMember]
+        public virtual int ErpFieldId { get; set; }
+        [DataMember]
+        public virtual string CrmFieldKey { get; set; }
+        [DataMember]
+        public virtual string CrmDisplayName { get; set; }
+        [DataMember]
+        public virtual string CrmDisplayTooltip { get; set; }
+        [DataMember]
+        public virtual string ErpFieldKey { get; set; }
+        [DataMember]
+        public virtual FieldMetadataType FieldType { get; set; }
+        [DataMember]
+        public virtual string ErpDisplayName { get; set; }
+        [DataMember]
+        public virtual string ErpDisplayTooltip { get; set; }
+        [DataMember]
+        public virtual bool SyncToCrm { get; set; }
+        [DataMember]
+        public virtual bool SyncToErp { get; set; }
+        [DataMember]
+        public virtual bool ShowInGui { get; set; }
+        [DataMember]
+        public virtual bool ShowInSearch { get; set; }
+        [DataMember]
+        public virtual bool AlreadyMapped { get; set; }
+        [DataMember]
+        public virtual bool MissingInERP { get; set; }
+        [DataMember]
+        public virtual bool MissingInCRM { get; set; }
+        [DataMember]
+        public virtual FieldAccess Access { get; set; }
+        [DataMember]
+        public virtual string ListReference { get; set; }
+    }
 
-        /// <summary>
-        /// Strings print their value or null. Silent, Type, TimeToLive, RecordId, Date and Duration
-        /// are value types and always print. ExtraValues is nested one tab deeper.
-        /// </summary>
-        public string ToString(string prefix)
-        {
-            StringBuilder stringBuilder = new StringBuilder();
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncActorSummary : Carrier
+    {
+        [DataMember]
+        public virtual ErpActorType ActorType { get; set; }
+        [DataMember]
+        public virtual bool HasMappings { get; set; }
+        [DataMember]
+        public virtual string Defaults { get; set; }
+        [DataMember]
+        public virtual string Mappings { get; set; }
+    }
 
-            if (this.Title != null) 
-                stringBuilder.Append(prefix + "Title = " + this.Title.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Title = null \n"); 
-            if (this.Message != null) 
-                stringBuilder.Append(prefix + "Message = " + this.Message.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Message = null \n"); 
-            if (this.Url != null) 
-                stringBuilder.Append(prefix + "Url = " + this.Url.ToString() + " \n"); 
-            else
-                stringBuilder.Append(prefix + "Url = null \n"); 
-            stringBuilder.Append(prefix + "Silent = " + this.Silent.ToString() + " \n"); 
-            // As with Platform, an undefined enum value prints as its number rather than a name.
-            stringBuilder.Append(prefix + "Type = " + this.Type.ToString() + " \n"); 
-            // TimeToLive is printed as a raw int. Nothing here states or converts its unit.
-            stringBuilder.Append(prefix + "TimeToLive = " + this.TimeToLive.ToString() + " \n"); 
-            stringBuilder.Append(prefix + "RecordId = " + this.RecordId.ToString() + " \n"); 
-            // DateTime.ToString() with no format uses the current thread culture, so the same Date
-            // can print differently on machines with different regional settings.
-            stringBuilder.Append(prefix + "Date = " + this.Date.ToString() + " \n"); 
-            // TimeSpan.ToString() uses the constant invariant form, so 90 minutes prints as
-            // "01:30:00" whatever the culture.
-            stringBuilder.Append(prefix + "Duration = " + this.Duration.ToString() + " \n"); 
-            // ExtraValues is printed like a nested carrier: a header line, then its own ToString
-            // with one extra tab added to the prefix. Null prints a single "ExtraValues = null"
-            // line.
-            if (this.ExtraValues != null){ 
-                stringBuilder.Append(prefix + "ExtraValues: \n"); 
-                stringBuilder.Append(this.ExtraValues.ToString(prefix + "\t")); 
-            }else
-                stringBuilder.Append(prefix + "ExtraValues = null \n"); 
-
-            return stringBuilder.ToString();
-        }
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class DashboardTileOption : Carrier
+    {
+        [DataMember]
+        public virtual string Name { get; set; }
+        [DataMember]
+        public virtual string Description { get; set; }
+        [DataMember]
+        public virtual DashboardTileOptionType Type { get; set; }
+        [DataMember]
+        public virtual string ListName { get; set; }
+        [DataMember]
+        public virtual MDOListItem[] ListItems { get; set; }
+        [DataMember]
+        public virtual string Value { get; set; }
+        [DataMember]
+        public virtual bool DefaultDataOption { get; set; }
     }
 }

@@ -16,7 +16,7 @@ namespace ZenreTix.CRM.Services
 	/// </summary>
 	[Serializable]
 	[DataContract (Namespace="http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
-	public class ContactRelationEntity : ZenreTix.Carrier
+	public class ContactRelationEntity : ZenreTix.CRM.Services.Carrier
 	{ 
 		#pragma warning disable 108, 114
 

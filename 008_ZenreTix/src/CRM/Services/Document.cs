@@ -4,7 +4,6 @@ namespace ZenreTix.CRM.Services
     using System.Text;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using ZenreTix.CRM.Services.Serializer;
     
     /// <summary>
     /// Carrier for one document record; the DataContract namespace must match the service's

@@ -4,7 +4,6 @@ namespace ZenreTix.CRM.Services
     using System.Text;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using ZenreTix.CRM.Services.Serializer;
     
     /// <summary>
     /// Template record keyed by DocumentTemplateId; SaveInDb and Deleted travel as Int16 flags

@@ -4,7 +4,6 @@ namespace ZenreTix.CRM.Services
     using System.Text;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using ZenreTix.CRM.Services.Serializer;
     
     /// <summary>
     /// Fuller template record than DocumentTemplate, adding intent, rank, MIME type, privacy type

@@ -4,7 +4,6 @@ namespace ZenreTix.CRM.Services
     using System.Text;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using ZenreTix.CRM.Services.Serializer;
     
     /// <summary>
     /// One duplicate match: the rule that matched plus the key, name and identifier of the matching

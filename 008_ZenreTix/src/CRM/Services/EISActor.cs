@@ -4,7 +4,6 @@ namespace ZenreTix.CRM.Services
     using System.Text;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using ZenreTix.CRM.Services.Serializer;
     
     /// <summary>
     /// Integration record tying a CRM record to a key in a business system, with its field values;

@@ -5,7 +5,6 @@ using System.Net.Http;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 
-using ZenreTix.Types;
 
 namespace ZenreTix.CRM.Services
 {

@@ -2,7 +2,6 @@ using System;
 
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
-using ZenreTix.Types;
 
 
 namespace ZenreTix.CRM.Services

@@ -1,7 +1,4 @@
 using System;
-using ZenreTix.Client.AgentBase;
-using ZenreTix.Client.ProxyHelper;
-using ZenreTix.CRM.Archive;
 
 namespace ZenreTix.CRM.Services
 {

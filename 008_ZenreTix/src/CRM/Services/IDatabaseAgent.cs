@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using ZenreTix.Data;
-using ZenreTix.Data.Schema;
 using ZenreTix.Security;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Documents;

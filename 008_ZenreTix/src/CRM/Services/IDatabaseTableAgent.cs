@@ -1,7 +1,6 @@
 using System.Collections.Specialized;
 using System.ServiceModel;
 using ZenreTix.Data;
-using ZenreTix.Data.Schema;
 using ZenreTix.Security;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Documents;

@@ -9,8 +9,6 @@ using Microsoft.Win32.SafeHandles;
 using ZenreTix;
 using ZenreTix.Util;
 using ZenreTix.CRM;
-using ZenreTix.CRM.Archive;
-using ZenreTix.CRM.Groups;
 using ZenreTix.Data;
 
 namespace ZenreTix.CRM.Services

@@ -3,7 +3,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using ZenreTix.Data;
 using ZenreTix.CRM.ArchiveLists;
-using ZenreTix.CRM.Data;
 
 namespace ZenreTix.CRM.Services
 {

@@ -2,9 +2,6 @@ using System;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using ZenreTix.CRM.ArchiveLists;
-using ZenreTix.CRM.Rows;
-using ZenreTix.CRM.Tables;
-using ZenreTix.Services.Portable;
 using System.Collections.Specialized;
 
 namespace ZenreTix.CRM.Services

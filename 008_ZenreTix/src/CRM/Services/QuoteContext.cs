@@ -2,8 +2,6 @@ namespace ZenreTix.CRM.Services
 {
     using System;
     using System.Runtime.Serialization;
-    using ZenreTix.Serialization;
-    using ZenreTix.Text;
 
     /// <summary>
     /// QuoteContext.

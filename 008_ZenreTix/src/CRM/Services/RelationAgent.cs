@@ -1,5 +1,4 @@
 using ZenreTix.CRM.Services;
-using ZenreTix.Services.Portable;
 
 namespace ZenreTix.CRM.Services
 {

@@ -1,6 +1,5 @@
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.ArchiveLists;
-using ZenreTix.Services.Portable;
 
 namespace ZenreTix.CRM.Services
 {

@@ -1,7 +1,6 @@
 using System;
 using ZenreTix.Data;
 using ZenreTix.CRM.Services;
-using ZenreTix.Services.Portable;
 using System.Collections.Specialized;
 
 namespace ZenreTix.CRM.Services

@@ -1,5 +1,4 @@
 using ZenreTix.Configuration;
-using ZenreTix.Client.AgentBase;
 using ZenreTix.CRM.Security;
 
 namespace ZenreTix.CRM.Services

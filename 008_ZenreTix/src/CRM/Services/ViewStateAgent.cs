@@ -1,4 +1,3 @@
-using ZenreTix.Services.Contracts.Extensions;
 using System.ServiceModel;
 
 namespace ZenreTix.CRM.Services {

@@ -1,5 +1,4 @@
 using ZenreTix.Data;
-using ZenreTix.Services.Contracts.Extensions;
 using System.ServiceModel;
 
 namespace ZenreTix.CRM.Services {

@@ -1,6 +1,5 @@
 using ZenreTix;
 using ZenreTix.Data;
-using ZenreTix.Services.Portable;
 using ZenreTix.CRM.ArchiveLists;
 
 namespace ZenreTix.CRM.Services

@@ -2,8 +2,6 @@ namespace ZenreTix.CRM.Services
 {
     // ZenreTix namespaces
     using ZenreTix.Data;
-    using ZenreTix.Services.Portable.WcfProxy;
-    using ZenreTix.Admin;
     using ZenreTix.CRM.Services.Reflection;
 
     [Agent( "Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstration" )]

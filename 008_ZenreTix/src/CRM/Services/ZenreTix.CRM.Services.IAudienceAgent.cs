@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 
 using ZenreTix;
 using ZenreTix.Data;
-using ZenreTix.Services.Portable.WcfProxy;
 using ZenreTix.CRM.Services.Reflection;
 
 namespace ZenreTix.CRM.Services

@@ -5,7 +5,6 @@ namespace ZenreTix.CRM.Services
 
     // ZenreTix namespaces
     using ZenreTix.Data;
-    using ZenreTix.Services.Portable.WcfProxy;
     using ZenreTix.CRM.Services.Reflection;
 
     [Agent( "BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents." )]

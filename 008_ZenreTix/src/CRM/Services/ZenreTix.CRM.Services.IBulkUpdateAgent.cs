@@ -1,7 +1,6 @@
 namespace ZenreTix.CRM.Services
 {
     using ZenreTix.Data;
-    using ZenreTix.Services.Portable.WcfProxy;
     using ZenreTix.CRM.ArchiveLists;
     using ZenreTix.CRM.Services.Reflection;
 

@@ -4,7 +4,6 @@ using ZenreTix;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
-using ZenreTix.Services.Portable.WcfProxy;
 
 
 namespace ZenreTix.CRM.Services

@@ -1,4 +1,3 @@
-using ZenreTix.Services.Portable.WcfProxy;
 using ZenreTix.CRM.Services.Reflection;
 
 namespace ZenreTix.CRM.Services

@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 
 using ZenreTix;
 using ZenreTix.Data;
-using ZenreTix.Services.Portable.WcfProxy;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
 

@@ -2,7 +2,6 @@ namespace ZenreTix.CRM.Services
 {
     // ZenreTix namespaces
     using ZenreTix.Data;    
-    using ZenreTix.Services.Portable.WcfProxy;    
     using ZenreTix.CRM.ArchiveLists;
     using ZenreTix.CRM.Services.Reflection;
     

@@ -1,6 +1,5 @@
 namespace ZenreTix.CRM.Services
 {
-    using ZenreTix.CRM.Runtime;
     using System;
     using System.Collections.Generic;
     using System.Linq;

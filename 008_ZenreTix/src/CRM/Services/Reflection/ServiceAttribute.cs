@@ -1,9 +1,7 @@
 namespace ZenreTix.CRM.Services.Reflection {
     using System;
-    using ZenreTix.Extensions;
     using ZenreTix.Util;
     using ZenreTix.Exceptions;
-    using ZenreTix.Diagnostics;
     
     
     /// <summary>
