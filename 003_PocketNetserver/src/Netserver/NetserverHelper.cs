@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 using syronex.pocket.client;
 using syronex.pocket.store;

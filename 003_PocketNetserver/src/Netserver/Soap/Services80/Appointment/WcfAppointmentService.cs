@@ -6,10 +6,6 @@ namespace Netserver.Soap.Services80.Appointment{
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_Appointment", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Carrier))]
     public partial class WcfAppointmentService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
@@ -128,22 +124,6 @@ namespace Netserver.Soap.Services80.Appointment{
         private System.Threading.SendOrPostCallback CanAssignToProjectMemberOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetAppointmentListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyAppointmentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonAppointmentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyDiaryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonDiaryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonAppointmentsByTypeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectAppointmentsOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetProjectAppointmentsByTypeOperationCompleted;
         

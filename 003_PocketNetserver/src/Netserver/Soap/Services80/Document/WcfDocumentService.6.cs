@@ -7,69 +7,7 @@ namespace Netserver.Soap.Services80.Document {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_Document", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Carrier))]
     public partial class WcfDocumentService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        /// <summary>
-        /// The six public header fields are bound to the SOAP headers by their names in the
-        /// SoapHeaderAttribute strings on each method. Renaming a field without changing every
-        /// attribute that names it breaks header binding for every call.
-        /// </summary>
-        public string ApplicationTokenField;
-        
-        /// <summary>
-        /// Sent as an inbound header on every call below. It must be assigned before a call for the
-        /// service to see the credentials.
-        /// </summary>
-        public SoCredentials CredentialsField;
-        
-        /// <summary>
-        /// This field is listed both as an inbound header and, a second time, as an Out header on
-        /// every method. Whatever the caller sets is sent, and the value the response carries
-        /// replaces it after the call. Callers that reuse one instance should not assume it still
-        /// holds what they assigned.
-        /// </summary>
-        public SoTimeZone TimeZoneField;
-        
-        /// <summary>
-        /// Out header filled in from each response. It reflects only the most recent completed call
-        /// on this instance. Concurrent calls on one instance overwrite each other's value.
-        /// </summary>
-        public SoExceptionInfo ExceptionInfoField;
-        
-        /// <summary>
-        /// Out header that, like ExceptionInfoField, is overwritten by each response on this
-        /// instance.
-        /// </summary>
-        public SoExtraInfo ExtraInfoField;
-        
-        /// <summary>
-        /// Out header written by each response. It is read from the last call that completed, not
-        /// from a particular request.
-        /// </summary>
-        public bool SucceededField;
-        
-        /// <summary>
-        /// One lazily created completion delegate per operation. It is built on the first
-        /// event-based call and reused by every later call on this instance.
-        /// </summary>
-        private System.Threading.SendOrPostCallback GetProjectDocumentsByTemplateHeadingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectDocumentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonDocumentsByTemplateTypesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonDocumentsByTemplateTypeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonDocumentsByTemplateHeadingOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetPersonDocumentsByDateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetDocumentsByTemplateHeadingOperationCompleted;
         
         
         /// <remarks/>

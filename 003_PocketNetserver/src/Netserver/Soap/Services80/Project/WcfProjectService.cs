@@ -23,7 +23,7 @@ namespace Netserver.Soap.Services80.Project {
         /// Header members stay public fields because the header attributes reach them by name. The
         /// matching properties below only wrap them for callers.
         /// </summary>
-        public string ApplicationTokenField;
+        public @string ApplicationTokenField;
         
         /// <summary>
         /// Sent as an in header on every call, so it must be set before the first request. It stays
@@ -56,7 +56,7 @@ namespace Netserver.Soap.Services80.Project {
         /// headers, it reflects whichever response was read last on this instance, not a particular
         /// call.
         /// </summary>
-        public bool SucceededField;
+        public boolean SucceededField;
         
         /// <summary>
         /// One delegate per operation, created on first async use and then reused for every later
@@ -168,7 +168,7 @@ namespace Netserver.Soap.Services80.Project {
             this.Url = url;
         }
 
-        public string ApplicationToken {
+        public @string ApplicationToken {
             get {
                 return this.ApplicationTokenField;
             }
@@ -218,7 +218,7 @@ namespace Netserver.Soap.Services80.Project {
             }
         }
 
-        public bool Succeeded {
+        public boolean Succeeded {
             get {
                 return this.SucceededField;
             }

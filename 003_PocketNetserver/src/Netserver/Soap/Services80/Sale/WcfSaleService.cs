@@ -24,7 +24,7 @@ namespace Netserver.Soap.Services80.Sale {
         /// it, or making it non-public, breaks every call at run time, not at compile time. It is
         /// sent as an inbound header on every call.
         /// </summary>
-        public string ApplicationTokenField;
+        public @string ApplicationTokenField;
         
         /// <summary>
         /// Sent as an inbound header on every call. Whatever it holds when a call starts is what
@@ -56,7 +56,7 @@ namespace Netserver.Soap.Services80.Sale {
         /// Out header only. As a bool it reads false until a response sets it. It then holds the
         /// value from the most recent response, whichever operation that was.
         /// </summary>
-        public bool SucceededField;
+        public boolean SucceededField;
         
         /// <summary>
         /// One cached completion delegate per operation. Each is null until the first Async call of
@@ -149,7 +149,7 @@ namespace Netserver.Soap.Services80.Sale {
         /// Reads and writes the same public field the header attribute uses, so setting either one
         /// changes what the next call sends.
         /// </summary>
-        public string ApplicationToken
+        public @string ApplicationToken
         {
             get
             { return this.ApplicationTokenField; }
@@ -211,7 +211,7 @@ namespace Netserver.Soap.Services80.Sale {
         /// Holds the Succeeded header of the most recent response. It says nothing about calls that
         /// failed before a response was read.
         /// </summary>
-        public bool Succeeded
+        public boolean Succeeded
         {
             get
             { return this.SucceededField;}

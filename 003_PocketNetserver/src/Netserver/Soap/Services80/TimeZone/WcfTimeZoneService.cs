@@ -23,7 +23,7 @@ namespace Netserver.Soap.Services80.TimeZone {
         /// to public fields or properties. The properties below wrap them, but the attributes point
         /// at the fields, not the properties.
         /// </summary>
-        public string ApplicationTokenField;
+        public @string ApplicationTokenField;
         
         public SoCredentials CredentialsField;
         
@@ -39,7 +39,7 @@ namespace Netserver.Soap.Services80.TimeZone {
         
         public SoExtraInfo ExtraInfoField;
         
-        public bool SucceededField;
+        public boolean SucceededField;
         
         private System.Threading.SendOrPostCallback InitializeTimeZoneDataOperationCompleted;
         
@@ -79,7 +79,7 @@ namespace Netserver.Soap.Services80.TimeZone {
             this.Url = url;
         }
 
-        public string ApplicationToken {
+        public @string ApplicationToken {
             get {
                 return this.ApplicationTokenField;
             }
@@ -124,7 +124,7 @@ namespace Netserver.Soap.Services80.TimeZone {
             }
         }
         
-        public bool Succeeded {
+        public boolean Succeeded {
             get {
                 return this.SucceededField;
             }

@@ -19,7 +19,7 @@ namespace Netserver.Soap.Services80.User {
         /// and writes it directly, which is why it is a public field and not only the property
         /// below.
         /// </summary>
-        public string ApplicationTokenField;
+        public @string ApplicationTokenField;
 
         public SoCredentials CredentialsField;
 
@@ -42,7 +42,7 @@ namespace Netserver.Soap.Services80.User {
         /// This is an Out-only header written from the response. It stays false until a response
         /// header sets it, and a later call overwrites it.
         /// </summary>
-        public bool SucceededField;
+        public boolean SucceededField;
 
         /// <summary>
         /// Each callback of this kind is created lazily on the first event-based call of its
@@ -188,7 +188,7 @@ namespace Netserver.Soap.Services80.User {
         /// This property only wraps the header field. Setting it affects every later call made
         /// through this instance.
         /// </summary>
-        public string ApplicationToken {
+        public @string ApplicationToken {
             get {
                 return this.ApplicationTokenField;
             }
@@ -245,7 +245,7 @@ namespace Netserver.Soap.Services80.User {
         /// This reflects the Succeeded header of the most recent response. The server sends it
         /// separately from any SOAP fault.
         /// </summary>
-        public bool Succeeded {
+        public boolean Succeeded {
             get {
                 return this.SucceededField;
             }

@@ -1119,7 +1119,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         private AppointmentPrivate privateField;
 
-        private Appointment.Project projectField;
+        private Netserver.Soap.Services82.Appointment.Project projectField;
 
         private AppointmentType typeField;
 
@@ -1343,7 +1343,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Appointment.Project Project {
+        public Netserver.Soap.Services82.Appointment.Project Project {
             get {
                 return this.projectField;
             }

@@ -10,7 +10,7 @@ namespace Netserver.Soap.Services82.Appointment {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Carrier))]
     public partial class WcfAppointmentService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private string applicationTokenField;
+        private @string applicationTokenField;
         
         private SoCredentials credentialsField;
         
@@ -20,7 +20,7 @@ namespace Netserver.Soap.Services82.Appointment {
         
         private SoExtraInfo extraInfoField;
         
-        private bool succeededField;
+        private boolean succeededField;
         
         private System.Threading.SendOrPostCallback CreateDefaultAppointmentEntityOperationCompleted;
         
@@ -203,7 +203,7 @@ namespace Netserver.Soap.Services82.Appointment {
             }
         }
         
-        public string ApplicationToken {
+        public @string ApplicationToken {
             get {
                 return this.applicationTokenField;
             }
@@ -248,7 +248,7 @@ namespace Netserver.Soap.Services82.Appointment {
             }
         }
         
-        public bool Succeeded {
+        public boolean Succeeded {
             get {
                 return this.succeededField;
             }

@@ -1,5 +1,4 @@
 namespace Netserver.Soap.Services82.Diagnostics {
-    using Schemas.Microsoft.Com._2003._10.Serialization;
     using System.ComponentModel;
     using System.Diagnostics;
     using System;

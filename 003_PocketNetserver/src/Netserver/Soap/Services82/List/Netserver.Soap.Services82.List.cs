@@ -8,12 +8,12 @@ namespace Netserver.Soap.Services82.List {
     [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_List", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Carrier))]
     public partial class WcfListService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private string applicationTokenField;
+        private @string applicationTokenField;
         private SoCredentials credentialsField;
         private SoTimeZone timeZoneField;
         private SoExceptionInfo exceptionInfoField;
         private SoExtraInfo extraInfoField;
-        private bool succeededField;
+        private boolean succeededField;
         private System.Threading.SendOrPostCallback GetReasonStalledListOperationCompleted;
         private System.Threading.SendOrPostCallback GetResourceEntityOperationCompleted;
         private System.Threading.SendOrPostCallback GetSaleStageEntityOperationCompleted;
@@ -196,7 +196,7 @@ namespace Netserver.Soap.Services82.List {
         }
 
         /// <remarks/>
-        public string ApplicationToken {
+        public @string ApplicationToken {
             get {
                 return this.applicationTokenField;
             }

@@ -6,12 +6,6 @@ namespace Netserver.Soap.Services82.List {
     using System;
     using System.Xml.Serialization;
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_List", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Carrier))]
     public partial class WcfListService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnGetDocumentTemplateListOperationCompleted(object arg) {

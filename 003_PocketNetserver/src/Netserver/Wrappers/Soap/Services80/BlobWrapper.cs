@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using WeldeVel.Core;
 using ZenreTix.CRM.Services;
 using Netserver.Soap.Services80.BLOB;

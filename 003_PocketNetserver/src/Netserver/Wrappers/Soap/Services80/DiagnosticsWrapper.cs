@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services;
 using Netserver.Soap.Services80.Diagnostics;
 using PocketNetserver.Converters.Services80.Diagnostics;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using WebAppUsage = ZenreTix.CRM.Services.WebAppUsage;
 
 namespace Netserver.Wrappers.Soap.Services80

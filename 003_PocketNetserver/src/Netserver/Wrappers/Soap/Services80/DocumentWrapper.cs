@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using WeldeVel.Core;
 using ZenreTix.CRM.Services;
 using Netserver.Soap.Services80.Document;

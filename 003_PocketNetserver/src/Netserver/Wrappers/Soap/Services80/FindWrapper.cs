@@ -6,6 +6,9 @@ using WeldeVel.Core;
 using PocketNetserver.Converters.Services80.Find;
 using Netserver.Soap.Services80.Find;
 using Netserver.Services;
+using FindResults = ZenreTix.CRM.Services.FindResults;
+using ArchiveRestrictionInfo = ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo;
+using ArchiveOrderByInfo = ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo;
 
 namespace Netserver.Wrappers.Soap.Services80
 {

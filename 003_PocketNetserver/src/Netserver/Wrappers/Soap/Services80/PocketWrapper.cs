@@ -2,6 +2,7 @@ using System;
 using Netserver.Services;
 using WeldeVel.Core;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using PocketNetserver.Converters.Services80.Pocket;
 using ZenreTix.CRM.Services;
 

@@ -3,6 +3,7 @@ using Netserver.Soap.Services80.Preference;
 using WeldeVel.Core;
 using PocketNetserver.Converters.Services80.Preference;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix.CRM.Services;
 using Netserver.Services;
 

@@ -1,6 +1,7 @@
 using Netserver.Services;
 using WeldeVel.Core;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using PocketNetserver.Converters.Services80.ViewState;
 using ZenreTix.CRM.Services;
 

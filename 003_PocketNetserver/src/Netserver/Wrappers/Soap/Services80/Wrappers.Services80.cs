@@ -6,6 +6,7 @@ using Converters = PocketNetserver.Converters;
 namespace Netserver.Wrappers.Soap.Services80
 {
     using ZenreTix.CRM.Services;
+    using Task = System.Threading.Tasks.Task;
     using ZenreTix.Data;
 
     /// <summary>
@@ -93,6 +94,15 @@ namespace Netserver.Wrappers.Soap.Services80
             return CreateTask(() => AppointmentService.SetSeen(appointmentId, Netserver.Soap.Services80.Appointment.RecurrenceUpdateMode.OnlyThis));
         }
 
+
+        /// <summary>
+        /// This server is older than the first one that answers WillSendEmail, so, as in the REST
+        /// adapter, no email is assumed.
+        /// </summary>
+        public Task<bool> WillSendEmail(AppointmentEntity entity)
+        {
+            return Task.FromResult(false);
+        }
 
         public Task CleanUpBookingDeletedAsync(Int32[] appointmentIds)
         {

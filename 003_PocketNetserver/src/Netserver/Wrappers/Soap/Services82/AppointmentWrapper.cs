@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using System.Linq;
 using ZenreTix;
 using Netserver.Services;
@@ -188,6 +189,15 @@ namespace Netserver.Wrappers.Soap.Services82
 				// The seen flag is always set on this occurrence only, never on the whole series.
 				AppointmentService.SetSeen(appointmentId, RecurrenceUpdateMode.OnlyThis);
 			});
+		}
+
+		/// <summary>
+		/// This server is older than the first one that answers WillSendEmail, so, as in the REST
+		/// adapter, no email is assumed.
+		/// </summary>
+		public Task<bool> WillSendEmail(AppointmentEntity entity)
+		{
+			return System.Threading.Tasks.Task.FromResult(false);
 		}
 
 		public Task CleanUpBookingDeletedAsync(int[] appointmentIds)

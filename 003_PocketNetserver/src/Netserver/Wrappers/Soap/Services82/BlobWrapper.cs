@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix;
 using Netserver.Services;
 using Netserver.Soap;
@@ -195,6 +196,34 @@ namespace Netserver.Wrappers.Soap.Services82
 			{
 				return blobService.GetProjectImage(projectId);
 			});
+		}
+
+		/// <summary>
+		/// As in the 8.0 adapter, contact images and sized image variants are not offered here.
+		/// </summary>
+		public Task ChangeContactImageAsync(int contactId, int blobId)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task<BlobEntity> GetBlobEntityOnContactAsync(int contactId)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task<Byte[]> GetContactImageAsync(int contactId, int width, int height)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task<Byte[]> GetPersonImageAsync(int personId, int width, int height)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task<Byte[]> GetProjectImageAsync(int projectId, int width, int height)
+		{
+			throw new NotImplementedException();
 		}
 
 

@@ -6,6 +6,7 @@ using System.IO;
 using ZenreTix.Data;
 using pocket = syronex.pocket.store;
 using Netserver.Soap.Services82.Document;
+using GeneratorEncoding = ZenreTix.Data.GeneratorEncoding;
 
 namespace Netserver.Wrappers.Soap.Services82
 {

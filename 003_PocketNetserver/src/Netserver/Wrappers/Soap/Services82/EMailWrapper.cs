@@ -109,6 +109,30 @@ namespace Netserver.Wrappers.Soap.Services82
             
         }
 
+        /// <summary>
+        /// As in the 8.0 adapter, accounts and sending or saving without connection info are not
+        /// offered here.
+        /// </summary>
+        public Task<ZenreTix.CRM.Services.EMailAccount> GetCurrentEMailAccountAsync()
+        {
+            throw new NotImplementedException();
+        }
+
+        public Task<ZenreTix.CRM.Services.EMailAccount> SaveEMailAccountAsync(ZenreTix.CRM.Services.EMailAccount account)
+        {
+            throw new NotImplementedException();
+        }
+
+        public Task<ZenreTix.CRM.Services.EMailEntity[]> SendAsync(ZenreTix.CRM.Services.EMailEntity[] emails)
+        {
+            throw new NotImplementedException();
+        }
+
+        public Task<ZenreTix.CRM.Services.EMailEntity> SaveAsync(ZenreTix.CRM.Services.EMailEntity email)
+        {
+            throw new NotImplementedException();
+        }
+
         public Task<ZenreTix.CRM.Services.EMailConnectionInfo> CreateDefaultEMailConnectionInfoAsync()
         {
             return CreateTask(() =>

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using WeldeVel.Core;
 using Netserver.Services;
 using ZenreTix.CRM.Services;
@@ -59,6 +60,34 @@ namespace Netserver.Wrappers.Soap.Services82
 					return PocketStartupDataConverter.FromServices82 (pocketService.GetPocketStartupData(tables));
 				});
 		}
+		/// <summary>
+		/// As in the 8.0 adapter, push notifications are not offered through this service.
+		/// </summary>
+		public Task SendPushNotificationAsync(int[] associateIds, PocketNotificationMessage message)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task RegisterPushNotificationDeviceAsync(string deviceName, string deviceIdentifier, string language, string pnsHandle, ZenreTix.Data.NotificationPlatform platform)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task<string> GetPushNotificationTagsForDeviceAsync(string deviceIdentifier)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task<PocketDeviceInfo[]> GetRegisteredDevicesAsync(int associateId)
+		{
+			throw new NotImplementedException();
+		}
+
+		public Task SetPushNotificationTagsForDeviceAsync(string deviceIdentifier, string tags)
+		{
+			throw new NotImplementedException();
+		}
+
 		protected override ServiceResponse VerifyServiceResponse ()
 		{
 			// A null Succeeded value is passed on as null so the base class can judge the reply

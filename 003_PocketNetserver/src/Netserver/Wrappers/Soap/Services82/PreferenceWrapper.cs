@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using WeldeVel.Core;
 using Netserver.Services;
 using ZenreTix.CRM.Services;

@@ -91,6 +91,11 @@ namespace Netserver.Wrappers.Soap.Services82
             });
         }
 
+        public Task<SoPrincipalCarrier> AuthenticateWithAccessToken(string accessToken)
+        {
+            throw new NotImplementedException();
+        }
+
         protected override ServiceResponse VerifyServiceResponse()
         {
             return VerifyServiceResponse(PrincipalService.Succeeded != null ? PrincipalService.Succeeded.Text : null, Converters.Services82.SoPrincipal.SoExceptionInfoConverter.FromServices82(PrincipalService.ExceptionInfo));

@@ -6,6 +6,7 @@ using Converters = PocketNetserver.Converters;
 namespace Netserver.Wrappers.Soap.Services82
 {
     using ZenreTix.CRM.Services;
+    using Task = System.Threading.Tasks.Task;
 
     /// <summary>
     /// Wraps the User service for stored untrusted credentials, looked up by a type string.

@@ -6,6 +6,7 @@ using Converters = PocketNetserver.Converters;
 namespace Netserver.Wrappers.Soap.Services82
 {
     using ZenreTix.CRM.Services;
+    using Task = System.Threading.Tasks.Task;
 
     /// <summary>
     /// Wraps the ViewState service, which holds named history lists.

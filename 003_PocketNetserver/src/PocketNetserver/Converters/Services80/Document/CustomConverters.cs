@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using PocketNetserver.Adapters;
 using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Exceptions;

@@ -3,6 +3,7 @@ using System;
 
 namespace PocketNetserver.Converters.Services80.EMail
 {
+    using Contact = ZenreTix.CRM.Services.Contact;
     /// <summary>
     /// Maps contacts both ways between the app's service type and the version-8 e-mail service
     /// type. A null input gives null, so callers can pass optional values through without checking.

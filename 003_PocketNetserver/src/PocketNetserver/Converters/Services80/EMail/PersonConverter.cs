@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using CommonCustomConverters = Netserver.Soap.Services80.EMail.CommonCustomConverters;
+using CommonCustomConverters = PocketNetserver.Converters.Services80.CommonCustomConverters;
 using CustomConverters = Netserver.Soap.Services80.EMail.CustomConverters;
 
 namespace PocketNetserver.Converters.Services80.EMail

@@ -1,4 +1,4 @@
-using PocketNetserver.Converters.Pocket;
+using PocketNetserver.Converters.Services80.Pocket;
 using ZenreTix.CRM.Services;
 
 namespace PocketNetserver.Converters.Services80.Person

@@ -1,7 +1,7 @@
 using System.Linq;
 using syronex.pocket.util.ExtensionMethods;
 using Netserver.Soap.Services80.Person;
-using PocketNetserver.Converters.Pocket;
+using PocketNetserver.Converters.Services80.Pocket;
 using ZenreTix.CRM.Security;
 
 namespace PocketNetserver.Converters.Services80.Person

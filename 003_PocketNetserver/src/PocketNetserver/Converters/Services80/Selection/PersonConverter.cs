@@ -5,6 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace PocketNetserver.Converters.Services80.Selection
 {
+    using Person = Netserver.Soap.Services80.Selection.Person;
     [ExcludeFromCodeCoverage]
     public static class PersonConverter
     {

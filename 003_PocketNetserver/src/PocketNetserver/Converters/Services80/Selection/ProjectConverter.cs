@@ -5,6 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace PocketNetserver.Converters.Services80.Selection
 {
+    using Project = Netserver.Soap.Services80.Selection.Project;
     [ExcludeFromCodeCoverage]
     public static class ProjectConverter
     {

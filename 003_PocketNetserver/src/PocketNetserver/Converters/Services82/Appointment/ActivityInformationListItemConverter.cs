@@ -1,5 +1,5 @@
 using System;
-using Services82.Converters;
+using PocketNetserver.Converters.Services82;
 
 namespace PocketNetserver.Converters.Services82.Appointment
 {

@@ -1,4 +1,4 @@
-using Services82.Converters;
+using PocketNetserver.Converters.Services82;
 
 namespace PocketNetserver.Converters.Services82.Appointment
 {

@@ -3,6 +3,7 @@ using Soap = Netserver.Soap.Services82.Appointment;
 
 namespace PocketNetserver.Converters.Services82.Appointment
 {
+    using Person = ZenreTix.CRM.Services.Person;
     /// <summary>
     /// Converts Person in both directions, including the nested Position and the Carrier base
     /// fields.

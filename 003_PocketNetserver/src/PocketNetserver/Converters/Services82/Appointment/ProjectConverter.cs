@@ -4,6 +4,7 @@ using Soap = Netserver.Soap.Services82.Appointment;
 
 namespace PocketNetserver.Converters.Services82.Appointment
 {
+    using Project = ZenreTix.CRM.Services.Project;
     /// <summary>
     /// Converts Project in both directions. The date fields are re-tagged with a DateTimeKind, but
     /// their ticks are never shifted.

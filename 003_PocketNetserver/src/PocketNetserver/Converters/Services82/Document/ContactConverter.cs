@@ -2,6 +2,7 @@ using Netserver.Soap.Services82.Document;
 
 namespace PocketNetserver.Converters.Services82.Document
 {
+    using Contact = Netserver.Soap.Services82.Document.Contact;
     /// <summary>
     /// Maps contacts both ways, field by field, then copies shared extra data.
     /// </summary>

@@ -2,6 +2,7 @@ using Netserver.Soap.Services82.Document;
 
 namespace PocketNetserver.Converters.Services82.Document
 {
+	using Person = Netserver.Soap.Services82.Document.Person;
 	/// <summary>
 	/// People are copied field by field. Position uses its own converter and all other values are
 	/// assigned directly.

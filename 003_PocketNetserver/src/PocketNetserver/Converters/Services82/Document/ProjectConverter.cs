@@ -3,6 +3,7 @@ using System;
 
 namespace PocketNetserver.Converters.Services82.Document
 {
+	using Project = Netserver.Soap.Services82.Document.Project;
 	/// <summary>
 	/// Projects are copied field by field, with dates re-tagged for the wire.
 	/// </summary>

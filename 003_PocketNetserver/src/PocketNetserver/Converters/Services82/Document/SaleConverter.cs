@@ -3,6 +3,7 @@ using System;
 
 namespace PocketNetserver.Converters.Services82.Document
 {
+	using Sale = Netserver.Soap.Services82.Document.Sale;
 	/// <summary>
 	/// Sales are copied field by field. Dates are re-tagged and the enums are converted by name.
 	/// </summary>

@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services;
 namespace PocketNetserver.Converters.Services82.EMail
 {
 	using Services82 = Netserver.Soap.Services82.EMail;
+	using Project = ZenreTix.CRM.Services.Project;
 
 	/// <summary>
 	/// Maps projects between the app model and the e-mail service contract; each direction returns

@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services;
 namespace PocketNetserver.Converters.Services82.EMail
 {
 	using Services82 = Netserver.Soap.Services82.EMail;
+	using Sale = ZenreTix.CRM.Services.Sale;
 
 	/// <summary>
 	/// Maps sales in both directions; dates keep their ticks and only change Kind, as with

@@ -3,6 +3,7 @@ using Netserver.Soap.Services82.Project;
 
 namespace PocketNetserver.Converters.Services82.Project
 {
+	using Appointment = Netserver.Soap.Services82.Project.Appointment;
 	/// <summary>
 	/// Copies appointments field by field between the internal carrier and the service carrier,
 	/// then copies the shared carrier data.

@@ -1,0 +1,58 @@
+namespace Netserver.Soap.Services80.TimeZone {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class TimeZoneData {
+        
+        public int TZLocationID;
+        
+        public string Name;
+        
+        public string TZLocationCode;
+        
+        public string TZLocationCities;
+        
+        public int IsoNumber;
+        
+        public TimeZoneRuleDictionary TimeZoneSTDRules;
+        
+        public TimeZoneRuleDictionary TimeZoneDSTRules;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class TimeZoneRuleDictionary {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
+    public class TimeZoneRuleDictionaryTimeZoneRuleKeyValuePair {
+        
+        public System.DateTime Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TimeZoneRule Value;
+    }
+}

@@ -1,0 +1,152 @@
+namespace Netserver.Soap.Services82.Favourite {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class Carrier {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TableRight TableRight;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("FieldPropertyDictionaryKeyValuePair", IsNullable=false)]
+        public FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[] FieldProperties;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.FlagsAttribute()]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum EFieldRight {
+        
+        Read = 1,
+        
+        Write = 2,
+        
+        Unused1 = 4,
+        
+        Unused2 = 8,
+        
+        Unused3 = 16,
+        
+        Unused4 = 32,
+        
+        UIHintMandatory = 64,
+        
+        UIHintReadOnly = 128,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.FlagsAttribute()]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum ETableRight {
+        
+        Select = 1,
+        
+        Update = 2,
+        
+        Insert = 4,
+        
+        Delete = 8,
+        
+        Filtering = 16,
+        
+        RestrictedUpdate = 32,
+        
+        Unused1 = 64,
+        
+        Uninitialized = 128,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class Favourite : Carrier {
+        
+        public string TableName;
+        
+        public int RecordId;
+        
+        public int AssociateId;
+        
+        public string ExtraInfo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public FieldProperty Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    [System.Xml.Serialization.XmlRootAttribute("ExceptionInfo", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82", IsNullable=true)]
+    public class SoExceptionInfo : System.Web.Services.Protocols.SoapHeader {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Message;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string StackTrace;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FriendlyText;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ExceptionType;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Source;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SoExceptionInfo InnerException;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("SoExceptionInfoParametersKeyValuePair", IsNullable=false)]
+        public SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair[] Parameters;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class TableRight {
+        
+        public ETableRight Mask;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaskSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Reason;
+    }
+}

@@ -1,0 +1,361 @@
+namespace Netserver.Soap.Services82.Find {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class ArchiveColumnData {
+        
+        public string DisplayValue;
+        
+        public string TooltipHint;
+        
+        public string LinkHint;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class ArchiveColumnInfo {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DisplayName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DisplayTooltip;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DisplayType;
+        
+        public bool CanOrderBy;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name;
+        
+        public bool CanRestrictBy;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RestrictionType;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RestrictionListName;
+        
+        public bool IsVisible;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Width;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string IconHint;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string HeadingIconHint;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CanOrderBySpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CanRestrictBySpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsVisibleSpecified;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class ArchiveListItem : Carrier {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EntityName;
+        
+        public int PrimaryKey;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ColumnDataKeyValuePair", IsNullable=false)]
+        public ColumnDataDictionaryColumnDataKeyValuePair[] ColumnData;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LinkHint;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string StyleHint;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PrimaryKeySpecified;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class ArchiveOrderByInfo {
+        
+        public string Name;
+        
+        public OrderBySortType Direction;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class ArchiveRestrictionInfo {
+        
+        public string Name;
+        
+        public string Operator;
+        
+        public string[] Values;
+        
+        public string[] DisplayValues;
+        
+        public ArchiveColumnInfo ColumnInfo;
+        
+        public bool IsActive;
+        
+        public ArchiveRestrictionInfo[] SubRestrictions;
+        
+        public int InterParenthesis;
+        
+        public InterRestrictionOperator InterOperator;
+        
+        public int UniqueHash;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CriteriaInformation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArchiveListItem))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FindResults))]
+    public class Carrier {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TableRight TableRight;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("FieldPropertyDictionaryKeyValuePair", IsNullable=false)]
+        public FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[] FieldProperties;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class ColumnDataDictionaryColumnDataKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ArchiveColumnData Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class CriteriaInformation : Carrier {
+        
+        public ArchiveRestrictionInfo[] Restrictions;
+        
+        public ArchiveColumnInfo[] CriteriaArchiveColumns;
+        
+        public ArchiveListItem[] CriteriaArchiveRows;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.FlagsAttribute()]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum EFieldRight {
+        
+        Read = 1,
+        
+        Write = 2,
+        
+        Unused1 = 4,
+        
+        Unused2 = 8,
+        
+        Unused3 = 16,
+        
+        Unused4 = 32,
+        
+        UIHintMandatory = 64,
+        
+        UIHintReadOnly = 128,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.FlagsAttribute()]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum ETableRight {
+        
+        Select = 1,
+        
+        Update = 2,
+        
+        Insert = 4,
+        
+        Delete = 8,
+        
+        Filtering = 16,
+        
+        RestrictedUpdate = 32,
+        
+        Unused1 = 64,
+        
+        Uninitialized = 128,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FieldProperty {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public FieldRight FieldRight;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FieldType;
+        
+        public int FieldLength;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public FieldProperty Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FieldRight {
+        
+        public EFieldRight Mask;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Reason;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FindResults : Carrier {
+        
+        public ArchiveColumnInfo[] ArchiveColumns;
+        
+        public ArchiveListItem[] ArchiveRows;
+        
+        public int RowCount;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum InterRestrictionOperator {
+        
+        None,
+        
+        And,
+        
+        Or,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum OrderBySortType {
+        
+        ASC,
+        
+        DESC,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    [System.Xml.Serialization.XmlRootAttribute("ExceptionInfo", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82", IsNullable=true)]
+    public class SoExceptionInfo : System.Web.Services.Protocols.SoapHeader {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Message;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string StackTrace;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FriendlyText;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ExceptionType;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Source;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SoExceptionInfo InnerException;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("SoExceptionInfoParametersKeyValuePair", IsNullable=false)]
+        public SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair[] Parameters;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class TableRight {
+        
+        public ETableRight Mask;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaskSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Reason;
+    }
+}

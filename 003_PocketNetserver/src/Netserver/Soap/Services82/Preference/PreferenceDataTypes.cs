@@ -1,0 +1,288 @@
+namespace Netserver.Soap.Services82.Preference {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Preference))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PreferenceSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TabOrder))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PreferenceDescription))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PreferenceDescriptionLine))]
+    public class Carrier {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TableRight TableRight;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("FieldPropertyDictionaryKeyValuePair", IsNullable=false)]
+        public FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[] FieldProperties;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FieldProperty {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public FieldRight FieldRight;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FieldType;
+        
+        public int FieldLength;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public FieldProperty Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class FieldRight {
+        
+        public EFieldRight Mask;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Reason;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class Preference : Carrier {
+        
+        public PreferenceLevel Level;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RawValue;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PreferenceSpec Specification;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DisplayValue;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DisplayTooltip;
+        
+        public PrefDescValueType DisplayType;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TabOrder TabOrder;
+        
+        public int TargetId;
+        
+        public int PrefDescId;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TableName;
+        
+        public int UserPreferenceId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LevelSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DisplayTypeSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TargetIdSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PrefDescIdSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UserPreferenceIdSpecified;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class PreferenceDescription : Carrier {
+        
+        public int PrefDescId;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Section;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name;
+        
+        public PrefDescValueType ValueType;
+        
+        public PreferenceLevel MaxLevel;
+        
+        public PreferenceLevel SysMaxLevel;
+        
+        public PrefDescAccessFlags AccessFlags;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Description;
+        
+        public bool IsBuiltin;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TableName;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PrefDescIdSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ValueTypeSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaxLevelSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SysMaxLevelSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AccessFlagsSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsBuiltinSpecified;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class PreferenceDescriptionLine : Carrier {
+        
+        public int PrefDescLineId;
+        
+        public int PrefDescId;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PrefValue;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PrefShowValue;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Description;
+        
+        public bool IsBuiltin;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PrefDescLineIdSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PrefDescIdSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsBuiltinSpecified;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class PreferenceSpec : Carrier {
+        
+        public string Section;
+        
+        public string Key;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    [System.Xml.Serialization.XmlRootAttribute("ExceptionInfo", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82", IsNullable=true)]
+    public class SoExceptionInfo : System.Web.Services.Protocols.SoapHeader {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Message;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string StackTrace;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FriendlyText;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ExceptionType;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Source;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public SoExceptionInfo InnerException;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("SoExceptionInfoParametersKeyValuePair", IsNullable=false)]
+        public SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair[] Parameters;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class TabOrder : Carrier {
+        
+        public int TabOrderId;
+        
+        public string TabName;
+        
+        public string Order;
+        
+        public int AssociateId;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class TableRight {
+        
+        public ETableRight Mask;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MaskSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Reason;
+    }
+}

@@ -1,0 +1,381 @@
+namespace Netserver.Soap.Services82.Sale {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void AddSaleStakeholdersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void BatchUpdateNextDueDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateDefaultSaleEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateDefaultSaleEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleEntity Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CreateDefaultSaleEntityCompletedEventHandler(object sender, CreateDefaultSaleEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateDefaultSaleSummaryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateDefaultSaleSummaryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleSummary Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleSummary)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CreateDefaultSaleSummaryCompletedEventHandler(object sender, CreateDefaultSaleSummaryCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void DeleteSaleEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void DeleteSaleStakeholdersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetMyOpportunitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetMyOpportunitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Sale[] Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((Sale[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetMyOpportunitiesCompletedEventHandler(object sender, GetMyOpportunitiesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetNextDueDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetNextSaleStageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetOpenSalesForContactCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetOpenSalesForContactCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Sale[] Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((Sale[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetOpenSalesForContactCompletedEventHandler(object sender, GetOpenSalesForContactCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProbabilityFromStageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRecentSalesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetRecentSalesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Sale[] Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((Sale[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetRecentSalesCompletedEventHandler(object sender, GetRecentSalesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Sale Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((Sale)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleCompletedEventHandler(object sender, GetSaleCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleEntity Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleEntityCompletedEventHandler(object sender, GetSaleEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleStakeholderByIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleStakeholderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleStakeholderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleStakeholder Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleStakeholder)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleStakeholderCompletedEventHandler(object sender, GetSaleStakeholderCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleStakeholderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleStakeholdersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleStakeholdersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleStakeholder[] Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleStakeholder[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleStakeholdersCompletedEventHandler(object sender, GetSaleStakeholdersCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSalesByDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSalesByDateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Sale[] Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((Sale[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSalesByDateCompletedEventHandler(object sender, GetSalesByDateCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSummaryByAssociateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSummaryByAssociateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleSummary Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleSummary)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSummaryByAssociateCompletedEventHandler(object sender, GetSummaryByAssociateCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSummaryByContactCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSummaryByContactCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleSummary Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleSummary)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSummaryByContactCompletedEventHandler(object sender, GetSummaryByContactCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSummaryByGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSummaryByGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleSummary Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((SaleSummary)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSummaryByGroupCompletedEventHandler(object sender, GetSummaryByGroupCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUpcomingSalesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetUpcomingSalesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Sale[] Result {
+            get {
+                this.RaiseExceptionIfCancelled();
+                return ((Sale[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetUpcomingSalesCompletedEventHandler(object sender, GetUpcomingSalesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void HasGuideActivitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void HasGuideCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void HasStakeholderSettingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void IsNumberValidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void OfferAutoNextStageOnApppointmentCompletedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveSaleEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SetAsLostCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SetAsSoldCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void UpdateSaleStakeholdersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}
