@@ -10,7 +10,7 @@ namespace ZenreTix.Services83
     [Agent("List Agent"
         , "Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc."
     )]
-    public interface IListAgent : IAgent
+    public interface IListAgent : ZenreTix.CRM.Services.IAgent
     {
         #region CurrencyEntity
         /// <summary>
@@ -453,7 +453,7 @@ namespace ZenreTix.Services83
     [Agent("MDO Agent"
         , "Interface for the MDO Agent. MDO Lists, reading, searching, and item lookup."
     )]
-    public interface IMDOAgent : IAgent
+    public interface IMDOAgent : ZenreTix.CRM.Services.IAgent
     {
         //************************************************************************
         // Active services
@@ -517,7 +517,7 @@ namespace ZenreTix.Services83
     [Agent("NumberAllocation Agent"
         , "Interface for the NumberAllocation Agent. This agent can be used to manage number allocation"
     )]
-    public interface INumberAllocationAgent : IAgent
+    public interface INumberAllocationAgent : ZenreTix.CRM.Services.IAgent
     {
         RefCountEntity CreateDefaultRefCountEntity();
         RefCountEntity SaveRefCountEntity(RefCountEntity refCountEntity);
@@ -544,7 +544,7 @@ namespace ZenreTix.Services83
     [Agent("Person Agent"
         , "Interface for the Person Agent. Person data services."
     )]
-    public interface IPersonAgent : IAgent
+    public interface IPersonAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PersonEntity
 
@@ -660,7 +660,7 @@ namespace ZenreTix.Services83
     [Agent("PhoneList Agent"
         , "Interface for the PhoneList Agent. Collection of all services for searching for person or contact (company) phone numbers."
     )]
-    public interface IPhoneListAgent : IAgent
+    public interface IPhoneListAgent : ZenreTix.CRM.Services.IAgent
     {
         PhoneListItem[] Search(string searchString);
 
@@ -684,7 +684,7 @@ namespace ZenreTix.Services83
     [Agent("Pocket Agent"
         , "Interface for the Pocket Agent. Agent with Pocket specific functionality"
     )]
-    public interface IPocketAgent : IAgent
+    public interface IPocketAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// The tables array chooses which startup data sets are included in the result.
@@ -717,7 +717,7 @@ namespace ZenreTix.Services83
     [Agent("Preference Agent"
         , "Interface for the Preference Agent. Preferences, user interface tab configuration"
     )]
-    public interface IPreferenceAgent : IAgent
+    public interface IPreferenceAgent : ZenreTix.CRM.Services.IAgent
     {
         #region Preference
         Preference CreateDefaultPreference();
@@ -795,7 +795,7 @@ namespace ZenreTix.Services83
     [Agent("Project Agent"
         , "Interface for the Project Agent. Collection of all services that works with Project data."
     )]
-    public interface IProjectAgent : IAgent
+    public interface IProjectAgent : ZenreTix.CRM.Services.IAgent
     {
         #region ProjectEntity
         ProjectEntity CreateDefaultProjectEntity();

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
     /// services.
     /// </summary>
     [Agent("Appointment Agent", "Interface for the Appointment Agent. Collection of all services that works with Appointment data.")]
-    public interface IAppointmentAgent : IAgent
+    public interface IAppointmentAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// The CreateDefault methods return a fresh entity filled with defaults; the Save methods

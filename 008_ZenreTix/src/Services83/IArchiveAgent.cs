@@ -5,7 +5,7 @@ namespace ZenreTix.Services83
     /// that GUI name.
     /// </summary>
     [Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
-    public interface IArchiveAgent : IAgent
+    public interface IArchiveAgent : ZenreTix.CRM.Services.IAgent
     {
         ArchiveListResult CreateDefaultArchiveListResult();
 

@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
 	/// The Agent description states that user administration is not part of this agent.
 	/// </summary>
 	[Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstration")]
-	public interface IAssociateAgent : IAgent
+	public interface IAssociateAgent : ZenreTix.CRM.Services.IAgent
 	{
 		Associate GetAssociate(int associateId);
 		Associate GetAssociateByPersonId(int personId);

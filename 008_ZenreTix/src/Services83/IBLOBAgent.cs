@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Images are passed as System.Drawing.Image and raw content as a Stream.
 	/// </summary>
 	[Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.")]
-	public interface IBLOBAgent : IAgent
+	public interface IBLOBAgent : ZenreTix.CRM.Services.IAgent
 	{
 		BlobEntity CreateDefaultBlobEntity();
 		BlobEntity SaveBlobEntity(BlobEntity blobEntity);

@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
 	/// Batch tasks are predefined on the server; this agent only starts, stops and queries them.
 	/// </summary>
 	[Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
-	public interface IBatchAgent : IAgent
+	public interface IBatchAgent : ZenreTix.CRM.Services.IAgent
 	{
 		BatchTaskInfo GetBatchTaskInfo(int id);
 		BatchTaskInfo[] GetBatchTaskInfosByAssociates(int[] associateIds);

@@ -3,7 +3,7 @@ using System;
 namespace ZenreTix.Services83
 {
 	[Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
-	public interface IContactAgent : IAgent
+	public interface IContactAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// The CreateDefault, Save, Delete and Get methods follow the same entity pattern as the

@@ -1,7 +1,7 @@
 namespace ZenreTix.Services83
 {
 	[Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service methods")]
-	public interface ICustomerServiceAgent : IAgent
+	public interface ICustomerServiceAgent : ZenreTix.CRM.Services.IAgent
 	{
 		SmsConfig CreateDefaultSmsConfig();
 		SmsConfig SaveSmsConfig(SmsConfig smsConfig);

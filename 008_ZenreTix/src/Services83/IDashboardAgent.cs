@@ -1,7 +1,7 @@
 namespace ZenreTix.Services83
 {
 	[Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and retrieve dashboard data")]
-	public interface IDashboardAgent : IAgent
+	public interface IDashboardAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// Dashboards and tiles follow the CreateDefault, Save, Delete and Get pattern.

@@ -1,7 +1,7 @@
 namespace ZenreTix.Services83
 {
 	[Agent("Database Agent", "Interface for the Database Agent. Database schema queries and changes")]
-	public interface IDatabaseAgent : IAgent
+	public interface IDatabaseAgent : ZenreTix.CRM.Services.IAgent
 	{
 		//Install methods
 		DictionaryStepInformation[] GetStepsInDatabase();

@@ -1,7 +1,7 @@
 namespace ZenreTix.Services83
 {
 	[Agent("Diagnostics Agent", "Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing")]
-	public interface IDiagnosticsAgent : IAgent
+	public interface IDiagnosticsAgent : ZenreTix.CRM.Services.IAgent
 	{
 		//Flushing caches
 		void FlushCaches();

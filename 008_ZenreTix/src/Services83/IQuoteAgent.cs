@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
     /// Interface for the Quote Agent. Services for the Quote Management feature, part of the Sale module
     /// </summary>
     [Agent("Quote Agent", "Interface for the Quote Agent. Services for the Quote Management feature, part of the Sale module")]
-    public interface IQuoteAgent : IAgent
+    public interface IQuoteAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Creates an unsaved price list object with default values. SavePriceList below is what

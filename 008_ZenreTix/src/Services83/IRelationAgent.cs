@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
     /// Interface for the Relation Agent. Contact/Person relations
     /// </summary>
     [Agent("Relation Agent", "Interface for the Relation Agent. Contact/Person relations")]
-    public interface IRelationAgent : IAgent
+    public interface IRelationAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Creates a relation in memory only; SaveContactRelation persists it.

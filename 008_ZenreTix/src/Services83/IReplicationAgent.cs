@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
     /// Interface for the Replication Agent. Replication/Travel administration
     /// </summary>
     [Agent("Replication Agent", "Interface for the Replication Agent. Replication/Travel administration")]
-    public interface IReplicationAgent : IAgent
+    public interface IReplicationAgent : ZenreTix.CRM.Services.IAgent
     {
 
         Satellite CreateDefaultSatellite();

@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
     /// Interface for the Report Agent. Run reports, set favourites, labels
     /// </summary>
     [Agent("Report Agent", "Interface for the Report Agent. Run reports, set favourites, labels")]
-    public interface IReportAgent : IAgent
+    public interface IReportAgent : ZenreTix.CRM.Services.IAgent
     {
         ReportEntity CreateDefaultReportEntity();
 

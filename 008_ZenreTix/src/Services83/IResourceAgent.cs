@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
     /// Interface for the Resource Agent. String resource substitution management.
     /// </summary>
     [Agent("Resource Agent", "Interface for the Resource Agent. String resource substitution management.")]
-    public interface IResourceAgent : IAgent
+    public interface IResourceAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// resourceValues is a single string even though the name is plural. isActive is set in the

@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
     /// Interface for the Saint Agent. Administration and maintenance of SAINT counters and statuses
     /// </summary>
     [Agent("Saint Agent", "Interface for the Saint Agent. Administration and maintenance of SAINT counters and statuses")]
-    public interface ISaintAgent : IAgent
+    public interface ISaintAgent : ZenreTix.CRM.Services.IAgent
     {
         StatusMonitor CreateDefaultStatusMonitor();
 

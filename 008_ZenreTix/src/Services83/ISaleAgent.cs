@@ -8,7 +8,7 @@ namespace ZenreTix.Services83
     /// Interface for the Sale Agent. Sale data services
     /// </summary>
     [Agent("Sale Agent", "Interface for the Sale Agent. Sale data services")]
-    public interface ISaleAgent : IAgent
+    public interface ISaleAgent : ZenreTix.CRM.Services.IAgent
     {
         SaleEntity CreateDefaultSaleEntity();
 

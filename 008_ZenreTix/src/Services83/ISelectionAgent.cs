@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
     /// Interface for the Selection Agent. Selections, entities, members and tasks
     /// </summary>
     [Agent("Selection Agent", "Interface for the Selection Agent. Selections, entities, members and tasks")]
-    public interface ISelectionAgent : IAgent
+    public interface ISelectionAgent : ZenreTix.CRM.Services.IAgent
     {
         MailMergeSettings CreateDefaultMailMergeSettings();
 

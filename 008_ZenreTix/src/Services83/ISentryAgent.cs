@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
     /// Interface for the Sentry Agent. Data and function right queries
     /// </summary>
     [Agent("Sentry Agent", "Interface for the Sentry Agent. Data and function right queries")]
-    public interface ISentryAgent : IAgent
+    public interface ISentryAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Tables are identified by name string, and function rights by name string below.

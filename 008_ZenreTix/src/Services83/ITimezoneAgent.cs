@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
     /// Interface for the TimeZone Agent. TimeZone maintenance
     /// </summary>
     [Agent("TimeZone Agent", "Interface for the TimeZone Agent. TimeZone maintenance")]
-    public interface ITimeZoneAgent : IAgent
+    public interface ITimeZoneAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Returns the loaded time zone rows.

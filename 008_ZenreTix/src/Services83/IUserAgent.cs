@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
     /// Interface for the User Agent. User administration
     /// </summary>
     [Agent("User Agent", "Interface for the User Agent. User administration")]
-    public interface IUserAgent : IAgent
+    public interface IUserAgent : ZenreTix.CRM.Services.IAgent
     {
         // ServiceAuth administration
         ServiceAuth CreateDefaultServiceAuth();

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
     /// The values are returned on the entity objects.
     /// </summary>
     [Agent("UserDefinedFieldInfo Agent", "Interface for the UserDefinedFieldInfo Agent. Returns information about user-defined fields, like field type, field size, field label text, default value. Does not return the actual values in the user-defined fields. The values are returned on the entity objects.")]
-    public interface IUserDefinedFieldInfoAgent : IAgent
+    public interface IUserDefinedFieldInfoAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Field definitions are edited as drafts; the Published variants return what is live.

@@ -4,7 +4,7 @@ namespace ZenreTix.Services83
     /// Interface for the ViewState Agent. User interface view state, history, currentXXX values
     /// </summary>
     [Agent("ViewState Agent", "Interface for the ViewState Agent. User interface view state, history, currentXXX values")]
-    public interface IViewStateAgent : IAgent
+    public interface IViewStateAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// History is addressed by name plus id; "current" is the latest entry for a name.

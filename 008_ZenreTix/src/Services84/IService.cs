@@ -15,7 +15,7 @@ namespace ZenreTix.Services84
     /// ids, and eRPProductKey values are the keys used by the connector behind a quote connection.
     /// </summary>
     [Agent("Quote Agent", "Interface for the Quote Agent. Services for the Quote Management feature, part of the Sale module")]
-    public interface IQuoteAgent : IAgent
+    public interface IQuoteAgent : ZenreTix.CRM.Services.IAgent
     {
 
         PriceList CreateDefaultPriceList();
@@ -157,7 +157,7 @@ namespace ZenreTix.Services84
     /// Service operations for contact relations and person relations.
     /// </summary>
     [Agent("Relation Agent", "Interface for the Relation Agent. Contact/Person relations")]
-    public interface IRelationAgent : IAgent
+    public interface IRelationAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ContactRelationEntity CreateDefaultContactRelationEntity();
@@ -170,7 +170,7 @@ namespace ZenreTix.Services84
     /// Service operations for replication areas, satellites and the central licence.
     /// </summary>
     [Agent("Replication Agent", "Interface for the Replication Agent. Replication/Travel administration")]
-    public interface IReplicationAgent : IAgent
+    public interface IReplicationAgent : ZenreTix.CRM.Services.IAgent
     {
 
         Satellite CreateDefaultSatellite();
@@ -188,7 +188,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("Report Agent", "Interface for the Report Agent. Run reports, set favourites, labels")]
-    public interface IReportAgent : IAgent
+    public interface IReportAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ReportEntity CreateDefaultReportEntity();
@@ -211,7 +211,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("Resource Agent", "Interface for the Resource Agent. String resource substitution management.")]
-    public interface IResourceAgent : IAgent
+    public interface IResourceAgent : ZenreTix.CRM.Services.IAgent
     {
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace ZenreTix.Services84
     /// Service operations for status monitors and counters.
     /// </summary>
     [Agent("Saint Agent", "Interface for the Saint Agent. Administration and maintenance of SAINT counters and statuses")]
-    public interface ISaintAgent : IAgent
+    public interface ISaintAgent : ZenreTix.CRM.Services.IAgent
     {
 
         StatusMonitor CreateDefaultStatusMonitor();
@@ -263,7 +263,7 @@ namespace ZenreTix.Services84
     /// Service operations for sales and their stakeholders.
     /// </summary>
     [Agent("Sale Agent", "Interface for the Sale Agent. Sale data services")]
-    public interface ISaleAgent : IAgent
+    public interface ISaleAgent : ZenreTix.CRM.Services.IAgent
     {
 
         SaleEntity CreateDefaultSaleEntity();
@@ -322,7 +322,7 @@ namespace ZenreTix.Services84
     /// Service operations for selections, their members, duplicates and mail merge.
     /// </summary>
     [Agent("Selection Agent", "Interface for the Selection Agent. Selections, entities, members and tasks")]
-    public interface ISelectionAgent : IAgent
+    public interface ISelectionAgent : ZenreTix.CRM.Services.IAgent
     {
 
         MailMergeSettings CreateDefaultMailMergeSettings();
@@ -406,7 +406,7 @@ namespace ZenreTix.Services84
     /// Queries for data rights and function rights of the current user.
     /// </summary>
     [Agent("Sentry Agent", "Interface for the Sentry Agent. Data and function right queries")]
-    public interface ISentryAgent : IAgent
+    public interface ISentryAgent : ZenreTix.CRM.Services.IAgent
     {
         TableRight GetNewTableRight(string tableName);
         /// <summary>
@@ -424,7 +424,7 @@ namespace ZenreTix.Services84
     /// Service operations for maintaining time zone data.
     /// </summary>
     [Agent("TimeZone Agent", "Interface for the TimeZone Agent. TimeZone maintenance")]
-    public interface ITimeZoneAgent : IAgent
+    public interface ITimeZoneAgent : ZenreTix.CRM.Services.IAgent
     {
 
         TimeZoneData[] InitializeTimeZoneData();
@@ -466,7 +466,7 @@ namespace ZenreTix.Services84
     /// Service operations for users, roles, credentials, passwords and user groups.
     /// </summary>
     [Agent("User Agent", "Interface for the User Agent. User administration")]
-    public interface IUserAgent : IAgent
+    public interface IUserAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ServiceAuth CreateDefaultServiceAuth();
@@ -571,7 +571,7 @@ namespace ZenreTix.Services84
     /// Publish is called for an owner type, and Revert discards them.
     /// </summary>
     [Agent("UserDefinedFieldInfo Agent", "Interface for the UserDefinedFieldInfo Agent. Returns information about user-defined fields, like field type, field size, field label text, default value. Does not return the actual values in the user-defined fields. The values are returned on the entity objects.")]
-    public interface IUserDefinedFieldInfoAgent : IAgent
+    public interface IUserDefinedFieldInfoAgent : ZenreTix.CRM.Services.IAgent
     {
 
         UserDefinedFieldInfo CreateDefaultUserDefinedFieldInfo();
@@ -634,7 +634,7 @@ namespace ZenreTix.Services84
     /// Service operations for view history and current values, kept by history name.
     /// </summary>
     [Agent("ViewState Agent", "Interface for the ViewState Agent. User interface view state, history, currentXXX values")]
-    public interface IViewStateAgent : IAgent
+    public interface IViewStateAgent : ZenreTix.CRM.Services.IAgent
     {
 
         History GetHistory(int historyId);

@@ -5,7 +5,7 @@ namespace ZenreTix.Services84
     /// need the same care as any other text shown to people.
     /// </summary>
     [Agent("Database Agent", "Interface for the Database Agent. Database schema queries and changes")]
-    public interface IDatabaseAgent : IAgent
+    public interface IDatabaseAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// The next two methods return the same type, so the step list stored in the database can
@@ -16,7 +16,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("Diagnostics Agent", "Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing")]
-    public interface IDiagnosticsAgent : IAgent
+    public interface IDiagnosticsAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// This method takes no names, while FlushCachesByName limits the flush to the names it is
@@ -44,7 +44,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("Document Agent", "Interface for the Document Agent. Collection of all services that works with Document data. This is services for the document information, not the physical document themselves. These are handled by the BLOB service methods.")]
-    public interface IDocumentAgent : IAgent
+    public interface IDocumentAgent : ZenreTix.CRM.Services.IAgent
     {
         DocumentEntity CreateDefaultDocumentEntity();
         DocumentEntity SaveDocumentEntity(DocumentEntity documentEntity);
@@ -167,7 +167,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("EMail Agent", "Interface for the EMail Agent. Email connection, reading, sending")]
-    public interface IEMailAgent : IAgent
+    public interface IEMailAgent : ZenreTix.CRM.Services.IAgent
     {
         EMailAddress CreateDefaultEMailAddress();
         EMailAttachment CreateDefaultEMailAttachment();
@@ -262,7 +262,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("ErpSync Agent", "Interface for the ErpSync Agent. Services for the ERP Integration Services feature")]
-    public interface IErpSyncAgent : IAgent
+    public interface IErpSyncAgent : ZenreTix.CRM.Services.IAgent
     {
         ErpSyncConnectorEntity CreateDefaultErpSyncConnectorEntity();
         ErpSyncConnectorEntity SaveErpSyncConnectorEntity(ErpSyncConnectorEntity erpSyncConnectorEntity);
@@ -313,7 +313,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("Favourite Agent", "Interface for the Favourite Agent. Agent used for retrieveing and setting favourites")]
-    public interface IFavouriteAgent : IAgent
+    public interface IFavouriteAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// In each favourite method, the table name and the record id together identify the record.
@@ -330,7 +330,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("Find Agent", "Interface for the Find Agent. Find functions")]
-    public interface IFindAgent : IAgent
+    public interface IFindAgent : ZenreTix.CRM.Services.IAgent
     {
         CriteriaInformation GetCriteriaInformation(string storageType, string providerName, string storageKey, string[] staticColumns);
         CriteriaInformation GetCriteriaInformationWithContext(string storageType, string providerName, string storageKey, string[] staticColumns, string context);
@@ -378,7 +378,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("ForeignSystem Agent", "Interface for the ForeignSystem Agent. Collection of all services that works with Foreign key data (Key/Value pairs)")]
-    public interface IForeignSystemAgent : IAgent
+    public interface IForeignSystemAgent : ZenreTix.CRM.Services.IAgent
     {
         ForeignAppEntity CreateDefaultForeignAppEntity();
         ForeignAppEntity SaveForeignAppEntity(ForeignAppEntity foreignAppEntity);
@@ -421,7 +421,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("FreeText Agent", "Interface for the FreeText Agent. This agent can be used to manage the free text system")]
-    public interface IFreeTextAgent : IAgent
+    public interface IFreeTextAgent : ZenreTix.CRM.Services.IAgent
     {
         FreeText GetStatus();
         void SetEnabled(bool enabled);
@@ -443,7 +443,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("Import Agent", "Interface for the Import Agent. This agent can be used to import data into the system")]
-    public interface IImportAgent : IAgent
+    public interface IImportAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// PreviewImport and SaveImport take the same lines, column definition, culture and
@@ -459,7 +459,7 @@ namespace ZenreTix.Services84
     }
 
     [Agent("License Agent", "Interface for the License Agent. License query, download, activation")]
-    public interface ILicenseAgent : IAgent
+    public interface ILicenseAgent : ZenreTix.CRM.Services.IAgent
     {
         ExtendedLicenseInfo[] GetLicenseForAllOwnersFromDB();
         ExtendedLicenseInfo GetLicenseFromLicenseServer(string ownerName);

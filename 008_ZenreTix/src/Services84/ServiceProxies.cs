@@ -423,9 +423,9 @@ namespace ZenreTix.Services84 {
     /// The two literals join with no space between them, so the split can fall inside a word.
     /// Together they form one constant description, which attribute arguments require.
     /// </summary>
-    [ZenreTix.Agent("Appointment Agent", "Interface for the Appointment Agent. Collection of all services that works with Appoin" +
+    [ZenreTix.Services84.Agent("Appointment Agent", "Interface for the Appointment Agent. Collection of all services that works with Appoin" +
         "tment data.")]
-    public interface IAppointmentAgent : ZenreTix.Services84.IAgent {
+    public interface IAppointmentAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.AppointmentEntity CreateDefaultAppointmentEntity();
         
@@ -615,8 +615,8 @@ namespace ZenreTix.Services84 {
         ZenreTix.Services84.TaskListItem[] GetTaskListItems(bool includeDeleted);
     }
 
-    [ZenreTix.Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
-    public interface IArchiveAgent : ZenreTix.Services84.IAgent {
+    [ZenreTix.Services84.Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
+    public interface IArchiveAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.ArchiveListResult CreateDefaultArchiveListResult();
         
@@ -678,9 +678,9 @@ namespace ZenreTix.Services84 {
         ZenreTix.Services84.ArchiveListResult GetArchiveListByColumnsWithHeaderWithContext2(string providerName, string columns, string sortOrder, string restriction, string entities, int page, int pageSize, string options, string context);
     }
 
-    [ZenreTix.Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstrat" +
+    [ZenreTix.Services84.Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstrat" +
         "ion")]
-    public interface IAssociateAgent : ZenreTix.Services84.IAgent {
+    public interface IAssociateAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.Associate GetAssociate(int associateId);
         
@@ -697,9 +697,9 @@ namespace ZenreTix.Services84 {
         void LogOffWindowsUsers(int[] associateIds);
     }
 
-    [ZenreTix.Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary object" +
+    [ZenreTix.Services84.Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary object" +
         "s (BLOBS), e.g. Images and documents.")]
-    public interface IBLOBAgent : ZenreTix.Services84.IAgent {
+    public interface IBLOBAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.BlobEntity CreateDefaultBlobEntity();
         
@@ -772,8 +772,8 @@ namespace ZenreTix.Services84 {
         System.Drawing.Image GetChatImageWithSize(int chatTopicId, int width, int height);
     }
 
-    [ZenreTix.Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
-    public interface IBatchAgent : ZenreTix.Services84.IAgent {
+    [ZenreTix.Services84.Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
+    public interface IBatchAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.BatchTaskInfo GetBatchTaskInfo(int id);
         
@@ -798,8 +798,8 @@ namespace ZenreTix.Services84 {
         void DeleteBatchTask(int batchTaskId);
     }
 
-    [ZenreTix.Agent("BulkUpdate Agent", "Interface for the BulkUpdate Agent. Agent used for bulk update methods")]
-    public interface IBulkUpdateAgent : ZenreTix.Services84.IAgent {
+    [ZenreTix.Services84.Agent("BulkUpdate Agent", "Interface for the BulkUpdate Agent. Agent used for bulk update methods")]
+    public interface IBulkUpdateAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.FieldValueInfo[] GetAvailableFields(string tablename);
         
@@ -821,8 +821,8 @@ namespace ZenreTix.Services84 {
         string GetJobResultAsJsonFromBinaryObjectId(string tableName, int binaryObjectId);
     }
 
-    [ZenreTix.Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
-    public interface IContactAgent : ZenreTix.Services84.IAgent {
+    [ZenreTix.Services84.Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
+    public interface IContactAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.ContactEntity CreateDefaultContactEntity();
         
@@ -883,9 +883,9 @@ namespace ZenreTix.Services84 {
         ZenreTix.Services84.Contact[] GetMyRecentContacts(ZenreTix.Services84.ContactSourceType sourceType);
     }
 
-    [ZenreTix.Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service me" +
+    [ZenreTix.Services84.Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service me" +
         "thods")]
-    public interface ICustomerServiceAgent : ZenreTix.Services84.IAgent {
+    public interface ICustomerServiceAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.SmsConfig CreateDefaultSmsConfig();
         
@@ -916,9 +916,9 @@ namespace ZenreTix.Services84 {
         ZenreTix.Services84.ChatSession[] ChatSessionsForUser();
     }
 
-    [ZenreTix.Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and re" +
+    [ZenreTix.Services84.Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and re" +
         "trieve dashboard data")]
-    public interface IDashboardAgent : ZenreTix.Services84.IAgent {
+    public interface IDashboardAgent : ZenreTix.CRM.Services.IAgent {
         
         ZenreTix.Services84.Dashboard CreateDefaultDashboard();
         

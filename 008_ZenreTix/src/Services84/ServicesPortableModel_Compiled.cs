@@ -2,7 +2,7 @@ namespace ZenreTix.Services84
 {
     
     [Agent("List Agent", "Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc.")]
-    public interface IListAgent : IAgent
+    public interface IListAgent : ZenreTix.CRM.Services.IAgent
     {
         CurrencyEntity CreateDefaultCurrencyEntity();
         
@@ -531,7 +531,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("MDO Agent", "Interface for the MDO Agent. MDO Lists, reading, searching, and item lookup.")]
-    public interface IMDOAgent : IAgent
+    public interface IMDOAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// onlyHistory and historyItems let the caller limit or extend the list with items used
@@ -567,7 +567,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("Marketing Agent", "Interface for the Marketing Agent. Agent used for Marketing functions, such as Forms")]
-    public interface IMarketingAgent : IAgent
+    public interface IMarketingAgent : ZenreTix.CRM.Services.IAgent
     {
         FormEntity CreateDefaultFormEntity();
         
@@ -587,7 +587,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("NumberAllocation Agent", "Interface for the NumberAllocation Agent. This agent can be used to manage number allocation")]
-    public interface INumberAllocationAgent : IAgent
+    public interface INumberAllocationAgent : ZenreTix.CRM.Services.IAgent
     {
         RefCountEntity CreateDefaultRefCountEntity();
         
@@ -613,7 +613,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("Person Agent", "Interface for the Person Agent. Person data services.")]
-    public interface IPersonAgent : IAgent
+    public interface IPersonAgent : ZenreTix.CRM.Services.IAgent
     {
         PersonEntity CreateDefaultPersonEntity();
         
@@ -731,7 +731,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("PhoneList Agent", "Interface for the PhoneList Agent. Collection of all services for searching for person or contact (company) phone numbers.")]
-    public interface IPhoneListAgent : IAgent
+    public interface IPhoneListAgent : ZenreTix.CRM.Services.IAgent
     {
         PhoneListItem[] Search(string searchString);
         
@@ -751,7 +751,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("Pocket Agent", "Interface for the Pocket Agent. Agent with Pocket specific functionality")]
-    public interface IPocketAgent : IAgent
+    public interface IPocketAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Only the named tables are included in the startup data, so an empty array asks for none
@@ -780,7 +780,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("Preference Agent", "Interface for the Preference Agent. Preferences, user interface tab configuration")]
-    public interface IPreferenceAgent : IAgent
+    public interface IPreferenceAgent : ZenreTix.CRM.Services.IAgent
     {
         Preference CreateDefaultPreference();
         
@@ -856,7 +856,7 @@ namespace ZenreTix.Services84
     }
     
     [Agent("Project Agent", "Interface for the Project Agent. Collection of all services that works with Project data.")]
-    public interface IProjectAgent : IAgent
+    public interface IProjectAgent : ZenreTix.CRM.Services.IAgent
     {
         ProjectEntity CreateDefaultProjectEntity();
         

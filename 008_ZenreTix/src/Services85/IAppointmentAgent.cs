@@ -7,7 +7,7 @@ namespace ZenreTix.Services85
     /// Remote appointment operations; each call goes to the server.
     /// </summary>
     [Agent("Appointment Agent", "Interface for the Appointment Agent. Collection of all services that works with Appointment data.")]
-    public interface IAppointmentAgent : IAgent
+    public interface IAppointmentAgent : ZenreTix.CRM.Services.IAgent
     {
         AppointmentEntity CreateDefaultAppointmentEntity();
 

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85
     /// Remote archive list operations.
     /// </summary>
     [Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
-    public interface IArchiveAgent : IAgent
+    public interface IArchiveAgent : ZenreTix.CRM.Services.IAgent
     {
         ArchiveListResult CreateDefaultArchiveListResult();
 

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85
     /// Associate utilities and notes, kept apart from user administration.
     /// </summary>
     [Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstration")]
-    public interface IAssociateAgent : IAgent
+    public interface IAssociateAgent : ZenreTix.CRM.Services.IAgent
     {
         Associate GetAssociate(int associateId);
 

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85
     /// Remote binary object operations such as images and documents.
     /// </summary>
     [Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.")]
-    public interface IBLOBAgent : IAgent
+    public interface IBLOBAgent : ZenreTix.CRM.Services.IAgent
     {
         BlobEntity CreateDefaultBlobEntity();
 

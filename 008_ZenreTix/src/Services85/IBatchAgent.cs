@@ -6,7 +6,7 @@ namespace ZenreTix.Services85
     /// Starts, stops and monitors batch tasks that are predefined.
     /// </summary>
     [Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
-    public interface IBatchAgent : IAgent
+    public interface IBatchAgent : ZenreTix.CRM.Services.IAgent
     {
         BatchTaskInfo GetBatchTaskInfo(int id);
 

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85
     /// Updates many records at once.
     /// </summary>
     [Agent("BulkUpdate Agent", "Interface for the BulkUpdate Agent. Agent used for bulk update methods")]
-    public interface IBulkUpdateAgent : IAgent
+    public interface IBulkUpdateAgent : ZenreTix.CRM.Services.IAgent
     {
         FieldValueInfo[] GetAvailableFields(string tablename);
 

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85
     /// Contact (company) data services.
     /// </summary>
     [Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
-    public interface IContactAgent : IAgent
+    public interface IContactAgent : ZenreTix.CRM.Services.IAgent
     {
         ContactEntity CreateDefaultContactEntity();
 

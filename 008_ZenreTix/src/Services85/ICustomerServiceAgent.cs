@@ -5,7 +5,7 @@ namespace ZenreTix.Services85 {
     /// The first attribute argument is the agent's display name and the second its description.
     /// </summary>
     [Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service methods")]
-    public interface ICustomerServiceAgent : IAgent {
+    public interface ICustomerServiceAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// CreateDefault returns a new object to fill in and pass to SaveSmsConfig; GetSmsConfig

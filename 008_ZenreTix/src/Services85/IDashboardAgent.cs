@@ -6,7 +6,7 @@ namespace ZenreTix.Services85 {
     /// dashboards that use them.
     /// </summary>
     [Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and retrieve dashboard data")]
-    public interface IDashboardAgent : IAgent {
+    public interface IDashboardAgent : ZenreTix.CRM.Services.IAgent {
 
         Dashboard CreateDefaultDashboard();
         Dashboard SaveDashboard(Dashboard dashboard);

@@ -2,7 +2,7 @@ using ZenreTix.Services85;
 
 namespace ZenreTix.Services85 {
     [Agent("Diagnostics Agent", "Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing")]
-    public interface IDiagnosticsAgent : IAgent {
+    public interface IDiagnosticsAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// FlushCaches clears every cache. FlushCachesByName clears only the names given, which

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85 {
     /// through the stream methods.
     /// </summary>
     [Agent("Document Agent", "Interface for the Document Agent. Collection of all services that works with Document data. This is services for the document information, not the physical document themselves. These are handled by the BLOB service methods.")]
-    public interface IDocumentAgent : IAgent {
+    public interface IDocumentAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// CreateDefault returns an unsaved entity. SaveDocumentEntity returns the stored version,

@@ -2,7 +2,7 @@ using ZenreTix.Services85;
 
 namespace ZenreTix.Services85 {
     [Agent("EMail Agent", "Interface for the EMail Agent. Email connection, reading, sending")]
-    public interface IEMailAgent : IAgent {
+    public interface IEMailAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// Each CreateDefault method returns a new, unsaved instance for the caller to fill in.

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85 {
     /// an ERP key and type.
     /// </summary>
     [Agent("ErpSync Agent", "Interface for the ErpSync Agent. Services for the ERP Integration Services feature")]
-    public interface IErpSyncAgent : IAgent {
+    public interface IErpSyncAgent : ZenreTix.CRM.Services.IAgent {
 
         ErpSyncConnectorEntity CreateDefaultErpSyncConnectorEntity();
         ErpSyncConnectorEntity SaveErpSyncConnectorEntity(ErpSyncConnectorEntity erpSyncConnectorEntity);

@@ -2,7 +2,7 @@ using ZenreTix.Services85;
 
 namespace ZenreTix.Services85 {
     [Agent("Favourite Agent", "Interface for the Favourite Agent. Agent used for retrieveing and setting favourites")]
-    public interface IFavouriteAgent : IAgent {
+    public interface IFavouriteAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// Favourites are keyed by table name, record id and associate. extraInfo is stored with

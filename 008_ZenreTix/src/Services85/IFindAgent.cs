@@ -6,7 +6,7 @@ namespace ZenreTix.Services85 {
     /// Restrictions variants pass criteria directly instead.
     /// </summary>
     [Agent("Find Agent", "Interface for the Find Agent. Find functions")]
-    public interface IFindAgent : IAgent {
+    public interface IFindAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// staticColumns are requested together with the stored criteria.

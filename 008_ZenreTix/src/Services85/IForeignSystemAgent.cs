@@ -6,7 +6,7 @@ namespace ZenreTix.Services85 {
     /// and finally table name and record id.
     /// </summary>
     [Agent("ForeignSystem Agent", "Interface for the ForeignSystem Agent. Collection of all services that works with Foreign key data (Key/Value pairs)")]
-    public interface IForeignSystemAgent : IAgent {
+    public interface IForeignSystemAgent : ZenreTix.CRM.Services.IAgent {
 
         ForeignAppEntity CreateDefaultForeignAppEntity();
         ForeignAppEntity SaveForeignAppEntity(ForeignAppEntity foreignAppEntity);

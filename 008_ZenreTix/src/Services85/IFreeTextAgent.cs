@@ -2,7 +2,7 @@ using ZenreTix.Services85;
 
 namespace ZenreTix.Services85 {
     [Agent("FreeText Agent", "Interface for the FreeText Agent. This agent can be used to manage the free text system")]
-    public interface IFreeTextAgent : IAgent {
+    public interface IFreeTextAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// The setters below change fields of the FreeText status that this returns.

@@ -2,7 +2,7 @@ using ZenreTix.Services85;
 
 namespace ZenreTix.Services85 {
     [Agent("Import Agent", "Interface for the Import Agent. This agent can be used to import data into the system")]
-    public interface IImportAgent : IAgent {
+    public interface IImportAgent : ZenreTix.CRM.Services.IAgent {
 
         /// <summary>
         /// columnDefinition names the import line columns in order. culture affects how values are

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85
 	/// IAgent like every other agent here.
 	/// </summary>
 	[Agent("License Agent", "Interface for the License Agent. License query, download, activation")]
-	public interface ILicenseAgent : IAgent
+	public interface ILicenseAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// Returns one entry per license owner stored in the database, with no filter on owner

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85
 	/// Get by an id array, and Get all.
 	/// </summary>
 	[Agent("List Agent", "Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc.")]
-	public interface IListAgent : IAgent
+	public interface IListAgent : ZenreTix.CRM.Services.IAgent
 	{
 
 		#region CurrencyEntity

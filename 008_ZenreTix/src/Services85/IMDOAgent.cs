@@ -1,7 +1,7 @@
 namespace ZenreTix.Services85
 {
 	[Agent("MDO Agent", "Interface for the MDO Agent. MDO Lists, reading, searching, and item lookup.")]
-	public interface IMDOAgent : IAgent
+	public interface IMDOAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// List lookup by list name. The forceFlatList, additionalInfo and onlyHistory flags shape

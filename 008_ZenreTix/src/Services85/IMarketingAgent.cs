@@ -5,7 +5,7 @@ namespace ZenreTix.Services85
 	/// methods.
 	/// </summary>
 	[Agent("Marketing Agent", "Interface for the Marketing Agent. Agent used for Marketing functions, such as Forms")]
-	public interface IMarketingAgent : IAgent
+	public interface IMarketingAgent : ZenreTix.CRM.Services.IAgent
 	{
 		#region FormEntity
 

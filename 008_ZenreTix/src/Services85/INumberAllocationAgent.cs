@@ -4,7 +4,7 @@ namespace ZenreTix.Services85
 	/// Manages number allocation counters and the setting that controls numbering per template.
 	/// </summary>
 	[Agent("NumberAllocation Agent", "Interface for the NumberAllocation Agent. This agent can be used to manage number allocation")]
-	public interface INumberAllocationAgent : IAgent
+	public interface INumberAllocationAgent : ZenreTix.CRM.Services.IAgent
 	{
 		#region RefCountEntity
 

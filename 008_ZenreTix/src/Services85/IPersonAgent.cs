@@ -5,7 +5,7 @@ namespace ZenreTix.Services85 {
 	/// Person data together with consent, ranking, merging and temporary keys.
 	/// </summary>
 	[Agent("Person Agent", "Interface for the Person Agent. Person data services.")]
-	public interface IPersonAgent : IAgent {
+	public interface IPersonAgent : ZenreTix.CRM.Services.IAgent {
 		#region PersonEntity
 
 		PersonEntity CreateDefaultPersonEntity();

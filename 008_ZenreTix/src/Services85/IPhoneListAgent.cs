@@ -3,7 +3,7 @@ namespace ZenreTix.Services85 {
 	/// Phone number search over persons and contacts, plus favourites and preferences.
 	/// </summary>
 	[Agent("PhoneList Agent", "Interface for the PhoneList Agent. Collection of all services for searching for person or contact (company) phone numbers.")]
-	public interface IPhoneListAgent : IAgent {
+	public interface IPhoneListAgent : ZenreTix.CRM.Services.IAgent {
 		PhoneListItem[] Search(string searchString);
 
 		/// <summary>

@@ -4,7 +4,7 @@ namespace ZenreTix.Services85
 	/// Preferences, their descriptions and tab ordering.
 	/// </summary>
 	[Agent("Preference Agent", "Interface for the Preference Agent. Preferences, user interface tab configuration")]
-	public interface IPreferenceAgent : IAgent
+	public interface IPreferenceAgent : ZenreTix.CRM.Services.IAgent
 	{
 		#region PreferenceEntity
 

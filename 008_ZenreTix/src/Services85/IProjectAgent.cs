@@ -6,7 +6,7 @@ namespace ZenreTix.Services85
 	/// Projects with their events, members, duplicate detection and published views.
 	/// </summary>
 	[Agent("Project Agent", "Interface for the Project Agent. Collection of all services that works with Project data.")]
-	public interface IProjectAgent : IAgent
+	public interface IProjectAgent : ZenreTix.CRM.Services.IAgent
 	{
 		#region ProjectEntity
 

@@ -11,7 +11,7 @@ namespace ZenreTix.Services85
     /// new unsaved object, and the matching Save call writes it and returns the stored copy.
     /// </summary>
     [Agent("Quote Agent", "Interface for the Quote Agent. Services for the Quote Management feature, part of the Sale module")]
-    public interface IQuoteAgent : IAgent
+    public interface IQuoteAgent : ZenreTix.CRM.Services.IAgent
     {
         PriceList CreateDefaultPriceList();
         PriceList SavePriceList(PriceList priceList);

@@ -9,7 +9,7 @@ namespace ZenreTix.Services85
     /// array of owners.
     /// </summary>
     [Agent("Replication Agent", "Interface for the Replication Agent. Replication/Travel administration")]
-    public interface IReplicationAgent : IAgent
+    public interface IReplicationAgent : ZenreTix.CRM.Services.IAgent
     {
         Satellite CreateDefaultSatellite();
         Satellite SaveSatellite(Satellite satellite);

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85
     /// GenerateReport returns a string and ImportReport returns the new report id.
     /// </summary>
     [Agent("Report Agent", "Interface for the Report Agent. Run reports, set favourites, labels")]
-    public interface IReportAgent : IAgent
+    public interface IReportAgent : ZenreTix.CRM.Services.IAgent
     {
         ReportEntity CreateDefaultReportEntity();
         ReportEntity SaveReportEntity(ReportEntity reportEntity);

@@ -10,7 +10,7 @@ namespace ZenreTix.Services85
     /// identify one override.
     /// </summary>
     [Agent("Resource Agent", "Interface for the Resource Agent. String resource substitution management.")]
-    public interface IResourceAgent : IAgent
+    public interface IResourceAgent : ZenreTix.CRM.Services.IAgent
     {
         void SetResourceSubstitution(string resourceName, string resourceValues, string culture, bool isActive);
         void DeleteResourceSubstitution(string resourceName, string culture);

@@ -9,7 +9,7 @@ namespace ZenreTix.Services85
     /// info so progress can be tracked.
     /// </summary>
     [Agent("Saint Agent", "Interface for the Saint Agent. Administration and maintenance of SAINT counters and statuses")]
-    public interface ISaintAgent : IAgent
+    public interface ISaintAgent : ZenreTix.CRM.Services.IAgent
     {
         StatusMonitor CreateDefaultStatusMonitor();
         StatusMonitor SaveStatusMonitor(StatusMonitor statusMonitor);

@@ -10,7 +10,7 @@ namespace ZenreTix.Services85
     /// calls.
     /// </summary>
     [Agent("Sale Agent", "Interface for the Sale Agent. Sale data services")]
-    public interface ISaleAgent : IAgent
+    public interface ISaleAgent : ZenreTix.CRM.Services.IAgent
     {
         SaleEntity CreateDefaultSaleEntity();
         SaleEntity SaveSaleEntity(SaleEntity saleEntity);

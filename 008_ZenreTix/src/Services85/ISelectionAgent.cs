@@ -9,7 +9,7 @@ namespace ZenreTix.Services85
     /// unnamed ones work on raw ids of the selection's target table.
     /// </summary>
     [Agent("Selection Agent", "Interface for the Selection Agent. Selections, entities, members and tasks")]
-    public interface ISelectionAgent : IAgent
+    public interface ISelectionAgent : ZenreTix.CRM.Services.IAgent
     {
         MailMergeSettings CreateDefaultMailMergeSettings();
         MailMergeTask CreateDefaultMailMergeTask();

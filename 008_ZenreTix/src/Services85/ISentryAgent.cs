@@ -8,7 +8,7 @@ namespace ZenreTix.Services85
     /// Reads rights only for the current user; nothing in this contract changes them.
     /// </summary>
     [Agent("Sentry Agent", "Interface for the Sentry Agent. Data and function right queries")]
-    public interface ISentryAgent : IAgent
+    public interface ISentryAgent : ZenreTix.CRM.Services.IAgent
     {
         TableRight GetNewTableRight(string tableName);
         /// <summary>

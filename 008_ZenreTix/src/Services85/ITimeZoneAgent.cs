@@ -10,7 +10,7 @@ namespace ZenreTix.Services85
     /// zone id.
     /// </summary>
     [Agent("TimeZone Agent", "Interface for the TimeZone Agent. TimeZone maintenance")]
-    public interface ITimeZoneAgent : IAgent
+    public interface ITimeZoneAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Call once to load the default configuration,

@@ -9,7 +9,7 @@ namespace ZenreTix.Services85
     /// a name.
     /// </summary>
     [Agent("User Agent", "Interface for the User Agent. User administration")]
-    public interface IUserAgent : IAgent
+    public interface IUserAgent : ZenreTix.CRM.Services.IAgent
     {
         ServiceAuth CreateDefaultServiceAuth();
         ServiceAuth SaveServiceAuth(ServiceAuth serviceAuth);

@@ -9,7 +9,7 @@ namespace ZenreTix.Services85
     /// under that name.
     /// </summary>
     [Agent("ViewState Agent", "Interface for the ViewState Agent. User interface view state, history, currentXXX values")]
-    public interface IViewStateAgent : IAgent
+    public interface IViewStateAgent : ZenreTix.CRM.Services.IAgent
     {
         History GetHistory(int historyId);
         History GetCurrent(string historyName);

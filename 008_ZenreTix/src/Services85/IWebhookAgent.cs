@@ -10,7 +10,7 @@ namespace ZenreTix.Services85
     /// them.
     /// </summary>
     [Agent("Webhook Agent", "Interface for the Webhook Agent. Webhook definitions - webhooks signal other systems about events inside NetServer")]
-    public interface IWebhookAgent : IAgent
+    public interface IWebhookAgent : ZenreTix.CRM.Services.IAgent
     {
         Webhook CreateDefaultWebhook();
         Webhook SaveWebhook(Webhook webhook);

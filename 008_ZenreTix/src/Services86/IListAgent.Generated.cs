@@ -10,7 +10,7 @@ namespace ZenreTix.Services86
     /// Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc.
     /// </summary>
     [Agent("List Agent", "Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc.")]
-    public interface IListAgent : IAgent
+    public interface IListAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ZenreTix.Services86.CurrencyEntity CreateDefaultCurrencyEntity();

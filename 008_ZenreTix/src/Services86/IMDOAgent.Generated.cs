@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// Interface for the MDO Agent. MDO Lists, reading, searching, and item lookup.
     /// </summary>
     [Agent("MDO Agent", "Interface for the MDO Agent. MDO Lists, reading, searching, and item lookup.")]
-    public interface IMDOAgent : IAgent
+    public interface IMDOAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ZenreTix.Services86.MDOListItem[] GetList(string name, bool forceFlatList, string additionalInfo, bool onlyHistory);

@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// Interface for the Marketing Agent. Agent used for Marketing functions, such as Forms
     /// </summary>
     [Agent("Marketing Agent", "Interface for the Marketing Agent. Agent used for Marketing functions, such as Forms")]
-    public interface IMarketingAgent : IAgent
+    public interface IMarketingAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ZenreTix.Services86.FormEntity CreateDefaultFormEntity();

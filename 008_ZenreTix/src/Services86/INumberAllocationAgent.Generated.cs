@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// Interface for the NumberAllocation Agent. This agent can be used to manage number allocation
     /// </summary>
     [Agent("NumberAllocation Agent", "Interface for the NumberAllocation Agent. This agent can be used to manage number allocation")]
-    public interface INumberAllocationAgent : IAgent
+    public interface INumberAllocationAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ZenreTix.Services86.RefCountEntity CreateDefaultRefCountEntity();

@@ -13,7 +13,7 @@ namespace ZenreTix.Services86
     /// Interface for the Person Agent. Person data services.
     /// </summary>
     [Agent("Person Agent", "Interface for the Person Agent. Person data services.")]
-    public interface IPersonAgent : IAgent
+    public interface IPersonAgent : ZenreTix.CRM.Services.IAgent
     {
 
         PersonEntity CreateDefaultPersonEntity();

@@ -11,7 +11,7 @@ namespace ZenreTix.Services86
     /// Interface for the PhoneList Agent. Collection of all services for searching for person or contact (company) phone numbers.
     /// </summary>
     [Agent("PhoneList Agent", "Interface for the PhoneList Agent. Collection of all services for searching for person or contact (company) phone numbers.")]
-    public interface IPhoneListAgent : IAgent
+    public interface IPhoneListAgent : ZenreTix.CRM.Services.IAgent
     {
 
         PhoneListItem[] Search(string searchString);

@@ -11,7 +11,7 @@ namespace ZenreTix.Services86
     /// Interface for the Pocket Agent. Agent with Pocket specific functionality
     /// </summary>
     [Agent("Pocket Agent", "Interface for the Pocket Agent. Agent with Pocket specific functionality")]
-    public interface IPocketAgent : IAgent
+    public interface IPocketAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ZenreTix.Services86.PocketStartupData GetPocketStartupData(string[] tables, DateTime currentClientTime);

@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// Interface for the Preference Agent. Preferences, user interface tab configuration
     /// </summary>
     [Agent("Preference Agent", "Interface for the Preference Agent. Preferences, user interface tab configuration")]
-    public interface IPreferenceAgent : IAgent
+    public interface IPreferenceAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ZenreTix.Services86.Preference CreateDefaultPreference();

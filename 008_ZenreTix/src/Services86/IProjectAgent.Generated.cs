@@ -12,7 +12,7 @@ namespace ZenreTix.Services86
     /// Interface for the Project Agent. Collection of all services that works with Project data.
     /// </summary>
     [Agent("Project Agent", "Interface for the Project Agent. Collection of all services that works with Project data.")]
-    public interface IProjectAgent : IAgent
+    public interface IProjectAgent : ZenreTix.CRM.Services.IAgent
     {
 
         ProjectEntity CreateDefaultProjectEntity();

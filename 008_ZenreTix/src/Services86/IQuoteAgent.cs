@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// Services for the Quote Management feature, part of the Sale module
     /// </summary>
     [Agent("Quote Agent", "Interface for the Quote Agent. Services for the Quote Management feature, part of the Sale module")]
-    public interface IQuoteAgent : IAgent
+    public interface IQuoteAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         /// <summary>

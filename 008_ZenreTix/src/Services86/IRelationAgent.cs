@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
     /// Interface for the Relation Agent. Contact/Person relations
     /// </summary>
     [Agent("Relation Agent", "Interface for the Relation Agent. Contact/Person relations")]
-    public interface IRelationAgent : IAgent
+    public interface IRelationAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         /// <summary>

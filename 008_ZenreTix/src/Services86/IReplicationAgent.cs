@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
     /// Interface for the Replication Agent. Replication/Travel administration
     /// </summary>
     [Agent("Replication Agent", "Interface for the Replication Agent. Replication/Travel administration")]
-    public interface IReplicationAgent : IAgent
+    public interface IReplicationAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         Satellite CreateDefaultSatellite();

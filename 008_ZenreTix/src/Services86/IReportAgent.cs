@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
     /// Interface for the Report Agent. Run reports, set favourites, labels
     /// </summary>
     [Agent("Report Agent", "Interface for the Report Agent. Run reports, set favourites, labels")]
-    public interface IReportAgent : IAgent
+    public interface IReportAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         ReportEntity CreateDefaultReportEntity();

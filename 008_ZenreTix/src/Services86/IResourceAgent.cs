@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
     /// Substitutions are keyed by resource name and culture together.
     /// </summary>
     [Agent("Resource Agent", "Interface for the Resource Agent. String resource substitution management.")]
-    public interface IResourceAgent : IAgent
+    public interface IResourceAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// The isActive flag lets a substitution be stored without being applied yet.

@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// Interface for the Sale Agent. Sale data services
     /// </summary>
     [Agent("Sale Agent", "Interface for the Sale Agent. Sale data services")]
-    public interface ISaleAgent : IAgent
+    public interface ISaleAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         SaleEntity CreateDefaultSaleEntity();

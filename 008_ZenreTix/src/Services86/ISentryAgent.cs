@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
     /// Interface for the Sentry Agent. Data and function right queries
     /// </summary>
     [Agent("Sentry Agent", "Interface for the Sentry Agent. Data and function right queries")]
-    public interface ISentryAgent : IAgent
+    public interface ISentryAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         /// <summary>

@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
     /// Interface for the Ticket Agent. Agent used for Ticket functions
     /// </summary>
     [Agent("Ticket Agent", "Interface for the Ticket Agent. Agent used for Ticket functions")]
-    public interface ITicketAgent : IAgent
+    public interface ITicketAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         TicketEntity CreateDefaultTicketEntity();

@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
     /// Interface for the TimeZone Agent. TimeZone maintenance
     /// </summary>
     [Agent("TimeZone Agent", "Interface for the TimeZone Agent. TimeZone maintenance")]
-    public interface ITimeZoneAgent : IAgent
+    public interface ITimeZoneAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         /// <summary>

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86
     /// Interface for the User Agent. User administration
     /// </summary>
     [Agent("User Agent", "Interface for the User Agent. User administration")]
-    public interface IUserAgent : IAgent
+    public interface IUserAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         ServiceAuth CreateDefaultServiceAuth();

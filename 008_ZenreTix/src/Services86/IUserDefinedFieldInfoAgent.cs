@@ -9,7 +9,7 @@ namespace ZenreTix.Services86
     /// values in the user-defined fields. The values are returned on the entity objects.
     /// </summary>
     [Agent("UserDefinedFieldInfo Agent", "Interface for the UserDefinedFieldInfo Agent. Returns information about user-defined fields, like field type, field size, field label text, default value. Does not return the actual values in the user-defined fields. The values are returned on the entity objects.")]
-    public interface IUserDefinedFieldInfoAgent : IAgent
+    public interface IUserDefinedFieldInfoAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         UserDefinedFieldInfo CreateDefaultUserDefinedFieldInfo();

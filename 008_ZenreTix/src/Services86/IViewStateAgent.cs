@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
     /// Interface for the ViewState Agent. User interface view state, history, currentXXX values
     /// </summary>
     [Agent("ViewState Agent", "Interface for the ViewState Agent. User interface view state, history, currentXXX values")]
-    public interface IViewStateAgent : IAgent
+    public interface IViewStateAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         History GetHistory(int historyId);

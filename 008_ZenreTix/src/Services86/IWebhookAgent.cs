@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
     /// Interface for the Webhook Agent. Webhook definitions - webhooks signal other systems about events inside NetServer
     /// </summary>
     [Agent("Webhook Agent", "Interface for the Webhook Agent. Webhook definitions - webhooks signal other systems about events inside NetServer")]
-    public interface IWebhookAgent : IAgent
+    public interface IWebhookAgent : ZenreTix.CRM.Services.IAgent
     {
         #region PUBLIC OPERATIONS
         Webhook CreateDefaultWebhook();

@@ -5,8 +5,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Archive Agent. ArchiveList functions of all kinds
     /// </summary>
-    [ZenreTix.Services.Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
-    public interface IArchiveAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
+    public interface IArchiveAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.ArchiveListResult CreateDefaultArchiveListResult();
         ZenreTix.Services86.ActivityFilter GetActivityFilter();
@@ -80,8 +80,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Associate Agent. Associate utilities, notes, not user admininstration
     /// </summary>
-    [ZenreTix.Services.Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstration")]
-    public interface IAssociateAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstration")]
+    public interface IAssociateAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.Associate GetAssociate(int associateId);
         ZenreTix.Services86.Associate GetAssociateByPersonId(int personId);
@@ -97,8 +97,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Audience Agent. Services specific to the Audience client
     /// </summary>
-    [ZenreTix.Services.Agent("Audience Agent", "Interface for the Audience Agent. Services specific to the Audience client")]
-    public interface IAudienceAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Audience Agent", "Interface for the Audience Agent. Services specific to the Audience client")]
+    public interface IAudienceAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.AudienceLayoutEntity CreateDefaultAudienceLayoutEntity();
         ZenreTix.Services86.AudienceLayoutEntity SaveAudienceLayoutEntity(ZenreTix.Services86.AudienceLayoutEntity audienceLayoutEntity);
@@ -134,8 +134,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.
     /// </summary>
-    [ZenreTix.Services.Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.")]
-    public interface IBLOBAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.")]
+    public interface IBLOBAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.BlobEntity CreateDefaultBlobEntity();
         ZenreTix.Services86.BlobEntity SaveBlobEntity(ZenreTix.Services86.BlobEntity blobEntity);
@@ -182,8 +182,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Batch Agent. Start, stop and monitor predefined batch tasks
     /// </summary>
-    [ZenreTix.Services.Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
-    public interface IBatchAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
+    public interface IBatchAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.BatchTaskInfo GetBatchTaskInfo(int id);
         ZenreTix.Services86.BatchTaskInfo[] GetBatchTaskInfosByAssociates(int[] associateIds);
@@ -208,8 +208,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the BulkUpdate Agent. Agent used for bulk update methods
     /// </summary>
-    [ZenreTix.Services.Agent("BulkUpdate Agent", "Interface for the BulkUpdate Agent. Agent used for bulk update methods")]
-    public interface IBulkUpdateAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("BulkUpdate Agent", "Interface for the BulkUpdate Agent. Agent used for bulk update methods")]
+    public interface IBulkUpdateAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.FieldValueInfo[] GetAvailableFields(string tablename);
         ZenreTix.Services86.FieldValueInfo[] GetStoredFields(string tablename, string context);
@@ -231,8 +231,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the CRMScript Agent. Manage and execute CRMScript functions.
     /// </summary>
-    [ZenreTix.Services.Agent("CRMScript Agent", "Interface for the CRMScript Agent. Manage and execute CRMScript functions.")]
-    public interface ICRMScriptAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("CRMScript Agent", "Interface for the CRMScript Agent. Manage and execute CRMScript functions.")]
+    public interface ICRMScriptAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.CRMScriptEntity CreateDefaultCRMScriptEntity();
         ZenreTix.Services86.CRMScriptEntity SaveCRMScriptEntity(ZenreTix.Services86.CRMScriptEntity cRMScriptEntity);
@@ -262,8 +262,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Chat Agent. Chat functions.
     /// </summary>
-    [ZenreTix.Services.Agent("Chat Agent", "Interface for the Chat Agent. Chat functions.")]
-    public interface IChatAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Chat Agent", "Interface for the Chat Agent. Chat functions.")]
+    public interface IChatAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.ChatPresence[] GetChatPresence();
         void SaveChatPresence(ZenreTix.Services86.ChatPresence[] chatPresence);
@@ -272,8 +272,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Contact Agent. Contact (company) data services.
     /// </summary>
-    [ZenreTix.Services.Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
-    public interface IContactAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
+    public interface IContactAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.ContactEntity CreateDefaultContactEntity();
         ZenreTix.Services86.ContactEntity SaveContactEntity(ZenreTix.Services86.ContactEntity contactEntity);
@@ -324,8 +324,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the CustomerService Agent. Agent used for Customer Service methods
     /// </summary>
-    [ZenreTix.Services.Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service methods")]
-    public interface ICustomerServiceAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service methods")]
+    public interface ICustomerServiceAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.SmsConfig CreateDefaultSmsConfig();
         ZenreTix.Services86.SmsConfig SaveSmsConfig(ZenreTix.Services86.SmsConfig smsConfig);
@@ -353,8 +353,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and retrieve dashboard data
     /// </summary>
-    [ZenreTix.Services.Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and retrieve dashboard data")]
-    public interface IDashboardAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and retrieve dashboard data")]
+    public interface IDashboardAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.Dashboard CreateDefaultDashboard();
         ZenreTix.Services86.Dashboard SaveDashboard(ZenreTix.Services86.Dashboard dashboard);
@@ -381,8 +381,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Database Agent. Database schema queries and changes
     /// </summary>
-    [ZenreTix.Services.Agent("Database Agent", "Interface for the Database Agent. Database schema queries and changes")]
-    public interface IDatabaseAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Database Agent", "Interface for the Database Agent. Database schema queries and changes")]
+    public interface IDatabaseAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.DictionaryStepInformation[] GetStepsInDatabase();
         ZenreTix.Services86.DictionaryStepInformation[] GetStepsFromNetServerCode();
@@ -390,8 +390,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the DatabaseTable Agent. Agent used for CRUD operations on database tables. Read, add, update, delete rows in tables.
     /// </summary>
-    [ZenreTix.Services.Agent("DatabaseTable Agent", "Interface for the DatabaseTable Agent. Agent used for CRUD operations on database tables. Read, add, update, delete rows in tables.")]
-    public interface IDatabaseTableAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("DatabaseTable Agent", "Interface for the DatabaseTable Agent. Agent used for CRUD operations on database tables. Read, add, update, delete rows in tables.")]
+    public interface IDatabaseTableAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.TableRecord ReadRow(string tableName, int id);
         /// <summary>
@@ -409,8 +409,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing
     /// </summary>
-    [ZenreTix.Services.Agent("Diagnostics Agent", "Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing")]
-    public interface IDiagnosticsAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Diagnostics Agent", "Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing")]
+    public interface IDiagnosticsAgent : ZenreTix.CRM.Services.IAgent
     {
         void FlushCaches();
         string[] GetCacheNames();
@@ -434,8 +434,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the Document Agent. Collection of all services that works with Document data. This is services for the document information, not the physical document themselves. These are handled by the BLOB service methods.
     /// </summary>
-    [ZenreTix.Services.Agent("Document Agent", "Interface for the Document Agent. Collection of all services that works with Document data. This is services for the document information, not the physical document themselves. These are handled by the BLOB service methods.")]
-    public interface IDocumentAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Document Agent", "Interface for the Document Agent. Collection of all services that works with Document data. This is services for the document information, not the physical document themselves. These are handled by the BLOB service methods.")]
+    public interface IDocumentAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.DocumentEntity CreateDefaultDocumentEntity();
         ZenreTix.Services86.DocumentEntity SaveDocumentEntity(ZenreTix.Services86.DocumentEntity documentEntity);
@@ -570,8 +570,8 @@ namespace ZenreTix.Services86
     /// <summary>
     /// Interface for the EMail Agent. Email connection, reading, sending
     /// </summary>
-    [ZenreTix.Services.Agent("EMail Agent", "Interface for the EMail Agent. Email connection, reading, sending")]
-    public interface IEMailAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("EMail Agent", "Interface for the EMail Agent. Email connection, reading, sending")]
+    public interface IEMailAgent : ZenreTix.CRM.Services.IAgent
     {
         ZenreTix.Services86.EMailAddress CreateDefaultEMailAddress();
         ZenreTix.Services86.EMailAttachment CreateDefaultEMailAttachment();

@@ -586,7 +586,7 @@ namespace ZenreTix.Services86
     /// Interface for the Appointment Agent. Collection of all services that works with Appointment data.
     /// </summary>
     [Agent("Appointment Agent", "Interface for the Appointment Agent. Collection of all services that works with Appointment data.")]
-    public interface IAppointmentAgent : IAgent
+    public interface IAppointmentAgent : ZenreTix.CRM.Services.IAgent
     {
         AppointmentEntity CreateDefaultAppointmentEntity();
         AppointmentEntity SaveAppointmentEntity(AppointmentEntity appointmentEntity);

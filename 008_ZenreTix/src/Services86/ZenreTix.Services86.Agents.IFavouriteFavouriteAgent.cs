@@ -6,8 +6,8 @@ namespace ZenreTix.Services86
     /// Interface for the Favourite Agent.
     /// Agent used for retrieveing and setting favourites
     /// </summary>
-    [ZenreTix.Agent("Favourite Agent", "Interface for the Favourite Agent. Agent used for retrieveing and setting favourites")]
-    public interface IFavouriteAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Favourite Agent", "Interface for the Favourite Agent. Agent used for retrieveing and setting favourites")]
+    public interface IFavouriteAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Check if a record is a favourite

@@ -4,8 +4,8 @@ namespace ZenreTix.Services86
     /// Interface for the Find Agent.
     /// Find functions
     /// </summary>
-    [ZenreTix.Agent("Find Agent", "Interface for the Find Agent. Find functions")]
-    public interface IFindAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Find Agent", "Interface for the Find Agent. Find functions")]
+    public interface IFindAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// The triple of storageType, providerName and storageKey names one stored set of criteria.

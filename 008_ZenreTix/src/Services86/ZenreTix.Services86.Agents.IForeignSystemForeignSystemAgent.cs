@@ -4,8 +4,8 @@ namespace ZenreTix.Services86
     /// Interface for the ForeignSystem Agent.
     /// Collection of all services that works with Foreign key data (Key/Value pairs)
     /// </summary>
-    [ZenreTix.Agent("ForeignSystem Agent", "Interface for the ForeignSystem Agent. Collection of all services that works with Foreign key data (Key/Value pairs)")]
-    public interface IForeignSystemAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("ForeignSystem Agent", "Interface for the ForeignSystem Agent. Collection of all services that works with Foreign key data (Key/Value pairs)")]
+    public interface IForeignSystemAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Pairs with SaveForeignAppEntity. The entity created here is filled in by the caller and

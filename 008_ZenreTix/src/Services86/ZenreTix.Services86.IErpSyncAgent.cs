@@ -4,8 +4,8 @@ namespace ZenreTix.Services86
     /// Interface for the ErpSync Agent.
     /// Services for the ERP Integration Services feature
     /// </summary>
-    [ZenreTix.Agent("ErpSync Agent", "Interface for the ErpSync Agent. Services for the ERP Integration Services feature")]
-    public interface IErpSyncAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("ErpSync Agent", "Interface for the ErpSync Agent. Services for the ERP Integration Services feature")]
+    public interface IErpSyncAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Pairs with SaveErpSyncConnectorEntity. The entity returned here is filled in by the

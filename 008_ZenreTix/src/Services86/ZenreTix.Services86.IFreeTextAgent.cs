@@ -4,8 +4,8 @@ namespace ZenreTix.Services86
     /// Interface for the FreeText Agent.
     /// This agent can be used to manage the free text system
     /// </summary>
-    [ZenreTix.Agent("FreeText Agent", "Interface for the FreeText Agent. This agent can be used to manage the free text system")]
-    public interface IFreeTextAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("FreeText Agent", "Interface for the FreeText Agent. This agent can be used to manage the free text system")]
+    public interface IFreeTextAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Retrieves the current setup for the FreeText system

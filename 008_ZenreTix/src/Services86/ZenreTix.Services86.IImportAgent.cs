@@ -4,8 +4,8 @@ namespace ZenreTix.Services86
     /// Interface for the Import Agent.
     /// This agent can be used to import data into the system
     /// </summary>
-    [ZenreTix.Agent("Import Agent", "Interface for the Import Agent. This agent can be used to import data into the system")]
-    public interface IImportAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("Import Agent", "Interface for the Import Agent. This agent can be used to import data into the system")]
+    public interface IImportAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Creates a preview of what the records would look like if inserted into the database.

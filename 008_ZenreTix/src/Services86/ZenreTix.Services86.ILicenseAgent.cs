@@ -4,8 +4,8 @@ namespace ZenreTix.Services86
     /// Interface for the License Agent.
     /// License query, download, activation
     /// </summary>
-    [ZenreTix.Agent("License Agent", "Interface for the License Agent. License query, download, activation")]
-    public interface ILicenseAgent : ZenreTix.Services86.IAgent
+    [ZenreTix.Services86.Agent("License Agent", "Interface for the License Agent. License query, download, activation")]
+    public interface ILicenseAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Reads the licence of every owner from the local database, with no licence-server call.

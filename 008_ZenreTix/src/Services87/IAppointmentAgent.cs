@@ -7,7 +7,7 @@ namespace ZenreTix.Services87
 	/// Appointment Agent Interface
 	/// </summary>
 	[Agent("Appointment Agent", "Interface for the Appointment Agent. Collection of all services that works with Appointment data.")]
-	public interface IAppointmentAgent : IAgent
+	public interface IAppointmentAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// The CreateDefault methods build a template entity for a caller to fill in and pass to

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
-    public interface IArchiveAgent : IAgent
+    public interface IArchiveAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// The methods ending in 2 take columns, sort order, restrictions and entities as single

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstration")]
-    public interface IAssociateAgent : IAgent
+    public interface IAssociateAgent : ZenreTix.CRM.Services.IAgent
     {
         Associate GetAssociate(int associateId);
         Associate GetAssociateByPersonId(int personId);

@@ -7,7 +7,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Audience Agent", "Interface for the Audience Agent. Services specific to the Audience client")]
-    public interface IAudienceAgent : IAgent
+    public interface IAudienceAgent : ZenreTix.CRM.Services.IAgent
     {
         AudienceLayoutEntity CreateDefaultAudienceLayoutEntity();
         AudienceLayoutEntity SaveAudienceLayoutEntity(AudienceLayoutEntity audienceLayoutEntity);

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	///
 	/// </summary>
 	[Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.")]
-	public interface IBLOBAgent : IAgent
+	public interface IBLOBAgent : ZenreTix.CRM.Services.IAgent
 	{
 		BlobEntity CreateDefaultBlobEntity();
 		BlobEntity SaveBlobEntity(BlobEntity blobEntity);

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
-    public interface IBatchAgent : IAgent
+    public interface IBatchAgent : ZenreTix.CRM.Services.IAgent
     {
     	BatchTaskInfo GetBatchTaskInfo(int id);
     	BatchTaskInfo[] GetBatchTaskInfosByAssociates(int[] associateIds);

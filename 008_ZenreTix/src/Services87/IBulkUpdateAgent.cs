@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("BulkUpdate Agent", "Interface for the BulkUpdate Agent. Agent used for bulk update methods")]
-    public interface IBulkUpdateAgent : IAgent
+    public interface IBulkUpdateAgent : ZenreTix.CRM.Services.IAgent
     {
         FieldValueInfo[] GetAvailableFields(string tablename);
         FieldValueInfo[] GetStoredFields(string tablename, string context);

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("CRMScript Agent", "Interface for the CRMScript Agent. Manage and execute CRMScript functions.")]
-    public interface ICRMScriptAgent : IAgent
+    public interface ICRMScriptAgent : ZenreTix.CRM.Services.IAgent
     {
         CRMScriptEntity CreateDefaultCRMScriptEntity();
         CRMScriptEntity SaveCRMScriptEntity(CRMScriptEntity cRMScriptEntity);

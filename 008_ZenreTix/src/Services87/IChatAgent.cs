@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Chat Agent", "Interface for the Chat Agent. Chat functions.")]
-    public interface IChatAgent : IAgent
+    public interface IChatAgent : ZenreTix.CRM.Services.IAgent
     {
         ChatPresence[] GetChatPresence();
         void SaveChatPresence(ChatPresence[] chatPresence);

@@ -7,7 +7,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
-    public interface IContactAgent : IAgent
+    public interface IContactAgent : ZenreTix.CRM.Services.IAgent
     {
         ContactEntity CreateDefaultContactEntity();
         ContactEntity SaveContactEntity(ContactEntity contactEntity);

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service methods")]
-    public interface ICustomerServiceAgent : IAgent
+    public interface ICustomerServiceAgent : ZenreTix.CRM.Services.IAgent
     {
         CustomerCenterConfig CreateDefaultCustomerCenterConfig();
         CustomerCenterConfig SaveCustomerCenterConfig(CustomerCenterConfig customerCenterConfig);

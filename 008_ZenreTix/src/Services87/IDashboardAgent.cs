@@ -12,7 +12,7 @@ namespace ZenreTix.Services87
      * Retrieve Dashboard data, for each Tile on the Dashboard
      */
     [Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and retrieve dashboard data")]
-    public interface IDashboardAgent : IAgent
+    public interface IDashboardAgent : ZenreTix.CRM.Services.IAgent
     {
         Dashboard CreateDefaultDashboard();
         Dashboard SaveDashboard(Dashboard dashboard);

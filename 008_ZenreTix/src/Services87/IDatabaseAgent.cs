@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Database Agent", "Interface for the Database Agent. Database schema queries and changes")]
-    public interface IDatabaseAgent : IAgent
+    public interface IDatabaseAgent : ZenreTix.CRM.Services.IAgent
     {
         DictionaryStepInformation[] GetStepsInDatabase();
         /// <summary>

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("DatabaseTable Agent", "Interface for the DatabaseTable Agent. Agent used for CRUD operations on database tables. Read, add, update, delete rows in tables.")]
-    public interface IDatabaseTableAgent : IAgent
+    public interface IDatabaseTableAgent : ZenreTix.CRM.Services.IAgent
     {
         TableRecord ReadRow(string tableName, int id);
         /// <summary>

@@ -7,7 +7,7 @@ namespace ZenreTix.Services87
     /// 
     /// </summary>
     [Agent("Diagnostics Agent", "Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing")]
-    public interface IDiagnosticsAgent : IAgent
+    public interface IDiagnosticsAgent : ZenreTix.CRM.Services.IAgent
     {
         void FlushCaches();
         string[] GetCacheNames();

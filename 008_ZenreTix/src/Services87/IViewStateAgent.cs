@@ -4,7 +4,7 @@ namespace ZenreTix.Services87;
 /// Interface for the ViewState Agent. User interface view state, history, currentXXX values
 /// </summary>
 [Agent("ViewState Agent", "Interface for the ViewState Agent. User interface view state, history, currentXXX values")]
-public interface IViewStateAgent : IAgent
+public interface IViewStateAgent : ZenreTix.CRM.Services.IAgent
 {
     /// <summary>
     /// Get the history record with the given id

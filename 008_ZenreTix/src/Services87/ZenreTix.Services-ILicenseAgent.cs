@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("License Agent",
 	"Interface for the License Agent. License query, download, activation")]
-	public interface ILicenseAgent : IAgent
+	public interface ILicenseAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// Reads the stored licences for every owner, whereas GetLicenseFromLicenseServer asks the

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("List Agent",
 					"Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc.")]
-	public interface IListAgent : IAgent
+	public interface IListAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// Each entity type in the admin lists follows a CreateDefault and Save pair. Save returns

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("MDO Agent",
 		"Interface for the MDO Agent. MDO Lists, reading, searching, and item lookup.")]
-	public interface IMDOAgent : IAgent
+	public interface IMDOAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// The list is chosen by name. additionalInfo is passed as a string with the name and is

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("Marketing Agent",
 					"Interface for the Marketing Agent. Agent used for Marketing functions, such as Forms")]
-	public interface IMarketingAgent : IAgent
+	public interface IMarketingAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// Forms and form submissions each follow the same CreateDefault, Save, Delete and Get

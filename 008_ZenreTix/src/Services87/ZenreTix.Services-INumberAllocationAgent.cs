@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("NumberAllocation Agent",
 					"Interface for the NumberAllocation Agent. This agent can be used to manage number allocation")]
-	public interface INumberAllocationAgent : IAgent
+	public interface INumberAllocationAgent : ZenreTix.CRM.Services.IAgent
 	{
 		RefCountEntity CreateDefaultRefCountEntity();
 		RefCountEntity SaveRefCountEntity(RefCountEntity refCountEntity);

@@ -9,7 +9,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("Person Agent",
 					"Interface for the Person Agent. Person data services.")]
-	public interface IPersonAgent : IAgent
+	public interface IPersonAgent : ZenreTix.CRM.Services.IAgent
 	{
 		PersonEntity CreateDefaultPersonEntity();
 

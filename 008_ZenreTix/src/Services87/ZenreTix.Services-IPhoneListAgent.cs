@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("PhoneList Agent",
 							"Interface for the PhoneList Agent. Collection of all services for searching for person or contact (company) phone numbers.")]
-	public interface IPhoneListAgent : IAgent
+	public interface IPhoneListAgent : ZenreTix.CRM.Services.IAgent
 	{
 		PhoneListItem[] Search(string searchString);
 		/// <summary>

@@ -9,7 +9,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("Pocket Agent",
 		"Interface for the Pocket Agent. Agent with Pocket specific functionality")]
-	public interface IPocketAgent : IAgent
+	public interface IPocketAgent : ZenreTix.CRM.Services.IAgent
 	{
 		/// <summary>
 		/// The client sends its own clock time along with the tables it wants.

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
 	/// </summary>
 	[AgentAttribute("Preference Agent",
 					"Interface for the Preference Agent. Preferences, user interface tab configuration")]
-	public interface IPreferenceAgent : IAgent
+	public interface IPreferenceAgent : ZenreTix.CRM.Services.IAgent
 	{
 		Preference CreateDefaultPreference();
 		PreferenceDescription CreateDefaultPreferenceDescription();

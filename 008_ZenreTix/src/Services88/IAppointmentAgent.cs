@@ -12,7 +12,7 @@ namespace ZenreTix.Services88
 	/// holding a display name and a description.
 	/// </summary>
 	[Agent("Appointment Agent", "Interface for the Appointment Agent. Collection of all services that works with Appointment data.")]
-	public interface IAppointmentAgent : IAgent
+	public interface IAppointmentAgent : ZenreTix.CRM.Services.IAgent
 	{
 		AppointmentEntity
 		CreateDefaultAppointmentEntity();

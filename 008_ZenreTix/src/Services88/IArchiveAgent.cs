@@ -9,7 +9,7 @@ namespace ZenreTix.Services88
 	/// Each call taking a trailing context string mirrors the same-named call without it.
 	/// </summary>
 	[Agent("Archive Agent", "Interface for the Archive Agent. ArchiveList functions of all kinds")]
-	public interface IArchiveAgent : IAgent
+	public interface IArchiveAgent : ZenreTix.CRM.Services.IAgent
 	{
 		ArchiveListResult
 		CreateDefaultArchiveListResult();

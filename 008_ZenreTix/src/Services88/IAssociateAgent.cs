@@ -6,7 +6,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("Associate Agent", "Interface for the Associate Agent. Associate utilities, notes, not user admininstration")]
-	public interface IAssociateAgent : IAgent
+	public interface IAssociateAgent : ZenreTix.CRM.Services.IAgent
 	{
 		Associate
 		GetAssociate(int associateId);

@@ -7,7 +7,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("Audience Agent", "Interface for the Audience Agent. Services specific to the Audience client")]
-	public interface IAudienceAgent : IAgent
+	public interface IAudienceAgent : ZenreTix.CRM.Services.IAgent
 	{
 		AudienceLayoutEntity
 		CreateDefaultAudienceLayoutEntity();

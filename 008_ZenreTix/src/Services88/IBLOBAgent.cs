@@ -8,7 +8,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("BLOB Agent", "Interface for the BLOB Agent. Collection of all services that works with binary objects (BLOBS), e.g. Images and documents.")]
-	public interface IBLOBAgent : IAgent
+	public interface IBLOBAgent : ZenreTix.CRM.Services.IAgent
 	{
 		BlobEntity
 		CreateDefaultBlobEntity();

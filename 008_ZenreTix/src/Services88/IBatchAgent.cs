@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
 	/// Batch tasks are addressed by int id and filtered by name, associates and BatchTaskState.
 	/// </summary>
 	[Agent("Batch Agent", "Interface for the Batch Agent. Start, stop and monitor predefined batch tasks")]
-	public interface IBatchAgent : IAgent
+	public interface IBatchAgent : ZenreTix.CRM.Services.IAgent
 	{
 		BatchTaskInfo
 		GetBatchTaskInfo(int id);

@@ -6,7 +6,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("BulkUpdate Agent", "Interface for the BulkUpdate Agent. Agent used for bulk update methods")]
-	public interface IBulkUpdateAgent : IAgent
+	public interface IBulkUpdateAgent : ZenreTix.CRM.Services.IAgent
 	{
 		FieldValueInfo[]
 		GetAvailableFields(string tablename);

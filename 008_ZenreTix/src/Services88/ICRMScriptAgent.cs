@@ -5,7 +5,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("CRMScript Agent", "Interface for the CRMScript Agent. Manage and execute CRMScript functions.")]
-	public interface ICRMScriptAgent : IAgent
+	public interface ICRMScriptAgent : ZenreTix.CRM.Services.IAgent
 	{
 		CRMScriptEntity
 		CreateDefaultCRMScriptEntity();

@@ -4,7 +4,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
     [Agent("Chat Agent", "Interface for the Chat Agent. Chat functions.")]
-    public interface IChatAgent : IAgent
+    public interface IChatAgent : ZenreTix.CRM.Services.IAgent
     {
 		ChatPresence[] GetChatPresence();
 

@@ -7,7 +7,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("Contact Agent", "Interface for the Contact Agent. Contact (company) data services.")]
-	public interface IContactAgent : IAgent
+	public interface IContactAgent : ZenreTix.CRM.Services.IAgent
 	{
 		ContactEntity
 		CreateDefaultContactEntity();

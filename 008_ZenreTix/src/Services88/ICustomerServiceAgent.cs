@@ -6,7 +6,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("CustomerService Agent", "Interface for the CustomerService Agent. Agent used for Customer Service methods")]
-	public interface ICustomerServiceAgent : IAgent
+	public interface ICustomerServiceAgent : ZenreTix.CRM.Services.IAgent
 	{
 		CustomerCenterConfig
 		CreateDefaultCustomerCenterConfig();

@@ -4,7 +4,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("Dashboard Agent", "Interface for the Dashboard Agent. Agent lets you configure dashboard tiles and retrieve dashboard data")]
-	public interface IDashboardAgent : IAgent
+	public interface IDashboardAgent : ZenreTix.CRM.Services.IAgent
 	{
 		Dashboard CreateDefaultDashboard();
 

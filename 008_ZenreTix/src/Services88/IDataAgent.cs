@@ -6,7 +6,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("Data Agent", "Interface for the Data Agent. Data services, such as Translation, Statistics, Sentiment, often implemented by calling Public Cloud providers")]
-	public interface IDataAgent : IAgent
+	public interface IDataAgent : ZenreTix.CRM.Services.IAgent
 	{
 		String
 		DetectLanguage(String text);

@@ -5,7 +5,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("DatabaseTable Agent", "Interface for the DatabaseTable Agent. Agent used for CRUD operations on database tables. Read, add, update, delete rows in tables.")]
-	public interface IDatabaseTableAgent : IAgent
+	public interface IDatabaseTableAgent : ZenreTix.CRM.Services.IAgent
 	{
 		TableRecord ReadRow(string tableName, int id);
 

@@ -6,7 +6,7 @@ using System.ServiceModel.Description;
 namespace ZenreTix.Services88
 {
 	[Agent("Diagnostics Agent", "Interface for the Diagnostics Agent. Diagnostics, usage data collection, caches and flushing")]
-	public interface IDiagnosticsAgent : IAgent
+	public interface IDiagnosticsAgent : ZenreTix.CRM.Services.IAgent
 	{
 		void
 		FlushCaches();

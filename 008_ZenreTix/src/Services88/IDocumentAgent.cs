@@ -13,7 +13,7 @@ namespace ZenreTix.Services88
     /// These are handled by the BLOB service methods.
     /// </remarks>
     [Agent("Document Agent", "Interface for the Document Agent. Collection of all services that works with Document data. This is services for the document information, not the physical document themselves. These are handled by the BLOB service methods.")]
-    public interface IDocumentAgent : IAgent
+    public interface IDocumentAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Returns a new entity filled with defaults that has not been stored; pass it to

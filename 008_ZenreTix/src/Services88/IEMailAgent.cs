@@ -11,7 +11,7 @@ namespace ZenreTix.Services88
 	/// Email connection, reading, sending
 	/// </remarks>
 	[Agent("EMail Agent", "Interface for the EMail Agent. Email connection, reading, sending")]
-    public interface IEMailAgent : IAgent
+    public interface IEMailAgent : ZenreTix.CRM.Services.IAgent
     {
       	/// <summary>
       	/// All CreateDefault methods return unsaved objects filled with default values.

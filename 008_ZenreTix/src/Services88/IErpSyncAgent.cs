@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// Services for the ERP Integration Services feature
     /// </remarks>
 	[Agent("ErpSync Agent", "Interface for the ErpSync Agent. Services for the ERP Integration Services feature")]
-	public interface IErpSyncAgent : IAgent
+	public interface IErpSyncAgent : ZenreTix.CRM.Services.IAgent
     {
       	/// <summary>
       	/// Returns a new connector with defaults that has not been stored; save it with

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
 	/// Agent used for retrieveing and setting favourites
 	/// </remarks>
 	[Agent("Favourite Agent", "Interface for the Favourite Agent. Agent used for retrieveing and setting favourites")]
-    public interface IFavouriteAgent : IAgent
+    public interface IFavouriteAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// A favourite is identified by the table name, the record id and the associate id

@@ -9,7 +9,7 @@ namespace ZenreTix.Services88
 	/// Find functions
 	/// </remarks>
 	[Agent("Find Agent", "Interface for the Find Agent. Find functions")]
-    public interface IFindAgent : IAgent
+    public interface IFindAgent : ZenreTix.CRM.Services.IAgent
     {
       	/// <summary>
       	/// storageType, providerName and storageKey together pick out one stored set of search

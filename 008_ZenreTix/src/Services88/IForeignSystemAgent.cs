@@ -9,7 +9,7 @@ namespace ZenreTix.Services88
 	/// Collection of all services that works with Foreign key data (Key/Value pairs)
 	/// </remarks>
 	[Agent("ForeignSystem Agent", "Interface for the ForeignSystem Agent. Collection of all services that works with Foreign key data (Key/Value pairs)")]
-    public interface IForeignSystemAgent : IAgent
+    public interface IForeignSystemAgent : ZenreTix.CRM.Services.IAgent
     {
       	/// <summary>
       	/// Returns an application entity with defaults that has not been stored.

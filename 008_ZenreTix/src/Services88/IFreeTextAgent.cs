@@ -9,7 +9,7 @@ namespace ZenreTix.Services88
 	/// This agent can be used to manage the free text system
 	/// </remarks>
 	[Agent("FreeText Agent", "Interface for the FreeText Agent. This agent can be used to manage the free text system")]
-    public interface IFreeTextAgent : IAgent
+    public interface IFreeTextAgent : ZenreTix.CRM.Services.IAgent
     {
       	FreeText GetStatus();
         void SetEnabled(bool enabled);

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// This agent can be used to import data into the system
     /// </remarks>
     [Agent("Import Agent", "Interface for the Import Agent. This agent can be used to import data into the system")]
-    public interface IImportAgent : IAgent
+    public interface IImportAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Checks the lines against the column definition without saving them, so errors show up

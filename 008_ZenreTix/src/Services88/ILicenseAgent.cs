@@ -3,7 +3,7 @@ namespace ZenreTix.Services88
     
     // Licensing routines
     [Agent("License Agent", "Interface for the License Agent. License query, download, activation")]
-    public interface ILicenseAgent : IAgent
+    public interface ILicenseAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Each call is a remote operation, so a result is a copy taken at call time and not a live

@@ -5,7 +5,7 @@ namespace ZenreTix.Services88
     /// Class to maintain all List related data
     /// </summary>
     [Agent("List Agent", "Interface for the List Agent. Collection of all services that works with Lists. These are typical lists of data shown in dropdown list, checkbox lists, etc.")]
-    public interface IListAgent : IAgent
+    public interface IListAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Most list kinds follow one pattern: CreateDefault builds an unsaved entity, Save returns

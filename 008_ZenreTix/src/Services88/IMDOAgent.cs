@@ -6,7 +6,7 @@ namespace ZenreTix.Services88
     /// If needed additional restriction properties can be set and then the call must use the method that takes restriction information into account.
     /// </summary>
     [Agent("MDO Agent", "Interface for the MDO Agent. MDO Lists, reading, searching, and item lookup.")]
-    public interface IMDOAgent : IAgent
+    public interface IMDOAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// The onlyHistory flag and the history item ids in the WithHistory form control which past

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88
     /// get and delete calls.
     /// </summary>
     [Agent("Marketing Agent", "Interface for the Marketing Agent. Agent used for Marketing functions, such as Forms")]
-    public interface IMarketingAgent : IAgent
+    public interface IMarketingAgent : ZenreTix.CRM.Services.IAgent
     {
         FormEntity CreateDefaultFormEntity();
         FormEntity SaveFormEntity(FormEntity formEntity);

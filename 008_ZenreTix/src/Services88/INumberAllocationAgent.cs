@@ -2,7 +2,7 @@ namespace ZenreTix.Services88
 {
     
     [Agent("NumberAllocation Agent", "Interface for the NumberAllocation Agent. This agent can be used to manage number allocation")]
-    public interface INumberAllocationAgent : IAgent
+    public interface INumberAllocationAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Reference counters follow the same create default, save, get and delete pattern as the

@@ -5,7 +5,7 @@ namespace ZenreTix.Services88
     /// The Person service
     /// </summary>
     [Agent("Person Agent", "Interface for the Person Agent. Person data services.")]
-    public interface IPersonAgent : IAgent
+    public interface IPersonAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// ConsentPerson records have their own create, save, delete and get calls, separate from

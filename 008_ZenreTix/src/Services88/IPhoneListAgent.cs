@@ -5,7 +5,7 @@ namespace ZenreTix.Services88
     /// Interface definition for the PhoneListAgent. The PhoneListAgent is used for finding contact and person phone information.
     /// </summary>
     [Agent("PhoneList Agent", "Interface for the PhoneList Agent. Collection of all services for searching for person or contact (company) phone numbers.")]
-    public interface IPhoneListAgent : IAgent
+    public interface IPhoneListAgent : ZenreTix.CRM.Services.IAgent
     {
         PhoneListItem[] Search(string searchString);
         /// <summary>

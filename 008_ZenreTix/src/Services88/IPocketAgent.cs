@@ -5,7 +5,7 @@ namespace ZenreTix.Services88
     /// Agent which contains specific functionality for the Pocket client software 
     /// </summary>
     [Agent("Pocket Agent", "Interface for the Pocket Agent. Agent with Pocket specific functionality")]
-    public interface IPocketAgent : IAgent
+    public interface IPocketAgent : ZenreTix.CRM.Services.IAgent
     {
         
         /// <summary>

@@ -3,7 +3,7 @@ namespace ZenreTix.Services88
     
     // Preferences setting / loading routines
     [Agent("Preference Agent", "Interface for the Preference Agent. Preferences, user interface tab configuration")]
-    public interface IPreferenceAgent : IAgent
+    public interface IPreferenceAgent : ZenreTix.CRM.Services.IAgent
     {
         Preference CreateDefaultPreference();
         PreferenceDescription CreateDefaultPreferenceDescription();

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// ProjectEvent methods return the read-only carrier shapes.
     /// </summary>
     [Agent("Project Agent", "Interface for the Project Agent. Collection of all services that works with Project data.")]
-    public interface IProjectAgent : IAgent
+    public interface IProjectAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Returns an unsaved entity with defaults filled in, to be edited and then passed to

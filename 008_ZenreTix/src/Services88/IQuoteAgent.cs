@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
     /// Contract for quotes, price lists, products and ERP connections in the Sale module.
     /// </summary>
     [Agent("Quote Agent", "Interface for the Quote Agent. Services for the Quote Management feature, part of the Sale module")]
-    public interface IQuoteAgent : IAgent
+    public interface IQuoteAgent : ZenreTix.CRM.Services.IAgent
     {
         PriceList CreateDefaultPriceList();
         PriceList SavePriceList(PriceList priceList);

@@ -4,7 +4,7 @@ namespace ZenreTix.Services88
     /// Contract for relations between contacts and persons.
     /// </summary>
     [Agent("Relation Agent", "Interface for the Relation Agent. Contact/Person relations")]
-    public interface IRelationAgent : IAgent
+    public interface IRelationAgent : ZenreTix.CRM.Services.IAgent
     {
         ContactRelationEntity CreateDefaultContactRelationEntity();
         ContactRelationEntity GetContactRelationEntity(int contactRelationEntityId);

@@ -4,7 +4,7 @@ namespace ZenreTix.Services88
     /// Contract for running reports and managing favourites and label layouts.
     /// </summary>
     [Agent("Report Agent", "Interface for the Report Agent. Run reports, set favourites, labels")]
-    public interface IReportAgent : IAgent
+    public interface IReportAgent : ZenreTix.CRM.Services.IAgent
     {
         ReportEntity CreateDefaultReportEntity();
         ReportEntity SaveReportEntity(ReportEntity reportEntity);

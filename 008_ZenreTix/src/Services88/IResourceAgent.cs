@@ -4,7 +4,7 @@ namespace ZenreTix.Services88
     /// Contract for string resource overrides, keyed by resource name and culture.
     /// </summary>
     [Agent("Resource Agent", "Interface for the Resource Agent. String resource substitution management.")]
-    public interface IResourceAgent : IAgent
+    public interface IResourceAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Writes the override value, and isActive decides whether it takes effect.

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// Contract for status monitors, their periods and the SAINT configuration.
     /// </summary>
     [Agent("Saint Agent", "Interface for the Saint Agent. Administration and maintenance of SAINT counters and statuses")]
-    public interface ISaintAgent : IAgent
+    public interface ISaintAgent : ZenreTix.CRM.Services.IAgent
     {
         StatusMonitor CreateDefaultStatusMonitor();
         StatusMonitor SaveStatusMonitor(StatusMonitor statusMonitor);

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// Contract for sales, stakeholders and sale summaries.
     /// </summary>
     [Agent("Sale Agent", "Interface for the Sale Agent. Sale data services")]
-    public interface ISaleAgent : IAgent
+    public interface ISaleAgent : ZenreTix.CRM.Services.IAgent
     {
         SaleEntity CreateDefaultSaleEntity();
         SaleEntity SaveSaleEntity(SaleEntity saleEntity);

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// Contract for selections and their members, exports, mail merge and follow-ups.
     /// </summary>
     [Agent("Selection Agent", "Interface for the Selection Agent. Selections, entities, members and tasks")]
-    public interface ISelectionAgent : IAgent
+    public interface ISelectionAgent : ZenreTix.CRM.Services.IAgent
     {
         MailMergeSettings CreateDefaultMailMergeSettings();
         MailMergeTask CreateDefaultMailMergeTask();

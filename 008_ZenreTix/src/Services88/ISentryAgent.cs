@@ -6,7 +6,7 @@ namespace ZenreTix.Services88
     /// Contract for data-right and function-right queries about the current user.
     /// </summary>
     [Agent("Sentry Agent", "Interface for the Sentry Agent. Data and function right queries")]
-    public interface ISentryAgent : IAgent
+    public interface ISentryAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Returns a fresh right for tableName in the context of creating a new row.

@@ -4,7 +4,7 @@ namespace ZenreTix.Services88
     /// Contract for tickets and their messages.
     /// </summary>
     [Agent("Ticket Agent", "Interface for the Ticket Agent. Agent used for Ticket functions")]
-    public interface ITicketAgent : IAgent
+    public interface ITicketAgent : ZenreTix.CRM.Services.IAgent
     {
         TicketEntity CreateDefaultTicketEntity();
         TicketEntity SaveTicketEntity(TicketEntity ticketEntity);

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88
     /// Contract for maintaining time-zone rules, the base zone and which zones are active.
     /// </summary>
     [Agent("TimeZone Agent", "Interface for the TimeZone Agent. TimeZone maintenance")]
-    public interface ITimeZoneAgent : IAgent
+    public interface ITimeZoneAgent : ZenreTix.CRM.Services.IAgent
     {
         /// <summary>
         /// Creates TimeZoneRuleDefinitions from base timezonerules.

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88
     /// Contract for users, roles, credentials, passwords and user groups.
     /// </summary>
     [Agent("User Agent", "Interface for the User Agent. User administration")]
-    public interface IUserAgent : IAgent
+    public interface IUserAgent : ZenreTix.CRM.Services.IAgent
     {
         ServiceAuth CreateDefaultServiceAuth();
 

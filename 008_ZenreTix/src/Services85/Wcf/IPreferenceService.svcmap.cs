@@ -11,7 +11,7 @@ namespace ZenreTix.Services85.Wcf
     /// service operation.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfPreferenceService", Name="Preference")]
-    [ZenreTix.WsdlDocumentation("Declaration of Wcf web services for Preference")]
+    [ZenreTix.Services85.Wcf.WsdlDocumentation("Declaration of Wcf web services for Preference")]
     public interface IWcfPreferenceService {
         
         /// <summary>
@@ -19,7 +19,7 @@ namespace ZenreTix.Services85.Wcf
         /// preferences from this reply rather than an empty object, because the description says
         /// storing a new instance requires those defaults.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Loading default values into a new Preference.  NetServer calculates default values " +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Loading default values into a new Preference.  NetServer calculates default values " +
              "(e.g. Country) on the entity, which is required when creating/storing a new insta" +
              "nce.")]
         
@@ -30,7 +30,7 @@ namespace ZenreTix.Services85.Wcf
         /// This follows the same rule as CreateDefaultPreference. Start a new description from this
         /// reply before saving it.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Loading default values into a new PreferenceDescription.  NetServer calculates de" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Loading default values into a new PreferenceDescription.  NetServer calculates de" +
              "fault values (e.g. Country) on the entity, which is required when creating/stori" +
              "ng a new instance.")]
 
@@ -41,13 +41,13 @@ namespace ZenreTix.Services85.Wcf
         /// The id in the request decides between update and insert. An empty id creates a new
         /// description, and any other id updates the existing one.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Updates the existing PreferenceDescription or creates a new PreferenceDescription" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Updates the existing PreferenceDescription or creates a new PreferenceDescription" +
              " if the id parameter is empty.")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferenceDescriptionResponse SavePreferenceDescription(ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferenceDescriptionRequest request);
         
-        [ZenreTix.WsdlDocumentation("Deletes the PreferenceDescription")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Deletes the PreferenceDescription")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.DeletePreferenceDescriptionResponse DeletePreferenceDescription(ZenreTix.Services85.Wcf.WcfPreferenceService.DeletePreferenceDescriptionRequest request);
@@ -56,7 +56,7 @@ namespace ZenreTix.Services85.Wcf
         /// Lines need server defaults too, so fetch one here before filling in and storing a new
         /// option line.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Loading default values into a new PreferenceDescriptionLine.  NetServer calculate" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Loading default values into a new PreferenceDescriptionLine.  NetServer calculate" +
              "s default values (e.g. Country) on the entity, which is required when creating/s" +
              "toring a new instance.")]
 
@@ -67,7 +67,7 @@ namespace ZenreTix.Services85.Wcf
         /// This differs from SavePreferenceEntity, whose description requires preference
         /// administrator rights. This description names no such rule.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Save this preference")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Save this preference")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferenceResponse SavePreference(ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferenceRequest request);
@@ -76,17 +76,17 @@ namespace ZenreTix.Services85.Wcf
         /// The stored order belongs to one user, so saving it for one user leaves other users' tab
         /// order unchanged.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Saves the tab order. The order is saved pr. user.")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Saves the tab order. The order is saved pr. user.")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.SaveTabOrderResponse SaveTabOrder(ZenreTix.Services85.Wcf.WcfPreferenceService.SaveTabOrderRequest request);
         
-        [ZenreTix.WsdlDocumentation("Gets the tab order.")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Gets the tab order.")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetTabOrderResponse GetTabOrder(ZenreTix.Services85.Wcf.WcfPreferenceService.GetTabOrderRequest request);
         
-        [ZenreTix.WsdlDocumentation("Get a preference by id")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Get a preference by id")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceResponse GetPreference(ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceRequest request);
@@ -94,13 +94,13 @@ namespace ZenreTix.Services85.Wcf
         /// <summary>
         /// Callers without preference administrator rights should expect this call to be refused.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Saves a complete preference object. Preference administrator rights are require" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Saves a complete preference object. Preference administrator rights are require" +
              "d to use this")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferenceEntityResponse SavePreferenceEntity(ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferenceEntityRequest request);
         
-        [ZenreTix.WsdlDocumentation("Delete a preference by id")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Delete a preference by id")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.DeletePreferenceResponse DeletePreference(ZenreTix.Services85.Wcf.WcfPreferenceService.DeletePreferenceRequest request);
@@ -108,7 +108,7 @@ namespace ZenreTix.Services85.Wcf
         /// <summary>
         /// This takes several ids in one request, while DeletePreference takes a single id.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Delete some preferences by id")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Delete some preferences by id")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.DeletePreferencesResponse DeletePreferences(ZenreTix.Services85.Wcf.WcfPreferenceService.DeletePreferencesRequest request);
@@ -116,7 +116,7 @@ namespace ZenreTix.Services85.Wcf
         /// <summary>
         /// This looks a preference up by name rather than by the id used in GetPreference.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Get a preference by name")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Get a preference by name")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceByNameResponse GetPreferenceByName(ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceByNameRequest request);
@@ -125,7 +125,7 @@ namespace ZenreTix.Services85.Wcf
         /// A null result means the status does not need checking yet. Treat null as "skip the
         /// check" and do not pass it on as an address.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Returns URL to status service. e.g. 'https://help.vendor.example/sodispatcher/v" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Returns URL to status service. e.g. 'https://help.vendor.example/sodispatcher/v" +
              "1/status' Returns NULL if status does not need to be checked yet.")]
 
         [System.ServiceModel.OperationContractAttribute()]
@@ -135,13 +135,13 @@ namespace ZenreTix.Services85.Wcf
         /// The description says this reads its values from the content at the status URL, which
         /// ties it to GetNetServicesStatusUrl.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Update the NetServices preferences with values contained in the content from t" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Update the NetServices preferences with values contained in the content from t" +
              "he Status URL")]
 
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.UpdateNetServicesStatusResponse UpdateNetServicesStatus(ZenreTix.Services85.Wcf.WcfPreferenceService.UpdateNetServicesStatusRequest request);
 
-        [ZenreTix.WsdlDocumentation("Gets a PreferenceDescription object..")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Gets a PreferenceDescription object..")]
 
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceDescriptionResponse GetPreferenceDescription(ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceDescriptionRequest request);
@@ -150,7 +150,7 @@ namespace ZenreTix.Services85.Wcf
         /// A description can be found either by id through GetPreferenceDescription or by section
         /// and key here. The section and key operations below use the same addressing.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Gets a PreferenceDescription based on the section and key")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Gets a PreferenceDescription based on the section and key")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetFromSectionAndKeyResponse GetFromSectionAndKey(ZenreTix.Services85.Wcf.WcfPreferenceService.GetFromSectionAndKeyRequest request);
@@ -159,7 +159,7 @@ namespace ZenreTix.Services85.Wcf
         /// The reply covers every description in the system, so its size grows with the whole
         /// description table.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Gets a list of all PreferenceDescriptions in the system.")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Gets a list of all PreferenceDescriptions in the system.")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetAllResponse GetAll(ZenreTix.Services85.Wcf.WcfPreferenceService.GetAllRequest request);
@@ -168,7 +168,7 @@ namespace ZenreTix.Services85.Wcf
         /// This lists only the descriptions in one section, while GetAll returns every description
         /// in the system.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Gets all PreferenceDescription-items in the specified section")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Gets all PreferenceDescription-items in the specified section")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetAllFromSectionResponse GetAllFromSection(ZenreTix.Services85.Wcf.WcfPreferenceService.GetAllFromSectionRequest request);
@@ -176,7 +176,7 @@ namespace ZenreTix.Services85.Wcf
         /// <summary>
         /// The entry to update is found by section and key, not by id.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Update a PreferenceDescription based on the section and key")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Update a PreferenceDescription based on the section and key")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.SaveFromSectionAndKeyResponse SaveFromSectionAndKey(ZenreTix.Services85.Wcf.WcfPreferenceService.SaveFromSectionAndKeyRequest request);
@@ -184,12 +184,12 @@ namespace ZenreTix.Services85.Wcf
         /// <summary>
         /// This addresses its target by section and key, like the other section and key operations.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Gets a PreferenceDescription based on the section and key")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Gets a PreferenceDescription based on the section and key")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.DeleteFromSectionAndKeyResponse DeleteFromSectionAndKey(ZenreTix.Services85.Wcf.WcfPreferenceService.DeleteFromSectionAndKeyRequest request);
         
-        [ZenreTix.WsdlDocumentation("Gets a PreferenceDescriptionLine object..")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Gets a PreferenceDescriptionLine object..")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceDescriptionLineResponse GetPreferenceDescriptionLine(ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceDescriptionLineRequest request);
@@ -198,7 +198,7 @@ namespace ZenreTix.Services85.Wcf
         /// This lookup needs both the owning description id and the stored value. It returns the
         /// option line that the value selects.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Get a preference description line from a prefDesc_id and a prefValue")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Get a preference description line from a prefDesc_id and a prefValue")]
 
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceDescriptionLineFromIdAndValueResponse GetPreferenceDescriptionLineFromIdAndValue(ZenreTix.Services85.Wcf.WcfPreferenceService.GetPreferenceDescriptionLineFromIdAndValueRequest request);
@@ -207,7 +207,7 @@ namespace ZenreTix.Services85.Wcf
         /// This leaves the display value and display tooltip fields blank to save processing. Code
         /// that shows those fields must use GetPreferencesWithDisplayValues instead.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Get one or more preferences based on a set of specifications.<br/>The prefDispla" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Get one or more preferences based on a set of specifications.<br/>The prefDispla" +
              "yvalue and prefDisplaytooltip are blank (faster processing relative to GetPrefer" +
              "encesWithDisplayValues)")]
 
@@ -218,7 +218,7 @@ namespace ZenreTix.Services85.Wcf
         /// The description says this set is written all the way to the database, not kept only on
         /// the server side.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Save this set of preferences all the way to the database.")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Save this set of preferences all the way to the database.")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferencesResponse SavePreferences(ZenreTix.Services85.Wcf.WcfPreferenceService.SavePreferencesRequest request);
@@ -227,7 +227,7 @@ namespace ZenreTix.Services85.Wcf
         /// This fills in the display value and tooltip fields at extra server cost. Prefer
         /// GetPreferences when those fields are not read.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("Get one or more preferences based on a set of specifications<br/>The PrefDispl" +
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("Get one or more preferences based on a set of specifications<br/>The PrefDispl" +
             "ayValue and PrefDisplaytooltip are populated, at some additional processing cost" +
             ".")]
 
@@ -238,7 +238,7 @@ namespace ZenreTix.Services85.Wcf
         /// The documentation text here is empty, so the WSDL shows no description for this
         /// operation.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.GetTabOrdersResponse GetTabOrders(ZenreTix.Services85.Wcf.WcfPreferenceService.GetTabOrdersRequest request);
@@ -246,7 +246,7 @@ namespace ZenreTix.Services85.Wcf
         /// <summary>
         /// The documentation text here is empty as well.
         /// </summary>
-        [ZenreTix.WsdlDocumentation("")]
+        [ZenreTix.Services85.Wcf.WsdlDocumentation("")]
         
         [System.ServiceModel.OperationContractAttribute()]
         ZenreTix.Services85.Wcf.WcfPreferenceService.SaveTabOrdersResponse SaveTabOrders(ZenreTix.Services85.Wcf.WcfPreferenceService.SaveTabOrdersRequest request);

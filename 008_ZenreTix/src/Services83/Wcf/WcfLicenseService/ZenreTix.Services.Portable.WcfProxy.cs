@@ -11,7 +11,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// changes the XML this contract expects, and the reply would no longer bind to it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult Response;
+        public ZenreTix.Services83.LicenseResult Response;
         
         /// <summary>
         /// WCF needs this parameterless constructor to create the message before filling its
@@ -24,7 +24,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// Responses pass only the time zone to the base class. Unlike requests, they carry no
         /// credentials header.
         /// </summary>
-        public ValidateLicenseInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public ValidateLicenseInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -41,7 +41,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// NewLicense element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo NewLicense;
+        public ZenreTix.Services83.ExtendedLicenseInfo NewLicense;
         
         public ActivateLicenseInfoRequest() {
         }
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// <summary>
         /// Fills both headers and the body in one step, the usual way to build this request.
         /// </summary>
-        public ActivateLicenseInfoRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo newLicense) : 
+        public ActivateLicenseInfoRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ExtendedLicenseInfo newLicense) : 
                 base(soCredentials, timeZone) {
             this.NewLicense = newLicense;
         }
@@ -74,12 +74,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// changing that type affects all three operations.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult Response;
+        public ZenreTix.Services83.LicenseResult Response;
         
         public ActivateLicenseInfoResponse() {
         }
         
-        public ActivateLicenseInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public ActivateLicenseInfoResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -124,12 +124,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// validate and activate replies.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.CheckLicenseStatusResult Response;
+        public ZenreTix.Services83.CheckLicenseStatusResult Response;
         
         public GetLicenseStatusFromLicenseServerResponse() {
         }
         
-        public GetLicenseStatusFromLicenseServerResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.CheckLicenseStatusResult response) : 
+        public GetLicenseStatusFromLicenseServerResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.CheckLicenseStatusResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -175,12 +175,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// file-based operations return, so a change to it affects all of them.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo Response;
+        public ZenreTix.Services83.ExtendedLicenseInfo Response;
         
         public GetLicenseFromDBResponse() {
         }
         
-        public GetLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
+        public GetLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ExtendedLicenseInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -233,12 +233,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     public partial class ChangeSerialNumberResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult Response;
+        public ZenreTix.Services83.LicenseResult Response;
         
         public ChangeSerialNumberResponse() {
         }
         
-        public ChangeSerialNumberResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public ChangeSerialNumberResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -284,12 +284,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// or empty, so callers should check before iterating.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] Response;
+        public ZenreTix.Services83.LicenseOwner[] Response;
         
         public GetUserLicensesResponse() {
         }
         
-        public GetUserLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] response) : 
+        public GetUserLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.LicenseOwner[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -334,12 +334,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// replies.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] Response;
+        public ZenreTix.Services83.LicenseOwner[] Response;
         
         public GetSatelliteLicensesResponse() {
         }
         
-        public GetSatelliteLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseOwner[] response) : 
+        public GetSatelliteLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.LicenseOwner[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -381,12 +381,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     public partial class RemoveLicenseFromDBResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult Response;
+        public ZenreTix.Services83.LicenseResult Response;
         
         public RemoveLicenseFromDBResponse() {
         }
         
-        public RemoveLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.LicenseResult response) : 
+        public RemoveLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.LicenseResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -432,12 +432,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// and differ only in wrapper name.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo Response;
+        public ZenreTix.Services83.ExtendedLicenseInfo Response;
         
         public GetLicenseFromFileResponse() {
         }
         
-        public GetLicenseFromFileResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
+        public GetLicenseFromFileResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ExtendedLicenseInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -583,12 +583,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// return.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicense Response;
+        public ZenreTix.Services83.ModuleLicense Response;
         
         public GetModuleLicenseFromDBResponse() {
         }
         
-        public GetModuleLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicense response) : 
+        public GetModuleLicenseFromDBResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ModuleLicense response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -630,12 +630,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
     public partial class AddLicenseFromFileResponse : ZenreTix.Services83.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo Response;
+        public ZenreTix.Services83.ExtendedLicenseInfo Response;
         
         public AddLicenseFromFileResponse() {
         }
         
-        public AddLicenseFromFileResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ExtendedLicenseInfo response) : 
+        public AddLicenseFromFileResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ExtendedLicenseInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -687,12 +687,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// Changing that type touches all three operations.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] Response;
+        public ZenreTix.Services83.ModuleLicenseLink[] Response;
         
         public GetThirdPartyLicenseAssignmentsResponse() {
         }
         
-        public GetThirdPartyLicenseAssignmentsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
+        public GetThirdPartyLicenseAssignmentsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ModuleLicenseLink[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -755,12 +755,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// or empty.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] Response;
+        public ZenreTix.Services83.ModuleLicenseLink[] Response;
         
         public AssignThirdPartyLicensesResponse() {
         }
         
-        public AssignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
+        public AssignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ModuleLicenseLink[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -824,12 +824,12 @@ namespace ZenreTix.Services83.Wcf.WcfLicenseService {
         /// Same reply shape as the assign and get-assignments operations.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] Response;
+        public ZenreTix.Services83.ModuleLicenseLink[] Response;
         
         public UnassignThirdPartyLicensesResponse() {
         }
         
-        public UnassignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfLicenseService.ModuleLicenseLink[] response) : 
+        public UnassignThirdPartyLicensesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ModuleLicenseLink[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

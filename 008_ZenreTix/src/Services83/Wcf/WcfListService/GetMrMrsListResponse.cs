@@ -19,12 +19,12 @@ public class GetMrMrsListResponse : SoWcfResponse {
     /// reply or set through the constructor.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.MrMrs[] Response;
+    public ZenreTix.Services83.MrMrs[] Response;
     
     public GetMrMrsListResponse() {
     }
     
-    public GetMrMrsListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.MrMrs[] response) : 
+    public GetMrMrsListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.MrMrs[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -18,12 +18,12 @@ public class GetMrMrsesResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.MrMrs[] Response;
+    public ZenreTix.Services83.MrMrs[] Response;
     
     public GetMrMrsesResponse() {
     }
     
-    public GetMrMrsesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.MrMrs[] response) : 
+    public GetMrMrsesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.MrMrs[] response) : 
             base(timeZone) {
         this.Response = response;
     }

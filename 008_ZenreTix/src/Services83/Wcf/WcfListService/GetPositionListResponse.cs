@@ -18,12 +18,12 @@ public class GetPositionListResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.Position[] Response;
+    public ZenreTix.Services83.Position[] Response;
     
     public GetPositionListResponse() {
     }
     
-    public GetPositionListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position[] response) : 
+    public GetPositionListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Position[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -19,12 +19,12 @@ public class GetPositionResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.Position Response;
+    public ZenreTix.Services83.Position Response;
     
     public GetPositionResponse() {
     }
     
-    public GetPositionResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position response) : 
+    public GetPositionResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Position response) : 
             base(timeZone) {
         this.Response = response;
     }

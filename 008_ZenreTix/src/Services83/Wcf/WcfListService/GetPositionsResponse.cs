@@ -17,12 +17,12 @@ public class GetPositionsResponse : SoWcfResponse {
     /// Holds every record the service returned. It is null until the reply fills it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.Position[] Response;
+    public ZenreTix.Services83.Position[] Response;
     
     public GetPositionsResponse() {
     }
     
-    public GetPositionsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Position[] response) : 
+    public GetPositionsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Position[] response) : 
             base(timeZone) {
         this.Response = response;
     }

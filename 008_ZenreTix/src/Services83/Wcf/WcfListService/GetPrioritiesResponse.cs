@@ -18,12 +18,12 @@ public class GetPrioritiesResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.Priority[] Response;
+    public ZenreTix.Services83.Priority[] Response;
     
     public GetPrioritiesResponse() {
     }
     
-    public GetPrioritiesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority[] response) : 
+    public GetPrioritiesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Priority[] response) : 
             base(timeZone) {
         this.Response = response;
     }

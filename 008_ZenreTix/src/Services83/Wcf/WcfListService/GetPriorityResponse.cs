@@ -18,12 +18,12 @@ public class GetPriorityResponse : SoWcfResponse {
     /// Holds one record. It is null until the reply or the constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.Priority Response;
+    public ZenreTix.Services83.Priority Response;
     
     public GetPriorityResponse() {
     }
     
-    public GetPriorityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Priority response) : 
+    public GetPriorityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Priority response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -19,12 +19,12 @@ public class GetProductCategoriesResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProductCategory[] Response;
+    public ZenreTix.Services83.ProductCategory[] Response;
     
     public GetProductCategoriesResponse() {
     }
     
-    public GetProductCategoriesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductCategory[] response) : 
+    public GetProductCategoriesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProductCategory[] response) : 
             base(timeZone) {
         this.Response = response;
     }

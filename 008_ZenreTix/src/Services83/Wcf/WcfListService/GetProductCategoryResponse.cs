@@ -18,12 +18,12 @@ public class GetProductCategoryResponse : SoWcfResponse {
     /// Holds one record. It is null until the reply or the constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProductCategory Response;
+    public ZenreTix.Services83.ProductCategory Response;
     
     public GetProductCategoryResponse() {
     }
     
-    public GetProductCategoryResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductCategory response) : 
+    public GetProductCategoryResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProductCategory response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -18,12 +18,12 @@ public class GetProductFamiliesResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProductFamily[] Response;
+    public ZenreTix.Services83.ProductFamily[] Response;
     
     public GetProductFamiliesResponse() {
     }
     
-    public GetProductFamiliesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductFamily[] response) : 
+    public GetProductFamiliesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProductFamily[] response) : 
             base(timeZone) {
         this.Response = response;
     }

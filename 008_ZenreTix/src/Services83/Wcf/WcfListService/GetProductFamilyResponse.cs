@@ -18,12 +18,12 @@ public class GetProductFamilyResponse : SoWcfResponse {
     /// Holds one record. It is null until the reply or the constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProductFamily Response;
+    public ZenreTix.Services83.ProductFamily Response;
     
     public GetProductFamilyResponse() {
     }
     
-    public GetProductFamilyResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductFamily response) : 
+    public GetProductFamilyResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProductFamily response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -18,12 +18,12 @@ public class GetProductTypeResponse : SoWcfResponse {
     /// Holds one record. It is null until the reply or the constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProductType Response;
+    public ZenreTix.Services83.ProductType Response;
     
     public GetProductTypeResponse() {
     }
     
-    public GetProductTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductType response) : 
+    public GetProductTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProductType response) : 
             base(timeZone) {
         this.Response = response;
     }

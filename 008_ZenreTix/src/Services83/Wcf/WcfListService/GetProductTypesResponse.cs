@@ -17,12 +17,12 @@ public class GetProductTypesResponse : SoWcfResponse {
     /// Holds every record the service returned. It is null until the reply fills it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProductType[] Response;
+    public ZenreTix.Services83.ProductType[] Response;
     
     public GetProductTypesResponse() {
     }
     
-    public GetProductTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProductType[] response) : 
+    public GetProductTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProductType[] response) : 
             base(timeZone) {
         this.Response = response;
     }

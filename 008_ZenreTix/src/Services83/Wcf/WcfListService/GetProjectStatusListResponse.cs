@@ -18,12 +18,12 @@ public class GetProjectStatusListResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] Response;
+    public ZenreTix.Services83.ProjectStatus[] Response;
     
     public GetProjectStatusListResponse() {
     }
     
-    public GetProjectStatusListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] response) : 
+    public GetProjectStatusListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectStatus[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -18,12 +18,12 @@ public class GetProjectStatusesResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] Response;
+    public ZenreTix.Services83.ProjectStatus[] Response;
     
     public GetProjectStatusesResponse() {
     }
     
-    public GetProjectStatusesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectStatus[] response) : 
+    public GetProjectStatusesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectStatus[] response) : 
             base(timeZone) {
         this.Response = response;
     }

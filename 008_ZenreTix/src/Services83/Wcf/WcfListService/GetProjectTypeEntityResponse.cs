@@ -18,12 +18,12 @@ public class GetProjectTypeEntityResponse : SoWcfResponse {
     /// Holds one ProjectTypeEntity record. It is null until the reply or the constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity Response;
+    public ZenreTix.Services83.ProjectTypeEntity Response;
     
     public GetProjectTypeEntityResponse() {
     }
     
-    public GetProjectTypeEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity response) : 
+    public GetProjectTypeEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectTypeEntity response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -18,12 +18,12 @@ public class GetProjectTypeListResponse : SoWcfResponse {
     /// constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProjectType[] Response;
+    public ZenreTix.Services83.ProjectType[] Response;
     
     public GetProjectTypeListResponse() {
     }
     
-    public GetProjectTypeListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType[] response) : 
+    public GetProjectTypeListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectType[] response) : 
             base(timeZone) {
         this.Response = response;
     }

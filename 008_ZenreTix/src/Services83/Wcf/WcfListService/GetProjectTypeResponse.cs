@@ -18,12 +18,12 @@ public class GetProjectTypeResponse : SoWcfResponse {
     /// Holds one record. It is null until the reply or the constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProjectType Response;
+    public ZenreTix.Services83.ProjectType Response;
     
     public GetProjectTypeResponse() {
     }
     
-    public GetProjectTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType response) : 
+    public GetProjectTypeResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectType response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -17,12 +17,12 @@ public class GetProjectTypesResponse : SoWcfResponse {
     /// Holds every record the service returned. It is null until the reply fills it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.ProjectType[] Response;
+    public ZenreTix.Services83.ProjectType[] Response;
     
     public GetProjectTypesResponse() {
     }
     
-    public GetProjectTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectType[] response) : 
+    public GetProjectTypesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectType[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -18,12 +18,12 @@ public class GetRatingResponse : SoWcfResponse {
     /// Holds one record. It is null until the reply or the constructor sets it.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-    public ZenreTix.Services83.Wcf.WcfListService.Rating Response;
+    public ZenreTix.Services83.Rating Response;
     
     public GetRatingResponse() {
     }
     
-    public GetRatingResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Rating response) : 
+    public GetRatingResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Rating response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -16,7 +16,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// sequence on the wire no longer matches what the server sends.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.LanguageInfo[] Response;
+        public ZenreTix.Services83.LanguageInfo[] Response;
         
         /// <summary>
         /// WCF builds message contracts through the parameterless constructor when it reads a
@@ -30,7 +30,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// split applies to every response type in this file.
         /// </summary>
         public GetLanguageInfoListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.LanguageInfo[] response) : 
+            ZenreTix.Services83.LanguageInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -64,13 +64,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetInstalledLanguagesResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.LanguageInfo[] Response;
+        public ZenreTix.Services83.LanguageInfo[] Response;
         
         public GetInstalledLanguagesResponse() {
         }
         
         public GetInstalledLanguagesResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.LanguageInfo[] response) : 
+            ZenreTix.Services83.LanguageInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -114,13 +114,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetLinkResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.Link Response;
+        public ZenreTix.Services83.Link Response;
         
         public GetLinkResponse() {
         }
         
         public GetLinkResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.Link response) : 
+            ZenreTix.Services83.Link response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -160,13 +160,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetLinkListResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.Link[] Response;
+        public ZenreTix.Services83.Link[] Response;
         
         public GetLinkListResponse() {
         }
         
         public GetLinkListResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.Link[] response) : 
+            ZenreTix.Services83.Link[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -201,13 +201,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetListEntityResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services83.ListEntity Response;
         
         public GetListEntityResponse() {
         }
         
         public GetListEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.ListEntity response) : 
+            ZenreTix.Services83.ListEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -246,13 +246,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetListDefinitionsResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListEntity[] Response;
+        public ZenreTix.Services83.ListEntity[] Response;
         
         public GetListDefinitionsResponse() {
         }
         
         public GetListDefinitionsResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.ListEntity[] response) : 
+            ZenreTix.Services83.ListEntity[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -291,13 +291,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class GetListEntityByNameResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services83.ListEntity Response;
         
         public GetListEntityByNameResponse() {
         }
         
         public GetListEntityByNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.ListEntity response) : 
+            ZenreTix.Services83.ListEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -318,7 +318,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// in SaveListEntityByNameResponse.Response.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=1)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListEntity ListEntity;
+        public ZenreTix.Services83.ListEntity ListEntity;
         
         public SaveListEntityByNameRequest() {
         }
@@ -335,7 +335,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         public SaveListEntityByNameRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
             ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
             string name,
-            ZenreTix.Services83.Wcf.WcfListService.ListEntity listEntity) : 
+            ZenreTix.Services83.ListEntity listEntity) : 
                 base(soCredentials, timeZone) {
             this.Name = name;
             this.ListEntity = listEntity;
@@ -346,13 +346,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class SaveListEntityByNameResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services83.ListEntity Response;
         
         public SaveListEntityByNameResponse() {
         }
         
         public SaveListEntityByNameResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.ListEntity response) : 
+            ZenreTix.Services83.ListEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -409,7 +409,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// SaveListItemEntityResponse.Response.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListItemEntity ListItemEntity;
+        public ZenreTix.Services83.ListItemEntity ListItemEntity;
         
         public SaveListItemEntityRequest() {
         }
@@ -421,7 +421,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         
         public SaveListItemEntityRequest(ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
             ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.ListItemEntity listItemEntity) : 
+            ZenreTix.Services83.ListItemEntity listItemEntity) : 
                 base(soCredentials, timeZone) {
             this.ListItemEntity = listItemEntity;
         }
@@ -431,13 +431,13 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
     public class SaveListItemEntityResponse : SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListItemEntity Response;
+        public ZenreTix.Services83.ListItemEntity Response;
         
         public SaveListItemEntityResponse() {
         }
         
         public SaveListItemEntityResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
-            ZenreTix.Services83.Wcf.WcfListService.ListItemEntity response) : 
+            ZenreTix.Services83.ListItemEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }

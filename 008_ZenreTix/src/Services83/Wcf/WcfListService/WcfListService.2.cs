@@ -15,7 +15,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.ListItemEntity Response;
+        public ZenreTix.Services83.ListItemEntity Response;
         
         /// <summary>
         /// WCF builds message contracts through this parameterless constructor when it reads an
@@ -30,7 +30,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Passing null is allowed and, with IsNullable on the field, it reaches the wire as a nil
         /// element.
         /// </summary>
-        public CreateDefaultListItemEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ListItemEntity response) : 
+        public CreateDefaultListItemEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ListItemEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -66,7 +66,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity Response;
+        public ZenreTix.Services83.ProjectTypeEntity Response;
         
         public CreateDefaultProjectTypeEntityResponse() {
         }
@@ -75,7 +75,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Stores the entity unchanged after the base constructor has taken the time zone. A null
         /// response is legal and is written as nil.
         /// </summary>
-        public CreateDefaultProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity response) : 
+        public CreateDefaultProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectTypeEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -89,7 +89,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// field or its namespace changes the element the service looks for.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity ProjectTypeEntity;
+        public ZenreTix.Services83.ProjectTypeEntity ProjectTypeEntity;
         
         /// <summary>
         /// Needed by WCF deserialization. It leaves ProjectTypeEntity null until the body is read.
@@ -109,7 +109,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Sets the headers through the base constructor and then stores the entity reference. The
         /// entity is not copied, so later edits to the object show up in what is sent.
         /// </summary>
-        public SaveProjectTypeEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity projectTypeEntity) : 
+        public SaveProjectTypeEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectTypeEntity projectTypeEntity) : 
                 base(soCredentials, timeZone) {
             this.ProjectTypeEntity = projectTypeEntity;
         }
@@ -123,7 +123,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// entity is therefore left out of the body rather than sent as nil.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity Response;
+        public ZenreTix.Services83.ProjectTypeEntity Response;
         
         /// <summary>
         /// Used by WCF when reading the response.
@@ -135,7 +135,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Stores the saved entity exactly as passed after the base constructor has taken the time
         /// zone.
         /// </summary>
-        public SaveProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ProjectTypeEntity response) : 
+        public SaveProjectTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ProjectTypeEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -167,7 +167,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.ResourceEntity Response;
+        public ZenreTix.Services83.ResourceEntity Response;
         
         /// <summary>
         /// Used by WCF when the response is read.
@@ -178,7 +178,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// The time zone goes to the base constructor. A null response is permitted.
         /// </summary>
-        public CreateDefaultResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ResourceEntity response) : 
+        public CreateDefaultResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ResourceEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -192,7 +192,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// namespace must match the service for the entity to bind.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ResourceEntity ResourceEntity;
+        public ZenreTix.Services83.ResourceEntity ResourceEntity;
         
         /// <summary>
         /// WCF calls this when reading the message. ResourceEntity stays null until the body is
@@ -211,7 +211,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the caller's entity reference without copying it.
         /// </summary>
-        public SaveResourceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ResourceEntity resourceEntity) : 
+        public SaveResourceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.ResourceEntity resourceEntity) : 
                 base(soCredentials, timeZone) {
             this.ResourceEntity = resourceEntity;
         }
@@ -224,7 +224,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// With no IsNullable setting, a null Response is left out of the body.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ResourceEntity Response;
+        public ZenreTix.Services83.ResourceEntity Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -235,7 +235,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the returned entity after the time zone has been handed to the base constructor.
         /// </summary>
-        public SaveResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ResourceEntity response) : 
+        public SaveResourceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ResourceEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -318,7 +318,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.SaleStageEntity Response;
+        public ZenreTix.Services83.SaleStageEntity Response;
         
         /// <summary>
         /// Needed for WCF deserialization.
@@ -329,7 +329,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the response as given. Null is allowed and is written as nil.
         /// </summary>
-        public CreateDefaultSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.SaleStageEntity response) : 
+        public CreateDefaultSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.SaleStageEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -342,7 +342,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Sole body member of SaveSaleStageEntity, at Order=0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SaleStageEntity SaleStageEntity;
+        public ZenreTix.Services83.SaleStageEntity SaleStageEntity;
         
         /// <summary>
         /// Used by WCF. SaleStageEntity remains null until the body is read.
@@ -360,7 +360,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Keeps a reference to the caller's entity rather than a copy.
         /// </summary>
-        public SaveSaleStageEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.SaleStageEntity saleStageEntity) : 
+        public SaveSaleStageEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.SaleStageEntity saleStageEntity) : 
                 base(soCredentials, timeZone) {
             this.SaleStageEntity = saleStageEntity;
         }
@@ -373,7 +373,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Without IsNullable, a null Response is omitted from the body.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SaleStageEntity Response;
+        public ZenreTix.Services83.SaleStageEntity Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -384,7 +384,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the saved entity after the base constructor has taken the time zone.
         /// </summary>
-        public SaveSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.SaleStageEntity response) : 
+        public SaveSaleStageEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.SaleStageEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -415,7 +415,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.SaleTypeEntity Response;
+        public ZenreTix.Services83.SaleTypeEntity Response;
         
         /// <summary>
         /// Needed for WCF deserialization.
@@ -426,7 +426,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Null response allowed and written as nil.
         /// </summary>
-        public CreateDefaultSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.SaleTypeEntity response) : 
+        public CreateDefaultSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.SaleTypeEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -439,7 +439,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Sole body member of SaveSaleTypeEntity, at Order=0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SaleTypeEntity SaleTypeEntity;
+        public ZenreTix.Services83.SaleTypeEntity SaleTypeEntity;
         
         /// <summary>
         /// Used by WCF. SaleTypeEntity starts out null.
@@ -457,7 +457,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the entity reference without copying it.
         /// </summary>
-        public SaveSaleTypeEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.SaleTypeEntity saleTypeEntity) : 
+        public SaveSaleTypeEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.SaleTypeEntity saleTypeEntity) : 
                 base(soCredentials, timeZone) {
             this.SaleTypeEntity = saleTypeEntity;
         }
@@ -470,7 +470,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A null Response is omitted because IsNullable is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.SaleTypeEntity Response;
+        public ZenreTix.Services83.SaleTypeEntity Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -481,7 +481,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the returned entity as given.
         /// </summary>
-        public SaveSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.SaleTypeEntity response) : 
+        public SaveSaleTypeEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.SaleTypeEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -512,7 +512,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.WebPanelEntity Response;
+        public ZenreTix.Services83.WebPanelEntity Response;
         
         /// <summary>
         /// Needed for WCF deserialization.
@@ -523,7 +523,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Null response allowed and written as nil.
         /// </summary>
-        public CreateDefaultWebPanelEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.WebPanelEntity response) : 
+        public CreateDefaultWebPanelEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.WebPanelEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -536,7 +536,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Sole body member of SaveWebPanelEntity, at Order=0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.WebPanelEntity WebPanelEntity;
+        public ZenreTix.Services83.WebPanelEntity WebPanelEntity;
         
         /// <summary>
         /// Used by WCF. WebPanelEntity starts out null.
@@ -554,7 +554,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the caller's entity reference.
         /// </summary>
-        public SaveWebPanelEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.WebPanelEntity webPanelEntity) : 
+        public SaveWebPanelEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.WebPanelEntity webPanelEntity) : 
                 base(soCredentials, timeZone) {
             this.WebPanelEntity = webPanelEntity;
         }
@@ -567,7 +567,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A null Response is left out of the body because IsNullable is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.WebPanelEntity Response;
+        public ZenreTix.Services83.WebPanelEntity Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -578,7 +578,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the returned entity as given.
         /// </summary>
-        public SaveWebPanelEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.WebPanelEntity response) : 
+        public SaveWebPanelEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.WebPanelEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -609,7 +609,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.ExtAppEntity Response;
+        public ZenreTix.Services83.ExtAppEntity Response;
         
         /// <summary>
         /// Needed for WCF deserialization.
@@ -620,7 +620,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Null response allowed and written as nil.
         /// </summary>
-        public CreateDefaultExtAppEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ExtAppEntity response) : 
+        public CreateDefaultExtAppEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ExtAppEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -633,7 +633,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Sole body member of SaveExtAppEntity, at Order=0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ExtAppEntity ExtAppEntity;
+        public ZenreTix.Services83.ExtAppEntity ExtAppEntity;
         
         /// <summary>
         /// Used by WCF. ExtAppEntity starts out null.
@@ -651,7 +651,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the caller's entity reference.
         /// </summary>
-        public SaveExtAppEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ExtAppEntity extAppEntity) : 
+        public SaveExtAppEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.ExtAppEntity extAppEntity) : 
                 base(soCredentials, timeZone) {
             this.ExtAppEntity = extAppEntity;
         }
@@ -664,7 +664,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A null Response is omitted because IsNullable is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.ExtAppEntity Response;
+        public ZenreTix.Services83.ExtAppEntity Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -675,7 +675,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the returned entity as given.
         /// </summary>
-        public SaveExtAppEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.ExtAppEntity response) : 
+        public SaveExtAppEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.ExtAppEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -706,7 +706,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.DocumentTemplateEntity Response;
+        public ZenreTix.Services83.DocumentTemplateEntity Response;
         
         /// <summary>
         /// Needed for WCF deserialization.
@@ -717,7 +717,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Null response allowed and written as nil.
         /// </summary>
-        public CreateDefaultDocumentTemplateEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.DocumentTemplateEntity response) : 
+        public CreateDefaultDocumentTemplateEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.DocumentTemplateEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -730,7 +730,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Sole body member of SaveDocumentTemplateEntity, at Order=0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.DocumentTemplateEntity DocumentTemplateEntity;
+        public ZenreTix.Services83.DocumentTemplateEntity DocumentTemplateEntity;
         
         /// <summary>
         /// Used by WCF. DocumentTemplateEntity starts out null.
@@ -748,7 +748,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the caller's entity reference.
         /// </summary>
-        public SaveDocumentTemplateEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.DocumentTemplateEntity documentTemplateEntity) : 
+        public SaveDocumentTemplateEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.DocumentTemplateEntity documentTemplateEntity) : 
                 base(soCredentials, timeZone) {
             this.DocumentTemplateEntity = documentTemplateEntity;
         }
@@ -761,7 +761,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A null Response is omitted because IsNullable is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.DocumentTemplateEntity Response;
+        public ZenreTix.Services83.DocumentTemplateEntity Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -772,7 +772,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the returned entity as given.
         /// </summary>
-        public SaveDocumentTemplateEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.DocumentTemplateEntity response) : 
+        public SaveDocumentTemplateEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.DocumentTemplateEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -803,7 +803,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services83.Wcf.WcfListService.RelationDefinitionEntity Response;
+        public ZenreTix.Services83.RelationDefinitionEntity Response;
         
         /// <summary>
         /// Needed for WCF deserialization.
@@ -814,7 +814,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Null response allowed and written as nil.
         /// </summary>
-        public CreateDefaultRelationDefinitionEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.RelationDefinitionEntity response) : 
+        public CreateDefaultRelationDefinitionEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.RelationDefinitionEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -827,7 +827,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// Sole body member of SaveRelationDefinitionEntity, at Order=0.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.RelationDefinitionEntity RelationDefinitionEntity;
+        public ZenreTix.Services83.RelationDefinitionEntity RelationDefinitionEntity;
         
         /// <summary>
         /// Used by WCF. RelationDefinitionEntity starts out null.
@@ -845,7 +845,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the caller's entity reference.
         /// </summary>
-        public SaveRelationDefinitionEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.RelationDefinitionEntity relationDefinitionEntity) : 
+        public SaveRelationDefinitionEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services83.RelationDefinitionEntity relationDefinitionEntity) : 
                 base(soCredentials, timeZone) {
             this.RelationDefinitionEntity = relationDefinitionEntity;
         }
@@ -858,7 +858,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A null Response is omitted because IsNullable is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.RelationDefinitionEntity Response;
+        public ZenreTix.Services83.RelationDefinitionEntity Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -869,7 +869,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the returned entity as given.
         /// </summary>
-        public SaveRelationDefinitionEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.RelationDefinitionEntity response) : 
+        public SaveRelationDefinitionEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.RelationDefinitionEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -913,7 +913,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A single Business. It is omitted when null because IsNullable is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.Business Response;
+        public ZenreTix.Services83.Business Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -924,7 +924,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the result as given.
         /// </summary>
-        public GetBusinessResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Business response) : 
+        public GetBusinessResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Business response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -970,7 +970,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// as an empty element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.Business[] Response;
+        public ZenreTix.Services83.Business[] Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -981,7 +981,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the array reference as given.
         /// </summary>
-        public GetBusinessListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Business[] response) : 
+        public GetBusinessListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Business[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -1011,7 +1011,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A null or empty array both mean no businesses, but they look different on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.Business[] Response;
+        public ZenreTix.Services83.Business[] Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -1022,7 +1022,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the array reference.
         /// </summary>
-        public GetBusinessesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Business[] response) : 
+        public GetBusinessesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Business[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -1066,7 +1066,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// A single Category. It is omitted when null because IsNullable is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfListService.Category Response;
+        public ZenreTix.Services83.Category Response;
         
         /// <summary>
         /// Needed for deserialization.
@@ -1077,7 +1077,7 @@ namespace ZenreTix.Services83.Wcf.WcfListService {
         /// <summary>
         /// Stores the result as given.
         /// </summary>
-        public GetCategoryResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfListService.Category response) : 
+        public GetCategoryResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.Category response) : 
                 base(timeZone) {
             this.Response = response;
         }

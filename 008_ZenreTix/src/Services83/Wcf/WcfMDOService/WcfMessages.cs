@@ -86,7 +86,7 @@ namespace ZenreTix.Services83.Wcf.WcfMDOService {
         /// <param name="timeZone">The SoTimeZoneHeader to use for the GetListResponse operation</param>
         /// <param name="response">response of type ZenreTix.Services83.Wcf.WcfMDOService.MDOListItem[]</param>
         public GetListResponse(SoTimeZoneHeader timeZone, 
-                ZenreTix.Services83.Wcf.WcfMDOService.MDOListItem[] response) : base(timeZone) {
+                ZenreTix.Services83.MDOListItem[] response) : base(timeZone) {
             // The MDOListItem array is stored by reference; callers should allow for null.
             Response = response;
         }
@@ -96,7 +96,7 @@ namespace ZenreTix.Services83.Wcf.WcfMDOService {
         /// </summary>
         [MessageBodyMember(Order = 0, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
         [SuppressMessage("Microsoft.Performance", "CA1819:PropertiesShouldNotReturnArrays")]
-        public ZenreTix.Services83.Wcf.WcfMDOService.MDOListItem[] Response;
+        public ZenreTix.Services83.MDOListItem[] Response;
     }
     
     /// <summary>

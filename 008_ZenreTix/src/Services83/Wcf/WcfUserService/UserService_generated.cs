@@ -297,13 +297,13 @@ namespace ZenreTix.Services83.Wcf.WcfUserService
         /// for null before counting.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.Services83.Wcf.WcfUserService.MDOListItem[] Response;
+        public ZenreTix.Services83.MDOListItem[] Response;
         
         public FindRolesWithFunctionalRightResponse()
         {
         }
         
-        public FindRolesWithFunctionalRightResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.Wcf.WcfUserService.MDOListItem[] response) : 
+        public FindRolesWithFunctionalRightResponse(ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services83.MDOListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -16,7 +16,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// is not an error in WCF, the member is just left at its default.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetProjectMemberDocumentsByTemplateTypeResponse() {
 		}
@@ -25,7 +25,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// The time-zone header goes to the base response type; this constructor only adds the
 		/// document array, which is stored as given, so null stays null.
 		/// </summary>
-		public GetProjectMemberDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetProjectMemberDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -90,12 +90,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetProjectMemberDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetProjectMemberDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetProjectMemberDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetProjectMemberDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -140,12 +140,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetProjectMemberDocumentsResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetProjectMemberDocumentsResponse() {
 		}
 		
-		public GetProjectMemberDocumentsResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetProjectMemberDocumentsResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -203,12 +203,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetProjectDocumentsByTemplateTypesResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetProjectDocumentsByTemplateTypesResponse() {
 		}
 		
-		public GetProjectDocumentsByTemplateTypesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetProjectDocumentsByTemplateTypesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -257,12 +257,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetProjectDocumentsByTemplateTypeResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetProjectDocumentsByTemplateTypeResponse() {
 		}
 		
-		public GetProjectDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetProjectDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -311,12 +311,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetProjectDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetProjectDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetProjectDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetProjectDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -360,12 +360,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetProjectDocumentsResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetProjectDocumentsResponse() {
 		}
 		
-		public GetProjectDocumentsResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetProjectDocumentsResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -425,12 +425,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetPersonDocumentsByTemplateTypesResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetPersonDocumentsByTemplateTypesResponse() {
 		}
 		
-		public GetPersonDocumentsByTemplateTypesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetPersonDocumentsByTemplateTypesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -482,12 +482,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetPersonDocumentsByTemplateTypeResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetPersonDocumentsByTemplateTypeResponse() {
 		}
 		
-		public GetPersonDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetPersonDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -540,12 +540,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetPersonDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetPersonDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetPersonDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetPersonDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -594,12 +594,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetPersonDocumentsByDateResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetPersonDocumentsByDateResponse() {
 		}
 		
-		public GetPersonDocumentsByDateResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetPersonDocumentsByDateResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -631,12 +631,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	public class GetDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.Document[] Response;
+		public ZenreTix.Services84.Document[] Response;
 		
 		public GetDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.Document[] response) : 
+		public GetDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -671,12 +671,12 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// A single object rather than an array; it is null when the reply body lacks the element.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-		public WcfDocumentService.SuggestedDocumentEntity Response;
+		public ZenreTix.Services84.SuggestedDocumentEntity Response;
 		
 		public GetSuggestedDocumentEntityResponse() {
 		}
 		
-		public GetSuggestedDocumentEntityResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, WcfDocumentService.SuggestedDocumentEntity response) : 
+		public GetSuggestedDocumentEntityResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.SuggestedDocumentEntity response) : 
 				base(timeZone) {
 			this.Response = response;
 		}

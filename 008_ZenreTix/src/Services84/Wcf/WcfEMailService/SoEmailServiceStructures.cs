@@ -32,7 +32,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// being omitted.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailAddress Response;
+        public ZenreTix.Services84.EMailAddress Response;
         
         /// <summary>
         /// This constructor is needed for deserialization. Response stays null until the reply is
@@ -43,7 +43,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// The value is stored without a null check. A null here is written as an element marked
         /// nil.
         /// </summary>
-        public CreateDefaultEMailAddressResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailAddress response) : 
+        public CreateDefaultEMailAddressResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailAddress response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -70,10 +70,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// The nullable element means a missing attachment is sent as an explicit nil element.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailAttachment Response;
+        public ZenreTix.Services84.EMailAttachment Response;
         
         public CreateDefaultEMailAttachmentResponse() : base() {}
-        public CreateDefaultEMailAttachmentResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailAttachment response) : 
+        public CreateDefaultEMailAttachmentResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailAttachment response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -98,10 +98,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// in.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo Response;
+        public ZenreTix.Services84.EMailConnectionInfo Response;
         
         public CreateDefaultEMailConnectionInfoResponse() : base() {}
-        public CreateDefaultEMailConnectionInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo response) : 
+        public CreateDefaultEMailConnectionInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailConnectionInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -126,10 +126,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// EMailConnectionInfo returned above.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfoExtended Response;
+        public ZenreTix.Services84.EMailConnectionInfoExtended Response;
         
         public CreateDefaultEMailConnectionInfoExtendedResponse() : base() {}
-        public CreateDefaultEMailConnectionInfoExtendedResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfoExtended response) : 
+        public CreateDefaultEMailConnectionInfoExtendedResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailConnectionInfoExtended response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -153,10 +153,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// When XmlSerializer is used, a null header object is sent as xsi:nil.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailCustomHeader Response;
+        public ZenreTix.Services84.EMailCustomHeader Response;
         
         public CreateDefaultEMailCustomHeaderResponse() : base() {}
-        public CreateDefaultEMailCustomHeaderResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailCustomHeader response) : 
+        public CreateDefaultEMailCustomHeaderResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailCustomHeader response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -180,10 +180,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// The nullable element lets the server answer with an explicit nil.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services84.EMailEntity Response;
         
         public CreateDefaultEMailEntityResponse() : base() {}
-        public CreateDefaultEMailEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity response) : 
+        public CreateDefaultEMailEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -206,10 +206,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// Response may be nil on the wire.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailEnvelope Response;
+        public ZenreTix.Services84.EMailEnvelope Response;
         
         public CreateDefaultEMailEnvelopeResponse() : base() {}
-        public CreateDefaultEMailEnvelopeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailEnvelope response) : 
+        public CreateDefaultEMailEnvelopeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailEnvelope response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -232,10 +232,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// Response may be nil on the wire.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailFolder Response;
+        public ZenreTix.Services84.EMailFolder Response;
         
         public CreateDefaultEMailFolderResponse() : base() {}
-        public CreateDefaultEMailFolderResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailFolder response) : 
+        public CreateDefaultEMailFolderResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailFolder response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -258,10 +258,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// Response may be nil on the wire.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailSOInfo Response;
+        public ZenreTix.Services84.EMailSOInfo Response;
         
         public CreateDefaultEMailSOInfoResponse() : base() {}
-        public CreateDefaultEMailSOInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailSOInfo response) : 
+        public CreateDefaultEMailSOInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailSOInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -285,10 +285,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// Response may be nil on the wire.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0), XmlElement(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailAccount Response;
+        public ZenreTix.Services84.EMailAccount Response;
         
         public CreateDefaultEMailAccountResponse() : base() {}
-        public CreateDefaultEMailAccountResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailAccount response) : 
+        public CreateDefaultEMailAccountResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailAccount response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -304,7 +304,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// account is left out of the body rather than sent as nil.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailAccount EMailAccount;
+        public ZenreTix.Services84.EMailAccount EMailAccount;
         
         /// <summary>
         /// WCF needs this constructor. EMailAccount stays null.
@@ -321,7 +321,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         public SaveEMailAccountRequest(
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailAccount eMailAccount) : 
+                ZenreTix.Services84.EMailAccount eMailAccount) : 
                 base(soCredentials, timeZone) {
             this.EMailAccount = eMailAccount;
         }
@@ -337,10 +337,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// No IsNullable here, so a null result is absent from the body rather than marked nil.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailAccount Response;
+        public ZenreTix.Services84.EMailAccount Response;
         
         public SaveEMailAccountResponse() : base() {}
-        public SaveEMailAccountResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailAccount response) : 
+        public SaveEMailAccountResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailAccount response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -451,7 +451,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// attachments.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services84.EMailConnectionInfo ConnectionInfo;
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=1)]
         public System.Int32 MessageServerId;
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=2)]
@@ -480,7 +480,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
 
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, 
+                ZenreTix.Services84.EMailConnectionInfo connectionInfo, 
                 System.Int32 messageServerId, 
                 System.Boolean lookupAddresses, 
                 ZenreTix.Services84.EMailFlags flags, 
@@ -500,10 +500,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// The single message comes back as an EMailEntity.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services84.EMailEntity Response;
         
         public GetEMailFromIdResponse() : base() {}
-        public GetEMailFromIdResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity response) : 
+        public GetEMailFromIdResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -516,14 +516,14 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
     [MessageContract(WrapperName = "SendEMails", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SendEMailsRequest: ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest {
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo OutgoingConnectionInfo;
+        public ZenreTix.Services84.EMailConnectionInfo OutgoingConnectionInfo;
         /// <summary>
         /// Emails is an array. The response also returns an EMailEntity array.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=1)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity[] Emails;
+        public ZenreTix.Services84.EMailEntity[] Emails;
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=2)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo SentItemsConnectionInfo;
+        public ZenreTix.Services84.EMailConnectionInfo SentItemsConnectionInfo;
         
         /// <summary>
         /// WCF needs this constructor.
@@ -537,9 +537,9 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         public SendEMailsRequest(
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo outgoingConnectionInfo, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity[] emails, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo sentItemsConnectionInfo) : 
+                ZenreTix.Services84.EMailConnectionInfo outgoingConnectionInfo, 
+                ZenreTix.Services84.EMailEntity[] emails, 
+                ZenreTix.Services84.EMailConnectionInfo sentItemsConnectionInfo) : 
                 base(soCredentials, timeZone) {
             this.OutgoingConnectionInfo = outgoingConnectionInfo;
             this.Emails = emails;
@@ -553,10 +553,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
     [MessageContract(WrapperName = "SendEMailsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SendEMailsResponse: ZenreTix.Services84.Wcf.SoWcfResponse {
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity[] Response;
+        public ZenreTix.Services84.EMailEntity[] Response;
         
         public SendEMailsResponse() : base() {}
-        public SendEMailsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity[] response) : 
+        public SendEMailsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailEntity[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -571,9 +571,9 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// The connection comes before the message, at Order 0 and 1.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services84.EMailConnectionInfo ConnectionInfo;
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=1)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity Email;
+        public ZenreTix.Services84.EMailEntity Email;
         
         public SaveEMailRequest() : base() {}
         public SaveEMailRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
@@ -584,8 +584,8 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         public SaveEMailRequest(
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity email) : 
+                ZenreTix.Services84.EMailConnectionInfo connectionInfo, 
+                ZenreTix.Services84.EMailEntity email) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
             this.Email = email;
@@ -598,10 +598,10 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         /// The saved message comes back as a separate object.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity Response;
+        public ZenreTix.Services84.EMailEntity Response;
         
         public SaveEMailResponse() : base() {}
-        public SaveEMailResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfEMailService.EMailEntity response) : 
+        public SaveEMailResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.EMailEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -613,7 +613,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
     [MessageContract(WrapperName = "AuthenticateIncoming", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class AuthenticateIncomingRequest: ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest {
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services84.EMailConnectionInfo ConnectionInfo;
         
         public AuthenticateIncomingRequest() : base() {}
         public AuthenticateIncomingRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
@@ -621,7 +621,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         public AuthenticateIncomingRequest(
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo) : 
+                ZenreTix.Services84.EMailConnectionInfo connectionInfo) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
         }
@@ -651,7 +651,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
     [MessageContract(WrapperName = "AuthenticateOutgoing", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class AuthenticateOutgoingRequest: ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest {
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo ConnectionInfo;
+        public ZenreTix.Services84.EMailConnectionInfo ConnectionInfo;
         
         public AuthenticateOutgoingRequest() : base() {}
         public AuthenticateOutgoingRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
@@ -662,7 +662,7 @@ namespace ZenreTix.Services84.Wcf.WcfEMailService {
         public AuthenticateOutgoingRequest(
                 ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services84.Wcf.WcfEMailService.EMailConnectionInfo connectionInfo) : 
+                ZenreTix.Services84.EMailConnectionInfo connectionInfo) : 
                 base(soCredentials, timeZone) {
             this.ConnectionInfo = connectionInfo;
         }

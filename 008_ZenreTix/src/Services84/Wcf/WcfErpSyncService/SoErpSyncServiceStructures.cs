@@ -54,7 +54,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         /// deserialize as null rather than as an empty array, so check for null before iterating.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfErpSyncService.ErpSyncFieldValue[] Response;
+        public ZenreTix.Services84.ErpSyncFieldValue[] Response;
         
         /// <summary>
         /// This constructor is needed so WCF can build the response while reading a reply.
@@ -64,7 +64,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         /// Only the time-zone header is passed to the base class here. Responses carry no
         /// credentials header.
         /// </summary>
-        public GetFieldValuesFromCrmResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) : 
+        public GetFieldValuesFromCrmResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.ErpSyncFieldValue[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -131,7 +131,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         /// returned for both directions.
         /// </summary>
         [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfErpSyncService.ErpSyncFieldValue[] Response;
+        public ZenreTix.Services84.ErpSyncFieldValue[] Response;
         
         /// <summary>
         /// WCF calls this constructor when building the reply object.
@@ -141,7 +141,7 @@ namespace ZenreTix.Services84.Wcf.WcfErpSyncService {
         /// This overload takes the time-zone header and the array. The array reference is stored as
         /// given.
         /// </summary>
-        public GetFieldValuesFromErpResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) : 
+        public GetFieldValuesFromErpResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.ErpSyncFieldValue[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

@@ -15,7 +15,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// <summary>
         /// Only the time zone goes to the base class; the payload is held in Response.
         /// </summary>
-        public GetSaleStageEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleStageEntity response)
+        public GetSaleStageEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SaleStageEntity response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -26,7 +26,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// decide how it binds.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SaleStageEntity Response;
+        public ZenreTix.Services84.SaleStageEntity Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -69,14 +69,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSaleTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType response)
+        public GetSaleTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SaleType response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SaleType Response;
+        public ZenreTix.Services84.SaleType Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleTypeEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -111,7 +111,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSaleTypeEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleTypeEntity response)
+        public GetSaleTypeEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SaleTypeEntity response)
                 : base(timeZone)
         {
             this.Response = response;
@@ -122,7 +122,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// directly.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SaleTypeEntity Response;
+        public ZenreTix.Services84.SaleTypeEntity Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetAllSaleType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -153,14 +153,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// The response array may be whatever the service returned, including empty. Callers should
         /// handle both empty and null.
         /// </summary>
-        public GetAllSaleTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType[] response)
+        public GetAllSaleTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SaleType[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SaleType[] Response;
+        public ZenreTix.Services84.SaleType[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSaleTypeList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -204,14 +204,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSaleTypeListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SaleType[] response)
+        public GetSaleTypeListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SaleType[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SaleType[] Response;
+        public ZenreTix.Services84.SaleType[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSelectionCategory", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -250,14 +250,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSelectionCategoryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory response)
+        public GetSelectionCategoryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SelectionCategory response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SelectionCategory Response;
+        public ZenreTix.Services84.SelectionCategory Response;
     }
 
     /// <summary>
@@ -283,14 +283,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetAllSelectionCategoryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] response)
+        public GetAllSelectionCategoryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SelectionCategory[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] Response;
+        public ZenreTix.Services84.SelectionCategory[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSelectionCategoryList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -325,14 +325,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSelectionCategoryListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] response)
+        public GetSelectionCategoryListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SelectionCategory[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.SelectionCategory[] Response;
+        public ZenreTix.Services84.SelectionCategory[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSource", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -367,14 +367,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourceResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source response)
+        public GetSourceResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Source response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Source Response;
+        public ZenreTix.Services84.Source Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetSourceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -409,14 +409,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourceListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source[] response)
+        public GetSourceListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Source[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Source[] Response;
+        public ZenreTix.Services84.Source[] Response;
     }
 
     /// <summary>
@@ -443,14 +443,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetSourcesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Source[] response)
+        public GetSourcesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Source[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Source[] Response;
+        public ZenreTix.Services84.Source[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -485,14 +485,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTaskResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task response)
+        public GetTaskResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Task response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Task Response;
+        public ZenreTix.Services84.Task Response;
     }
 
     /// <summary>
@@ -535,14 +535,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// The payload is a Task, the same type GetTaskResponse returns, so both responses can be
         /// handled by the same code.
         /// </summary>
-        public GetDocumentTemplateTaskResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task response)
+        public GetDocumentTemplateTaskResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Task response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Task Response;
+        public ZenreTix.Services84.Task Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetTaskList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -577,14 +577,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTaskListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
+        public GetTaskListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Task[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Task[] Response;
+        public ZenreTix.Services84.Task[] Response;
     }
 
     /// <summary>
@@ -610,14 +610,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTasksResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
+        public GetTasksResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Task[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Task[] Response;
+        public ZenreTix.Services84.Task[] Response;
     }
 
     /// <summary>
@@ -644,14 +644,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetDocumentTemplatesTasksResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Task[] response)
+        public GetDocumentTemplatesTasksResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Task[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Task[] Response;
+        public ZenreTix.Services84.Task[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetAllTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -741,14 +741,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPriorityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority response)
+        public GetTicketPriorityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.TicketPriority response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.TicketPriority Response;
+        public ZenreTix.Services84.TicketPriority Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetTicketPriorityList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -783,14 +783,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPriorityListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] response)
+        public GetTicketPriorityListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.TicketPriority[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] Response;
+        public ZenreTix.Services84.TicketPriority[] Response;
     }
 
     /// <summary>
@@ -816,14 +816,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetTicketPrioritiesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] response)
+        public GetTicketPrioritiesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.TicketPriority[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.TicketPriority[] Response;
+        public ZenreTix.Services84.TicketPriority[] Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GetWebPanelEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -858,14 +858,14 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetWebPanelEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity response)
+        public GetWebPanelEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.WebPanelEntity response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity Response;
+        public ZenreTix.Services84.WebPanelEntity Response;
     }
 
     [System.ServiceModel.MessageContractAttribute(WrapperName = "GenerateNavigationUrl", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
@@ -888,7 +888,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// This is the only request here with two body members. Both are set together, so callers
         /// wanting only one must still pass the other.
         /// </summary>
-        public GenerateNavigationUrlRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.Navigation visibleIn, string windowName)
+        public GenerateNavigationUrlRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Navigation visibleIn, string windowName)
                 : base(soCredentials, timeZone)
         {
             this.VisibleIn = visibleIn;
@@ -900,7 +900,7 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         /// Order values changes the element sequence the service reads.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.Navigation VisibleIn;
+        public ZenreTix.Services84.Navigation VisibleIn;
 
         /// <summary>
         /// Order 1 keeps WindowName after VisibleIn. A null WindowName is still assigned as given
@@ -953,13 +953,13 @@ namespace ZenreTix.Services84.Wcf.WcfListService
         {
         }
 
-        public GetWebPanelListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity[] response)
+        public GetWebPanelListResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.WebPanelEntity[] response)
                 : base(timeZone)
         {
             this.Response = response;
         }
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfListService.WebPanelEntity[] Response;
+        public ZenreTix.Services84.WebPanelEntity[] Response;
     }
 }

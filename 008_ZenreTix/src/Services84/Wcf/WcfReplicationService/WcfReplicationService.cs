@@ -409,7 +409,7 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
     public class GetCentralLicenseResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.LicenseOwner[] Response;
+        public ZenreTix.Services84.LicenseOwner[] Response;
 
         /// <summary>
         /// Needed by the serializer.
@@ -435,7 +435,7 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.LicenseOwner[] License;
+        public ZenreTix.Services84.LicenseOwner[] License;
 
         /// <summary>
         /// Needed by the serializer.
@@ -456,7 +456,7 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
         /// Sets the headers and stores the owner array by reference.
         /// </summary>
         public SaveCentralLicenseRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone
-          , ZenreTix.Services84.Wcf.WcfReplicationService.LicenseOwner[] license)
+          , ZenreTix.Services84.LicenseOwner[] license)
           : base (soCredentials, timeZone)
         {
           this.License = license;
@@ -471,7 +471,7 @@ namespace ZenreTix.Services84.Wcf.WcfReplicationService
           SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfReplicationService.LicenseOwner[] Response;
+        public ZenreTix.Services84.LicenseOwner[] Response;
 
         /// <summary>
         /// Needed by the serializer.

@@ -161,7 +161,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         /// field changes the wire format unless a Name is given in the attribute.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo Response;
+        public ZenreTix.Services85.RecurrenceInfo Response;
         
         public CalculateDaysResponse()
         {
@@ -169,7 +169,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         
         public CalculateDaysResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
+                    ZenreTix.Services85.RecurrenceInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -228,7 +228,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceDate[] Response;
+        public ZenreTix.Services85.RecurrenceDate[] Response;
         
         public ValidateDaysResponse()
         {
@@ -236,7 +236,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         
         public ValidateDaysResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceDate[] response) : 
+                    ZenreTix.Services85.RecurrenceDate[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -271,7 +271,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo Response;
+        public ZenreTix.Services85.RecurrenceInfo Response;
         
         public CreateDefaultRecurrenceResponse()
         {
@@ -279,7 +279,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         
         public CreateDefaultRecurrenceResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
+                    ZenreTix.Services85.RecurrenceInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -582,7 +582,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo Response;
+        public ZenreTix.Services85.RecurrenceInfo Response;
         
         public CreateDefaultRecurrenceByDateResponse()
         {
@@ -590,7 +590,7 @@ namespace ZenreTix.Services85.Wcf.WcfAppointmentService
         
         public CreateDefaultRecurrenceByDateResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services85.Wcf.WcfAppointmentService.RecurrenceInfo response) : 
+                    ZenreTix.Services85.RecurrenceInfo response) : 
                 base(timeZone)
         {
             this.Response = response;

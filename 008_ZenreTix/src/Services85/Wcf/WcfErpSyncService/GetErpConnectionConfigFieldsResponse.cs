@@ -14,13 +14,13 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// The config fields come back as one string dictionary in the first and only body slot.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-        public ZenreTix.StringDictionary Response;
+        public ZenreTix.Services85.StringDictionary Response;
         
         public GetErpConnectionConfigFieldsResponse()
         {
         }
 
-        public GetErpConnectionConfigFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.StringDictionary response) : 
+        public GetErpConnectionConfigFieldsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services85.StringDictionary response) : 
                 base(timeZone)
         {
             this.Response = response;

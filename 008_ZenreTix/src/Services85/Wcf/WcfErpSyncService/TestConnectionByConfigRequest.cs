@@ -23,7 +23,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// edited values.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-        public ZenreTix.StringDictionary ConfigFields;
+        public ZenreTix.Services85.StringDictionary ConfigFields;
         
         public TestConnectionByConfigRequest()
         {
@@ -37,7 +37,7 @@ namespace ZenreTix.Services85.Wcf.WcfErpSyncService
         /// <summary>
         /// Stores both body members after the base class sets the headers.
         /// </summary>
-        public TestConnectionByConfigRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, ZenreTix.StringDictionary configFields) : 
+        public TestConnectionByConfigRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int erpConnectionId, ZenreTix.Services85.StringDictionary configFields) : 
                 base(soCredentials, timeZone)
         {
             this.ErpConnectionId = erpConnectionId;

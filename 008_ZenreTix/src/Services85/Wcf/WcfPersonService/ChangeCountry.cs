@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// in full, not by id.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity PersonEntity;
+        public ZenreTix.Services85.PersonEntity PersonEntity;
 
         /// <summary>
         /// This is an int, so it is sent as 0 when unset.
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         public ChangeCountryRequest(
                     ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity personEntity,
+                    ZenreTix.Services85.PersonEntity personEntity,
                     int toCountryId) :
                 base(soCredentials, timeZone)
         {
@@ -64,7 +64,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// place of the one that was sent.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services85.PersonEntity Response;
 
         public ChangeCountryResponse()
         {
@@ -75,7 +75,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public ChangeCountryResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
+                    ZenreTix.Services85.PersonEntity response) :
                 base(timeZone)
         {
             this.Response = response;

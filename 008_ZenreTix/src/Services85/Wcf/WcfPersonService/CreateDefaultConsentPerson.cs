@@ -37,7 +37,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.ConsentPerson Response;
+        public ZenreTix.Services85.ConsentPerson Response;
 
         public CreateDefaultConsentPersonResponse()
         {
@@ -48,7 +48,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public CreateDefaultConsentPersonResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.ConsentPerson response) :
+                    ZenreTix.Services85.ConsentPerson response) :
                 base(timeZone)
         {
             this.Response = response;

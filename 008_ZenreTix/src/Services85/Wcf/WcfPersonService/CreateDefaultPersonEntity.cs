@@ -38,7 +38,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services85.PersonEntity Response;
 
         public CreateDefaultPersonEntityResponse()
         {
@@ -49,7 +49,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public CreateDefaultPersonEntityResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
+                    ZenreTix.Services85.PersonEntity response) :
                 base(timeZone)
         {
             this.Response = response;

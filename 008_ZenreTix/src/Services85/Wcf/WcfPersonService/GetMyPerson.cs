@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This may be null if the server returns no person for the supplied header data.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services85.PersonEntity Response;
 
         public GetMyPersonResponse()
         {
@@ -47,7 +47,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public GetMyPersonResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
+                    ZenreTix.Services85.PersonEntity response) :
                 base(timeZone)
         {
             this.Response = response;

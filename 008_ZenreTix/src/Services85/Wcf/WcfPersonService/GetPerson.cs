@@ -50,7 +50,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// record is found.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.Person Response;
+        public ZenreTix.Services85.Person Response;
 
         public GetPersonResponse()
         {
@@ -61,7 +61,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public GetPersonResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.Person response) :
+                    ZenreTix.Services85.Person response) :
                 base(timeZone)
         {
             this.Response = response;

@@ -50,7 +50,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// be null when no record matches.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services85.PersonEntity Response;
 
         public GetPersonEntityResponse()
         {
@@ -61,7 +61,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public GetPersonEntityResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
+                    ZenreTix.Services85.PersonEntity response) :
                 base(timeZone)
         {
             this.Response = response;

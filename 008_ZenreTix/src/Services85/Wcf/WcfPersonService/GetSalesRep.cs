@@ -82,7 +82,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// This may be null when the lookup finds no matching entry.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services85.PersonEntity Response;
 
         public GetSalesRepResponse()
         {
@@ -93,7 +93,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public GetSalesRepResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
+                    ZenreTix.Services85.PersonEntity response) :
                 base(timeZone)
         {
             this.Response = response;

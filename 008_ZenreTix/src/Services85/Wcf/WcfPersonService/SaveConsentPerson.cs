@@ -14,7 +14,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// request.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.ConsentPerson ConsentPerson;
+        public ZenreTix.Services85.ConsentPerson ConsentPerson;
 
         public SaveConsentPersonRequest()
         {
@@ -37,7 +37,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         public SaveConsentPersonRequest(
                     ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.ConsentPerson consentPerson) :
+                    ZenreTix.Services85.ConsentPerson consentPerson) :
                 base(soCredentials, timeZone)
         {
             this.ConsentPerson = consentPerson;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// sent, since fields may differ.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.ConsentPerson Response;
+        public ZenreTix.Services85.ConsentPerson Response;
 
         public SaveConsentPersonResponse()
         {
@@ -66,7 +66,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public SaveConsentPersonResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.ConsentPerson response) :
+                    ZenreTix.Services85.ConsentPerson response) :
                 base(timeZone)
         {
             this.Response = response;

@@ -14,7 +14,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// then does is its own concern.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity PersonEntity;
+        public ZenreTix.Services85.PersonEntity PersonEntity;
 
         public SavePersonEntityRequest()
         {
@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         public SavePersonEntityRequest(
                     ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials,
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity personEntity) :
+                    ZenreTix.Services85.PersonEntity personEntity) :
                 base(soCredentials, timeZone)
         {
             this.PersonEntity = personEntity;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// object that was sent, since the server may have changed fields.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-        public ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity Response;
+        public ZenreTix.Services85.PersonEntity Response;
 
         public SavePersonEntityResponse()
         {
@@ -66,7 +66,7 @@ namespace ZenreTix.Services85.Wcf.WcfPersonService
         /// </summary>
         public SavePersonEntityResponse(
                     ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone,
-                    ZenreTix.Services85.Wcf.WcfPersonService.PersonEntity response) :
+                    ZenreTix.Services85.PersonEntity response) :
                 base(timeZone)
         {
             this.Response = response;

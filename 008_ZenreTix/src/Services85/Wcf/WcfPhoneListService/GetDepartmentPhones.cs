@@ -45,14 +45,14 @@ public class GetDepartmentPhonesResponse : ZenreTix.Services85.Wcf.SoWcfResponse
     /// This may be null or empty when the department has no phone entries.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-    public ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] Response;
+    public ZenreTix.Services85.PhoneListItem[] Response;
     
     public GetDepartmentPhonesResponse() {
     }
     
     public GetDepartmentPhonesResponse(
                 ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] response) : 
+                ZenreTix.Services85.PhoneListItem[] response) : 
             base(timeZone) {
         this.Response = response;
     }

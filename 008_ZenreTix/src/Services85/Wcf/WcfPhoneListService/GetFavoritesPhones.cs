@@ -31,14 +31,14 @@ public class GetFavoritesPhonesResponse : ZenreTix.Services85.Wcf.SoWcfResponse 
     /// This may come back null or empty when there are no favourites. Callers should handle both.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-    public ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] Response;
+    public ZenreTix.Services85.PhoneListItem[] Response;
     
     public GetFavoritesPhonesResponse() {
     }
     
     public GetFavoritesPhonesResponse(
                 ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] response) : 
+                ZenreTix.Services85.PhoneListItem[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -30,14 +30,14 @@ public class GetPreferencesResponse : ZenreTix.Services85.Wcf.SoWcfResponse {
     /// This may be null if the server returns no preferences. Check it before reading its members.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-    public ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences Response;
+    public ZenreTix.Services85.PhoneListPreferences Response;
     
     public GetPreferencesResponse() {
     }
     
     public GetPreferencesResponse(
                 ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences response) : 
+                ZenreTix.Services85.PhoneListPreferences response) : 
             base(timeZone) {
         this.Response = response;
     }

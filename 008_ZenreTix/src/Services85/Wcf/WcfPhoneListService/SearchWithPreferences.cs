@@ -20,7 +20,7 @@ public class SearchWithPreferencesRequest : ZenreTix.Services85.Wcf.SoWcfAuthent
     /// search behaves.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=1)]
-    public ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences Preferences;
+    public ZenreTix.Services85.PhoneListPreferences Preferences;
 
     /// <summary>
     /// A parameterless constructor is needed so the serializer can create the message. Fields stay
@@ -43,7 +43,7 @@ public class SearchWithPreferencesRequest : ZenreTix.Services85.Wcf.SoWcfAuthent
                 ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
                 string searchString, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences preferences) : 
+                ZenreTix.Services85.PhoneListPreferences preferences) : 
             base(soCredentials, timeZone) {
         this.SearchString = searchString;
         this.Preferences = preferences;
@@ -60,14 +60,14 @@ public class SearchWithPreferencesResponse : ZenreTix.Services85.Wcf.SoWcfRespon
     /// This can be null or an empty array when nothing matches. Check for both before indexing.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-    public ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] Response;
+    public ZenreTix.Services85.PhoneListItem[] Response;
 
     public SearchWithPreferencesResponse() {
     }
     
     public SearchWithPreferencesResponse(
                 ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListItem[] response) : 
+                ZenreTix.Services85.PhoneListItem[] response) : 
             base(timeZone) {
         this.Response = response;
     }

@@ -11,7 +11,7 @@ public class SetPreferencesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedR
     /// This is the only body member. If it is null, the element is left out of the request.
     /// </summary>
     [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
-    public ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences Preferences;
+    public ZenreTix.Services85.PhoneListPreferences Preferences;
     
     public SetPreferencesRequest() {
     }
@@ -28,7 +28,7 @@ public class SetPreferencesRequest : ZenreTix.Services85.Wcf.SoWcfAuthenticatedR
     public SetPreferencesRequest(
                 ZenreTix.Services85.Wcf.SoCredentialsHeader soCredentials, 
                 ZenreTix.Services85.Wcf.SoTimeZoneHeader timeZone, 
-                ZenreTix.Services85.Wcf.WcfPhoneListService.PhoneListPreferences preferences) : 
+                ZenreTix.Services85.PhoneListPreferences preferences) : 
             base(soCredentials, timeZone) {
         this.Preferences = preferences;
     }

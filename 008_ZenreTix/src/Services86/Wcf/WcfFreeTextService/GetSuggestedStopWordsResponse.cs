@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Wcf.WcfFreeTextService
         /// GetStopWordListResponse returns.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfFreeTextService.MDOListItem[] Response;
+        public ZenreTix.Services86.MDOListItem[] Response;
 
         public GetSuggestedStopWordsResponse() { }
 

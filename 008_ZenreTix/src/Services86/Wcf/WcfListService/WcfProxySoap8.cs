@@ -59,7 +59,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// attribute an explicit name breaks reading the returned entity.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.HeadingEntity Response;
+        public ZenreTix.Services86.HeadingEntity Response;
         
         public GetHeadingEntityResponse()
         {
@@ -68,7 +68,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// <summary>
         /// Only the time-zone header goes to the base, because replies carry no login header.
         /// </summary>
-        public GetHeadingEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.HeadingEntity response) : 
+        public GetHeadingEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.HeadingEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -111,13 +111,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class CreateDefaultHeadingFromListDefinitionResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.HeadingEntity Response;
+        public ZenreTix.Services86.HeadingEntity Response;
         
         public CreateDefaultHeadingFromListDefinitionResponse()
         {
         }
         
-        public CreateDefaultHeadingFromListDefinitionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.HeadingEntity response) : 
+        public CreateDefaultHeadingFromListDefinitionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.HeadingEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -156,13 +156,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetLanguageInfoResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.LanguageInfo Response;
+        public ZenreTix.Services86.LanguageInfo Response;
         
         public GetLanguageInfoResponse()
         {
         }
         
-        public GetLanguageInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.LanguageInfo response) : 
+        public GetLanguageInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.LanguageInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -209,13 +209,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetLanguageInfoListResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.LanguageInfo[] Response;
+        public ZenreTix.Services86.LanguageInfo[] Response;
         
         public GetLanguageInfoListResponse()
         {
         }
         
-        public GetLanguageInfoListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.LanguageInfo[] response) : 
+        public GetLanguageInfoListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.LanguageInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -246,13 +246,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetInstalledLanguagesResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.LanguageInfo[] Response;
+        public ZenreTix.Services86.LanguageInfo[] Response;
         
         public GetInstalledLanguagesResponse()
         {
         }
         
-        public GetInstalledLanguagesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.LanguageInfo[] response) : 
+        public GetInstalledLanguagesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.LanguageInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -291,13 +291,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetLinkResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.Link Response;
+        public ZenreTix.Services86.Link Response;
         
         public GetLinkResponse()
         {
         }
         
-        public GetLinkResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.Link response) : 
+        public GetLinkResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Link response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -338,13 +338,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetLinkListResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.Link[] Response;
+        public ZenreTix.Services86.Link[] Response;
         
         public GetLinkListResponse()
         {
         }
         
-        public GetLinkListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.Link[] response) : 
+        public GetLinkListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Link[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -383,13 +383,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetListEntityResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services86.ListEntity Response;
         
         public GetListEntityResponse()
         {
         }
         
-        public GetListEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.ListEntity response) : 
+        public GetListEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.ListEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -433,13 +433,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetListDefinitionsResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.ListEntity[] Response;
+        public ZenreTix.Services86.ListEntity[] Response;
         
         public GetListDefinitionsResponse()
         {
         }
         
-        public GetListDefinitionsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.ListEntity[] response) : 
+        public GetListDefinitionsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.ListEntity[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -483,13 +483,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class GetListEntityByNameResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services86.ListEntity Response;
         
         public GetListEntityByNameResponse()
         {
         }
         
-        public GetListEntityByNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.ListEntity response) : 
+        public GetListEntityByNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.ListEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -510,7 +510,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// ListEntity. Swapping or renumbering them changes the message the service receives.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
-        public ZenreTix.Services86.Wcf.WcfListService.ListEntity ListEntity;
+        public ZenreTix.Services86.ListEntity ListEntity;
         
         public SaveListEntityByNameRequest()
         {
@@ -521,7 +521,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         {
         }
         
-        public SaveListEntityByNameRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string name, ZenreTix.Services86.Wcf.WcfListService.ListEntity listEntity) : 
+        public SaveListEntityByNameRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, string name, ZenreTix.Services86.ListEntity listEntity) : 
                 base(soCredentials, timeZone)
         {
             this.Name = name;
@@ -537,13 +537,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class SaveListEntityByNameResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.ListEntity Response;
+        public ZenreTix.Services86.ListEntity Response;
         
         public SaveListEntityByNameResponse()
         {
         }
         
-        public SaveListEntityByNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.ListEntity response) : 
+        public SaveListEntityByNameResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.ListEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -598,7 +598,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class SaveListItemEntityRequest : SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.ListItemEntity ListItemEntity;
+        public ZenreTix.Services86.ListItemEntity ListItemEntity;
         
         public SaveListItemEntityRequest()
         {
@@ -609,7 +609,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         {
         }
         
-        public SaveListItemEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.ListItemEntity listItemEntity) : 
+        public SaveListItemEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services86.ListItemEntity listItemEntity) : 
                 base(soCredentials, timeZone)
         {
             this.ListItemEntity = listItemEntity;
@@ -623,13 +623,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     public class SaveListItemEntityResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
-        public ZenreTix.Services86.Wcf.WcfListService.ListItemEntity Response;
+        public ZenreTix.Services86.ListItemEntity Response;
         
         public SaveListItemEntityResponse()
         {
         }
         
-        public SaveListItemEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.Wcf.WcfListService.ListItemEntity response) : 
+        public SaveListItemEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services86.ListItemEntity response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -213,13 +213,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Category Response;
+        public ZenreTix.Services86.Category Response;
 
         public GetCategoryResponse()
         {
         }
 
-        public GetCategoryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Category response) :
+        public GetCategoryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Category response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -265,13 +265,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Category[] Response;
+        public ZenreTix.Services86.Category[] Response;
 
         public GetCategoryListResponse()
         {
         }
 
-        public GetCategoryListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Category[] response) :
+        public GetCategoryListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Category[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -303,13 +303,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Category[] Response;
+        public ZenreTix.Services86.Category[] Response;
 
         public GetCategoriesResponse()
         {
         }
 
-        public GetCategoriesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Category[] response) :
+        public GetCategoriesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Category[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -356,13 +356,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Competitor Response;
+        public ZenreTix.Services86.Competitor Response;
 
         public GetCompetitorResponse()
         {
         }
 
-        public GetCompetitorResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Competitor response) :
+        public GetCompetitorResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Competitor response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -408,13 +408,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Competitor[] Response;
+        public ZenreTix.Services86.Competitor[] Response;
 
         public GetCompetitorListResponse()
         {
         }
 
-        public GetCompetitorListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Competitor[] response) :
+        public GetCompetitorListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Competitor[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -445,13 +445,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Competitor[] Response;
+        public ZenreTix.Services86.Competitor[] Response;
 
         public GetCompetitorsResponse()
         {
         }
 
-        public GetCompetitorsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Competitor[] response) :
+        public GetCompetitorsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Competitor[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -498,13 +498,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Country Response;
+        public ZenreTix.Services86.Country Response;
 
         public GetCountryResponse()
         {
         }
 
-        public GetCountryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Country response) :
+        public GetCountryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Country response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -522,7 +522,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Country Country;
+        public ZenreTix.Services86.Country Country;
 
         public SaveCountryRequest()
         {
@@ -540,7 +540,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// The reference is stored as given and not copied, so edits to the object before the call
         /// are included in the request.
         /// </summary>
-        public SaveCountryRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Country country) :
+        public SaveCountryRequest(ZenreTix.Services86.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Country country) :
                      base(soCredentials, timeZone)
         {
             this.Country = country;
@@ -557,13 +557,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// updated by the call.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Country Response;
+        public ZenreTix.Services86.Country Response;
 
         public SaveCountryResponse()
         {
         }
 
-        public SaveCountryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Country response) :
+        public SaveCountryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Country response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -598,13 +598,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// The reply carries a single Country, not an array.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Country Response;
+        public ZenreTix.Services86.Country Response;
 
         public CreateDefaultCountryResponse()
         {
         }
 
-        public CreateDefaultCountryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Country response) :
+        public CreateDefaultCountryResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Country response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -650,13 +650,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Country[] Response;
+        public ZenreTix.Services86.Country[] Response;
 
         public GetCountryListResponse()
         {
         }
 
-        public GetCountryListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Country[] response) :
+        public GetCountryListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Country[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -687,13 +687,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Country[] Response;
+        public ZenreTix.Services86.Country[] Response;
 
         public GetCountriesResponse()
         {
         }
 
-        public GetCountriesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Country[] response) :
+        public GetCountriesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Country[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -742,13 +742,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// different wrapper name.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Country[] Response;
+        public ZenreTix.Services86.Country[] Response;
 
         public GetAllCountriesResponse()
         {
         }
 
-        public GetAllCountriesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Country[] response) :
+        public GetAllCountriesResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Country[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -795,13 +795,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Credited Response;
+        public ZenreTix.Services86.Credited Response;
 
         public GetCreditedResponse()
         {
         }
 
-        public GetCreditedResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Credited response) :
+        public GetCreditedResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Credited response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -846,13 +846,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Credited[] Response;
+        public ZenreTix.Services86.Credited[] Response;
 
         public GetCreditedListResponse()
         {
         }
 
-        public GetCreditedListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Credited[] response) :
+        public GetCreditedListResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Credited[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -884,13 +884,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Credited[] Response;
+        public ZenreTix.Services86.Credited[] Response;
 
         public GetCreditedsResponse()
         {
         }
 
-        public GetCreditedsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Credited[] response) :
+        public GetCreditedsResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Credited[] response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -937,13 +937,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Currency Response;
+        public ZenreTix.Services86.Currency Response;
 
         public GetCurrencyResponse()
         {
         }
 
-        public GetCurrencyResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Currency response) :
+        public GetCurrencyResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Currency response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -977,13 +977,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// The reply is a single Currency of the same type as the GetCurrency reply.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Currency Response;
+        public ZenreTix.Services86.Currency Response;
 
         public GetOurCurrencyResponse()
         {
         }
 
-        public GetOurCurrencyResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Currency response) :
+        public GetOurCurrencyResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Currency response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -1085,13 +1085,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// The reply carries the same Currency type as GetCurrency and GetOurCurrency.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.Currency Response;
+        public ZenreTix.Services86.Currency Response;
 
         public GetOwnerCompanysCurrencyResponse()
         {
         }
 
-        public GetOwnerCompanysCurrencyResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.Currency response) :
+        public GetOwnerCompanysCurrencyResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.Currency response) :
                  base(timeZone)
         {
             this.Response = response;
@@ -1140,13 +1140,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// one unchanged.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services.Portable.Entities86.CurrencyEntity Response;
+        public ZenreTix.Services86.CurrencyEntity Response;
 
         public GetCurrencyEntityResponse()
         {
         }
 
-        public GetCurrencyEntityResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services.Portable.Entities86.CurrencyEntity response) :
+        public GetCurrencyEntityResponse(ZenreTix.Services86.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services86.CurrencyEntity response) :
                  base(timeZone)
         {
             this.Response = response;

@@ -14,7 +14,7 @@ namespace ZenreTix.Services86.Wcf.WcfMarketingService
         /// changes the message the service reads.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
-        public ZenreTix.Services86.Wcf.WcfMarketingService.FormEntity FormEntity;
+        public ZenreTix.Services86.FormEntity FormEntity;
 
         public SaveFormEntityRequest()
         {

@@ -520,7 +520,7 @@ namespace ZenreTix.Services87.Wcf.WcfDashboardService {
 		/// type.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
-        public ZenreTix.Services87.Wcf.WcfDashboardService.VisibleFor[] VisibleFor;
+        public ZenreTix.Services87.VisibleFor[] VisibleFor;
         
         public CreateNewFromTemplateRequest() {
         }

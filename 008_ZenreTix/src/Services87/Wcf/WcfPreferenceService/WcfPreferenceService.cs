@@ -32,7 +32,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public Services87.Wcf.Preference Response;
+        public ZenreTix.Services87.Preference Response;
 
         public CreateDefaultPreferenceResponse()
         {
@@ -41,7 +41,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// <summary>
         /// A null response is valid here, and the nullable element carries it.
         /// </summary>
-        public CreateDefaultPreferenceResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.Preference response) : 
+        public CreateDefaultPreferenceResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Preference response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -74,13 +74,13 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public Services87.Wcf.PreferenceDescription Response;
+        public ZenreTix.Services87.PreferenceDescription Response;
 
         public CreateDefaultPreferenceDescriptionResponse()
         {
         }
 
-        public CreateDefaultPreferenceDescriptionResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.PreferenceDescription response) : 
+        public CreateDefaultPreferenceDescriptionResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.PreferenceDescription response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -95,7 +95,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.PreferenceDescription PreferenceDescription;
+        public ZenreTix.Services87.PreferenceDescription PreferenceDescription;
 
         public SavePreferenceDescriptionRequest()
         {
@@ -106,7 +106,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         {
         }
 
-        public SavePreferenceDescriptionRequest(Services87.Wcf.SoCredentialsHeader soCredentials, Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.PreferenceDescription preferenceDescription) : 
+        public SavePreferenceDescriptionRequest(Services87.Wcf.SoCredentialsHeader soCredentials, Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.PreferenceDescription preferenceDescription) : 
                 base(soCredentials, timeZone)
         {
             this.PreferenceDescription = preferenceDescription;
@@ -124,13 +124,13 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Unlike the create responses, this member has no IsNullable attribute.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.PreferenceDescription Response;
+        public ZenreTix.Services87.PreferenceDescription Response;
 
         public SavePreferenceDescriptionResponse()
         {
         }
 
-        public SavePreferenceDescriptionResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.PreferenceDescription response) : 
+        public SavePreferenceDescriptionResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.PreferenceDescription response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -210,13 +210,13 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public Services87.Wcf.PreferenceDescriptionLine Response;
+        public ZenreTix.Services87.PreferenceDescriptionLine Response;
 
         public CreateDefaultPreferenceDescriptionLineResponse()
         {
         }
 
-        public CreateDefaultPreferenceDescriptionLineResponse(Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.PreferenceDescriptionLine response) : 
+        public CreateDefaultPreferenceDescriptionLineResponse(Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.PreferenceDescriptionLine response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -231,7 +231,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
     {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public Services87.Wcf.Preference Preference;
+        public ZenreTix.Services87.Preference Preference;
 
         public SavePreferenceRequest()
         {
@@ -242,7 +242,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         {
         }
 
-        public SavePreferenceRequest(Services87.Wcf.SoCredentialsHeader soCredentials, Services87.Wcf.SoTimeZoneHeader timeZone, Services87.Wcf.Preference preference) : 
+        public SavePreferenceRequest(Services87.Wcf.SoCredentialsHeader soCredentials, Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Preference preference) : 
                 base(soCredentials, timeZone)
         {
             this.Preference = preference;

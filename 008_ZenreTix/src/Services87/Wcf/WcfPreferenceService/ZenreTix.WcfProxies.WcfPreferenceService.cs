@@ -129,7 +129,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// The preference found on the server, or null when the reply holds no element for it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference Response;
+        public ZenreTix.Services87.Preference Response;
         
         public GetPreferenceResponse()
         {
@@ -137,7 +137,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferenceResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
+                    ZenreTix.Services87.Preference response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -155,7 +155,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// value changes the element sequence the server expects.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference Preference;
+        public ZenreTix.Services87.Preference Preference;
         
         /// <summary>
         ///Wiper brukeren/rollen/dvietas individuelle prefs...</summary>
@@ -186,7 +186,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         public SavePreferenceEntityRequest(
                     ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference preference, 
+                    ZenreTix.Services87.Preference preference, 
                     bool removeLowerLevels) : 
                 base(soCredentials, timeZone)
         {
@@ -205,7 +205,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Carries back the Preference returned by the save call.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference Response;
+        public ZenreTix.Services87.Preference Response;
         
         public SavePreferenceEntityResponse()
         {
@@ -213,7 +213,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public SavePreferenceEntityResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
+                    ZenreTix.Services87.Preference response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -394,7 +394,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Null when the reply contains no matching preference element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference Response;
+        public ZenreTix.Services87.Preference Response;
         
         public GetPreferenceByNameResponse()
         {
@@ -402,7 +402,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferenceByNameResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
+                    ZenreTix.Services87.Preference response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -470,7 +470,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
     public class GetPreferenceByNameAndIdResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference Response;
+        public ZenreTix.Services87.Preference Response;
         
         public GetPreferenceByNameAndIdResponse()
         {
@@ -478,7 +478,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferenceByNameAndIdResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference response) : 
+                    ZenreTix.Services87.Preference response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -633,7 +633,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// the reply.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription Response;
+        public ZenreTix.Services87.PreferenceDescription Response;
         
         public GetPreferenceDescriptionResponse()
         {
@@ -641,7 +641,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferenceDescriptionResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription response) : 
+                    ZenreTix.Services87.PreferenceDescription response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -697,7 +697,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// responses.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription Response;
+        public ZenreTix.Services87.PreferenceDescription Response;
         
         public GetFromSectionAndKeyResponse()
         {
@@ -705,7 +705,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetFromSectionAndKeyResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription response) : 
+                    ZenreTix.Services87.PreferenceDescription response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -744,7 +744,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// callers should handle both.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription[] Response;
+        public ZenreTix.Services87.PreferenceDescription[] Response;
         
         public GetAllResponse()
         {
@@ -752,7 +752,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetAllResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription[] response) : 
+                    ZenreTix.Services87.PreferenceDescription[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -802,7 +802,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Uses the same array element type as GetAllResponse.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription[] Response;
+        public ZenreTix.Services87.PreferenceDescription[] Response;
         
         public GetAllFromSectionResponse()
         {
@@ -810,7 +810,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetAllFromSectionResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription[] response) : 
+                    ZenreTix.Services87.PreferenceDescription[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -833,7 +833,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         public string Key;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription PreferenceDescription;
+        public ZenreTix.Services87.PreferenceDescription PreferenceDescription;
         
         public SaveFromSectionAndKeyRequest()
         {
@@ -854,7 +854,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
                     string section, 
                     string key, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription preferenceDescription) : 
+                    ZenreTix.Services87.PreferenceDescription preferenceDescription) : 
                 base(soCredentials, timeZone)
         {
             this.Section = section;
@@ -873,7 +873,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// The saved description as it is sent back.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription Response;
+        public ZenreTix.Services87.PreferenceDescription Response;
         
         public SaveFromSectionAndKeyResponse()
         {
@@ -881,7 +881,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public SaveFromSectionAndKeyResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescription response) : 
+                    ZenreTix.Services87.PreferenceDescription response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -986,7 +986,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
     public class GetPreferenceDescriptionLineResponse : SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescriptionLine Response;
+        public ZenreTix.Services87.PreferenceDescriptionLine Response;
         
         public GetPreferenceDescriptionLineResponse()
         {
@@ -994,7 +994,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferenceDescriptionLineResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescriptionLine response) : 
+                    ZenreTix.Services87.PreferenceDescriptionLine response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1052,7 +1052,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Null when the reply holds no line element.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescriptionLine Response;
+        public ZenreTix.Services87.PreferenceDescriptionLine Response;
         
         public GetPreferenceDescriptionLineFromIdAndValueResponse()
         {
@@ -1060,7 +1060,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferenceDescriptionLineFromIdAndValueResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceDescriptionLine response) : 
+                    ZenreTix.Services87.PreferenceDescriptionLine response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1077,7 +1077,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Specifications goes out as an array; null and an empty array are distinct values.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceSpec[] Specifications;
+        public ZenreTix.Services87.PreferenceSpec[] Specifications;
         
         public GetPreferencesRequest()
         {
@@ -1096,7 +1096,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         public GetPreferencesRequest(
                     ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceSpec[] specifications) : 
+                    ZenreTix.Services87.PreferenceSpec[] specifications) : 
                 base(soCredentials, timeZone)
         {
             this.Specifications = specifications;
@@ -1113,7 +1113,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Holds the preferences the server returns.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] Response;
+        public ZenreTix.Services87.Preference[] Response;
         
         public GetPreferencesResponse()
         {
@@ -1121,7 +1121,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferencesResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] response) : 
+                    ZenreTix.Services87.Preference[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -1138,7 +1138,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Sends every preference in one request body.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] Preferences;
+        public ZenreTix.Services87.Preference[] Preferences;
         
         public SavePreferencesRequest()
         {
@@ -1157,7 +1157,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         public SavePreferencesRequest(
                     ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] preferences) : 
+                    ZenreTix.Services87.Preference[] preferences) : 
                 base(soCredentials, timeZone)
         {
             this.Preferences = preferences;
@@ -1195,7 +1195,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// different.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceSpec[] Specifications;
+        public ZenreTix.Services87.PreferenceSpec[] Specifications;
         
         public GetPreferencesWithDisplayValuesRequest()
         {
@@ -1214,7 +1214,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         public GetPreferencesWithDisplayValuesRequest(
                     ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.PreferenceSpec[] specifications) : 
+                    ZenreTix.Services87.PreferenceSpec[] specifications) : 
                 base(soCredentials, timeZone)
         {
             this.Specifications = specifications;
@@ -1231,7 +1231,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         /// Uses the same Preference array type as GetPreferencesResponse.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] Response;
+        public ZenreTix.Services87.Preference[] Response;
         
         public GetPreferencesWithDisplayValuesResponse()
         {
@@ -1239,7 +1239,7 @@ namespace ZenreTix.Services87.Wcf.WcfPreferenceService
         
         public GetPreferencesWithDisplayValuesResponse(
                     ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services87.Wcf.WcfPreferenceService.Preference[] response) : 
+                    ZenreTix.Services87.Preference[] response) : 
                 base(timeZone)
         {
             this.Response = response;

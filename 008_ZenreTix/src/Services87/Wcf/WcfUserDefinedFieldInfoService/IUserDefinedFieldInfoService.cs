@@ -19,7 +19,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// service reads.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Info;
+        public ZenreTix.Services87.UserDefinedFieldInfo Info;
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public ZenreTix.Services87.UDefFieldType FieldType;
@@ -53,7 +53,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// Sets the headers through the base constructor, then the body members. The member order
         /// here does not affect the message; only the Order values in the attributes do.
         /// </summary>
-        public ChangeFieldTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info, ZenreTix.Services87.UDefFieldType fieldType, System.Boolean isIndexed) : 
+        public ChangeFieldTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo info, ZenreTix.Services87.UDefFieldType fieldType, System.Boolean isIndexed) : 
                 base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -77,7 +77,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// Info is not updated in place, so callers should read this member.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services87.UserDefinedFieldInfo Response;
 
         public ChangeFieldTypeResponse()
         {
@@ -87,7 +87,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// Response constructors take only the time zone. Unlike requests, responses carry no
         /// credentials header.
         /// </summary>
-        public ChangeFieldTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public ChangeFieldTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -141,13 +141,13 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         /// May come back null or empty when nothing matches. Callers should check before indexing.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services87.UserDefinedFieldInfo[] Response;
 
         public GetUserDefinedPageOneFieldsResponse()
         {
         }
 
-        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -194,13 +194,13 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class GetPublishedUserDefinedPageOneFieldsResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services87.UserDefinedFieldInfo[] Response;
 
         public GetPublishedUserDefinedPageOneFieldsResponse()
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] response) : 
+        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -320,7 +320,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class SaveUserDefinedFieldInfosRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] Infos;
+        public ZenreTix.Services87.UserDefinedFieldInfo[] Infos;
 
         public SaveUserDefinedFieldInfosRequest()
         {
@@ -331,7 +331,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo[] infos) : 
+        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo[] infos) : 
                 base(soCredentials, timeZone)
         {
             this.Infos = infos;
@@ -723,7 +723,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Info;
+        public ZenreTix.Services87.UserDefinedFieldInfo Info;
 
         /// <summary>
         /// Defaults to 0 when not set.
@@ -740,7 +740,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info, System.Int32 selectedListId) : 
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo info, System.Int32 selectedListId) : 
                 base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -755,13 +755,13 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse : SoWcfResponse
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Response;
+        public ZenreTix.Services87.UserDefinedFieldInfo Response;
 
         public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse()
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo response) : 
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -778,7 +778,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
     public class FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest : SoWcfAuthenticatedRequest
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo Info;
+        public ZenreTix.Services87.UserDefinedFieldInfo Info;
 
         public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest()
         {
@@ -789,7 +789,7 @@ namespace ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService.UserDefinedFieldInfo info) : 
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.UserDefinedFieldInfo info) : 
                 base(soCredentials, timeZone)
         {
             this.Info = info;

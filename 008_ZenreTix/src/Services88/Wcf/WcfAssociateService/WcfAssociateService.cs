@@ -50,14 +50,14 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// A reference type, so it may be null. Check it before use.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfAssociateService.Associate Response;
+        public ZenreTix.Services88.Associate Response;
         
         public GetAssociateResponse() {
         }
         
         public GetAssociateResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.Associate response) : 
+                    ZenreTix.Services88.Associate response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -107,14 +107,14 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// May be null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfAssociateService.Associate Response;
+        public ZenreTix.Services88.Associate Response;
         
         public GetAssociateByPersonIdResponse() {
         }
         
         public GetAssociateByPersonIdResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.Associate response) : 
+                    ZenreTix.Services88.Associate response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -282,14 +282,14 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// May be null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfAssociateService.Associate[] Response;
+        public ZenreTix.Services88.Associate[] Response;
         
         public GetAssociateListResponse() {
         }
         
         public GetAssociateListResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.Associate[] response) : 
+                    ZenreTix.Services88.Associate[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -351,14 +351,14 @@ namespace ZenreTix.Services88.Wcf.WcfAssociateService {
         /// May be null.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfAssociateService.Associate[] Response;
+        public ZenreTix.Services88.Associate[] Response;
         
         public GetAssociatesByGroupResponse() {
         }
         
         public GetAssociatesByGroupResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfAssociateService.Associate[] response) : 
+                    ZenreTix.Services88.Associate[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

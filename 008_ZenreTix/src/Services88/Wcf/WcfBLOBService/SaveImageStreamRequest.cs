@@ -794,13 +794,13 @@ namespace ZenreTix.Services88.Wcf.WcfBLOBService
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         
-        public ZenreTix.Services88.Wcf.WcfBLOBService.BlobEntity Response;
+        public ZenreTix.Services88.BlobEntity Response;
         
         public GetBlobEntityOnContactResponse()
         {
         }
         
-        public GetBlobEntityOnContactResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfBLOBService.BlobEntity response) :
+        public GetBlobEntityOnContactResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.BlobEntity response) :
                 base(timeZone)
         {
             this.Response = response;

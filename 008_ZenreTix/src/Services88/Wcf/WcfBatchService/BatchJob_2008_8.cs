@@ -34,13 +34,13 @@ namespace ZenreTix.Services88.Wcf.WcfBatchService
 	public partial class GetBatchTaskInfoResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo Response;
+		public ZenreTix.Services88.BatchTaskInfo Response;
 
 		public GetBatchTaskInfoResponse()
 		{
 		}
 
-		public GetBatchTaskInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo response) : 
+		public GetBatchTaskInfoResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.BatchTaskInfo response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -77,13 +77,13 @@ namespace ZenreTix.Services88.Wcf.WcfBatchService
 	public partial class GetBatchTaskInfosByAssociatesResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo[] Response;
+		public ZenreTix.Services88.BatchTaskInfo[] Response;
 
 		public GetBatchTaskInfosByAssociatesResponse()
 		{
 		}
 
-		public GetBatchTaskInfosByAssociatesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo[] response) : 
+		public GetBatchTaskInfosByAssociatesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.BatchTaskInfo[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -97,7 +97,7 @@ namespace ZenreTix.Services88.Wcf.WcfBatchService
 		/// The task to start is described by a BatchTaskInfo; the response returns an Int32.
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo BatchTaskInfo;
+		public ZenreTix.Services88.BatchTaskInfo BatchTaskInfo;
 
 		public StartBatchJobRequest()
 		{
@@ -108,7 +108,7 @@ namespace ZenreTix.Services88.Wcf.WcfBatchService
 		{
 		}
 
-		public StartBatchJobRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo batchTaskInfo) : 
+		public StartBatchJobRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.BatchTaskInfo batchTaskInfo) : 
 				base(soCredentials, timeZone)
 		{
 			this.BatchTaskInfo = batchTaskInfo;
@@ -210,13 +210,13 @@ namespace ZenreTix.Services88.Wcf.WcfBatchService
 	public partial class GetBatchTaskInfosByStateResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-		public ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo[] Response;
+		public ZenreTix.Services88.BatchTaskInfo[] Response;
 
 		public GetBatchTaskInfosByStateResponse()
 		{
 		}
 
-		public GetBatchTaskInfosByStateResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfBatchService.BatchTaskInfo[] response) : 
+		public GetBatchTaskInfosByStateResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.BatchTaskInfo[] response) : 
 				base(timeZone)
 		{
 			this.Response = response;

@@ -6,12 +6,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class AddMessageFromMailDataResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.TicketInfo Response;
+        public ZenreTix.Services88.TicketInfo Response;
         
         public AddMessageFromMailDataResponse() {
         }
         
-        public AddMessageFromMailDataResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.TicketInfo response) : 
+        public AddMessageFromMailDataResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.TicketInfo response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -48,12 +48,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class FindTicketsByTitleOrIdResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.TicketInfo[] Response;
+        public ZenreTix.Services88.TicketInfo[] Response;
         
         public FindTicketsByTitleOrIdResponse() {
         }
         
-        public FindTicketsByTitleOrIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.TicketInfo[] response) : 
+        public FindTicketsByTitleOrIdResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.TicketInfo[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -78,12 +78,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class GetMailboxesResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.Mailbox[] Response;
+        public ZenreTix.Services88.Mailbox[] Response;
         
         public GetMailboxesResponse() {
         }
         
-        public GetMailboxesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.Mailbox[] response) : 
+        public GetMailboxesResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Mailbox[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -124,12 +124,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class TestSmtpServerResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.SmtpTestResult Response;
+        public ZenreTix.Services88.SmtpTestResult Response;
         
         public TestSmtpServerResponse() {
         }
         
-        public TestSmtpServerResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.SmtpTestResult response) : 
+        public TestSmtpServerResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.SmtpTestResult response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -154,12 +154,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class GetCustomerServiceStartupResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.CustomerServiceStartup Response;
+        public ZenreTix.Services88.CustomerServiceStartup Response;
         
         public GetCustomerServiceStartupResponse() {
         }
         
-        public GetCustomerServiceStartupResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerServiceStartup response) : 
+        public GetCustomerServiceStartupResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CustomerServiceStartup response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -192,12 +192,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class GetCustomerCenterConfigResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig Response;
+        public ZenreTix.Services88.CustomerCenterConfig Response;
         
         public GetCustomerCenterConfigResponse() {
         }
         
-        public GetCustomerCenterConfigResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig response) : 
+        public GetCustomerCenterConfigResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CustomerCenterConfig response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -222,12 +222,12 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class GetAllCustomerCenterConfigsResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] Response;
+        public ZenreTix.Services88.CustomerCenterConfig[] Response;
         
         public GetAllCustomerCenterConfigsResponse() {
         }
         
-        public GetAllCustomerCenterConfigsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] response) : 
+        public GetAllCustomerCenterConfigsResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CustomerCenterConfig[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -239,7 +239,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
     public partial class SaveAllCustomerCenterConfigsRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] CustConfigs;
+        public ZenreTix.Services88.CustomerCenterConfig[] CustConfigs;
         
         public SaveAllCustomerCenterConfigsRequest() {
         }
@@ -248,7 +248,7 @@ namespace ZenreTix.Services88.Wcf.WcfCustomerServiceService
                 base(soCredentials, timeZone) {
         }
         
-        public SaveAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.CustomerCenterConfig[] custConfigs) : 
+        public SaveAllCustomerCenterConfigsRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.CustomerCenterConfig[] custConfigs) : 
                 base(soCredentials, timeZone) {
             this.CustConfigs = custConfigs;
         }

@@ -232,7 +232,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// duplicate check.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDiagnosticsService.WebAppUsage[] WebAppUsages;
+        public ZenreTix.Services88.WebAppUsage[] WebAppUsages;
         
         public AddWebAppUsageRequest() {
         }
@@ -252,7 +252,7 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         public AddWebAppUsageRequest(
                     ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, 
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.WebAppUsage[] webAppUsages) : 
+                    ZenreTix.Services88.WebAppUsage[] webAppUsages) : 
                 base(soCredentials, timeZone) {
             this.WebAppUsages = webAppUsages;
         }
@@ -417,14 +417,14 @@ namespace ZenreTix.Services88.Wcf.WcfDiagnosticsService {
         /// The array can be null as well as empty. Callers should check for null before iterating.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfDiagnosticsService.WebAppUsage[] Response;
+        public ZenreTix.Services88.WebAppUsage[] Response;
         
         public GetWebAppUsagesForPeriodResponse() {
         }
         
         public GetWebAppUsagesForPeriodResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDiagnosticsService.WebAppUsage[] response) : 
+                    ZenreTix.Services88.WebAppUsage[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

@@ -116,7 +116,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// before indexing.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.VersionInfo[] Response;
+        public ZenreTix.Services88.VersionInfo[] Response;
 
         public GetVersionListResponse()
         {
@@ -124,7 +124,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 
         public GetVersionListResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.VersionInfo[] response) : 
+                    ZenreTix.Services88.VersionInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -325,7 +325,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
         /// the service sent.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-        public ZenreTix.Services88.Wcf.WcfDocumentService.CommandInfo[] Response;
+        public ZenreTix.Services88.CommandInfo[] Response;
 
         public GetDocumentCommandsResponse()
         {
@@ -333,7 +333,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 
         public GetDocumentCommandsResponse(
                     ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, 
-                    ZenreTix.Services88.Wcf.WcfDocumentService.CommandInfo[] response) : 
+                    ZenreTix.Services88.CommandInfo[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -62,7 +62,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		/// decides what no field values means when linking a record.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 5)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] FieldValues;
+		public ZenreTix.Services88.ErpSyncFieldValue[] FieldValues;
 
 		/// <summary>
 		/// Left empty so the serializer can build the request; credentials and time zone are set
@@ -93,7 +93,7 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 				CrmActorType crmActorType, 
 				string erpKey, 
 				ErpActorType erpActorType, 
-				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] fieldValues) : 
+				ZenreTix.Services88.ErpSyncFieldValue[] fieldValues) : 
 				base(soCredentials, timeZone) {
 			this.ErpConnectionId = erpConnectionId;
 			this.CrmRecordId = crmRecordId;
@@ -164,14 +164,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 		/// May be null or empty. A caller should not assume one entry per mapped field.
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] Response;
+		public ZenreTix.Services88.ErpSyncFieldValue[] Response;
 
 		public GetFieldValuesFromCrmResponse() {
 		}
 
 		public GetFieldValuesFromCrmResponse(
 				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) :
+				ZenreTix.Services88.ErpSyncFieldValue[] response) :
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -222,14 +222,14 @@ namespace ZenreTix.Services88.Wcf.WcfErpSyncService {
 	public class GetFieldValuesFromErpResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
 
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] Response;
+		public ZenreTix.Services88.ErpSyncFieldValue[] Response;
 
 		public GetFieldValuesFromErpResponse() {
 		}
 
 		public GetFieldValuesFromErpResponse(
 				ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone,
-				ZenreTix.Services88.Wcf.WcfErpSyncService.ErpSyncFieldValue[] response) :
+				ZenreTix.Services88.ErpSyncFieldValue[] response) :
 				base(timeZone) {
 			this.Response = response;
 		}

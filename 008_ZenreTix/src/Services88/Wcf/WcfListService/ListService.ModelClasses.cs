@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using static ZenreTix.Services88.NetServerConsts;
 
 #if !PocketPC && !WindowsCE
 using System.Xml.Serialization;

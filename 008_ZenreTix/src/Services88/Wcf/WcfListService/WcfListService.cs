@@ -418,12 +418,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.Model.DocumentTemplateEntity[] Response;
+        public ZenreTix.Services88.DocumentTemplateEntity[] Response;
         
         public GetAllDocumentTemplatesResponse() {
         }
         
-        public GetAllDocumentTemplatesResponse(SoTimeZoneHeader TimeZone, ZenreTix.Model.DocumentTemplateEntity[] Response) : 
+        public GetAllDocumentTemplatesResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.DocumentTemplateEntity[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }

@@ -143,7 +143,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// constructor this field stays null.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.WcfListService.LocalizedTextType[] TextTypes;
+        public ZenreTix.Services88.LocalizedTextType[] TextTypes;
         
         public GetLocalizedTextsByTypeRequest() {
         }
@@ -159,7 +159,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         /// The caller's array is stored as given, so editing it before the message is sent changes
         /// what goes out.
         /// </summary>
-        public GetLocalizedTextsByTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.LocalizedTextType[] textTypes) : 
+        public GetLocalizedTextsByTypeRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.LocalizedTextType[] textTypes) : 
                 base(soCredentials, timeZone) {
             this.TextTypes = textTypes;
         }

@@ -20,12 +20,12 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services88.Wcf.Shared.RefCountEntity Response;
+        public ZenreTix.Services88.RefCountEntity Response;
         
         public CreateDefaultRefCountEntityResponse() {
         }
         
-        public CreateDefaultRefCountEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity response) : 
+        public CreateDefaultRefCountEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.RefCountEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -37,7 +37,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
     public partial class SaveRefCountEntityRequest : ZenreTix.Services88.Wcf.SoWcfAuthenticatedRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.RefCountEntity RefCountEntity;
+        public ZenreTix.Services88.RefCountEntity RefCountEntity;
         
         public SaveRefCountEntityRequest() {
         }
@@ -46,7 +46,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
                 base(soCredentials, timeZone) {
         }
         
-        public SaveRefCountEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity refCountEntity) : 
+        public SaveRefCountEntityRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.RefCountEntity refCountEntity) : 
                 base(soCredentials, timeZone) {
             this.RefCountEntity = refCountEntity;
         }
@@ -58,12 +58,12 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
     public partial class SaveRefCountEntityResponse : ZenreTix.Services88.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
-        public ZenreTix.Services88.Wcf.Shared.RefCountEntity Response;
+        public ZenreTix.Services88.RefCountEntity Response;
         
         public SaveRefCountEntityResponse() {
         }
         
-        public SaveRefCountEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.Shared.RefCountEntity response) : 
+        public SaveRefCountEntityResponse(ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.RefCountEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }

@@ -27,7 +27,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// Creates an empty ERP Sync Connector Entity
         /// </summary>
         /// <returns>An ERP Sync Connector Entity</returns>
-        public SOD.ErpSyncConnectorEntity CreateDefaultErpSyncConnectorEntity()
+        public ZenreTix.Services84.ErpSyncConnectorEntity CreateDefaultErpSyncConnectorEntity()
         {
             // Credentials and time zone go into the request constructor while the application
             // token is set afterwards, so every request built in this class needs all three set
@@ -51,7 +51,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncConnectorEntity">The ERP Sync Connector Entity to save</param>
         /// <returns>The saved ERP Sync Connector Entity</returns>
-        public SOD.ErpSyncConnectorEntity SaveErpSyncConnectorEntity(SOD.ErpSyncConnectorEntity erpSyncConnectorEntity)
+        public ZenreTix.Services84.ErpSyncConnectorEntity SaveErpSyncConnectorEntity(ZenreTix.Services84.ErpSyncConnectorEntity erpSyncConnectorEntity)
         {
             // The entity is converted to the service shape before sending. The method then returns
             // the converted reply, not the object passed in, so callers should use the return
@@ -88,7 +88,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <param name="erpConnectionId">The id of the connection to retrieve</param>
         /// <param name="actorType">The Actor Type to retrieve</param>
         /// <returns>The ERP Actor Type Mapping</returns>
-        public SOD.ErpSyncActorTypeMapping GetActorTypeMapping(int erpConnectionId, SOD.ErpActorType actorType)
+        public ZenreTix.Services84.ErpSyncActorTypeMapping GetActorTypeMapping(int erpConnectionId, SOD.ErpActorType actorType)
         {
             // The local actor type is mapped to the service's enum before sending; both enums must
             // keep matching members for the conversion to work.
@@ -172,7 +172,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// Saves the actor-type mapping for a specific ERP Connection
         /// </summary>
         /// <param name="mapping">The actor-type mapping to save</param>
-        public SOD.ErpSyncActorTypeMapping SaveActorTypeMapping(SOD.ErpSyncActorTypeMapping mapping)
+        public ZenreTix.Services84.ErpSyncActorTypeMapping SaveActorTypeMapping(ZenreTix.Services84.ErpSyncActorTypeMapping mapping)
         {
             // The mapping is converted before sending, and the saved form from the reply is
             // converted back for the caller.
@@ -247,7 +247,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Gets the status of the engine, is it transferring data, when was it last run?
         /// </summary>
-        public SOD.ErpSyncEngineStatus GetEngineStatus()
+        public ZenreTix.Services84.ErpSyncEngineStatus GetEngineStatus()
         {
             // The request carries only the common credentials, time zone and token.
             var request = new S84.Wcf.WcfErpSyncService.GetEngineStatusRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
@@ -264,7 +264,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// Changes the status of the engine
         /// </summary>
         /// <param name="run">true for run, false for stop</param>
-        public SOD.ErpSyncEngineStatus ChangeEngineStatus(bool run)
+        public ZenreTix.Services84.ErpSyncEngineStatus ChangeEngineStatus(bool run)
         {
             // True asks the engine to run and false asks it to stop; the status returned reflects
             // the engine after the change.
@@ -297,7 +297,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncConnectorEntityId">The id of the ERP sync connector entity</param>
         /// <returns>The Erp sync connector entity</returns>
-        public SOD.ErpSyncConnectorEntity GetErpSyncConnectorEntity(int erpSyncConnectorEntityId)
+        public ZenreTix.Services84.ErpSyncConnectorEntity GetErpSyncConnectorEntity(int erpSyncConnectorEntityId)
         {
             // The entity is looked up by id on the service side.
             var request = new S84.Wcf.WcfErpSyncService.GetErpSyncConnectorEntityRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpSyncConnectorEntityId = erpSyncConnectorEntityId };
@@ -354,7 +354,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncConnectionId">the id of the erp sync connection</param>
         /// <returns>Gets the Erp Sync connection Summary from the service</returns>
-        public SOD.ErpSyncConnectionSummary GetErpSyncConnectionSummary(int erpSyncConnectionId)
+        public ZenreTix.Services84.ErpSyncConnectionSummary GetErpSyncConnectionSummary(int erpSyncConnectionId)
         {
             // The summary is looked up by connection id.
             var request = new S84.Wcf.WcfErpSyncService.GetErpSyncConnectionSummaryRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpSyncConnectionId = erpSyncConnectionId };
@@ -372,7 +372,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncDefaultValue">ERP Sync Default Value</param>
         /// <returns>Saved ERP Sync Default Value</returns>
-        public SOD.ErpSyncDefaultValue SaveDefaultValueInfo(SOD.ErpSyncDefaultValue erpSyncDefaultValue)
+        public ZenreTix.Services84.ErpSyncDefaultValue SaveDefaultValueInfo(ZenreTix.Services84.ErpSyncDefaultValue erpSyncDefaultValue)
         {
             // The default value is converted before sending; callers should use the returned
             // value, which is the service's saved form.
@@ -391,7 +391,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpFieldId">ERP Field Id</param>
         /// <returns>ERP Sync Default Value</returns>
-        public SOD.ErpSyncDefaultValue GetDefaultValueInfo(int erpFieldId)
+        public ZenreTix.Services84.ErpSyncDefaultValue GetDefaultValueInfo(int erpFieldId)
         {
             // Default values are looked up by ERP field id alone.
             var request = new S84.Wcf.WcfErpSyncService.GetDefaultValueInfoRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpFieldId = erpFieldId };
@@ -454,7 +454,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Fetches one connection by id.
         /// </summary>
-        public SOD.ErpConnection GetConnection(int erpConnectionId)
+        public ZenreTix.Services84.ErpConnection GetConnection(int erpConnectionId)
         {
             var request = new S84.Wcf.WcfErpSyncService.GetConnectionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpConnectionId = erpConnectionId };
             var response = this.TryMethodWithReauthentication<S84.Wcf.WcfErpSyncService.GetConnectionRequest, S84.Wcf.WcfErpSyncService.GetConnectionResponse>(
@@ -469,7 +469,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Saves a connection and returns the service's saved form.
         /// </summary>
-        public SOD.ErpConnection SaveConnection(SOD.ErpConnection connection)
+        public ZenreTix.Services84.ErpConnection SaveConnection(ZenreTix.Services84.ErpConnection connection)
         {
             // The connection is converted before sending.
             var request = new S84.Wcf.WcfErpSyncService.SaveConnectionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Connection = S84.Converters.ErpConnectionConverter.ToServices84(connection) };

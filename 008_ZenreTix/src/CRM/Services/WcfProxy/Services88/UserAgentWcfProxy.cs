@@ -716,7 +716,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Same arguments as IsPasswordValid, but the result is converted to a
         /// UserValidationResult.
         /// </summary>
-        public ZenreTix.Data.UserValidationResult IsPasswordValidWithReason(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String password) {
+        public ZenreTix.Services88.UserValidationResult IsPasswordValidWithReason(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String password) {
             WcfReq.IsPasswordValidWithReasonRequest request = new WcfReq.IsPasswordValidWithReasonRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.AssociateId = associateId;
@@ -730,7 +730,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Same arguments as IsUserNameValid, but the result is converted to a
         /// UserValidationResult.
         /// </summary>
-        public ZenreTix.Data.UserValidationResult IsUserNameValidWithReason(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String userName) {
+        public ZenreTix.Services88.UserValidationResult IsUserNameValidWithReason(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String userName) {
             WcfReq.IsUserNameValidWithReasonRequest request = new WcfReq.IsUserNameValidWithReasonRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.AssociateId = associateId;

@@ -1,0 +1,25 @@
+namespace ZenreTix.Services83
+{
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
+    public partial class Task : Carrier {
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public int Id
+        {
+            get;
+            set;
+        }
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public string Value
+        {
+            get;
+            set;
+        }
+        [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public string Tooltip
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace ZenreTix.Services85.Wcf
+{
+    // The XML namespace of the Services85 contracts, named by the generated messages under these holders.
+    public static class SoServices
+    {
+        public const string XmlNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85";
+    }
+}
