@@ -9,7 +9,7 @@ using syronex.pocket.gui.headers;
 using syronex.pocket.appcenter;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using Color = WeldeVel.Color;
 

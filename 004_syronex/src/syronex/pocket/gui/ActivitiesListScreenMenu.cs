@@ -1,5 +1,5 @@
 using System.Linq;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;

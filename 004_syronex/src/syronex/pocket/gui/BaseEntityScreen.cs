@@ -6,7 +6,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.Threading;
 using WeldeVel.UI;

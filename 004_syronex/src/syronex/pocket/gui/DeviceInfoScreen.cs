@@ -4,7 +4,7 @@ using syronex.pocket.model;
 using syronex.pocket.util;
 using System;
 using WeldeVel.ResultProcessor;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Utils;
 using WeldeVel.Strings;
 

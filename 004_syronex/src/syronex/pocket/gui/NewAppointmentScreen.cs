@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.common.services;
 using syronex.pocket.client;
 using syronex.pocket.common.services.carriers;

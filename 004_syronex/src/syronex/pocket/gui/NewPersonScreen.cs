@@ -19,7 +19,7 @@ using syronex.pocket.store;
 using syronex.pocket.store.records;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;

@@ -20,7 +20,7 @@ using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using WeldeVel.Store;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;

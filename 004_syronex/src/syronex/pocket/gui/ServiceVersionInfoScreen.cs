@@ -8,7 +8,7 @@ using syronex.pocket.gui.headers;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
 using ZenreTix.Configuration;

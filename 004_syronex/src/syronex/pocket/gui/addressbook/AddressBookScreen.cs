@@ -15,7 +15,7 @@ namespace syronex.pocket.gui.addressbook
   using syronex.pocket.util;
   using syronex.pocket.util.ExtensionMethods;
   using WeldeVel;
-  using WeldeVel.NativeHelper;
+  using static WeldeVel.NativeHelper;
   using WeldeVel.Strings;
   using WeldeVel.Threading;
   using WeldeVel.UI;

@@ -8,7 +8,7 @@ using syronex.pocket.util;
 using syronex.pocket.util.html;
 using WeldeVel;
 using WeldeVel.DashboardConfigModels;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;

@@ -10,7 +10,7 @@ using syronex.pocket.gui.threeliner;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.Threading;
 using WeldeVel.Utils;

@@ -10,7 +10,7 @@ using syronex.pocket.model.store;
 using syronex.pocket.store;
 using WeldeVel;
 using WeldeVel.Model.DataProviders;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;

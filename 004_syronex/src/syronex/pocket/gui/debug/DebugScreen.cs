@@ -15,7 +15,7 @@ using syronex.pocket.gui.widgets.itemLists;
 using WeldeVel;
 using WeldeVel.ConnectorLib;
 using WeldeVel.Logging;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Notification;
 using WeldeVel.Threading;
 using WeldeVel.UI;

@@ -9,7 +9,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.gui.widgets.itemLists;
 using WeldeVel;
 using WeldeVel.ConnectorLib;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.NativeHelper.Images;
 using WeldeVel.NativeHelper.NetInfo;
 using WeldeVel.Threading;

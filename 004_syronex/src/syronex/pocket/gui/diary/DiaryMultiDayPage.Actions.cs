@@ -5,7 +5,7 @@ namespace syronex.pocket.gui.diary
     using System.Threading.Tasks;
     using WeldeVel;
     using WeldeVel.UI;
-    using WeldeVel.Native.NativeHelper;
+    using static WeldeVel.Native.NativeHelper;
     using syronex.pocket.gui.widgets;
     using syronex.pocket.util;
     using syronex.pocket.util.ExtensionMethods;

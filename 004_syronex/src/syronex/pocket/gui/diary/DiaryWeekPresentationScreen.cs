@@ -3,7 +3,7 @@ using System.Linq;
 using WeldeVel;
 using WeldeVel.ConnectorLib;
 using WeldeVel.GlobalUpgradeStates;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI;
 using WeldeVel.UI.Commands;
 using WeldeVel.UI.Layout;

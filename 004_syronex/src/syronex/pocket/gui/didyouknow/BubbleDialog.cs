@@ -4,7 +4,7 @@ using syronex.pocket.gui.settings;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;

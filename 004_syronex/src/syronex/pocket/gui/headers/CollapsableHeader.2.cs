@@ -15,6 +15,10 @@ namespace syronex.pocket.gui.headers
 {
     public abstract class CollapsableHeader<ENTITY, CARRIER> : CollapsableHeader where ENTITY : AbstractEntity<CARRIER> where CARRIER : AbstractCarrier
     {
+        protected CollapsableHeader(Logic ownerLogic, string name) : base(ownerLogic, name)
+        {
+        }
+
         public abstract void Update(CARRIER carrier);
 
         public abstract void Update(ENTITY entity);

@@ -5,7 +5,7 @@ using syronex.pocket.client;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;

@@ -6,7 +6,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.store;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.StreamHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;

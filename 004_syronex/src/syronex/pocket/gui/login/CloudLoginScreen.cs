@@ -6,12 +6,12 @@ using WeldeVel.UI.Widgets;
 using syronex.pocket.util;
 using WeldeVel.Strings;
 using syronex.pocket.gui.widgets;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.store;
 using syronex.pocket.client;
 using syronex.pocket.common.util;
 using syronex.pocket.gui.headers;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.Utils;
 
 namespace syronex.pocket.gui.login

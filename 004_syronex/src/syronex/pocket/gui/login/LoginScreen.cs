@@ -1,7 +1,7 @@
 using System;
 using WeldeVel;
 using WeldeVel.Messages;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;

@@ -2,7 +2,7 @@ using System;
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using syronex.pocket.gui;
 using syronex.pocket.gui.headers;

@@ -1,6 +1,6 @@
 using syronex.pocket.gui.widgets;
 using WeldeVel.Strings;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.util;
 
 namespace syronex.pocket.gui.settings

@@ -10,7 +10,7 @@ using syronex.pocket.store.records;
 using syronex.pocket.util;
 using WeldeVel;
 using WeldeVel.Enums;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
 using WeldeVel.Utils;

@@ -12,7 +12,7 @@ using syronex.pocket.gui.home;
 using syronex.pocket.common.util;
 using WeldeVel.Utils;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.gui.threeliner;
 using ZenreTix.FeatureToggles;
 using syronex.pocket.gui.feedback;

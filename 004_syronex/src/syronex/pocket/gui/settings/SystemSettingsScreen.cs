@@ -13,7 +13,7 @@ using syronex.pocket.gui.widgets;
 using WeldeVel.Utils;
 using WeldeVel.UI.Views;
 using WeldeVel.UI.Widgets;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using System.Threading.Tasks;
 using WeldeVel.NativeHelpers;
 using ZenreTix.CRM;

@@ -8,8 +8,8 @@ namespace syronex.pocket.gui.widgets
     using syronex.pocket.util.ExtensionMethods;
     using System;
     using System.Timers;
-    using WeldeVel.NativeHelper;
-    using WeldeVel.Native.NativeHelper;
+    using static WeldeVel.NativeHelper;
+    using static WeldeVel.Native.NativeHelper;
     using WeldeVel.Utils;
 
     /// <summary>

@@ -8,7 +8,7 @@ using syronex.pocket.util.ExtensionMethods;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.client;
 using syronex.pocket.services;
 using WeldeVel.UI.Widgets;

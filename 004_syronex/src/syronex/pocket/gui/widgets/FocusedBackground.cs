@@ -4,7 +4,7 @@ using syronex.pocket.util;
 using WeldeVel;
 using WeldeVel.Core;
 using WeldeVel.Native;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;

@@ -1,7 +1,7 @@
 using syronex.pocket.client;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;

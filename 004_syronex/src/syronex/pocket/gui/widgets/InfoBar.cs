@@ -4,7 +4,7 @@ using syronex.pocket.client;
 using syronex.pocket.util.ExtensionMethods;
 
 using WeldeVel;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 
 using Size = WeldeVel.Size;
 

@@ -1,7 +1,7 @@
 using System;
 using WeldeVel;
-using WeldeVel.NativeHelper;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;

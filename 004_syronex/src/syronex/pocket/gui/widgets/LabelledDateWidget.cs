@@ -2,8 +2,8 @@ using System;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
-using WeldeVel.NativeHelper;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.UI.Widgets;
 
 #if __IOS__

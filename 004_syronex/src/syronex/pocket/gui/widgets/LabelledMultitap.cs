@@ -1,6 +1,6 @@
 using System;
 using WeldeVel;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;

@@ -1,5 +1,5 @@
 using System;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 namespace syronex.pocket.gui.widgets
 {
 	/// <summary>

@@ -4,7 +4,7 @@ namespace syronex.pocket.gui.widgets
     using System.Collections.Generic;
 
     using WeldeVel;
-    using WeldeVel.NativeHelper;
+    using static WeldeVel.NativeHelper;
     using ZenreTix.CRM.Services;
     using WeldeVel.UI;
     using WeldeVel.UI.NativeHelper;

@@ -9,8 +9,8 @@ namespace syronex.pocket.gui.widgets
     using PocketResources;
     using syronex.pocket.client;
     using syronex.pocket.util;
-    using WeldeVel.NativeHelper;
-    using WeldeVel.Native.NativeHelper;
+    using static WeldeVel.NativeHelper;
+    using static WeldeVel.Native.NativeHelper;
     using WeldeVel.Strings;
     using WeldeVel.Utils;
 

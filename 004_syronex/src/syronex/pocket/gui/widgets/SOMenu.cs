@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using WeldeVel;
 using WeldeVel.Utils;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;

@@ -7,14 +7,14 @@ namespace syronex.pocket.gui.widgets
     using gui.data;
 
     using WeldeVel;
-    using WeldeVel.NativeHelper;
+    using static WeldeVel.NativeHelper;
     using syronex.pocket.util;
     using WeldeVel.UI;
     using WeldeVel.UI.Layout;
     using WeldeVel.UI.NativeHelper;
     using WeldeVel.UI.Widgets;
     using WeldeVel.Utils;
-    using WeldeVel.Native.NativeHelper;
+    using static WeldeVel.Native.NativeHelper;
     using gui.widgets.decorators;
 
     public class SOPage : Page

@@ -2,7 +2,7 @@ using WeldeVel;
 using System;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI;
 
 namespace syronex.pocket.gui.widgets

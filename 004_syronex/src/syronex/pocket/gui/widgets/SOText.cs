@@ -5,7 +5,7 @@ using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 
 using syronex.pocket.util.ExtensionMethods;
 

@@ -1,5 +1,5 @@
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Widgets;
 using WeldeVel.UI.Layout;
 

@@ -6,7 +6,7 @@ using syronex.pocket.util;
 using WeldeVel;
 using PocketResources;
 using WeldeVel.UI;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Widgets;
 
 using syronex.pocket.util.ExtensionMethods;

@@ -1,6 +1,6 @@
 using System;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.Native;
 using WeldeVel.UI;

@@ -1,7 +1,7 @@
 using WeldeVel;
 using WeldeVel.Strings;
 using WeldeVel.Native;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 

@@ -15,7 +15,7 @@ using Font = WeldeVel.Font;
 using FontType = WeldeVel.FontType;
 using Image = WeldeVel.Image;
 using Size = WeldeVel.Size;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.client;
 
 namespace syronex.pocket.gui.widgets {

@@ -3,7 +3,7 @@ using syronex.pocket.gui.threeliner;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using System;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;

@@ -1,13 +1,13 @@
 using WeldeVel;
 using System;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using syronex.pocket.client;
 using syronex.pocket.gui.forms;
 using syronex.pocket.util;
 using WeldeVel.UI.Layout;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.UI.NativeHelper;
 using syronex.pocket.util.logging;
 using WeldeVel.UI;

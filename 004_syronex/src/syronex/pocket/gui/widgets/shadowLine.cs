@@ -1,7 +1,7 @@
 namespace syronex.pocket.gui.widgets
 {
     using WeldeVel;
-    using WeldeVel.NativeHelper;
+    using static WeldeVel.NativeHelper;
     using WeldeVel.UI;
     using WeldeVel.UI.Layout;
     using WeldeVel.UI.Widgets;

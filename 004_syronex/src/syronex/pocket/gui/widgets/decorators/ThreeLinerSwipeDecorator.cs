@@ -8,7 +8,7 @@ using syronex.pocket.gui.threeliner;
 using syronex.pocket.gui.threeliner.swipe;
 
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Widgets;
 using WeldeVel.UI.Layout;
 
