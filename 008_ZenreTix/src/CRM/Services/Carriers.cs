@@ -1311,4 +1311,10 @@ namespace ZenreTix.CRM.Services
         [DataMember]
         public virtual bool DefaultDataOption { get; set; }
     }
+
+    [Serializable]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
+    public class ErpSyncEngine : Carrier
+    {
+    }
 }
