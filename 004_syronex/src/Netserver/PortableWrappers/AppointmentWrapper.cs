@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix.Data;
 
 using Netserver.Services;
@@ -171,6 +172,11 @@ namespace Netserver.PortableWrappers
     public Task<Appointment[]> GetAppointmentList(int[] appointmentIds)
     {
       return CreateTask<Appointment[]>(() => { return AppointmentService.GetAppointmentList(appointmentIds); });
+    }
+
+    public Task<bool> WillSendEmail(AppointmentEntity entity)
+    {
+      return CreateTask<bool>(() => AppointmentService.WillSendEmail(entity));
     }
   }
 }

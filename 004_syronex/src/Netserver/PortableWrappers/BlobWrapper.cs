@@ -1,4 +1,5 @@
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using System.Threading.Tasks;
 using Netserver.Services;
 using System.IO;
@@ -38,6 +39,14 @@ namespace Netserver.PortableWrappers
       return CreateTask(() =>
       {
         blobService.ChangeProductImage(productId, blobId);
+      });
+    }
+
+    public Task ChangeContactImageAsync(int contactId, int blobId)
+    {
+      return CreateTask(() =>
+      {
+        blobService.ChangeContactImage(contactId, blobId);
       });
     }
 
@@ -86,6 +95,11 @@ namespace Netserver.PortableWrappers
       return CreateTask<BlobEntity>(() => { return blobService.GetBlobEntityOnProduct(productId); });
     }
 
+    public Task<BlobEntity> GetBlobEntityOnContactAsync(int contactId)
+    {
+      return CreateTask<BlobEntity>(() => { return blobService.GetBlobEntityOnContact(contactId); });
+    }
+
     public Task<BlobEntity> GetBlobEntityOnPersonAsync(int personId)
     {
       return CreateTask<BlobEntity>(() => { return blobService.GetBlobEntityOnPerson(personId); });
@@ -119,6 +133,11 @@ namespace Netserver.PortableWrappers
     public Task<byte[]> GetPersonImageAsync(int personId, int width, int height)
     {
       return CreateTask<byte[]>(() => { return (byte[])blobService.GetPersonImageWithSize(personId, width, height); });
+    }
+
+    public Task<byte[]> GetContactImageAsync(int contactId, int width, int height)
+    {
+      return CreateTask<byte[]>(() => { return (byte[])blobService.GetContactImageWithSize(contactId, width, height); });
     }
 
     public Task<byte[]> GetPersonImageAsync(int personId)

@@ -2,6 +2,7 @@ using ZenreTix;
 using System.Threading.Tasks;
 using Netserver.Services;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 
 namespace Netserver.PortableWrappers
 {

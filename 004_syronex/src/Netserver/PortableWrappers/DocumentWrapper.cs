@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using Netserver.Services;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix.Data;
 using System.IO;
 using syronex.pocket.store.records;

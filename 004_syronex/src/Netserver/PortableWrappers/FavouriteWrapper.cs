@@ -1,5 +1,6 @@
 using Netserver.Services;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using System.Threading.Tasks;
 
 namespace Netserver.PortableWrappers

@@ -2,6 +2,7 @@ using System;
 using Netserver.Wrappers;
 using Netserver.Services;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using System.Threading.Tasks;
 using ZenreTix.Data;
 

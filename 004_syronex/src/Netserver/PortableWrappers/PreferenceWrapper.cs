@@ -1,6 +1,7 @@
 using Netserver.Wrappers;
 using Netserver.Services;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using System.Threading.Tasks;
 
 namespace Netserver.PortableWrappers

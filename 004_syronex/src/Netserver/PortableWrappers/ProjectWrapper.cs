@@ -2,6 +2,7 @@ using System.Linq;
 using Netserver.Wrappers;
 using Netserver.Services;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using System.Threading.Tasks;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.store.records;

@@ -13,6 +13,7 @@ namespace Netserver.PortableWrappers
     using Netserver.Wrappers;
     using syronex.pocket.util.ExtensionMethods;
     using ZenreTix.CRM.Services;
+    using Task = System.Threading.Tasks.Task;
 
     /// <summary>
     /// Wraps each synchronous sale agent call in a task from CreateTask, so callers await it

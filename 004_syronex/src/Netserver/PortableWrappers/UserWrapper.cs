@@ -11,6 +11,7 @@ namespace Netserver.PortableWrappers
     using System.Threading.Tasks;
     using Netserver.Wrappers;
     using ZenreTix.CRM.Services;
+    using Task = System.Threading.Tasks.Task;
 
     /// <summary>
     /// Manages saved credentials per type, with each agent call wrapped in a task.

@@ -11,6 +11,7 @@ namespace Netserver.PortableWrappers
     using System.Threading.Tasks;
     using Netserver.Wrappers;
     using ZenreTix.CRM.Services;
+    using Task = System.Threading.Tasks.Task;
 
     /// <summary>
     /// View history wrapper; histories are looked up by name, and deletion also takes an id.

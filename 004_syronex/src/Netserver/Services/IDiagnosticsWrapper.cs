@@ -6,6 +6,7 @@ using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Explorer;
 using ZenreTix.CRM.Public.Enums;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix.CRM.Services.Queries;
 using ZenreTix.Data;
 using ZenreTix.FeatureToggles;

@@ -1,4 +1,5 @@
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using System.Threading.Tasks;
 
 namespace Netserver.Services

@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using syronex.pocket.common.services.carriers;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 
 namespace Netserver.Services
 {

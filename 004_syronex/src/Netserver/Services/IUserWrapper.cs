@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 
 namespace Netserver.Services
 {

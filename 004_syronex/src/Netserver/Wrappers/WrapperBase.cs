@@ -9,6 +9,7 @@ using WeldeVel.Utils;
 using ZenreTix;
 using ZenreTix.Exceptions;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 
 using syronex.pocket.client;
 using syronex.pocket.common.services;

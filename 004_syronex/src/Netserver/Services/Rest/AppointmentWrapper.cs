@@ -3,6 +3,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using WeldeVel.Core;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix.Data;
 
 namespace Netserver.Services.Rest

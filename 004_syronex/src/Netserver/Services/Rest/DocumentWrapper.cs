@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using WeldeVel.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using IO = Ext.IO;
 using syronex.pocket.common.services.carriers;
 
 /*THIS FILE HAS BEEN GENERATED*/

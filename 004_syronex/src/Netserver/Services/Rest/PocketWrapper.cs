@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using WeldeVel.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using IO = Ext.IO;
 
 /*THIS FILE HAS BEEN GENERATED*/
 namespace Netserver.Services.Rest

@@ -7,6 +7,7 @@ namespace Netserver.Services.Rest
   using WeldeVel.Json.Converters;
   using WeldeVel.Utils;
   using ZenreTix.CRM.Services;
+  using Task = System.Threading.Tasks.Task;
   using ZenreTix.Services.WcfProxy;
   using System;
   using System.Collections.Generic;
@@ -262,6 +263,11 @@ namespace Netserver.Services.Rest
     protected async Task PostAsync(string service, HttpContent content)
     {
       await ExecuteAndParseResultAsync<string>("POST", service, "application/json", content, true, this.EnableCompression, false, false);
+    }
+
+    protected async Task<T> PostAndParseResultAsync<T>(string service)
+    {
+      return await PostAndParseResultAsync<T>(service, null);
     }
 
     protected async Task<T> PostAndParseResultAsync<T>(string service, HttpContent content)

@@ -3,6 +3,7 @@ namespace Netserver.Services.Rest
   using WeldeVel.Core;
   using ZenreTix.CRM.Services;
   using System.Threading.Tasks;
+  using syronex.pocket.util.ExtensionMethods;
 
 
   public class SaleWrapper : RestWrapperBase, ISaleWrapper
@@ -62,6 +63,18 @@ namespace Netserver.Services.Rest
       // IncludeCurrentStage is always false, so the result is the stage after the current one.
       System.Net.Http.HttpContent content = CreatePayload("SaleId,IncludeCurrentStage", saleId, false);
       return await this.PostAndParseResultAsync<int>("GetNextSaleStage", content);
+    }
+    public async System.Threading.Tasks.Task<syronex.pocket.common.services.carriers.SaleSummaryEx> GetSummaryByGroupAsync(int groupId, System.DateTime fromDate, System.DateTime toDate)
+    {
+      System.Net.Http.HttpContent content = CreatePayload("GroupId,FromDate,ToDate", groupId, fromDate, toDate);
+      ZenreTix.CRM.Services.SaleSummary summary = await this.PostAndParseResultAsync<ZenreTix.CRM.Services.SaleSummary>("GetSummaryByGroup", content);
+      return summary.ToSaleSummaryEx();
+    }
+    public async System.Threading.Tasks.Task<syronex.pocket.common.services.carriers.SaleSummaryEx> GetSummaryByAssociateAsync(int associateId, System.DateTime fromDate, System.DateTime toDate)
+    {
+      System.Net.Http.HttpContent content = CreatePayload("AssociateId,FromDate,ToDate", associateId, fromDate, toDate);
+      ZenreTix.CRM.Services.SaleSummary summary = await this.PostAndParseResultAsync<ZenreTix.CRM.Services.SaleSummary>("GetSummaryByAssociate", content);
+      return summary.ToSaleSummaryEx();
     }
   }
 }

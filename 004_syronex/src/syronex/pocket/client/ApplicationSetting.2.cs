@@ -1,4 +1,3 @@
-using syronex.pocket.client.model;
 
 namespace syronex.pocket.client
 {

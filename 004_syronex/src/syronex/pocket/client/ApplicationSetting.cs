@@ -7,7 +7,7 @@ namespace syronex.pocket.client
 
 	using WeldeVel;
 	using WeldeVel.Core;
-	using WeldeVel.NativeHelper;
+	using static WeldeVel.NativeHelper;
 	using WeldeVel.UI;
 	using WeldeVel.Utils;
 	using ZenreTix.CRM;
@@ -20,10 +20,8 @@ namespace syronex.pocket.client
 	using syronex.pocket.data.cache;
 	using syronex.pocket.gui.widgets;
 	using syronex.pocket.j2me;
-	using LightX.IO;
 	using syronex.pocket.util.ExtensionMethods;
 	using StringHelper = syronex.pocket.util.StringHelper;
-	using StringUtil = syronex.pocket.util.StringUtil;
 	using UserModel = syronex.pocket.model.UserModel;
 	using store;
 

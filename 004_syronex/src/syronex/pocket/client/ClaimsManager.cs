@@ -6,7 +6,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel;
 using WeldeVel.Cloud.Services;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.Utils;
 using ZenreTix.Services.Portable;

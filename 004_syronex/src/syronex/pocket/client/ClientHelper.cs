@@ -36,6 +36,7 @@ using WeldeVel.Views;
 using PocketResources;
 using ZenreTix.CRM;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using System;

@@ -27,6 +27,8 @@ namespace syronex.pocket.client
     using WeldeVel.Utils;
     using ZenreTix.CRM.Security;
     using ZenreTix.CRM.Services;
+    using User = syronex.pocket.common.services.User;
+    using Task = System.Threading.Tasks.Task;
     using ZenreTix.CRM.Services.Reflection;
     using static WeldeVel.NativeHelper;
     using static WeldeVel.Native.NativeHelper;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using syronex.pocket.gui.widgets;
 using WeldeVel.UI.ViewGroups;
-using syronex.pocket.entity.data;
-using syronex.pocket.chromium.entity;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using System.Threading.Tasks;
 using WeldeVel;
 using WeldeVel.UI.Widgets;
@@ -16,7 +14,6 @@ using WeldeVel.Utils;
 using WeldeVel.Strings;
 
 #if __ANDROID__
-using syronex.pocket.android.entity;
 #endif
 #if __IOS__
 using syronex.pocket.iOS.entity;
@@ -30,7 +27,7 @@ namespace syronex.pocket.client
 	using System;
 	using System.Collections.Generic;
 	using syronex.pocket.gui.widgets;
-	using WeldeVel.NativeHelper;
+	using static WeldeVel.NativeHelper;
 	using WeldeVel.UI.Widgets;
 	using WeldeVel.UI.ViewGroups;
 	

@@ -2,7 +2,7 @@ using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
 using WeldeVel;
 using WeldeVel.Native;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI;
 using WeldeVel.UI.Accessibility;
 using WeldeVel.UI.Layout;

@@ -1,6 +1,4 @@
 using System;
-using syronex.pocket.webservice;
-using syronex.pocket.ui;
 using syronex.pocket.client;
 using syronex.pocket.gui;
 using syronex.pocket.gui.home;
@@ -9,7 +7,6 @@ using syronex.pocket.util;
 using WeldeVel.Utils;
 using System.Threading.Tasks;
 using WeldeVel.Threading;
-using syronex.pocket.common.exceptions;
 using syronex.pocket.model;
 
 namespace syronex.pocket.j2me

@@ -6,11 +6,10 @@ using syronex.pocket.common.services;
 using syronex.pocket.data.cache;
 using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.model.agent;
 using syronex.pocket.store;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using ZenreTix.CRM.Services;
 
 namespace syronex.pocket.model

@@ -7,7 +7,6 @@ using syronex.pocket.common.services.carriers;
 using syronex.pocket.data.cache;
 using syronex.pocket.gui;
 using syronex.pocket.gui.image;
-using syronex.pocket.model.agent;
 using syronex.pocket.store;
 using syronex.pocket.util;
 using WeldeVel.Core;

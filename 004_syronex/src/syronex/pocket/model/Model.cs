@@ -8,7 +8,7 @@ using WeldeVel.Utils;
 using WeldeVel.Strings;
 using syronex.pocket.common.services;
 using syronex.pocket.common.message;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.util;
 using syronex.pocket.client;
 using syronex.pocket.gui;

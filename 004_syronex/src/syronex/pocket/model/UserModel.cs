@@ -4,6 +4,7 @@ using System.Linq;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
 using ZenreTix.CRM.Services;
+using User = syronex.pocket.common.services.User;
 using ZenreTix.CRM.Services.Reflection;
 using syronex.pocket.services;
 using syronex.pocket.common.util;
@@ -11,7 +12,7 @@ using WeldeVel;
 using WeldeVel.Utils;
 using Netserver.Services;
 using syronex.pocket.store;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using ZenreTix.Data;
 
 namespace syronex.pocket.model

@@ -5,6 +5,7 @@ using WeldeVel;
 using WeldeVel.Core;
 using WeldeVel.Utils;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using syronex.pocket.client;
 using syronex.pocket.store;
 

@@ -1,8 +1,8 @@
 using syronex.pocket.client;
 using syronex.pocket.personscardparser.ocr;
 using WeldeVel;
-using WeldeVel.NativeHelper;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.Utils;
 using System;
 using System.Collections.Generic;

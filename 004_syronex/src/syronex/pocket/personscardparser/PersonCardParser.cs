@@ -1,5 +1,6 @@
 using syronex.pocket.personscardparser.rules;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using System.Collections.Generic;
 using WeldeVel.Strings;
 using System.Threading.Tasks;

@@ -8,7 +8,7 @@ using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel;
 using WeldeVel.Interfaces;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Utils;
 using ZenreTix.CMS;
 using System;

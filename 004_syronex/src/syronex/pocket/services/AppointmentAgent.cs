@@ -2,12 +2,9 @@ using System;
 using syronex.pocket.client;
 using syronex.pocket.model;
 using syronex.pocket.common.services;
-using syronex.pocket.api.core;
 using WeldeVel.Strings;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
-using syronex.pocket.services.appointment;
-using syronex.pocket.services.comparers;
 using AppointmentEntity = ZenreTix.CRM.Services.AppointmentEntity;
 using syronex.pocket.common.services.serializers;
 using WeldeVel.Core;
@@ -296,5 +293,28 @@ namespace syronex.pocket.services
             sendMessage(request);
 		}
 		#endregion
+	    /// <summary>
+	    /// The Pocket Server has no request for these; they throw NotSupportedException with the
+	    /// pocket server message, as CreateAppointmentEntityBasedOnExisting does.
+	    /// </summary>
+	    public virtual void GetAppointmentConflict(AppointmentEntity entity)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void GetParticipantConflicts(int[] associateIds, int groupId, int[] personIds, int[] resourceIds, AppointmentEntity appointmentEntity)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void GetTaskListItem(int taskListItemId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void SetAppointmentCompletedStatus(int appointmentId, bool completed)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
 	}
 }

@@ -3,11 +3,10 @@ using System.Text;
 using syronex.pocket.model;
 using syronex.pocket.common.services;
 using syronex.pocket.client;
-using syronex.pocket.common.services.wrap;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.store.records;
 using WeldeVel.Core;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.Utils;
 
 namespace syronex.pocket.services
@@ -139,5 +138,27 @@ namespace syronex.pocket.services
         }
 
         #endregion
+        /// <summary>
+        /// The Pocket Server has no request for these; they throw NotSupportedException with the
+        /// pocket server message, as CreateAppointmentEntityBasedOnExisting does.
+        /// </summary>
+        /// <summary>
+        /// The Pocket Server agent keeps no cache, so it knows of no uncached image and starts no
+        /// request; BlobAgentCached does that work.
+        /// </summary>
+        public bool GetFirstUncachedImage(int[] ownerIds, BlobOwnerType ownerType)
+        {
+            return false;
+        }
+
+        public virtual void GetContactImage(int contactId, int layoutWidth, int layoutHeight)
+        {
+            throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+        }
+
+        public virtual void SetContactImage(int contactId, WeldeVel.Image image, int layoutWidth, int layoutHeight, float rotation)
+        {
+            throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+        }
     }
 }

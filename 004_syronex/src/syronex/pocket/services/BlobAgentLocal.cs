@@ -12,7 +12,6 @@ namespace syronex.pocket.services
     using WeldeVel;
     using WeldeVel.Utils;
     using WeldeVel.Native;
-    using syronex.pocket.storage;
     using ZenreTix.CRM.Services;
     using System.Threading.Tasks;
     using Netserver.Services;
@@ -561,5 +560,13 @@ namespace syronex.pocket.services
 
         }
 
+        /// <summary>
+        /// This agent keeps no cache, so it knows of no uncached image and starts no request;
+        /// BlobAgentCached does that work.
+        /// </summary>
+        public bool GetFirstUncachedImage(int[] ownerIds, BlobOwnerType ownerType)
+        {
+            return false;
+        }
     } //class
 } //namespace

@@ -68,5 +68,18 @@ namespace syronex.pocket.services
             sendMessage(request);
         }
         #endregion
+	    /// <summary>
+	    /// The Pocket Server has no request for these; they throw NotSupportedException with the
+	    /// pocket server message, as CreateAppointmentEntityBasedOnExisting does.
+	    /// </summary>
+	    public virtual void AddContactFavourite(int contactId)
+	    {
+	        throw new System.NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void RemoveContactFavourite(int contactId)
+	    {
+	        throw new System.NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
 	}
 }

@@ -10,8 +10,6 @@ namespace syronex.pocket.services
     using PocketResources;
     using WeldeVel.Utils;
     using WeldeVel.Native;
-    using syronex.pocket.storage;
-    using syronex.pocket.BackendServices;
     using Netserver.Services;
     using ZenreTix.CRM.Services;
     using System.Threading.Tasks;

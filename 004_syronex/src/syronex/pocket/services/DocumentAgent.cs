@@ -126,5 +126,18 @@ namespace syronex.pocket.services
 		}
 #endregion
 
+	    /// <summary>
+	    /// The Pocket Server has no request for these; they throw NotSupportedException with the
+	    /// pocket server message, as CreateAppointmentEntityBasedOnExisting does.
+	    /// </summary>
+	    public virtual void GetDocumentTemplateForExtension(string extension)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void GetLinks(string entityType, int entityId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
 	}
 }

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.model;
-using syronex.pocket.services.data;
 using WeldeVel;
 using WeldeVel.Core;
 using WeldeVel.Native;

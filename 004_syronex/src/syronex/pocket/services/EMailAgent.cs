@@ -1,6 +1,5 @@
 using syronex.pocket.model;
 using syronex.pocket.common.services;
-using syronex.pocket.android;
 using ZenreTix.CRM.Services;
 using syronex.pocket.client;
 using syronex.pocket.common.services.serializers;
@@ -132,5 +131,23 @@ namespace syronex.pocket.services
             sendMessage(request);
         }
 		#endregion
+	    /// <summary>
+	    /// The Pocket Server has no request for these; they throw NotSupportedException with the
+	    /// pocket server message, as CreateAppointmentEntityBasedOnExisting does.
+	    /// </summary>
+	    public virtual void RetrieveCurrentEMailAccount()
+	    {
+	        throw new System.NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void RetrieveSentItemsFolderName()
+	    {
+	        throw new System.NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void SaveSentItemsFolderName(string name)
+	    {
+	        throw new System.NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
 	}
 }

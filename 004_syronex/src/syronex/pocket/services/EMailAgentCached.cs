@@ -4,7 +4,7 @@ using syronex.pocket.common.services;
 using ZenreTix.CRM.Services;
 using syronex.pocket.data.cache;
 using WeldeVel.Utils;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using syronex.pocket.util;
 using System;
 using System.Net;
@@ -20,7 +20,7 @@ namespace syronex.pocket.services
     {
         #region Constructors
 
-        public EMailAgentCached(Model.Model model, bool usesPocketServer) : base(model, ResponseBase.Responsetype.EMailResponse, usesPocketServer) { }
+        public EMailAgentCached(Model model, bool usesPocketServer) : base(model, ResponseBase.Responsetype.EMailResponse, usesPocketServer) { }
 
         protected override IEMailAgent CreateOnlineAgent(bool usesPocketServer)
         {

@@ -1,6 +1,7 @@
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 using ZenreTix.Data;
 using System;
 using System.Collections.Generic;
@@ -13,7 +14,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
-using syronex.pocket.generic;
 using syronex.pocket.model;
 using WeldeVel.Strings;
 using syronex.pocket.util;

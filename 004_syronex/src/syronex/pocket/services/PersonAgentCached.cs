@@ -3,13 +3,8 @@ using Newtonsoft.Json;
 using System;
 using System.Linq;
 
-using syronex.pocket.common.registry;
-using syronex.pocket.log;
-using syronex.pocket.persistence.file;
 using syronex.pocket.model;
-using syronex.pocket.messages;
 using syronex.pocket.common.services;
-using syronex.pocket.privacy.defines;
 using syronex.pocket.client;
 using syronex.pocket.data.cache;
 using syronex.pocket.store.records;

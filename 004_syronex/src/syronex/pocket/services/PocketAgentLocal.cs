@@ -2,12 +2,10 @@ using syronex.pocket.client;
 using syronex.pocket.common.services;
 using syronex.pocket.common.util;
 using syronex.pocket.util;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Utils;
 using ZenreTix.CRM.Services;
 using WeldeVel.Interfaces;
-using syronex.pocket.common.security;
-using syronex.pocket.localization;
 using WeldeVel;
 using syronex.pocket.model;
 

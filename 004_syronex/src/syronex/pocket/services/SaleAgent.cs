@@ -228,5 +228,53 @@ namespace syronex.pocket.services
 			sendMessage (request);
 		}
 
+	    /// <summary>
+	    /// The Pocket Server has no request for these; they throw NotSupportedException with the
+	    /// pocket server message, as CreateAppointmentEntityBasedOnExisting does.
+	    /// </summary>
+	    public virtual void AddSaleFavourite(int saleId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void GetSaleAutocomplete(string text)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void GetSaleFavourites()
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void GetSaleHistoryList()
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void GetSaleStakeholders(int saleId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void MoveToNextStage(int saleId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void MoveToPreviousStage(int saleId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void RemoveSaleFavourite(int saleId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
+
+	    public virtual void SetStage(int saleId, int stageId)
+	    {
+	        throw new NotSupportedException(WeldeVel.Strings.ResourceStrings.SR_NOT_SUPPORTED_ON_POCKET_SERVER);
+	    }
 	}
 }

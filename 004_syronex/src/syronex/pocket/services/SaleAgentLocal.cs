@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
-using syronex.pocket.common.services.ViewState;
 using syronex.pocket.common.util;
 using syronex.pocket.model;
 using syronex.pocket.store;

@@ -14,7 +14,7 @@ namespace syronex.pocket.services
     {
         #region Constructors
 
-        public UserAgentCached(Model.Model model, bool usesPocketServer) : base(model, ResponseBase.Responsetype.LoginResponse, usesPocketServer) { }
+        public UserAgentCached(Model model, bool usesPocketServer) : base(model, ResponseBase.Responsetype.LoginResponse, usesPocketServer) { }
 
         protected override IUserAgent CreateOnlineAgent(bool usesPocketServer)
         {

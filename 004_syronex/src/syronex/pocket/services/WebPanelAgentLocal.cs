@@ -11,7 +11,6 @@ using syronex.pocket.common.services;
 using syronex.pocket.model;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
-using syronex.pocket.v2.services;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using Task = System.Threading.Tasks.Task;

@@ -6,6 +6,7 @@ using WeldeVel;
 using WeldeVel.Threading;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services;
+using User = syronex.pocket.common.services.User;
 using ZenreTix.Data;
 using System;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.Linq;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
 using syronex.pocket.model;
-using syronex.pocket.services.data;
 using syronex.pocket.store.records;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using syronex.pocket.core.services;
 using syronex.pocket.store.records;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;

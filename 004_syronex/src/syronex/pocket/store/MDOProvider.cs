@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using syronex.pocket.store.records;
 using ZenreTix.CRM.Services;
 using syronex.pocket.common.services.carriers;
-using mBricks.Utils;
 using syronex.pocket.common.util;
 
 namespace syronex.pocket.store

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using syronex.pocket.builders;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.store.records;

@@ -5,14 +5,12 @@ using WeldeVel.ServiceInterface;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Security;
 using SQLite.Net;
-using SQLite.Net.Async;
 using WeldeVel.Utils;
 using WeldeVel;
 using System.Linq;
 using System.Linq.Expressions;
-using mBricks.Analytics;
 using ZenreTix.Crm.Types;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using System.Globalization;
 
 namespace syronex.pocket.store

@@ -1,7 +1,7 @@
 using SQLite.Net;
 using System.Threading;
 using System;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using System.Linq;
 
 namespace syronex.pocket.store

@@ -9,7 +9,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.Threading;
 using WeldeVel.Utils;

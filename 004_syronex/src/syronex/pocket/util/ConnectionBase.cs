@@ -4,7 +4,7 @@ using WeldeVel;
 using WeldeVel.Utils;
 using syronex.pocket.client;
 using PocketResources;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 
 namespace syronex.pocket.util {
     public abstract class ConnectionBase {

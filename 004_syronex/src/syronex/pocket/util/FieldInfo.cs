@@ -7,6 +7,7 @@ namespace syronex.pocket.util
     using WeldeVel.UI.Widgets;
     using ZenreTix.CRM.Security;
     using ZenreTix.CRM.Services;
+    using Position = WeldeVel.UI.Position;
     using ZenreTix.Data;
     using System;
 

@@ -1,5 +1,5 @@
 using WeldeVel;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.util;
 
 namespace syronex.pocket.util

@@ -9,7 +9,7 @@ using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.store.records;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using PocketResources;
 using ZenreTix.CRM.Services;

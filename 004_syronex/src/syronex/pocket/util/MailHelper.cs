@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using syronex.pocket.common.services;
 namespace syronex.pocket.util
 {

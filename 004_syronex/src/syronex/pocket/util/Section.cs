@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using syronex.pocket.common.services.singletons;
 using syronex.pocket.common.util;
 using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.pc.util;
 using syronex.pocket.common.services.carriers;
 using WeldeVel;
 using WeldeVel.Utils;

@@ -4,7 +4,6 @@ using WeldeVel;
 using ZenreTix.Data;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.common.util;
-using syronex.pocket.common.data;
 using System.Net;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;

@@ -10,7 +10,7 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.client;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.common.services.serializers;
 using syronex.pocket.common.services;

@@ -12,7 +12,7 @@ using syronex.pocket.gui.widgets.ExtensionMethods;
 using syronex.pocket.model;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;

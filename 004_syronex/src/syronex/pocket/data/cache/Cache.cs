@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using WeldeVel.Utils;
 using syronex.pocket.common.services;
-using syronex.pocket.java.io;
+using java.io;
 using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.util;

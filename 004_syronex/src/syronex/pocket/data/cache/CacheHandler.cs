@@ -1,4 +1,4 @@
-using syronex.pocket.java.io;
+using java.io;
 using syronex.pocket.store;
 using WeldeVel.Utils;
 using System;

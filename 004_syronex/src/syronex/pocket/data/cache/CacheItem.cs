@@ -1,7 +1,7 @@
 using System;
 using WeldeVel.Utils;
 using syronex.pocket.common.services;
-using syronex.pocket.java.io;
+using java.io;
 using syronex.pocket.util;
 
 namespace syronex.pocket.data.cache

@@ -1,6 +1,6 @@
 using System;
 using syronex.pocket.common.services;
-using syronex.pocket.java.io;
+using java.io;
 
 namespace syronex.pocket.data.cache
 {

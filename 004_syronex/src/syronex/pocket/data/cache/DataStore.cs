@@ -1,4 +1,4 @@
-using syronex.pocket.java.io;
+using java.io;
 using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.util;

@@ -1,7 +1,6 @@
 using System;
 using WeldeVel;
 using syronex.pocket.common.services;
-using syronex.pocket.common.data.cache;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel.Native;
@@ -12,7 +11,7 @@ namespace syronex.pocket.data.cache {
     /// <summary>
     /// Local cache of ImageItem entries; it is read back as Image objects or as raw bytes.
     /// </summary>
-    public class ImageCache : syronex.pocket.common.data.cache.Cache {
+    public class ImageCache : Cache {
 
         private static ImageCache instance = null;
 

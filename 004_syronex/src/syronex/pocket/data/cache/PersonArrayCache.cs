@@ -1,7 +1,6 @@
 using System;
 
 using syronex.pocket.common.services;
-using syronex.pocket.common.data.cache;
 
 namespace syronex.pocket.data.cache {
     /// <summary> Caches the PersonArray</summary>

@@ -1,5 +1,4 @@
 using ZenreTix.CRM.Services;
-using syronex.pocket.common.data.cache;
 using syronex.pocket.common.services;
 
 namespace syronex.pocket.data.cache {

@@ -1,5 +1,4 @@
 using syronex.pocket.common.services;
-using syronex.pocket.common.data.cache;
 
 
 namespace syronex.pocket.data.cache {

@@ -1,6 +1,5 @@
 using syronex.pocket.common.services;
 using ZenreTix.CRM.Services;
-using syronex.pocket.common.data.cache;
 
 namespace syronex.pocket.data.cache {
     /// <summary>

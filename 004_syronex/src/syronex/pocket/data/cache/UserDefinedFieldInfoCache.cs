@@ -1,4 +1,3 @@
-using syronex.pocket.common.data.cache;
 using syronex.pocket.common.services;
 using ZenreTix.Data;
 

@@ -8,7 +8,7 @@ using Newtonsoft.Json.Linq;
 using syronex.pocket.client;
 using syronex.pocket.model;
 using syronex.pocket.store;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel;
 using WeldeVel.Strings;
 using WeldeVel.Utils;

@@ -1,4 +1,3 @@
-using syronex.pocket.store.records.carriers;
 using SQLite.Net;
 using SQLite.Net.Attributes;
 using ZenreTix.License;

@@ -1,5 +1,4 @@
 using syronex.pocket.common.services.carriers;
-using syronex.pocket.store.records.mdo;
 using SQLite.Net.Attributes;
 using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;

@@ -3,12 +3,6 @@ using System;
 
 namespace syronex.pocket.store.records
 {
-    public enum UserDataRecordType
-    {
-        FavouriteRecord,
-        FavouriteTable
-    }
-
     /// <summary>
     /// Local store for user data such as favourites. DataType tells how to read RecordId and Value.
     /// </summary>

@@ -5,6 +5,8 @@ namespace syronex.pocket.store.records
     /// </summary>
     public enum UserDataRecordType
     {
-        AppointmentAlarmTypeException = 1
+        AppointmentAlarmTypeException = 1,
+        FavouriteRecord,
+        FavouriteTable
     }
 }

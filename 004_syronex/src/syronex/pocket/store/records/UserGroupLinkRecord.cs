@@ -1,6 +1,5 @@
 using System;
 using syronex.pocket.common.services.carriers;
-using DataCenterServices.WebService.User;
 
 namespace syronex.pocket.store.records
 {

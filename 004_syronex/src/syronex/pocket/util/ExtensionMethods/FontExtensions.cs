@@ -1,5 +1,5 @@
 using WeldeVel;
-using WeldeVel.UI.NativeHelper;
+using static WeldeVel.UI.NativeHelper;
 namespace syronex.pocket.util.ExtensionMethods {
 	public static class FontExtensions {
 		public static int getWidth(this Font font, string str) {

@@ -1,6 +1,5 @@
 using ZenreTix.CRM.Services;
 
-using syronex.pocket.common.services.filter;
 using System.Xml.Serialization;
 
 namespace syronex.pocket.common.services.carriers

@@ -4,7 +4,6 @@ using ZenreTix;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Mobile;
 using syronex.pocket.common;
-using syronex.pocket.common.services.constants;
 
 namespace syronex.pocket.common.services.carriers
 {

@@ -2,7 +2,6 @@ using ZenreTix;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Mobile;
 using syronex.pocket.common;
-using syronex.pocket.common.services.constants;
 using System.Xml.Serialization;
 
 namespace syronex.pocket.common.services.carriers

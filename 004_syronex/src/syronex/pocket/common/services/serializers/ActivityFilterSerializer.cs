@@ -3,7 +3,6 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using java.io;
 using syronex.pocket.common.services.serializer;
-using syronex.pocket.shared;
 using System.Collections.Generic;
 
 namespace syronex.pocket.common.services.serializers

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using java.io;
 using ZenreTix.CRM.Security;
-using syronex.pocket.common.util.ExtensionMethods;
 
 namespace syronex.pocket.common.services.serializers
 {
