@@ -10,7 +10,6 @@ using Android.Widget;
 using syronex.pocket.client;
 using syronex.pocket.notifications;
 using WeldeVel.Utils;
-using WeldeVel.Logic;
 using Java.Lang;
 
 namespace PocketAndroid

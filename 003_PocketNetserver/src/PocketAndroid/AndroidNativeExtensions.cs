@@ -7,15 +7,14 @@ using Android.Graphics.Drawables;
 using Android.Text;
 using Android.Views;
 using WeldeVel;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI;
-using WeldeVel.UI.NativeHelper;
+using static WeldeVel.UI.NativeHelper;
 using WeldeVel.UI.Widgets;
 using syronex.pocket.client;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.gui.threeliner;
 using Android.Views.InputMethods;
-using syronex.pocket.gui.chatview;
 using Color = Android.Graphics.Color;
 using Point = WeldeVel.Point;
 

@@ -13,7 +13,7 @@ using Android.OS;
 using Android.Util;
 using WeldeVel.Strings;
 using System.Text.RegularExpressions;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 
 namespace PocketAndroid
 {

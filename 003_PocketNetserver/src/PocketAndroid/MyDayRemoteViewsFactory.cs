@@ -14,6 +14,7 @@ using WeldeVel.Core;
 using WeldeVel.Strings;
 using WeldeVel.Utils;
 using ZenreTix.CRM.Services;
+using Color = Android.Graphics.Color;
 
 namespace PocketAndroid
 {

@@ -31,7 +31,7 @@ using WeldeVel.Threading;
 using WeldeVel.Enums;
 using WeldeVel.Core;
 using WeldeVel.Strings;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 
 using Netserver.Services;
 
@@ -42,7 +42,6 @@ using syronex.pocket.util;
 using syronex.pocket.client;
 using syronex.pocket.store;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.network;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
 
@@ -50,7 +49,6 @@ using static Android.Provider.ContactsContract;
 
 using Timer = PocketAndroid.Threading.Timer;
 
-using Android.Locations;
 
 using Firebase.Iid;
 
@@ -58,7 +56,6 @@ using NGraphics;
 
 using Android.App;
 
-using ZenreTix.CRM.Services.Phone;
 
 using Java.Lang;
 
@@ -70,7 +67,6 @@ using Java.Security;
 
 using Android.Support.V4.Hardware.Fingerprint;
 
-using Android.OS.Storage;
 
 using Android.Support.V4.OS;
 
@@ -92,7 +88,6 @@ using Android.Media;
 
 using Android.Graphics.Drawables;
 
-using syronex.pocket.util.WebInterface;
 
 using Newtonsoft.Json;
 
@@ -100,7 +95,6 @@ using System.Reflection;
 
 using System.Text.RegularExpressions;
 
-using syronex.pocket.core;
 
 using ZenreTix;
 
@@ -108,15 +102,13 @@ using ZenreTix.CRM.Services;
 
 using ZenreTix.Data;
 
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 
-using ZenreTix.CRM.Services.Calling;
 
 using System.Net.Http;
 
 using Xamarin.Android.Net;
 
-using syronex.pocket.crm;
 using syronex.pocket.notifications;
 
 namespace PocketAndroid
@@ -844,7 +836,7 @@ namespace PocketAndroid
 				return base.GetSSLHostnameVerifier(connection);
 			}
 
-			protected override Task SetupRequest(HttpRequestMessage request, HttpURLConnection conn)
+			protected override System.Threading.Tasks.Task SetupRequest(HttpRequestMessage request, HttpURLConnection conn)
 			{
 				return base.SetupRequest(request, conn);
 			}

@@ -15,6 +15,7 @@ using Android.Views;
 using WeldeVel.UI.Widgets;
 using Android.Views.Animations;
 using static Android.Views.View;
+using View = Android.Views.View;
 using Android.Graphics;
 using Android.Content;
 using Android.Runtime;

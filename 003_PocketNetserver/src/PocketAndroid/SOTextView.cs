@@ -13,7 +13,6 @@ using System;
 using System.Linq;
 using Java.Lang;
 using WeldeVel.UI.Widgets;
-using sdlib;
 using Android.Graphics;
 using Android.Content.Res;
 using System.Globalization;

@@ -9,10 +9,9 @@ using Android.Views;
 using Android.Webkit;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using syronex.pocket.gui.chatview;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 
 
 namespace PocketAndroid

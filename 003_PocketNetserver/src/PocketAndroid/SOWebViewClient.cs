@@ -6,7 +6,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using syronex.pocket.client;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 
 namespace PocketAndroid
 {

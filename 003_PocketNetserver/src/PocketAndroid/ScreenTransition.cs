@@ -8,7 +8,7 @@ using Android.Widget;
 using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
 using PocketAndroid;
-using WeldeVel.NativeHelper;
+using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Widgets;
 using PocketResources;
 

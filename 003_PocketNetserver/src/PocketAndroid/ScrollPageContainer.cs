@@ -11,7 +11,6 @@ using Android.Widget;
 using Android.Support.V4.Widget;
 
 using WeldeVel.UI.Widgets;
-using SyroNex.Touch;
 using syronex.pocket.util;
 
 namespace PocketAndroid
