@@ -100,6 +100,8 @@ namespace WeldeVel.Json
 			{
 				if (!string.IsNullOrEmpty(value))
 				{
+					// The wrappers set it before every request: replace, don't add a second value.
+					this._client.DefaultRequestHeaders.Remove("SO-TimeZone");
 					this._client.DefaultRequestHeaders.Add("SO-TimeZone", value);
 				}
 			}
