@@ -1,11 +1,7 @@
 // Namespaces that files of the other parts name in using directives without using a type of them.
 namespace ZenreTix.CMS { }
-namespace ZenreTix.Crm.Types { }
-namespace ZenreTix.CRM.Data { }
 namespace ZenreTix.CRM.Dss { }
-namespace ZenreTix.CRM.Entities { }
 namespace ZenreTix.CRM.Explorer { }
-namespace ZenreTix.CRM.Logic.Tag { }
 namespace ZenreTix.CRM.Mobile { }
 namespace ZenreTix.CRM.Public.Enums { }
 namespace ZenreTix.CRM.Rest.Client { }
@@ -17,7 +13,6 @@ namespace ZenreTix.CRM.UserDefinedFields { }
 namespace ZenreTix.CRM.Utilities { }
 namespace ZenreTix.Development.UI.Services { }
 namespace ZenreTix.DI { }
-namespace ZenreTix.Extensions { }
 namespace ZenreTix.Pocket.ClientService { }
 namespace ZenreTix.Services.Portable.Data.Crm { }
 namespace ZenreTix.Services.Portable.DCS.Services { }
