@@ -161,10 +161,10 @@ namespace Android.Content
         public Intent PutExtra(string name, bool value) { Store.Values[name] = value; return this; }
         public Intent PutExtra(string name, string[] value) { Store.Values[name] = value; return this; }
         public Intent PutExtra(string name, Java.Lang.ICharSequence value) { Store.Values[name] = value?.ToString(); return this; }
-        public Intent PutExtra(string name, Java.Lang.Object value) { Store.Values[name] = value; return this; }
+        public Intent PutExtra(string name, Android.OS.IParcelable value) { Store.Values[name] = value; return this; }
         public Intent PutExtras(Bundle extras) { if (extras != null) Store.PutAll(extras); return this; }
         public Intent PutExtras(Intent src) { if (src?._extras != null) Store.PutAll(src._extras); return this; }
-        public Intent PutParcelableArrayListExtra(string name, IList<Java.Lang.Object> value) { Store.Values[name] = value; return this; }
+        public Intent PutParcelableArrayListExtra(string name, IList<Android.OS.IParcelable> value) { Store.Values[name] = value; return this; }
 
         public string GetStringExtra(string name) => _extras?.GetString(name);
         public int GetIntExtra(string name, int defaultValue) => _extras == null ? defaultValue : _extras.GetInt(name, defaultValue);
@@ -437,7 +437,8 @@ namespace Android.Content.Res
 
     public class AssetFileDescriptor : Java.Lang.Object
     {
-        public Java.IO.File File { get; internal set; }
+        public Java.IO.FileDescriptor FileDescriptor { get; internal set; }
+        public long StartOffset { get; internal set; }
         public long Length { get; internal set; }
         public void Close() { }
     }

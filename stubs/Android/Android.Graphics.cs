@@ -23,7 +23,7 @@ namespace Android.Graphics
         public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
         public static implicit operator int(Color c) => c.ToArgb();
 
-        public static int Argb(int a, int r, int g, int b) => new Color(r, g, b, a).ToArgb();
+        public static Color Argb(int a, int r, int g, int b) => new Color(r, g, b, a);
         public static int GetAlphaComponent(int color) => (color >> 24) & 0xff;
 
         public static Color Transparent => new Color(0);
@@ -200,6 +200,9 @@ namespace Android.Graphics
         }
 
         /// <summary>How many characters fit in maxWidth; measuredWidth[0] gets their width.</summary>
+        public int BreakText(string text, int start, int end, bool measureForwards, float maxWidth, float[] measuredWidth) =>
+            BreakText(text.Substring(start, end - start), measureForwards, maxWidth, measuredWidth);
+
         public int BreakText(string text, bool measureForwards, float maxWidth, float[] measuredWidth)
         {
             int count = CharAdvance <= 0 ? text.Length : Math.Min(text.Length, (int)(maxWidth / CharAdvance));
@@ -282,6 +285,16 @@ namespace Android.Graphics
         public bool PostScale(float sx, float sy) { ScaleX *= sx; ScaleY *= sy; return true; }
         public bool PostTranslate(float dx, float dy) { TranslateX += dx; TranslateY += dy; return true; }
         public void Reset() { Rotation = 0; ScaleX = ScaleY = 1; TranslateX = TranslateY = 0; }
+
+        /// <summary>Copies another matrix; null resets this one.</summary>
+        public void Set(Matrix src)
+        {
+            Reset();
+            if (src != null)
+            {
+                Rotation = src.Rotation; ScaleX = src.ScaleX; ScaleY = src.ScaleY; TranslateX = src.TranslateX; TranslateY = src.TranslateY;
+            }
+        }
     }
 
     public class Bitmap : Java.Lang.Object

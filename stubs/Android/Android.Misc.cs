@@ -229,7 +229,7 @@ namespace Android.Text.Style
 namespace Android.Net
 {
     /// <summary>An immutable URI reference, as parsed by System.Uri where it can be.</summary>
-    public class Uri : Java.Lang.Object
+    public class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         readonly string _text;
         Uri(string text) { _text = text; }
@@ -284,6 +284,7 @@ namespace Android.Net
         public bool IsConnectedOrConnecting => IsConnected;
         public bool IsAvailable => IsConnected;
         public ConnectivityType Type { get; internal set; }
+        public ConnectivityType Subtype => Type;
     }
 
     /// <summary>This machine is on a wired network.</summary>
@@ -415,6 +416,7 @@ namespace Android.Webkit
         public WebSettings Settings { get; } = new WebSettings();
         public string Url { get; private set; }
         public string LoadedData { get; private set; }
+        public string Title { get; private set; }
         public int Progress { get; private set; }
 
         public void SetWebViewClient(WebViewClient client) => _client = client ?? new WebViewClient();
@@ -455,6 +457,17 @@ namespace Android.Webkit
         public void EvaluateJavascript(string script, IValueCallback resultCallback) => Post(() => resultCallback?.OnReceiveValue(null));
 
         public virtual void Destroy() { }
+    }
+
+    public abstract class WebSyncManager : Java.Lang.Object
+    {
+        public void Sync() { }
+    }
+
+    /// <summary>Cookies are kept by CookieManager at once; there is nothing to sync.</summary>
+    public sealed class CookieSyncManager : WebSyncManager
+    {
+        public static CookieSyncManager Instance { get; } = new CookieSyncManager();
     }
 
     public class CookieManager : Java.Lang.Object
@@ -558,6 +571,7 @@ namespace Android.Media
         public bool Looping { get; set; }
         public event EventHandler Completion;
         public void SetDataSource(string path) { }
+        public void SetDataSource(Java.IO.FileDescriptor fd, long offset, long length) { }
         public void SetAudioStreamType(Stream streamtype) { }
         public void SetVolume(float leftVolume, float rightVolume) { }
         public void Prepare() { }

@@ -187,6 +187,15 @@ namespace Android.OS
         protected abstract Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params);
         protected virtual void OnPostExecute(Java.Lang.Object result) { }
 
+        public bool IsCancelled { get; private set; }
+
+        public bool Cancel(bool mayInterruptIfRunning)
+        {
+            bool was = IsCancelled;
+            IsCancelled = true;
+            return !was;
+        }
+
         public AsyncTask Execute(params Java.Lang.Object[] @params)
         {
             OnPreExecute();
@@ -194,10 +203,15 @@ namespace Android.OS
             System.Threading.Tasks.Task.Run(() =>
             {
                 var result = DoInBackground(@params);
-                handler.Post(() => OnPostExecute(result));
+                handler.Post(() => { if (!IsCancelled) OnPostExecute(result); });
             });
             return this;
         }
+    }
+
+    /// <summary>An object that an intent can carry.</summary>
+    public interface IParcelable
+    {
     }
 
     public class RemoteException : Java.Lang.Exception

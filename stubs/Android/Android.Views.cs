@@ -342,8 +342,9 @@ namespace Android.Views
         public bool IsFocused => FindWindow()?.CurrentFocus == this;
         public virtual bool HasFocus => IsFocused;
 
-        public int ScrollX { get; private set; }
-        public int ScrollY { get; private set; }
+        int _scrollX, _scrollY;
+        public int ScrollX { get => _scrollX; set => ScrollTo(value, _scrollY); }
+        public int ScrollY { get => _scrollY; set => ScrollTo(_scrollX, value); }
 
         public Handler Handler => _handler ?? (_handler = new Handler(Looper.MainLooper));
 
@@ -616,11 +617,11 @@ namespace Android.Views
 
         public void ScrollTo(int x, int y)
         {
-            if (x == ScrollX && y == ScrollY)
+            if (x == _scrollX && y == _scrollY)
                 return;
-            int oldX = ScrollX, oldY = ScrollY;
-            ScrollX = x;
-            ScrollY = y;
+            int oldX = _scrollX, oldY = _scrollY;
+            _scrollX = x;
+            _scrollY = y;
             OnScrollChanged(x, y, oldX, oldY);
         }
 
@@ -1005,7 +1006,11 @@ namespace Android.Views.Animations
         public AccelerateInterpolator() { }
         public AccelerateInterpolator(float factor) { }
     }
-    public class DecelerateInterpolator : BaseInterpolator { }
+    public class DecelerateInterpolator : BaseInterpolator
+    {
+        public DecelerateInterpolator() { }
+        public DecelerateInterpolator(float factor) { }
+    }
     public class AccelerateDecelerateInterpolator : BaseInterpolator { }
     public class CycleInterpolator : BaseInterpolator
     {
@@ -1117,6 +1122,13 @@ namespace Android.Views.Animations
         public RotateAnimation(float fromDegrees, float toDegrees, float pivotX, float pivotY) { }
     }
 
+    public enum Dimension
+    {
+        Absolute = 0,
+        RelativeToSelf = 1,
+        RelativeToParent = 2,
+    }
+
     public class ScaleAnimation : Animation
     {
         public ScaleAnimation(float fromX, float toX, float fromY, float toY) { }
@@ -1132,13 +1144,6 @@ namespace Android.Views.Animations
             Duration = Math.Max(Duration, a.StartOffset + a.Duration);
         }
         protected override void ApplyTransformation(float interpolatedTime, Transformation t) { }
-    }
-
-    public enum Dimension
-    {
-        Absolute = 0,
-        RelativeToSelf = 1,
-        RelativeToParent = 2,
     }
 }
 

@@ -283,7 +283,8 @@ namespace Android.Widget
             _formatted = text;
         }
 
-        public float TextSize { get; set; } = 14;
+        public float TextSize { get; set; } = 14 * Android.App.Host.DisplayMetrics.ScaledDensity;
+        public float LetterSpacing { get; set; }
         public void SetTextSize(Android.Util.ComplexUnitType unit, float size) => TextSize = unit == Android.Util.ComplexUnitType.Px ? size : size * Android.App.Host.DisplayMetrics.ScaledDensity;
         public Android.Content.Res.ColorStateList TextColors { get; private set; } = Android.Content.Res.ColorStateList.ValueOf(Color.Black);
         public int CurrentTextColor => TextColors.DefaultColor;
@@ -309,14 +310,13 @@ namespace Android.Widget
         public int LineHeight => (int)Math.Ceiling(TextPaint.FontSpacing);
         public float LineSpacingExtra { get; private set; }
         public float LineSpacingMultiplier { get; private set; } = 1f;
-        public bool IsSingleLine { get; private set; }
         public bool ShowSoftInputOnFocus { get; set; } = true;
         public bool IncludeFontPadding { get; private set; } = true;
         public bool TextIsSelectable { get; private set; }
         public bool HorizontallyScrolling { get; private set; }
 
         public void SetMaxLines(int maxLines) => MaxLines = maxLines;
-        public void SetSingleLine(bool singleLine) { IsSingleLine = singleLine; if (singleLine) MaxLines = 1; }
+        public void SetSingleLine(bool singleLine) { if (singleLine) MaxLines = 1; else if (MaxLines == 1) MaxLines = int.MaxValue; }
         public void SetSingleLine() => SetSingleLine(true);
         public void SetLines(int lines) => MaxLines = lines;
         public void SetLineSpacing(float add, float mult) { LineSpacingExtra = add; LineSpacingMultiplier = mult; }
@@ -360,7 +360,7 @@ namespace Android.Widget
         /// <summary>The paint the text is measured and drawn with.</summary>
         public Paint Paint => TextPaint;
 
-        Paint TextPaint => new Paint(PaintFlags.AntiAlias) { TextSize = TextSize, Typeface = Typeface, Color = new Color(CurrentTextColor) };
+        Paint TextPaint => new Paint(PaintFlags.AntiAlias) { TextSize = TextSize, Typeface = Typeface, LetterSpacing = LetterSpacing, Color = new Color(CurrentTextColor) };
 
         /// <summary>The text's lines as laid out at the current width.</summary>
         public new Android.Text.Layout Layout => new Android.Text.Layout(_text, TextPaint, Width - PaddingLeft - PaddingRight);

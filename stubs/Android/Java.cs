@@ -243,6 +243,10 @@ namespace Java.IO
         public override string ToString() => Path;
     }
 
+    public sealed class FileDescriptor : Java.Lang.Object
+    {
+    }
+
     public class IOException : Java.Lang.Exception
     {
         public IOException(string message) : base(message) { }

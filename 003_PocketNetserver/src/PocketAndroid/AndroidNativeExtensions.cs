@@ -34,7 +34,7 @@ namespace PocketAndroid
         /// </summary>
         public static void Draw(this Android.Views.View view, Widget widget, Canvas canvas)
         {
-            SOGraphics g = NativeHook.Graphics as SOGraphics;
+            SOGraphics g = WeldeVel.NativeHelper.NativeHook.Graphics as SOGraphics;
             if (g != null && widget != null && view != null)
             {
                 g.Canvas = canvas;
@@ -569,7 +569,7 @@ namespace PocketAndroid
             return typeface;
         }
 
-        public static Paint ToPaint(this Font font, float scale)
+        public static Paint ToPaint(this Font font, float scale = 1)
         {
             if (font == null)
                 return null;

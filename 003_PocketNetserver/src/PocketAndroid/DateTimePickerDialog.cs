@@ -7,6 +7,7 @@ using syronex.pocket.util;
 using syronex.pocket.gui.widgets;
 using WeldeVel;
 using Android.Graphics;
+using Color = Android.Graphics.Color;
 using syronex.pocket.util.ExtensionMethods;
 using TimePicker = Android.Widget.TimePicker;
 using Java.Lang;

@@ -97,7 +97,7 @@ namespace PocketAndroid
 		/// </summary>
 		public void RegisterForPushNotifications()
 		{
-			var token = FirebaseInstanceId.Instance.Token ?? NotificationService.FirebaseToken;
+			var token = FirebaseInstanceId.Instance.Token ?? PocketAndroid.NotificationService.FirebaseToken;
 			if (!string.IsNullOrEmpty(token) && (LoginManager.Instance?.IsAuthenticated ?? false))
 				LoginManager.Instance.RegisterDeviceForPushNotification(token);
 		}

@@ -15,6 +15,7 @@ using WeldeVel.Strings;
 using WeldeVel.Utils;
 using ZenreTix.CRM.Services;
 using Color = Android.Graphics.Color;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace PocketAndroid
 {
@@ -207,7 +208,7 @@ namespace PocketAndroid
         /// </summary>
         void UpdateData()
         {
-            Task t = Task.Run(async () =>
+            System.Threading.Tasks.Task t = System.Threading.Tasks.Task.Run(async () =>
             {
                 try
                 {

@@ -48,6 +48,7 @@ using syronex.pocket.common.services.carriers;
 using static Android.Provider.ContactsContract;
 
 using Timer = PocketAndroid.Threading.Timer;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 
 using Firebase.Iid;
@@ -1273,7 +1274,7 @@ namespace PocketAndroid
 				if (_DeviceSupportCalling == null)
 				{
 					var telephonyManager = (Android.Telephony.TelephonyManager)Context.GetSystemService(Context.TelephonyService);
-					_DeviceSupportCalling = telephonyManager != null && telephonyManager.PhoneType != PhoneType.None;
+					_DeviceSupportCalling = telephonyManager != null && telephonyManager.PhoneType != Android.Telephony.PhoneType.None;
 				}
 
 				return _DeviceSupportCalling.Value;

@@ -6,6 +6,7 @@ using Android.Content;
 using Android.OS;
 using Android.Media;
 using Android.Graphics;
+using Color = Android.Graphics.Color;
 using Android.Util;
 
 using Firebase.Messaging;

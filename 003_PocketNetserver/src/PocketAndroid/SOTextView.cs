@@ -41,6 +41,32 @@ namespace PocketAndroid
         protected int defaultRightPadding;
         private bool _pressInside;
 
+        public SOTextView(MainActivity activity, ViewGroup parentView, Widget widget) : base(activity)
+        {
+            _activity = activity;
+            _parent = parentView;
+            Widget = widget as SOMultitap;
+
+            var metrics = new DisplayMetrics();
+            activity.WindowManager.DefaultDisplay.GetMetrics(metrics);
+            _scale = metrics.ScaledDensity;
+            _cornerRadius = Widget.corner;
+            _hintTypeface = Widget.font.ToTypeface();
+            _keyListener = KeyListener;
+            defaultRightPadding = PaddingRight;
+
+            // The same clear icons as the widget's, so the drawn icon matches its clear area.
+            var client = syronex.pocket.client.ClientHelper.Instance;
+            clearIconNormal = client.CreateSVGImage(PocketResources.SVGResources.WIDGET_CLEAR_SEARCH)?.NativeImage as Bitmap;
+            clearIconWhite = client.CreateSVGImage(PocketResources.SVGResources.WIDGET_CLEAR_SEARCH_WHITE)?.NativeImage as Bitmap;
+            clearIconPressed = client.CreateSVGImage(PocketResources.SVGResources.WIDGET_CLEAR_SEARCH_PUSHED)?.NativeImage as Bitmap;
+
+            // OnDraw paints the background, border and clear icon.
+            SetWillNotDraw(false);
+            Visibility = ViewStates.Invisible;
+            widget.NativeUpdateNeeded = true;
+        }
+
         /// <summary>
         /// The argument is not stored; Update reads the current state from Widget.
         /// </summary>

@@ -36,10 +36,10 @@ namespace PocketAndroid
                     var id = Java.Lang.Class.ForName("com.android.internal.R$id");
                     if (id != null)
                     {
-                        var field = id.GetField("minute");
-                        if (field != null)
+                        var minuteField = id.GetField("minute");
+                        if (minuteField != null)
                         {
-                            var minutePicker = FindViewById<NumberPicker>(field.GetInt(null));
+                            var minutePicker = FindViewById<NumberPicker>(minuteField.GetInt(null));
                             if (minutePicker != null)
                             {
                                 // Wheel positions become step indexes: interval 15 gives MaxValue

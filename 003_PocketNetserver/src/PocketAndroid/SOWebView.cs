@@ -302,7 +302,7 @@ namespace PocketAndroid
         {
             // The base URL is the app's resource path, so relative links in the content resolve
             // against the app's resources.
-            this.LoadDataWithBaseURL(NativeHook.getResourcePath(""), content, "text/html", "utf-8", null);
+            this.LoadDataWithBaseURL(WeldeVel.NativeHelper.NativeHook.getResourcePath(""), content, "text/html", "utf-8", null);
         }
 
         public bool ShowErrorMessages
@@ -451,7 +451,7 @@ namespace PocketAndroid
         {
             // The view is detached from its parent after the base Destroy.
             base.Destroy();
-            SetParent(null, null);
+            this.SetParent(null, null);
         }
     }
 }

@@ -214,7 +214,7 @@ namespace PocketAndroid
             string text2 = string.Empty;
             // A host lookup failure while offline is reported as no network instead of as a lookup
             // error.
-            if (errorCode == (int)ClientError.HostLookup && !NativeHook.IsNetworkAvailable) {
+            if (errorCode == (int)ClientError.HostLookup && !WeldeVel.NativeHelper.NativeHook.IsNetworkAvailable) {
                 _webView.OnNetworkUnavailable ();
 
                 errorDescription = "Network not available";

@@ -98,11 +98,11 @@ namespace PocketAndroid
             {
                 // The factor 2 * 254 / dpi / scale converts the shadow image width to the current
                 // screen; at 254 dpi and scale 1 it simply doubles the width.
-                float scale = 2 * 254f / NativeHook.getDpi() / NativeHook.getScale();  // Scale the shadow width from a 254 dpi reference to the current screen
+                float scale = 2 * 254f / WeldeVel.NativeHelper.NativeHook.getDpi() / WeldeVel.NativeHelper.NativeHook.getScale();  // Scale the shadow width from a 254 dpi reference to the current screen
                 int seperatorWidth = (int)(SVGResources.WIDGET_VERTICAL_SHADOW.Width * scale);
                 // Reads _view2, so screen2 must not be null or this throws on the first
                 // construction.
-                var ti = NativeHook.CreateSVGImage(SVGResources.WIDGET_VERTICAL_SHADOW.Name, seperatorWidth, _view2.Height);
+                var ti = WeldeVel.NativeHelper.NativeHook.CreateSVGImage(SVGResources.WIDGET_VERTICAL_SHADOW.Name, seperatorWidth, _view2.Height);
                 _seperatorImage = ti.GetImage().NativeImage as Bitmap;
             }
 

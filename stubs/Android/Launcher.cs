@@ -1,0 +1,257 @@
+// The host's part of the Android stand-in: what the phone does to run the app, and no more. It
+// starts the activity marked MainLauncher on a window of the given size, runs the main looper,
+// and takes typed input (a tap at a point or on a shown text, typing into the focused field,
+// back, opening a link as an intent), printing what the screen shows after each step: the texts
+// drawn and the views shown. stubs/Android/Launcher/ builds it as Launcher.exe.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using Android.Content;
+using Android.OS;
+using Android.Graphics;
+using Android.Views;
+
+namespace Android.App
+{
+    public class Launcher
+    {
+        readonly string _manifest;
+
+        /// <param name="manifest">The app's AndroidManifest.xml: the intent filters for links.</param>
+        public Launcher(int width, int height, float density, string manifest)
+        {
+            _manifest = manifest;
+            Host.SetWindowSize(width, height, density);
+            Looper.PrepareMainLooper();
+        }
+
+        /// <summary>How long the app may stay busy after a step before the screen is printed.</summary>
+        public TimeSpan SettleTimeout { get; set; } = TimeSpan.FromSeconds(20);
+
+        /// <summary>Starts the activity marked MainLauncher, as tapping the app's icon does.</summary>
+        public void Start()
+        {
+            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types)
+                .FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            if (type == null)
+                throw new InvalidOperationException("No activity is marked MainLauncher.");
+            Application.Context.StartActivity(new Intent(Application.Context, type) { Action = Intent.ActionMain });
+            Settle();
+        }
+
+        static IEnumerable<Type> Types(Assembly assembly)
+        {
+            try { return assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
+        }
+
+        /// <summary>Runs the main looper until the app has had nothing to do for a while: no
+        /// posted work, no work coming from other threads.</summary>
+        public void Settle()
+        {
+            var end = DateTime.UtcNow + SettleTimeout;
+            var quietSince = DateTime.UtcNow;
+            while (DateTime.UtcNow < end)
+            {
+                if (Looper.MainLooper.RunPending() > 0)
+                {
+                    quietSince = DateTime.UtcNow;
+                    continue;
+                }
+                var next = Looper.MainLooper.NextDue;
+                if (next == null && DateTime.UtcNow - quietSince > TimeSpan.FromMilliseconds(800))
+                    return;
+                System.Threading.Thread.Sleep(next.HasValue && next.Value < TimeSpan.FromMilliseconds(20) ? Math.Max(1, (int)next.Value.TotalMilliseconds) : 20);
+            }
+        }
+
+        Window Window => Host.CurrentActivity?.Window;
+
+        /// <summary>What is drawn now: each text with its place, then the views with a name.</summary>
+        public IList<Canvas.Operation> Texts() =>
+            Window == null ? new List<Canvas.Operation>() : Window.Render().Operations.Where(o => o.Kind == "text" && !string.IsNullOrWhiteSpace(o.Text)).ToList();
+
+        public string Screen()
+        {
+            var lines = new List<string>();
+            var activity = Host.CurrentActivity;
+            lines.Add("== " + (activity == null ? "(no activity)" : activity.GetType().Name) + " " + Host.DisplayMetrics.WidthPixels + "x" + Host.DisplayMetrics.HeightPixels);
+            foreach (var text in Texts())
+                lines.Add("  text \"" + text.Text + "\" at " + (int)text.Bounds.Left + "," + (int)text.Bounds.Top);
+            if (Window != null)
+                ListViews(Window.DecorView, 0, 0, lines);
+            foreach (var dialog in Dialog.Showing.ToList())
+            {
+                lines.Add("  dialog \"" + dialog.Title + "\"" + (dialog is AlertDialog a ? " \"" + a.Message + "\" buttons: " + string.Join(" | ", a.ButtonTexts) : ""));
+            }
+            var focus = Window?.CurrentFocus;
+            if (focus != null)
+                lines.Add("  focus " + Describe(focus));
+            return string.Join(System.Environment.NewLine, lines);
+        }
+
+        static string Describe(View v) =>
+            v.GetType().Name + (string.IsNullOrEmpty(v.ContentDescription) ? "" : " '" + v.ContentDescription + "'") +
+            (v is Android.Widget.TextView t && t.Text.Length > 0 ? " \"" + t.Text + "\"" : "");
+
+        static void ListViews(View v, int x, int y, List<string> lines)
+        {
+            if (v.Visibility != ViewStates.Visible || v.Width <= 0 || v.Height <= 0)
+                return;
+            x += v.Left + (int)v.TranslationX;
+            y += v.Top + (int)v.TranslationY;
+            if (!string.IsNullOrEmpty(v.ContentDescription) || v is Android.Widget.TextView)
+                lines.Add("  view " + Describe(v) + " [" + x + "," + y + " " + v.Width + "x" + v.Height + "]");
+            if (v is ViewGroup g)
+                for (int i = 0; i < g.ChildCount; i++)
+                    ListViews(g.GetChildAt(i), x - g.ScrollX, y - g.ScrollY, lines);
+        }
+
+        /// <summary>A finger down and up at a point of the screen.</summary>
+        public void Tap(float x, float y)
+        {
+            var decor = Window?.DecorView;
+            if (decor == null)
+                return;
+            long now = Java.Util.Calendar.Instance.TimeInMillis;
+            decor.DispatchTouchEvent(MotionEvent.Obtain(now, now, MotionEventActions.Down, x, y, 0));
+            Looper.MainLooper.RunPending();
+            decor.DispatchTouchEvent(MotionEvent.Obtain(now, now + 80, MotionEventActions.Up, x, y, 0));
+            Settle();
+        }
+
+        /// <summary>Taps the middle of the first drawn text that holds the given text.</summary>
+        public bool TapText(string text)
+        {
+            var op = Texts().FirstOrDefault(o => o.Text == text) ?? Texts().FirstOrDefault(o => o.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+            if (op == null)
+                return false;
+            Tap((op.Bounds.Left + op.Bounds.Right) / 2, (op.Bounds.Top + op.Bounds.Bottom) / 2);
+            return true;
+        }
+
+        /// <summary>Types into the focused field, as the soft keyboard does.</summary>
+        public bool Type(string text)
+        {
+            if (!(Window?.CurrentFocus is Android.Widget.EditText field))
+                return false;
+            field.Type(text);
+            Settle();
+            return true;
+        }
+
+        public void Back()
+        {
+            Host.CurrentActivity?.OnBackPressed();
+            Settle();
+        }
+
+        /// <summary>Opens a link as a VIEW intent, sent to the activity whose intent filter in the
+        /// manifest takes the link's scheme.</summary>
+        public bool Open(string url)
+        {
+            var uri = Android.Net.Uri.Parse(url);
+            var type = ActivityForScheme(uri.Scheme);
+            if (type == null)
+                return false;
+            Application.Context.StartActivity(new Intent(Application.Context, type) { Action = Intent.ActionView, Data = uri });
+            Settle();
+            return true;
+        }
+
+        Type ActivityForScheme(string scheme)
+        {
+            if (_manifest == null || !File.Exists(_manifest) || scheme == null)
+                return null;
+            XNamespace android = "http://schemas.android.com/apk/res/android";
+            var name = XDocument.Load(_manifest).Descendants("activity")
+                .Where(a => a.Descendants("data").Any(d => (string)d.Attribute(android + "scheme") == scheme))
+                .Select(a => (string)a.Attribute(android + "name")).FirstOrDefault();
+            return name == null ? null : AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t =>
+                typeof(Activity).IsAssignableFrom(t) &&
+                (t.GetCustomAttribute<ActivityAttribute>()?.Name == name || string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase)));
+        }
+
+        /// <summary>Carries out one typed command; false for "quit".</summary>
+        public bool Command(string line, TextWriter output)
+        {
+            var parts = line.Trim().Split(new[] { ' ' }, 2);
+            var arg = parts.Length > 1 ? parts[1].Trim().Trim('"') : "";
+            switch (parts[0].ToLowerInvariant())
+            {
+                case "":
+                    return true;
+                case "quit":
+                case "exit":
+                    return false;
+                case "tap":
+                    var xy = arg.Split(' ', ',');
+                    if (xy.Length == 2 && float.TryParse(xy[0], out var x) && float.TryParse(xy[1], out var y))
+                        Tap(x, y);
+                    else if (!TapText(arg))
+                        output.WriteLine("no text \"" + arg + "\" on the screen");
+                    break;
+                case "type":
+                    if (!Type(arg))
+                        output.WriteLine("no field has the focus");
+                    break;
+                case "back":
+                    Back();
+                    break;
+                case "open":
+                    if (!Open(arg))
+                        output.WriteLine("no activity opens \"" + arg + "\"");
+                    break;
+                case "wait":
+                    Settle();
+                    break;
+                default:
+                    output.WriteLine("commands: tap X Y | tap TEXT | type TEXT | back | open URL | wait | quit");
+                    return true;
+            }
+            output.WriteLine(Screen());
+            return true;
+        }
+
+        /// <summary>Launcher [--size WIDTHxHEIGHT] [--density D] [--manifest PATH]: starts the app,
+        /// prints its first screen, then carries out the commands read from the input.</summary>
+        public static int Main(string[] args)
+        {
+            int width = 720, height = 1280;
+            float density = 2f;
+            string manifest = "003_PocketNetserver/src/PocketAndroid/AndroidManifest.xml";
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                if (args[i] == "--size")
+                {
+                    var wh = args[i + 1].Split('x');
+                    width = int.Parse(wh[0]);
+                    height = int.Parse(wh[1]);
+                }
+                else if (args[i] == "--density")
+                    density = float.Parse(args[i + 1], System.Globalization.CultureInfo.InvariantCulture);
+                else if (args[i] == "--manifest")
+                    manifest = args[i + 1];
+            }
+            var launcher = new Launcher(width, height, density, manifest);
+            try
+            {
+                launcher.Start();
+            }
+            catch (InvalidOperationException e)
+            {
+                Console.Error.WriteLine(e.Message);
+                return 1;
+            }
+            Console.WriteLine(launcher.Screen());
+            string line;
+            while ((line = Console.ReadLine()) != null && launcher.Command(line, Console.Out))
+            {
+            }
+            return 0;
+        }
+    }
+}
