@@ -24,7 +24,7 @@ namespace WeldeVel.UI.Layout
 			get { return spacing; }
 		}
 
-		public static HorizontalLayout create(int spacingMDES0)
+		public static HorizontalLayout create(int spacingMDES0 = 0)
 		{
 			return new HorizontalLayout (spacingMDES0);
 		}

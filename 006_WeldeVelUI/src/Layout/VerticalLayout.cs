@@ -24,7 +24,7 @@ namespace WeldeVel.UI.Layout
 			get { return spacing; }
 		}
 
-		public static VerticalLayout create(int spacingMDES0)
+		public static VerticalLayout create(int spacingMDES0 = 0)
 		{
 			return new VerticalLayout (spacingMDES0);
 		}
