@@ -2,7 +2,7 @@
 
 using System;
 using System.Threading;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 
 namespace java.lang
 {

@@ -1,5 +1,5 @@
 using System;
-using WeldeVel.Native.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 
 namespace java.lang
 {

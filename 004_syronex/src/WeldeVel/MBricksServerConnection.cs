@@ -20,7 +20,7 @@ namespace WeldeVel
 	/// Client link to the pocket server over the message system: it sets up the encrypted
 	/// transport, performs the login handshake and applies the settings the server sends back.
 	/// </summary>
-	public class MBricksServerConnection : ConnectionBase, IMBricksServerObserver, IMBricksServerEvent
+	public class MBricksServerConnection : ConnectionBase, IJallaFenServerObserver, IJallaFenServerEvent
 	{
 		protected int _AppVersion;
 		#region MBricks Connection
@@ -171,11 +171,11 @@ namespace WeldeVel
 		}
 
 
-		public void AddMessageObserver(IMBricksServerObserver observer)
+		public void AddMessageObserver(IJallaFenServerObserver observer)
 		{
 			_MessageSystemClient.addMessageObserver(observer);
 		}
-		public void RemoveMessageObserver(IMBricksServerObserver observer)
+		public void RemoveMessageObserver(IJallaFenServerObserver observer)
 		{
 			_MessageSystemClient.removeMessageObserver(observer);
 		}

@@ -603,7 +603,7 @@ namespace no.jallafen.net
             offset += 8;
             length -= 8;
 
-            if ((flags & 0x08) == 1)
+            if ((flags & 0x08) != 0)
             {
                 byte[] clientId = new byte[10];
                 java.lang.System.arraycopy(buffer, offset, clientId, 0, 10);

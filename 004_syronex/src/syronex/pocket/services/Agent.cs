@@ -11,7 +11,7 @@ using no.jallafen.net;
 
 namespace syronex.pocket.services
 {
-	public abstract class Agent : AgentBase, IMBricksServerObserver
+	public abstract class Agent : AgentBase, IJallaFenServerObserver
 	{
 		public static Dictionary<int, RequestWithAgent> outgoingRequestWithAgents = new Dictionary<int, RequestWithAgent>();
 		public static WeldeVel.MBricksServerConnection MBricksServerConnection { get; set; }
