@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.DeliveryTerm;
 using Destination = ZenreTix.Services86.DeliveryTerm;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.DeliveryTerm;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.DeliveryTerm) to Destination(ZenreTix.Services86.DeliveryTerm) and vice-versa
 	///</summary>

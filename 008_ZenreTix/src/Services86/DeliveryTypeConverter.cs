@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.DeliveryType;
 using Destination = ZenreTix.Services86.DeliveryType;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.DeliveryType;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.DeliveryType) to Destination(ZenreTix.Services86.DeliveryType) and vice-versa
 	///</summary>

@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.Department;
 using Destination = ZenreTix.Services86.Department;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.Department;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.Department) to Destination(ZenreTix.Services86.Department) and vice-versa
 	///</summary>

@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.DocumentTemplate;
 using Destination = ZenreTix.Services86.DocumentTemplate;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.DocumentTemplate;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.DocumentTemplate) to Destination(ZenreTix.Services86.DocumentTemplate) and vice-versa
 	///</summary>

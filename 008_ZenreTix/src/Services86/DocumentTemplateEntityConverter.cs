@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.DocumentTemplateEntity;
 using Destination = ZenreTix.Services86.DocumentTemplateEntity;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.DocumentTemplateEntity;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.DocumentTemplateEntity) to Destination(ZenreTix.Services86.DocumentTemplateEntity) and vice-versa
 	///</summary>

@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.ExtAppEntity;
 using Destination = ZenreTix.Services86.ExtAppEntity;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.ExtAppEntity;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.ExtAppEntity) to Destination(ZenreTix.Services86.ExtAppEntity) and vice-versa
 	///</summary>

@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.HeadingEntity;
 using Destination = ZenreTix.Services86.HeadingEntity;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.HeadingEntity;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.HeadingEntity) to Destination(ZenreTix.Services86.HeadingEntity) and vice-versa
 	///</summary>

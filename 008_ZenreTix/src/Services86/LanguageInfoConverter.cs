@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.LanguageInfo;
 using Destination = ZenreTix.Services86.LanguageInfo;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.LanguageInfo;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.LanguageInfo) to Destination(ZenreTix.Services86.LanguageInfo) and vice-versa
 	///</summary>

@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.LegalBase;
 using Destination = ZenreTix.Services86.LegalBase;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.LegalBase;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.LegalBase) to Destination(ZenreTix.Services86.LegalBase) and vice-versa
 	///</summary>

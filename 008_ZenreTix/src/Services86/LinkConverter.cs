@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.Link;
 using Destination = ZenreTix.Services86.Link;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.Link;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.Link) to Destination(ZenreTix.Services86.Link) and vice-versa
 	///</summary>

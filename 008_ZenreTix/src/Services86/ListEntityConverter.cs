@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.ListEntity;
 using Destination = ZenreTix.Services86.ListEntity;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.ListEntity;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.ListEntity) to Destination(ZenreTix.Services86.ListEntity) and vice-versa
 	///</summary>

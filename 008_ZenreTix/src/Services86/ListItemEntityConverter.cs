@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.ListItemEntity;
 using Destination = ZenreTix.Services86.ListItemEntity;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.ListItemEntity;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.ListItemEntity) to Destination(ZenreTix.Services86.ListItemEntity) and vice-versa
 	///</summary>

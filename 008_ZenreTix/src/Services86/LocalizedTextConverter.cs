@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.LocalizedText;
 using Destination = ZenreTix.Services86.LocalizedText;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.LocalizedText;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.LocalizedText) to Destination(ZenreTix.Services86.LocalizedText) and vice-versa
 	///</summary>

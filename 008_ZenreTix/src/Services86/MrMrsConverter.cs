@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.MrMrs;
 using Destination = ZenreTix.Services86.MrMrs;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.MrMrs;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.MrMrs) to Destination(ZenreTix.Services86.MrMrs) and vice-versa
 	///</summary>

@@ -1,10 +1,10 @@
 using System;
-using Source = ZenreTix.CRM.Services.PaymentTerm;
 using Destination = ZenreTix.Services86.PaymentTerm;
 
 namespace ZenreTix.Services86
 .Converters
 {
+    using Source = ZenreTix.CRM.Services.PaymentTerm;
 	///<summary>
 	/// Converter for Source(ZenreTix.CRM.Services.PaymentTerm) to Destination(ZenreTix.Services86.PaymentTerm) and vice-versa
 	///</summary>

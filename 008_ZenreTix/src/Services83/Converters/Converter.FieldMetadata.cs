@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Converters
     /// Converts FieldMetadata between v83 and latest versions.
     /// </summary>
 	public static class FieldMetadataConverter    {
-    public static FieldMetadata ToServices83(this ZenreTix.Services83.FieldMetadata source)
+    public static FieldMetadata ToServices83(this ZenreTix.CRM.Services.FieldMetadata source)
         {
             if (source == null)
                 return null;
@@ -34,7 +34,7 @@ namespace ZenreTix.Services83.Converters
         }
     
 
-        public static ZenreTix.Services83.FieldMetadata FromServices83(this FieldMetadata source)
+        public static ZenreTix.CRM.Services.FieldMetadata FromServices83(this FieldMetadata source)
         {
             if (source == null)
                 return null;
@@ -59,7 +59,7 @@ namespace ZenreTix.Services83.Converters
 
         }    
         
-        public static FieldMetadata[] ToServices83(this ZenreTix.Services83.FieldMetadata[] source)
+        public static FieldMetadata[] ToServices83(this ZenreTix.CRM.Services.FieldMetadata[] source)
         {
             if (source == null)
                 return null;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.FieldMetadata[] FromServices83(this FieldMetadata[] source)
+        public static ZenreTix.CRM.Services.FieldMetadata[] FromServices83(this FieldMetadata[] source)
         {
             if (source == null)
                 return null;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Converters
     /// Converts PluginResponse between v83 and latest versions.
     /// </summary>
 	public static class PluginResponseConverter    {
-    public static PluginResponse ToServices83(this ZenreTix.Services83.PluginResponse source)
+    public static PluginResponse ToServices83(this ZenreTix.CRM.Services.PluginResponse source)
         {
             if (source == null)
                 return null;
@@ -29,7 +29,7 @@ namespace ZenreTix.Services83.Converters
         }
     
 
-        public static ZenreTix.Services83.PluginResponse FromServices83(this PluginResponse source)
+        public static ZenreTix.CRM.Services.PluginResponse FromServices83(this PluginResponse source)
         {
             if (source == null)
                 return null;
@@ -49,7 +49,7 @@ namespace ZenreTix.Services83.Converters
 
         }    
         
-        public static PluginResponse[] ToServices83(this ZenreTix.Services83.PluginResponse[] source)
+        public static PluginResponse[] ToServices83(this ZenreTix.CRM.Services.PluginResponse[] source)
         {
             if (source == null)
                 return null;
@@ -62,7 +62,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.PluginResponse[] FromServices83(this PluginResponse[] source)
+        public static ZenreTix.CRM.Services.PluginResponse[] FromServices83(this PluginResponse[] source)
         {
             if (source == null)
                 return null;

@@ -380,17 +380,17 @@ public static class UrlEncodingConverter
 /// </summary>
 public static class UserTypeConverter
 {
-    public static UserType ToServices83(this ZenreTix.Services83.UserType source)
+    public static UserType ToServices83(this ZenreTix.License.UserType source)
     {
         return (UserType)source;
     }
 
-    public static ZenreTix.Services83.UserType FromServices83(this UserType source)
+    public static ZenreTix.License.UserType FromServices83(this UserType source)
     {
         return (License.UserType)source;
     }
 
-    public static UserType[] ToServices83(this ZenreTix.Services83.UserType[] source)
+    public static UserType[] ToServices83(this ZenreTix.License.UserType[] source)
     {
         UserType[] nativeArray = new UserType[source.Length];
         for (int i = 0; i < source.Length; i++)
@@ -398,7 +398,7 @@ public static class UserTypeConverter
         return nativeArray;
     }
 
-    public static ZenreTix.Services83.UserType[] FromServices83(this UserType[] source)
+    public static ZenreTix.License.UserType[] FromServices83(this UserType[] source)
     {
         License.UserType[] shellArray = new License.UserType[source.Length];
         for (int i = 0; i < source.Length; i++)

@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Converters
         /// Null in, null out. State is copied directly, so its type must be the same on both
         /// contracts.
         /// </summary>
-        public static CsFeatureToggle ToServices83(this ZenreTix.Services83.CsFeatureToggle source)
+        public static CsFeatureToggle ToServices83(this ZenreTix.CRM.Services.CsFeatureToggle source)
         {
             if (source == null) { return null; }
             CsFeatureToggle result = new CsFeatureToggle
@@ -24,7 +24,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Reverse mapping. The same two fields are followed by the custom hook.
         /// </summary>
-        public static ZenreTix.Services83.CsFeatureToggle FromServices83(this CsFeatureToggle source)
+        public static ZenreTix.CRM.Services.CsFeatureToggle FromServices83(this CsFeatureToggle source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.CsFeatureToggle result = new ZenreTix.CRM.Services.CsFeatureToggle
@@ -38,7 +38,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Preserves length and order. A null toggle stays null.
         /// </summary>
-        public static CsFeatureToggle[] ToServices83(this ZenreTix.Services83.CsFeatureToggle[] source)
+        public static CsFeatureToggle[] ToServices83(this ZenreTix.CRM.Services.CsFeatureToggle[] source)
         {
             if (source == null) { return null; }
             CsFeatureToggle[] result = new CsFeatureToggle[source.Length];
@@ -51,7 +51,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Same element-by-element contract inbound.
         /// </summary>
-        public static ZenreTix.Services83.CsFeatureToggle[] FromServices83(this CsFeatureToggle[] source)
+        public static ZenreTix.CRM.Services.CsFeatureToggle[] FromServices83(this CsFeatureToggle[] source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.CsFeatureToggle[] result = new ZenreTix.CRM.Services.CsFeatureToggle[source.Length];

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Null gives null. All three members are plain copies.
         /// </summary>
-        public static CsSessionKey ToServices83(this ZenreTix.Services83.CsSessionKey source)
+        public static CsSessionKey ToServices83(this ZenreTix.CRM.Services.CsSessionKey source)
         {
             if (source == null) { return null; }
             CsSessionKey result = new CsSessionKey
@@ -24,7 +24,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Reverse mapping of the same three members, followed by the hook.
         /// </summary>
-        public static ZenreTix.Services83.CsSessionKey FromServices83(this CsSessionKey source)
+        public static ZenreTix.CRM.Services.CsSessionKey FromServices83(this CsSessionKey source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.CsSessionKey result = new ZenreTix.CRM.Services.CsSessionKey
@@ -39,7 +39,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Converts element by element. Nulls stay null and the length is kept.
         /// </summary>
-        public static CsSessionKey[] ToServices83(this ZenreTix.Services83.CsSessionKey[] source)
+        public static CsSessionKey[] ToServices83(this ZenreTix.CRM.Services.CsSessionKey[] source)
         {
             if (source == null) { return null; }
             CsSessionKey[] result = new CsSessionKey[source.Length];
@@ -52,7 +52,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Same contract for the inbound array.
         /// </summary>
-        public static ZenreTix.Services83.CsSessionKey[] FromServices83(this CsSessionKey[] source)
+        public static ZenreTix.CRM.Services.CsSessionKey[] FromServices83(this CsSessionKey[] source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.CsSessionKey[] result = new ZenreTix.CRM.Services.CsSessionKey[source.Length];

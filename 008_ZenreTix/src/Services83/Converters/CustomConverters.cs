@@ -134,12 +134,12 @@ namespace ZenreTix.Services83.Converters
 
         #region FieldMetadataDictionary
 
-        public static FieldMetadataDictionary ToServices83(this ZenreTix.Services83.FieldMetadataDictionary source)
+        public static FieldMetadataDictionary ToServices83(this ZenreTix.CRM.Services.FieldMetadataDictionary source)
         {
             return source.Convert<ZenreTix.CRM.Services.FieldMetadataDictionary, FieldMetadataDictionary, ZenreTix.CRM.Services.FieldMetadata, FieldMetadata>(sourceValue => sourceValue.ToServices83());
         }
 
-        public static ZenreTix.Services83.FieldMetadataDictionary FromServices83(this FieldMetadataDictionary source)
+        public static ZenreTix.CRM.Services.FieldMetadataDictionary FromServices83(this FieldMetadataDictionary source)
         {
             return source.Convert<FieldMetadataDictionary, ZenreTix.CRM.Services.FieldMetadataDictionary, FieldMetadata, ZenreTix.CRM.Services.FieldMetadata>(sourceValue => sourceValue.FromServices83());
         }
@@ -272,12 +272,12 @@ namespace ZenreTix.Services83.Converters
 
         #region DataRight[][] converters
 
-        public static DataRight[][] ToServices83(this ZenreTix.Services83.DataRight[][] source)
+        public static DataRight[][] ToServices83(this ZenreTix.CRM.Services.DataRight[][] source)
         {
             return Convert<DataRight, ZenreTix.CRM.Services.DataRight>(source, item => item.ToServices83());
         }
 
-        public static ZenreTix.Services83.DataRight[][] FromServices83(this DataRight[][] source)
+        public static ZenreTix.CRM.Services.DataRight[][] FromServices83(this DataRight[][] source)
         {
             return Convert<ZenreTix.CRM.Services.DataRight, DataRight>(source, item => item.FromServices83());
         }

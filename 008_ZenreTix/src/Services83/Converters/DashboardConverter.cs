@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
         /// Null gives null. A null tile array stays null and an empty one stays empty, so the two
         /// remain distinguishable.
         /// </summary>
-        public static Dashboard ToServices83(this ZenreTix.Services83.Dashboard source)
+        public static Dashboard ToServices83(this ZenreTix.CRM.Services.Dashboard source)
         {
             if (source == null) { return null; }
             Dashboard result = new Dashboard
@@ -29,7 +29,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Reverse mapping with the same nested conversions.
         /// </summary>
-        public static ZenreTix.Services83.Dashboard FromServices83(this Dashboard source)
+        public static ZenreTix.CRM.Services.Dashboard FromServices83(this Dashboard source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.Dashboard result = new ZenreTix.CRM.Services.Dashboard
@@ -46,7 +46,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Keeps length and order. Null dashboards stay null.
         /// </summary>
-        public static Dashboard[] ToServices83(this ZenreTix.Services83.Dashboard[] source)
+        public static Dashboard[] ToServices83(this ZenreTix.CRM.Services.Dashboard[] source)
         {
             if (source == null) { return null; }
             Dashboard[] result = new Dashboard[source.Length];
@@ -59,7 +59,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Same contract inbound.
         /// </summary>
-        public static ZenreTix.Services83.Dashboard[] FromServices83(this Dashboard[] source)
+        public static ZenreTix.CRM.Services.Dashboard[] FromServices83(this Dashboard[] source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.Dashboard[] result = new ZenreTix.CRM.Services.Dashboard[source.Length];

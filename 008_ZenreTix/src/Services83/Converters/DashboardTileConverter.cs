@@ -11,7 +11,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Null gives null. There are no dates here, despite the System using directive.
         /// </summary>
-        public static DashboardTile ToServices83(this ZenreTix.Services83.DashboardTile source)
+        public static DashboardTile ToServices83(this ZenreTix.CRM.Services.DashboardTile source)
         {
             if (source == null) { return null; }
             DashboardTile result = new DashboardTile
@@ -38,7 +38,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Reverse mapping through the matching FromServices83 converters.
         /// </summary>
-        public static ZenreTix.Services83.DashboardTile FromServices83(this DashboardTile source)
+        public static ZenreTix.CRM.Services.DashboardTile FromServices83(this DashboardTile source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.DashboardTile result = new ZenreTix.CRM.Services.DashboardTile
@@ -64,7 +64,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Used by DashboardConverter. It keeps tile order and length, and null tiles stay null.
         /// </summary>
-        public static DashboardTile[] ToServices83(this ZenreTix.Services83.DashboardTile[] source)
+        public static DashboardTile[] ToServices83(this ZenreTix.CRM.Services.DashboardTile[] source)
         {
             if (source == null) { return null; }
             DashboardTile[] result = new DashboardTile[source.Length];
@@ -77,7 +77,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Same element-by-element contract inbound.
         /// </summary>
-        public static ZenreTix.Services83.DashboardTile[] FromServices83(this DashboardTile[] source)
+        public static ZenreTix.CRM.Services.DashboardTile[] FromServices83(this DashboardTile[] source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.DashboardTile[] result = new ZenreTix.CRM.Services.DashboardTile[source.Length];

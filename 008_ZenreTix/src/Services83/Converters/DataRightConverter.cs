@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class DataRightConverter
     {
-        public static ZenreTix.Services83.DataRight ToServices83(this ZenreTix.Services83.DataRight source)
+        public static ZenreTix.CRM.Services.DataRight ToServices83(this ZenreTix.Services83.DataRight source)
         {
             if(source == null)
             {
@@ -22,7 +22,7 @@ namespace ZenreTix.Services83.Converters
             return target;
         }
 
-        public static ZenreTix.Services83.DataRight FromServices83(this ZenreTix.Services83.DataRight source)
+        public static ZenreTix.CRM.Services.DataRight FromServices83(this ZenreTix.Services83.DataRight source)
         {
             if(source == null)
             {
@@ -41,7 +41,7 @@ namespace ZenreTix.Services83.Converters
         /// Null gives null; each element is converted in place, so the indexes match between source
         /// and result and null entries carry over.
         /// </summary>
-        public static ZenreTix.Services83.DataRight[] ToServices83(this ZenreTix.Services83.DataRight[] source)
+        public static ZenreTix.CRM.Services.DataRight[] ToServices83(this ZenreTix.Services83.DataRight[] source)
         {
             if(source == null)
             {
@@ -55,7 +55,7 @@ namespace ZenreTix.Services83.Converters
             return target;
         }
 
-        public static ZenreTix.Services83.DataRight[] FromServices83(this ZenreTix.Services83.DataRight[] source)
+        public static ZenreTix.CRM.Services.DataRight[] FromServices83(this ZenreTix.Services83.DataRight[] source)
         {
             if(source == null)
             {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class DayInformationListItemConverter
     {
-        public static DayInformationListItem ToServices83(this ZenreTix.Services83.DayInformationListItem source)
+        public static DayInformationListItem ToServices83(this ZenreTix.CRM.Services.DayInformationListItem source)
         {
             if (source == null)
                 return null;
@@ -25,7 +25,7 @@ namespace ZenreTix.Services83.Converters
             return remote;
         }
 
-        public static ZenreTix.Services83.DayInformationListItem FromServices83(this DayInformationListItem source)
+        public static ZenreTix.CRM.Services.DayInformationListItem FromServices83(this DayInformationListItem source)
         {
             if (source == null)
                 return null;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Null array gives null; element order and nulls are preserved.
 		/// </summary>
-		public static DayInformationListItem[] ToServices83(this ZenreTix.Services83.DayInformationListItem[] source)
+		public static DayInformationListItem[] ToServices83(this ZenreTix.CRM.Services.DayInformationListItem[] source)
         {
             if (source == null)
                 return null;
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Converters
             return remote;
         }
 
-        public static ZenreTix.Services83.DayInformationListItem[] FromServices83(this DayInformationListItem[] source)
+        public static ZenreTix.CRM.Services.DayInformationListItem[] FromServices83(this DayInformationListItem[] source)
         {
             if (source == null)
                 return null;

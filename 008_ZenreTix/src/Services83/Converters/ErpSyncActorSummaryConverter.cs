@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
         /// Maps a CRM actor summary to the Services83 contract; a null source yields null instead
         /// of throwing.
         /// </summary>
-        public static ErpSyncActorSummary ToServices83(this ZenreTix.Services83.ErpSyncActorSummary source)
+        public static ErpSyncActorSummary ToServices83(this ZenreTix.CRM.Services.ErpSyncActorSummary source)
         {
             if (source == null) return null;
 
@@ -25,7 +25,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncActorSummary FromServices83(this ErpSyncActorSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary FromServices83(this ErpSyncActorSummary source)
         {
             if (source == null) return null;
 
@@ -46,7 +46,7 @@ namespace ZenreTix.Services83.Converters
         /// The output has the same length and order as the input; a null element stays null in the
         /// same slot, and an empty array gives an empty array.
         /// </summary>
-        public static ErpSyncActorSummary[] ToServices83(this ZenreTix.Services83.ErpSyncActorSummary[] source)
+        public static ErpSyncActorSummary[] ToServices83(this ZenreTix.CRM.Services.ErpSyncActorSummary[] source)
         {
             if (source == null) return null;
 
@@ -59,7 +59,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
 
-        public static ZenreTix.Services83.ErpSyncActorSummary[] FromServices83(this ErpSyncActorSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary[] FromServices83(this ErpSyncActorSummary[] source)
         {
             if (source == null) return null;
 

@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncActorTypeMappingConverter
     {
-        public static ErpSyncActorTypeMapping ToServices83(this ZenreTix.Services83.ErpSyncActorTypeMapping source)
+        public static ErpSyncActorTypeMapping ToServices83(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping source)
         {
             if (source == null) return null;
 
@@ -25,7 +25,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncActorTypeMapping FromServices83(this ErpSyncActorTypeMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping FromServices83(this ErpSyncActorTypeMapping source)
         {
             if (source == null) return null;
 
@@ -47,7 +47,7 @@ namespace ZenreTix.Services83.Converters
         /// Null gives null; otherwise the output matches the input position by position, and a null
         /// element stays null.
         /// </summary>
-        public static ErpSyncActorTypeMapping[] ToServices83(this ZenreTix.Services83.ErpSyncActorTypeMapping[] source)
+        public static ErpSyncActorTypeMapping[] ToServices83(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] source)
         {
             if (source == null) return null;
 
@@ -60,7 +60,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
 
-        public static ZenreTix.Services83.ErpSyncActorTypeMapping[] FromServices83(this ErpSyncActorTypeMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] FromServices83(this ErpSyncActorTypeMapping[] source)
         {
             if (source == null) return null;
 

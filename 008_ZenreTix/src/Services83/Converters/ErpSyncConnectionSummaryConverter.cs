@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncConnectionSummaryConverter
     {
-        public static ErpSyncConnectionSummary ToServices83(this ZenreTix.Services83.ErpSyncConnectionSummary source)
+        public static ErpSyncConnectionSummary ToServices83(this ZenreTix.CRM.Services.ErpSyncConnectionSummary source)
         {
             if (source == null) return null;
 
@@ -25,7 +25,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncConnectionSummary FromServices83(this ErpSyncConnectionSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary FromServices83(this ErpSyncConnectionSummary source)
         {
             if (source == null) return null;
 
@@ -47,7 +47,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Keeps the input order and length; null slots pass through as null.
         /// </summary>
-        public static ErpSyncConnectionSummary[] ToServices83(this ZenreTix.Services83.ErpSyncConnectionSummary[] source)
+        public static ErpSyncConnectionSummary[] ToServices83(this ZenreTix.CRM.Services.ErpSyncConnectionSummary[] source)
         {
             if (source == null) return null;
 
@@ -60,7 +60,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
 
-        public static ZenreTix.Services83.ErpSyncConnectionSummary[] FromServices83(this ErpSyncConnectionSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary[] FromServices83(this ErpSyncConnectionSummary[] source)
         {
             if (source == null) return null;
 

@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncConnectorEntityConverter
     {
-        public static ErpSyncConnectorEntity ToServices83(this ZenreTix.Services83.ErpSyncConnectorEntity source)
+        public static ErpSyncConnectorEntity ToServices83(this ZenreTix.CRM.Services.ErpSyncConnectorEntity source)
         {
             if (source == null) return null;
 
@@ -23,7 +23,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncConnectorEntity FromServices83(this ErpSyncConnectorEntity source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity FromServices83(this ErpSyncConnectorEntity source)
         {
             if (source == null) return null;
 
@@ -43,7 +43,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// A null array gives null, and an empty array gives an empty one of the target type.
         /// </summary>
-        public static ErpSyncConnectorEntity[] ToServices83(this ZenreTix.Services83.ErpSyncConnectorEntity[] source)
+        public static ErpSyncConnectorEntity[] ToServices83(this ZenreTix.CRM.Services.ErpSyncConnectorEntity[] source)
         {
             if (source == null) return null;
 
@@ -59,7 +59,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Converts each element in turn; a null entry stays null at its index.
         /// </summary>
-        public static ZenreTix.Services83.ErpSyncConnectorEntity[] FromServices83(this ErpSyncConnectorEntity[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity[] FromServices83(this ErpSyncConnectorEntity[] source)
         {
             if (source == null) return null;
 

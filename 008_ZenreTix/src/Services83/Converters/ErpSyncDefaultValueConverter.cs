@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncDefaultValueConverter
     {
-        public static ErpSyncDefaultValue ToServices83(this ZenreTix.Services83.ErpSyncDefaultValue source)
+        public static ErpSyncDefaultValue ToServices83(this ZenreTix.CRM.Services.ErpSyncDefaultValue source)
         {
             if (source == null) return null;
 
@@ -30,7 +30,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncDefaultValue FromServices83(this ErpSyncDefaultValue source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue FromServices83(this ErpSyncDefaultValue source)
         {
             if (source == null) return null;
 
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Converters
         /// The output length equals the input length; a null element gives a null at the same
         /// index.
         /// </summary>
-        public static ErpSyncDefaultValue[] ToServices83(this ZenreTix.Services83.ErpSyncDefaultValue[] source)
+        public static ErpSyncDefaultValue[] ToServices83(this ZenreTix.CRM.Services.ErpSyncDefaultValue[] source)
         {
             if (source == null) return null;
 
@@ -70,7 +70,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
 
-        public static ZenreTix.Services83.ErpSyncDefaultValue[] FromServices83(this ErpSyncDefaultValue[] source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue[] FromServices83(this ErpSyncDefaultValue[] source)
         {
             if (source == null) return null;
 

@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncEngineConverter
     {
-        public static ErpSyncEngine ToServices83(this ZenreTix.Services83.ErpSyncEngine source)
+        public static ErpSyncEngine ToServices83(this ZenreTix.CRM.Services.ErpSyncEngine source)
         {
             if (source == null) return null;
 
@@ -17,7 +17,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncEngine FromServices83(this ErpSyncEngine source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine FromServices83(this ErpSyncEngine source)
         {
             if (source == null) return null;
 
@@ -31,7 +31,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Keeps index order; a null element gives null.
         /// </summary>
-        public static ErpSyncEngine[] ToServices83(this ZenreTix.Services83.ErpSyncEngine[] source)
+        public static ErpSyncEngine[] ToServices83(this ZenreTix.CRM.Services.ErpSyncEngine[] source)
         {
             if (source == null) return null;
 
@@ -44,7 +44,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
 
-        public static ZenreTix.Services83.ErpSyncEngine[] FromServices83(this ErpSyncEngine[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine[] FromServices83(this ErpSyncEngine[] source)
         {
             if (source == null) return null;
 

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncEngineStatusConverter
     {
-        public static ErpSyncEngineStatus ToServices83(this ZenreTix.Services83.ErpSyncEngineStatus source)
+        public static ErpSyncEngineStatus ToServices83(this ZenreTix.CRM.Services.ErpSyncEngineStatus source)
         {
             if (source == null) return null;
 
@@ -23,7 +23,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncEngineStatus FromServices83(this ErpSyncEngineStatus source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus FromServices83(this ErpSyncEngineStatus source)
         {
             if (source == null) return null;
 
@@ -43,7 +43,7 @@ namespace ZenreTix.Services83.Converters
         /// A null array gives null; otherwise the elements are converted one to one and null
         /// entries are kept.
         /// </summary>
-        public static ErpSyncEngineStatus[] ToServices83(this ZenreTix.Services83.ErpSyncEngineStatus[] source)
+        public static ErpSyncEngineStatus[] ToServices83(this ZenreTix.CRM.Services.ErpSyncEngineStatus[] source)
         {
             if (source == null) return null;
 
@@ -56,7 +56,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
 
-        public static ZenreTix.Services83.ErpSyncEngineStatus[] FromServices83(this ErpSyncEngineStatus[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus[] FromServices83(this ErpSyncEngineStatus[] source)
         {
             if (source == null) return null;
 

@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncFieldMappingConverter
     {
-        public static ErpSyncFieldMapping ToServices83(this ZenreTix.Services83.ErpSyncFieldMapping source)
+        public static ErpSyncFieldMapping ToServices83(this ZenreTix.CRM.Services.ErpSyncFieldMapping source)
         {
             if (source == null) return null;
 
@@ -35,7 +35,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncFieldMapping FromServices83(this ErpSyncFieldMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping FromServices83(this ErpSyncFieldMapping source)
         {
             if (source == null) return null;
 
@@ -67,7 +67,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Output index i always comes from input index i; null stays null.
         /// </summary>
-        public static ErpSyncFieldMapping[] ToServices83(this ZenreTix.Services83.ErpSyncFieldMapping[] source)
+        public static ErpSyncFieldMapping[] ToServices83(this ZenreTix.CRM.Services.ErpSyncFieldMapping[] source)
         {
             if (source == null) return null;
 
@@ -83,7 +83,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Null input gives null; an empty array gives an empty array.
         /// </summary>
-        public static ZenreTix.Services83.ErpSyncFieldMapping[] FromServices83(this ErpSyncFieldMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping[] FromServices83(this ErpSyncFieldMapping[] source)
         {
             if (source == null) return null;
 

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ErpSyncFieldValueConverter
     {
-        public static ErpSyncFieldValue ToServices83(this ZenreTix.Services83.ErpSyncFieldValue source)
+        public static ErpSyncFieldValue ToServices83(this ZenreTix.CRM.Services.ErpSyncFieldValue source)
         {
             if (source == null) return null;
 
@@ -26,7 +26,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.ErpSyncFieldValue FromServices83(this ErpSyncFieldValue source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldValue FromServices83(this ErpSyncFieldValue source)
         {
             if (source == null) return null;
 
@@ -48,7 +48,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// A null array gives null; null elements keep their position.
         /// </summary>
-        public static ErpSyncFieldValue[] ToServices83(this ZenreTix.Services83.ErpSyncFieldValue[] source)
+        public static ErpSyncFieldValue[] ToServices83(this ZenreTix.CRM.Services.ErpSyncFieldValue[] source)
         {
             if (source == null) return null;
 
@@ -64,7 +64,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Same rules as the outbound array: same length, same order.
         /// </summary>
-        public static ZenreTix.Services83.ErpSyncFieldValue[] FromServices83(this ErpSyncFieldValue[] source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldValue[] FromServices83(this ErpSyncFieldValue[] source)
         {
             if (source == null) return null;
 

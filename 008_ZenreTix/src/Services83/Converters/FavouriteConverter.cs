@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class FavouriteConverter
     {
-        public static Favourite ToServices83(this ZenreTix.Services83.Favourite source)
+        public static Favourite ToServices83(this ZenreTix.CRM.Services.Favourite source)
         {
             if (source == null) return null;
 
@@ -23,7 +23,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
         
-        public static ZenreTix.Services83.Favourite FromServices83(this Favourite source)
+        public static ZenreTix.CRM.Services.Favourite FromServices83(this Favourite source)
         {
             if (source == null) return null;
 
@@ -43,7 +43,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// A null array gives null, and null elements are kept where they are.
         /// </summary>
-        public static Favourite[] ToServices83(this ZenreTix.Services83.Favourite[] source)
+        public static Favourite[] ToServices83(this ZenreTix.CRM.Services.Favourite[] source)
         {
             if (source == null) return null;
 
@@ -59,7 +59,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Converts each element in order; an empty input gives an empty result.
         /// </summary>
-        public static ZenreTix.Services83.Favourite[] FromServices83(this Favourite[] source)
+        public static ZenreTix.CRM.Services.Favourite[] FromServices83(this Favourite[] source)
         {
             if (source == null) return null;
 

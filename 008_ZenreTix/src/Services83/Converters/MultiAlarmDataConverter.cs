@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
 	/// </summary>
 	public static class MultiAlarmDataConverter
 	{
-		public static MultiAlarmData ToServices83(this ZenreTix.Services83.MultiAlarmData source)
+		public static MultiAlarmData ToServices83(this ZenreTix.CRM.Services.MultiAlarmData source)
         {
 			if (source == null)
 				return null;
@@ -26,7 +26,7 @@ namespace ZenreTix.Services83.Converters
 			return remote;
         }
 
-        public static ZenreTix.Services83.MultiAlarmData FromServices83(this MultiAlarmData source)
+        public static ZenreTix.CRM.Services.MultiAlarmData FromServices83(this MultiAlarmData source)
         {
 			if (source == null)
 				return null;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Null array gives null; order and null entries are kept.
 		/// </summary>
-		public static MultiAlarmData[] ToServices83(this ZenreTix.Services83.MultiAlarmData[] source)
+		public static MultiAlarmData[] ToServices83(this ZenreTix.CRM.Services.MultiAlarmData[] source)
 		{
 			if (source == null)
 				return null;
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Converters
 			return remote;
 		}
 
-		public static ZenreTix.Services83.MultiAlarmData[] FromServices83(this MultiAlarmData[] source)
+		public static ZenreTix.CRM.Services.MultiAlarmData[] FromServices83(this MultiAlarmData[] source)
 		{
 			if (source == null)
 				return null;

@@ -13,7 +13,7 @@ namespace ZenreTix.Services83.Converters
 		/// Returns null for a null source, so callers can convert optional members without checking
 		/// first.
 		/// </summary>
-		public static Person ToServices83(this ZenreTix.Services83.Person source)
+		public static Person ToServices83(this ZenreTix.CRM.Services.Person source)
 		{
 			if(source == null)
 				return null;
@@ -68,7 +68,7 @@ namespace ZenreTix.Services83.Converters
 		/// Mirror of ToServices83; the member list must stay in step with it, or a round trip
 		/// silently drops a field.
 		/// </summary>
-		public static ZenreTix.Services83.Person FromServices83(this Person source)
+		public static ZenreTix.CRM.Services.Person FromServices83(this Person source)
 		{
 			if(source == null)
 				return null;
@@ -121,7 +121,7 @@ namespace ZenreTix.Services83.Converters
 		/// Keeps length and order; a null element maps to a null element because the single-record
 		/// overload returns null for it. An empty array gives a new empty array.
 		/// </summary>
-		public static Person[] ToServices83(this ZenreTix.Services83.Person[] source)
+		public static Person[] ToServices83(this ZenreTix.CRM.Services.Person[] source)
 		{
 			if(source == null)
 				return null;
@@ -135,7 +135,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Null array in gives null out, not an empty array.
 		/// </summary>
-		public static ZenreTix.Services83.Person[] FromServices83(this Person[] source)
+		public static ZenreTix.CRM.Services.Person[] FromServices83(this Person[] source)
 		{
 			if(source == null)
 				return null;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Converters
 	public static class PhoneListItemConverter
 	{
 
-		public static PhoneListItem ToServices83(this ZenreTix.Services83.PhoneListItem source)
+		public static PhoneListItem ToServices83(this ZenreTix.CRM.Services.PhoneListItem source)
 		{
 			if(source == null)
 				return null;
@@ -35,7 +35,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Reverse mapping; keep the member list identical to ToServices83.
 		/// </summary>
-		public static ZenreTix.Services83.PhoneListItem FromServices83(this PhoneListItem source)
+		public static ZenreTix.CRM.Services.PhoneListItem FromServices83(this PhoneListItem source)
 		{
 			if(source == null)
 				return null;
@@ -60,7 +60,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// A null array gives null; an empty array gives a new empty array.
 		/// </summary>
-		public static PhoneListItem[] ToServices83(this ZenreTix.Services83.PhoneListItem[] source)
+		public static PhoneListItem[] ToServices83(this ZenreTix.CRM.Services.PhoneListItem[] source)
 		{
 			if(source == null)
 				return null;
@@ -71,7 +71,7 @@ namespace ZenreTix.Services83.Converters
 
 		}
 
-		public static ZenreTix.Services83.PhoneListItem[] FromServices83(this PhoneListItem[] source)
+		public static ZenreTix.CRM.Services.PhoneListItem[] FromServices83(this PhoneListItem[] source)
 		{
 			if(source == null)
 				return null;

@@ -14,7 +14,7 @@ namespace ZenreTix.Services83.Converters
 		/// The four mode fields are converted one by one; adding a searchable column needs both its
 		/// text and its mode mapped here and in FromServices83.
 		/// </summary>
-		public static PhoneListPreferences ToServices83(this ZenreTix.Services83.PhoneListPreferences source)
+		public static PhoneListPreferences ToServices83(this ZenreTix.CRM.Services.PhoneListPreferences source)
 		{
 			if(source == null)
 				return null;
@@ -38,7 +38,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Inverse of ToServices83; the modes go back through the same enum converter.
 		/// </summary>
-		public static ZenreTix.Services83.PhoneListPreferences FromServices83(this PhoneListPreferences source)
+		public static ZenreTix.CRM.Services.PhoneListPreferences FromServices83(this PhoneListPreferences source)
 		{
 			if(source == null)
 				return null;
@@ -61,7 +61,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Keeps element order and null elements.
 		/// </summary>
-		public static PhoneListPreferences[] ToServices83(this ZenreTix.Services83.PhoneListPreferences[] source)
+		public static PhoneListPreferences[] ToServices83(this ZenreTix.CRM.Services.PhoneListPreferences[] source)
 		{
 			if(source == null)
 				return null;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Converters
 
 		}
 
-		public static ZenreTix.Services83.PhoneListPreferences[] FromServices83(this PhoneListPreferences[] source)
+		public static ZenreTix.CRM.Services.PhoneListPreferences[] FromServices83(this PhoneListPreferences[] source)
 		{
 			if(source == null)
 				return null;

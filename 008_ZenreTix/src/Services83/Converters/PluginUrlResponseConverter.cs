@@ -9,7 +9,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class PluginUrlResponseConverter
     {
-        public static PluginUrlResponse ToServices83(this ZenreTix.Services83.PluginUrlResponse source)
+        public static PluginUrlResponse ToServices83(this ZenreTix.CRM.Services.PluginUrlResponse source)
         {
             if (source == null)
                 return null;
@@ -22,7 +22,7 @@ namespace ZenreTix.Services83.Converters
             return result;
         }
 
-        public static ZenreTix.Services83.PluginUrlResponse FromServices83(this PluginUrlResponse source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse FromServices83(this PluginUrlResponse source)
         {
             if (source == null)
                 return null;
@@ -37,7 +37,7 @@ namespace ZenreTix.Services83.Converters
         /// The output array has the same length and order as the input; a null element stays null,
         /// because the single-item converter returns null for it.
         /// </summary>
-        public static PluginUrlResponse[] ToServices83(this ZenreTix.Services83.PluginUrlResponse[] source)
+        public static PluginUrlResponse[] ToServices83(this ZenreTix.CRM.Services.PluginUrlResponse[] source)
         {
             if (source == null)
                 return null;
@@ -54,7 +54,7 @@ namespace ZenreTix.Services83.Converters
         /// Each element is converted on its own, so a null element gives a null slot rather than an
         /// exception.
         /// </summary>
-        public static ZenreTix.Services83.PluginUrlResponse[] FromServices83(this PluginUrlResponse[] source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse[] FromServices83(this PluginUrlResponse[] source)
         {
             if (source == null)
                 return null;

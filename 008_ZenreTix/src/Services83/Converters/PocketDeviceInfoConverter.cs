@@ -13,7 +13,7 @@ namespace ZenreTix.Services83.Converters
 		/// Null in gives null out. Platform is an enum and is mapped through its converter rather
 		/// than cast.
 		/// </summary>
-		public static PocketDeviceInfo ToServices83(this ZenreTix.Services83.PocketDeviceInfo source)
+		public static PocketDeviceInfo ToServices83(this ZenreTix.CRM.Services.PocketDeviceInfo source)
 		{
 			if(source == null)
 				return null;
@@ -34,7 +34,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Reverse mapping; there is no Carrier copy in this direction either.
 		/// </summary>
-		public static ZenreTix.Services83.PocketDeviceInfo FromServices83(this PocketDeviceInfo source)
+		public static ZenreTix.CRM.Services.PocketDeviceInfo FromServices83(this PocketDeviceInfo source)
 		{
 			if(source == null)
 				return null;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// One output slot for each input slot, nulls included.
 		/// </summary>
-		public static PocketDeviceInfo[] ToServices83(this ZenreTix.Services83.PocketDeviceInfo[] source)
+		public static PocketDeviceInfo[] ToServices83(this ZenreTix.CRM.Services.PocketDeviceInfo[] source)
 		{
 			if(source == null)
 				return null;
@@ -66,7 +66,7 @@ namespace ZenreTix.Services83.Converters
 
 		}
 
-		public static ZenreTix.Services83.PocketDeviceInfo[] FromServices83(this PocketDeviceInfo[] source)
+		public static ZenreTix.CRM.Services.PocketDeviceInfo[] FromServices83(this PocketDeviceInfo[] source)
 		{
 			if(source == null)
 				return null;

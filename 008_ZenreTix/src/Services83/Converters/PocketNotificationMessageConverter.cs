@@ -12,7 +12,7 @@ namespace ZenreTix.Services83.Converters
 		/// Date is re-tagged Unspecified so it goes out without a zone marker; the clock value is
 		/// unchanged.
 		/// </summary>
-		public static PocketNotificationMessage ToServices83(this ZenreTix.Services83.PocketNotificationMessage source)
+		public static PocketNotificationMessage ToServices83(this ZenreTix.CRM.Services.PocketNotificationMessage source)
 		{
 			if(source == null)
 				return null;
@@ -37,7 +37,7 @@ namespace ZenreTix.Services83.Converters
 		/// Inbound Date is kept as received, with no Kind change, so the two directions are not
 		/// symmetric for DateTime.
 		/// </summary>
-		public static ZenreTix.Services83.PocketNotificationMessage FromServices83(this PocketNotificationMessage source)
+		public static ZenreTix.CRM.Services.PocketNotificationMessage FromServices83(this PocketNotificationMessage source)
 		{
 			if(source == null)
 				return null;
@@ -61,7 +61,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Length and order are preserved; null entries stay null.
 		/// </summary>
-		public static PocketNotificationMessage[] ToServices83(this ZenreTix.Services83.PocketNotificationMessage[] source)
+		public static PocketNotificationMessage[] ToServices83(this ZenreTix.CRM.Services.PocketNotificationMessage[] source)
 		{
 			if(source == null)
 				return null;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Converters
 
 		}
 
-		public static ZenreTix.Services83.PocketNotificationMessage[] FromServices83(this PocketNotificationMessage[] source)
+		public static ZenreTix.CRM.Services.PocketNotificationMessage[] FromServices83(this PocketNotificationMessage[] source)
 		{
 			if(source == null)
 				return null;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Converters
 	/// </summary>
 	public static class ReturnInfoConverter 
 	{
-		public static ReturnInfo ToServices83(this Crm.ReturnInfo source) 
+		public static ReturnInfo ToServices83(this ZenreTix.CRM.ReturnInfo source) 
 		{
 			if(source == null) 
 			{
@@ -26,7 +26,7 @@ namespace ZenreTix.Services83.Converters
 			};
 		}
 
-		public static Crm.ReturnInfo FromServices83(this ReturnInfo source) 
+		public static ZenreTix.CRM.ReturnInfo FromServices83(this ReturnInfo source) 
 		{
 			if(source == null) 
 			{
@@ -46,7 +46,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Same length and order as the input; an empty array gives an empty array.
 		/// </summary>
-		public static ReturnInfo[] ToServices83(this Crm.ReturnInfo[] source) 
+		public static ReturnInfo[] ToServices83(this ZenreTix.CRM.ReturnInfo[] source) 
 		{
 			if(source == null) 
 			{
@@ -60,7 +60,7 @@ namespace ZenreTix.Services83.Converters
 			return dest;
 		}
 
-		public static Crm.ReturnInfo[] FromServices83(this ReturnInfo[] source) 
+		public static ZenreTix.CRM.ReturnInfo[] FromServices83(this ReturnInfo[] source) 
 		{
 			if(source == null) 
 			{

@@ -86,7 +86,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ParticipantSyncDataConverter
     {
-        public static ZenreTix.Services83.ParticipantSyncData ToServices83(this ZenreTix.Services83.ParticipantSyncData source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData ToServices83(this ZenreTix.Services83.ParticipantSyncData source)
         {
             if (source == null) { return null; }
 
@@ -139,7 +139,7 @@ namespace ZenreTix.Services83.Converters
         /// Mirror of ToServices83. Keep the field lists of both methods in step, or data is lost on
         /// one leg of a round trip.
         /// </summary>
-        public static ZenreTix.Services83.ParticipantSyncData FromServices83(this ZenreTix.Services83.ParticipantSyncData source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData FromServices83(this ZenreTix.Services83.ParticipantSyncData source)
         {
             if (source == null) { return null; }
 
@@ -187,7 +187,7 @@ namespace ZenreTix.Services83.Converters
             return target;
         }
 
-        public static ZenreTix.Services83.ParticipantSyncData[] ToServices83(this ZenreTix.Services83.ParticipantSyncData[] source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData[] ToServices83(this ZenreTix.Services83.ParticipantSyncData[] source)
         {
             if (source == null) { return null; }
             var target = new ZenreTix.Services83.ParticipantSyncData[source.Length];
@@ -195,7 +195,7 @@ namespace ZenreTix.Services83.Converters
             return target;
         }
 
-        public static ZenreTix.Services83.ParticipantSyncData[] FromServices83(this ZenreTix.Services83.ParticipantSyncData[] source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData[] FromServices83(this ZenreTix.Services83.ParticipantSyncData[] source)
         {
             if (source == null) { return null; }
             var target = new ZenreTix.CRM.Services.ParticipantSyncData[source.Length];

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.ServiceModel;
-using SoDataContracts = ZenreTix.Services83.Generated;
 
 namespace ZenreTix.Services83.Wcf {
     /// <summary>

@@ -8,7 +8,6 @@ namespace ZenreTix.Services83.Wcf
     using ZenreTix.CRM;
     using ZenreTix.CRM.Services;
 
-    using Contracts = ZenreTix.Contracts.V83;
 
     // WcfBatchService
     [System.ServiceModel.ServiceContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", ConfigurationName="WcfBatchService", Name = "Batch")]

@@ -8,7 +8,6 @@ namespace ZenreTix.Services83.Wcf
     using ZenreTix.CRM;
     using ZenreTix.CRM.Services;
 
-    using Contracts = ZenreTix.Contracts.V83;
 
     /// <summary>
     /// Name and ConfigurationName match IWcfContactService, so this internal interface calls the

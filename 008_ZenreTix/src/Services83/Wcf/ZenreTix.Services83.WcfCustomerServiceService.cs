@@ -7,7 +7,6 @@ namespace ZenreTix.Services83.Wcf
     using ZenreTix.CRM;
     using ZenreTix.CRM.Services;
 
-    using Contracts = ZenreTix.Contracts.V83;
 
     /// <summary>
     /// Declaration of Wcf web services for CustomerService

@@ -3,7 +3,6 @@ namespace ZenreTix.Services84.Converters
     using System;
 
     using Carrier = ZenreTix.CRM.Services.Carrier;
-    using Custom = System.Collections.Generic.List<ZenreTix.CRM.Services.Custom>;
     using Local = ZenreTix.Services84;
 
 // ReSharper disable PartialTypeWithSinglePart

@@ -873,15 +873,15 @@ namespace ZenreTix.Services84.Converters
     /// </summary>
     public static class UserTypeConverter
     {
-        public static UserType ToServices84(this ZenreTix.Services84.UserType source)
+        public static UserType ToServices84(this ZenreTix.License.UserType source)
         {
             return (UserType)(Int16)source;
         }
-        public static ZenreTix.Services84.UserType FromServices84(this UserType source)
+        public static ZenreTix.License.UserType FromServices84(this UserType source)
         {
             return (ZenreTix.License.UserType)(Int16)source;
         }
-        public static UserType[] ToServices84(this ZenreTix.Services84.UserType[] source)
+        public static UserType[] ToServices84(this ZenreTix.License.UserType[] source)
         {
             UserType[] result = new UserType[source.Length];
             for (int i = 0; i < source.Length; i++)
@@ -890,7 +890,7 @@ namespace ZenreTix.Services84.Converters
             }
             return result;
         }
-        public static ZenreTix.Services84.UserType[] FromServices84(this UserType[] source)
+        public static ZenreTix.License.UserType[] FromServices84(this UserType[] source)
         {
             ZenreTix.License.UserType[] result = new ZenreTix.License.UserType[source.Length];
             for (int i = 0; i < source.Length; i++)

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services84.Converters 
 {
     using Carrier = ZenreTix.CRM.Services.Carrier;
-    using Custom = System.Collections.Generic.List<ZenreTix.CRM.Services.Custom>;
     using Local = ZenreTix.Services84;
 
 // ReSharper disable PartialTypeWithSinglePart
@@ -13,7 +12,7 @@ namespace ZenreTix.Services84.Converters
         /// Copies the name and state as they are, then the shared Carrier part. No defaults are
         /// applied, so a missing state stays at whatever the source holds.
         /// </summary>
-        public static Local.CsFeatureToggle ToServices84(this ZenreTix.Services84.CsFeatureToggle source) 
+        public static Local.CsFeatureToggle ToServices84(this ZenreTix.CRM.Services.CsFeatureToggle source) 
         {
             if (source == null)
             {
@@ -33,7 +32,7 @@ namespace ZenreTix.Services84.Converters
         /// Builds a new server toggle and fills its Carrier part from the local one, so the result
         /// does not share an instance with the source.
         /// </summary>
-        public static ZenreTix.Services84.CsFeatureToggle FromServices84(this Local.CsFeatureToggle source) 
+        public static ZenreTix.CRM.Services.CsFeatureToggle FromServices84(this Local.CsFeatureToggle source) 
         {
             if (source == null)
             {
@@ -52,7 +51,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Converts each toggle in turn. A null element stays null, and a null array gives null.
         /// </summary>
-        public static Local.CsFeatureToggle[] ToServices84(this ZenreTix.Services84.CsFeatureToggle[] source) 
+        public static Local.CsFeatureToggle[] ToServices84(this ZenreTix.CRM.Services.CsFeatureToggle[] source) 
         {
             if (source == null)
             {
@@ -70,7 +69,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// The array keeps the input's length, so a caller can match results to inputs by index.
         /// </summary>
-        public static ZenreTix.Services84.CsFeatureToggle[] FromServices84(this Local.CsFeatureToggle[] source) 
+        public static ZenreTix.CRM.Services.CsFeatureToggle[] FromServices84(this Local.CsFeatureToggle[] source) 
         {
             if (source == null)
             {

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services84.Converters 
 {
     using Carrier = ZenreTix.CRM.Services.Carrier;
-    using Custom = System.Collections.Generic.List<ZenreTix.CRM.Services.Custom>;
     using Local = ZenreTix.Services84;
 
 // ReSharper disable PartialTypeWithSinglePart
@@ -13,7 +12,7 @@ namespace ZenreTix.Services84.Converters
         /// Key, LoginId and UserId are copied without checks, so an empty or missing key passes
         /// through unchanged. The Carrier part is copied afterwards.
         /// </summary>
-        public static Local.CsSessionKey ToServices84(this ZenreTix.Services84.CsSessionKey source) 
+        public static Local.CsSessionKey ToServices84(this ZenreTix.CRM.Services.CsSessionKey source) 
         {
             if (source == null)
             {
@@ -34,7 +33,7 @@ namespace ZenreTix.Services84.Converters
         /// Builds a new server key from the local one. Null gives null, so a caller cannot tell a
         /// missing key from a failed conversion.
         /// </summary>
-        public static ZenreTix.Services84.CsSessionKey FromServices84(this Local.CsSessionKey source) 
+        public static ZenreTix.CRM.Services.CsSessionKey FromServices84(this Local.CsSessionKey source) 
         {
             if (source == null)
             {
@@ -54,7 +53,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// One converted key per index. A null element stays null.
         /// </summary>
-        public static Local.CsSessionKey[] ToServices84(this ZenreTix.Services84.CsSessionKey[] source) 
+        public static Local.CsSessionKey[] ToServices84(this ZenreTix.CRM.Services.CsSessionKey[] source) 
         {
             if (source == null)
             {
@@ -72,7 +71,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// A null array gives null. An empty array gives an empty array.
         /// </summary>
-        public static ZenreTix.Services84.CsSessionKey[] FromServices84(this Local.CsSessionKey[] source) 
+        public static ZenreTix.CRM.Services.CsSessionKey[] FromServices84(this Local.CsSessionKey[] source) 
         {
             if (source == null)
             {

@@ -9,7 +9,7 @@ namespace ZenreTix.Services84.Converters
     {   /// <summary>
         /// Converts a CRM.Services.DataRight object to a Services84.DataRight object.
         /// </summary>
-        public static DataRight ToServices84(this ZenreTix.Services84.DataRight source)
+        public static DataRight ToServices84(this ZenreTix.CRM.Services.DataRight source)
         {
             // A null right maps to null.
             if (source == null)
@@ -35,7 +35,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Converts a Services84.DataRight object to a CRM.Services.DataRight object.
         /// </summary>
-		public static ZenreTix.Services84.DataRight FromServices84(this DataRight source)
+		public static ZenreTix.CRM.Services.DataRight FromServices84(this DataRight source)
         {
             // A null source maps to null in this direction too.
             if (source == null)
@@ -62,7 +62,7 @@ namespace ZenreTix.Services84.Converters
 		/// </summary>
 		/// <param name="source">The source CRM.Services.DataRight[] to convert.</param>
 		/// <returns>The converted Services84.DataRight[] object.</returns>
-		public static DataRight[] ToServices84(this ZenreTix.Services84.DataRight[] source)
+		public static DataRight[] ToServices84(this ZenreTix.CRM.Services.DataRight[] source)
         {
 			// A null array stays null and an empty array stays empty.
 			if (source == null)
@@ -86,7 +86,7 @@ namespace ZenreTix.Services84.Converters
         /// </summary>
         /// <param name="source">The source Services84.DataRight[] to convert.</param>
         /// <returns>The converted CRM.Services.DataRight[] object.</returns>
-		public static ZenreTix.Services84.DataRight[] FromServices84(this DataRight[] source)
+		public static ZenreTix.CRM.Services.DataRight[] FromServices84(this DataRight[] source)
         {
             // Null input returns null, and an empty array returns an empty array.
             if (source == null)

@@ -9,7 +9,7 @@ namespace ZenreTix.Services84.Converters
     {   /// <summary>
         /// Converts a CRM.Services.DataRights object to a Services84.DataRights object.
         /// </summary>
-        public static DataRights ToServices84(this ZenreTix.Services84.DataRights source)
+        public static DataRights ToServices84(this ZenreTix.CRM.Services.DataRights source)
         {
             // A null source maps to null, so a role without data rights keeps that absence.
             if (source == null)
@@ -37,7 +37,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Converts a Services84.DataRights object to a CRM.Services.DataRights object.
         /// </summary>
-		public static ZenreTix.Services84.DataRights FromServices84(this DataRights source)
+		public static ZenreTix.CRM.Services.DataRights FromServices84(this DataRights source)
         {
             // A null source maps to null in this direction too.
             if (source == null)
@@ -65,7 +65,7 @@ namespace ZenreTix.Services84.Converters
 		/// </summary>
 		/// <param name="source">The source CRM.Services.DataRights[] to convert.</param>
 		/// <returns>The converted Services84.DataRights[] object.</returns>
-		public static DataRights[] ToServices84(this ZenreTix.Services84.DataRights[] source)
+		public static DataRights[] ToServices84(this ZenreTix.CRM.Services.DataRights[] source)
         {
 			// A null array stays null and an empty array stays empty.
 			if (source == null)
@@ -89,7 +89,7 @@ namespace ZenreTix.Services84.Converters
         /// </summary>
         /// <param name="source">The source Services84.DataRights[] to convert.</param>
         /// <returns>The converted CRM.Services.DataRights[] object.</returns>
-		public static ZenreTix.Services84.DataRights[] FromServices84(this DataRights[] source)
+		public static ZenreTix.CRM.Services.DataRights[] FromServices84(this DataRights[] source)
         {
             // Null input returns null, and empty input returns empty.
             if (source == null)

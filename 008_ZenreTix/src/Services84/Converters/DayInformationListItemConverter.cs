@@ -12,7 +12,7 @@ namespace ZenreTix.Services84.Converters
     /// Date is marked Unspecified going out, so a day like midnight Utc is sent as plain midnight
     /// and does not move to the day before or after in another zone.
     /// </summary>
-    public static DayInformationListItem ToServices84(this ZenreTix.Services84.DayInformationListItem source)
+    public static DayInformationListItem ToServices84(this ZenreTix.CRM.Services.DayInformationListItem source)
     {
       if (source == null) { return null; }
       var destination = new DayInformationListItem()
@@ -29,7 +29,7 @@ namespace ZenreTix.Services84.Converters
     /// The date is copied as it is on the way in, and the nested summaries pass through their
     /// converters.
     /// </summary>
-    public static ZenreTix.Services84.DayInformationListItem FromServices84(this DayInformationListItem source)
+    public static ZenreTix.CRM.Services.DayInformationListItem FromServices84(this DayInformationListItem source)
     {
       if (source == null) { return null; }
       var destination = new ZenreTix.CRM.Services.DayInformationListItem()
@@ -47,7 +47,7 @@ namespace ZenreTix.Services84.Converters
     /// Builds a result of the same length, element by element. A null entry throws a
     /// NullReferenceException.
     /// </summary>
-    public static DayInformationListItem[] ToServices84(this ZenreTix.Services84.DayInformationListItem[] source)
+    public static DayInformationListItem[] ToServices84(this ZenreTix.CRM.Services.DayInformationListItem[] source)
     {
       if (source == null) { return null; }
       var destionation = new DayInformationListItem[source.Length];
@@ -58,7 +58,7 @@ namespace ZenreTix.Services84.Converters
       return destionation;
     }
 
-    public static ZenreTix.Services84.DayInformationListItem[] FromServices84(this DayInformationListItem[] source)
+    public static ZenreTix.CRM.Services.DayInformationListItem[] FromServices84(this DayInformationListItem[] source)
     {
       if (source == null) { return null; }
       var destionation = new ZenreTix.CRM.Services.DayInformationListItem[source.Length];

@@ -2,7 +2,7 @@ namespace ZenreTix.Services84.Converters
 {
     public static class ErpSyncEngineConverter
     {
-        public static ErpSyncEngine ToServices84(this ZenreTix.Services84.ErpSyncEngine source)
+        public static ErpSyncEngine ToServices84(this ZenreTix.CRM.Services.ErpSyncEngine source)
         {
             if (source == null)
             {
@@ -17,7 +17,7 @@ namespace ZenreTix.Services84.Converters
             return destination;
         }
 
-        public static ZenreTix.Services84.ErpSyncEngine FromServices84(this ErpSyncEngine source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine FromServices84(this ErpSyncEngine source)
         {
             if (source == null)
             {
@@ -34,7 +34,7 @@ namespace ZenreTix.Services84.Converters
         /// Keeps the length and the indexes. Null elements are kept as null, and a null array gives
         /// null.
         /// </summary>
-        public static ErpSyncEngine[] ToServices84(this ZenreTix.Services84.ErpSyncEngine[] source)
+        public static ErpSyncEngine[] ToServices84(this ZenreTix.CRM.Services.ErpSyncEngine[] source)
         {
             if (source == null)
             {
@@ -48,7 +48,7 @@ namespace ZenreTix.Services84.Converters
             return destination;
         }
 
-        public static ZenreTix.Services84.ErpSyncEngine[] FromServices84(this ErpSyncEngine[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine[] FromServices84(this ErpSyncEngine[] source)
         {
             if (source == null)
             {

@@ -12,7 +12,7 @@ namespace ZenreTix.Services84.Converters
         /// Returns null for null input. Rank and MaxLength are copied without any range check, so
         /// whatever limits apply are enforced elsewhere.
         /// </summary>
-        public static FieldMetadata ToServices84(this ZenreTix.Services84.FieldMetadata source)
+        public static FieldMetadata ToServices84(this ZenreTix.CRM.Services.FieldMetadata source)
         {
             if (source == null)
             {
@@ -40,7 +40,7 @@ namespace ZenreTix.Services84.Converters
         /// Reverse direction. It keeps the same field set as ToServices84, and the two have to stay
         /// in step or a field is lost on the way through.
         /// </summary>
-        public static ZenreTix.Services84.FieldMetadata FromServices84(this FieldMetadata source)
+        public static ZenreTix.CRM.Services.FieldMetadata FromServices84(this FieldMetadata source)
         {
             if (source == null)
             {
@@ -67,7 +67,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Keeps length, order and null entries.
         /// </summary>
-        public static FieldMetadata[] ToServices84(this ZenreTix.Services84.FieldMetadata[] source)
+        public static FieldMetadata[] ToServices84(this ZenreTix.CRM.Services.FieldMetadata[] source)
         {
             if (source == null)
             {
@@ -81,7 +81,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.FieldMetadata[] FromServices84(this FieldMetadata[] source)
+        public static ZenreTix.CRM.Services.FieldMetadata[] FromServices84(this FieldMetadata[] source)
         {
             if (source == null)
             {

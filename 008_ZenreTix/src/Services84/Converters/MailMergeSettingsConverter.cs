@@ -9,7 +9,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// A null settings object gives null.
         /// </summary>
-        public static MailMergeSettings ToServices84(this ZenreTix.Services84.MailMergeSettings source)
+        public static MailMergeSettings ToServices84(this ZenreTix.CRM.Services.MailMergeSettings source)
         {
             if(source == null)
             {
@@ -51,7 +51,7 @@ namespace ZenreTix.Services84.Converters
         /// The field list mirrors the other direction so that a round trip keeps all listed
         /// settings.
         /// </summary>
-        public static ZenreTix.Services84.MailMergeSettings FromServices84(this MailMergeSettings source)
+        public static ZenreTix.CRM.Services.MailMergeSettings FromServices84(this MailMergeSettings source)
         {
             if(source == null)
             {
@@ -89,7 +89,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// One-to-one by index. Null gives null and empty gives empty.
         /// </summary>
-        public static MailMergeSettings[] ToServices84(this ZenreTix.Services84.MailMergeSettings[] source)
+        public static MailMergeSettings[] ToServices84(this ZenreTix.CRM.Services.MailMergeSettings[] source)
         {
             if(source == null)
             {
@@ -106,7 +106,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Reverse array conversion, with the same rules.
         /// </summary>
-        public static ZenreTix.Services84.MailMergeSettings[] FromServices84(this MailMergeSettings[] source)
+        public static ZenreTix.CRM.Services.MailMergeSettings[] FromServices84(this MailMergeSettings[] source)
         {
             if(source == null)
             {

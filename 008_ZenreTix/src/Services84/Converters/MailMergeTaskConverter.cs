@@ -10,7 +10,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Null gives null, which lets a settings object without a task convert cleanly.
         /// </summary>
-        public static MailMergeTask ToServices84(this ZenreTix.Services84.MailMergeTask source)
+        public static MailMergeTask ToServices84(this ZenreTix.CRM.Services.MailMergeTask source)
         {
             if(source == null)
             {
@@ -39,7 +39,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// StartDate is copied unchanged here, so its Kind comes from the Services84 value.
         /// </summary>
-        public static ZenreTix.Services84.MailMergeTask FromServices84(this MailMergeTask source)
+        public static ZenreTix.CRM.Services.MailMergeTask FromServices84(this MailMergeTask source)
         {
             if(source == null)
             {
@@ -66,7 +66,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Keeps null, emptiness, length and order.
         /// </summary>
-        public static MailMergeTask[] ToServices84(this ZenreTix.Services84.MailMergeTask[] source)
+        public static MailMergeTask[] ToServices84(this ZenreTix.CRM.Services.MailMergeTask[] source)
         {
             if(source == null)
             {
@@ -83,7 +83,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Reverse array conversion, under the same rules.
         /// </summary>
-        public static ZenreTix.Services84.MailMergeTask[] FromServices84(this MailMergeTask[] source)
+        public static ZenreTix.CRM.Services.MailMergeTask[] FromServices84(this MailMergeTask[] source)
         {
             if(source == null)
             {

@@ -12,7 +12,7 @@ namespace ZenreTix.Services84.Converters
     /// Null in gives null out. PollingInterval and SilentAfter are copied without any unit
     /// conversion.
     /// </summary>
-    public static MultiAlarmData ToServices84(this ZenreTix.Services84.MultiAlarmData source)
+    public static MultiAlarmData ToServices84(this ZenreTix.CRM.Services.MultiAlarmData source)
     {
       if (source == null) { return null; }
       var destination = new MultiAlarmData()
@@ -26,7 +26,7 @@ namespace ZenreTix.Services84.Converters
       return destination;
     }
 
-    public static ZenreTix.Services84.MultiAlarmData FromServices84(this MultiAlarmData source)
+    public static ZenreTix.CRM.Services.MultiAlarmData FromServices84(this MultiAlarmData source)
     {
       if (source == null) { return null; }
       var destination = new ZenreTix.CRM.Services.MultiAlarmData()
@@ -42,7 +42,7 @@ namespace ZenreTix.Services84.Converters
     /// <summary>
     /// The output keeps the same indexes as the input. A null element causes a throw.
     /// </summary>
-    public static MultiAlarmData[] ToServices84(this ZenreTix.Services84.MultiAlarmData[] source)
+    public static MultiAlarmData[] ToServices84(this ZenreTix.CRM.Services.MultiAlarmData[] source)
     {
       if (source == null) { return null; }
       var destionation = new MultiAlarmData[source.Length];
@@ -53,7 +53,7 @@ namespace ZenreTix.Services84.Converters
       return destionation;
     }
 
-    public static ZenreTix.Services84.MultiAlarmData[] FromServices84(this MultiAlarmData[] source)
+    public static ZenreTix.CRM.Services.MultiAlarmData[] FromServices84(this MultiAlarmData[] source)
     {
       if (source == null) { return null; }
       var destionation = new ZenreTix.CRM.Services.MultiAlarmData[source.Length];

@@ -14,7 +14,7 @@ namespace ZenreTix.Services84.Converters {
         /// <summary>
         ///     Implicit conversion from Service44#ZenreTix.CRM.Services.OperationInfo to Services84#ZenreTix.Services84.OperationInfo
         /// </summary>
-        public static OperationInfo ToServices84(this ZenreTix.Services84.OperationInfo source) {
+        public static OperationInfo ToServices84(this ZenreTix.CRM.Services.OperationInfo source) {
             // A null source gives null, which keeps the optional entries in OperationInfos null.
             if (source == null) {
                 return null;
@@ -32,7 +32,7 @@ namespace ZenreTix.Services84.Converters {
         /// <summary>
         ///     Implicit conversion from Services84#ZenreTix.Services84.OperationInfo to Service44#ZenreTix.CRM.Services.OperationInfo
         /// </summary>
-        public static ZenreTix.Services84.OperationInfo FromServices84(this OperationInfo source) {
+        public static ZenreTix.CRM.Services.OperationInfo FromServices84(this OperationInfo source) {
             // Null maps to null here as well.
             if (source == null) {
                 return null;
@@ -50,7 +50,7 @@ namespace ZenreTix.Services84.Converters {
         /// <summary>
         ///     Implicit conversion from Service44#ZenreTix.CRM.Services.OperationInfo[] to Services84#ZenreTix.Services84.OperationInfo[]
         /// </summary>
-        public static OperationInfo[] ToServices84(this ZenreTix.Services84.OperationInfo[] source) {
+        public static OperationInfo[] ToServices84(this ZenreTix.CRM.Services.OperationInfo[] source) {
             if (source == null) {
                 return null;
             }
@@ -66,7 +66,7 @@ namespace ZenreTix.Services84.Converters {
         /// <summary>
         ///     Implicit conversion from Services84#ZenreTix.Services84.OperationInfo[] to Service44#ZenreTix.CRM.Services.OperationInfo[]
         /// </summary>
-        public static ZenreTix.Services84.OperationInfo[] FromServices84(this OperationInfo[] source) {
+        public static ZenreTix.CRM.Services.OperationInfo[] FromServices84(this OperationInfo[] source) {
             if (source == null) {
                 return null;
             }

@@ -13,7 +13,7 @@ namespace ZenreTix.Services84.Converters
     /// Every field here is either a string, an id or a nested object, so there are no dates to
     /// mark. The name and phone fields are copied exactly as they are, including nulls.
     /// </summary>
-    public static ParticipantSyncData ToServices84(this ZenreTix.Services84.ParticipantSyncData source)
+    public static ParticipantSyncData ToServices84(this ZenreTix.CRM.Services.ParticipantSyncData source)
     {
       if (source == null) { return null; }
       var destination = new ParticipantSyncData()
@@ -61,7 +61,7 @@ namespace ZenreTix.Services84.Converters
     /// This is the inverse of the outbound mapping with the same field set, so converting out and
     /// back keeps every listed field.
     /// </summary>
-    public static ZenreTix.Services84.ParticipantSyncData FromServices84(this ParticipantSyncData source)
+    public static ZenreTix.CRM.Services.ParticipantSyncData FromServices84(this ParticipantSyncData source)
     {
       if (source == null) { return null; }
       var destination = new ZenreTix.CRM.Services.ParticipantSyncData()
@@ -108,7 +108,7 @@ namespace ZenreTix.Services84.Converters
     /// Called from the sync data converter. The result is index-aligned with the input, and a null
     /// element throws.
     /// </summary>
-    public static ParticipantSyncData[] ToServices84(this ZenreTix.Services84.ParticipantSyncData[] source)
+    public static ParticipantSyncData[] ToServices84(this ZenreTix.CRM.Services.ParticipantSyncData[] source)
     {
       if (source == null) { return null; }
       var destionation = new ParticipantSyncData[source.Length];
@@ -119,7 +119,7 @@ namespace ZenreTix.Services84.Converters
       return destionation;
     }
 
-    public static ZenreTix.Services84.ParticipantSyncData[] FromServices84(this ParticipantSyncData[] source)
+    public static ZenreTix.CRM.Services.ParticipantSyncData[] FromServices84(this ParticipantSyncData[] source)
     {
       if (source == null) { return null; }
       var destionation = new ZenreTix.CRM.Services.ParticipantSyncData[source.Length];

@@ -9,7 +9,7 @@ namespace ZenreTix.Services84.Converters
     /// </summary>
     public static class PersonConverter
     {
-        public static Person ToServices84(this ZenreTix.Services84.Person source)
+        public static Person ToServices84(this ZenreTix.CRM.Services.Person source)
         {
             if (source == null)
             {
@@ -67,7 +67,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.Person FromServices84(this Person source)
+        public static ZenreTix.CRM.Services.Person FromServices84(this Person source)
         {
             if (source == null)
             {
@@ -123,7 +123,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static Person[] ToServices84(this ZenreTix.Services84.Person[] source)
+        public static Person[] ToServices84(this ZenreTix.CRM.Services.Person[] source)
         {
             if (source == null)
             {
@@ -140,7 +140,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.Person[] FromServices84(this Person[] source)
+        public static ZenreTix.CRM.Services.Person[] FromServices84(this Person[] source)
         {
             if (source == null)
             {

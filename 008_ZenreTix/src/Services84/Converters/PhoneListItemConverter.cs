@@ -8,7 +8,7 @@ namespace ZenreTix.Services84.Converters
     /// </summary>
     public static class PhoneListItemConverter
     {
-        public static PhoneListItem ToServices84(this ZenreTix.Services84.PhoneListItem source)
+        public static PhoneListItem ToServices84(this ZenreTix.CRM.Services.PhoneListItem source)
         {
             if (source == null)
             {
@@ -38,7 +38,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PhoneListItem FromServices84(this PhoneListItem source)
+        public static ZenreTix.CRM.Services.PhoneListItem FromServices84(this PhoneListItem source)
         {
             if (source == null)
             {
@@ -65,7 +65,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static PhoneListItem[] ToServices84(this ZenreTix.Services84.PhoneListItem[] source)
+        public static PhoneListItem[] ToServices84(this ZenreTix.CRM.Services.PhoneListItem[] source)
         {
             if (source == null)
             {
@@ -83,7 +83,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PhoneListItem[] FromServices84(this PhoneListItem[] source)
+        public static ZenreTix.CRM.Services.PhoneListItem[] FromServices84(this PhoneListItem[] source)
         {
             if (source == null)
             {

@@ -8,7 +8,7 @@ namespace ZenreTix.Services84.Converters
     /// </summary>
     public static class PhoneListPreferencesConverter
     {
-        public static PhoneListPreferences ToServices84(this ZenreTix.Services84.PhoneListPreferences source)
+        public static PhoneListPreferences ToServices84(this ZenreTix.CRM.Services.PhoneListPreferences source)
         {
             if (source == null)
             {
@@ -36,7 +36,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PhoneListPreferences FromServices84(this PhoneListPreferences source)
+        public static ZenreTix.CRM.Services.PhoneListPreferences FromServices84(this PhoneListPreferences source)
         {
             if (source == null)
             {
@@ -60,7 +60,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static PhoneListPreferences[] ToServices84(this ZenreTix.Services84.PhoneListPreferences[] source)
+        public static PhoneListPreferences[] ToServices84(this ZenreTix.CRM.Services.PhoneListPreferences[] source)
         {
             if (source == null)
             {
@@ -78,7 +78,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PhoneListPreferences[] FromServices84(this PhoneListPreferences[] source)
+        public static ZenreTix.CRM.Services.PhoneListPreferences[] FromServices84(this PhoneListPreferences[] source)
         {
             if (source == null)
             {

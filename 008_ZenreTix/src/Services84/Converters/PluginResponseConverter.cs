@@ -12,7 +12,7 @@ namespace ZenreTix.Services84.Converters
         /// Returns null for null input. IsOk, the two explanations and ErrorCode are copied
         /// unchanged, and the hook runs last.
         /// </summary>
-        public static PluginResponse ToServices84(this ZenreTix.Services84.PluginResponse source)
+        public static PluginResponse ToServices84(this ZenreTix.CRM.Services.PluginResponse source)
         {
             if (source == null)
             {
@@ -31,7 +31,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PluginResponse FromServices84(this PluginResponse source)
+        public static ZenreTix.CRM.Services.PluginResponse FromServices84(this PluginResponse source)
         {
             if (source == null)
             {
@@ -53,7 +53,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Keeps length, order and null entries.
         /// </summary>
-        public static PluginResponse[] ToServices84(this ZenreTix.Services84.PluginResponse[] source)
+        public static PluginResponse[] ToServices84(this ZenreTix.CRM.Services.PluginResponse[] source)
         {
             if (source == null)
             {
@@ -67,7 +67,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PluginResponse[] FromServices84(this PluginResponse[] source)
+        public static ZenreTix.CRM.Services.PluginResponse[] FromServices84(this PluginResponse[] source)
         {
             if (source == null)
             {

@@ -12,7 +12,7 @@ namespace ZenreTix.Services84.Converters
         /// Returns null for null input. Changes is converted through ChangedDataConverter and the
         /// hook runs last.
         /// </summary>
-        public static PluginUrlResponse ToServices84(this ZenreTix.Services84.PluginUrlResponse source)
+        public static PluginUrlResponse ToServices84(this ZenreTix.CRM.Services.PluginUrlResponse source)
         {
             if (source == null)
             {
@@ -32,7 +32,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PluginUrlResponse FromServices84(this PluginUrlResponse source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse FromServices84(this PluginUrlResponse source)
         {
             if (source == null)
             {
@@ -55,7 +55,7 @@ namespace ZenreTix.Services84.Converters
         /// <summary>
         /// Keeps length, order and null entries.
         /// </summary>
-        public static PluginUrlResponse[] ToServices84(this ZenreTix.Services84.PluginUrlResponse[] source)
+        public static PluginUrlResponse[] ToServices84(this ZenreTix.CRM.Services.PluginUrlResponse[] source)
         {
             if (source == null)
             {
@@ -69,7 +69,7 @@ namespace ZenreTix.Services84.Converters
             return result;
         }
 
-        public static ZenreTix.Services84.PluginUrlResponse[] FromServices84(this PluginUrlResponse[] source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse[] FromServices84(this PluginUrlResponse[] source)
         {
             if (source == null)
             {

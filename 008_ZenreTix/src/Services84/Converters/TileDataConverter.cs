@@ -1,6 +1,5 @@
 namespace ZenreTix.Services84.Converters 
 {
-    using Custom = System.Collections.Generic.List<ZenreTix.CRM.Services.Custom>;
     using Local = ZenreTix.Services84;
 
 // ReSharper disable PartialTypeWithSinglePart

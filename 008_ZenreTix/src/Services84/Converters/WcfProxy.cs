@@ -586,12 +586,12 @@ namespace ZenreTix.Services84.Converters
                 sourceValue => sourceValue.FromServices84()
             );
 
-        public static FieldMetadataDictionary ToServices84(this ZenreTix.Services84.FieldMetadataDictionary source)
+        public static FieldMetadataDictionary ToServices84(this ZenreTix.CRM.Services.FieldMetadataDictionary source)
             => source.Convert<ZenreTix.CRM.Services.FieldMetadataDictionary, FieldMetadataDictionary, ZenreTix.CRM.Services.FieldMetadata, FieldMetadata>(
                 sourceValue => sourceValue.ToServices84()
             );
 
-        public static ZenreTix.Services84.FieldMetadataDictionary  FromServices84(this FieldMetadataDictionary source)
+        public static ZenreTix.CRM.Services.FieldMetadataDictionary  FromServices84(this FieldMetadataDictionary source)
             => source.Convert<FieldMetadataDictionary, ZenreTix.CRM.Services.FieldMetadataDictionary, FieldMetadata, ZenreTix.CRM.Services.FieldMetadata>(
                 sourceValue => sourceValue.FromServices84()
             );
@@ -706,10 +706,10 @@ namespace ZenreTix.Services84.Converters
         public static ZenreTix.CRM.Services.LocalizedField[][] FromServices84(this LocalizedField[][] source)
             => Convert<ZenreTix.CRM.Services.LocalizedField, LocalizedField>(source, item => item.FromServices84());
 
-        public static DataRight[][] ToServices84(this ZenreTix.Services84.DataRight[][] source)
+        public static DataRight[][] ToServices84(this ZenreTix.CRM.Services.DataRight[][] source)
             => Convert<DataRight, ZenreTix.CRM.Services.DataRight>(source, item => item.ToServices84());
 
-        public static ZenreTix.Services84.DataRight[][] FromServices84(this DataRight[][] source)
+        public static ZenreTix.CRM.Services.DataRight[][] FromServices84(this DataRight[][] source)
             => Convert<ZenreTix.CRM.Services.DataRight, DataRight>(source, item => item.FromServices84());
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class CsFeatureToggleConverter
     {
-        public static ZenreTix.Services85.CsFeatureToggle ToServices85(this ZenreTix.Services85.CsFeatureToggle source)
+        public static ZenreTix.CRM.Services.CsFeatureToggle ToServices85(this ZenreTix.Services85.CsFeatureToggle source)
         {
             if (source == null) {
                 return null;
@@ -18,7 +18,7 @@ namespace ZenreTix.Services85.Converters
             return ret;
         }
         
-        public static ZenreTix.Services85.CsFeatureToggle FromServices85(this ZenreTix.Services85.CsFeatureToggle source)
+        public static ZenreTix.CRM.Services.CsFeatureToggle FromServices85(this ZenreTix.Services85.CsFeatureToggle source)
         {
             if (source == null) {
                 return null;
@@ -32,7 +32,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Converts each element in turn; a null element gives a null at the same index.
         /// </summary>
-        public static CsFeatureToggle[] ToServices85(this ZenreTix.Services85.CsFeatureToggle[] source)
+        public static CsFeatureToggle[] ToServices85(this ZenreTix.CRM.Services.CsFeatureToggle[] source)
         {
             if (source == null) {
                 return null;
@@ -45,7 +45,7 @@ namespace ZenreTix.Services85.Converters
             return conv;
         }
         
-        public static ZenreTix.Services85.CsFeatureToggle[] FromServices85(this CsFeatureToggle[] source)
+        public static ZenreTix.CRM.Services.CsFeatureToggle[] FromServices85(this CsFeatureToggle[] source)
         {
             if (source == null) {
                 return null;

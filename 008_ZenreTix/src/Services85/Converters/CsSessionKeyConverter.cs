@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class CsSessionKeyConverter
     {
-        public static ZenreTix.Services85.CsSessionKey ToServices85(this ZenreTix.Services85.CsSessionKey source)
+        public static ZenreTix.CRM.Services.CsSessionKey ToServices85(this ZenreTix.Services85.CsSessionKey source)
         {
             if (source == null) {
                 return null;
@@ -18,7 +18,7 @@ namespace ZenreTix.Services85.Converters
             return ret;
         }
         
-        public static ZenreTix.Services85.CsSessionKey FromServices85(this ZenreTix.Services85.CsSessionKey source)
+        public static ZenreTix.CRM.Services.CsSessionKey FromServices85(this ZenreTix.Services85.CsSessionKey source)
         {
             if (source == null) {
                 return null;
@@ -32,7 +32,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Null in gives null out; element order is kept.
         /// </summary>
-        public static CsSessionKey[] ToServices85(this ZenreTix.Services85.CsSessionKey[] source)
+        public static CsSessionKey[] ToServices85(this ZenreTix.CRM.Services.CsSessionKey[] source)
         {
             if (source == null) {
                 return null;
@@ -45,7 +45,7 @@ namespace ZenreTix.Services85.Converters
             return conv;
         }
         
-        public static ZenreTix.Services85.CsSessionKey[] FromServices85(this CsSessionKey[] source)
+        public static ZenreTix.CRM.Services.CsSessionKey[] FromServices85(this CsSessionKey[] source)
         {
             if (source == null) {
                 return null;

@@ -3,7 +3,7 @@ namespace ZenreTix.Services85.Converters {
     /// Simple list item for currencies; rates live on the currency entity instead.
     /// </summary>
     public static class CurrencyConverter {
-        public static Currency ToServices85(this ZenreTix.Services85.Currency source) {
+        public static Currency ToServices85(this ZenreTix.CRM.Services.Currency source) {
             if (source == null)
                 return null;
             
@@ -22,7 +22,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Must copy the same three fields as the forward mapping.
         /// </summary>
-        public static ZenreTix.Services85.Currency FromServices85(this Currency source) {
+        public static ZenreTix.CRM.Services.Currency FromServices85(this Currency source) {
             if (source == null)
                 return null;
 
@@ -41,7 +41,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static Currency[] ToServices85(this ZenreTix.Services85.Currency[] source) {
+        public static Currency[] ToServices85(this ZenreTix.CRM.Services.Currency[] source) {
             if (source == null)
                 return null;
 
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static ZenreTix.Services85.Currency[] FromServices85(this Currency[] source) {
+        public static ZenreTix.CRM.Services.Currency[] FromServices85(this Currency[] source) {
             if (source == null)
                 return null;
 

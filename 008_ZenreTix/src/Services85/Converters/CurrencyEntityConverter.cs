@@ -3,7 +3,7 @@ namespace ZenreTix.Services85.Converters {
     /// Maps currency entities; rate and units are copied unchanged, with no rescaling between them.
     /// </summary>
     public static class CurrencyEntityConverter {
-        public static CurrencyEntity ToServices85(this ZenreTix.Services85.CurrencyEntity source) {
+        public static CurrencyEntity ToServices85(this ZenreTix.CRM.Services.CurrencyEntity source) {
             if (source == null)
                 return null;
             
@@ -26,7 +26,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Must mirror the forward field list, including rate and units.
         /// </summary>
-        public static ZenreTix.Services85.CurrencyEntity FromServices85(this CurrencyEntity source) {
+        public static ZenreTix.CRM.Services.CurrencyEntity FromServices85(this CurrencyEntity source) {
             if (source == null)
                 return null;
 
@@ -49,7 +49,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null elements stay null.
         /// </summary>
-        public static CurrencyEntity[] ToServices85(this ZenreTix.Services85.CurrencyEntity[] source) {
+        public static CurrencyEntity[] ToServices85(this ZenreTix.CRM.Services.CurrencyEntity[] source) {
             if (source == null)
                 return null;
 
@@ -63,7 +63,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null elements stay null.
         /// </summary>
-        public static ZenreTix.Services85.CurrencyEntity[] FromServices85(this CurrencyEntity[] source) {
+        public static ZenreTix.CRM.Services.CurrencyEntity[] FromServices85(this CurrencyEntity[] source) {
             if (source == null)
                 return null;
 

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters {
 /// Maps a custom command. Actions is converted, while ActionData is passed through as is.
 /// </summary>
 public static class CustomCommandConverter {
-  public static CustomCommand ToServices85(this ZenreTix.Services85.CustomCommand source) {
+  public static CustomCommand ToServices85(this ZenreTix.CRM.Services.CustomCommand source) {
     if (source is null) {
       return null;
     }
@@ -29,7 +29,7 @@ return target;
 
 }
 
-public static ZenreTix.Services85.CustomCommand FromServices85(this CustomCommand source) {
+public static ZenreTix.CRM.Services.CustomCommand FromServices85(this CustomCommand source) {
     if (source is null) {
       return null;
     }
@@ -51,7 +51,7 @@ return target;
 /// <summary>
 /// Array form. It preserves order and nulls.
 /// </summary>
-public static CustomCommand[] ToServices85(this ZenreTix.Services85.CustomCommand[] source) {
+public static CustomCommand[] ToServices85(this ZenreTix.CRM.Services.CustomCommand[] source) {
     if (source is null) {
       return null;
     }
@@ -64,7 +64,7 @@ public static CustomCommand[] ToServices85(this ZenreTix.Services85.CustomComman
     return target;
   }
 
-  public static ZenreTix.Services85.CustomCommand[] FromServices85(this CustomCommand[] source) {
+  public static ZenreTix.CRM.Services.CustomCommand[] FromServices85(this CustomCommand[] source) {
     if (source is null) {
       return null;
     }

@@ -99,11 +99,11 @@ namespace ZenreTix.Services85.Converters
         {
             return source.Convert<FieldPropertyDictionary, ZenreTix.CRM.Security.FieldPropertyDictionary, FieldProperty, ZenreTix.CRM.Security.FieldProperty>((FieldProperty sourceValue) => sourceValue.FromServices85());
         }
-        public static FieldMetadataDictionary ToServices85(this ZenreTix.Services85.FieldMetadataDictionary source)
+        public static FieldMetadataDictionary ToServices85(this ZenreTix.CRM.Services.FieldMetadataDictionary source)
         {
             return source.Convert<ZenreTix.CRM.Services.FieldMetadataDictionary, FieldMetadataDictionary, ZenreTix.CRM.Services.FieldMetadata, FieldMetadata>((ZenreTix.CRM.Services.FieldMetadata sourceValue) => sourceValue.ToServices85());
         }
-        public static ZenreTix.Services85.FieldMetadataDictionary FromServices85(this FieldMetadataDictionary source)
+        public static ZenreTix.CRM.Services.FieldMetadataDictionary FromServices85(this FieldMetadataDictionary source)
         {
             return source.Convert<FieldMetadataDictionary, ZenreTix.CRM.Services.FieldMetadataDictionary, FieldMetadata, ZenreTix.CRM.Services.FieldMetadata>((FieldMetadata sourceValue) => sourceValue.FromServices85());
         }
@@ -215,11 +215,11 @@ namespace ZenreTix.Services85.Converters
         {
             return Convert<ZenreTix.CRM.Services.LocalizedField, LocalizedField>(source, (item) => item.FromServices85());
         }
-        public static DataRight[][] ToServices85(this ZenreTix.Services85.DataRight[][] source)
+        public static DataRight[][] ToServices85(this ZenreTix.CRM.Services.DataRight[][] source)
         {
             return Convert<DataRight, ZenreTix.CRM.Services.DataRight>(source, (item) => item.ToServices85());
         }
-        public static ZenreTix.Services85.DataRight[][] FromServices85(this DataRight[][] source)
+        public static ZenreTix.CRM.Services.DataRight[][] FromServices85(this DataRight[][] source)
         {
             return Convert<ZenreTix.CRM.Services.DataRight, DataRight>(source, (item) => item.FromServices85());
         }

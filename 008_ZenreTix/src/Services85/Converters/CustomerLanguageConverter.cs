@@ -3,7 +3,7 @@ namespace ZenreTix.Services85.Converters {
     /// Simple list item with only id, value and tooltip.
     /// </summary>
     public static class CustomerLanguageConverter {
-        public static CustomerLanguage ToServices85(this ZenreTix.Services85.CustomerLanguage source) {
+        public static CustomerLanguage ToServices85(this ZenreTix.CRM.Services.CustomerLanguage source) {
             if (source == null)
                 return null;
             
@@ -22,7 +22,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Must copy the same three fields as the forward mapping.
         /// </summary>
-        public static ZenreTix.Services85.CustomerLanguage FromServices85(this CustomerLanguage source) {
+        public static ZenreTix.CRM.Services.CustomerLanguage FromServices85(this CustomerLanguage source) {
             if (source == null)
                 return null;
 
@@ -41,7 +41,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static CustomerLanguage[] ToServices85(this ZenreTix.Services85.CustomerLanguage[] source) {
+        public static CustomerLanguage[] ToServices85(this ZenreTix.CRM.Services.CustomerLanguage[] source) {
             if (source == null)
                 return null;
 
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static ZenreTix.Services85.CustomerLanguage[] FromServices85(this CustomerLanguage[] source) {
+        public static ZenreTix.CRM.Services.CustomerLanguage[] FromServices85(this CustomerLanguage[] source) {
             if (source == null)
                 return null;
 

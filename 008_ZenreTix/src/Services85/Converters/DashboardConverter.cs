@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Converters
         /// Converter
         /// <para>To convert from ZenreTix.CRM.Services.Dashboard to ZenreTix.Services85.Dashboard</para>
         /// </summary>
-        public static ZenreTix.Services85.Dashboard ToServices85(this ZenreTix.Services85.Dashboard source)
+        public static ZenreTix.CRM.Services.Dashboard ToServices85(this ZenreTix.Services85.Dashboard source)
         {
             // A null dashboard maps to null rather than to an empty object, so callers cannot tell
             // a missing record from a failed one here.
@@ -46,7 +46,7 @@ namespace ZenreTix.Services85.Converters
         ///</summary>
         ///<param name="source"> Input object to convert </param>
         ///<returns> Converted object of type ZenreTix.CRM.Services.Dashboard </returns>
-        public static ZenreTix.Services85.Dashboard FromServices85(this ZenreTix.Services85.Dashboard source)
+        public static ZenreTix.CRM.Services.Dashboard FromServices85(this ZenreTix.Services85.Dashboard source)
         {
             if (source == null)
             {
@@ -74,7 +74,7 @@ namespace ZenreTix.Services85.Converters
         /// </summary>
         /// <param name="source"> Input object to convert </param>
         /// <returns> Converted object of type ZenreTix.Services85.Dashboard[] </returns>
-        public static ZenreTix.Services85.Dashboard[] ToServices85(this ZenreTix.Services85.Dashboard[] source)
+        public static ZenreTix.CRM.Services.Dashboard[] ToServices85(this ZenreTix.Services85.Dashboard[] source)
         {
             if (source == null)
             {
@@ -100,7 +100,7 @@ namespace ZenreTix.Services85.Converters
         /// </summary>
         /// <param name="source"> Input object to convert </param>
         /// <returns> Converted object of type ZenreTix.CRM.Services.Dashboard[] </returns>
-        public static ZenreTix.Services85.Dashboard[] FromServices85(this ZenreTix.Services85.Dashboard[] source)
+        public static ZenreTix.CRM.Services.Dashboard[] FromServices85(this ZenreTix.Services85.Dashboard[] source)
         {
             if (source == null)
             {

@@ -3,7 +3,7 @@ namespace ZenreTix.Services85.Converters {
     /// Simple list item with only id, value and tooltip.
     /// </summary>
     public static class DeliveryTermConverter {
-        public static DeliveryTerm ToServices85(this ZenreTix.Services85.DeliveryTerm source) {
+        public static DeliveryTerm ToServices85(this ZenreTix.CRM.Services.DeliveryTerm source) {
             if (source == null)
                 return null;
             
@@ -22,7 +22,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Must copy the same three fields as the forward mapping.
         /// </summary>
-        public static ZenreTix.Services85.DeliveryTerm FromServices85(this DeliveryTerm source) {
+        public static ZenreTix.CRM.Services.DeliveryTerm FromServices85(this DeliveryTerm source) {
             if (source == null)
                 return null;
 
@@ -41,7 +41,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static DeliveryTerm[] ToServices85(this ZenreTix.Services85.DeliveryTerm[] source) {
+        public static DeliveryTerm[] ToServices85(this ZenreTix.CRM.Services.DeliveryTerm[] source) {
             if (source == null)
                 return null;
 
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static ZenreTix.Services85.DeliveryTerm[] FromServices85(this DeliveryTerm[] source) {
+        public static ZenreTix.CRM.Services.DeliveryTerm[] FromServices85(this DeliveryTerm[] source) {
             if (source == null)
                 return null;
 

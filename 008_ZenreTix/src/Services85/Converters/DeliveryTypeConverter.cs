@@ -3,7 +3,7 @@ namespace ZenreTix.Services85.Converters {
     /// Simple list item with only id, value and tooltip.
     /// </summary>
     public static class DeliveryTypeConverter {
-        public static DeliveryType ToServices85(this ZenreTix.Services85.DeliveryType source) {
+        public static DeliveryType ToServices85(this ZenreTix.CRM.Services.DeliveryType source) {
             if (source == null)
                 return null;
             
@@ -22,7 +22,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Must copy the same three fields as the forward mapping.
         /// </summary>
-        public static ZenreTix.Services85.DeliveryType FromServices85(this DeliveryType source) {
+        public static ZenreTix.CRM.Services.DeliveryType FromServices85(this DeliveryType source) {
             if (source == null)
                 return null;
 
@@ -41,7 +41,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static DeliveryType[] ToServices85(this ZenreTix.Services85.DeliveryType[] source) {
+        public static DeliveryType[] ToServices85(this ZenreTix.CRM.Services.DeliveryType[] source) {
             if (source == null)
                 return null;
 
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Keeps order and length; null input gives null.
         /// </summary>
-        public static ZenreTix.Services85.DeliveryType[] FromServices85(this DeliveryType[] source) {
+        public static ZenreTix.CRM.Services.DeliveryType[] FromServices85(this DeliveryType[] source) {
             if (source == null)
                 return null;
 

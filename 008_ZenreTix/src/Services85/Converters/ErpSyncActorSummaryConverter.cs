@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncActorSummaryConverter
     {
-        public static ErpSyncActorSummary ToServices85(this ZenreTix.Services85.ErpSyncActorSummary source)
+        public static ErpSyncActorSummary ToServices85(this ZenreTix.CRM.Services.ErpSyncActorSummary source)
         {
             if (source == null) return null;
             var result = new ErpSyncActorSummary()
@@ -20,7 +20,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncActorSummary FromServices85(this ErpSyncActorSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary FromServices85(this ErpSyncActorSummary source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncActorSummary()
@@ -37,7 +37,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// The output length equals the input length, and null items map to null.
         /// </summary>
-        public static ErpSyncActorSummary[] ToServices85(this ZenreTix.Services85.ErpSyncActorSummary[] source)
+        public static ErpSyncActorSummary[] ToServices85(this ZenreTix.CRM.Services.ErpSyncActorSummary[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncActorSummary[source.Length];
@@ -45,7 +45,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncActorSummary[] FromServices85(this ErpSyncActorSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary[] FromServices85(this ErpSyncActorSummary[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncActorSummary[source.Length];

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncActorTypeMappingConverter
     {
-        public static ErpSyncActorTypeMapping ToServices85(this ZenreTix.Services85.ErpSyncActorTypeMapping source)
+        public static ErpSyncActorTypeMapping ToServices85(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping source)
         {
             if (source == null) return null;
             var result = new ErpSyncActorTypeMapping()
@@ -22,7 +22,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncActorTypeMapping FromServices85(this ErpSyncActorTypeMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping FromServices85(this ErpSyncActorTypeMapping source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncActorTypeMapping()
@@ -40,7 +40,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Element-wise conversion that preserves order and length, with null in and null out.
         /// </summary>
-        public static ErpSyncActorTypeMapping[] ToServices85(this ZenreTix.Services85.ErpSyncActorTypeMapping[] source)
+        public static ErpSyncActorTypeMapping[] ToServices85(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncActorTypeMapping[source.Length];
@@ -48,7 +48,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncActorTypeMapping[] FromServices85(this ErpSyncActorTypeMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] FromServices85(this ErpSyncActorTypeMapping[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncActorTypeMapping[source.Length];

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncConnectionSummaryConverter
     {
-        public static ErpSyncConnectionSummary ToServices85(this ZenreTix.Services85.ErpSyncConnectionSummary source)
+        public static ErpSyncConnectionSummary ToServices85(this ZenreTix.CRM.Services.ErpSyncConnectionSummary source)
         {
             if (source == null) return null;
             var result = new ErpSyncConnectionSummary()
@@ -25,7 +25,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncConnectionSummary FromServices85(this ErpSyncConnectionSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary FromServices85(this ErpSyncConnectionSummary source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncConnectionSummary()
@@ -44,7 +44,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// The same length and order as the input, and null elements stay null.
         /// </summary>
-        public static ErpSyncConnectionSummary[] ToServices85(this ZenreTix.Services85.ErpSyncConnectionSummary[] source)
+        public static ErpSyncConnectionSummary[] ToServices85(this ZenreTix.CRM.Services.ErpSyncConnectionSummary[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncConnectionSummary[source.Length];
@@ -52,7 +52,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncConnectionSummary[] FromServices85(this ErpSyncConnectionSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary[] FromServices85(this ErpSyncConnectionSummary[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncConnectionSummary[source.Length];

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncConnectorEntityConverter
     {
-        public static ErpSyncConnectorEntity ToServices85(this ZenreTix.Services85.ErpSyncConnectorEntity source)
+        public static ErpSyncConnectorEntity ToServices85(this ZenreTix.CRM.Services.ErpSyncConnectorEntity source)
         {
             if (source == null) return null;
             var result = new ErpSyncConnectorEntity()
@@ -20,7 +20,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncConnectorEntity FromServices85(this ErpSyncConnectorEntity source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity FromServices85(this ErpSyncConnectorEntity source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncConnectorEntity()
@@ -38,7 +38,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Element-wise conversion of the same length, where null in gives null out.
         /// </summary>
-        public static ErpSyncConnectorEntity[] ToServices85(this ZenreTix.Services85.ErpSyncConnectorEntity[] source)
+        public static ErpSyncConnectorEntity[] ToServices85(this ZenreTix.CRM.Services.ErpSyncConnectorEntity[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncConnectorEntity[source.Length];
@@ -46,7 +46,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncConnectorEntity[] FromServices85(this ErpSyncConnectorEntity[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity[] FromServices85(this ErpSyncConnectorEntity[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncConnectorEntity[source.Length];

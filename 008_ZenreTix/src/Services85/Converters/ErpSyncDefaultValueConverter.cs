@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncDefaultValueConverter
     {
-        public static ErpSyncDefaultValue ToServices85(this ZenreTix.Services85.ErpSyncDefaultValue source)
+        public static ErpSyncDefaultValue ToServices85(this ZenreTix.CRM.Services.ErpSyncDefaultValue source)
         {
             if (source == null) return null;
             var result = new ErpSyncDefaultValue()
@@ -26,7 +26,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncDefaultValue FromServices85(this ErpSyncDefaultValue source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue FromServices85(this ErpSyncDefaultValue source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncDefaultValue()
@@ -49,7 +49,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Same length and order as the input, and null entries remain null.
         /// </summary>
-        public static ErpSyncDefaultValue[] ToServices85(this ZenreTix.Services85.ErpSyncDefaultValue[] source)
+        public static ErpSyncDefaultValue[] ToServices85(this ZenreTix.CRM.Services.ErpSyncDefaultValue[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncDefaultValue[source.Length];
@@ -57,7 +57,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncDefaultValue[] FromServices85(this ErpSyncDefaultValue[] source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue[] FromServices85(this ErpSyncDefaultValue[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncDefaultValue[source.Length];

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncEngineConverter
     {
-        public static ErpSyncEngine ToServices85(this ZenreTix.Services85.ErpSyncEngine source)
+        public static ErpSyncEngine ToServices85(this ZenreTix.CRM.Services.ErpSyncEngine source)
         {
             if (source == null) return null;
             var result = new ErpSyncEngine()
@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncEngine FromServices85(this ErpSyncEngine source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine FromServices85(this ErpSyncEngine source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncEngine()
@@ -30,7 +30,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Element-wise conversion where null elements and a null array stay null.
         /// </summary>
-        public static ErpSyncEngine[] ToServices85(this ZenreTix.Services85.ErpSyncEngine[] source)
+        public static ErpSyncEngine[] ToServices85(this ZenreTix.CRM.Services.ErpSyncEngine[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncEngine[source.Length];
@@ -38,7 +38,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncEngine[] FromServices85(this ErpSyncEngine[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine[] FromServices85(this ErpSyncEngine[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncEngine[source.Length];

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncEngineStatusConverter
     {
-        public static ErpSyncEngineStatus ToServices85(this ZenreTix.Services85.ErpSyncEngineStatus source)
+        public static ErpSyncEngineStatus ToServices85(this ZenreTix.CRM.Services.ErpSyncEngineStatus source)
         {
             if (source == null) return null;
             var result = new ErpSyncEngineStatus()
@@ -19,7 +19,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncEngineStatus FromServices85(this ErpSyncEngineStatus source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus FromServices85(this ErpSyncEngineStatus source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncEngineStatus()
@@ -35,7 +35,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Keeps length and order, and null elements map to null.
         /// </summary>
-        public static ErpSyncEngineStatus[] ToServices85(this ZenreTix.Services85.ErpSyncEngineStatus[] source)
+        public static ErpSyncEngineStatus[] ToServices85(this ZenreTix.CRM.Services.ErpSyncEngineStatus[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncEngineStatus[source.Length];
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncEngineStatus[] FromServices85(this ErpSyncEngineStatus[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus[] FromServices85(this ErpSyncEngineStatus[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncEngineStatus[source.Length];

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncFieldMappingConverter
     {
-        public static ErpSyncFieldMapping ToServices85(this ZenreTix.Services85.ErpSyncFieldMapping source)
+        public static ErpSyncFieldMapping ToServices85(this ZenreTix.CRM.Services.ErpSyncFieldMapping source)
         {
             if (source == null) return null;
             var result = new ErpSyncFieldMapping()
@@ -33,7 +33,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncFieldMapping FromServices85(this ErpSyncFieldMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping FromServices85(this ErpSyncFieldMapping source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncFieldMapping()
@@ -64,7 +64,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// The result has the same number of elements in the same order, and null items stay null.
         /// </summary>
-        public static ErpSyncFieldMapping[] ToServices85(this ZenreTix.Services85.ErpSyncFieldMapping[] source)
+        public static ErpSyncFieldMapping[] ToServices85(this ZenreTix.CRM.Services.ErpSyncFieldMapping[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncFieldMapping[source.Length];
@@ -72,7 +72,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncFieldMapping[] FromServices85(this ErpSyncFieldMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping[] FromServices85(this ErpSyncFieldMapping[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncFieldMapping[source.Length];

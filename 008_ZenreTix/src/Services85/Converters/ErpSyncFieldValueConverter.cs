@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ErpSyncFieldValueConverter
     {
-        public static ErpSyncFieldValue ToServices85(this ZenreTix.Services85.ErpSyncFieldValue source)
+        public static ErpSyncFieldValue ToServices85(this ZenreTix.CRM.Services.ErpSyncFieldValue source)
         {
             if (source == null) return null;
             var result = new ErpSyncFieldValue()
@@ -23,7 +23,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncFieldValue FromServices85(this ErpSyncFieldValue source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldValue FromServices85(this ErpSyncFieldValue source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncFieldValue()
@@ -42,7 +42,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Element-wise conversion where null entries are kept at their index.
         /// </summary>
-        public static ErpSyncFieldValue[] ToServices85(this ZenreTix.Services85.ErpSyncFieldValue[] source)
+        public static ErpSyncFieldValue[] ToServices85(this ZenreTix.CRM.Services.ErpSyncFieldValue[] source)
         {
             if (source == null) return null;
             var result = new ErpSyncFieldValue[source.Length];
@@ -50,7 +50,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.ErpSyncFieldValue[] FromServices85(this ErpSyncFieldValue[] source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldValue[] FromServices85(this ErpSyncFieldValue[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ErpSyncFieldValue[source.Length];

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class FavouriteConverter
     {
-        public static Favourite ToServices85(this ZenreTix.Services85.Favourite source)
+        public static Favourite ToServices85(this ZenreTix.CRM.Services.Favourite source)
         {
             if (source == null) return null;
             var result = new Favourite()
@@ -22,7 +22,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.Favourite FromServices85(this Favourite source)
+        public static ZenreTix.CRM.Services.Favourite FromServices85(this Favourite source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.Favourite()
@@ -39,7 +39,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Same length and order, and null elements map to null.
         /// </summary>
-        public static Favourite[] ToServices85(this ZenreTix.Services85.Favourite[] source)
+        public static Favourite[] ToServices85(this ZenreTix.CRM.Services.Favourite[] source)
         {
             if (source == null) return null;
             var result = new Favourite[source.Length];
@@ -47,7 +47,7 @@ namespace ZenreTix.Services85.Converters
             return result;
         }
 
-        public static ZenreTix.Services85.Favourite[] FromServices85(this Favourite[] source)
+        public static ZenreTix.CRM.Services.Favourite[] FromServices85(this Favourite[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.Favourite[source.Length];

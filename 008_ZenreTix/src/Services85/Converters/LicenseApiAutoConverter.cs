@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class CheckLicenseStatusResultConverter
     {
-        public static CheckLicenseStatusResult ToServices85(this ZenreTix.Services85.CheckLicenseStatusResult source)
+        public static CheckLicenseStatusResult ToServices85(this ZenreTix.License.CheckLicenseStatusResult source)
         {
             // The object cast checks the reference itself, so any == operator the type defines is
             // not used.
@@ -23,7 +23,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.Services85.CheckLicenseStatusResult FromServices85(this ZenreTix.Services85.CheckLicenseStatusResult source)
+        public static ZenreTix.License.CheckLicenseStatusResult FromServices85(this ZenreTix.Services85.CheckLicenseStatusResult source)
         {
             if (source == null) return null;
 
@@ -35,7 +35,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.Services85.CheckLicenseStatusResult[] ToServices85(this ZenreTix.Services85.CheckLicenseStatusResult[] source)
+        public static ZenreTix.License.CheckLicenseStatusResult[] ToServices85(this ZenreTix.Services85.CheckLicenseStatusResult[] source)
         {
             if (source == null) return null;
 
@@ -47,7 +47,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.CheckLicenseStatusResult[] FromServices85(this ZenreTix.Services85.CheckLicenseStatusResult[] source)
+        public static ZenreTix.License.CheckLicenseStatusResult[] FromServices85(this ZenreTix.Services85.CheckLicenseStatusResult[] source)
         {
             if (source == null) return null;
 
@@ -192,7 +192,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class LicenseInfoConverter
     {
-        public static LicenseInfo ToServices85(this ZenreTix.Services85.LicenseInfo source)
+        public static LicenseInfo ToServices85(this ZenreTix.License.LicenseInfo source)
         {
             // The object cast makes this a plain reference check that skips any == operator.
             if ((object)source == null) return null;
@@ -220,7 +220,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.Services85.LicenseInfo FromServices85(this ZenreTix.Services85.LicenseInfo source)
+        public static ZenreTix.License.LicenseInfo FromServices85(this ZenreTix.Services85.LicenseInfo source)
         {
             if (source == null) return null;
 
@@ -247,7 +247,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.Services85.LicenseInfo[] ToServices85(this ZenreTix.Services85.LicenseInfo[] source)
+        public static ZenreTix.License.LicenseInfo[] ToServices85(this ZenreTix.Services85.LicenseInfo[] source)
         {
             if (source == null) return null;
 
@@ -260,7 +260,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.LicenseInfo[] FromServices85(this ZenreTix.Services85.LicenseInfo[] source)
+        public static ZenreTix.License.LicenseInfo[] FromServices85(this ZenreTix.Services85.LicenseInfo[] source)
         {
             if (source == null) return null;
 

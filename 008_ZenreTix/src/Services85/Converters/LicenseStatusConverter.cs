@@ -9,18 +9,18 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class LicenseStatusConverter
     {
-        public static ZenreTix.Services85.LicenseStatus ToServices85(this ZenreTix.Services85.LicenseStatus source)
+        public static ZenreTix.License.LicenseStatus ToServices85(this ZenreTix.Services85.LicenseStatus source)
         {
             // No check against defined members is made. A status number the other enum lacks is
             // carried through unchanged.
             return (ZenreTix.Services85.LicenseStatus)source;
         }
-        public static ZenreTix.Services85.LicenseStatus FromServices85(this ZenreTix.Services85.LicenseStatus source)
+        public static ZenreTix.License.LicenseStatus FromServices85(this ZenreTix.Services85.LicenseStatus source)
         {
             return (ZenreTix.License.LicenseStatus)source;
         }
 
-        public static ZenreTix.Services85.LicenseStatus[] ToServices85(this ZenreTix.Services85.LicenseStatus[] source)
+        public static ZenreTix.License.LicenseStatus[] ToServices85(this ZenreTix.Services85.LicenseStatus[] source)
         {
             // A separate array of the same length is returned, preserving order. A null array
             // throws.
@@ -33,7 +33,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.LicenseStatus[] FromServices85(this ZenreTix.Services85.LicenseStatus[] source)
+        public static ZenreTix.License.LicenseStatus[] FromServices85(this ZenreTix.Services85.LicenseStatus[] source)
         {
             var target = new ZenreTix.License.LicenseStatus[source.Length];
             for (int i = 0; i < source.Length; i++)

@@ -8,18 +8,18 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class LicenseTypeConverter
     {
-        public static ZenreTix.Services85.LicenseType ToServices85(this ZenreTix.Services85.LicenseType source)
+        public static ZenreTix.License.LicenseType ToServices85(this ZenreTix.Services85.LicenseType source)
         {
             // This is a numeric cast. Renumbering either enum changes which licence type is
             // reported. Unknown numbers pass through silently.
             return (ZenreTix.Services85.LicenseType)source;
         }
-        public static ZenreTix.Services85.LicenseType FromServices85(this ZenreTix.Services85.LicenseType source)
+        public static ZenreTix.License.LicenseType FromServices85(this ZenreTix.Services85.LicenseType source)
         {
             return (ZenreTix.License.LicenseType)source;
         }
 
-        public static ZenreTix.Services85.LicenseType[] ToServices85(this ZenreTix.Services85.LicenseType[] source)
+        public static ZenreTix.License.LicenseType[] ToServices85(this ZenreTix.Services85.LicenseType[] source)
         {
             // The output mirrors the input index for index. Null input throws at Length.
             var target = new ZenreTix.Services85.LicenseType[source.Length];
@@ -31,7 +31,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.LicenseType[] FromServices85(this ZenreTix.Services85.LicenseType[] source)
+        public static ZenreTix.License.LicenseType[] FromServices85(this ZenreTix.Services85.LicenseType[] source)
         {
             var target = new ZenreTix.License.LicenseType[source.Length];
             for (int i = 0; i < source.Length; i++)

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class MailMergeSettingsConverter
     {
-        public static MailMergeSettings ToServices85(this ZenreTix.Services85.MailMergeSettings source)
+        public static MailMergeSettings ToServices85(this ZenreTix.CRM.Services.MailMergeSettings source)
         {
             if (source == null)
             {
@@ -52,7 +52,7 @@ namespace ZenreTix.Services85.Converters
         /// Reverse mapping; it must list the same fields as ToServices85 so that flags such as
         /// TestOnly and Synchronous survive a round trip.
         /// </summary>
-        public static ZenreTix.Services85.MailMergeSettings FromServices85(this MailMergeSettings source)
+        public static ZenreTix.CRM.Services.MailMergeSettings FromServices85(this MailMergeSettings source)
         {
             if (source == null)
             {
@@ -93,7 +93,7 @@ namespace ZenreTix.Services85.Converters
         /// Null in, null out; otherwise a new array of equal length with each element converted in
         /// place.
         /// </summary>
-        public static MailMergeSettings[] ToServices85(this ZenreTix.Services85.MailMergeSettings[] source)
+        public static MailMergeSettings[] ToServices85(this ZenreTix.CRM.Services.MailMergeSettings[] source)
         {
             if (source == null)
             {
@@ -113,7 +113,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// An empty array yields an empty array; null elements stay null.
         /// </summary>
-        public static ZenreTix.Services85.MailMergeSettings[] FromServices85(this MailMergeSettings[] source)
+        public static ZenreTix.CRM.Services.MailMergeSettings[] FromServices85(this MailMergeSettings[] source)
         {
             if (source == null)
             {

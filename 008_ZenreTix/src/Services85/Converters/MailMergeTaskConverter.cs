@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class MailMergeTaskConverter
     {
-        public static MailMergeTask ToServices85(this ZenreTix.Services85.MailMergeTask source)
+        public static MailMergeTask ToServices85(this ZenreTix.CRM.Services.MailMergeTask source)
         {
             if (source == null)
             {
@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.MailMergeTask FromServices85(this MailMergeTask source)
+        public static ZenreTix.CRM.Services.MailMergeTask FromServices85(this MailMergeTask source)
         {
             if (source == null)
             {
@@ -66,7 +66,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Element-wise conversion; length, order and null entries are preserved.
         /// </summary>
-        public static MailMergeTask[] ToServices85(this ZenreTix.Services85.MailMergeTask[] source)
+        public static MailMergeTask[] ToServices85(this ZenreTix.CRM.Services.MailMergeTask[] source)
         {
             if (source == null)
             {
@@ -86,7 +86,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Null array maps to null; empty maps to empty.
         /// </summary>
-        public static ZenreTix.Services85.MailMergeTask[] FromServices85(this MailMergeTask[] source)
+        public static ZenreTix.CRM.Services.MailMergeTask[] FromServices85(this MailMergeTask[] source)
         {
             if (source == null)
             {

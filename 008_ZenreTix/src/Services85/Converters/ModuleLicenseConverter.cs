@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class ModuleLicenseConverter
     {
-        public static ModuleLicense ToServices85(this ZenreTix.Services85.ModuleLicense source)
+        public static ModuleLicense ToServices85(this ZenreTix.License.ModuleLicense source)
         {
             // The object cast keeps this a plain reference check, so any == operator the type
             // defines is not used.
@@ -32,7 +32,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.Services85.ModuleLicense FromServices85(this ZenreTix.Services85.ModuleLicense source)
+        public static ZenreTix.License.ModuleLicense FromServices85(this ZenreTix.Services85.ModuleLicense source)
         {
             if (source == null) return null;
 
@@ -56,7 +56,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.Services85.ModuleLicense[] ToServices85(this ZenreTix.Services85.ModuleLicense[] source)
+        public static ZenreTix.License.ModuleLicense[] ToServices85(this ZenreTix.Services85.ModuleLicense[] source)
         {
             if (source == null) return null;
 
@@ -70,7 +70,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.ModuleLicense[] FromServices85(this ZenreTix.Services85.ModuleLicense[] source)
+        public static ZenreTix.License.ModuleLicense[] FromServices85(this ZenreTix.Services85.ModuleLicense[] source)
         {
             if (source == null) return null;
 

@@ -4,7 +4,7 @@ namespace ZenreTix.Services85.Converters {
     /// directions; each direction copies the same twelve fields.
     /// </summary>
     public static class ModuleLicenseLinkConverter {
-        public static ModuleLicenseLink ToServices85(this ZenreTix.Services85.ModuleLicenseLink source) {
+        public static ModuleLicenseLink ToServices85(this ZenreTix.CRM.Services.ModuleLicenseLink source) {
             // A null input yields null rather than an empty object, so callers can tell an absent
             // link from a blank one.
             if (source == null)
@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Converters {
         /// Mirror of ToServices85; a field added to one direction must be added to the other or it
         /// is lost on a round trip.
         /// </summary>
-        public static ZenreTix.Services85.ModuleLicenseLink FromServices85(this ModuleLicenseLink source) {
+        public static ZenreTix.CRM.Services.ModuleLicenseLink FromServices85(this ModuleLicenseLink source) {
             if (source == null)
                 return null;
 
@@ -65,7 +65,7 @@ namespace ZenreTix.Services85.Converters {
         /// Keeps length and order; a null element maps to a null element, and an empty array maps
         /// to a new empty array.
         /// </summary>
-        public static ModuleLicenseLink[] ToServices85(this ZenreTix.Services85.ModuleLicenseLink[] source) {
+        public static ModuleLicenseLink[] ToServices85(this ZenreTix.CRM.Services.ModuleLicenseLink[] source) {
             if (source == null)
                 return null;
 
@@ -80,7 +80,7 @@ namespace ZenreTix.Services85.Converters {
         /// Same element-wise contract as the forward array overload: null stays null and positions
         /// are kept.
         /// </summary>
-        public static ZenreTix.Services85.ModuleLicenseLink[] FromServices85(this ModuleLicenseLink[] source) {
+        public static ZenreTix.CRM.Services.ModuleLicenseLink[] FromServices85(this ModuleLicenseLink[] source) {
             if (source == null)
                 return null;
 

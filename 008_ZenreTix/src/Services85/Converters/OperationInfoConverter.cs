@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters {
 /// Maps an operation key with its encoded texts. The encoded strings are passed through untouched.
 /// </summary>
 public static class OperationInfoConverter {
-  public static OperationInfo ToServices85(this ZenreTix.Services85.OperationInfo source) {
+  public static OperationInfo ToServices85(this ZenreTix.CRM.Services.OperationInfo source) {
     if (source is null) {
       return null;
     }
@@ -25,7 +25,7 @@ return target;
 
 }
 
-public static ZenreTix.Services85.OperationInfo FromServices85(this OperationInfo source) {
+public static ZenreTix.CRM.Services.OperationInfo FromServices85(this OperationInfo source) {
     if (source is null) {
       return null;
     }
@@ -44,7 +44,7 @@ return target;
 /// <summary>
 /// Array form. It preserves length, order and null entries.
 /// </summary>
-public static OperationInfo[] ToServices85(this ZenreTix.Services85.OperationInfo[] source) {
+public static OperationInfo[] ToServices85(this ZenreTix.CRM.Services.OperationInfo[] source) {
     if (source is null) {
       return null;
     }
@@ -57,7 +57,7 @@ public static OperationInfo[] ToServices85(this ZenreTix.Services85.OperationInf
     return target;
   }
 
-  public static ZenreTix.Services85.OperationInfo[] FromServices85(this OperationInfo[] source) {
+  public static ZenreTix.CRM.Services.OperationInfo[] FromServices85(this OperationInfo[] source) {
     if (source is null) {
       return null;
     }

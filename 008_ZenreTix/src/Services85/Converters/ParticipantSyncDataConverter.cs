@@ -12,7 +12,7 @@ namespace ZenreTix.Services85.Converters
         /// Returns null for a null source, so a missing participant stays missing and does not
         /// become an empty object.
         /// </summary>
-        public static ParticipantSyncData ToServices85(this ZenreTix.Services85.ParticipantSyncData source)
+        public static ParticipantSyncData ToServices85(this ZenreTix.CRM.Services.ParticipantSyncData source)
         {
             if (source == null) { return null; }
             ParticipantSyncData target =  new ParticipantSyncData
@@ -66,7 +66,7 @@ namespace ZenreTix.Services85.Converters
         /// This is the mirror of ToServices85. Every field listed there must also be listed here,
         /// or that field is lost on a round trip.
         /// </summary>
-        public static ZenreTix.Services85.ParticipantSyncData FromServices85(this ParticipantSyncData source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData FromServices85(this ParticipantSyncData source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.ParticipantSyncData target =  new ZenreTix.CRM.Services.ParticipantSyncData
@@ -117,7 +117,7 @@ namespace ZenreTix.Services85.Converters
         /// Null in gives null out. An empty array gives an empty array, and a null element becomes
         /// a null element at the same index.
         /// </summary>
-        public static ParticipantSyncData[] ToServices85(this ZenreTix.Services85.ParticipantSyncData[] source)
+        public static ParticipantSyncData[] ToServices85(this ZenreTix.CRM.Services.ParticipantSyncData[] source)
         {
             if (source == null) { return null; }
             ParticipantSyncData[] target = new ParticipantSyncData[source.Length];
@@ -131,7 +131,7 @@ namespace ZenreTix.Services85.Converters
         /// <summary>
         /// Output keeps the input length and order. Null entries are passed through unchanged.
         /// </summary>
-        public static ZenreTix.Services85.ParticipantSyncData[] FromServices85(this ParticipantSyncData[] source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData[] FromServices85(this ParticipantSyncData[] source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.ParticipantSyncData[] target = new ZenreTix.CRM.Services.ParticipantSyncData[source.Length];

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class PluginUrlResponseConverter
 	{
-		public static PluginUrlResponse ToServices85(this ZenreTix.Services85.PluginUrlResponse source)
+		public static PluginUrlResponse ToServices85(this ZenreTix.CRM.Services.PluginUrlResponse source)
 		{
 			if (source == null) return null;
 			var target = new PluginUrlResponse
@@ -26,7 +26,7 @@ namespace ZenreTix.Services85.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services85.PluginUrlResponse FromServices85(this PluginUrlResponse source)
+		public static ZenreTix.CRM.Services.PluginUrlResponse FromServices85(this PluginUrlResponse source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.CRM.Services.PluginUrlResponse
@@ -46,7 +46,7 @@ namespace ZenreTix.Services85.Converters
 		/// A null array gives null, an empty array gives an empty array, and a null element stays
 		/// null at the same index.
 		/// </summary>
-		public static PluginUrlResponse[] ToServices85(this ZenreTix.Services85.PluginUrlResponse[] source)
+		public static PluginUrlResponse[] ToServices85(this ZenreTix.CRM.Services.PluginUrlResponse[] source)
 		{
 			if (source == null) return null;
 			var target = new PluginUrlResponse[source.Length];
@@ -57,7 +57,7 @@ namespace ZenreTix.Services85.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services85.PluginUrlResponse[] FromServices85(this PluginUrlResponse[] source)
+		public static ZenreTix.CRM.Services.PluginUrlResponse[] FromServices85(this PluginUrlResponse[] source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.CRM.Services.PluginUrlResponse[source.Length];

@@ -937,7 +937,7 @@ namespace ZenreTix.Services85.Converters
 		/// FieldType and Access go through their own converters. Everything else, including Rank
 		/// and MaxLength, is copied without a range check.
 		/// </summary>
-		public static FieldMetadata ToServices85(this ZenreTix.Services85.FieldMetadata source)
+		public static FieldMetadata ToServices85(this ZenreTix.CRM.Services.FieldMetadata source)
 		{
             if (source == null) return null;
 			FieldMetadata target = new FieldMetadata
@@ -958,7 +958,7 @@ namespace ZenreTix.Services85.Converters
 		}
 
 
-		public static ZenreTix.Services85.FieldMetadata FromServices85(this FieldMetadata source)
+		public static ZenreTix.CRM.Services.FieldMetadata FromServices85(this FieldMetadata source)
 		{
             if (source == null) return null;
 			ZenreTix.CRM.Services.FieldMetadata target = new ZenreTix.CRM.Services.FieldMetadata
@@ -979,7 +979,7 @@ namespace ZenreTix.Services85.Converters
 		}
 
 
-		public static FieldMetadata[] ToServices85(this ZenreTix.Services85.FieldMetadata[] source)
+		public static FieldMetadata[] ToServices85(this ZenreTix.CRM.Services.FieldMetadata[] source)
 		{
             if (source == null) return null;
 
@@ -993,7 +993,7 @@ namespace ZenreTix.Services85.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services85.FieldMetadata[] FromServices85(this FieldMetadata[] source)
+		public static ZenreTix.CRM.Services.FieldMetadata[] FromServices85(this FieldMetadata[] source)
 		{
             if (source == null) return null;
 
@@ -1019,7 +1019,7 @@ namespace ZenreTix.Services85.Converters
 		/// IsOk and ErrorCode are copied separately, and nothing here checks that they agree.
 		/// Changes is mapped deeply through ChangedDataConverter.
 		/// </summary>
-		public static PluginResponse ToServices85(this ZenreTix.Services85.PluginResponse source)
+		public static PluginResponse ToServices85(this ZenreTix.CRM.Services.PluginResponse source)
 		{
             if (source == null) return null;
 			PluginResponse target = new PluginResponse
@@ -1035,7 +1035,7 @@ namespace ZenreTix.Services85.Converters
 		}
 
 
-		public static ZenreTix.Services85.PluginResponse FromServices85(this PluginResponse source)
+		public static ZenreTix.CRM.Services.PluginResponse FromServices85(this PluginResponse source)
 		{
             if (source == null) return null;
 			ZenreTix.CRM.Services.PluginResponse target = new ZenreTix.CRM.Services.PluginResponse
@@ -1051,7 +1051,7 @@ namespace ZenreTix.Services85.Converters
 		}
 
 
-		public static PluginResponse[] ToServices85(this ZenreTix.Services85.PluginResponse[] source)
+		public static PluginResponse[] ToServices85(this ZenreTix.CRM.Services.PluginResponse[] source)
 		{
             if (source == null) return null;
 
@@ -1065,7 +1065,7 @@ namespace ZenreTix.Services85.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services85.PluginResponse[] FromServices85(this PluginResponse[] source)
+		public static ZenreTix.CRM.Services.PluginResponse[] FromServices85(this PluginResponse[] source)
 		{
             if (source == null) return null;
 

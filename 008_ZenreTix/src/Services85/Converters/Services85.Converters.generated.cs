@@ -494,7 +494,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class DayInformationListItemConverter
     {
-        public static DayInformationListItem ToServices85(this ZenreTix.Services85.DayInformationListItem source)
+        public static DayInformationListItem ToServices85(this ZenreTix.CRM.Services.DayInformationListItem source)
         {
             if (source == null) return null;
             var target = new DayInformationListItem()
@@ -511,7 +511,7 @@ namespace ZenreTix.Services85.Converters
         /// Date is copied with its Kind unchanged, so callers that group by day should compare
         /// dates without relying on the Kind.
         /// </summary>
-        public static ZenreTix.Services85.DayInformationListItem FromServices85(this DayInformationListItem source)
+        public static ZenreTix.CRM.Services.DayInformationListItem FromServices85(this DayInformationListItem source)
         {
             if (source == null) return null;
             var target = new ZenreTix.CRM.Services.DayInformationListItem()
@@ -524,7 +524,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
         
-        public static DayInformationListItem[] ToServices85(this ZenreTix.Services85.DayInformationListItem[] source)
+        public static DayInformationListItem[] ToServices85(this ZenreTix.CRM.Services.DayInformationListItem[] source)
         {
             if (source == null) return null;
             
@@ -538,7 +538,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.DayInformationListItem[] FromServices85(this DayInformationListItem[] source)
+        public static ZenreTix.CRM.Services.DayInformationListItem[] FromServices85(this DayInformationListItem[] source)
         {
             if (source == null) return null;
             
@@ -568,7 +568,7 @@ namespace ZenreTix.Services85.Converters
         /// A null Alarms array stays null rather than becoming empty. Callers must keep telling "no
         /// list" apart from "empty list".
         /// </summary>
-        public static MultiAlarmData ToServices85(this ZenreTix.Services85.MultiAlarmData source)
+        public static MultiAlarmData ToServices85(this ZenreTix.CRM.Services.MultiAlarmData source)
         {
             if (source == null) return null;
             var target = new MultiAlarmData()
@@ -581,7 +581,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.MultiAlarmData FromServices85(this MultiAlarmData source)
+        public static ZenreTix.CRM.Services.MultiAlarmData FromServices85(this MultiAlarmData source)
         {
             if (source == null) return null;
             var target = new ZenreTix.CRM.Services.MultiAlarmData()
@@ -594,7 +594,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
         
-        public static MultiAlarmData[] ToServices85(this ZenreTix.Services85.MultiAlarmData[] source)
+        public static MultiAlarmData[] ToServices85(this ZenreTix.CRM.Services.MultiAlarmData[] source)
         {
             if (source == null) return null;
             
@@ -608,7 +608,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.MultiAlarmData[] FromServices85(this MultiAlarmData[] source)
+        public static ZenreTix.CRM.Services.MultiAlarmData[] FromServices85(this MultiAlarmData[] source)
         {
             if (source == null) return null;
             

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Converters {
     /// Maps signed keys; unlike the other converters here, no custom hook runs in either direction.
     /// </summary>
     public static class SignedPublicKeyConverter {
-        public static SignedPublicKey ToServices85(this ZenreTix.Services85.SignedPublicKey source) {
+        public static SignedPublicKey ToServices85(this ZenreTix.License.SignedPublicKey source) {
             if (ReferenceEquals(source, null))
                 return null;
             
@@ -31,7 +31,7 @@ namespace ZenreTix.Services85.Converters {
         /// Dates come back as received, with no kind adjustment, so a round trip leaves them
         /// Unspecified.
         /// </summary>
-        public static ZenreTix.Services85.SignedPublicKey FromServices85(this SignedPublicKey source) {
+        public static ZenreTix.License.SignedPublicKey FromServices85(this SignedPublicKey source) {
             if (source == null)
                 return null;
 
@@ -52,7 +52,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Element order and length are kept; null elements stay null.
         /// </summary>
-        public static SignedPublicKey[] ToServices85(this ZenreTix.Services85.SignedPublicKey[] source) {
+        public static SignedPublicKey[] ToServices85(this ZenreTix.License.SignedPublicKey[] source) {
             if (source == null)
                 return null;
 
@@ -68,7 +68,7 @@ namespace ZenreTix.Services85.Converters {
         /// <summary>
         /// Element order and length are kept; null elements stay null.
         /// </summary>
-        public static ZenreTix.Services85.SignedPublicKey[] FromServices85(this SignedPublicKey[] source) {
+        public static ZenreTix.License.SignedPublicKey[] FromServices85(this SignedPublicKey[] source) {
             if (source == null)
                 return null;
 

@@ -5,7 +5,6 @@ namespace ZenreTix.Services85.Wcf {
     using ZenreTix;
     using ZenreTix.Services84.Wcf;
     using ZenreTix.CRM.Services;
-    using Lib = ZenreTix.Lib;
     
 
 

@@ -1,6 +1,6 @@
 using System;
 using System.ServiceModel;
-using static ZenreTix.Services85.Wcf.WcfSelectionService;
+using ZenreTix.Services85.Wcf.WcfSelectionService;
 
 namespace ZenreTix.Services85.Wcf
 {

@@ -1,6 +1,6 @@
 using System;
 using System.ServiceModel;
-using static ZenreTix.Services85.Wcf.WcfSoPrincipalService;
+using ZenreTix.Services85.Wcf.WcfSoPrincipalService;
 
 namespace ZenreTix.Services85.Wcf
 {

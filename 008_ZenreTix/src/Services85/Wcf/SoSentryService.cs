@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
-using static ZenreTix.Services85.Wcf.WcfSentryService;
+using ZenreTix.Services85.Wcf.WcfSentryService;
 
 namespace ZenreTix.Services85.Wcf
 {

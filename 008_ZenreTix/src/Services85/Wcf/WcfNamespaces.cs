@@ -6,3 +6,12 @@ namespace ZenreTix.Services85.Wcf
         public const string XmlNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85";
     }
 }
+
+namespace ZenreTix.Services85
+{
+    // The XML namespace of the Services85 data contracts that stand in Services86/Wcf/WcfAppointmentService/GetManyStuff.cs.
+    public static class ServiceMember
+    {
+        public const string SERVICENAMESPACE = "http://www.zenretix.net/ws/crm/NetServer/Services85";
+    }
+}

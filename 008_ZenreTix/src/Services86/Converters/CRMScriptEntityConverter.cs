@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static CRMScriptEntity ToServices86(this global::ZenreTix.Services86.CRMScriptEntity source)
+        public static CRMScriptEntity ToServices86(this global::ZenreTix.CRM.Services.CRMScriptEntity source)
         {
             if (source == null)
                 return null;
@@ -39,7 +39,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.Services86.CRMScriptEntity FromServices86(this CRMScriptEntity source)
+        public static global::ZenreTix.CRM.Services.CRMScriptEntity FromServices86(this CRMScriptEntity source)
         {
             if (source == null)
                 return null;
@@ -67,7 +67,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static CRMScriptEntity[] ToServices86(this global::ZenreTix.Services86.CRMScriptEntity[] source)
+        public static CRMScriptEntity[] ToServices86(this global::ZenreTix.CRM.Services.CRMScriptEntity[] source)
         {
             if (source == null)
                 return null;
@@ -85,7 +85,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.Services86.CRMScriptEntity[] FromServices86(this CRMScriptEntity[] source)
+        public static global::ZenreTix.CRM.Services.CRMScriptEntity[] FromServices86(this CRMScriptEntity[] source)
         {
             if (source == null)
                 return null;

@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static CsFeatureToggle ToServices86(this global::ZenreTix.Services86.CsFeatureToggle source)
+        public static CsFeatureToggle ToServices86(this global::ZenreTix.CRM.Services.CsFeatureToggle source)
         {
             if (source == null)
                 return null;
@@ -30,7 +30,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.Services86.CsFeatureToggle FromServices86(this CsFeatureToggle source)
+        public static global::ZenreTix.CRM.Services.CsFeatureToggle FromServices86(this CsFeatureToggle source)
         {
             if (source == null)
                 return null;
@@ -50,7 +50,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static CsFeatureToggle[] ToServices86(this global::ZenreTix.Services86.CsFeatureToggle[] source)
+        public static CsFeatureToggle[] ToServices86(this global::ZenreTix.CRM.Services.CsFeatureToggle[] source)
         {
             if (source == null)
                 return null;
@@ -68,7 +68,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.Services86.CsFeatureToggle[] FromServices86(this CsFeatureToggle[] source)
+        public static global::ZenreTix.CRM.Services.CsFeatureToggle[] FromServices86(this CsFeatureToggle[] source)
         {
             if (source == null)
                 return null;

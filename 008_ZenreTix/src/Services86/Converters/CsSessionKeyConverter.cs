@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static CsSessionKey ToServices86(this global::ZenreTix.Services86.CsSessionKey source)
+        public static CsSessionKey ToServices86(this global::ZenreTix.CRM.Services.CsSessionKey source)
         {
             if (source == null)
                 return null;
@@ -31,7 +31,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.Services86.CsSessionKey FromServices86(this CsSessionKey source)
+        public static global::ZenreTix.CRM.Services.CsSessionKey FromServices86(this CsSessionKey source)
         {
             if (source == null)
                 return null;
@@ -52,7 +52,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static CsSessionKey[] ToServices86(this global::ZenreTix.Services86.CsSessionKey[] source)
+        public static CsSessionKey[] ToServices86(this global::ZenreTix.CRM.Services.CsSessionKey[] source)
         {
             if (source == null)
                 return null;
@@ -70,7 +70,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.Services86.CsSessionKey[] FromServices86(this CsSessionKey[] source)
+        public static global::ZenreTix.CRM.Services.CsSessionKey[] FromServices86(this CsSessionKey[] source)
         {
             if (source == null)
                 return null;

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class CustomCommandConverter
     {
-        public static CustomCommand ToServices86(this ZenreTix.Services86.CustomCommand source)
+        public static CustomCommand ToServices86(this ZenreTix.CRM.Services.CustomCommand source)
         {
             if (source == null) return null;
 
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Converters
 
             return result;
         }
-        public static ZenreTix.Services86.CustomCommand FromServices86(this CustomCommand source)
+        public static ZenreTix.CRM.Services.CustomCommand FromServices86(this CustomCommand source)
         {
             if (source == null) return null;
 
@@ -47,7 +47,7 @@ namespace ZenreTix.Services86.Converters
         /// The element order is kept, because the conversion writes back to the same index it reads
         /// from.
         /// </summary>
-        public static CustomCommand[] ToServices86(this ZenreTix.Services86.CustomCommand[] source)
+        public static CustomCommand[] ToServices86(this ZenreTix.CRM.Services.CustomCommand[] source)
         {
             if (source == null) return null;
 
@@ -57,7 +57,7 @@ namespace ZenreTix.Services86.Converters
 
             return result;
         }
-        public static ZenreTix.Services86.CustomCommand[] FromServices86(this CustomCommand[] source)
+        public static ZenreTix.CRM.Services.CustomCommand[] FromServices86(this CustomCommand[] source)
         {
             if (source == null) return null;
 

@@ -157,7 +157,7 @@ namespace ZenreTix.Services86.Converters
                 ZenreTix.CRM.Security.FieldProperty>(sourceValue => { return sourceValue.FromServices86(); });
         }
 
-        public static FieldMetadataDictionary ToServices86(this ZenreTix.Services86.FieldMetadataDictionary source)
+        public static FieldMetadataDictionary ToServices86(this ZenreTix.CRM.Services.FieldMetadataDictionary source)
         {
             return source.Convert<
                 ZenreTix.CRM.Services.FieldMetadataDictionary,
@@ -166,7 +166,7 @@ namespace ZenreTix.Services86.Converters
                 FieldMetadata>(sourceValue => { return FieldMetadataConverter.ToServices86(sourceValue); });
         }
 
-        public static ZenreTix.Services86.FieldMetadataDictionary FromServices86(this FieldMetadataDictionary source)
+        public static ZenreTix.CRM.Services.FieldMetadataDictionary FromServices86(this FieldMetadataDictionary source)
         {
             return source.Convert<
                 FieldMetadataDictionary,
@@ -312,14 +312,14 @@ namespace ZenreTix.Services86.Converters
             );
         }
 
-        public static DataRight[][] ToServices86(this ZenreTix.Services86.DataRight[][] source)
+        public static DataRight[][] ToServices86(this ZenreTix.CRM.Services.DataRight[][] source)
         {
             return Convert(source,
                 (item) => { return item.ToServices86(); }
             );
         }
 
-        public static ZenreTix.Services86.DataRight[][] FromServices86(this DataRight[][] source)
+        public static ZenreTix.CRM.Services.DataRight[][] FromServices86(this DataRight[][] source)
         {
             return Convert(source,
                 item => { return item.FromServices86(); }

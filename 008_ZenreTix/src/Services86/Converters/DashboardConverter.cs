@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static Dashboard ToServices86(this global::ZenreTix.Services86.Dashboard source)
+        public static Dashboard ToServices86(this global::ZenreTix.CRM.Services.Dashboard source)
         {
             if (source == null)
                 return null;
@@ -33,7 +33,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.Services86.Dashboard FromServices86(this Dashboard source)
+        public static global::ZenreTix.CRM.Services.Dashboard FromServices86(this Dashboard source)
         {
             if (source == null)
                 return null;
@@ -56,7 +56,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static Dashboard[] ToServices86(this global::ZenreTix.Services86.Dashboard[] source)
+        public static Dashboard[] ToServices86(this global::ZenreTix.CRM.Services.Dashboard[] source)
         {
             if (source == null)
                 return null;
@@ -74,7 +74,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.Services86.Dashboard[] FromServices86(this Dashboard[] source)
+        public static global::ZenreTix.CRM.Services.Dashboard[] FromServices86(this Dashboard[] source)
         {
             if (source == null)
                 return null;

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static DashboardTile ToServices86(this global::ZenreTix.Services86.DashboardTile source)
+        public static DashboardTile ToServices86(this global::ZenreTix.CRM.Services.DashboardTile source)
         {
             if (source == null)
                 return null;
@@ -43,7 +43,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method
         /// </summary>
-        public static global::ZenreTix.Services86.DashboardTile FromServices86(this DashboardTile source)
+        public static global::ZenreTix.CRM.Services.DashboardTile FromServices86(this DashboardTile source)
         {
             if (source == null)
                 return null;
@@ -75,7 +75,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static DashboardTile[] ToServices86(this global::ZenreTix.Services86.DashboardTile[] source)
+        public static DashboardTile[] ToServices86(this global::ZenreTix.CRM.Services.DashboardTile[] source)
         {
             if (source == null)
                 return null;
@@ -93,7 +93,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Internal conversion method for collections
         /// </summary>
-        public static global::ZenreTix.Services86.DashboardTile[] FromServices86(this DashboardTile[] source)
+        public static global::ZenreTix.CRM.Services.DashboardTile[] FromServices86(this DashboardTile[] source)
         {
             if (source == null)
                 return null;

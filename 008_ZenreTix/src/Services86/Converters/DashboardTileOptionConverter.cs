@@ -13,7 +13,7 @@ namespace ZenreTix.Services86.Converters
         /// Returns null for a null source. Nested Type and ListItems go through their own
         /// ToServices86 overloads, so a null ListItems array stays null rather than becoming empty.
         /// </summary>
-        public static DashboardTileOption ToServices86(this ZenreTix.Services86.DashboardTileOption source)
+        public static DashboardTileOption ToServices86(this ZenreTix.CRM.Services.DashboardTileOption source)
         {
             if (source == null) return null;
             var result = new DashboardTileOption
@@ -37,7 +37,7 @@ namespace ZenreTix.Services86.Converters
         /// Mirror of ToServices86. The nested Type and ListItems are converted back, and plain
         /// values are assigned as they are.
         /// </summary>
-        public static ZenreTix.Services86.DashboardTileOption FromServices86(this DashboardTileOption source)
+        public static ZenreTix.CRM.Services.DashboardTileOption FromServices86(this DashboardTileOption source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DashboardTileOption
@@ -60,7 +60,7 @@ namespace ZenreTix.Services86.Converters
         /// Output length always equals input length. A null item gives a null entry, and an empty
         /// array gives an empty array.
         /// </summary>
-        public static DashboardTileOption[] ToServices86(this ZenreTix.Services86.DashboardTileOption[] source)
+        public static DashboardTileOption[] ToServices86(this ZenreTix.CRM.Services.DashboardTileOption[] source)
         {
             if (source == null) return null;
 
@@ -70,7 +70,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.DashboardTileOption[] FromServices86(this DashboardTileOption[] source)
+        public static ZenreTix.CRM.Services.DashboardTileOption[] FromServices86(this DashboardTileOption[] source)
         {
             if (source == null) return null;
 

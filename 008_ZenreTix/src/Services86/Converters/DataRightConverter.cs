@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class DataRightConverter
     {
-        public static ZenreTix.Services86.DataRight ToServices86(this ZenreTix.Services86.DataRight source)
+        public static ZenreTix.CRM.Services.DataRight ToServices86(this ZenreTix.Services86.DataRight source)
         {
             if (source == null) { return null; }
             ZenreTix.Services86.DataRight tmp = new ZenreTix.Services86.DataRight
@@ -23,7 +23,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86; keep both directions in step.
         /// </summary>
-        public static ZenreTix.Services86.DataRight FromServices86(this ZenreTix.Services86.DataRight source)
+        public static ZenreTix.CRM.Services.DataRight FromServices86(this ZenreTix.Services86.DataRight source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.DataRight tmp = new ZenreTix.CRM.Services.DataRight
@@ -37,7 +37,7 @@ namespace ZenreTix.Services86.Converters
             return tmp;
         }
 
-        public static ZenreTix.Services86.DataRight[] ToServices86(this ZenreTix.Services86.DataRight[] source)
+        public static ZenreTix.CRM.Services.DataRight[] ToServices86(this ZenreTix.Services86.DataRight[] source)
         {
             if (source == null) { return null; }
 
@@ -50,7 +50,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.DataRight[] FromServices86(this ZenreTix.Services86.DataRight[] source)
+        public static ZenreTix.CRM.Services.DataRight[] FromServices86(this ZenreTix.Services86.DataRight[] source)
         {
             // A null array stays null.
             if (source == null) { return null; }

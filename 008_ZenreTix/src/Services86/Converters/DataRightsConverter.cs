@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class DataRightsConverter
     {
-        public static ZenreTix.Services86.DataRights ToServices86(this ZenreTix.Services86.DataRights source)
+        public static ZenreTix.CRM.Services.DataRights ToServices86(this ZenreTix.Services86.DataRights source)
         {
             if (source == null) { return null; }
             ZenreTix.Services86.DataRights tmp = new ZenreTix.Services86.DataRights
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86; Rights goes back through the matching custom converter.
         /// </summary>
-        public static ZenreTix.Services86.DataRights FromServices86(this ZenreTix.Services86.DataRights source)
+        public static ZenreTix.CRM.Services.DataRights FromServices86(this ZenreTix.Services86.DataRights source)
         {
             if (source == null) { return null; }
             ZenreTix.CRM.Services.DataRights tmp = new ZenreTix.CRM.Services.DataRights
@@ -41,7 +41,7 @@ namespace ZenreTix.Services86.Converters
             return tmp;
         }
 
-        public static ZenreTix.Services86.DataRights[] ToServices86(this ZenreTix.Services86.DataRights[] source)
+        public static ZenreTix.CRM.Services.DataRights[] ToServices86(this ZenreTix.Services86.DataRights[] source)
         {
             if (source == null) { return null; }
 
@@ -54,7 +54,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.DataRights[] FromServices86(this ZenreTix.Services86.DataRights[] source)
+        public static ZenreTix.CRM.Services.DataRights[] FromServices86(this ZenreTix.Services86.DataRights[] source)
         {
             // A null array maps to null.
             if (source == null) { return null; }

@@ -8,7 +8,7 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class DayInformationListItemConverter
     {
-        public static DayInformationListItem ToServices86(this ZenreTix.Services86.DayInformationListItem source)
+        public static DayInformationListItem ToServices86(this ZenreTix.CRM.Services.DayInformationListItem source)
         {
             if (source == null) return null;
 
@@ -26,7 +26,7 @@ namespace ZenreTix.Services86.Converters
         /// Date is copied inbound without changing its Kind, and the nested summaries return null
         /// when given null.
         /// </summary>
-        public static ZenreTix.Services86.DayInformationListItem FromServices86(this DayInformationListItem source)
+        public static ZenreTix.CRM.Services.DayInformationListItem FromServices86(this DayInformationListItem source)
         {
             if (source == null) return null;
 
@@ -43,7 +43,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Null in gives null out. Elements are converted one by one at matching indexes.
         /// </summary>
-        public static DayInformationListItem[] ToServices86(this ZenreTix.Services86.DayInformationListItem[] source)
+        public static DayInformationListItem[] ToServices86(this ZenreTix.CRM.Services.DayInformationListItem[] source)
         {
             if (source == null) return null;
             var result = new DayInformationListItem[source.Length];
@@ -52,7 +52,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.DayInformationListItem[] FromServices86(this DayInformationListItem[] source)
+        public static ZenreTix.CRM.Services.DayInformationListItem[] FromServices86(this DayInformationListItem[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DayInformationListItem[source.Length];

@@ -13,7 +13,7 @@ namespace ZenreTix.Services86.Converters
         /// Returns null for a null source. Name and StepNumber are copied, then the shared carrier
         /// data is added.
         /// </summary>
-        public static DictionaryStepInformation ToServices86(this ZenreTix.Services86.DictionaryStepInformation source)
+        public static DictionaryStepInformation ToServices86(this ZenreTix.CRM.Services.DictionaryStepInformation source)
         {
             if (source == null) return null;
             var result = new DictionaryStepInformation
@@ -29,7 +29,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86 for the reverse direction.
         /// </summary>
-        public static ZenreTix.Services86.DictionaryStepInformation FromServices86(this DictionaryStepInformation source)
+        public static ZenreTix.CRM.Services.DictionaryStepInformation FromServices86(this DictionaryStepInformation source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DictionaryStepInformation
@@ -44,7 +44,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Returns an array of the same length, with null entries kept in place.
         /// </summary>
-        public static DictionaryStepInformation[] ToServices86(this ZenreTix.Services86.DictionaryStepInformation[] source)
+        public static DictionaryStepInformation[] ToServices86(this ZenreTix.CRM.Services.DictionaryStepInformation[] source)
         {
             if (source == null) return null;
 
@@ -54,7 +54,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.DictionaryStepInformation[] FromServices86(this DictionaryStepInformation[] source)
+        public static ZenreTix.CRM.Services.DictionaryStepInformation[] FromServices86(this DictionaryStepInformation[] source)
         {
             if (source == null) return null;
 

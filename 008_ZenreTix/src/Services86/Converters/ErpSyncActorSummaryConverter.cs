@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
         /// Defaults and Mappings are assigned by reference, so result and source share those
         /// objects; only ActorType goes through a converter.
         /// </summary>
-        public static ErpSyncActorSummary ToServices86(this ZenreTix.Services86.ErpSyncActorSummary source)
+        public static ErpSyncActorSummary ToServices86(this ZenreTix.CRM.Services.ErpSyncActorSummary source)
         {
             if (source == null)
                 return null;
@@ -28,7 +28,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86 with the same shared assignment of Defaults and Mappings.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncActorSummary FromServices86(this ErpSyncActorSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary FromServices86(this ErpSyncActorSummary source)
         {
             if (source == null)
                 return null;
@@ -49,7 +49,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// One output per input, in the same order; null stays null.
         /// </summary>
-        public static ErpSyncActorSummary[] ToServices86(this ZenreTix.Services86.ErpSyncActorSummary[] source)
+        public static ErpSyncActorSummary[] ToServices86(this ZenreTix.CRM.Services.ErpSyncActorSummary[] source)
         {
             if (source == null)
                 return null;
@@ -63,7 +63,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncActorSummary[] FromServices86(this ErpSyncActorSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary[] FromServices86(this ErpSyncActorSummary[] source)
         {
             if (source == null)
                 return null;

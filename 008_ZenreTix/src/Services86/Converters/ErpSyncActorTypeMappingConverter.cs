@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Converts an actor type mapping together with its field mappings and both actor types.
         /// </summary>
-        public static ErpSyncActorTypeMapping ToServices86(this ZenreTix.Services86.ErpSyncActorTypeMapping source)
+        public static ErpSyncActorTypeMapping ToServices86(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping source)
         {
             if (source == null)
                 return null;
@@ -28,7 +28,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86; keep both member lists identical.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncActorTypeMapping FromServices86(this ErpSyncActorTypeMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping FromServices86(this ErpSyncActorTypeMapping source)
         {
             if (source == null)
                 return null;
@@ -50,7 +50,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Same length and order as the input, null elements kept.
         /// </summary>
-        public static ErpSyncActorTypeMapping[] ToServices86(this ZenreTix.Services86.ErpSyncActorTypeMapping[] source)
+        public static ErpSyncActorTypeMapping[] ToServices86(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] source)
         {
             if (source == null)
                 return null;
@@ -64,7 +64,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncActorTypeMapping[] FromServices86(this ErpSyncActorTypeMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] FromServices86(this ErpSyncActorTypeMapping[] source)
         {
             if (source == null)
                 return null;

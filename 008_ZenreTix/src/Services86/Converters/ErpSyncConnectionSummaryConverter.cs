@@ -4,7 +4,7 @@ namespace ZenreTix.Services86.Converters
 {
     public static class ErpSyncConnectionSummaryConverter
     {
-        public static ErpSyncConnectionSummary ToServices86(this ZenreTix.Services86.ErpSyncConnectionSummary source)
+        public static ErpSyncConnectionSummary ToServices86(this ZenreTix.CRM.Services.ErpSyncConnectionSummary source)
         {
             if (source == null)
                 return null;
@@ -28,7 +28,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Reverse conversion; LastSync is copied as received, without changing its Kind.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncConnectionSummary FromServices86(this ErpSyncConnectionSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary FromServices86(this ErpSyncConnectionSummary source)
         {
             if (source == null)
                 return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Element-wise; index and null slots are preserved.
         /// </summary>
-        public static ErpSyncConnectionSummary[] ToServices86(this ZenreTix.Services86.ErpSyncConnectionSummary[] source)
+        public static ErpSyncConnectionSummary[] ToServices86(this ZenreTix.CRM.Services.ErpSyncConnectionSummary[] source)
         {
             if (source == null)
                 return null;
@@ -65,7 +65,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncConnectionSummary[] FromServices86(this ErpSyncConnectionSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary[] FromServices86(this ErpSyncConnectionSummary[] source)
         {
             if (source == null)
                 return null;

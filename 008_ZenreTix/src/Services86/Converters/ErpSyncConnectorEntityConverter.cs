@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Converts a connector entity; all four members are copied directly.
         /// </summary>
-        public static ErpSyncConnectorEntity ToServices86(this ZenreTix.Services86.ErpSyncConnectorEntity source)
+        public static ErpSyncConnectorEntity ToServices86(this ZenreTix.CRM.Services.ErpSyncConnectorEntity source)
         {
             if (source == null)
                 return null;
@@ -27,7 +27,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86; members must match in both directions.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncConnectorEntity FromServices86(this ErpSyncConnectorEntity source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity FromServices86(this ErpSyncConnectorEntity source)
         {
             if (source == null)
                 return null;
@@ -48,7 +48,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Output has the input's length and order; a null source gives null.
         /// </summary>
-        public static ErpSyncConnectorEntity[] ToServices86(this ZenreTix.Services86.ErpSyncConnectorEntity[] source)
+        public static ErpSyncConnectorEntity[] ToServices86(this ZenreTix.CRM.Services.ErpSyncConnectorEntity[] source)
         {
             if (source == null)
                 return null;
@@ -62,7 +62,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncConnectorEntity[] FromServices86(this ErpSyncConnectorEntity[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity[] FromServices86(this ErpSyncConnectorEntity[] source)
         {
             if (source == null)
                 return null;

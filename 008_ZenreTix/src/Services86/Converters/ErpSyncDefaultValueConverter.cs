@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
         /// Converts a sync default value; FieldType and Access go through their own converters, the
         /// rest is copied.
         /// </summary>
-        public static ErpSyncDefaultValue ToServices86(this ZenreTix.Services86.ErpSyncDefaultValue source)
+        public static ErpSyncDefaultValue ToServices86(this ZenreTix.CRM.Services.ErpSyncDefaultValue source)
         {
             if (source == null)
                 return null;
@@ -34,7 +34,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86; any new member must be added to both directions.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncDefaultValue FromServices86(this ErpSyncDefaultValue source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue FromServices86(this ErpSyncDefaultValue source)
         {
             if (source == null)
                 return null;
@@ -61,7 +61,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Same length and order; null elements stay null.
         /// </summary>
-        public static ErpSyncDefaultValue[] ToServices86(this ZenreTix.Services86.ErpSyncDefaultValue[] source)
+        public static ErpSyncDefaultValue[] ToServices86(this ZenreTix.CRM.Services.ErpSyncDefaultValue[] source)
         {
             if (source == null)
                 return null;
@@ -75,7 +75,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncDefaultValue[] FromServices86(this ErpSyncDefaultValue[] source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue[] FromServices86(this ErpSyncDefaultValue[] source)
         {
             if (source == null)
                 return null;

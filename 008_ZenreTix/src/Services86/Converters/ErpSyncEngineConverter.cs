@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// No members are copied here; any data carried over comes only from the custom step.
         /// </summary>
-        public static ErpSyncEngine ToServices86(this ZenreTix.Services86.ErpSyncEngine source)
+        public static ErpSyncEngine ToServices86(this ZenreTix.CRM.Services.ErpSyncEngine source)
         {
             if (source == null)
                 return null;
@@ -23,7 +23,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Reverse direction, likewise empty apart from the custom step.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncEngine FromServices86(this ErpSyncEngine source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine FromServices86(this ErpSyncEngine source)
         {
             if (source == null)
                 return null;
@@ -40,7 +40,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Keeps length, order and null slots.
         /// </summary>
-        public static ErpSyncEngine[] ToServices86(this ZenreTix.Services86.ErpSyncEngine[] source)
+        public static ErpSyncEngine[] ToServices86(this ZenreTix.CRM.Services.ErpSyncEngine[] source)
         {
             if (source == null)
                 return null;
@@ -54,7 +54,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncEngine[] FromServices86(this ErpSyncEngine[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngine[] FromServices86(this ErpSyncEngine[] source)
         {
             if (source == null)
                 return null;

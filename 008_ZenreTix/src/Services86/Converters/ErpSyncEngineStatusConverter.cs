@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Copies running state, message and interval directly.
         /// </summary>
-        public static ErpSyncEngineStatus ToServices86(this ZenreTix.Services86.ErpSyncEngineStatus source)
+        public static ErpSyncEngineStatus ToServices86(this ZenreTix.CRM.Services.ErpSyncEngineStatus source)
         {
             if (source == null)
                 return null;
@@ -26,7 +26,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86 with the same three members.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncEngineStatus FromServices86(this ErpSyncEngineStatus source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus FromServices86(this ErpSyncEngineStatus source)
         {
             if (source == null)
                 return null;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// One output per input, order kept, null in gives null out.
         /// </summary>
-        public static ErpSyncEngineStatus[] ToServices86(this ZenreTix.Services86.ErpSyncEngineStatus[] source)
+        public static ErpSyncEngineStatus[] ToServices86(this ZenreTix.CRM.Services.ErpSyncEngineStatus[] source)
         {
             if (source == null)
                 return null;
@@ -60,7 +60,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncEngineStatus[] FromServices86(this ErpSyncEngineStatus[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus[] FromServices86(this ErpSyncEngineStatus[] source)
         {
             if (source == null)
                 return null;

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
         /// Converts a field mapping; only FieldType and Access need nested converters, all other
         /// members are plain copies.
         /// </summary>
-        public static ErpSyncFieldMapping ToServices86(this ZenreTix.Services86.ErpSyncFieldMapping source)
+        public static ErpSyncFieldMapping ToServices86(this ZenreTix.CRM.Services.ErpSyncFieldMapping source)
         {
             if (source == null)
                 return null;
@@ -42,7 +42,7 @@ namespace ZenreTix.Services86.Converters
         /// Mirror of ToServices86; seventeen members each way, and a member left out of one side is
         /// lost on a round trip.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncFieldMapping FromServices86(this ErpSyncFieldMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping FromServices86(this ErpSyncFieldMapping source)
         {
             if (source == null)
                 return null;
@@ -76,7 +76,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Preserves length, order and null elements.
         /// </summary>
-        public static ErpSyncFieldMapping[] ToServices86(this ZenreTix.Services86.ErpSyncFieldMapping[] source)
+        public static ErpSyncFieldMapping[] ToServices86(this ZenreTix.CRM.Services.ErpSyncFieldMapping[] source)
         {
             if (source == null)
                 return null;
@@ -90,7 +90,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncFieldMapping[] FromServices86(this ErpSyncFieldMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping[] FromServices86(this ErpSyncFieldMapping[] source)
         {
             if (source == null)
                 return null;

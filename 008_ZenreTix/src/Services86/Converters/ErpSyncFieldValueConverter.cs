@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Converts one field value; all members are copied directly.
         /// </summary>
-        public static ErpSyncFieldValue ToServices86(this ZenreTix.Services86.ErpSyncFieldValue source)
+        public static ErpSyncFieldValue ToServices86(this ZenreTix.CRM.Services.ErpSyncFieldValue source)
         {
             if (source == null)
                 return null;
@@ -29,7 +29,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Reverse direction; keep the member list equal to ToServices86.
         /// </summary>
-        public static ZenreTix.Services86.ErpSyncFieldValue FromServices86(this ErpSyncFieldValue source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldValue FromServices86(this ErpSyncFieldValue source)
         {
             if (source == null)
                 return null;
@@ -52,7 +52,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Same length and order as the input; null stays null.
         /// </summary>
-        public static ErpSyncFieldValue[] ToServices86(this ZenreTix.Services86.ErpSyncFieldValue[] source)
+        public static ErpSyncFieldValue[] ToServices86(this ZenreTix.CRM.Services.ErpSyncFieldValue[] source)
         {
             if (source == null)
                 return null;
@@ -66,7 +66,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.ErpSyncFieldValue[] FromServices86(this ErpSyncFieldValue[] source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldValue[] FromServices86(this ErpSyncFieldValue[] source)
         {
             if (source == null)
                 return null;

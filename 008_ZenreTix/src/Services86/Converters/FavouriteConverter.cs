@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Converts a favourite; all four members are copied directly.
         /// </summary>
-        public static Favourite ToServices86(this ZenreTix.Services86.Favourite source)
+        public static Favourite ToServices86(this ZenreTix.CRM.Services.Favourite source)
         {
             if (source == null)
                 return null;
@@ -27,7 +27,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Mirror of ToServices86.
         /// </summary>
-        public static ZenreTix.Services86.Favourite FromServices86(this Favourite source)
+        public static ZenreTix.CRM.Services.Favourite FromServices86(this Favourite source)
         {
             if (source == null)
                 return null;
@@ -48,7 +48,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Element-wise; a null element gives a null slot in the output.
         /// </summary>
-        public static Favourite[] ToServices86(this ZenreTix.Services86.Favourite[] source)
+        public static Favourite[] ToServices86(this ZenreTix.CRM.Services.Favourite[] source)
         {
             if (source == null)
                 return null;
@@ -62,7 +62,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
         
-        public static ZenreTix.Services86.Favourite[] FromServices86(this Favourite[] source)
+        public static ZenreTix.CRM.Services.Favourite[] FromServices86(this Favourite[] source)
         {
             if (source == null)
                 return null;

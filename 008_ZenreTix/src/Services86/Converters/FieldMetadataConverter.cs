@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
         /// The FieldType and Access enums go through dedicated converters, because the two sides
         /// declare separate enum types even where the names match.
         /// </summary>
-        public static FieldMetadata ToServices86(this ZenreTix.Services86.FieldMetadata source)
+        public static FieldMetadata ToServices86(this ZenreTix.CRM.Services.FieldMetadata source)
         {
             if (source == null) return null;
 
@@ -29,7 +29,7 @@ namespace ZenreTix.Services86.Converters
         /// Reverse mapping; the enum converters decide how any value with no counterpart is
         /// handled.
         /// </summary>
-        public static ZenreTix.Services86.FieldMetadata FromServices86(this FieldMetadata source)
+        public static ZenreTix.CRM.Services.FieldMetadata FromServices86(this FieldMetadata source)
         {
             if (source == null) return null;
 
@@ -51,7 +51,7 @@ namespace ZenreTix.Services86.Converters
         /// Element-wise mapping that keeps order, which matters when callers sort by Rank
         /// afterwards.
         /// </summary>
-        public static FieldMetadata[] ToServices86(this ZenreTix.Services86.FieldMetadata[] source)
+        public static FieldMetadata[] ToServices86(this ZenreTix.CRM.Services.FieldMetadata[] source)
         {
             if (source == null) return null;
 
@@ -65,7 +65,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.FieldMetadata[] FromServices86(this FieldMetadata[] source)
+        public static ZenreTix.CRM.Services.FieldMetadata[] FromServices86(this FieldMetadata[] source)
         {
             if (source == null) return null;
 

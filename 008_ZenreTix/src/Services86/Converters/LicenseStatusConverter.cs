@@ -6,19 +6,19 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class LicenseStatusConverter
     {
-        public static LicenseStatus ToServices86(this ZenreTix.Services86.LicenseStatus source)
+        public static LicenseStatus ToServices86(this ZenreTix.License.LicenseStatus source)
         {
             // Values outside the short range do not survive the intermediate cast. Unnamed numbers
             // pass through unvalidated.
             return (LicenseStatus)(short)source;
         }
 
-        public static ZenreTix.Services86.LicenseStatus FromServices86(this LicenseStatus source)
+        public static ZenreTix.License.LicenseStatus FromServices86(this LicenseStatus source)
         {
             return (ZenreTix.License.LicenseStatus)(short)source;
         }
 
-        public static LicenseStatus[] ToServices86(this ZenreTix.Services86.LicenseStatus[] source)
+        public static LicenseStatus[] ToServices86(this ZenreTix.License.LicenseStatus[] source)
         {
             // Converts element by element, keeping the order. An empty array returns an empty
             // array, and a null array throws.
@@ -28,7 +28,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.LicenseStatus[] FromServices86(this LicenseStatus[] source)
+        public static ZenreTix.License.LicenseStatus[] FromServices86(this LicenseStatus[] source)
         {
             var result = new ZenreTix.License.LicenseStatus[source.Length];
             for (int idx = 0; idx < source.Length; idx++)

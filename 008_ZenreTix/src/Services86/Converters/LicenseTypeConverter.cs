@@ -6,19 +6,19 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class LicenseTypeConverter
     {
-        public static LicenseType ToServices86(this ZenreTix.Services86.LicenseType source)
+        public static LicenseType ToServices86(this ZenreTix.License.LicenseType source)
         {
             return (LicenseType)(short)source;
         }
 
-        public static ZenreTix.Services86.LicenseType FromServices86(this LicenseType source)
+        public static ZenreTix.License.LicenseType FromServices86(this LicenseType source)
         {
             // A direct enum-to-enum cast keeps the underlying number. Nothing checks that the
             // number is a defined member.
             return (ZenreTix.License.LicenseType)source;
         }
 
-        public static LicenseType[] ToServices86(this ZenreTix.Services86.LicenseType[] source)
+        public static LicenseType[] ToServices86(this ZenreTix.License.LicenseType[] source)
         {
             // Keeps the length and order of the input. A null array throws on Length.
             var result = new LicenseType[source.Length];
@@ -27,7 +27,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.LicenseType[] FromServices86(this LicenseType[] source)
+        public static ZenreTix.License.LicenseType[] FromServices86(this LicenseType[] source)
         {
             var result = new ZenreTix.License.LicenseType[source.Length];
             for (int idx = 0; idx < source.Length; idx++)

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
         /// Null in gives null out. A null TaskEntity stays null because its converter checks for
         /// null.
         /// </summary>
-        public static global::ZenreTix.Services86.MailMergeSettings ToServices86(this global::ZenreTix.Services86.MailMergeSettings source)
+        public static global::ZenreTix.CRM.Services.MailMergeSettings ToServices86(this global::ZenreTix.Services86.MailMergeSettings source)
         {
             if (source == null)
                 return null;
@@ -47,7 +47,7 @@ namespace ZenreTix.Services86.Converters
         /// Reverse direction. Both converters must list the same members, or a round trip loses
         /// settings.
         /// </summary>
-        public static global::ZenreTix.Services86.MailMergeSettings FromServices86(this global::ZenreTix.Services86.MailMergeSettings source)
+        public static global::ZenreTix.CRM.Services.MailMergeSettings FromServices86(this global::ZenreTix.Services86.MailMergeSettings source)
         {
             if (source == null)
                 return null;
@@ -82,7 +82,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Length and order are kept, and null elements stay null.
         /// </summary>
-        public static global::ZenreTix.Services86.MailMergeSettings[] ToServices86(this global::ZenreTix.Services86.MailMergeSettings[] source)
+        public static global::ZenreTix.CRM.Services.MailMergeSettings[] ToServices86(this global::ZenreTix.Services86.MailMergeSettings[] source)
         {
             if (source == null)
                 return null;
@@ -92,7 +92,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static global::ZenreTix.Services86.MailMergeSettings[] FromServices86(this global::ZenreTix.Services86.MailMergeSettings[] source)
+        public static global::ZenreTix.CRM.Services.MailMergeSettings[] FromServices86(this global::ZenreTix.Services86.MailMergeSettings[] source)
         {
             if (source == null)
                 return null;

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
         /// Alarms are delegated to AlarmDataConverter, whose array overload decides how a null list
         /// is handled.
         /// </summary>
-        public static MultiAlarmData ToServices86(this ZenreTix.Services86.MultiAlarmData source)
+        public static MultiAlarmData ToServices86(this ZenreTix.CRM.Services.MultiAlarmData source)
         {
             if (source == null) return null;
 
@@ -24,7 +24,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.MultiAlarmData FromServices86(this MultiAlarmData source)
+        public static ZenreTix.CRM.Services.MultiAlarmData FromServices86(this MultiAlarmData source)
         {
             if (source == null) return null;
 
@@ -42,7 +42,7 @@ namespace ZenreTix.Services86.Converters
         /// Keeps length and order. A null element becomes a null slot, and an empty array stays
         /// empty.
         /// </summary>
-        public static MultiAlarmData[] ToServices86(this ZenreTix.Services86.MultiAlarmData[] source)
+        public static MultiAlarmData[] ToServices86(this ZenreTix.CRM.Services.MultiAlarmData[] source)
         {
             if (source == null) return null;
             var result = new MultiAlarmData[source.Length];
@@ -51,7 +51,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.MultiAlarmData[] FromServices86(this MultiAlarmData[] source)
+        public static ZenreTix.CRM.Services.MultiAlarmData[] FromServices86(this MultiAlarmData[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.MultiAlarmData[source.Length];

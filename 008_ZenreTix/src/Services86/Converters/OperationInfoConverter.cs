@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class OperationInfoConverter
     {
-        public static OperationInfo ToServices86(this ZenreTix.Services86.OperationInfo source)
+        public static OperationInfo ToServices86(this ZenreTix.CRM.Services.OperationInfo source)
         {
             if (source == null) return null;
 
@@ -23,7 +23,7 @@ namespace ZenreTix.Services86.Converters
 
             return result;
         }
-        public static ZenreTix.Services86.OperationInfo FromServices86(this OperationInfo source)
+        public static ZenreTix.CRM.Services.OperationInfo FromServices86(this OperationInfo source)
         {
             if (source == null) return null;
 
@@ -38,7 +38,7 @@ namespace ZenreTix.Services86.Converters
 
             return result;
         }
-        public static OperationInfo[] ToServices86(this ZenreTix.Services86.OperationInfo[] source)
+        public static OperationInfo[] ToServices86(this ZenreTix.CRM.Services.OperationInfo[] source)
         {
             if (source == null) return null;
 
@@ -48,7 +48,7 @@ namespace ZenreTix.Services86.Converters
 
             return result;
         }
-        public static ZenreTix.Services86.OperationInfo[] FromServices86(this OperationInfo[] source)
+        public static ZenreTix.CRM.Services.OperationInfo[] FromServices86(this OperationInfo[] source)
         {
             if (source == null) return null;
 

@@ -11,7 +11,7 @@ namespace ZenreTix.Services86.Converters
         /// A null source gives null. StreetAddress, PostalAddress and PersonAddress are converted
         /// separately, so each can be null on its own.
         /// </summary>
-        public static ParticipantSyncData ToServices86(this ZenreTix.Services86.ParticipantSyncData source)
+        public static ParticipantSyncData ToServices86(this ZenreTix.CRM.Services.ParticipantSyncData source)
         {
             if (source == null) return null;
 
@@ -60,7 +60,7 @@ namespace ZenreTix.Services86.Converters
         /// Inbound mirror of the mapping above. The field set must stay in step with the outbound
         /// method, or values are lost on a round trip.
         /// </summary>
-        public static ZenreTix.Services86.ParticipantSyncData FromServices86(this ParticipantSyncData source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData FromServices86(this ParticipantSyncData source)
         {
             if (source == null) return null;
 
@@ -109,7 +109,7 @@ namespace ZenreTix.Services86.Converters
         /// Called by AppointmentSyncDataConverter for its Participants array. It keeps order, and
         /// null stays null.
         /// </summary>
-        public static ParticipantSyncData[] ToServices86(this ZenreTix.Services86.ParticipantSyncData[] source)
+        public static ParticipantSyncData[] ToServices86(this ZenreTix.CRM.Services.ParticipantSyncData[] source)
         {
             if (source == null) return null;
             var result = new ParticipantSyncData[source.Length];
@@ -118,7 +118,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.ParticipantSyncData[] FromServices86(this ParticipantSyncData[] source)
+        public static ZenreTix.CRM.Services.ParticipantSyncData[] FromServices86(this ParticipantSyncData[] source)
         {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.ParticipantSyncData[source.Length];

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
   /// </summary>
   public static class PersonConverter
   {
-    public static ZenreTix.Services86.Person ToServices86(this ZenreTix.Services86.Person source)
+    public static ZenreTix.CRM.Services.Person ToServices86(this ZenreTix.Services86.Person source)
     {
       if (source == null) { return null; }
       // Position is converted through its extension method, which returns null when the source
@@ -66,7 +66,7 @@ namespace ZenreTix.Services86.Converters
     /// The reverse direction uses the same field list. A field added to only one of the two lists
     /// will silently stop making the round trip.
     /// </summary>
-    public static ZenreTix.Services86.Person FromServices86(this ZenreTix.Services86.Person source)
+    public static ZenreTix.CRM.Services.Person FromServices86(this ZenreTix.Services86.Person source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.CRM.Services.Person()
@@ -119,7 +119,7 @@ namespace ZenreTix.Services86.Converters
     /// The output keeps the input's length and order, null entries stay null, and a null array
     /// returns null.
     /// </summary>
-    public static ZenreTix.Services86.Person[] ToServices86(this ZenreTix.Services86.Person[] source)
+    public static ZenreTix.CRM.Services.Person[] ToServices86(this ZenreTix.Services86.Person[] source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.Services86.Person[source.Length];
@@ -130,7 +130,7 @@ namespace ZenreTix.Services86.Converters
       return target;
     }
 
-    public static ZenreTix.Services86.Person[] FromServices86(this ZenreTix.Services86.Person[] source)
+    public static ZenreTix.CRM.Services.Person[] FromServices86(this ZenreTix.Services86.Person[] source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.CRM.Services.Person[source.Length];

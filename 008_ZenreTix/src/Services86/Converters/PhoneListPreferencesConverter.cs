@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Converters
   /// </summary>
   public static class PhoneListPreferencesConverter
   {
-    public static ZenreTix.Services86.PhoneListPreferences ToServices86(this ZenreTix.Services86.PhoneListPreferences source)
+    public static ZenreTix.CRM.Services.PhoneListPreferences ToServices86(this ZenreTix.Services86.PhoneListPreferences source)
     {
       if (source == null) { return null; }
       // The four search modes are each converted through StringSearchTypeConverter, while the
@@ -34,7 +34,7 @@ namespace ZenreTix.Services86.Converters
     /// This mirrors ToServices86. A mode that StringSearchTypeConverter maps differently in each
     /// direction would change on a round trip.
     /// </summary>
-    public static ZenreTix.Services86.PhoneListPreferences FromServices86(this ZenreTix.Services86.PhoneListPreferences source)
+    public static ZenreTix.CRM.Services.PhoneListPreferences FromServices86(this ZenreTix.Services86.PhoneListPreferences source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.CRM.Services.PhoneListPreferences()
@@ -55,7 +55,7 @@ namespace ZenreTix.Services86.Converters
     /// <summary>
     /// The array conversion keeps the length and order, and null entries stay null.
     /// </summary>
-    public static ZenreTix.Services86.PhoneListPreferences[] ToServices86(this ZenreTix.Services86.PhoneListPreferences[] source)
+    public static ZenreTix.CRM.Services.PhoneListPreferences[] ToServices86(this ZenreTix.Services86.PhoneListPreferences[] source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.Services86.PhoneListPreferences[source.Length];
@@ -66,7 +66,7 @@ namespace ZenreTix.Services86.Converters
       return target;
     }
 
-    public static ZenreTix.Services86.PhoneListPreferences[] FromServices86(this ZenreTix.Services86.PhoneListPreferences[] source)
+    public static ZenreTix.CRM.Services.PhoneListPreferences[] FromServices86(this ZenreTix.Services86.PhoneListPreferences[] source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.CRM.Services.PhoneListPreferences[source.Length];

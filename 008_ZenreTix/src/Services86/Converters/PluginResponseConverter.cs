@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
         /// Changes is mapped deeply through ChangedDataConverter, so the nested change lists become
         /// new proxy objects.
         /// </summary>
-        public static PluginResponse ToServices86(this ZenreTix.Services86.PluginResponse source)
+        public static PluginResponse ToServices86(this ZenreTix.CRM.Services.PluginResponse source)
         {
             if (source == null) return null;
 
@@ -24,7 +24,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Reverse mapping of the same fields, including the nested change set.
         /// </summary>
-        public static ZenreTix.Services86.PluginResponse FromServices86(this PluginResponse source)
+        public static ZenreTix.CRM.Services.PluginResponse FromServices86(this PluginResponse source)
         {
             if (source == null) return null;
 
@@ -40,7 +40,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Preserves order and null entries.
         /// </summary>
-        public static PluginResponse[] ToServices86(this ZenreTix.Services86.PluginResponse[] source)
+        public static PluginResponse[] ToServices86(this ZenreTix.CRM.Services.PluginResponse[] source)
         {
             if (source == null) return null;
 
@@ -54,7 +54,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.PluginResponse[] FromServices86(this PluginResponse[] source)
+        public static ZenreTix.CRM.Services.PluginResponse[] FromServices86(this PluginResponse[] source)
         {
             if (source == null) return null;
 

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Converters
         /// Repeats the PluginResponse field list plus Url, because this converter builds its own
         /// instance and does not call PluginResponseConverter.
         /// </summary>
-        public static PluginUrlResponse ToServices86(this ZenreTix.Services86.PluginUrlResponse source)
+        public static PluginUrlResponse ToServices86(this ZenreTix.CRM.Services.PluginUrlResponse source)
         {
             if (source == null) return null;
 
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Reverse mapping; Url is copied as a plain string with no validation.
         /// </summary>
-        public static ZenreTix.Services86.PluginUrlResponse FromServices86(this PluginUrlResponse source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse FromServices86(this PluginUrlResponse source)
         {
             if (source == null) return null;
 
@@ -42,7 +42,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Same length and order as the input.
         /// </summary>
-        public static PluginUrlResponse[] ToServices86(this ZenreTix.Services86.PluginUrlResponse[] source)
+        public static PluginUrlResponse[] ToServices86(this ZenreTix.CRM.Services.PluginUrlResponse[] source)
         {
             if (source == null) return null;
 
@@ -56,7 +56,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.PluginUrlResponse[] FromServices86(this PluginUrlResponse[] source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse[] FromServices86(this PluginUrlResponse[] source)
         {
             if (source == null) return null;
 

@@ -660,7 +660,7 @@ namespace ZenreTix.Services86.Converters {
         /// The license converters never call CustomConverters. Each field that needs special
         /// handling has to be mapped here.
         /// </summary>
-        public static CheckLicenseStatusResult ToServices86(this ZenreTix.Services86.CheckLicenseStatusResult source) {
+        public static CheckLicenseStatusResult ToServices86(this ZenreTix.License.CheckLicenseStatusResult source) {
             if (source == null) {
                 return null;
             }
@@ -672,7 +672,7 @@ namespace ZenreTix.Services86.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services86.CheckLicenseStatusResult FromServices86(this CheckLicenseStatusResult source) {
+        public static ZenreTix.License.CheckLicenseStatusResult FromServices86(this CheckLicenseStatusResult source) {
             if (source == null) {
                 return null;
             }
@@ -683,7 +683,7 @@ namespace ZenreTix.Services86.Converters {
             return converted;
         }
         
-        public static CheckLicenseStatusResult[] ToServices86(this ZenreTix.Services86.CheckLicenseStatusResult[] source) {
+        public static CheckLicenseStatusResult[] ToServices86(this ZenreTix.License.CheckLicenseStatusResult[] source) {
             if (source == null) {
                 return null;
             }
@@ -694,7 +694,7 @@ namespace ZenreTix.Services86.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services86.CheckLicenseStatusResult[] FromServices86(this CheckLicenseStatusResult[] source) {
+        public static ZenreTix.License.CheckLicenseStatusResult[] FromServices86(this CheckLicenseStatusResult[] source) {
             if (source == null) {
                 return null;
             }
@@ -830,7 +830,7 @@ namespace ZenreTix.Services86.Converters {
     /// without translation.
     /// </summary>
     public static class LicenseInfoConverter {
-        public static LicenseInfo ToServices86(this ZenreTix.Services86.LicenseInfo source) {
+        public static LicenseInfo ToServices86(this ZenreTix.License.LicenseInfo source) {
             if (source == null) {
                 return null;
             }
@@ -862,7 +862,7 @@ namespace ZenreTix.Services86.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services86.LicenseInfo FromServices86(this LicenseInfo source) {
+        public static ZenreTix.License.LicenseInfo FromServices86(this LicenseInfo source) {
             if (source == null) {
                 return null;
             }
@@ -888,7 +888,7 @@ namespace ZenreTix.Services86.Converters {
             return converted;
         }
         
-        public static LicenseInfo[] ToServices86(this ZenreTix.Services86.LicenseInfo[] source) {
+        public static LicenseInfo[] ToServices86(this ZenreTix.License.LicenseInfo[] source) {
             if (source == null) {
                 return null;
             }
@@ -899,7 +899,7 @@ namespace ZenreTix.Services86.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services86.LicenseInfo[] FromServices86(this LicenseInfo[] source) {
+        public static ZenreTix.License.LicenseInfo[] FromServices86(this LicenseInfo[] source) {
             if (source == null) {
                 return null;
             }

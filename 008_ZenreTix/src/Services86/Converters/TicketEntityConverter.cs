@@ -11,7 +11,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Returns null for a null source, so a missing ticket stays missing.
         /// </summary>
-        public static TicketEntity ToServices86(this ZenreTix.Services86.TicketEntity source)
+        public static TicketEntity ToServices86(this ZenreTix.CRM.Services.TicketEntity source)
         {
             if (source == null)
                 return null;
@@ -75,7 +75,7 @@ namespace ZenreTix.Services86.Converters
         /// Dates are copied as they arrive. The kind of each date is whatever the contract type
         /// delivers, and the Utc or Local kind of a ticket sent out earlier is not restored.
         /// </summary>
-        public static ZenreTix.Services86.TicketEntity FromServices86(this TicketEntity source)
+        public static ZenreTix.CRM.Services.TicketEntity FromServices86(this TicketEntity source)
         {
             if (source == null)
                 return null;
@@ -136,7 +136,7 @@ namespace ZenreTix.Services86.Converters
         /// A null array maps to null and an empty array to an empty one. Null elements stay null in
         /// the same position.
         /// </summary>
-        public static TicketEntity[] ToServices86(this ZenreTix.Services86.TicketEntity[] source)
+        public static TicketEntity[] ToServices86(this ZenreTix.CRM.Services.TicketEntity[] source)
         {
             if (source == null)
                 return null;
@@ -154,7 +154,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Keeps the length and order of the input. A null element becomes a null entry.
         /// </summary>
-        public static ZenreTix.Services86.TicketEntity[] FromServices86(this TicketEntity[] source)
+        public static ZenreTix.CRM.Services.TicketEntity[] FromServices86(this TicketEntity[] source)
         {
             if (source == null)
                 return null;

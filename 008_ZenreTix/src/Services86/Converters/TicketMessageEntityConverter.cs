@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// A null message gives null. A null parent ticket becomes a null Ticket on the result.
         /// </summary>
-        public static TicketMessageEntity ToServices86(this ZenreTix.Services86.TicketMessageEntity source)
+        public static TicketMessageEntity ToServices86(this ZenreTix.CRM.Services.TicketMessageEntity source)
         {
             if (source == null)
                 return null;
@@ -47,7 +47,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// CreatedAt is copied with whatever kind the contract value carries.
         /// </summary>
-        public static ZenreTix.Services86.TicketMessageEntity FromServices86(this TicketMessageEntity source)
+        public static ZenreTix.CRM.Services.TicketMessageEntity FromServices86(this TicketMessageEntity source)
         {
             if (source == null)
                 return null;
@@ -82,7 +82,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Preserves length and order. Null elements stay null.
         /// </summary>
-        public static TicketMessageEntity[] ToServices86(this ZenreTix.Services86.TicketMessageEntity[] source)
+        public static TicketMessageEntity[] ToServices86(this ZenreTix.CRM.Services.TicketMessageEntity[] source)
         {
             if (source == null)
                 return null;
@@ -97,7 +97,7 @@ namespace ZenreTix.Services86.Converters
             return result;
         }
 
-        public static ZenreTix.Services86.TicketMessageEntity[] FromServices86(this TicketMessageEntity[] source)
+        public static ZenreTix.CRM.Services.TicketMessageEntity[] FromServices86(this TicketMessageEntity[] source)
         {
             if (source == null)
                 return null;

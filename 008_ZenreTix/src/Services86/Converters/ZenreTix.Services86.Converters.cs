@@ -11,7 +11,7 @@ namespace ZenreTix.Services86.Converters
         /// returns null instead of throwing, which lets callers chain conversions on optional
         /// members.
         /// </summary>
-        public static PocketDeviceInfo ToServices86(this ZenreTix.Services86.PocketDeviceInfo source)
+        public static PocketDeviceInfo ToServices86(this ZenreTix.CRM.Services.PocketDeviceInfo source)
         {
             if (source == null)
                 return null;
@@ -31,7 +31,7 @@ namespace ZenreTix.Services86.Converters
         /// This mirrors ToServices86 field for field. A field added to one direction but not the
         /// other is silently lost on a round trip.
         /// </summary>
-        public static ZenreTix.Services86.PocketDeviceInfo FromServices86(this PocketDeviceInfo source)
+        public static ZenreTix.CRM.Services.PocketDeviceInfo FromServices86(this PocketDeviceInfo source)
         {
             if (source == null)
                 return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services86.Converters
         /// Converts an array element by element. A null array gives null, an empty array gives an
         /// empty array, and the length and order are kept.
         /// </summary>
-        public static PocketDeviceInfo[] ToServices86(this ZenreTix.Services86.PocketDeviceInfo[] source)
+        public static PocketDeviceInfo[] ToServices86(this ZenreTix.CRM.Services.PocketDeviceInfo[] source)
         {
             if (source == null)
                 return null;
@@ -69,7 +69,7 @@ namespace ZenreTix.Services86.Converters
         /// This is the inverse array conversion, with the same rules: a null array gives null, null
         /// elements are kept in place, and the index order is unchanged.
         /// </summary>
-        public static ZenreTix.Services86.PocketDeviceInfo[] FromServices86(this PocketDeviceInfo[] source)
+        public static ZenreTix.CRM.Services.PocketDeviceInfo[] FromServices86(this PocketDeviceInfo[] source)
         {
             if (source == null)
                 return null;
@@ -90,7 +90,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Outgoing conversion. The only field that changes value rather than just type is Date.
         /// </summary>
-        public static PocketNotificationMessage ToServices86(this ZenreTix.Services86.PocketNotificationMessage source)
+        public static PocketNotificationMessage ToServices86(this ZenreTix.CRM.Services.PocketNotificationMessage source)
         {
             if (source == null)
                 return null;
@@ -113,7 +113,7 @@ namespace ZenreTix.Services86.Converters
         /// Incoming conversion. Date is assigned as received, with no Kind adjustment, so only
         /// outgoing dates lose their time-zone kind.
         /// </summary>
-        public static ZenreTix.Services86.PocketNotificationMessage FromServices86(this PocketNotificationMessage source)
+        public static ZenreTix.CRM.Services.PocketNotificationMessage FromServices86(this PocketNotificationMessage source)
         {
             if (source == null)
                 return null;
@@ -136,7 +136,7 @@ namespace ZenreTix.Services86.Converters
         /// Array form of the message conversion. Null stays null, and an empty array or null
         /// elements are kept as they are.
         /// </summary>
-        public static PocketNotificationMessage[] ToServices86(this ZenreTix.Services86.PocketNotificationMessage[] source)
+        public static PocketNotificationMessage[] ToServices86(this ZenreTix.CRM.Services.PocketNotificationMessage[] source)
         {
             if (source == null)
                 return null;
@@ -151,7 +151,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Inverse array form, with the same null, empty and ordering rules.
         /// </summary>
-        public static ZenreTix.Services86.PocketNotificationMessage[] FromServices86(this PocketNotificationMessage[] source)
+        public static ZenreTix.CRM.Services.PocketNotificationMessage[] FromServices86(this PocketNotificationMessage[] source)
         {
             if (source == null)
                 return null;

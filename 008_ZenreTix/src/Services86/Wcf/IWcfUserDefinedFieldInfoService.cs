@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using ZenreTix.CRM.Globalization;
 using ZenreTix.CRM.Services;
 using ZenreTix.Services86.Wcf;
-using SoService = ZenreTix.CRM.Services.UserDefinedFieldInfoService;
 
 namespace ZenreTix.Services86.Wcf
 {

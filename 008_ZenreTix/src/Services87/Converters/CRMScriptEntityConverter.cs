@@ -6,7 +6,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class CRMScriptEntityConverter
     {
-        public static CRMScriptEntity ToServices87(this ZenreTix.Services87.CRMScriptEntity source)
+        public static CRMScriptEntity ToServices87(this ZenreTix.CRM.Services.CRMScriptEntity source)
         {
             if (source == null) return null;
 
@@ -29,7 +29,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.CRMScriptEntity FromServices87(this CRMScriptEntity source)
+        public static ZenreTix.CRM.Services.CRMScriptEntity FromServices87(this CRMScriptEntity source)
         {
             if (source == null) return null;
 
@@ -51,7 +51,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static CRMScriptEntity[] ToServices87(this ZenreTix.Services87.CRMScriptEntity[] source)
+        public static CRMScriptEntity[] ToServices87(this ZenreTix.CRM.Services.CRMScriptEntity[] source)
         {
             if (source == null) return null;
 
@@ -61,7 +61,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.CRMScriptEntity[] FromServices87(this CRMScriptEntity[] source)
+        public static ZenreTix.CRM.Services.CRMScriptEntity[] FromServices87(this CRMScriptEntity[] source)
         {
             if (source == null) return null;
 

@@ -4,7 +4,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class TicketMessageEntityConverter
     {
-        public static TicketMessageEntity ToServices87(this ZenreTix.Services87.TicketMessageEntity source)
+        public static TicketMessageEntity ToServices87(this ZenreTix.CRM.Services.TicketMessageEntity source)
         {
             // Null maps to null in both directions, so callers can pass optional entities without
             // checking them first.
@@ -40,7 +40,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.TicketMessageEntity FromServices87(this TicketMessageEntity source)
+        public static ZenreTix.CRM.Services.TicketMessageEntity FromServices87(this TicketMessageEntity source)
         {
             if (source == null) return null;
 
@@ -77,7 +77,7 @@ namespace ZenreTix.Services87.Converters
         /// are kept. A null element stays null, because the element converter returns null for null
         /// instead of throwing.
         /// </summary>
-        public static TicketMessageEntity[] ToServices87(this ZenreTix.Services87.TicketMessageEntity[] source)
+        public static TicketMessageEntity[] ToServices87(this ZenreTix.CRM.Services.TicketMessageEntity[] source)
         {
             if (source == null) return null;
 
@@ -93,7 +93,7 @@ namespace ZenreTix.Services87.Converters
         /// This keeps the same null, empty and order rules as ToServices87. The result is a new
         /// array, so writing to it does not change the proxy array.
         /// </summary>
-        public static ZenreTix.Services87.TicketMessageEntity[] FromServices87(this TicketMessageEntity[] source)
+        public static ZenreTix.CRM.Services.TicketMessageEntity[] FromServices87(this TicketMessageEntity[] source)
         {
             if (source == null) return null;
 

@@ -70,7 +70,7 @@ namespace ZenreTix.Services87.Converters {
     /// only Id, Value and Tooltip, and all of them map in the same way.
     /// </summary>
     public static class CustomerLanguageConverter {
-        public static CustomerLanguage ToServices87(this ZenreTix.Services87.CustomerLanguage source) {
+        public static CustomerLanguage ToServices87(this ZenreTix.CRM.Services.CustomerLanguage source) {
             if (source == null) return null;
             var result = new CustomerLanguage {
                 Id = source.Id,
@@ -80,7 +80,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.CustomerLanguage FromServices87(this CustomerLanguage source) {
+        public static ZenreTix.CRM.Services.CustomerLanguage FromServices87(this CustomerLanguage source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.CustomerLanguage {
                 Id = source.Id,
@@ -91,7 +91,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static CustomerLanguage[] ToServices87(this ZenreTix.Services87.CustomerLanguage[] source) {
+        public static CustomerLanguage[] ToServices87(this ZenreTix.CRM.Services.CustomerLanguage[] source) {
             if (source == null) return null;
             var result = new CustomerLanguage[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -99,7 +99,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.CustomerLanguage[] FromServices87(this CustomerLanguage[] source) {
+        public static ZenreTix.CRM.Services.CustomerLanguage[] FromServices87(this CustomerLanguage[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.CustomerLanguage[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -114,7 +114,7 @@ namespace ZenreTix.Services87.Converters {
     /// changes the session key.
     /// </summary>
     public static class CsSessionKeyConverter {
-        public static CsSessionKey ToServices87(this ZenreTix.Services87.CsSessionKey source) {
+        public static CsSessionKey ToServices87(this ZenreTix.CRM.Services.CsSessionKey source) {
             if (source == null) return null;
             var result = new CsSessionKey {
                 Key = source.Key,
@@ -124,7 +124,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.CsSessionKey FromServices87(this CsSessionKey source) {
+        public static ZenreTix.CRM.Services.CsSessionKey FromServices87(this CsSessionKey source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.CsSessionKey {
                 Key = source.Key,
@@ -135,7 +135,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static CsSessionKey[] ToServices87(this ZenreTix.Services87.CsSessionKey[] source) {
+        public static CsSessionKey[] ToServices87(this ZenreTix.CRM.Services.CsSessionKey[] source) {
             if (source == null) return null;
             var result = new CsSessionKey[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -143,7 +143,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.CsSessionKey[] FromServices87(this CsSessionKey[] source) {
+        public static ZenreTix.CRM.Services.CsSessionKey[] FromServices87(this CsSessionKey[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.CsSessionKey[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -158,7 +158,7 @@ namespace ZenreTix.Services87.Converters {
     /// State.
     /// </summary>
     public static class CsFeatureToggleConverter {
-        public static CsFeatureToggle ToServices87(this ZenreTix.Services87.CsFeatureToggle source) {
+        public static CsFeatureToggle ToServices87(this ZenreTix.CRM.Services.CsFeatureToggle source) {
             if (source == null) return null;
             var result = new CsFeatureToggle {
                 Name = source.Name,
@@ -167,7 +167,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.CsFeatureToggle FromServices87(this CsFeatureToggle source) {
+        public static ZenreTix.CRM.Services.CsFeatureToggle FromServices87(this CsFeatureToggle source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.CsFeatureToggle {
                 Name = source.Name,
@@ -177,7 +177,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static CsFeatureToggle[] ToServices87(this ZenreTix.Services87.CsFeatureToggle[] source) {
+        public static CsFeatureToggle[] ToServices87(this ZenreTix.CRM.Services.CsFeatureToggle[] source) {
             if (source == null) return null;
             var result = new CsFeatureToggle[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -185,7 +185,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.CsFeatureToggle[] FromServices87(this CsFeatureToggle[] source) {
+        public static ZenreTix.CRM.Services.CsFeatureToggle[] FromServices87(this CsFeatureToggle[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.CsFeatureToggle[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -196,7 +196,7 @@ namespace ZenreTix.Services87.Converters {
     }
 
     public static class DeliveryTermConverter {
-        public static DeliveryTerm ToServices87(this ZenreTix.Services87.DeliveryTerm source) {
+        public static DeliveryTerm ToServices87(this ZenreTix.CRM.Services.DeliveryTerm source) {
             if (source == null) return null;
             var result = new DeliveryTerm {
                 Id = source.Id,
@@ -206,7 +206,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.DeliveryTerm FromServices87(this DeliveryTerm source) {
+        public static ZenreTix.CRM.Services.DeliveryTerm FromServices87(this DeliveryTerm source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DeliveryTerm {
                 Id = source.Id,
@@ -217,7 +217,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static DeliveryTerm[] ToServices87(this ZenreTix.Services87.DeliveryTerm[] source) {
+        public static DeliveryTerm[] ToServices87(this ZenreTix.CRM.Services.DeliveryTerm[] source) {
             if (source == null) return null;
             var result = new DeliveryTerm[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -225,7 +225,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.DeliveryTerm[] FromServices87(this DeliveryTerm[] source) {
+        public static ZenreTix.CRM.Services.DeliveryTerm[] FromServices87(this DeliveryTerm[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DeliveryTerm[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -236,7 +236,7 @@ namespace ZenreTix.Services87.Converters {
     }
 
     public static class DeliveryTypeConverter {
-        public static DeliveryType ToServices87(this ZenreTix.Services87.DeliveryType source) {
+        public static DeliveryType ToServices87(this ZenreTix.CRM.Services.DeliveryType source) {
             if (source == null) return null;
             var result = new DeliveryType {
                 Id = source.Id,
@@ -246,7 +246,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.DeliveryType FromServices87(this DeliveryType source) {
+        public static ZenreTix.CRM.Services.DeliveryType FromServices87(this DeliveryType source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DeliveryType {
                 Id = source.Id,
@@ -257,7 +257,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static DeliveryType[] ToServices87(this ZenreTix.Services87.DeliveryType[] source) {
+        public static DeliveryType[] ToServices87(this ZenreTix.CRM.Services.DeliveryType[] source) {
             if (source == null) return null;
             var result = new DeliveryType[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -265,7 +265,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.DeliveryType[] FromServices87(this DeliveryType[] source) {
+        public static ZenreTix.CRM.Services.DeliveryType[] FromServices87(this DeliveryType[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DeliveryType[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -276,7 +276,7 @@ namespace ZenreTix.Services87.Converters {
     }
 
     public static class PaymentTermConverter {
-        public static PaymentTerm ToServices87(this ZenreTix.Services87.PaymentTerm source) {
+        public static PaymentTerm ToServices87(this ZenreTix.CRM.Services.PaymentTerm source) {
             if (source == null) return null;
             var result = new PaymentTerm {
                 Id = source.Id,
@@ -286,7 +286,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.PaymentTerm FromServices87(this PaymentTerm source) {
+        public static ZenreTix.CRM.Services.PaymentTerm FromServices87(this PaymentTerm source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.PaymentTerm {
                 Id = source.Id,
@@ -297,7 +297,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static PaymentTerm[] ToServices87(this ZenreTix.Services87.PaymentTerm[] source) {
+        public static PaymentTerm[] ToServices87(this ZenreTix.CRM.Services.PaymentTerm[] source) {
             if (source == null) return null;
             var result = new PaymentTerm[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -305,7 +305,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.PaymentTerm[] FromServices87(this PaymentTerm[] source) {
+        public static ZenreTix.CRM.Services.PaymentTerm[] FromServices87(this PaymentTerm[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.PaymentTerm[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -316,7 +316,7 @@ namespace ZenreTix.Services87.Converters {
     }
 
     public static class PaymentTypeConverter {
-        public static PaymentType ToServices87(this ZenreTix.Services87.PaymentType source) {
+        public static PaymentType ToServices87(this ZenreTix.CRM.Services.PaymentType source) {
             if (source == null) return null;
             var result = new PaymentType {
                 Id = source.Id,
@@ -326,7 +326,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.PaymentType FromServices87(this PaymentType source) {
+        public static ZenreTix.CRM.Services.PaymentType FromServices87(this PaymentType source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.PaymentType {
                 Id = source.Id,
@@ -337,7 +337,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static PaymentType[] ToServices87(this ZenreTix.Services87.PaymentType[] source) {
+        public static PaymentType[] ToServices87(this ZenreTix.CRM.Services.PaymentType[] source) {
             if (source == null) return null;
             var result = new PaymentType[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -345,7 +345,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.PaymentType[] FromServices87(this PaymentType[] source) {
+        public static ZenreTix.CRM.Services.PaymentType[] FromServices87(this PaymentType[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.PaymentType[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -356,7 +356,7 @@ namespace ZenreTix.Services87.Converters {
     }
 
     public static class DataRightConverter {
-        public static DataRight ToServices87(this ZenreTix.Services87.DataRight source) {
+        public static DataRight ToServices87(this ZenreTix.CRM.Services.DataRight source) {
             if (source == null) return null;
             var result = new DataRight {
                 Value = source.Value,
@@ -365,7 +365,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.DataRight FromServices87(this DataRight source) {
+        public static ZenreTix.CRM.Services.DataRight FromServices87(this DataRight source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DataRight {
                 Value = source.Value,
@@ -375,7 +375,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static DataRight[] ToServices87(this ZenreTix.Services87.DataRight[] source) {
+        public static DataRight[] ToServices87(this ZenreTix.CRM.Services.DataRight[] source) {
             if (source == null) return null;
             var result = new DataRight[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -383,7 +383,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.DataRight[] FromServices87(this DataRight[] source) {
+        public static ZenreTix.CRM.Services.DataRight[] FromServices87(this DataRight[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DataRight[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -398,7 +398,7 @@ namespace ZenreTix.Services87.Converters {
     /// null instead of causing an exception.
     /// </summary>
     public static class DataRightsConverter {
-        public static DataRights ToServices87(this ZenreTix.Services87.DataRights source) {
+        public static DataRights ToServices87(this ZenreTix.CRM.Services.DataRights source) {
             if (source == null) return null;
             var result = new DataRights {
                 ColumnsInfo = source.ColumnsInfo.ToServices87(),
@@ -408,7 +408,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.DataRights FromServices87(this DataRights source) {
+        public static ZenreTix.CRM.Services.DataRights FromServices87(this DataRights source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DataRights {
                 ColumnsInfo = source.ColumnsInfo.FromServices87(),
@@ -419,7 +419,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static DataRights[] ToServices87(this ZenreTix.Services87.DataRights[] source) {
+        public static DataRights[] ToServices87(this ZenreTix.CRM.Services.DataRights[] source) {
             if (source == null) return null;
             var result = new DataRights[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -427,7 +427,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.DataRights[] FromServices87(this DataRights[] source) {
+        public static ZenreTix.CRM.Services.DataRights[] FromServices87(this DataRights[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DataRights[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -442,7 +442,7 @@ namespace ZenreTix.Services87.Converters {
     /// Date needs special handling.
     /// </summary>
     public static class DayInformationListItemConverter {
-        public static DayInformationListItem ToServices87(this ZenreTix.Services87.DayInformationListItem source) {
+        public static DayInformationListItem ToServices87(this ZenreTix.CRM.Services.DayInformationListItem source) {
             if (source == null) return null;
             var result = new DayInformationListItem {
                 ActivityInformation = source.ActivityInformation.ToServices87(),
@@ -452,7 +452,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.DayInformationListItem FromServices87(this DayInformationListItem source) {
+        public static ZenreTix.CRM.Services.DayInformationListItem FromServices87(this DayInformationListItem source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DayInformationListItem {
                 ActivityInformation = source.ActivityInformation.FromServices87(),
@@ -463,7 +463,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static DayInformationListItem[] ToServices87(this ZenreTix.Services87.DayInformationListItem[] source) {
+        public static DayInformationListItem[] ToServices87(this ZenreTix.CRM.Services.DayInformationListItem[] source) {
             if (source == null) return null;
             var result = new DayInformationListItem[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -471,7 +471,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.DayInformationListItem[] FromServices87(this DayInformationListItem[] source) {
+        public static ZenreTix.CRM.Services.DayInformationListItem[] FromServices87(this DayInformationListItem[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.DayInformationListItem[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -482,7 +482,7 @@ namespace ZenreTix.Services87.Converters {
     }
 
     public static class DepartmentConverter {
-        public static Department ToServices87(this ZenreTix.Services87.Department source) {
+        public static Department ToServices87(this ZenreTix.CRM.Services.Department source) {
             if (source == null) return null;
             var result = new Department {
                 Id = source.Id,
@@ -492,7 +492,7 @@ namespace ZenreTix.Services87.Converters {
             CustomConverters.ToServices87(source, result);
             return result;
         }
-        public static ZenreTix.Services87.Department FromServices87(this Department source) {
+        public static ZenreTix.CRM.Services.Department FromServices87(this Department source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.Department {
                 Id = source.Id,
@@ -503,7 +503,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Department[] ToServices87(this ZenreTix.Services87.Department[] source) {
+        public static Department[] ToServices87(this ZenreTix.CRM.Services.Department[] source) {
             if (source == null) return null;
             var result = new Department[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -511,7 +511,7 @@ namespace ZenreTix.Services87.Converters {
             }
             return result;
         }
-        public static ZenreTix.Services87.Department[] FromServices87(this Department[] source) {
+        public static ZenreTix.CRM.Services.Department[] FromServices87(this Department[] source) {
             if (source == null) return null;
             var result = new ZenreTix.CRM.Services.Department[source.Length];
             for (int i = 0; i < source.Length; i++) {

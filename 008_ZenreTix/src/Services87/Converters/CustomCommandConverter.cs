@@ -6,7 +6,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class CustomCommandConverter
     {
-        public static CustomCommand ToServices87(this ZenreTix.Services87.CustomCommand source)
+        public static CustomCommand ToServices87(this ZenreTix.CRM.Services.CustomCommand source)
         {
             if (source == null) return null;
 
@@ -24,7 +24,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.CustomCommand FromServices87(this CustomCommand source)
+        public static ZenreTix.CRM.Services.CustomCommand FromServices87(this CustomCommand source)
         {
             if (source == null) return null;
 
@@ -39,7 +39,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static CustomCommand[] ToServices87(this ZenreTix.Services87.CustomCommand[] source)
+        public static CustomCommand[] ToServices87(this ZenreTix.CRM.Services.CustomCommand[] source)
         {
             if (source == null) return null;
 
@@ -50,7 +50,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.CustomCommand[] FromServices87(this CustomCommand[] source)
+        public static ZenreTix.CRM.Services.CustomCommand[] FromServices87(this CustomCommand[] source)
         {
             if (source == null) return null;
 

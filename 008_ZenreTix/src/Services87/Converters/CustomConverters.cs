@@ -188,14 +188,14 @@ namespace ZenreTix.Services87.Converters
         #endregion
 
         #region FieldMetadataDictionary
-        public static FieldMetadataDictionary ToServices87(this ZenreTix.Services87.FieldMetadataDictionary source)
+        public static FieldMetadataDictionary ToServices87(this ZenreTix.CRM.Services.FieldMetadataDictionary source)
         {
             return source.Convert<CRM.Services.FieldMetadataDictionary, FieldMetadataDictionary, CRM.Services.FieldMetadata, FieldMetadata>(
                 (sourceValue) => FieldMetadataConverter.ToServices87(sourceValue)
             );
         }
 
-        public static ZenreTix.Services87.FieldMetadataDictionary FromServices87(this FieldMetadataDictionary source)
+        public static ZenreTix.CRM.Services.FieldMetadataDictionary FromServices87(this FieldMetadataDictionary source)
         {
             return source.Convert<FieldMetadataDictionary, CRM.Services.FieldMetadataDictionary, FieldMetadata, CRM.Services.FieldMetadata>(
                 (sourceValue) => FieldMetadataConverter.FromServices87(sourceValue)
@@ -349,7 +349,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Converts jagged arrays of DataRight
         /// </summary>
-        public static DataRight[][] ToServices87(this ZenreTix.Services87.DataRight[][] source)
+        public static DataRight[][] ToServices87(this ZenreTix.CRM.Services.DataRight[][] source)
         {
             return Convert(source, (item) => DataRightConverter.ToServices87(item));
         }
@@ -357,7 +357,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Converts jagged arrays of DataRight
         /// </summary>
-        public static ZenreTix.Services87.DataRight[][] FromServices87(this DataRight[][] source)
+        public static ZenreTix.CRM.Services.DataRight[][] FromServices87(this DataRight[][] source)
         {
             return Convert(source, (item) => DataRightConverter.FromServices87(item));
         }

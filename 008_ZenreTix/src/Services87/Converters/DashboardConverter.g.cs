@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class DashboardConverter
     {
-        public static global::ZenreTix.Services87.Dashboard ToServices87(this global::ZenreTix.Services87.Dashboard source)
+        public static global::ZenreTix.CRM.Services.Dashboard ToServices87(this global::ZenreTix.Services87.Dashboard source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.Dashboard
@@ -18,7 +18,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.Services87.Dashboard FromServices87(this global::ZenreTix.Services87.Dashboard source)
+        public static global::ZenreTix.CRM.Services.Dashboard FromServices87(this global::ZenreTix.Services87.Dashboard source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.CRM.Services.Dashboard
@@ -34,7 +34,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.Services87.Dashboard[] ToServices87(this global::ZenreTix.Services87.Dashboard[] source)
+        public static global::ZenreTix.CRM.Services.Dashboard[] ToServices87(this global::ZenreTix.Services87.Dashboard[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.Dashboard[source.Length];
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.Services87.Dashboard[] FromServices87(this global::ZenreTix.Services87.Dashboard[] source)
+        public static global::ZenreTix.CRM.Services.Dashboard[] FromServices87(this global::ZenreTix.Services87.Dashboard[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.CRM.Services.Dashboard[source.Length];

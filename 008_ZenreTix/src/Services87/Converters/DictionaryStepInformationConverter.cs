@@ -12,7 +12,7 @@ public static class DictionaryStepInformationConverter
     /// Maps the internal record to the service model; a null input yields null rather than an empty
     /// object.
     /// </summary>
-    public static DictionaryStepInformation? ToServices87(this ZenreTix.Services87.DictionaryStepInformation? source)
+    public static DictionaryStepInformation? ToServices87(this ZenreTix.CRM.Services.DictionaryStepInformation? source)
     {
         if (source == null) return null;
         var target = new DictionaryStepInformation
@@ -27,7 +27,7 @@ public static class DictionaryStepInformationConverter
         return target;
     }
     
-    public static ZenreTix.Services87.DictionaryStepInformation? FromServices87(this DictionaryStepInformation? source)
+    public static ZenreTix.CRM.Services.DictionaryStepInformation? FromServices87(this DictionaryStepInformation? source)
     {
         if (source == null) return null;
         var target = new ZenreTix.CRM.Services.DictionaryStepInformation
@@ -44,7 +44,7 @@ public static class DictionaryStepInformationConverter
     /// The result has the same length and order as the input; null entries stay null at the same
     /// index, and an empty array gives an empty array.
     /// </summary>
-    public static DictionaryStepInformation?[]? ToServices87(this ZenreTix.Services87.DictionaryStepInformation?[]? source)
+    public static DictionaryStepInformation?[]? ToServices87(this ZenreTix.CRM.Services.DictionaryStepInformation?[]? source)
     {
         if (source == null) return null;
         var target = new DictionaryStepInformation?[source.Length];
@@ -55,7 +55,7 @@ public static class DictionaryStepInformationConverter
         return target;
     }
     
-    public static ZenreTix.Services87.DictionaryStepInformation?[]? FromServices87(this DictionaryStepInformation?[]? source)
+    public static ZenreTix.CRM.Services.DictionaryStepInformation?[]? FromServices87(this DictionaryStepInformation?[]? source)
     {
         if (source == null) return null;
         var target = new ZenreTix.CRM.Services.DictionaryStepInformation?[source.Length];

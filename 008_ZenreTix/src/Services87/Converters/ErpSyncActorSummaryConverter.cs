@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class ErpSyncActorSummaryConverter
     {
-        public static ErpSyncActorSummary ToServices87(this global::ZenreTix.Services87.ErpSyncActorSummary source)
+        public static ErpSyncActorSummary ToServices87(this global::ZenreTix.CRM.Services.ErpSyncActorSummary source)
         {
             if (source == null) return null;
 
@@ -25,7 +25,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncActorSummary FromServices87(this ErpSyncActorSummary source)
+        public static global::ZenreTix.CRM.Services.ErpSyncActorSummary FromServices87(this ErpSyncActorSummary source)
         {
             if (source == null) return null;
 
@@ -44,7 +44,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Null gives null; the array keeps its length and order.
         /// </summary>
-        public static ErpSyncActorSummary[] ToServices87(this global::ZenreTix.Services87.ErpSyncActorSummary[] source)
+        public static ErpSyncActorSummary[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncActorSummary[] source)
         {
             if (source == null) return null;
 
@@ -56,7 +56,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncActorSummary[] FromServices87(this ErpSyncActorSummary[] source)
+        public static global::ZenreTix.CRM.Services.ErpSyncActorSummary[] FromServices87(this ErpSyncActorSummary[] source)
         {
             if (source == null) return null;
 

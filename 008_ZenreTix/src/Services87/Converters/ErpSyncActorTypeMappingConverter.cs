@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class ErpSyncActorTypeMappingConverter
     {
-        public static ErpSyncActorTypeMapping ToServices87(this global::ZenreTix.Services87.ErpSyncActorTypeMapping source)
+        public static ErpSyncActorTypeMapping ToServices87(this global::ZenreTix.CRM.Services.ErpSyncActorTypeMapping source)
         {
             if (source == null) return null;
 
@@ -27,7 +27,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncActorTypeMapping FromServices87(this ErpSyncActorTypeMapping source)
+        public static global::ZenreTix.CRM.Services.ErpSyncActorTypeMapping FromServices87(this ErpSyncActorTypeMapping source)
         {
             if (source == null) return null;
 
@@ -47,7 +47,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Null gives null; the length and order are kept, and null items stay null.
         /// </summary>
-        public static ErpSyncActorTypeMapping[] ToServices87(this global::ZenreTix.Services87.ErpSyncActorTypeMapping[] source)
+        public static ErpSyncActorTypeMapping[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] source)
         {
             if (source == null) return null;
 
@@ -59,7 +59,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncActorTypeMapping[] FromServices87(this ErpSyncActorTypeMapping[] source)
+        public static global::ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] FromServices87(this ErpSyncActorTypeMapping[] source)
         {
             if (source == null) return null;
 

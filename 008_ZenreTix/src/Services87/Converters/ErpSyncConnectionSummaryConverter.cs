@@ -10,7 +10,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class ErpSyncConnectionSummaryConverter
     {
-        public static ErpSyncConnectionSummary ToServices87(this global::ZenreTix.Services87.ErpSyncConnectionSummary source)
+        public static ErpSyncConnectionSummary ToServices87(this global::ZenreTix.CRM.Services.ErpSyncConnectionSummary source)
         {
             if (source == null) return null;
 
@@ -28,7 +28,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncConnectionSummary FromServices87(this ErpSyncConnectionSummary source)
+        public static global::ZenreTix.CRM.Services.ErpSyncConnectionSummary FromServices87(this ErpSyncConnectionSummary source)
         {
             if (source == null) return null;
 
@@ -48,7 +48,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Null gives null; the order and length are kept.
         /// </summary>
-        public static ErpSyncConnectionSummary[] ToServices87(this global::ZenreTix.Services87.ErpSyncConnectionSummary[] source)
+        public static ErpSyncConnectionSummary[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncConnectionSummary[] source)
         {
             if (source == null) return null;
 
@@ -60,7 +60,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncConnectionSummary[] FromServices87(this ErpSyncConnectionSummary[] source)
+        public static global::ZenreTix.CRM.Services.ErpSyncConnectionSummary[] FromServices87(this ErpSyncConnectionSummary[] source)
         {
             if (source == null) return null;
 

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class ErpSyncConnectorEntityConverter
     {
-        public static ErpSyncConnectorEntity ToServices87(this global::ZenreTix.Services87.ErpSyncConnectorEntity source)
+        public static ErpSyncConnectorEntity ToServices87(this global::ZenreTix.CRM.Services.ErpSyncConnectorEntity source)
         {
             // Null gives null, and no empty connector is made.
             if (source == null) return null;
@@ -25,7 +25,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncConnectorEntity FromServices87(this ErpSyncConnectorEntity source)
+        public static global::ZenreTix.CRM.Services.ErpSyncConnectorEntity FromServices87(this ErpSyncConnectorEntity source)
         {
             if (source == null) return null;
 
@@ -44,7 +44,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Null gives null; the length and order are kept, including null elements.
         /// </summary>
-        public static ErpSyncConnectorEntity[] ToServices87(this global::ZenreTix.Services87.ErpSyncConnectorEntity[] source)
+        public static ErpSyncConnectorEntity[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncConnectorEntity[] source)
         {
             if (source == null) return null;
 
@@ -56,7 +56,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncConnectorEntity[] FromServices87(this ErpSyncConnectorEntity[] source)
+        public static global::ZenreTix.CRM.Services.ErpSyncConnectorEntity[] FromServices87(this ErpSyncConnectorEntity[] source)
         {
             if (source == null) return null;
 

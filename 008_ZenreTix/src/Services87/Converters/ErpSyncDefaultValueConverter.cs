@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class ErpSyncDefaultValueConverter
     {
-        public static ErpSyncDefaultValue ToServices87(this global::ZenreTix.Services87.ErpSyncDefaultValue source)
+        public static ErpSyncDefaultValue ToServices87(this global::ZenreTix.CRM.Services.ErpSyncDefaultValue source)
         {
             if (source == null) return null;
 
@@ -31,7 +31,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncDefaultValue FromServices87(this ErpSyncDefaultValue source)
+        public static global::ZenreTix.CRM.Services.ErpSyncDefaultValue FromServices87(this ErpSyncDefaultValue source)
         {
             if (source == null) return null;
 
@@ -57,7 +57,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Null gives null; elements keep their positions.
         /// </summary>
-        public static ErpSyncDefaultValue[] ToServices87(this global::ZenreTix.Services87.ErpSyncDefaultValue[] source)
+        public static ErpSyncDefaultValue[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncDefaultValue[] source)
         {
             if (source == null) return null;
 
@@ -69,7 +69,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncDefaultValue[] FromServices87(this ErpSyncDefaultValue[] source)
+        public static global::ZenreTix.CRM.Services.ErpSyncDefaultValue[] FromServices87(this ErpSyncDefaultValue[] source)
         {
             if (source == null) return null;
 

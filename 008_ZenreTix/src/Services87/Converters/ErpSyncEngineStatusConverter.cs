@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class ErpSyncEngineStatusConverter
     {
-        public static ErpSyncEngineStatus ToServices87(this global::ZenreTix.Services87.ErpSyncEngineStatus source)
+        public static ErpSyncEngineStatus ToServices87(this global::ZenreTix.CRM.Services.ErpSyncEngineStatus source)
         {
             // A null status gives a null result and never a default status.
             if (source == null) return null;
@@ -25,7 +25,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncEngineStatus FromServices87(this ErpSyncEngineStatus source)
+        public static global::ZenreTix.CRM.Services.ErpSyncEngineStatus FromServices87(this ErpSyncEngineStatus source)
         {
             if (source == null) return null;
 
@@ -42,7 +42,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Null gives null; the element order and null items are kept.
         /// </summary>
-        public static ErpSyncEngineStatus[] ToServices87(this global::ZenreTix.Services87.ErpSyncEngineStatus[] source)
+        public static ErpSyncEngineStatus[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncEngineStatus[] source)
         {
             if (source == null) return null;
 
@@ -57,7 +57,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// This mirrors the outgoing array conversion, giving the same length and order.
         /// </summary>
-        public static global::ZenreTix.Services87.ErpSyncEngineStatus[] FromServices87(this ErpSyncEngineStatus[] source)
+        public static global::ZenreTix.CRM.Services.ErpSyncEngineStatus[] FromServices87(this ErpSyncEngineStatus[] source)
         {
             if (source == null) return null;
 

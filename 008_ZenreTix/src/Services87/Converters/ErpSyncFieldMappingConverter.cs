@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class ErpSyncFieldMappingConverter
     {
-        public static ErpSyncFieldMapping ToServices87(this global::ZenreTix.Services87.ErpSyncFieldMapping source)
+        public static ErpSyncFieldMapping ToServices87(this global::ZenreTix.CRM.Services.ErpSyncFieldMapping source)
         {
             if (source == null) return null;
 
@@ -39,7 +39,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncFieldMapping FromServices87(this ErpSyncFieldMapping source)
+        public static global::ZenreTix.CRM.Services.ErpSyncFieldMapping FromServices87(this ErpSyncFieldMapping source)
         {
             if (source == null) return null;
 
@@ -73,7 +73,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// Null stays null; element positions are kept one for one.
         /// </summary>
-        public static ErpSyncFieldMapping[] ToServices87(this global::ZenreTix.Services87.ErpSyncFieldMapping[] source)
+        public static ErpSyncFieldMapping[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncFieldMapping[] source)
         {
             if (source == null) return null;
 
@@ -85,7 +85,7 @@ namespace ZenreTix.Services87.Converters
             return value;
         }
 
-        public static global::ZenreTix.Services87.ErpSyncFieldMapping[] FromServices87(this ErpSyncFieldMapping[] source)
+        public static global::ZenreTix.CRM.Services.ErpSyncFieldMapping[] FromServices87(this ErpSyncFieldMapping[] source)
         {
             if (source == null) return null;
 

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class FavouriteConverter
     {
-        public static Favourite ToServices87(this ZenreTix.Services87.Favourite source)
+        public static Favourite ToServices87(this ZenreTix.CRM.Services.Favourite source)
         {
             if (source == null) { return null; }
 
@@ -24,7 +24,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.Favourite FromServices87(this Favourite source)
+        public static ZenreTix.CRM.Services.Favourite FromServices87(this Favourite source)
         {
             if (source == null) { return null; }
 
@@ -42,7 +42,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static Favourite[] ToServices87(this ZenreTix.Services87.Favourite[] source)
+        public static Favourite[] ToServices87(this ZenreTix.CRM.Services.Favourite[] source)
         {
             if (source == null) { return null; }
 
@@ -56,7 +56,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.Favourite[] FromServices87(this Favourite[] source)
+        public static ZenreTix.CRM.Services.Favourite[] FromServices87(this Favourite[] source)
         {
             if (source == null) { return null; }
 

@@ -4,11 +4,11 @@ namespace ZenreTix.Services87.Converters {
     /// status number is carried over rather than rejected.
     /// </summary>
     public static class LicenseStatusConverter {
-        public static LicenseStatus ToServices87(this ZenreTix.Services87.LicenseStatus source) {
+        public static LicenseStatus ToServices87(this ZenreTix.License.LicenseStatus source) {
             return (LicenseStatus)source;
         }
 
-        public static ZenreTix.Services87.LicenseStatus FromServices87(this LicenseStatus source) {
+        public static ZenreTix.License.LicenseStatus FromServices87(this LicenseStatus source) {
             return (ZenreTix.License.LicenseStatus)source;
         }
 
@@ -16,7 +16,7 @@ namespace ZenreTix.Services87.Converters {
         /// A new array of equal length is filled in order. A null source throws a
         /// NullReferenceException, and an empty source gives an empty result.
         /// </summary>
-        public static LicenseStatus[] ToServices87(this ZenreTix.Services87.LicenseStatus[] source) {
+        public static LicenseStatus[] ToServices87(this ZenreTix.License.LicenseStatus[] source) {
             var result = new LicenseStatus[source.Length];
             for (var i = 0; i < source.Length; i++) {
                 result[i] = ToServices87(source[i]);
@@ -24,7 +24,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static ZenreTix.Services87.LicenseStatus[] FromServices87(this LicenseStatus[] source) {
+        public static ZenreTix.License.LicenseStatus[] FromServices87(this LicenseStatus[] source) {
             var result = new ZenreTix.License.LicenseStatus[source.Length];
             for (var i = 0; i < source.Length; i++) {
                 result[i] = FromServices87(source[i]);

@@ -14,7 +14,7 @@ namespace ZenreTix.Services87.Converters
 		/// Returns null for a null source. Nested enum and task values go through their own
 		/// converters, so a null TaskEntity stays null.
 		/// </summary>
-		public static MailMergeSettings ToServices87( this ZenreTix.Services87.MailMergeSettings source )
+		public static MailMergeSettings ToServices87( this ZenreTix.CRM.Services.MailMergeSettings source )
 		{
 			if ( source == null )
 			{
@@ -57,7 +57,7 @@ namespace ZenreTix.Services87.Converters
 		/// Mirror of ToServices87. Keep both field lists in step, or a value will be lost on a
 		/// round trip.
 		/// </summary>
-		public static ZenreTix.Services87.MailMergeSettings FromServices87( this MailMergeSettings source )
+		public static ZenreTix.CRM.Services.MailMergeSettings FromServices87( this MailMergeSettings source )
 		{
 			if ( source == null )
 			{
@@ -102,7 +102,7 @@ namespace ZenreTix.Services87.Converters
 		/// Keeps length and order. A null element becomes a null slot, and an empty array gives an
 		/// empty array.
 		/// </summary>
-		public static MailMergeSettings[] ToServices87( this ZenreTix.Services87.MailMergeSettings[] source )
+		public static MailMergeSettings[] ToServices87( this ZenreTix.CRM.Services.MailMergeSettings[] source )
 		{
 			if ( source == null )
 			{
@@ -117,7 +117,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.MailMergeSettings[] FromServices87( this MailMergeSettings[] source )
+		public static ZenreTix.CRM.Services.MailMergeSettings[] FromServices87( this MailMergeSettings[] source )
 		{
 			if ( source == null )
 			{

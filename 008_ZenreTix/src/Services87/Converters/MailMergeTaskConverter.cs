@@ -10,7 +10,7 @@ namespace ZenreTix.Services87.Converters
 	{
 		#region Single conversion
 
-		public static MailMergeTask ToServices87( this ZenreTix.Services87.MailMergeTask source )
+		public static MailMergeTask ToServices87( this ZenreTix.CRM.Services.MailMergeTask source )
 		{
 			if ( source == null )
 			{
@@ -37,7 +37,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.MailMergeTask FromServices87( this MailMergeTask source )
+		public static ZenreTix.CRM.Services.MailMergeTask FromServices87( this MailMergeTask source )
 		{
 			if ( source == null )
 			{
@@ -72,7 +72,7 @@ namespace ZenreTix.Services87.Converters
 		/// <summary>
 		/// Null in gives null out; each element is converted in place order, nulls included.
 		/// </summary>
-		public static MailMergeTask[] ToServices87( this ZenreTix.Services87.MailMergeTask[] source )
+		public static MailMergeTask[] ToServices87( this ZenreTix.CRM.Services.MailMergeTask[] source )
 		{
 			if ( source == null )
 			{
@@ -87,7 +87,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.MailMergeTask[] FromServices87( this MailMergeTask[] source )
+		public static ZenreTix.CRM.Services.MailMergeTask[] FromServices87( this MailMergeTask[] source )
 		{
 			if ( source == null )
 			{

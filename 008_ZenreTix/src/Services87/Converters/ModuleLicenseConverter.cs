@@ -10,7 +10,7 @@ namespace ZenreTix.Services87.Converters
 	{
 		#region Single conversion
 
-		public static ModuleLicense ToServices87( this ZenreTix.Services87.ModuleLicense source )
+		public static ModuleLicense ToServices87( this ZenreTix.License.ModuleLicense source )
 		{
 			if ( source == null )
 			{
@@ -41,7 +41,7 @@ namespace ZenreTix.Services87.Converters
 		/// <summary>
 		/// Mirror of ToServices87. Keep the field list identical in both directions.
 		/// </summary>
-		public static ZenreTix.Services87.ModuleLicense FromServices87( this ModuleLicense source )
+		public static ZenreTix.License.ModuleLicense FromServices87( this ModuleLicense source )
 		{
 			if ( source == null )
 			{
@@ -74,7 +74,7 @@ namespace ZenreTix.Services87.Converters
 		/// <summary>
 		/// Same length and order as the input; null elements stay null.
 		/// </summary>
-		public static ModuleLicense[] ToServices87( this ZenreTix.Services87.ModuleLicense[] source )
+		public static ModuleLicense[] ToServices87( this ZenreTix.License.ModuleLicense[] source )
 		{
 			if ( source == null )
 			{
@@ -89,7 +89,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.ModuleLicense[] FromServices87( this ModuleLicense[] source )
+		public static ZenreTix.License.ModuleLicense[] FromServices87( this ModuleLicense[] source )
 		{
 			if ( source == null )
 			{

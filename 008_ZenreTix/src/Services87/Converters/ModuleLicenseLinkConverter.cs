@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
 	{
 		#region Single conversion
 
-		public static ModuleLicenseLink ToServices87( this ZenreTix.Services87.ModuleLicenseLink source )
+		public static ModuleLicenseLink ToServices87( this ZenreTix.CRM.Services.ModuleLicenseLink source )
 		{
 			if ( source == null )
 			{
@@ -41,7 +41,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.ModuleLicenseLink FromServices87( this ModuleLicenseLink source )
+		public static ZenreTix.CRM.Services.ModuleLicenseLink FromServices87( this ModuleLicenseLink source )
 		{
 			if ( source == null )
 			{
@@ -77,7 +77,7 @@ namespace ZenreTix.Services87.Converters
 		/// <summary>
 		/// Null in gives null out; otherwise one converted element per slot.
 		/// </summary>
-		public static ModuleLicenseLink[] ToServices87( this ZenreTix.Services87.ModuleLicenseLink[] source )
+		public static ModuleLicenseLink[] ToServices87( this ZenreTix.CRM.Services.ModuleLicenseLink[] source )
 		{
 			if ( source == null )
 			{
@@ -92,7 +92,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.ModuleLicenseLink[] FromServices87( this ModuleLicenseLink[] source )
+		public static ZenreTix.CRM.Services.ModuleLicenseLink[] FromServices87( this ModuleLicenseLink[] source )
 		{
 			if ( source == null )
 			{

@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
 	{
 		#region Single conversion
 
-		public static MrMrs ToServices87( this ZenreTix.Services87.MrMrs source )
+		public static MrMrs ToServices87( this ZenreTix.CRM.Services.MrMrs source )
 		{
 			if ( source == null )
 			{
@@ -29,7 +29,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.MrMrs FromServices87( this MrMrs source )
+		public static ZenreTix.CRM.Services.MrMrs FromServices87( this MrMrs source )
 		{
 			if ( source == null )
 			{
@@ -55,7 +55,7 @@ namespace ZenreTix.Services87.Converters
 		/// <summary>
 		/// Order is kept, so callers may rely on the position of each salutation in the list.
 		/// </summary>
-		public static MrMrs[] ToServices87( this ZenreTix.Services87.MrMrs[] source )
+		public static MrMrs[] ToServices87( this ZenreTix.CRM.Services.MrMrs[] source )
 		{
 			if ( source == null )
 			{
@@ -70,7 +70,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.MrMrs[] FromServices87( this MrMrs[] source )
+		public static ZenreTix.CRM.Services.MrMrs[] FromServices87( this MrMrs[] source )
 		{
 			if ( source == null )
 			{

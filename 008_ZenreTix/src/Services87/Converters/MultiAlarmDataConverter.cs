@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
 	{
 		#region Single conversion
 
-		public static MultiAlarmData ToServices87( this ZenreTix.Services87.MultiAlarmData source )
+		public static MultiAlarmData ToServices87( this ZenreTix.CRM.Services.MultiAlarmData source )
 		{
 			if ( source == null )
 			{
@@ -28,7 +28,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.MultiAlarmData FromServices87( this MultiAlarmData source )
+		public static ZenreTix.CRM.Services.MultiAlarmData FromServices87( this MultiAlarmData source )
 		{
 			if ( source == null )
 			{
@@ -55,7 +55,7 @@ namespace ZenreTix.Services87.Converters
 		/// <summary>
 		/// One output per input, in the same order; a null array gives null.
 		/// </summary>
-		public static MultiAlarmData[] ToServices87( this ZenreTix.Services87.MultiAlarmData[] source )
+		public static MultiAlarmData[] ToServices87( this ZenreTix.CRM.Services.MultiAlarmData[] source )
 		{
 			if ( source == null )
 			{
@@ -70,7 +70,7 @@ namespace ZenreTix.Services87.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services87.MultiAlarmData[] FromServices87( this MultiAlarmData[] source )
+		public static ZenreTix.CRM.Services.MultiAlarmData[] FromServices87( this MultiAlarmData[] source )
 		{
 			if ( source == null )
 			{

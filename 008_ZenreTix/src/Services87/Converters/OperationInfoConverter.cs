@@ -11,7 +11,7 @@ public static class OperationInfoConverter
     /// <summary>
     /// The lead texts value is assigned directly, not copied element by element.
     /// </summary>
-    public static OperationInfo? ToServices87(this ZenreTix.Services87.OperationInfo? source)
+    public static OperationInfo? ToServices87(this ZenreTix.CRM.Services.OperationInfo? source)
     {
         if (source == null) return null;
         var target = new OperationInfo
@@ -26,7 +26,7 @@ public static class OperationInfoConverter
         return target;
     }
     
-    public static ZenreTix.Services87.OperationInfo? FromServices87(this OperationInfo? source)
+    public static ZenreTix.CRM.Services.OperationInfo? FromServices87(this OperationInfo? source)
     {
         if (source == null) return null;
         var target = new ZenreTix.CRM.Services.OperationInfo
@@ -43,7 +43,7 @@ public static class OperationInfoConverter
     /// <summary>
     /// Keeps positions; null elements stay null.
     /// </summary>
-    public static OperationInfo?[]? ToServices87(this ZenreTix.Services87.OperationInfo?[]? source)
+    public static OperationInfo?[]? ToServices87(this ZenreTix.CRM.Services.OperationInfo?[]? source)
     {
         if (source == null) return null;
         var target = new OperationInfo?[source.Length];
@@ -54,7 +54,7 @@ public static class OperationInfoConverter
         return target;
     }
     
-    public static ZenreTix.Services87.OperationInfo?[]? FromServices87(this OperationInfo?[]? source)
+    public static ZenreTix.CRM.Services.OperationInfo?[]? FromServices87(this OperationInfo?[]? source)
     {
         if (source == null) return null;
         var target = new ZenreTix.CRM.Services.OperationInfo?[source.Length];

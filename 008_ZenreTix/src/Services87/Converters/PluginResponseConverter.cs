@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
         /// The ZenreTix.CRM.Services.PluginResponse to convert.
         /// </param>
         /// <returns>A new ZenreTix.Services.Portable.WcfProxy.PluginResponse, serialized as a PluginResponse.</returns>
-        public static PluginResponse ToServices87(this global::ZenreTix.Services87.PluginResponse source)
+        public static PluginResponse ToServices87(this global::ZenreTix.CRM.Services.PluginResponse source)
         {
             // A null response converts to null.
             if (source == null)
@@ -36,7 +36,7 @@ namespace ZenreTix.Services87.Converters
         /// The PluginResponse to convert.
         /// </param>
         /// <returns>A new ZenreTix.Services.Portable.WcfProxy.PluginResponse, serialized as a ZenreTix.CRM.Services.PluginResponse.</returns>
-        public static global::ZenreTix.Services87.PluginResponse FromServices87(this PluginResponse source)
+        public static global::ZenreTix.CRM.Services.PluginResponse FromServices87(this PluginResponse source)
         {
             // A null proxy response converts to null.
             if (source == null)
@@ -61,7 +61,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>Converts an array of ZenreTix.CRM.Services.PluginResponse into an array of PluginResponse.</summary>
         /// <param name="source">The array of ZenreTix.CRM.Services.PluginResponse to convert.</param>
         /// <returns>A new array of ZenreTix.Services.Portable.WcfProxy.PluginResponse, serialized as an array of PluginResponse.</returns>
-        public static PluginResponse[] ToServices87(this global::ZenreTix.Services87.PluginResponse[] source)
+        public static PluginResponse[] ToServices87(this global::ZenreTix.CRM.Services.PluginResponse[] source)
         {
             // A null array gives null, and an empty array gives an empty array.
             if (source == null)
@@ -82,7 +82,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>Converts an array of PluginResponse into an array of ZenreTix.CRM.Services.PluginResponse.</summary>
         /// <param name="source">The array of PluginResponse to convert.</param>
         /// <returns>A new array of ZenreTix.Services.Portable.WcfProxy.PluginResponse, serialized as an array of ZenreTix.CRM.Services.PluginResponse.</returns>
-        public static global::ZenreTix.Services87.PluginResponse[] FromServices87(this PluginResponse[] source)
+        public static global::ZenreTix.CRM.Services.PluginResponse[] FromServices87(this PluginResponse[] source)
         {
             if (source == null)
             {

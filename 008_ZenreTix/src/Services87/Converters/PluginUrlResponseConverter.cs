@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
         /// The ZenreTix.CRM.Services.PluginUrlResponse to convert.
         /// </param>
         /// <returns>A new ZenreTix.Services.Portable.WcfProxy.PluginUrlResponse, serialized as a PluginUrlResponse.</returns>
-        public static PluginUrlResponse ToServices87(this global::ZenreTix.Services87.PluginUrlResponse source)
+        public static PluginUrlResponse ToServices87(this global::ZenreTix.CRM.Services.PluginUrlResponse source)
         {
             // A null response converts to null.
             if (source == null)
@@ -38,7 +38,7 @@ namespace ZenreTix.Services87.Converters
         /// The PluginUrlResponse to convert.
         /// </param>
         /// <returns>A new ZenreTix.Services.Portable.WcfProxy.PluginUrlResponse, serialized as a ZenreTix.CRM.Services.PluginUrlResponse.</returns>
-        public static global::ZenreTix.Services87.PluginUrlResponse FromServices87(this PluginUrlResponse source)
+        public static global::ZenreTix.CRM.Services.PluginUrlResponse FromServices87(this PluginUrlResponse source)
         {
             // A null proxy response converts to null.
             if (source == null)
@@ -65,7 +65,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>Converts an array of ZenreTix.CRM.Services.PluginUrlResponse into an array of PluginUrlResponse.</summary>
         /// <param name="source">The array of ZenreTix.CRM.Services.PluginUrlResponse to convert.</param>
         /// <returns>A new array of ZenreTix.Services.Portable.WcfProxy.PluginUrlResponse, serialized as an array of PluginUrlResponse.</returns>
-        public static PluginUrlResponse[] ToServices87(this global::ZenreTix.Services87.PluginUrlResponse[] source)
+        public static PluginUrlResponse[] ToServices87(this global::ZenreTix.CRM.Services.PluginUrlResponse[] source)
         {
             // A null array gives null, and an empty array gives an empty array.
             if (source == null)
@@ -86,7 +86,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>Converts an array of PluginUrlResponse into an array of ZenreTix.CRM.Services.PluginUrlResponse.</summary>
         /// <param name="source">The array of PluginUrlResponse to convert.</param>
         /// <returns>A new array of ZenreTix.Services.Portable.WcfProxy.PluginUrlResponse, serialized as an array of ZenreTix.CRM.Services.PluginUrlResponse.</returns>
-        public static global::ZenreTix.Services87.PluginUrlResponse[] FromServices87(this PluginUrlResponse[] source)
+        public static global::ZenreTix.CRM.Services.PluginUrlResponse[] FromServices87(this PluginUrlResponse[] source)
         {
             if (source == null)
             {

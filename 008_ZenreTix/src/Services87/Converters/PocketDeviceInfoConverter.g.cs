@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class PocketDeviceInfoConverter
     {
-        public static global::ZenreTix.Services87.PocketDeviceInfo ToServices87(this global::ZenreTix.Services87.PocketDeviceInfo source)
+        public static global::ZenreTix.CRM.Services.PocketDeviceInfo ToServices87(this global::ZenreTix.Services87.PocketDeviceInfo source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.PocketDeviceInfo
@@ -18,7 +18,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.Services87.PocketDeviceInfo FromServices87(this global::ZenreTix.Services87.PocketDeviceInfo source)
+        public static global::ZenreTix.CRM.Services.PocketDeviceInfo FromServices87(this global::ZenreTix.Services87.PocketDeviceInfo source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.CRM.Services.PocketDeviceInfo
@@ -34,7 +34,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.Services87.PocketDeviceInfo[] ToServices87(this global::ZenreTix.Services87.PocketDeviceInfo[] source)
+        public static global::ZenreTix.CRM.Services.PocketDeviceInfo[] ToServices87(this global::ZenreTix.Services87.PocketDeviceInfo[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.PocketDeviceInfo[source.Length];
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.Services87.PocketDeviceInfo[] FromServices87(this global::ZenreTix.Services87.PocketDeviceInfo[] source)
+        public static global::ZenreTix.CRM.Services.PocketDeviceInfo[] FromServices87(this global::ZenreTix.Services87.PocketDeviceInfo[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.CRM.Services.PocketDeviceInfo[source.Length];

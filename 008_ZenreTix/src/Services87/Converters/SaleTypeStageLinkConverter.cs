@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts links between a sale type and a stage, with the denormalised names and tooltips.
     /// </summary>
     public static class SaleTypeStageLinkConverter {
-        public static Proxy.SaleTypeStageLink ToServices87(this Crm.SaleTypeStageLink source) {
+        public static Proxy.SaleTypeStageLink ToServices87(this ZenreTix.CRM.Services.SaleTypeStageLink source) {
             if (source == null) return null;
             // Only flat values are copied, so the names and tooltips are snapshots. Probability is
             // passed through unchanged, with no rounding or range check here.
@@ -20,7 +20,7 @@ namespace ZenreTix.Services87.Converters {
         /// Same field set in reverse. A round trip keeps every mapped field and drops anything not
         /// listed.
         /// </summary>
-        public static Crm.SaleTypeStageLink FromServices87(this Proxy.SaleTypeStageLink source) {
+        public static ZenreTix.CRM.Services.SaleTypeStageLink FromServices87(this Proxy.SaleTypeStageLink source) {
             if (source == null) return null;
             Crm.SaleTypeStageLink result = new Crm.SaleTypeStageLink { SaleTypeStageLinkId = source.SaleTypeStageLinkId, SaleTypeId = source.SaleTypeId, SaleTypeName = source.SaleTypeName, SaleTypeTooltip = source.SaleTypeTooltip, ProbId = source.ProbId, ProbName = source.ProbName, ProbTooltip = source.ProbTooltip, Probability = source.Probability };
             CustomConverters.FromServices87(source, result);
@@ -31,7 +31,7 @@ namespace ZenreTix.Services87.Converters {
         /// An empty array gives an empty array, a null array gives null, and null elements stay
         /// null.
         /// </summary>
-        public static Proxy.SaleTypeStageLink[] ToServices87(this Crm.SaleTypeStageLink[] source) {
+        public static Proxy.SaleTypeStageLink[] ToServices87(this ZenreTix.CRM.Services.SaleTypeStageLink[] source) {
             if (source == null) return null;
             var result = new Proxy.SaleTypeStageLink[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -40,7 +40,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.SaleTypeStageLink[] FromServices87(this Proxy.SaleTypeStageLink[] source) {
+        public static ZenreTix.CRM.Services.SaleTypeStageLink[] FromServices87(this Proxy.SaleTypeStageLink[] source) {
             if (source == null) return null;
             var result = new Crm.SaleTypeStageLink[source.Length];
             for (int i = 0; i < source.Length; i++) {

@@ -11,7 +11,7 @@ namespace ZenreTix.Services87.Converters
 		/// type. Unlike the other converters it calls no custom hook.
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage, DebuggerStepThrough]
-		public static SO87.SignedPublicKey ToServices87(this ZenreTix.Services87.SignedPublicKey source)
+		public static SO87.SignedPublicKey ToServices87(this ZenreTix.License.SignedPublicKey source)
 		{
 			if (ReferenceEquals(source, null))
 			{
@@ -28,7 +28,7 @@ namespace ZenreTix.Services87.Converters
 		}
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage, DebuggerStepThrough]
-		public static ZenreTix.Services87.SignedPublicKey FromServices87(this SO87.SignedPublicKey source)
+		public static ZenreTix.License.SignedPublicKey FromServices87(this SO87.SignedPublicKey source)
 		{
 			if (source == null)
 			{
@@ -47,7 +47,7 @@ namespace ZenreTix.Services87.Converters
 		}
 
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage, DebuggerStepThrough]
-        public static SO87.SignedPublicKey[] ToServices87(this ZenreTix.Services87.SignedPublicKey[] source)
+        public static SO87.SignedPublicKey[] ToServices87(this ZenreTix.License.SignedPublicKey[] source)
         {
             if (source == null)
             {
@@ -63,7 +63,7 @@ namespace ZenreTix.Services87.Converters
         }
 
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage, DebuggerStepThrough]
-        public static ZenreTix.Services87.SignedPublicKey[] FromServices87(this SO87.SignedPublicKey[] source)
+        public static ZenreTix.License.SignedPublicKey[] FromServices87(this SO87.SignedPublicKey[] source)
         {
             if (source == null)
             {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts statistics data sets, including their nested Values array, in both directions.
     /// </summary>
     public static class StatisticsDataSetConverter {
-        public static Proxy.StatisticsDataSet ToServices87(this Crm.StatisticsDataSet source) {
+        public static Proxy.StatisticsDataSet ToServices87(this ZenreTix.CRM.Services.StatisticsDataSet source) {
             if (source == null) return null;
             // Values goes through the array overload, so a null Values stays null. A null element
             // inside it also stays null and does not throw.
@@ -18,7 +18,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.StatisticsDataSet FromServices87(this Proxy.StatisticsDataSet source) {
+        public static ZenreTix.CRM.Services.StatisticsDataSet FromServices87(this Proxy.StatisticsDataSet source) {
             if (source == null) return null;
             // The reverse mapping mirrors the forward one field by field. A field added on one
             // side must be added here too, or it is lost on a round trip.
@@ -27,7 +27,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Proxy.StatisticsDataSet[] ToServices87(this Crm.StatisticsDataSet[] source) {
+        public static Proxy.StatisticsDataSet[] ToServices87(this ZenreTix.CRM.Services.StatisticsDataSet[] source) {
             if (source == null) return null;
             var result = new Proxy.StatisticsDataSet[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -36,7 +36,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.StatisticsDataSet[] FromServices87(this Proxy.StatisticsDataSet[] source) {
+        public static ZenreTix.CRM.Services.StatisticsDataSet[] FromServices87(this Proxy.StatisticsDataSet[] source) {
             if (source == null) return null;
             var result = new Crm.StatisticsDataSet[source.Length];
             for (int i = 0; i < source.Length; i++) {

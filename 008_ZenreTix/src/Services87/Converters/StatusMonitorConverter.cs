@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts status monitors. Only the outgoing direction changes the DateTime kind.
     /// </summary>
     public static class StatusMonitorConverter {
-        public static Proxy.StatusMonitor ToServices87(this Crm.StatusMonitor source) {
+        public static Proxy.StatusMonitor ToServices87(this ZenreTix.CRM.Services.StatusMonitor source) {
             if (source == null) return null;
             // LastGenerated and GenerationStart are relabelled Unspecified without shifting the
             // clock value. For example, 10:00 Utc is sent as 10:00 with no zone, so the serializer
@@ -17,7 +17,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.StatusMonitor FromServices87(this Proxy.StatusMonitor source) {
+        public static ZenreTix.CRM.Services.StatusMonitor FromServices87(this Proxy.StatusMonitor source) {
             if (source == null) return null;
             // The incoming dates are copied as they are, with whatever Kind the proxy deserializer
             // produced. Nothing is normalised on the way in.
@@ -29,7 +29,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// The output array is the same length and order as the input. Null elements stay null.
         /// </summary>
-        public static Proxy.StatusMonitor[] ToServices87(this Crm.StatusMonitor[] source) {
+        public static Proxy.StatusMonitor[] ToServices87(this ZenreTix.CRM.Services.StatusMonitor[] source) {
             if (source == null) return null;
             var result = new Proxy.StatusMonitor[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -38,7 +38,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.StatusMonitor[] FromServices87(this Proxy.StatusMonitor[] source) {
+        public static ZenreTix.CRM.Services.StatusMonitor[] FromServices87(this Proxy.StatusMonitor[] source) {
             if (source == null) return null;
             var result = new Crm.StatusMonitor[source.Length];
             for (int i = 0; i < source.Length; i++) {

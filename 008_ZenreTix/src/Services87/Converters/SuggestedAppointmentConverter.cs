@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts suggested follow-up appointments, including their nested Associate.
     /// </summary>
     public static class SuggestedAppointmentConverter {
-        public static Proxy.SuggestedAppointment ToServices87(this Crm.SuggestedAppointment source) {
+        public static Proxy.SuggestedAppointment ToServices87(this ZenreTix.CRM.Services.SuggestedAppointment source) {
             if (source == null) return null;
             // Associate is converted by AssociateConverter rather than copied as a reference. This
             // keeps the two type families separate. RegisteredAssociateId is still copied as a
@@ -19,7 +19,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.SuggestedAppointment FromServices87(this Proxy.SuggestedAppointment source) {
+        public static ZenreTix.CRM.Services.SuggestedAppointment FromServices87(this Proxy.SuggestedAppointment source) {
             if (source == null) return null;
             // The reverse mapping has the same field list. Keep both lists in step when the record
             // changes, or a field will be dropped on a round trip.
@@ -31,7 +31,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// Array conversion keeps length and order, and a null element maps to null.
         /// </summary>
-        public static Proxy.SuggestedAppointment[] ToServices87(this Crm.SuggestedAppointment[] source) {
+        public static Proxy.SuggestedAppointment[] ToServices87(this ZenreTix.CRM.Services.SuggestedAppointment[] source) {
             if (source == null) return null;
             var result = new Proxy.SuggestedAppointment[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -40,7 +40,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.SuggestedAppointment[] FromServices87(this Proxy.SuggestedAppointment[] source) {
+        public static ZenreTix.CRM.Services.SuggestedAppointment[] FromServices87(this Proxy.SuggestedAppointment[] source) {
             if (source == null) return null;
             var result = new Crm.SuggestedAppointment[source.Length];
             for (int i = 0; i < source.Length; i++) {

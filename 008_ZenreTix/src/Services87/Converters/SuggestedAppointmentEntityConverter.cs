@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters {
     /// converted as nested objects.
     /// </summary>
     public static class SuggestedAppointmentEntityConverter {
-        public static Proxy.SuggestedAppointmentEntity ToServices87(this Crm.SuggestedAppointmentEntity source) {
+        public static Proxy.SuggestedAppointmentEntity ToServices87(this ZenreTix.CRM.Services.SuggestedAppointmentEntity source) {
             if (source == null) return null;
             // Each nested link is converted separately, and a null link stays null, so entities
             // without a sale or project link convert without error. Type uses TaskConverter, so
@@ -18,7 +18,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.SuggestedAppointmentEntity FromServices87(this Proxy.SuggestedAppointmentEntity source) {
+        public static ZenreTix.CRM.Services.SuggestedAppointmentEntity FromServices87(this Proxy.SuggestedAppointmentEntity source) {
             if (source == null) return null;
             // This mirrors the forward mapping. Any field added to either type must be added in
             // both places to survive a round trip.
@@ -30,7 +30,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// Length and order are kept. Null entries stay null rather than being skipped.
         /// </summary>
-        public static Proxy.SuggestedAppointmentEntity[] ToServices87(this Crm.SuggestedAppointmentEntity[] source) {
+        public static Proxy.SuggestedAppointmentEntity[] ToServices87(this ZenreTix.CRM.Services.SuggestedAppointmentEntity[] source) {
             if (source == null) return null;
             var result = new Proxy.SuggestedAppointmentEntity[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -39,7 +39,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.SuggestedAppointmentEntity[] FromServices87(this Proxy.SuggestedAppointmentEntity[] source) {
+        public static ZenreTix.CRM.Services.SuggestedAppointmentEntity[] FromServices87(this Proxy.SuggestedAppointmentEntity[] source) {
             if (source == null) return null;
             var result = new Crm.SuggestedAppointmentEntity[source.Length];
             for (int i = 0; i < source.Length; i++) {

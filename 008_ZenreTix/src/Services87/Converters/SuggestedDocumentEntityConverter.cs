@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts suggested document entities along with their template and link objects.
     /// </summary>
     public static class SuggestedDocumentEntityConverter {
-        public static Proxy.SuggestedDocumentEntity ToServices87(this Crm.SuggestedDocumentEntity source) {
+        public static Proxy.SuggestedDocumentEntity ToServices87(this ZenreTix.CRM.Services.SuggestedDocumentEntity source) {
             if (source == null) return null;
             // DoctmplId is copied as a value while DocTmpl is converted as an object. Nothing here
             // checks that the two agree.
@@ -17,7 +17,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.SuggestedDocumentEntity FromServices87(this Proxy.SuggestedDocumentEntity source) {
+        public static ZenreTix.CRM.Services.SuggestedDocumentEntity FromServices87(this Proxy.SuggestedDocumentEntity source) {
             if (source == null) return null;
             // Incoming mapping uses the same field set. Nested nulls stay null on the way back
             // too.
@@ -29,7 +29,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// Output matches the input in length and order, and null elements are kept.
         /// </summary>
-        public static Proxy.SuggestedDocumentEntity[] ToServices87(this Crm.SuggestedDocumentEntity[] source) {
+        public static Proxy.SuggestedDocumentEntity[] ToServices87(this ZenreTix.CRM.Services.SuggestedDocumentEntity[] source) {
             if (source == null) return null;
             var result = new Proxy.SuggestedDocumentEntity[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -38,7 +38,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.SuggestedDocumentEntity[] FromServices87(this Proxy.SuggestedDocumentEntity[] source) {
+        public static ZenreTix.CRM.Services.SuggestedDocumentEntity[] FromServices87(this Proxy.SuggestedDocumentEntity[] source) {
             if (source == null) return null;
             var result = new Crm.SuggestedDocumentEntity[source.Length];
             for (int i = 0; i < source.Length; i++) {

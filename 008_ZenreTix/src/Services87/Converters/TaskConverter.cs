@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts simple id/value task items. Other converters reuse this one for nested task types.
     /// </summary>
     public static class TaskConverter {
-        public static Proxy.Task ToServices87(this Crm.Task source) {
+        public static Proxy.Task ToServices87(this ZenreTix.CRM.Services.Task source) {
             if (source == null) return null;
             // Only Id, Value and Tooltip are carried over. Anything more must be added to both
             // directions.
@@ -16,7 +16,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.Task FromServices87(this Proxy.Task source) {
+        public static ZenreTix.CRM.Services.Task FromServices87(this Proxy.Task source) {
             if (source == null) return null;
             Crm.Task result = new Crm.Task { Id = source.Id, Value = source.Value, Tooltip = source.Tooltip };
             CustomConverters.FromServices87(source, result);
@@ -26,7 +26,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// Output has the same length and order as the input, and null entries stay null.
         /// </summary>
-        public static Proxy.Task[] ToServices87(this Crm.Task[] source) {
+        public static Proxy.Task[] ToServices87(this ZenreTix.CRM.Services.Task[] source) {
             if (source == null) return null;
             var result = new Proxy.Task[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -35,7 +35,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.Task[] FromServices87(this Proxy.Task[] source) {
+        public static ZenreTix.CRM.Services.Task[] FromServices87(this Proxy.Task[] source) {
             if (source == null) return null;
             var result = new Crm.Task[source.Length];
             for (int i = 0; i < source.Length; i++) {

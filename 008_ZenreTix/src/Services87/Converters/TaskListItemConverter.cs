@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts task list items. Direction, type and colour go through their own converters.
     /// </summary>
     public static class TaskListItemConverter {
-        public static Proxy.TaskListItem ToServices87(this Crm.TaskListItem source) {
+        public static Proxy.TaskListItem ToServices87(this ZenreTix.CRM.Services.TaskListItem source) {
             if (source == null) return null;
             // Direction, Type and ColorIndex are mapped by their converters rather than assigned
             // directly, because the service and proxy define them as separate types. The flags for
@@ -17,7 +17,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.TaskListItem FromServices87(this Proxy.TaskListItem source) {
+        public static ZenreTix.CRM.Services.TaskListItem FromServices87(this Proxy.TaskListItem source) {
             if (source == null) return null;
             // The reverse mapping uses the same fields and sub-converters. Keep both in step when
             // the item changes.
@@ -29,7 +29,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// Length and order are kept, and null elements map to null.
         /// </summary>
-        public static Proxy.TaskListItem[] ToServices87(this Crm.TaskListItem[] source) {
+        public static Proxy.TaskListItem[] ToServices87(this ZenreTix.CRM.Services.TaskListItem[] source) {
             if (source == null) return null;
             var result = new Proxy.TaskListItem[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -38,7 +38,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.TaskListItem[] FromServices87(this Proxy.TaskListItem[] source) {
+        public static ZenreTix.CRM.Services.TaskListItem[] FromServices87(this Proxy.TaskListItem[] source) {
             if (source == null) return null;
             var result = new Crm.TaskListItem[source.Length];
             for (int i = 0; i < source.Length; i++) {

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters {
     /// target record ids and custom tags.
     /// </summary>
     public static class TemplateVariablesParametersConverter {
-        public static Proxy.TemplateVariablesParameters ToServices87(this Crm.TemplateVariablesParameters source) {
+        public static Proxy.TemplateVariablesParameters ToServices87(this ZenreTix.CRM.Services.TemplateVariablesParameters source) {
             if (source == null) return null;
             // Encoding goes through GeneratorEncodingConverter and DocumentEntity through its own
             // converter. CustomTags is assigned by reference, not rebuilt, so both objects share
@@ -19,7 +19,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.TemplateVariablesParameters FromServices87(this Proxy.TemplateVariablesParameters source) {
+        public static ZenreTix.CRM.Services.TemplateVariablesParameters FromServices87(this Proxy.TemplateVariablesParameters source) {
             if (source == null) return null;
             // The same fields come back in reverse. CultureName is a plain string here and is not
             // validated.
@@ -31,7 +31,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// Array length and order are kept, and null entries stay null.
         /// </summary>
-        public static Proxy.TemplateVariablesParameters[] ToServices87(this Crm.TemplateVariablesParameters[] source) {
+        public static Proxy.TemplateVariablesParameters[] ToServices87(this ZenreTix.CRM.Services.TemplateVariablesParameters[] source) {
             if (source == null) return null;
             var result = new Proxy.TemplateVariablesParameters[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -40,7 +40,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.TemplateVariablesParameters[] FromServices87(this Proxy.TemplateVariablesParameters[] source) {
+        public static ZenreTix.CRM.Services.TemplateVariablesParameters[] FromServices87(this Proxy.TemplateVariablesParameters[] source) {
             if (source == null) return null;
             var result = new Crm.TemplateVariablesParameters[source.Length];
             for (int i = 0; i < source.Length; i++) {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters {
     /// Converts temporary key info. Domain goes through its own converter.
     /// </summary>
     public static class TemporaryKeyInfoConverter {
-        public static Proxy.TemporaryKeyInfo ToServices87(this Crm.TemporaryKeyInfo source) {
+        public static Proxy.TemporaryKeyInfo ToServices87(this ZenreTix.CRM.Services.TemporaryKeyInfo source) {
             if (source == null) return null;
             // IsExpired is copied as it is and not recomputed here, so the value reflects the
             // source's view at the time of conversion.
@@ -16,7 +16,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.TemporaryKeyInfo FromServices87(this Proxy.TemporaryKeyInfo source) {
+        public static ZenreTix.CRM.Services.TemporaryKeyInfo FromServices87(this Proxy.TemporaryKeyInfo source) {
             if (source == null) return null;
             // Reverse mapping of the same four fields. Domain again goes through the enum
             // converter.
@@ -28,7 +28,7 @@ namespace ZenreTix.Services87.Converters {
         /// <summary>
         /// Output length and order match the input, and null elements stay null.
         /// </summary>
-        public static Proxy.TemporaryKeyInfo[] ToServices87(this Crm.TemporaryKeyInfo[] source) {
+        public static Proxy.TemporaryKeyInfo[] ToServices87(this ZenreTix.CRM.Services.TemporaryKeyInfo[] source) {
             if (source == null) return null;
             var result = new Proxy.TemporaryKeyInfo[source.Length];
             for (int i = 0; i < source.Length; i++) {
@@ -37,7 +37,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static Crm.TemporaryKeyInfo[] FromServices87(this Proxy.TemporaryKeyInfo[] source) {
+        public static ZenreTix.CRM.Services.TemporaryKeyInfo[] FromServices87(this Proxy.TemporaryKeyInfo[] source) {
             if (source == null) return null;
             var result = new Crm.TemporaryKeyInfo[source.Length];
             for (int i = 0; i < source.Length; i++) {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services87.Converters
     /// </summary>
     public static class TicketEntityConverter
     {
-        public static TicketEntity ToServices87(this ZenreTix.Services87.TicketEntity source)
+        public static TicketEntity ToServices87(this ZenreTix.CRM.Services.TicketEntity source)
         {
             if (source == null) return null;
 
@@ -72,7 +72,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.TicketEntity FromServices87(this TicketEntity source)
+        public static ZenreTix.CRM.Services.TicketEntity FromServices87(this TicketEntity source)
         {
             if (source == null) return null;
 
@@ -126,7 +126,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static TicketEntity[] ToServices87(this ZenreTix.Services87.TicketEntity[] source)
+        public static TicketEntity[] ToServices87(this ZenreTix.CRM.Services.TicketEntity[] source)
         {
             if (source == null) return null;
 
@@ -136,7 +136,7 @@ namespace ZenreTix.Services87.Converters
             return target;
         }
 
-        public static ZenreTix.Services87.TicketEntity[] FromServices87(this TicketEntity[] source)
+        public static ZenreTix.CRM.Services.TicketEntity[] FromServices87(this TicketEntity[] source)
         {
             if (source == null) return null;
 

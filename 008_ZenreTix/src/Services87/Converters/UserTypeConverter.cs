@@ -4,11 +4,11 @@ namespace ZenreTix.Services87.Converters {
     /// are the only guarantee that a user type keeps its meaning.
     /// </summary>
     public static class UserTypeConverter {
-        public static UserType ToServices87(this ZenreTix.Services87.UserType source) {
+        public static UserType ToServices87(this ZenreTix.License.UserType source) {
             return (UserType)source;
         }
 
-        public static ZenreTix.Services87.UserType FromServices87(this UserType source) {
+        public static ZenreTix.License.UserType FromServices87(this UserType source) {
             return (ZenreTix.License.UserType)source;
         }
 
@@ -16,7 +16,7 @@ namespace ZenreTix.Services87.Converters {
         /// Builds a new array element by element. An empty source returns empty, and null throws a
         /// NullReferenceException.
         /// </summary>
-        public static UserType[] ToServices87(this ZenreTix.Services87.UserType[] source) {
+        public static UserType[] ToServices87(this ZenreTix.License.UserType[] source) {
             var result = new UserType[source.Length];
             for (var i = 0; i < source.Length; i++) {
                 result[i] = ToServices87(source[i]);
@@ -24,7 +24,7 @@ namespace ZenreTix.Services87.Converters {
             return result;
         }
 
-        public static ZenreTix.Services87.UserType[] FromServices87(this UserType[] source) {
+        public static ZenreTix.License.UserType[] FromServices87(this UserType[] source) {
             var result = new ZenreTix.License.UserType[source.Length];
             for (var i = 0; i < source.Length; i++) {
                 result[i] = FromServices87(source[i]);

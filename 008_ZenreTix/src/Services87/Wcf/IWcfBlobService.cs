@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using EntityData = ZenreTix.Contracts.Data;
 
 namespace ZenreTix.Services87.Wcf
 {

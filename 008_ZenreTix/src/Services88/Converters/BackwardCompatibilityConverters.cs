@@ -659,7 +659,7 @@ namespace ZenreTix.Services88.Converters
   /// </summary>
   public static class CurrencyConverter
   {
-    public static Currency ToServices88(this ZenreTix.Services88.Currency source)
+    public static Currency ToServices88(this ZenreTix.CRM.Services.Currency source)
     {
       if (source == null) return null;
 
@@ -673,7 +673,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.Currency FromServices88(this Currency source)
+    public static ZenreTix.CRM.Services.Currency FromServices88(this Currency source)
     {
       if (source == null) return null;
 
@@ -687,7 +687,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static Currency[] ToServices88(this ZenreTix.Services88.Currency[] source)
+    public static Currency[] ToServices88(this ZenreTix.CRM.Services.Currency[] source)
     {
       if (source == null) return null;
 
@@ -700,7 +700,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.Currency[] FromServices88(this Currency[] source)
+    public static ZenreTix.CRM.Services.Currency[] FromServices88(this Currency[] source)
     {
       if (source == null) return null;
 
@@ -723,7 +723,7 @@ namespace ZenreTix.Services88.Converters
   /// </summary>
   public static class CurrencyEntityConverter
   {
-    public static CurrencyEntity ToServices88(this ZenreTix.Services88.CurrencyEntity source)
+    public static CurrencyEntity ToServices88(this ZenreTix.CRM.Services.CurrencyEntity source)
     {
       if (source == null) return null;
 
@@ -743,7 +743,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CurrencyEntity FromServices88(this CurrencyEntity source)
+    public static ZenreTix.CRM.Services.CurrencyEntity FromServices88(this CurrencyEntity source)
     {
       if (source == null) return null;
 
@@ -761,7 +761,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static CurrencyEntity[] ToServices88(this ZenreTix.Services88.CurrencyEntity[] source)
+    public static CurrencyEntity[] ToServices88(this ZenreTix.CRM.Services.CurrencyEntity[] source)
     {
       if (source == null) return null;
 
@@ -774,7 +774,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CurrencyEntity[] FromServices88(this CurrencyEntity[] source)
+    public static ZenreTix.CRM.Services.CurrencyEntity[] FromServices88(this CurrencyEntity[] source)
     {
       if (source == null) return null;
 
@@ -869,7 +869,7 @@ namespace ZenreTix.Services88.Converters
   /// </summary>
   public static class CustomerLanguageConverter
   {
-    public static CustomerLanguage ToServices88(this ZenreTix.Services88.CustomerLanguage source)
+    public static CustomerLanguage ToServices88(this ZenreTix.CRM.Services.CustomerLanguage source)
     {
       if (source == null) return null;
 
@@ -883,7 +883,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CustomerLanguage FromServices88(this CustomerLanguage source)
+    public static ZenreTix.CRM.Services.CustomerLanguage FromServices88(this CustomerLanguage source)
     {
       if (source == null) return null;
 
@@ -897,7 +897,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static CustomerLanguage[] ToServices88(this ZenreTix.Services88.CustomerLanguage[] source)
+    public static CustomerLanguage[] ToServices88(this ZenreTix.CRM.Services.CustomerLanguage[] source)
     {
       if (source == null) return null;
 
@@ -910,7 +910,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CustomerLanguage[] FromServices88(this CustomerLanguage[] source)
+    public static ZenreTix.CRM.Services.CustomerLanguage[] FromServices88(this CustomerLanguage[] source)
     {
       if (source == null) return null;
 
@@ -932,7 +932,7 @@ namespace ZenreTix.Services88.Converters
   /// </summary>
   public static class CsSessionKeyConverter
   {
-    public static CsSessionKey ToServices88(this ZenreTix.Services88.CsSessionKey source)
+    public static CsSessionKey ToServices88(this ZenreTix.CRM.Services.CsSessionKey source)
     {
       if (source == null) return null;
 
@@ -948,7 +948,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CsSessionKey FromServices88(this CsSessionKey source)
+    public static ZenreTix.CRM.Services.CsSessionKey FromServices88(this CsSessionKey source)
     {
       if (source == null) return null;
 
@@ -962,7 +962,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static CsSessionKey[] ToServices88(this ZenreTix.Services88.CsSessionKey[] source)
+    public static CsSessionKey[] ToServices88(this ZenreTix.CRM.Services.CsSessionKey[] source)
     {
       if (source == null) return null;
 
@@ -975,7 +975,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CsSessionKey[] FromServices88(this CsSessionKey[] source)
+    public static ZenreTix.CRM.Services.CsSessionKey[] FromServices88(this CsSessionKey[] source)
     {
       if (source == null) return null;
 
@@ -997,7 +997,7 @@ namespace ZenreTix.Services88.Converters
   /// </summary>
   public static class CsFeatureToggleConverter
   {
-    public static CsFeatureToggle ToServices88(this ZenreTix.Services88.CsFeatureToggle source)
+    public static CsFeatureToggle ToServices88(this ZenreTix.CRM.Services.CsFeatureToggle source)
     {
       if (source == null) return null;
 
@@ -1010,7 +1010,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CsFeatureToggle FromServices88(this CsFeatureToggle source)
+    public static ZenreTix.CRM.Services.CsFeatureToggle FromServices88(this CsFeatureToggle source)
     {
       if (source == null) return null;
 
@@ -1023,7 +1023,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static CsFeatureToggle[] ToServices88(this ZenreTix.Services88.CsFeatureToggle[] source)
+    public static CsFeatureToggle[] ToServices88(this ZenreTix.CRM.Services.CsFeatureToggle[] source)
     {
       if (source == null) return null;
 
@@ -1036,7 +1036,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.CsFeatureToggle[] FromServices88(this CsFeatureToggle[] source)
+    public static ZenreTix.CRM.Services.CsFeatureToggle[] FromServices88(this CsFeatureToggle[] source)
     {
       if (source == null) return null;
 
@@ -1143,7 +1143,7 @@ namespace ZenreTix.Services88.Converters
   /// </summary>
   public static class DeliveryTermConverter
   {
-    public static DeliveryTerm ToServices88(this ZenreTix.Services88.DeliveryTerm source)
+    public static DeliveryTerm ToServices88(this ZenreTix.CRM.Services.DeliveryTerm source)
     {
       if (source == null) return null;
 
@@ -1159,7 +1159,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.DeliveryTerm FromServices88(this DeliveryTerm source)
+    public static ZenreTix.CRM.Services.DeliveryTerm FromServices88(this DeliveryTerm source)
     {
       if (source == null) return null;
 
@@ -1173,7 +1173,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static DeliveryTerm[] ToServices88(this ZenreTix.Services88.DeliveryTerm[] source)
+    public static DeliveryTerm[] ToServices88(this ZenreTix.CRM.Services.DeliveryTerm[] source)
     {
       if (source == null) return null;
 
@@ -1186,7 +1186,7 @@ namespace ZenreTix.Services88.Converters
       return destination;
     }
 
-    public static ZenreTix.Services88.DeliveryTerm[] FromServices88(this DeliveryTerm[] source)
+    public static ZenreTix.CRM.Services.DeliveryTerm[] FromServices88(this DeliveryTerm[] source)
     {
       if (source == null) return null;
 

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class CustomCommandConverter
     {
-		public static ZenreTix.Services88.CustomCommand ToServices88(this ZenreTix.Services88.CustomCommand source)
+		public static ZenreTix.CRM.Services.CustomCommand ToServices88(this ZenreTix.Services88.CustomCommand source)
 		{
 			// A null command maps to null rather than throwing, so callers may pass optional
 			// values straight through.
@@ -26,7 +26,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services88.CustomCommand FromServices88(this ZenreTix.Services88.CustomCommand source)
+		public static ZenreTix.CRM.Services.CustomCommand FromServices88(this ZenreTix.Services88.CustomCommand source)
 		{
 			if (source == null) { return null; }
 			var target = new ZenreTix.CRM.Services.CustomCommand
@@ -47,7 +47,7 @@ namespace ZenreTix.Services88.Converters
 		/// Element-wise array mapping keeps length and order; null elements stay null at the same
 		/// index.
 		/// </summary>
-		public static ZenreTix.Services88.CustomCommand[] ToServices88(this ZenreTix.Services88.CustomCommand[] source)
+		public static ZenreTix.CRM.Services.CustomCommand[] ToServices88(this ZenreTix.Services88.CustomCommand[] source)
 		{
 			if (source == null) { return null; }
 			ZenreTix.Services88.CustomCommand[] target = new ZenreTix.Services88.CustomCommand[source.Length];
@@ -58,7 +58,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 
-		public static ZenreTix.Services88.CustomCommand[] FromServices88(this ZenreTix.Services88.CustomCommand[] source)
+		public static ZenreTix.CRM.Services.CustomCommand[] FromServices88(this ZenreTix.Services88.CustomCommand[] source)
 		{
 			if (source == null) { return null; }
 			ZenreTix.CRM.Services.CustomCommand[] target = new ZenreTix.CRM.Services.CustomCommand[source.Length];

@@ -259,11 +259,11 @@ namespace ZenreTix.Services88.Converters
            return Convert(source, (LocalizedField item) => item.FromServices88());
         }
        
-        public static DataRight[][] ToServices88(this ZenreTix.Services88.DataRight[][] source)
+        public static DataRight[][] ToServices88(this ZenreTix.CRM.Services.DataRight[][] source)
         {
             return Convert(source, (CRM.Services.DataRight item) => item.ToServices88());
         }
-        public static ZenreTix.Services88.DataRight[][] FromServices88(this DataRight[][] source)
+        public static ZenreTix.CRM.Services.DataRight[][] FromServices88(this DataRight[][] source)
         {
             return Convert(source, (DataRight item) => item.FromServices88());
         }

@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.Dashboard to 88 Services
 		/// </summary>
-		public static ZenreTix.Services88.Dashboard ToServices88(this ZenreTix.Services88.Dashboard source)
+		public static ZenreTix.CRM.Services.Dashboard ToServices88(this ZenreTix.Services88.Dashboard source)
 		{
 			if(source == null)
 				return null;
@@ -35,7 +35,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts 88 Services.Dashboard to CRM.Services
 		/// </summary>
-		public static ZenreTix.Services88.Dashboard FromServices88(this ZenreTix.Services88.Dashboard source)
+		public static ZenreTix.CRM.Services.Dashboard FromServices88(this ZenreTix.Services88.Dashboard source)
 		{
 			if(source == null)
 				return null;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services88.Converters
 			return crmObject;
 		}
 
-		public static ZenreTix.Services88.Dashboard[] ToServices88(this ZenreTix.Services88.Dashboard[] source)
+		public static ZenreTix.CRM.Services.Dashboard[] ToServices88(this ZenreTix.Services88.Dashboard[] source)
 		{
 			if(source == null)
 				return null;
@@ -69,7 +69,7 @@ namespace ZenreTix.Services88.Converters
 			return toArray;
 		}
 
-		public static ZenreTix.Services88.Dashboard[] FromServices88(this ZenreTix.Services88.Dashboard[] source)
+		public static ZenreTix.CRM.Services.Dashboard[] FromServices88(this ZenreTix.Services88.Dashboard[] source)
 		{
 			if(source == null)
 				return null;

@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.DashboardTile to 88 Services
 		/// </summary>
-		public static ZenreTix.Services88.DashboardTile ToServices88(this ZenreTix.Services88.DashboardTile source)
+		public static ZenreTix.CRM.Services.DashboardTile ToServices88(this ZenreTix.Services88.DashboardTile source)
 		{
 			if(source == null)
 				return null;
@@ -43,7 +43,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts 88 Services.DashboardTile to CRM.Services
 		/// </summary>
-		public static ZenreTix.Services88.DashboardTile FromServices88(this ZenreTix.Services88.DashboardTile source)
+		public static ZenreTix.CRM.Services.DashboardTile FromServices88(this ZenreTix.Services88.DashboardTile source)
 		{
 			if(source == null)
 				return null;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services88.Converters
 			return crmObject;
 		}
 
-		public static ZenreTix.Services88.DashboardTile[] ToServices88(this ZenreTix.Services88.DashboardTile[] source)
+		public static ZenreTix.CRM.Services.DashboardTile[] ToServices88(this ZenreTix.Services88.DashboardTile[] source)
 		{
 			if(source == null)
 				return null;
@@ -85,7 +85,7 @@ namespace ZenreTix.Services88.Converters
 			return toArray;
 		}
 
-		public static ZenreTix.Services88.DashboardTile[] FromServices88(this ZenreTix.Services88.DashboardTile[] source)
+		public static ZenreTix.CRM.Services.DashboardTile[] FromServices88(this ZenreTix.Services88.DashboardTile[] source)
 		{
 			if(source == null)
 				return null;

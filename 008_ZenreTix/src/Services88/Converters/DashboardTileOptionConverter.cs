@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.DashboardTileOption to 88 Services
 		/// </summary>
-		public static ZenreTix.Services88.DashboardTileOption ToServices88(this ZenreTix.Services88.DashboardTileOption source)
+		public static ZenreTix.CRM.Services.DashboardTileOption ToServices88(this ZenreTix.Services88.DashboardTileOption source)
 		{
 			if(source == null)
 				return null;
@@ -37,7 +37,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts 88 Services.DashboardTileOption to CRM.Services
 		/// </summary>
-		public static ZenreTix.Services88.DashboardTileOption FromServices88(this ZenreTix.Services88.DashboardTileOption source)
+		public static ZenreTix.CRM.Services.DashboardTileOption FromServices88(this ZenreTix.Services88.DashboardTileOption source)
 		{
 			if(source == null)
 				return null;
@@ -60,7 +60,7 @@ namespace ZenreTix.Services88.Converters
 			return crmObject;
 		}
 
-		public static ZenreTix.Services88.DashboardTileOption[] ToServices88(this ZenreTix.Services88.DashboardTileOption[] source)
+		public static ZenreTix.CRM.Services.DashboardTileOption[] ToServices88(this ZenreTix.Services88.DashboardTileOption[] source)
 		{
 			if(source == null)
 				return null;
@@ -73,7 +73,7 @@ namespace ZenreTix.Services88.Converters
 			return toArray;
 		}
 
-		public static ZenreTix.Services88.DashboardTileOption[] FromServices88(this ZenreTix.Services88.DashboardTileOption[] source)
+		public static ZenreTix.CRM.Services.DashboardTileOption[] FromServices88(this ZenreTix.Services88.DashboardTileOption[] source)
 		{
 			if(source == null)
 				return null;

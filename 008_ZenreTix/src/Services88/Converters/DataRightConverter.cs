@@ -5,7 +5,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class DataRightConverter
 	{
-		public static DataRight ToServices88( this ZenreTix.Services88.DataRight source )
+		public static DataRight ToServices88( this ZenreTix.CRM.Services.DataRight source )
 		{
 			if (source == null)
 			{
@@ -20,7 +20,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DataRight FromServices88( this ZenreTix.Services88.DataRight source )
+        public static ZenreTix.CRM.Services.DataRight FromServices88( this ZenreTix.Services88.DataRight source )
 		{
 			if (source == null)
 			{
@@ -35,7 +35,7 @@ namespace ZenreTix.Services88.Converters
 		}
 		
 		
-		public static DataRight[] ToServices88( this ZenreTix.Services88.DataRight[] source )
+		public static DataRight[] ToServices88( this ZenreTix.CRM.Services.DataRight[] source )
 		{
 			if (source == null)
 			{
@@ -53,7 +53,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DataRight[] FromServices88( this ZenreTix.Services88.DataRight[] source )
+        public static ZenreTix.CRM.Services.DataRight[] FromServices88( this ZenreTix.Services88.DataRight[] source )
 		{
 			if (source == null)
 			{

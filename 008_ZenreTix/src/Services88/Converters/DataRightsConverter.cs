@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class DataRightsConverter
 	{
-		public static DataRights ToServices88( this ZenreTix.Services88.DataRights source )
+		public static DataRights ToServices88( this ZenreTix.CRM.Services.DataRights source )
 		{
 			if (source == null)
 			{
@@ -26,7 +26,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DataRights FromServices88( this ZenreTix.Services88.DataRights source )
+        public static ZenreTix.CRM.Services.DataRights FromServices88( this ZenreTix.Services88.DataRights source )
 		{
 			if (source == null)
 			{
@@ -41,7 +41,7 @@ namespace ZenreTix.Services88.Converters
 		}
 		
 		
-		public static DataRights[] ToServices88( this ZenreTix.Services88.DataRights[] source )
+		public static DataRights[] ToServices88( this ZenreTix.CRM.Services.DataRights[] source )
 		{
 			if (source == null)
 			{
@@ -58,7 +58,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DataRights[] FromServices88( this ZenreTix.Services88.DataRights[] source )
+        public static ZenreTix.CRM.Services.DataRights[] FromServices88( this ZenreTix.Services88.DataRights[] source )
 		{
 			if (source == null)
 			{

@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class DayInformationListItemConverter
 	{
-		public static DayInformationListItem ToServices88( this ZenreTix.Services88.DayInformationListItem source )
+		public static DayInformationListItem ToServices88( this ZenreTix.CRM.Services.DayInformationListItem source )
 		{
 			if (source == null)
 			{
@@ -26,7 +26,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DayInformationListItem FromServices88( this ZenreTix.Services88.DayInformationListItem source )
+        public static ZenreTix.CRM.Services.DayInformationListItem FromServices88( this ZenreTix.Services88.DayInformationListItem source )
 		{
 			if (source == null)
 			{
@@ -42,7 +42,7 @@ namespace ZenreTix.Services88.Converters
 		}
 		
 		
-		public static DayInformationListItem[] ToServices88( this ZenreTix.Services88.DayInformationListItem[] source )
+		public static DayInformationListItem[] ToServices88( this ZenreTix.CRM.Services.DayInformationListItem[] source )
 		{
 			if (source == null)
 			{
@@ -59,7 +59,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DayInformationListItem[] FromServices88( this ZenreTix.Services88.DayInformationListItem[] source )
+        public static ZenreTix.CRM.Services.DayInformationListItem[] FromServices88( this ZenreTix.Services88.DayInformationListItem[] source )
 		{
 			if (source == null)
 			{

@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class DeliveryTypeConverter
 	{
-		public static DeliveryType ToServices88( this ZenreTix.Services88.DeliveryType source )
+		public static DeliveryType ToServices88( this ZenreTix.CRM.Services.DeliveryType source )
 		{
 			// A null record maps to null rather than throwing, so optional lookup fields pass
 			// through unchanged.
@@ -27,7 +27,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DeliveryType FromServices88( this ZenreTix.Services88.DeliveryType source )
+        public static ZenreTix.CRM.Services.DeliveryType FromServices88( this ZenreTix.Services88.DeliveryType source )
 		{
 			if (source == null)
 			{
@@ -42,7 +42,7 @@ namespace ZenreTix.Services88.Converters
 		}
 		
 		
-		public static DeliveryType[] ToServices88( this ZenreTix.Services88.DeliveryType[] source )
+		public static DeliveryType[] ToServices88( this ZenreTix.CRM.Services.DeliveryType[] source )
 		{
 			if (source == null)
 			{
@@ -60,7 +60,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.DeliveryType[] FromServices88( this ZenreTix.Services88.DeliveryType[] source )
+        public static ZenreTix.CRM.Services.DeliveryType[] FromServices88( this ZenreTix.Services88.DeliveryType[] source )
 		{
 			if (source == null)
 			{

@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class DepartmentConverter
 	{
-		public static Department ToServices88( this ZenreTix.Services88.Department source )
+		public static Department ToServices88( this ZenreTix.CRM.Services.Department source )
 		{
 			if (source == null)
 			{
@@ -24,7 +24,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.Department FromServices88( this ZenreTix.Services88.Department source )
+        public static ZenreTix.CRM.Services.Department FromServices88( this ZenreTix.Services88.Department source )
 		{
 			if (source == null)
 			{
@@ -39,7 +39,7 @@ namespace ZenreTix.Services88.Converters
 		}
 		
 		
-		public static Department[] ToServices88( this ZenreTix.Services88.Department[] source )
+		public static Department[] ToServices88( this ZenreTix.CRM.Services.Department[] source )
 		{
 			if (source == null)
 			{
@@ -57,7 +57,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.Department[] FromServices88( this ZenreTix.Services88.Department[] source )
+        public static ZenreTix.CRM.Services.Department[] FromServices88( this ZenreTix.Services88.Department[] source )
 		{
 			if (source == null)
 			{

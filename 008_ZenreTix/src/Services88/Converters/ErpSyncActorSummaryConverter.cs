@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorSummary object to a ErpSyncActorSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncActorSummary data object to convert</param>
-        public static ErpSyncActorSummary ToServices88(this ZenreTix.Services88.ErpSyncActorSummary source)
+        public static ErpSyncActorSummary ToServices88(this ZenreTix.CRM.Services.ErpSyncActorSummary source)
         {   
             // Null in, null out, so a missing summary is not turned into an empty one.
             if (source == null)
@@ -37,7 +37,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorSummary object to a ErpSyncActorSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncActorSummary data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncActorSummary FromServices88(this ErpSyncActorSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary FromServices88(this ErpSyncActorSummary source)
         {   
             if (source == null)
                 return null;
@@ -60,7 +60,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorSummary object to a ErpSyncActorSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncActorSummary data object to convert</param>
-        public static ErpSyncActorSummary[] ToServices88(this ZenreTix.Services88.ErpSyncActorSummary[] source)
+        public static ErpSyncActorSummary[] ToServices88(this ZenreTix.CRM.Services.ErpSyncActorSummary[] source)
         {
             if (source == null)
                 return null;
@@ -77,7 +77,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorSummary object to a ErpSyncActorSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncActorSummary data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncActorSummary[] FromServices88(this ErpSyncActorSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorSummary[] FromServices88(this ErpSyncActorSummary[] source)
         {
             if (source == null)
                 return null;

@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorTypeMapping object to a ErpSyncActorTypeMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncActorTypeMapping data object to convert</param>
-        public static ErpSyncActorTypeMapping ToServices88(this ZenreTix.Services88.ErpSyncActorTypeMapping source)
+        public static ErpSyncActorTypeMapping ToServices88(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping source)
         {   
             // A null source yields null rather than throwing, so nested conversions of optional
             // members pass null through unchanged.
@@ -40,7 +40,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorTypeMapping object to a ErpSyncActorTypeMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncActorTypeMapping data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncActorTypeMapping FromServices88(this ErpSyncActorTypeMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping FromServices88(this ErpSyncActorTypeMapping source)
         {   
             if (source == null)
                 return null;
@@ -64,7 +64,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorTypeMapping object to a ErpSyncActorTypeMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncActorTypeMapping data object to convert</param>
-        public static ErpSyncActorTypeMapping[] ToServices88(this ZenreTix.Services88.ErpSyncActorTypeMapping[] source)
+        public static ErpSyncActorTypeMapping[] ToServices88(this ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] source)
         {
             // A null array maps to null, and an empty array maps to an empty array, so callers can
             // tell "none sent" from "sent empty".
@@ -84,7 +84,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncActorTypeMapping object to a ErpSyncActorTypeMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncActorTypeMapping data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncActorTypeMapping[] FromServices88(this ErpSyncActorTypeMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncActorTypeMapping[] FromServices88(this ErpSyncActorTypeMapping[] source)
         {
             if (source == null)
                 return null;

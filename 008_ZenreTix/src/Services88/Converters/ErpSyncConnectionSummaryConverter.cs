@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectionSummary object to a ErpSyncConnectionSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectionSummary data object to convert</param>
-        public static ErpSyncConnectionSummary ToServices88(this ZenreTix.Services88.ErpSyncConnectionSummary source)
+        public static ErpSyncConnectionSummary ToServices88(this ZenreTix.CRM.Services.ErpSyncConnectionSummary source)
         {   
             // Null source yields null.
             if (source == null)
@@ -40,7 +40,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectionSummary object to a ErpSyncConnectionSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectionSummary data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncConnectionSummary FromServices88(this ErpSyncConnectionSummary source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary FromServices88(this ErpSyncConnectionSummary source)
         {   
             if (source == null)
                 return null;
@@ -65,7 +65,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectionSummary object to a ErpSyncConnectionSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectionSummary data object to convert</param>
-        public static ErpSyncConnectionSummary[] ToServices88(this ZenreTix.Services88.ErpSyncConnectionSummary[] source)
+        public static ErpSyncConnectionSummary[] ToServices88(this ZenreTix.CRM.Services.ErpSyncConnectionSummary[] source)
         {
             if (source == null)
                 return null;
@@ -82,7 +82,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectionSummary object to a ErpSyncConnectionSummary object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectionSummary data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncConnectionSummary[] FromServices88(this ErpSyncConnectionSummary[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectionSummary[] FromServices88(this ErpSyncConnectionSummary[] source)
         {
             if (source == null)
                 return null;

@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectorEntity object to a ErpSyncConnectorEntity object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectorEntity data object to convert</param>
-        public static ErpSyncConnectorEntity ToServices88(this ZenreTix.Services88.ErpSyncConnectorEntity source)
+        public static ErpSyncConnectorEntity ToServices88(this ZenreTix.CRM.Services.ErpSyncConnectorEntity source)
         {   
             // Null source yields null.
             if (source == null)
@@ -36,7 +36,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectorEntity object to a ErpSyncConnectorEntity object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectorEntity data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncConnectorEntity FromServices88(this ErpSyncConnectorEntity source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity FromServices88(this ErpSyncConnectorEntity source)
         {   
             if (source == null)
                 return null;
@@ -57,7 +57,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectorEntity object to a ErpSyncConnectorEntity object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectorEntity data object to convert</param>
-        public static ErpSyncConnectorEntity[] ToServices88(this ZenreTix.Services88.ErpSyncConnectorEntity[] source)
+        public static ErpSyncConnectorEntity[] ToServices88(this ZenreTix.CRM.Services.ErpSyncConnectorEntity[] source)
         {
             if (source == null)
                 return null;
@@ -74,7 +74,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncConnectorEntity object to a ErpSyncConnectorEntity object.
         /// </summary>
         /// <param name="source">The ErpSyncConnectorEntity data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncConnectorEntity[] FromServices88(this ErpSyncConnectorEntity[] source)
+        public static ZenreTix.CRM.Services.ErpSyncConnectorEntity[] FromServices88(this ErpSyncConnectorEntity[] source)
         {
             if (source == null)
                 return null;

@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncDefaultValue object to a ErpSyncDefaultValue object.
         /// </summary>
         /// <param name="source">The ErpSyncDefaultValue data object to convert</param>
-        public static ErpSyncDefaultValue ToServices88(this ZenreTix.Services88.ErpSyncDefaultValue source)
+        public static ErpSyncDefaultValue ToServices88(this ZenreTix.CRM.Services.ErpSyncDefaultValue source)
         {   
             // Null source yields null.
             if (source == null)
@@ -43,7 +43,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncDefaultValue object to a ErpSyncDefaultValue object.
         /// </summary>
         /// <param name="source">The ErpSyncDefaultValue data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncDefaultValue FromServices88(this ErpSyncDefaultValue source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue FromServices88(this ErpSyncDefaultValue source)
         {   
             if (source == null)
                 return null;
@@ -71,7 +71,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncDefaultValue object to a ErpSyncDefaultValue object.
         /// </summary>
         /// <param name="source">The ErpSyncDefaultValue data object to convert</param>
-        public static ErpSyncDefaultValue[] ToServices88(this ZenreTix.Services88.ErpSyncDefaultValue[] source)
+        public static ErpSyncDefaultValue[] ToServices88(this ZenreTix.CRM.Services.ErpSyncDefaultValue[] source)
         {
             if (source == null)
                 return null;
@@ -88,7 +88,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncDefaultValue object to a ErpSyncDefaultValue object.
         /// </summary>
         /// <param name="source">The ErpSyncDefaultValue data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncDefaultValue[] FromServices88(this ErpSyncDefaultValue[] source)
+        public static ZenreTix.CRM.Services.ErpSyncDefaultValue[] FromServices88(this ErpSyncDefaultValue[] source)
         {
             if (source == null)
                 return null;

@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncEngineStatus object to a ErpSyncEngineStatus object.
         /// </summary>
         /// <param name="source">The ErpSyncEngineStatus data object to convert</param>
-        public static ErpSyncEngineStatus ToServices88(this ZenreTix.Services88.ErpSyncEngineStatus source)
+        public static ErpSyncEngineStatus ToServices88(this ZenreTix.CRM.Services.ErpSyncEngineStatus source)
         {   
             // Null source returns null instead of a default status object.
             if (source == null)
@@ -36,7 +36,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncEngineStatus object to a ErpSyncEngineStatus object.
         /// </summary>
         /// <param name="source">The ErpSyncEngineStatus data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncEngineStatus FromServices88(this ErpSyncEngineStatus source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus FromServices88(this ErpSyncEngineStatus source)
         {   
             if (source == null)
                 return null;
@@ -56,7 +56,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncEngineStatus object to a ErpSyncEngineStatus object.
         /// </summary>
         /// <param name="source">The ErpSyncEngineStatus data object to convert</param>
-        public static ErpSyncEngineStatus[] ToServices88(this ZenreTix.Services88.ErpSyncEngineStatus[] source)
+        public static ErpSyncEngineStatus[] ToServices88(this ZenreTix.CRM.Services.ErpSyncEngineStatus[] source)
         {
             if (source == null)
                 return null;
@@ -73,7 +73,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncEngineStatus object to a ErpSyncEngineStatus object.
         /// </summary>
         /// <param name="source">The ErpSyncEngineStatus data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncEngineStatus[] FromServices88(this ErpSyncEngineStatus[] source)
+        public static ZenreTix.CRM.Services.ErpSyncEngineStatus[] FromServices88(this ErpSyncEngineStatus[] source)
         {
             if (source == null)
                 return null;

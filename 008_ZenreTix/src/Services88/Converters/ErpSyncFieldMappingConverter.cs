@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncFieldMapping object to a ErpSyncFieldMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncFieldMapping data object to convert</param>
-        public static ErpSyncFieldMapping ToServices88(this ZenreTix.Services88.ErpSyncFieldMapping source)
+        public static ErpSyncFieldMapping ToServices88(this ZenreTix.CRM.Services.ErpSyncFieldMapping source)
         {   
             // Null in gives null out, keeping optional field mappings optional across the service
             // boundary.
@@ -52,7 +52,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncFieldMapping object to a ErpSyncFieldMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncFieldMapping data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncFieldMapping FromServices88(this ErpSyncFieldMapping source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping FromServices88(this ErpSyncFieldMapping source)
         {   
             if (source == null)
                 return null;
@@ -88,7 +88,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncFieldMapping object to a ErpSyncFieldMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncFieldMapping data object to convert</param>
-        public static ErpSyncFieldMapping[] ToServices88(this ZenreTix.Services88.ErpSyncFieldMapping[] source)
+        public static ErpSyncFieldMapping[] ToServices88(this ZenreTix.CRM.Services.ErpSyncFieldMapping[] source)
         {
             if (source == null)
                 return null;
@@ -106,7 +106,7 @@ namespace ZenreTix.Services88.Converters
         /// Convert a ErpSyncFieldMapping object to a ErpSyncFieldMapping object.
         /// </summary>
         /// <param name="source">The ErpSyncFieldMapping data object to convert</param>
-        public static ZenreTix.Services88.ErpSyncFieldMapping[] FromServices88(this ErpSyncFieldMapping[] source)
+        public static ZenreTix.CRM.Services.ErpSyncFieldMapping[] FromServices88(this ErpSyncFieldMapping[] source)
         {
             if (source == null)
                 return null;

@@ -8,14 +8,14 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class LicenseInfoConverter
     {
-        public static LicenseInfo ToServices88(this ZenreTix.Services88.LicenseInfo source)
+        public static LicenseInfo ToServices88(this ZenreTix.License.LicenseInfo source)
         {
             if (source == null)
                 return null;
             else
                 return new LicenseInfo() {CompanyName = source.CompanyName, SerialNr = source.SerialNr, OwnerName = source.OwnerName, OwnerDescription = source.OwnerDescription, NextCheckDate = DateTime.SpecifyKind(source.NextCheckDate, DateTimeKind.Unspecified), MaintenanceDate = DateTime.SpecifyKind(source.MaintenanceDate, DateTimeKind.Unspecified), AdminWarningDate = DateTime.SpecifyKind(source.AdminWarningDate, DateTimeKind.Unspecified), ExpiryDate = DateTime.SpecifyKind(source.ExpiryDate, DateTimeKind.Unspecified), GraceDate = DateTime.SpecifyKind(source.GraceDate, DateTimeKind.Unspecified), ExtraFlags = source.ExtraFlags, LicenseUrl = source.LicenseUrl, LicenseVersion = source.LicenseVersion, DeploymentType = source.DeploymentType, ProductType = source.ProductType, ProductDescription = source.ProductDescription, ModuleLicenses = ModuleLicenseConverter.ToServices88(source.ModuleLicenses), PublicKey = SignedPublicKeyConverter.ToServices88(source.PublicKey), Signature = source.Signature};
         }
-        public static ZenreTix.Services88.LicenseInfo FromServices88(this LicenseInfo source)
+        public static ZenreTix.License.LicenseInfo FromServices88(this LicenseInfo source)
         {
             if (source == null)
                 return null;
@@ -26,7 +26,7 @@ namespace ZenreTix.Services88.Converters
         /// <summary>
         /// The array keeps its length and order, and null elements stay null.
         /// </summary>
-        public static LicenseInfo[] ToServices88(this ZenreTix.Services88.LicenseInfo[] source)
+        public static LicenseInfo[] ToServices88(this ZenreTix.License.LicenseInfo[] source)
         {
             if (source == null)
                 return null;
@@ -36,7 +36,7 @@ namespace ZenreTix.Services88.Converters
 
             return res;
         }
-        public static ZenreTix.Services88.LicenseInfo[] FromServices88(this LicenseInfo[] source)
+        public static ZenreTix.License.LicenseInfo[] FromServices88(this LicenseInfo[] source)
         {
             if (source == null)
                 return null;

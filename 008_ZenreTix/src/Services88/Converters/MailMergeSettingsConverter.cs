@@ -5,7 +5,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class MailMergeSettingsConverter
     {
-        public static MailMergeSettings ToServices88(this ZenreTix.Services88.MailMergeSettings source)
+        public static MailMergeSettings ToServices88(this ZenreTix.CRM.Services.MailMergeSettings source)
         {
             if (source == null)
                 return null;
@@ -16,7 +16,7 @@ namespace ZenreTix.Services88.Converters
             CustomConverters.ToServices88(source, res);
             return res;
         }
-        public static ZenreTix.Services88.MailMergeSettings FromServices88(this MailMergeSettings source)
+        public static ZenreTix.CRM.Services.MailMergeSettings FromServices88(this MailMergeSettings source)
         {
             if (source == null)
                 return null;
@@ -30,7 +30,7 @@ namespace ZenreTix.Services88.Converters
         /// <summary>
         /// The array keeps its length and order. Null elements map to null.
         /// </summary>
-        public static MailMergeSettings[] ToServices88(this ZenreTix.Services88.MailMergeSettings[] source)
+        public static MailMergeSettings[] ToServices88(this ZenreTix.CRM.Services.MailMergeSettings[] source)
         {
             if (source == null)
                 return null;
@@ -40,7 +40,7 @@ namespace ZenreTix.Services88.Converters
 
             return res;
         }
-        public static ZenreTix.Services88.MailMergeSettings[] FromServices88(this MailMergeSettings[] source)
+        public static ZenreTix.CRM.Services.MailMergeSettings[] FromServices88(this MailMergeSettings[] source)
         {
             if (source == null)
                 return null;

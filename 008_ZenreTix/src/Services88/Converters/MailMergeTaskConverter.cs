@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class MailMergeTaskConverter
     {
-        public static MailMergeTask ToServices88(this ZenreTix.Services88.MailMergeTask source)
+        public static MailMergeTask ToServices88(this ZenreTix.CRM.Services.MailMergeTask source)
         {
             if (source == null)
                 return null;
@@ -18,7 +18,7 @@ namespace ZenreTix.Services88.Converters
             CustomConverters.ToServices88(source, res);
             return res;
         }
-        public static ZenreTix.Services88.MailMergeTask FromServices88(this MailMergeTask source)
+        public static ZenreTix.CRM.Services.MailMergeTask FromServices88(this MailMergeTask source)
         {
             if (source == null)
                 return null;
@@ -32,7 +32,7 @@ namespace ZenreTix.Services88.Converters
         /// <summary>
         /// The array keeps its length and order. Null elements stay null.
         /// </summary>
-        public static MailMergeTask[] ToServices88(this ZenreTix.Services88.MailMergeTask[] source)
+        public static MailMergeTask[] ToServices88(this ZenreTix.CRM.Services.MailMergeTask[] source)
         {
             if (source == null)
                 return null;
@@ -42,7 +42,7 @@ namespace ZenreTix.Services88.Converters
 
             return res;
         }
-        public static ZenreTix.Services88.MailMergeTask[] FromServices88(this MailMergeTask[] source)
+        public static ZenreTix.CRM.Services.MailMergeTask[] FromServices88(this MailMergeTask[] source)
         {
             if (source == null)
                 return null;

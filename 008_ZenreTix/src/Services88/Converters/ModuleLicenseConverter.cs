@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class ModuleLicenseConverter
 	{
-		public static ModuleLicense ToServices88(this ZenreTix.Services88.ModuleLicense source)
+		public static ModuleLicense ToServices88(this ZenreTix.License.ModuleLicense source)
 		{
 			// `is null` ignores any overloaded == operator on the licence type; the reverse method
 			// uses ==.
@@ -36,7 +36,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.ModuleLicense FromServices88(this ModuleLicense source)
+		public static ZenreTix.License.ModuleLicense FromServices88(this ModuleLicense source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.License.ModuleLicense
@@ -63,7 +63,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Same shape as the input array. A null array gives null and null entries stay null.
 		/// </summary>
-		public static ModuleLicense[] ToServices88(this ZenreTix.Services88.ModuleLicense[] source)
+		public static ModuleLicense[] ToServices88(this ZenreTix.License.ModuleLicense[] source)
 		{
 			if (source == null) return null;
 			ModuleLicense[] target = new ModuleLicense[source.Length];
@@ -74,7 +74,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.ModuleLicense[] FromServices88(this ModuleLicense[] source)
+		public static ZenreTix.License.ModuleLicense[] FromServices88(this ModuleLicense[] source)
 		{
 			if (source == null) return null;
 			ZenreTix.License.ModuleLicense[] target = new ZenreTix.License.ModuleLicense[source.Length];

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class ModuleLicenseLinkConverter
 	{
-		public static ModuleLicenseLink ToServices88(this ZenreTix.Services88.ModuleLicenseLink source)
+		public static ModuleLicenseLink ToServices88(this ZenreTix.CRM.Services.ModuleLicenseLink source)
 		{
 			if (source == null) return null;
 			// Free is taken from the source and not derived from Total and InUse, so any mismatch
@@ -32,7 +32,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.ModuleLicenseLink FromServices88(this ModuleLicenseLink source)
+		public static ZenreTix.CRM.Services.ModuleLicenseLink FromServices88(this ModuleLicenseLink source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.CRM.Services.ModuleLicenseLink
@@ -58,7 +58,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// A null array gives null, and each slot maps one to one.
 		/// </summary>
-		public static ModuleLicenseLink[] ToServices88(this ZenreTix.Services88.ModuleLicenseLink[] source)
+		public static ModuleLicenseLink[] ToServices88(this ZenreTix.CRM.Services.ModuleLicenseLink[] source)
 		{
 			if (source == null) return null;
 			ModuleLicenseLink[] target = new ModuleLicenseLink[source.Length];
@@ -69,7 +69,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.ModuleLicenseLink[] FromServices88(this ModuleLicenseLink[] source)
+		public static ZenreTix.CRM.Services.ModuleLicenseLink[] FromServices88(this ModuleLicenseLink[] source)
 		{
 			if (source == null) return null;
 			ZenreTix.CRM.Services.ModuleLicenseLink[] target = new ZenreTix.CRM.Services.ModuleLicenseLink[source.Length];

@@ -5,7 +5,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class MrMrsConverter
 	{
-		public static MrMrs ToServices88(this ZenreTix.Services88.MrMrs source)
+		public static MrMrs ToServices88(this ZenreTix.CRM.Services.MrMrs source)
 		{
 			if (source == null) return null;
 			var target = new MrMrs
@@ -19,7 +19,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.MrMrs FromServices88(this MrMrs source)
+		public static ZenreTix.CRM.Services.MrMrs FromServices88(this MrMrs source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.CRM.Services.MrMrs
@@ -35,7 +35,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Keeps length and order. Null elements stay null.
 		/// </summary>
-		public static MrMrs[] ToServices88(this ZenreTix.Services88.MrMrs[] source)
+		public static MrMrs[] ToServices88(this ZenreTix.CRM.Services.MrMrs[] source)
 		{
 			if (source == null) return null;
 			MrMrs[] target = new MrMrs[source.Length];
@@ -46,7 +46,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.MrMrs[] FromServices88(this MrMrs[] source)
+		public static ZenreTix.CRM.Services.MrMrs[] FromServices88(this MrMrs[] source)
 		{
 			if (source == null) return null;
 			ZenreTix.CRM.Services.MrMrs[] target = new ZenreTix.CRM.Services.MrMrs[source.Length];

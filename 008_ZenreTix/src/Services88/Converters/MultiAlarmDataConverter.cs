@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class MultiAlarmDataConverter
 	{
-		public static MultiAlarmData ToServices88(this ZenreTix.Services88.MultiAlarmData source)
+		public static MultiAlarmData ToServices88(this ZenreTix.CRM.Services.MultiAlarmData source)
 		{
 			if (source == null) return null;
 			// A null Alarms array stays null, not empty.
@@ -21,7 +21,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.MultiAlarmData FromServices88(this MultiAlarmData source)
+		public static ZenreTix.CRM.Services.MultiAlarmData FromServices88(this MultiAlarmData source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.CRM.Services.MultiAlarmData
@@ -37,7 +37,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// A null array gives null, and the output has the same length as the input.
 		/// </summary>
-		public static MultiAlarmData[] ToServices88(this ZenreTix.Services88.MultiAlarmData[] source)
+		public static MultiAlarmData[] ToServices88(this ZenreTix.CRM.Services.MultiAlarmData[] source)
 		{
 			if (source == null) return null;
 			MultiAlarmData[] target = new MultiAlarmData[source.Length];
@@ -48,7 +48,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.MultiAlarmData[] FromServices88(this MultiAlarmData[] source)
+		public static ZenreTix.CRM.Services.MultiAlarmData[] FromServices88(this MultiAlarmData[] source)
 		{
 			if (source == null) return null;
 			ZenreTix.CRM.Services.MultiAlarmData[] target = new ZenreTix.CRM.Services.MultiAlarmData[source.Length];

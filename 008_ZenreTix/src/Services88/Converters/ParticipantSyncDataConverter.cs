@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class ParticipantSyncDataConverter
 	{
-		public static ParticipantSyncData ToServices88(this ZenreTix.Services88.ParticipantSyncData source)
+		public static ParticipantSyncData ToServices88(this ZenreTix.CRM.Services.ParticipantSyncData source)
 		{
 			if (source == null) return null;
 			// PersonMrmrs is copied as a value here and is not run through the MrMrs converter, so
@@ -52,7 +52,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.ParticipantSyncData FromServices88(this ParticipantSyncData source)
+		public static ZenreTix.CRM.Services.ParticipantSyncData FromServices88(this ParticipantSyncData source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.CRM.Services.ParticipantSyncData
@@ -98,7 +98,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Keeps the length and order. A null input gives null, and null participants stay null.
 		/// </summary>
-		public static ParticipantSyncData[] ToServices88(this ZenreTix.Services88.ParticipantSyncData[] source)
+		public static ParticipantSyncData[] ToServices88(this ZenreTix.CRM.Services.ParticipantSyncData[] source)
 		{
 			if (source == null) return null;
 			ParticipantSyncData[] target = new ParticipantSyncData[source.Length];
@@ -109,7 +109,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.ParticipantSyncData[] FromServices88(this ParticipantSyncData[] source)
+		public static ZenreTix.CRM.Services.ParticipantSyncData[] FromServices88(this ParticipantSyncData[] source)
 		{
 			if (source == null) return null;
 			ZenreTix.CRM.Services.ParticipantSyncData[] target = new ZenreTix.CRM.Services.ParticipantSyncData[source.Length];

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class PaymentTermConverter
 	{
-		public static PaymentTerm ToServices88( this ZenreTix.Services88.PaymentTerm source )
+		public static PaymentTerm ToServices88( this ZenreTix.CRM.Services.PaymentTerm source )
 		{
 			if (source == null)
 			{
@@ -21,7 +21,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.PaymentTerm FromServices88( this ZenreTix.Services88.PaymentTerm source )
+        public static ZenreTix.CRM.Services.PaymentTerm FromServices88( this ZenreTix.Services88.PaymentTerm source )
 		{
 			if (source == null)
 			{
@@ -39,7 +39,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// An empty array gives an empty array; a null array gives null.
 		/// </summary>
-		public static PaymentTerm[] ToServices88( this ZenreTix.Services88.PaymentTerm[] source )
+		public static PaymentTerm[] ToServices88( this ZenreTix.CRM.Services.PaymentTerm[] source )
 		{
 			if (source == null)
 			{
@@ -57,7 +57,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.PaymentTerm[] FromServices88( this ZenreTix.Services88.PaymentTerm[] source )
+        public static ZenreTix.CRM.Services.PaymentTerm[] FromServices88( this ZenreTix.Services88.PaymentTerm[] source )
 		{
 			if (source == null)
 			{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class PaymentTypeConverter
 	{
-		public static PaymentType ToServices88( this ZenreTix.Services88.PaymentType source )
+		public static PaymentType ToServices88( this ZenreTix.CRM.Services.PaymentType source )
 		{
 			if (source == null)
 			{
@@ -21,7 +21,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.PaymentType FromServices88( this ZenreTix.Services88.PaymentType source )
+        public static ZenreTix.CRM.Services.PaymentType FromServices88( this ZenreTix.Services88.PaymentType source )
 		{
 			if (source == null)
 			{
@@ -39,7 +39,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Null in, null out; element order and count are kept, and null items stay null.
 		/// </summary>
-		public static PaymentType[] ToServices88( this ZenreTix.Services88.PaymentType[] source )
+		public static PaymentType[] ToServices88( this ZenreTix.CRM.Services.PaymentType[] source )
 		{
 			if (source == null)
 			{
@@ -56,7 +56,7 @@ namespace ZenreTix.Services88.Converters
 			return result;
 		}
 
-        public static ZenreTix.Services88.PaymentType[] FromServices88( this ZenreTix.Services88.PaymentType[] source )
+        public static ZenreTix.CRM.Services.PaymentType[] FromServices88( this ZenreTix.Services88.PaymentType[] source )
 		{
 			if (source == null)
 			{

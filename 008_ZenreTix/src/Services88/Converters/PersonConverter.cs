@@ -5,7 +5,7 @@ namespace ZenreTix.Services88.Converters
 	/// </summary>
 	public static class PersonConverter
 	{
-		public static Person ToServices88(this ZenreTix.Services88.Person source)
+		public static Person ToServices88(this ZenreTix.CRM.Services.Person source)
 		{
 			if (source == null) return null;
 			var target = new Person
@@ -60,7 +60,7 @@ namespace ZenreTix.Services88.Converters
 		/// Reverse of the above. The same field list must be kept in step with ToServices88 so both
 		/// directions stay symmetric.
 		/// </summary>
-		public static ZenreTix.Services88.Person FromServices88(this Person source)
+		public static ZenreTix.CRM.Services.Person FromServices88(this Person source)
 		{
 			if (source == null) return null;
 			var target = new ZenreTix.CRM.Services.Person
@@ -113,7 +113,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Keeps length and order. A null array gives null.
 		/// </summary>
-		public static Person[] ToServices88(this ZenreTix.Services88.Person[] source)
+		public static Person[] ToServices88(this ZenreTix.CRM.Services.Person[] source)
 		{
 			if (source == null) return null;
 			Person[] target = new Person[source.Length];
@@ -124,7 +124,7 @@ namespace ZenreTix.Services88.Converters
 			return target;
 		}
 		
-		public static ZenreTix.Services88.Person[] FromServices88(this Person[] source)
+		public static ZenreTix.CRM.Services.Person[] FromServices88(this Person[] source)
 		{
 			if (source == null) return null;
 			ZenreTix.CRM.Services.Person[] target = new ZenreTix.CRM.Services.Person[source.Length];

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class PluginResponseConverter
     {
-        public static PluginResponse ToServices88(this ZenreTix.Services88.PluginResponse source)
+        public static PluginResponse ToServices88(this ZenreTix.CRM.Services.PluginResponse source)
         {
             if (source == null)
             {
@@ -31,7 +31,7 @@ namespace ZenreTix.Services88.Converters
         /// The reverse of ToServices88. IsOk, the explanations and ErrorCode are copied as they
         /// are; only Changes is converted.
         /// </summary>
-        public static ZenreTix.Services88.PluginResponse FromServices88(this PluginResponse source)
+        public static ZenreTix.CRM.Services.PluginResponse FromServices88(this PluginResponse source)
         {
             if (source == null)
             {
@@ -50,7 +50,7 @@ namespace ZenreTix.Services88.Converters
             return target;
         }
 
-        public static PluginResponse[] ToServices88(this ZenreTix.Services88.PluginResponse[] source)
+        public static PluginResponse[] ToServices88(this ZenreTix.CRM.Services.PluginResponse[] source)
         {
             if (source == null)
             {
@@ -67,7 +67,7 @@ namespace ZenreTix.Services88.Converters
             return target;
         }
 
-        public static ZenreTix.Services88.PluginResponse[] FromServices88(this PluginResponse[] source)
+        public static ZenreTix.CRM.Services.PluginResponse[] FromServices88(this PluginResponse[] source)
         {
             if (source == null)
             {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class PluginUrlResponseConverter
     {
-        public static PluginUrlResponse ToServices88(this ZenreTix.Services88.PluginUrlResponse source)
+        public static PluginUrlResponse ToServices88(this ZenreTix.CRM.Services.PluginUrlResponse source)
         {
             if (source == null)
             {
@@ -31,7 +31,7 @@ namespace ZenreTix.Services88.Converters
         /// Url is copied unchanged in both directions, so a relative or empty value reaches the
         /// other side as it was.
         /// </summary>
-        public static ZenreTix.Services88.PluginUrlResponse FromServices88(this PluginUrlResponse source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse FromServices88(this PluginUrlResponse source)
         {
             if (source == null)
             {
@@ -51,7 +51,7 @@ namespace ZenreTix.Services88.Converters
             return target;
         }
 
-        public static PluginUrlResponse[] ToServices88(this ZenreTix.Services88.PluginUrlResponse[] source)
+        public static PluginUrlResponse[] ToServices88(this ZenreTix.CRM.Services.PluginUrlResponse[] source)
         {
             if (source == null)
             {
@@ -69,7 +69,7 @@ namespace ZenreTix.Services88.Converters
             return target;
         }
 
-        public static ZenreTix.Services88.PluginUrlResponse[] FromServices88(this PluginUrlResponse[] source)
+        public static ZenreTix.CRM.Services.PluginUrlResponse[] FromServices88(this PluginUrlResponse[] source)
         {
             if (source == null)
             {

@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.PocketDeviceInfo to 88 Services
 		/// </summary>
-		public static ZenreTix.Services88.PocketDeviceInfo ToServices88(this ZenreTix.Services88.PocketDeviceInfo source)
+		public static ZenreTix.CRM.Services.PocketDeviceInfo ToServices88(this ZenreTix.Services88.PocketDeviceInfo source)
 		{
 			if(source == null)
 				return null;
@@ -32,7 +32,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts 88 Services.PocketDeviceInfo to CRM.Services
 		/// </summary>
-		public static ZenreTix.Services88.PocketDeviceInfo FromServices88(this ZenreTix.Services88.PocketDeviceInfo source)
+		public static ZenreTix.CRM.Services.PocketDeviceInfo FromServices88(this ZenreTix.Services88.PocketDeviceInfo source)
 		{
 			if(source == null)
 				return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services88.Converters
 				    };
 		}
 
-		public static ZenreTix.Services88.PocketDeviceInfo[] ToServices88(this ZenreTix.Services88.PocketDeviceInfo[] source)
+		public static ZenreTix.CRM.Services.PocketDeviceInfo[] ToServices88(this ZenreTix.Services88.PocketDeviceInfo[] source)
 		{
 			if(source == null)
 				return null;
@@ -64,7 +64,7 @@ namespace ZenreTix.Services88.Converters
 			return toArray;
 		}
 
-		public static ZenreTix.Services88.PocketDeviceInfo[] FromServices88(this ZenreTix.Services88.PocketDeviceInfo[] source)
+		public static ZenreTix.CRM.Services.PocketDeviceInfo[] FromServices88(this ZenreTix.Services88.PocketDeviceInfo[] source)
 		{
 			if(source == null)
 				return null;

@@ -400,7 +400,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class SignedPublicKeyConverter
     {
-        public static ZenreTix.Services88.SignedPublicKey ToServices88(this ZenreTix.Services88.SignedPublicKey source)
+        public static ZenreTix.License.SignedPublicKey ToServices88(this ZenreTix.Services88.SignedPublicKey source)
         {
             // ReferenceEquals tests for null by reference and skips any == operator the type may
             // define. The other direction uses a plain == check.
@@ -417,7 +417,7 @@ namespace ZenreTix.Services88.Converters
             };
             return target;
         }
-        public static ZenreTix.Services88.SignedPublicKey FromServices88(this ZenreTix.Services88.SignedPublicKey source)
+        public static ZenreTix.License.SignedPublicKey FromServices88(this ZenreTix.Services88.SignedPublicKey source)
         {
             if (source == null) return null;
             // Dates come back unchanged in kind. Key and Signature are assigned as they are, with
@@ -432,7 +432,7 @@ namespace ZenreTix.Services88.Converters
             };
             return target;
         }
-        public static Services88.SignedPublicKey[] ToServices88(this ZenreTix.Services88.SignedPublicKey[] source)
+        public static Services88.SignedPublicKey[] ToServices88(this ZenreTix.License.SignedPublicKey[] source)
         {
             if (source == null) return null;
             Services88.SignedPublicKey[] result = new Services88.SignedPublicKey[source.Length];
@@ -440,7 +440,7 @@ namespace ZenreTix.Services88.Converters
                 result[i] = SignedPublicKeyConverter.ToServices88(source[i]);
             return result;
         }
-        public static ZenreTix.Services88.SignedPublicKey[] FromServices88(this ZenreTix.Services88.SignedPublicKey[] source)
+        public static ZenreTix.License.SignedPublicKey[] FromServices88(this ZenreTix.Services88.SignedPublicKey[] source)
         {
             if (source == null) return null;
             ZenreTix.License.SignedPublicKey[] result = new ZenreTix.License.SignedPublicKey[source.Length];

@@ -5,11 +5,11 @@ namespace ZenreTix.Services88.Converters {
 /// them alike, and undefined values are not rejected.
 /// </summary>
 public static class UserTypeConverter {
-    public static UserType ToServices88(this ZenreTix.Services88.UserType source) {
+    public static UserType ToServices88(this ZenreTix.License.UserType source) {
         return (ZenreTix.Services88.UserType)((short)source);
     }
 
-    public static ZenreTix.Services88.UserType FromServices88(this UserType source) {
+    public static ZenreTix.License.UserType FromServices88(this UserType source) {
         return (ZenreTix.License.UserType)((short)source);
     }
 
@@ -17,7 +17,7 @@ public static class UserTypeConverter {
     /// Builds a fresh array of the same length and order. A null source throws, and an empty source
     /// gives an empty array.
     /// </summary>
-    public static UserType[] ToServices88(this ZenreTix.Services88.UserType[] source) {
+    public static UserType[] ToServices88(this ZenreTix.License.UserType[] source) {
         var destination = new UserType[source.Length];
         for (var i = 0; i < source.Length; i++) {
             destination[i] = ToServices88(source[i]);
@@ -25,7 +25,7 @@ public static class UserTypeConverter {
         return destination;
     }
 
-    public static ZenreTix.Services88.UserType[] FromServices88(this UserType[] source) {
+    public static ZenreTix.License.UserType[] FromServices88(this UserType[] source) {
         var destination = new ZenreTix.License.UserType[source.Length];
         for (var i = 0; i < source.Length; i++) {
             destination[i] = FromServices88(source[i]);

@@ -91,7 +91,7 @@ namespace ZenreTix.Services88.Converters {
     /// </summary>
     public static class PhoneListItemConverter {
         
-        public static PhoneListItem ToServices88(this ZenreTix.Services88.PhoneListItem source) {
+        public static PhoneListItem ToServices88(this ZenreTix.CRM.Services.PhoneListItem source) {
             if ((source == null)) {
                 return null;
             }
@@ -113,7 +113,7 @@ namespace ZenreTix.Services88.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services88.PhoneListItem FromServices88(this PhoneListItem source) {
+        public static ZenreTix.CRM.Services.PhoneListItem FromServices88(this PhoneListItem source) {
             if ((source == null)) {
                 return null;
             }
@@ -135,7 +135,7 @@ namespace ZenreTix.Services88.Converters {
             return converted;
         }
         
-        public static PhoneListItem[] ToServices88(this ZenreTix.Services88.PhoneListItem[] source) {
+        public static PhoneListItem[] ToServices88(this ZenreTix.CRM.Services.PhoneListItem[] source) {
             if ((source == null)) {
                 return null;
             }
@@ -146,7 +146,7 @@ namespace ZenreTix.Services88.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services88.PhoneListItem[] FromServices88(this PhoneListItem[] source) {
+        public static ZenreTix.CRM.Services.PhoneListItem[] FromServices88(this PhoneListItem[] source) {
             if ((source == null)) {
                 return null;
             }
@@ -168,7 +168,7 @@ namespace ZenreTix.Services88.Converters {
     /// </summary>
     public static class PhoneListPreferencesConverter {
         
-        public static PhoneListPreferences ToServices88(this ZenreTix.Services88.PhoneListPreferences source) {
+        public static PhoneListPreferences ToServices88(this ZenreTix.CRM.Services.PhoneListPreferences source) {
             if ((source == null)) {
                 return null;
             }
@@ -188,7 +188,7 @@ namespace ZenreTix.Services88.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services88.PhoneListPreferences FromServices88(this PhoneListPreferences source) {
+        public static ZenreTix.CRM.Services.PhoneListPreferences FromServices88(this PhoneListPreferences source) {
             if ((source == null)) {
                 return null;
             }
@@ -205,7 +205,7 @@ namespace ZenreTix.Services88.Converters {
             return converted;
         }
         
-        public static PhoneListPreferences[] ToServices88(this ZenreTix.Services88.PhoneListPreferences[] source) {
+        public static PhoneListPreferences[] ToServices88(this ZenreTix.CRM.Services.PhoneListPreferences[] source) {
             if ((source == null)) {
                 return null;
             }
@@ -216,7 +216,7 @@ namespace ZenreTix.Services88.Converters {
             return converted;
         }
         
-        public static ZenreTix.Services88.PhoneListPreferences[] FromServices88(this PhoneListPreferences[] source) {
+        public static ZenreTix.CRM.Services.PhoneListPreferences[] FromServices88(this PhoneListPreferences[] source) {
             if ((source == null)) {
                 return null;
             }

@@ -1,5 +1,5 @@
 using System.ServiceModel;
-using static ZenreTix.Services88.Wcf.WcfAppointmentService;
+using ZenreTix.Services88.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.Services88.Wcf
 {

@@ -14,8 +14,8 @@ public class CreateDefaultForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWc
     }
 
     public CreateDefaultForeignAppEntityRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -41,7 +41,7 @@ public class CreateDefaultForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoW
     }
 
     public CreateDefaultForeignAppEntityResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignAppEntity response) :
         base(timeZone)
     {
@@ -66,16 +66,16 @@ public class SaveForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenti
     }
 
     public SaveForeignAppEntityRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public SaveForeignAppEntityRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignAppEntity foreignAppEntity) :
         base(soCredentials, timeZone)
     {
@@ -101,7 +101,7 @@ public class SaveForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoWcfRespons
     }
 
     public SaveForeignAppEntityResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignAppEntity response) :
         base(timeZone)
     {
@@ -127,8 +127,8 @@ public class DeleteForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthen
     }
 
     public DeleteForeignAppEntityRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -138,8 +138,8 @@ public class DeleteForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthen
     /// Only the id is sent; the entity itself does not need to be loaded first.
     /// </summary>
     public DeleteForeignAppEntityRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         int foreignAppEntityId) :
         base(soCredentials, timeZone)
     {
@@ -158,7 +158,7 @@ public class DeleteForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoWcfRespo
     }
 
     public DeleteForeignAppEntityResponse(
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(timeZone)
     {
 
@@ -182,16 +182,16 @@ public class GetForeignAppEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthentic
     }
 
     public GetForeignAppEntityRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public GetForeignAppEntityRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         int foreignAppEntityId) :
         base(soCredentials, timeZone)
     {
@@ -213,7 +213,7 @@ public class GetForeignAppEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public GetForeignAppEntityResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignAppEntity response) :
         base(timeZone)
     {
@@ -239,16 +239,16 @@ public class GetAppByNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedReq
     }
 
     public GetAppByNameRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public GetAppByNameRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         string applicationName) :
         base(soCredentials, timeZone)
     {
@@ -270,7 +270,7 @@ public class GetAppByNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public GetAppByNameResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignAppEntity response) :
         base(timeZone)
     {
@@ -295,16 +295,16 @@ public class GetApplicationDevicesRequest : ZenreTix.Services83.Wcf.SoWcfAuthent
     }
 
     public GetApplicationDevicesRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public GetApplicationDevicesRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         string applicationName) :
         base(soCredentials, timeZone)
     {
@@ -330,7 +330,7 @@ public class GetApplicationDevicesResponse : ZenreTix.Services83.Wcf.SoWcfRespon
     }
 
     public GetApplicationDevicesResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignDevice[] response) :
         base(timeZone)
     {
@@ -359,8 +359,8 @@ public class GetDeviceByNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticated
     }
 
     public GetDeviceByNameRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -371,8 +371,8 @@ public class GetDeviceByNameRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticated
     /// device.
     /// </summary>
     public GetDeviceByNameRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         string applicationName,
         string deviceName) :
         base(soCredentials, timeZone)
@@ -396,7 +396,7 @@ public class GetDeviceByNameResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public GetDeviceByNameResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignDevice response) :
         base(timeZone)
     {
@@ -428,8 +428,8 @@ public class GetDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoWcfAuthent
     }
 
     public GetDeviceByIdentifierRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -440,8 +440,8 @@ public class GetDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoWcfAuthent
     /// unchanged.
     /// </summary>
     public GetDeviceByIdentifierRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         string applicationName,
         string deviceName,
         string deviceIdentifier) :
@@ -467,7 +467,7 @@ public class GetDeviceByIdentifierResponse : ZenreTix.Services83.Wcf.SoWcfRespon
     }
 
     public GetDeviceByIdentifierResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignDevice response) :
         base(timeZone)
     {
@@ -499,8 +499,8 @@ public class AddDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoWcfAuthent
     }
 
     public AddDeviceByIdentifierRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -510,8 +510,8 @@ public class AddDeviceByIdentifierRequest : ZenreTix.Services83.Wcf.SoWcfAuthent
     /// Argument order must match the body Order: application, device name, then identifier.
     /// </summary>
     public AddDeviceByIdentifierRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         string applicationName,
         string deviceName,
         string deviceIdentifier) :
@@ -541,7 +541,7 @@ public class AddDeviceByIdentifierResponse : ZenreTix.Services83.Wcf.SoWcfRespon
     }
 
     public AddDeviceByIdentifierResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ForeignDevice response) :
         base(timeZone)
     {

@@ -15,8 +15,8 @@ public class GetStatusRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedReques
     }
 
     public GetStatusRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -41,7 +41,7 @@ public class GetStatusResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public GetStatusResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         FreeText response) :
         base(timeZone)
     {
@@ -71,16 +71,16 @@ public class SetEnabledRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedReque
     /// to be turned off.
     /// </summary>
     public SetEnabledRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public SetEnabledRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         bool enabled) :
         base(soCredentials, timeZone)
     {
@@ -103,7 +103,7 @@ public class SetEnabledResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public SetEnabledResponse(
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(timeZone)
     {
 
@@ -128,16 +128,16 @@ public class SetAutoEnableTravelAreasRequest : ZenreTix.Services83.Wcf.SoWcfAuth
     }
 
     public SetAutoEnableTravelAreasRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public SetAutoEnableTravelAreasRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         bool autoEnable) :
         base(soCredentials, timeZone)
     {
@@ -156,7 +156,7 @@ public class SetAutoEnableTravelAreasResponse : ZenreTix.Services83.Wcf.SoWcfRes
     }
 
     public SetAutoEnableTravelAreasResponse(
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(timeZone)
     {
 
@@ -185,16 +185,16 @@ public class SetSingleWordOperatorRequest : ZenreTix.Services83.Wcf.SoWcfAuthent
     /// is wanted.
     /// </summary>
     public SetSingleWordOperatorRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public SetSingleWordOperatorRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         FreeTextOperator freeTextOperator) :
         base(soCredentials, timeZone)
     {
@@ -213,7 +213,7 @@ public class SetSingleWordOperatorResponse : ZenreTix.Services83.Wcf.SoWcfRespon
     }
 
     public SetSingleWordOperatorResponse(
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(timeZone)
     {
 
@@ -242,16 +242,16 @@ public class SetMultiWordOperatorRequest : ZenreTix.Services83.Wcf.SoWcfAuthenti
     /// is wanted.
     /// </summary>
     public SetMultiWordOperatorRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public SetMultiWordOperatorRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         FreeTextOperator freeTextOperator) :
         base(soCredentials, timeZone)
     {
@@ -270,7 +270,7 @@ public class SetMultiWordOperatorResponse : ZenreTix.Services83.Wcf.SoWcfRespons
     }
 
     public SetMultiWordOperatorResponse(
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(timeZone)
     {
 
@@ -291,8 +291,8 @@ public class GetStopWordListRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticated
     }
 
     public GetStopWordListRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -317,7 +317,7 @@ public class GetStopWordListResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public GetStopWordListResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         string[] response) :
         base(timeZone)
     {
@@ -343,8 +343,8 @@ public class AddWordsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     }
 
     public AddWordsRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -354,8 +354,8 @@ public class AddWordsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     /// A null stopWords leaves the member null, and the body then carries no usable word list.
     /// </summary>
     public AddWordsRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         string stopWords) :
         base(soCredentials, timeZone)
     {
@@ -374,7 +374,7 @@ public class AddWordsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public AddWordsResponse(
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(timeZone)
     {
 
@@ -398,8 +398,8 @@ public class DeleteStopWordsByIdRequest : ZenreTix.Services83.Wcf.SoWcfAuthentic
     }
 
     public DeleteStopWordsByIdRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -410,8 +410,8 @@ public class DeleteStopWordsByIdRequest : ZenreTix.Services83.Wcf.SoWcfAuthentic
     /// delete.
     /// </summary>
     public DeleteStopWordsByIdRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         int[] stopWordIds) :
         base(soCredentials, timeZone)
     {
@@ -430,7 +430,7 @@ public class DeleteStopWordsByIdResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public DeleteStopWordsByIdResponse(
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(timeZone)
     {
 
@@ -455,16 +455,16 @@ public class GetSuggestedStopWordsRequest : ZenreTix.Services83.Wcf.SoWcfAuthent
     }
 
     public GetSuggestedStopWordsRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public GetSuggestedStopWordsRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         int countWords) :
         base(soCredentials, timeZone)
     {
@@ -490,7 +490,7 @@ public class GetSuggestedStopWordsResponse : ZenreTix.Services83.Wcf.SoWcfRespon
     }
 
     public GetSuggestedStopWordsResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         MDOListItem[] response) :
         base(timeZone)
     {
@@ -515,16 +515,16 @@ public class RegenerateIndexRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticated
     }
 
     public RegenerateIndexRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
     }
 
     public RegenerateIndexRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         bool runAsBatch) :
         base(soCredentials, timeZone)
     {
@@ -550,7 +550,7 @@ public class RegenerateIndexResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public RegenerateIndexResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         BatchTaskInfo response) :
         base(timeZone)
     {

@@ -35,8 +35,8 @@ public class CreateErpImportDataRequest : ZenreTix.Services83.Wcf.SoWcfAuthentic
     /// assigned.
     /// </summary>
     public CreateErpImportDataRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone) :
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone) :
         base(soCredentials, timeZone)
     {
 
@@ -47,9 +47,9 @@ public class CreateErpImportDataRequest : ZenreTix.Services83.Wcf.SoWcfAuthentic
     /// in this request until it is sent.
     /// </summary>
     public CreateErpImportDataRequest(
-        SoTypes.SoCredentialsHeader soCredentials,
-        SoTypes.SoTimeZoneHeader timeZone,
-        SoTypes.ArchiveRestrictionInfo[] restriction,
+        ZenreTix.Services83.Wcf.SoCredentialsHeader soCredentials,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.ArchiveRestrictionInfo[] restriction,
         string[] columns,
         int connectionId,
         ErpActorType erpActorType) :
@@ -81,7 +81,7 @@ public class CreateErpImportDataResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     }
 
     public CreateErpImportDataResponse(
-        SoTypes.SoTimeZoneHeader timeZone,
+        ZenreTix.Services83.Wcf.SoTimeZoneHeader timeZone,
         ImportErpData response) :
         base(timeZone)
     {

@@ -11,7 +11,7 @@ namespace ZenreTix.Services84.Wcf.WcfDiagnosticsService {
 		public FlushCachesRequest() {
 		}
 		
-		public FlushCachesRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public FlushCachesRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 	}
@@ -21,12 +21,12 @@ namespace ZenreTix.Services84.Wcf.WcfDiagnosticsService {
 	/// that the flush went through.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="FlushCachesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class FlushCachesResponse : WcfContractService.SoWcfResponse {
+	public class FlushCachesResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		public FlushCachesResponse() {
 		}
 		
-		public FlushCachesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public FlushCachesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(timeZone) {
 		}
 	}
@@ -41,13 +41,13 @@ namespace ZenreTix.Services84.Wcf.WcfDiagnosticsService {
 		public GetCacheNamesRequest() {
 		}
 		
-		public GetCacheNamesRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetCacheNamesRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetCacheNamesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetCacheNamesResponse : WcfContractService.SoWcfResponse {
+	public class GetCacheNamesResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		/// <summary>
 		/// Names arrive as a string array, which stays null if the reply has no matching element.
@@ -58,7 +58,7 @@ namespace ZenreTix.Services84.Wcf.WcfDiagnosticsService {
 		public GetCacheNamesResponse() {
 		}
 		
-		public GetCacheNamesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, string[] response) : 
+		public GetCacheNamesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}

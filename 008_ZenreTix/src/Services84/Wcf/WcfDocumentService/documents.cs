@@ -9,7 +9,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	/// Response null.
 	/// </summary>
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectMemberDocumentsByTemplateTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetProjectMemberDocumentsByTemplateTypeResponse : WcfContractService.SoWcfResponse {
+	public class GetProjectMemberDocumentsByTemplateTypeResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		/// <summary>
 		/// The Namespace on each body member must equal the server's element namespace; a mismatch
@@ -25,7 +25,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// The time-zone header goes to the base response type; this constructor only adds the
 		/// document array, which is stored as given, so null stays null.
 		/// </summary>
-		public GetProjectMemberDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetProjectMemberDocumentsByTemplateTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -68,7 +68,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// Sets only the headers, so the body fields keep their defaults: zero ids, zero Count and
 		/// DateTime.MinValue for both times.
 		/// </summary>
-		public GetProjectMemberDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetProjectMemberDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
@@ -76,7 +76,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// Passes the credentials and time zone to the base, then copies every argument into its
 		/// field with no validation, so StartTime later than EndTime is sent as is.
 		/// </summary>
-		public GetProjectMemberDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) : 
+		public GetProjectMemberDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) : 
 				base(soCredentials, timeZone) {
 			this.PersonId = personId;
 			this.StartTime = startTime;
@@ -87,7 +87,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectMemberDocumentsByTemplateHeadingResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetProjectMemberDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
+	public class GetProjectMemberDocumentsByTemplateHeadingResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -95,7 +95,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectMemberDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetProjectMemberDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetProjectMemberDocumentsByTemplateHeadingResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -123,11 +123,11 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectMemberDocumentsRequest() {
 		}
 		
-		public GetProjectMemberDocumentsRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetProjectMemberDocumentsRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetProjectMemberDocumentsRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) : 
+		public GetProjectMemberDocumentsRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, System.DateTime startTime, System.DateTime endTime, int count) : 
 				base(soCredentials, timeZone) {
 			this.PersonId = personId;
 			this.StartTime = startTime;
@@ -137,7 +137,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectMemberDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetProjectMemberDocumentsResponse : WcfContractService.SoWcfResponse {
+	public class GetProjectMemberDocumentsResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -145,7 +145,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectMemberDocumentsResponse() {
 		}
 		
-		public GetProjectMemberDocumentsResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetProjectMemberDocumentsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -181,7 +181,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsByTemplateTypesRequest() {
 		}
 		
-		public GetProjectDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetProjectDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
@@ -189,7 +189,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// The id array is stored by reference, so changing it after construction changes what is
 		/// sent.
 		/// </summary>
-		public GetProjectDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) : 
+		public GetProjectDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) : 
 				base(soCredentials, timeZone) {
 			this.ProjectId = projectId;
 			this.StartTime = startTime;
@@ -200,7 +200,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectDocumentsByTemplateTypesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetProjectDocumentsByTemplateTypesResponse : WcfContractService.SoWcfResponse {
+	public class GetProjectDocumentsByTemplateTypesResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -208,7 +208,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsByTemplateTypesResponse() {
 		}
 		
-		public GetProjectDocumentsByTemplateTypesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetProjectDocumentsByTemplateTypesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -239,11 +239,11 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsByTemplateTypeRequest() {
 		}
 		
-		public GetProjectDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetProjectDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetProjectDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) : 
+		public GetProjectDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) : 
 				base(soCredentials, timeZone) {
 			this.ProjectId = projectId;
 			this.StartTime = startTime;
@@ -254,7 +254,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectDocumentsByTemplateTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetProjectDocumentsByTemplateTypeResponse : WcfContractService.SoWcfResponse {
+	public class GetProjectDocumentsByTemplateTypeResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -262,7 +262,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsByTemplateTypeResponse() {
 		}
 		
-		public GetProjectDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetProjectDocumentsByTemplateTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -293,11 +293,11 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsByTemplateHeadingRequest() {
 		}
 		
-		public GetProjectDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetProjectDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetProjectDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) : 
+		public GetProjectDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) : 
 				base(soCredentials, timeZone) {
 			this.ProjectId = projectId;
 			this.StartTime = startTime;
@@ -308,7 +308,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectDocumentsByTemplateHeadingResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetProjectDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
+	public class GetProjectDocumentsByTemplateHeadingResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -316,7 +316,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetProjectDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetProjectDocumentsByTemplateHeadingResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -343,11 +343,11 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsRequest() {
 		}
 		
-		public GetProjectDocumentsRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetProjectDocumentsRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetProjectDocumentsRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count) : 
+		public GetProjectDocumentsRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count) : 
 				base(soCredentials, timeZone) {
 			this.ProjectId = projectId;
 			this.StartTime = startTime;
@@ -357,7 +357,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetProjectDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetProjectDocumentsResponse : WcfContractService.SoWcfResponse {
+	public class GetProjectDocumentsResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -365,7 +365,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetProjectDocumentsResponse() {
 		}
 		
-		public GetProjectDocumentsResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetProjectDocumentsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -402,7 +402,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByTemplateTypesRequest() {
 		}
 		
-		public GetPersonDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetPersonDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
@@ -410,7 +410,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		/// Argument order follows the body Order: personId, includeProjectDocuments, the two times,
 		/// count, then the template id array.
 		/// </summary>
-		public GetPersonDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) : 
+		public GetPersonDocumentsByTemplateTypesRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int[] documentTemplateIds) : 
 				base(soCredentials, timeZone) {
 			this.PersonId = personId;
 			this.IncludeProjectDocuments = includeProjectDocuments;
@@ -422,7 +422,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonDocumentsByTemplateTypesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetPersonDocumentsByTemplateTypesResponse : WcfContractService.SoWcfResponse {
+	public class GetPersonDocumentsByTemplateTypesResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -430,7 +430,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByTemplateTypesResponse() {
 		}
 		
-		public GetPersonDocumentsByTemplateTypesResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetPersonDocumentsByTemplateTypesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -463,11 +463,11 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByTemplateTypeRequest() {
 		}
 		
-		public GetPersonDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetPersonDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetPersonDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) : 
+		public GetPersonDocumentsByTemplateTypeRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int documentTemplateId) : 
 				base(soCredentials, timeZone) {
 			this.PersonId = personId;
 			this.IncludeProjectDocuments = includeProjectDocuments;
@@ -479,7 +479,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonDocumentsByTemplateTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetPersonDocumentsByTemplateTypeResponse : WcfContractService.SoWcfResponse {
+	public class GetPersonDocumentsByTemplateTypeResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -487,7 +487,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByTemplateTypeResponse() {
 		}
 		
-		public GetPersonDocumentsByTemplateTypeResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetPersonDocumentsByTemplateTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -521,11 +521,11 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByTemplateHeadingRequest() {
 		}
 		
-		public GetPersonDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetPersonDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetPersonDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) : 
+		public GetPersonDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count, int templateHeadingId) : 
 				base(soCredentials, timeZone) {
 			this.PersonId = personId;
 			this.IncludeProjectDocuments = includeProjectDocuments;
@@ -537,7 +537,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonDocumentsByTemplateHeadingResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetPersonDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
+	public class GetPersonDocumentsByTemplateHeadingResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -545,7 +545,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetPersonDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetPersonDocumentsByTemplateHeadingResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -576,11 +576,11 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByDateRequest() {
 		}
 		
-		public GetPersonDocumentsByDateRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetPersonDocumentsByDateRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetPersonDocumentsByDateRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count) : 
+		public GetPersonDocumentsByDateRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectDocuments, System.DateTime startTime, System.DateTime endTime, int count) : 
 				base(soCredentials, timeZone) {
 			this.PersonId = personId;
 			this.IncludeProjectDocuments = includeProjectDocuments;
@@ -591,7 +591,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetPersonDocumentsByDateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetPersonDocumentsByDateResponse : WcfContractService.SoWcfResponse {
+	public class GetPersonDocumentsByDateResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -599,7 +599,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetPersonDocumentsByDateResponse() {
 		}
 		
-		public GetPersonDocumentsByDateResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetPersonDocumentsByDateResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -617,18 +617,18 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetDocumentsByTemplateHeadingRequest() {
 		}
 		
-		public GetDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int templateHeadingId) : 
+		public GetDocumentsByTemplateHeadingRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int templateHeadingId) : 
 				base(soCredentials, timeZone) {
 			this.TemplateHeadingId = templateHeadingId;
 		}
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetDocumentsByTemplateHeadingResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetDocumentsByTemplateHeadingResponse : WcfContractService.SoWcfResponse {
+	public class GetDocumentsByTemplateHeadingResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 		public ZenreTix.Services84.Document[] Response;
@@ -636,7 +636,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetDocumentsByTemplateHeadingResponse() {
 		}
 		
-		public GetDocumentsByTemplateHeadingResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
+		public GetDocumentsByTemplateHeadingResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.Document[] response) : 
 				base(timeZone) {
 			this.Response = response;
 		}
@@ -654,18 +654,18 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetSuggestedDocumentEntityRequest() {
 		}
 		
-		public GetSuggestedDocumentEntityRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone) : 
+		public GetSuggestedDocumentEntityRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
 				base(soCredentials, timeZone) {
 		}
 		
-		public GetSuggestedDocumentEntityRequest(SoCredentialsHeader soCredentials, WcfServiceLibrary.SoTimeZoneHeader timeZone, int suggestedDocumentEntityId) : 
+		public GetSuggestedDocumentEntityRequest(SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int suggestedDocumentEntityId) : 
 				base(soCredentials, timeZone) {
 			this.SuggestedDocumentEntityId = suggestedDocumentEntityId;
 		}
 	}
 	
 	[System.ServiceModel.MessageContractAttribute(WrapperName="GetSuggestedDocumentEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-	public class GetSuggestedDocumentEntityResponse : WcfContractService.SoWcfResponse {
+	public class GetSuggestedDocumentEntityResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
 		
 		/// <summary>
 		/// A single object rather than an array; it is null when the reply body lacks the element.
@@ -676,7 +676,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService {
 		public GetSuggestedDocumentEntityResponse() {
 		}
 		
-		public GetSuggestedDocumentEntityResponse(WcfServiceLibrary.SoTimeZoneHeader timeZone, ZenreTix.Services84.SuggestedDocumentEntity response) : 
+		public GetSuggestedDocumentEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.SuggestedDocumentEntity response) : 
 				base(timeZone) {
 			this.Response = response;
 		}

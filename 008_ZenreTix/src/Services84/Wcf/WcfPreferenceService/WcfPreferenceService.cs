@@ -3,7 +3,6 @@ namespace ZenreTix.Services84.Wcf.WcfPreferenceService;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
-using Preference;
 
 /// <summary>
 /// WcfPreferenceService server request wrapper for CreateDefaultPreference operation
@@ -38,12 +37,12 @@ public class CreateDefaultPreferenceResponse : SoWcfResponse
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 	[XmlElement(IsNullable=true)]
-	public ZenreTix.Services84.Preference.Preference Response;
+	public ZenreTix.Services84.Preference Response;
 
 	public CreateDefaultPreferenceResponse() : base()
 	{
 	}
-	public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference response) : base(timeZone)
+	public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -78,12 +77,12 @@ public class CreateDefaultPreferenceDescriptionResponse : SoWcfResponse
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 	[XmlElement(IsNullable=true)]
-	public ZenreTix.Services84.Preference.PreferenceDescription Response;
+	public ZenreTix.Services84.PreferenceDescription Response;
 
 	public CreateDefaultPreferenceDescriptionResponse() : base()
 	{
 	}
-	public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescription response) : base(timeZone)
+	public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PreferenceDescription response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -102,7 +101,7 @@ public class SavePreferenceDescriptionRequest : SoWcfAuthenticatedRequest
 	/// hence this. in the constructor.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.PreferenceDescription PreferenceDescription;
+	public ZenreTix.Services84.PreferenceDescription PreferenceDescription;
 
 	public SavePreferenceDescriptionRequest() : base()
 	{
@@ -110,7 +109,7 @@ public class SavePreferenceDescriptionRequest : SoWcfAuthenticatedRequest
 	public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 	{
 	}
-	public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescription preferenceDescription) : base(soCredentials, timeZone)
+	public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.PreferenceDescription preferenceDescription) : base(soCredentials, timeZone)
 	{
 		this.PreferenceDescription = preferenceDescription;
 	}
@@ -128,12 +127,12 @@ public class SavePreferenceDescriptionResponse : SoWcfResponse
 	/// they sent.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.PreferenceDescription Response;
+	public ZenreTix.Services84.PreferenceDescription Response;
 
 	public SavePreferenceDescriptionResponse() : base()
 	{
 	}
-	public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescription response) : base(timeZone)
+	public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PreferenceDescription response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -211,12 +210,12 @@ public class CreateDefaultPreferenceDescriptionLineResponse : SoWcfResponse
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
 	[XmlElement(IsNullable=true)]
-	public ZenreTix.Services84.Preference.PreferenceDescriptionLine Response;
+	public ZenreTix.Services84.PreferenceDescriptionLine Response;
 
 	public CreateDefaultPreferenceDescriptionLineResponse() : base()
 	{
 	}
-	public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.PreferenceDescriptionLine response) : base(timeZone)
+	public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.PreferenceDescriptionLine response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -235,7 +234,7 @@ public class SavePreferenceRequest : SoWcfAuthenticatedRequest
 	/// this.Preference.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.Preference Preference;
+	public ZenreTix.Services84.Preference Preference;
 
 	public SavePreferenceRequest() : base()
 	{
@@ -243,7 +242,7 @@ public class SavePreferenceRequest : SoWcfAuthenticatedRequest
 	public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 	{
 	}
-	public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference preference) : base(soCredentials, timeZone)
+	public SavePreferenceRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference preference) : base(soCredentials, timeZone)
 	{
 		this.Preference = preference;
 	}
@@ -279,7 +278,7 @@ public class SaveTabOrderRequest : SoWcfAuthenticatedRequest
 	/// The whole tab order object is sent in one element. The field name matches the type name.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.TabOrder TabOrder;
+	public ZenreTix.Services84.TabOrder TabOrder;
 
 	public SaveTabOrderRequest() : base()
 	{
@@ -287,7 +286,7 @@ public class SaveTabOrderRequest : SoWcfAuthenticatedRequest
 	public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone)
 	{
 	}
-	public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.TabOrder tabOrder) : base(soCredentials, timeZone)
+	public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.TabOrder tabOrder) : base(soCredentials, timeZone)
 	{
 		this.TabOrder = tabOrder;
 	}
@@ -344,12 +343,12 @@ public class GetTabOrderResponse : SoWcfResponse
 	/// Response may be null when nothing is stored for the tab.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.TabOrder Response;
+	public ZenreTix.Services84.TabOrder Response;
 
 	public GetTabOrderResponse() : base()
 	{
 	}
-	public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.TabOrder response) : base(timeZone)
+	public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.TabOrder response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -389,12 +388,12 @@ public class GetPreferenceResponse : SoWcfResponse
 {
 
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.Preference Response;
+	public ZenreTix.Services84.Preference Response;
 
 	public GetPreferenceResponse() : base()
 	{
 	}
-	public GetPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference response) : base(timeZone)
+	public GetPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;
@@ -413,7 +412,7 @@ public class SavePreferenceEntityRequest : SoWcfAuthenticatedRequest
 	/// Order alters the wire format.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.Preference Preference;
+	public ZenreTix.Services84.Preference Preference;
 
 	/// <summary>
 	/// RemoveLowerLevels is a bool, so it is always sent. Leaving it unset sends false.
@@ -431,7 +430,7 @@ public class SavePreferenceEntityRequest : SoWcfAuthenticatedRequest
 	/// Both body values are set here. The other constructors leave Preference null and
 	/// RemoveLowerLevels false.
 	/// </summary>
-	public SavePreferenceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference preference, bool removeLowerLevels) : base(soCredentials, timeZone)
+	public SavePreferenceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference preference, bool removeLowerLevels) : base(soCredentials, timeZone)
 	{
 		this.Preference = preference;
 		RemoveLowerLevels = removeLowerLevels;
@@ -449,12 +448,12 @@ public class SavePreferenceEntityResponse : SoWcfResponse
 	/// The saved Preference is returned here. SavePreference, by contrast, returns no body.
 	/// </summary>
 	[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-	public ZenreTix.Services84.Preference.Preference Response;
+	public ZenreTix.Services84.Preference Response;
 
 	public SavePreferenceEntityResponse() : base()
 	{
 	}
-	public SavePreferenceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference.Preference response) : base(timeZone)
+	public SavePreferenceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Preference response) : base(timeZone)
 	{
 		//A constructor with a Response
 		Response = response;

@@ -4,45 +4,6 @@ using System.ServiceModel;
 namespace ZenreTix.Services85.Wcf.WcfListService
 {
 	/// <summary>
-	/// Request that sets the display order of heading items tied to one sale stage link.
-	/// WrapperName and WrapperNamespace fix the XML element that wraps the body, so renaming either
-	/// breaks existing clients.
-	/// </summary>
-	[MessageContract(WrapperName = "SetRankOnHeadings", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
-	public class SetRankOnHeadingsRequest : SoWcfAuthenticatedRequest
-	{
-		/// <summary>
-		/// Order fixes where each element sits inside the wrapper. Changing or reusing an Order
-		/// value changes the wire format.
-		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
-		public Int32 SaleTypeStageLinkId;
-		/// <summary>
-		/// The ids go over the wire in array order, so the order the caller builds is the order the
-		/// service receives.
-		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
-		public Int32[] ItemsIds;
-		
-		/// <summary>
-		/// The parameterless constructor lets the serializer create the message. Credentials and
-		/// time zone are then left to whatever the base class does by default.
-		/// </summary>
-		public SetRankOnHeadingsRequest() { }
-
-		/// <summary>
-		/// The array is stored as passed, not copied, so later changes the caller makes to it
-		/// before sending show up in the message.
-		/// </summary>
-		public SetRankOnHeadingsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, Int32 saleTypeStageLinkId, Int32[] itemsIds)
-			: base(soCredentials, timeZone)
-		{
-			SaleTypeStageLinkId = saleTypeStageLinkId;
-			ItemsIds = itemsIds;
-		}
-	}
-
-	/// <summary>
 	/// Response with no body members. The reply carries only what the base class puts in it, such
 	/// as the time zone.
 	/// </summary>

@@ -7,10 +7,6 @@ using System.Diagnostics.CodeAnalysis;
 namespace ZenreTix.Services86.Wcf.WcfListService {
     using System.ServiceModel;
     using System.Net.Http;
-    using
-
-
- ZenreTix.Serialization;
     using ZenreTix;
 
 	[MessageContract(WrapperName="SetRankOnSaleDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]

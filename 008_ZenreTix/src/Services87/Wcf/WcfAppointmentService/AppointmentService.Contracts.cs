@@ -659,7 +659,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// service does not know cannot be read.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=5)]
-        public ZenreTix.Services87.AppointmentType AppointmentType;
+        public ZenreTix.Data.AppointmentType AppointmentType;
 
         public GetPersonAppointmentsByTypeRequest() {
         }
@@ -668,7 +668,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
                 base(soCredentials, timeZone) {
         }
 
-        public GetPersonAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services87.AppointmentType appointmentType) : 
+        public GetPersonAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType) : 
                 base(soCredentials, timeZone) {
             this.PersonId = personId;
             this.IncludeProjectAppointments = includeProjectAppointments;
@@ -764,7 +764,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// at Order 4.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
-        public ZenreTix.Services87.AppointmentType AppointmentType;
+        public ZenreTix.Data.AppointmentType AppointmentType;
 
         public GetProjectAppointmentsByTypeRequest() {
         }
@@ -773,7 +773,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
                 base(soCredentials, timeZone) {
         }
 
-        public GetProjectAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services87.AppointmentType appointmentType) : 
+        public GetProjectAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType) : 
                 base(soCredentials, timeZone) {
             this.ProjectId = projectId;
             this.StartTime = startTime;

@@ -21,7 +21,7 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
         /// layout that clients expect.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.ReturnInfo Response;
+        public ZenreTix.Services87.ReturnInfo Response;
 
         /// <summary>
         /// WCF needs a public parameterless constructor to create the message when it deserializes
@@ -37,7 +37,7 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
         /// shared by every response in this file.
         /// </summary>
         public DeletePhysicalDocumentResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.ReturnInfo response) : base(timeZone)
+                 ZenreTix.Services87.ReturnInfo response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -152,14 +152,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.CheckoutInfo Response;
+        public ZenreTix.Services87.CheckoutInfo Response;
 
         public GetCheckoutStateResponse()
         {
         }
 
         public GetCheckoutStateResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.CheckoutInfo response) : base(timeZone)
+                 ZenreTix.Services87.CheckoutInfo response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -213,14 +213,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.ReturnInfo Response;
+        public ZenreTix.Services87.ReturnInfo Response;
 
         public CheckoutDocumentResponse()
         {
         }
 
         public CheckoutDocumentResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.ReturnInfo response) : base(timeZone)
+                 ZenreTix.Services87.ReturnInfo response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -285,14 +285,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.ReturnInfo Response;
+        public ZenreTix.Services87.ReturnInfo Response;
 
         public CheckinDocumentResponse()
         {
         }
 
         public CheckinDocumentResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.ReturnInfo response) : base(timeZone)
+                 ZenreTix.Services87.ReturnInfo response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -335,14 +335,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.ReturnInfo Response;
+        public ZenreTix.Services87.ReturnInfo Response;
 
         public UndoCheckoutDocumentResponse()
         {
         }
 
         public UndoCheckoutDocumentResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.ReturnInfo response) : base(timeZone)
+                 ZenreTix.Services87.ReturnInfo response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -384,14 +384,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
         /// does not enforce either.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.VersionInfo[] Response;
+        public ZenreTix.Services87.VersionInfo[] Response;
 
         public GetVersionListResponse()
         {
         }
 
         public GetVersionListResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.VersionInfo[] response) : base(timeZone)
+                 ZenreTix.Services87.VersionInfo[] response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -428,14 +428,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
         /// The PortableContracts qualifier decides which one is used.
         /// </summary>
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.StringDictionary Response;
+        public ZenreTix.Services87.StringDictionary Response;
 
         public GetPluginListResponse()
         {
         }
 
         public GetPluginListResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.StringDictionary response) : base(timeZone)
+                 ZenreTix.Services87.StringDictionary response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -477,14 +477,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.StringDictionary Response;
+        public ZenreTix.Services87.StringDictionary Response;
 
         public GetPluginCapabilitiesResponse()
         {
         }
 
         public GetPluginCapabilitiesResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.StringDictionary response) : base(timeZone)
+                 ZenreTix.Services87.StringDictionary response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -531,14 +531,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.StringDictionary Response;
+        public ZenreTix.Services87.StringDictionary Response;
 
         public GetDocumentPropertiesResponse()
         {
         }
 
         public GetDocumentPropertiesResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.StringDictionary response) : base(timeZone)
+                 ZenreTix.Services87.StringDictionary response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -581,14 +581,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.CommandInfo[] Response;
+        public ZenreTix.Services87.CommandInfo[] Response;
 
         public GetDocumentCommandsResponse()
         {
         }
 
         public GetDocumentCommandsResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.CommandInfo[] response) : base(timeZone)
+                 ZenreTix.Services87.CommandInfo[] response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -657,14 +657,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.ReturnInfo Response;
+        public ZenreTix.Services87.ReturnInfo Response;
 
         public ExecuteDocumentCommandResponse()
         {
         }
 
         public ExecuteDocumentCommandResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.ReturnInfo response) : base(timeZone)
+                 ZenreTix.Services87.ReturnInfo response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -708,7 +708,7 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.DocumentEntity Response;
+        public ZenreTix.Services87.DocumentEntity Response;
 
         public CreateDefaultDocumentEntityFromSuggestionResponse()
         {
@@ -716,7 +716,7 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
 
         public CreateDefaultDocumentEntityFromSuggestionResponse(
                   SoTimeZoneHeader timeZone,
-                  PortableContracts.DocumentEntity response) :
+                  ZenreTix.Services87.DocumentEntity response) :
                 base(timeZone)
         {
             this.Response = response;
@@ -788,14 +788,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.TemplateInfo Response;
+        public ZenreTix.Services87.TemplateInfo Response;
 
         public SaveDocumentTemplateStreamResponse()
         {
         }
 
         public SaveDocumentTemplateStreamResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.TemplateInfo response) : base(timeZone)
+                 ZenreTix.Services87.TemplateInfo response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -849,14 +849,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.DocumentEntity Response;
+        public ZenreTix.Services87.DocumentEntity Response;
 
         public SetDocumentStreamFromIdResponse()
         {
         }
 
         public SetDocumentStreamFromIdResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.DocumentEntity response) :
+                 ZenreTix.Services87.DocumentEntity response) :
                 base(timeZone)
         {
 
@@ -965,14 +965,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.Document[] Response;
+        public ZenreTix.Services87.Document[] Response;
 
         public GetDocumentListResponse()
         {
         }
 
         public GetDocumentListResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.Document[] response) : base(timeZone)
+                 ZenreTix.Services87.Document[] response) : base(timeZone)
         {
             this.Response = response;
         }
@@ -1013,14 +1013,14 @@ namespace ZenreTix.Services87.Wcf.WcfDocumentService
     {
 
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
-        public PortableContracts.Document[] Response;
+        public ZenreTix.Services87.Document[] Response;
 
         public GetAppointmentDocumentsResponse()
         {
         }
 
         public GetAppointmentDocumentsResponse(SoTimeZoneHeader timeZone,
-                 PortableContracts.Document[] response) : base(timeZone)
+                 ZenreTix.Services87.Document[] response) : base(timeZone)
         {
             this.Response = response;
         }

@@ -7,7 +7,6 @@ using ZenreTix.Util;
 using ZenreTix.CRM.Services;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using SoCategoryAccess = ZenreTix.Licensing.SoCategoryAccess;
 using ZenreTix.CRM.Security;
 
 namespace ZenreTix.Services88.Wcf.WcfLicenseService

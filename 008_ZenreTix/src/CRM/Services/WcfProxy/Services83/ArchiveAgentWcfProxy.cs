@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Wcf.WcfArchiveService;

@@ -510,5 +510,29 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
             public IAsyncResult BeginGetMyRecentContacts(WcfContactService.GetMyRecentContactsRequest request, AsyncCallback callback, object asyncState) { return BeginInvoke("GetMyRecentContacts", new object[] { request }, callback, asyncState); }
             public WcfContactService.GetMyRecentContactsResponse EndGetMyRecentContacts(IAsyncResult result) { return (WcfContactService.GetMyRecentContactsResponse)EndInvoke("GetMyRecentContacts", new object[] { }, result); }
         }
+
+        public void DeleteExpired()
+        {
+            // The Services83 contract has no DeleteExpired operation.
+            throw new System.NotSupportedException("DeleteExpired is not available in Services83");
+        }
+
+        public ContactSummary GetContactSummary(int contactId, int limit)
+        {
+            // The Services83 contract has no GetContactSummary operation.
+            throw new System.NotSupportedException("GetContactSummary is not available in Services83");
+        }
+
+        public void Undelete(int id)
+        {
+            // The Services83 contract has no Undelete operation.
+            throw new System.NotSupportedException("Undelete is not available in Services83");
+        }
+
+        public StringDictionary ValidateContactEntity(ContactEntity contactEntity)
+        {
+            // The Services83 contract has no ValidateContactEntity operation.
+            throw new System.NotSupportedException("ValidateContactEntity is not available in Services83");
+        }
     }
 }

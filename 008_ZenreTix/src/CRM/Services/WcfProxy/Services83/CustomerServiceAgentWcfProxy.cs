@@ -24,7 +24,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         {
         }
 
-        public ZenreTix.Services83.SmsConfig CreateDefaultSmsConfig()
+        public ZenreTix.CRM.Services.SmsConfig CreateDefaultSmsConfig()
         {
             // Every request is built the same way: credentials and time zone go in the constructor
             // and the application token is set right after. A new operation that leaves out the
@@ -36,7 +36,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             return SmsConfigConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginCreateDefaultSmsConfig, Channel.EndCreateDefaultSmsConfig).Response);
         }
 
-        public ZenreTix.Services83.SmsConfig SaveSmsConfig(ZenreTix.Services83.SmsConfig smsConfig)
+        public ZenreTix.CRM.Services.SmsConfig SaveSmsConfig(ZenreTix.CRM.Services.SmsConfig smsConfig)
         {
             SoService.SaveSmsConfigRequest request = new SoService.SaveSmsConfigRequest(this.SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -113,7 +113,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             return StatisticsDataSetConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetStatistics, Channel.EndGetStatistics).Response);
         }
 
-        public ZenreTix.Services83.SmsConfig GetSmsConfig()
+        public ZenreTix.CRM.Services.SmsConfig GetSmsConfig()
         {
             SoService.GetSmsConfigRequest request = new SoService.GetSmsConfigRequest(this.SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -129,7 +129,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             TryMethodWithReauthentication(request, Channel.BeginDeleteChatSessions, Channel.EndDeleteChatSessions);
         }
 
-        public ZenreTix.Services83.ChatSession[] ChatSessionsForUser()
+        public ZenreTix.CRM.Services.ChatSession[] ChatSessionsForUser()
         {
             SoService.ChatSessionsForUserRequest request = new SoService.ChatSessionsForUserRequest(this.SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -323,6 +323,108 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 object[] _args = new object[0];
                 return ((SoService.ChatSessionsForUserResponse)(base.EndInvoke("ChatSessionsForUser", _args, result)));
             }
+        }
+
+        public TicketInfo AddMessageFromMailData(int ticketId, string data)
+        {
+            // The Services83 contract has no AddMessageFromMailData operation.
+            throw new System.NotSupportedException("AddMessageFromMailData is not available in Services83");
+        }
+
+        public bool CheckIfCustomizedTemplates()
+        {
+            // The Services83 contract has no CheckIfCustomizedTemplates operation.
+            throw new System.NotSupportedException("CheckIfCustomizedTemplates is not available in Services83");
+        }
+
+        public string CheckSymmetricEncryption(string encryptedString)
+        {
+            // The Services83 contract has no CheckSymmetricEncryption operation.
+            throw new System.NotSupportedException("CheckSymmetricEncryption is not available in Services83");
+        }
+
+        public CustomerCenterConfig CreateDefaultCustomerCenterConfig()
+        {
+            // The Services83 contract has no CreateDefaultCustomerCenterConfig operation.
+            throw new System.NotSupportedException("CreateDefaultCustomerCenterConfig is not available in Services83");
+        }
+
+        public TicketInfo CreateTicketFromMailData(int mailboxId, string data)
+        {
+            // The Services83 contract has no CreateTicketFromMailData operation.
+            throw new System.NotSupportedException("CreateTicketFromMailData is not available in Services83");
+        }
+
+        public void DeleteCustomerCenterConfig(int customerCenterConfigId)
+        {
+            // The Services83 contract has no DeleteCustomerCenterConfig operation.
+            throw new System.NotSupportedException("DeleteCustomerCenterConfig is not available in Services83");
+        }
+
+        public EventData ExecuteEventHandlers(EventData eventData)
+        {
+            // The Services83 contract has no ExecuteEventHandlers operation.
+            throw new System.NotSupportedException("ExecuteEventHandlers is not available in Services83");
+        }
+
+        public TicketInfo[] FindTicketsByTitleOrId(string titleOrId, int maxRows)
+        {
+            // The Services83 contract has no FindTicketsByTitleOrId operation.
+            throw new System.NotSupportedException("FindTicketsByTitleOrId is not available in Services83");
+        }
+
+
+        public CustomerCenterConfig[] GetAllCustomerCenterConfigs()
+        {
+            // The Services83 contract has no GetAllCustomerCenterConfigs operation.
+            throw new System.NotSupportedException("GetAllCustomerCenterConfigs is not available in Services83");
+        }
+
+
+        public CustomerCenterConfig GetCustomerCenterConfig(int customerCenterConfigId)
+        {
+            // The Services83 contract has no GetCustomerCenterConfig operation.
+            throw new System.NotSupportedException("GetCustomerCenterConfig is not available in Services83");
+        }
+
+        public CustomerServiceStartup GetCustomerServiceStartup()
+        {
+            // The Services83 contract has no GetCustomerServiceStartup operation.
+            throw new System.NotSupportedException("GetCustomerServiceStartup is not available in Services83");
+        }
+
+        public Mailbox[] GetMailboxes()
+        {
+            // The Services83 contract has no GetMailboxes operation.
+            throw new System.NotSupportedException("GetMailboxes is not available in Services83");
+        }
+
+
+        public /// <summary>
+        /// external selects the external URL instead of the internal one.
+        /// </summary>
+        string GetProgramUrl(string programName, bool external)
+        {
+            // The Services83 contract has no GetProgramUrl operation.
+            throw new System.NotSupportedException("GetProgramUrl is not available in Services83");
+        }
+
+        public void SaveAllCustomerCenterConfigs(CustomerCenterConfig[] custConfigs)
+        {
+            // The Services83 contract has no SaveAllCustomerCenterConfigs operation.
+            throw new System.NotSupportedException("SaveAllCustomerCenterConfigs is not available in Services83");
+        }
+
+        public CustomerCenterConfig SaveCustomerCenterConfig(CustomerCenterConfig customerCenterConfig)
+        {
+            // The Services83 contract has no SaveCustomerCenterConfig operation.
+            throw new System.NotSupportedException("SaveCustomerCenterConfig is not available in Services83");
+        }
+
+        public SmtpTestResult TestSmtpServer(string smtpUri, string from, bool useStoredPassword)
+        {
+            // The Services83 contract has no TestSmtpServer operation.
+            throw new System.NotSupportedException("TestSmtpServer is not available in Services83");
         }
     }
 }

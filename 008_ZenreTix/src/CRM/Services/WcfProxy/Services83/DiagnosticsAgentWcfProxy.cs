@@ -5,7 +5,6 @@ using ZenreTix.Services83;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
-using AppComponent = ZenreTix.CRM.Services.AppComponent;
 using ZenreTix.Services83.Converters;
 using WcfDiagnosticsService = ZenreTix.Services83.Wcf.WcfDiagnosticsService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
@@ -306,5 +305,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 				return ((WcfDiagnosticsService.ResyncUsersResponse)(this.EndInvoke("ResyncUsers", _args, result)));
 			}
 		}
+
+	    public WebAppUsage[] GetWebAppUsagesForPeriod(System.DateTime fromDate, System.DateTime toDate, string searchTerm)
+	    {
+	        // The Services83 contract has no GetWebAppUsagesForPeriod operation.
+	        throw new System.NotSupportedException("GetWebAppUsagesForPeriod is not available in Services83");
+	    }
+
+	    public bool WebAppUsageExistsInPeriod(int associateId, string viewState, System.DateTime fromDate)
+	    {
+	        // The Services83 contract has no WebAppUsageExistsInPeriod operation.
+	        throw new System.NotSupportedException("WebAppUsageExistsInPeriod is not available in Services83");
+	    }
 	}
 }

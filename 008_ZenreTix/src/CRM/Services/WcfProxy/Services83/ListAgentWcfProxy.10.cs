@@ -7,7 +7,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
     using ZenreTix.CRM.Services.Reflection;
     using ZenreTix.Services83;
     using ZenreTix.Services83.Wcf;
-    using WcfService = ZenreTix.Services83.Wcf.ListService;
     using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 
     internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent, IAgent {

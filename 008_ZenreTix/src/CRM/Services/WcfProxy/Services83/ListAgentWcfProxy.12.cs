@@ -4,7 +4,6 @@ using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Wcf.WcfListService;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
-using Keys = ZenreTix.Services83.Services83Constants.SoCredentialsDictionaryKey;
 using Converters = ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf.WcfMDOService;
 

@@ -9,7 +9,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 	using Converters = ZenreTix.Services83.Converters;
 	using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 
-	[AgentRemote(typeof(IListAgent), ServiceAgentVersion.Services83)]
 	internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent
 	{
 		public Source[] GetSourceList(int[] sourceIds)

@@ -10,7 +10,7 @@ using ZenreTix.CRM.Services.Reflection;
 /// <summary>
 /// Implementation for the WCF version of the list agent.
 /// </summary>
-partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, ZenreTix.Services83.IListAgent {
+partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, ZenreTix.CRM.Services.IListAgent {
     
     /// <summary>A WCF client channel class.</summary>
     protected partial class ListAgentWcfClientChannel : System.ServiceModel.ClientBase<IWcfListServiceAsync>.ChannelBase<IWcfListServiceAsync>, IWcfListServiceAsync {

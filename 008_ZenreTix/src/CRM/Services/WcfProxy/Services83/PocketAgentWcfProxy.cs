@@ -227,5 +227,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 				return ((ZenreTix.Services83.Wcf.WcfPocketService.SendPushNotificationResponse)(this.EndInvoke("SendPushNotification", new object[0], result)));
 			}
 		}
+
+        public void RunAppointmentAlarmBroker()
+        {
+            // The Services83 contract has no RunAppointmentAlarmBroker operation.
+            throw new System.NotSupportedException("RunAppointmentAlarmBroker is not available in Services83");
+        }
     }
 }

@@ -1355,5 +1355,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 return _result;
             }
         }
+
+        public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
+        {
+            // The Services83 contract has no ValidateProjectEntity operation.
+            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services83");
+        }
     }
 }

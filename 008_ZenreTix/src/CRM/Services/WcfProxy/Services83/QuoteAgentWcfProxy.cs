@@ -2616,5 +2616,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 return ((ZenreTix.Services83.Wcf.WcfQuoteService.ToggleQuoteVersionAttachmentIncludedResponse)(base.EndInvoke("ToggleQuoteVersionAttachmentIncluded", _args, result)));
             }
         }
+
+        public void DeleteQuoteLines(int[] quoteLineIds)
+        {
+            // The Services83 contract has no DeleteQuoteLines operation.
+            throw new System.NotSupportedException("DeleteQuoteLines is not available in Services83");
+        }
+
+        public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
+        {
+            // The Services83 contract has no SaveQuoteLines operation.
+            throw new System.NotSupportedException("SaveQuoteLines is not available in Services83");
+        }
     }
 }

@@ -6,8 +6,6 @@ using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Wcf.WcfReportService;
 
-using T = ZenreTix.CRM.Portable.ReportModule.ReportEntity;
-using T1 = ZenreTix.CRM.Portable.ReportModule.ReportLabelLayoutEntity;
 using T2 = ZenreTix.Services83.Wcf.WcfReportService.CreateDefaultReportEntityRequest;
 using T3 = ZenreTix.Services83.Wcf.WcfReportService.CreateDefaultReportEntityResponse;
 using T4 = ZenreTix.Services83.Wcf.WcfReportService.SaveReportEntityRequest;

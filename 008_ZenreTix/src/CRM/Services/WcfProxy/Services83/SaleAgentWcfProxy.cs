@@ -2,7 +2,6 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Converters;
-using ZenreTix.Services83;
 using ZenreTix.Services83.Wcf.WcfSaleService;
 using ZenreTix.Data;
 
@@ -944,6 +943,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 object[] _args = new object[] {};
 				return ((GetSummaryByContactResponse)(base.EndInvoke("GetSummaryByContact", _args, result)));
             }
+        }
+
+        public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
+        {
+            // The Services83 contract has no ValidateSaleEntity operation.
+            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services83");
         }
     }
 }

@@ -10,7 +10,7 @@ using ZenreTix.Services83.Wcf.WcfSelectionService;
 using DuplicateEntry = ZenreTix.CRM.Services.DuplicateEntry;
 using DuplicateRule = ZenreTix.CRM.Services.DuplicateRule;
 using MailMergeSettings = ZenreTix.CRM.Services.MailMergeSettings;
-using MailMergeTask = ZenreTix.CRM.MailMergeTask;
+using MailMergeTask = ZenreTix.CRM.Services.MailMergeTask;
 using RecipientStatistics = ZenreTix.CRM.Services.RecipientStatistics;
 using SelectionEntity = ZenreTix.CRM.Services.SelectionEntity;
 using SelectionMemberEditValues = ZenreTix.CRM.Services.SelectionMemberEditValues;
@@ -1297,5 +1297,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             }
         }
         #endregion
+
+        public void DeletePersons(int selectionId)
+        {
+            // The Services83 contract has no DeletePersons operation.
+            throw new System.NotSupportedException("DeletePersons is not available in Services83");
+        }
+
+        public byte[] ExportSelectionMembersWithOrderBy(int selectionId, string templateName, bool useContacts, string orderBy)
+        {
+            // The Services83 contract has no ExportSelectionMembersWithOrderBy operation.
+            throw new System.NotSupportedException("ExportSelectionMembersWithOrderBy is not available in Services83");
+        }
     }
 }

@@ -871,5 +871,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 return ((SO.SetPublishStartSystemEventResponse)(base.EndInvoke("SetPublishStartSystemEvent", _args, result)));
             }
         }
+
+        public FieldInfoBase GetCustomFieldInfo(string tableName, string fieldName)
+        {
+            // The Services83 contract has no GetCustomFieldInfo operation.
+            throw new System.NotSupportedException("GetCustomFieldInfo is not available in Services83");
+        }
+
+        public FieldInfoBase[] GetCustomFieldInfoList(string tableName, bool includeStandard)
+        {
+            // The Services83 contract has no GetCustomFieldInfoList operation.
+            throw new System.NotSupportedException("GetCustomFieldInfoList is not available in Services83");
+        }
     }
 }

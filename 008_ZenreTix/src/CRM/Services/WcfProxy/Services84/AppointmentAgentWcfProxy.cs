@@ -126,7 +126,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginGetAppointment, Channel.EndGetAppointment).Response.FromServices84();
 		}
 
-		public Data.AppointmentStatus ToggleAppointmentStatus(int appointmentId)
+		public ZenreTix.Data.AppointmentStatus ToggleAppointmentStatus(int appointmentId)
 		{
 			var request = new ToggleAppointmentStatusRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -138,7 +138,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginToggleAppointmentStatus, Channel.EndToggleAppointmentStatus).Response.FromServices84();
 		}
 
-		public Data.ActivityStatus ToggleActivity(string activityIdentifier)
+		public ZenreTix.Data.ActivityStatus ToggleActivity(string activityIdentifier)
 		{
 			var request = new ToggleActivityRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -150,7 +150,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginToggleActivity, Channel.EndToggleActivity).Response.FromServices84();
 		}
 
-		public Data.ActivityStatus ToggleActivities(string[] activityIdentifier)
+		public ZenreTix.Data.ActivityStatus ToggleActivities(string[] activityIdentifier)
 		{
 			var request = new ToggleActivitiesRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -162,7 +162,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginToggleActivities, Channel.EndToggleActivities).Response.FromServices84();
 		}
 
-		public void SetActivityStatus(string[] activityIdentifier, Data.ActivityStatus activityStatus)
+		public void SetActivityStatus(string[] activityIdentifier, ZenreTix.Data.ActivityStatus activityStatus)
 		{
 			var request = new SetActivityStatusRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -214,7 +214,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginGetAppointmentEntity, Channel.EndGetAppointmentEntity).Response.FromServices84();
 		}
 
-		public AppointmentEntity CreateDefaultAppointmentEntityByType(Data.TaskType type)
+		public AppointmentEntity CreateDefaultAppointmentEntityByType(ZenreTix.Data.TaskType type)
 		{
 			var request = new CreateDefaultAppointmentEntityByTypeRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -226,7 +226,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginCreateDefaultAppointmentEntityByType, Channel.EndCreateDefaultAppointmentEntityByType).Response.FromServices84();
 		}
 
-		public void Accept(int appointmentId, Data.RecurrenceUpdateMode updateMode)
+		public void Accept(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 		{
 			var request = new AcceptRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -239,7 +239,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginAccept, Channel.EndAccept);
 		}
 
-		public void Reject(int appointmentId, string rejectReason, Data.RecurrenceUpdateMode updateMode)
+		public void Reject(int appointmentId, string rejectReason, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 		{
 			var request = new RejectRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -253,7 +253,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginReject, Channel.EndReject);
 		}
 
-		public AppointmentEntity Save(AppointmentEntity appointmentEntity, Data.RecurrenceUpdateMode updateMode, bool sendEmailToParticipants, EMailConnectionInfo smtpEMailConnectionInfo, EMailConnectionInfo imapEMailConnectionInfo)
+		public AppointmentEntity Save(AppointmentEntity appointmentEntity, ZenreTix.Data.RecurrenceUpdateMode updateMode, bool sendEmailToParticipants, EMailConnectionInfo smtpEMailConnectionInfo, EMailConnectionInfo imapEMailConnectionInfo)
 		{
 			var request = new SaveRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -269,7 +269,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginSave, Channel.EndSave).Response.FromServices84();
 		}
 
-		public void Delete(int appointmentId, Data.RecurrenceUpdateMode updateMode, bool sendEmailToParticipants, EMailConnectionInfo smtpEMailConnectionInfo, EMailConnectionInfo imapEMailConnectionInfo)
+		public void Delete(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode, bool sendEmailToParticipants, EMailConnectionInfo smtpEMailConnectionInfo, EMailConnectionInfo imapEMailConnectionInfo)
 		{
 			var request = new DeleteRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -321,7 +321,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginCreateDefaultRecurrence, Channel.EndCreateDefaultRecurrence).Response.FromServices84();
 		}
 
-		public AppointmentEntity AssignTo(int appointmentId, ParticipantInfo participant, Data.RecurrenceUpdateMode updateMode)
+		public AppointmentEntity AssignTo(int appointmentId, ParticipantInfo participant, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 		{
 			var request = new AssignToRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -335,7 +335,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginAssignTo, Channel.EndAssignTo).Response.FromServices84();
 		}
 
-		public void SetSeen(int appointmentId, Data.RecurrenceUpdateMode updateMode)
+		public void SetSeen(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 		{
 			var request = new SetSeenRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -348,7 +348,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginSetSeen, Channel.EndSetSeen);
 		}
 
-		public AppointmentEntity Move(int appointmentId, DateTime newStartTime, Data.RecurrenceUpdateMode updateMode)
+		public AppointmentEntity Move(int appointmentId, DateTime newStartTime, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 		{
 			var request = new MoveRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -362,7 +362,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginMove, Channel.EndMove).Response.FromServices84();
 		}
 
-		public AppointmentEntity AcceptRejected(int appointmentId, Data.RecurrenceUpdateMode updateMode)
+		public AppointmentEntity AcceptRejected(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 		{
 			var request = new AcceptRejectedRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -411,7 +411,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginCleanUpRecurringBookingDeleted, Channel.EndCleanUpRecurringBookingDeleted).Response;
 		}
 
-		public AppointmentEntity CreateDefaultAppointmentEntityByTypeAndAssociate(Data.TaskType type, int associateId)
+		public AppointmentEntity CreateDefaultAppointmentEntityByTypeAndAssociate(ZenreTix.Data.TaskType type, int associateId)
 		{
 			var request = new CreateDefaultAppointmentEntityByTypeAndAssociateRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -616,7 +616,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginGetPersonTasks, Channel.EndGetPersonTasks).Response.FromServices84();
 		}
 
-		public Appointment[] GetPersonAppointmentsByType(int personId, bool includeProjectAppointments, DateTime startTime, DateTime endTime, int count, Data.AppointmentType appointmentType)
+		public Appointment[] GetPersonAppointmentsByType(int personId, bool includeProjectAppointments, DateTime startTime, DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType)
 		{
 			// This is a variant of GetPersonAppointments with an extra converted AppointmentType
 			// filter. The time and count rules are the same.
@@ -650,7 +650,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginGetProjectAppointments, Channel.EndGetProjectAppointments).Response.FromServices84();
 		}
 
-		public Appointment[] GetProjectAppointmentsByType(int projectId, DateTime startTime, DateTime endTime, int count, Data.AppointmentType appointmentType)
+		public Appointment[] GetProjectAppointmentsByType(int projectId, DateTime startTime, DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType)
 		{
 			var request = new GetProjectAppointmentsByTypeRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -681,7 +681,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginGetContactAppointments, Channel.EndGetContactAppointments).Response.FromServices84();
 		}
 
-		public Appointment[] GetContactAppointmentsByType(int contactId, DateTime startTime, DateTime endTime, int count, Data.AppointmentType appointmentType)
+		public Appointment[] GetContactAppointmentsByType(int contactId, DateTime startTime, DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType)
 		{
 			var request = new GetContactAppointmentsByTypeRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -712,7 +712,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				request, Channel.BeginGetProjectMemberAppointments, Channel.EndGetProjectMemberAppointments).Response.FromServices84();
 		}
 
-		public Appointment[] GetProjectMemberAppointmentsByType(int personId, DateTime startTime, DateTime endTime, int count, Data.AppointmentType appointmentType)
+		public Appointment[] GetProjectMemberAppointmentsByType(int personId, DateTime startTime, DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType)
 		{
 			var request = new GetProjectMemberAppointmentsByTypeRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -2158,5 +2158,77 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				return (GetTaskListItemsResponse)this.EndInvoke(nameof(GetTaskListItems), outputs, result);
 			}
 		}
+
+	    public void AcceptWithEmailConfirmation(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
+	    {
+	        // The Services84 contract has no AcceptWithEmailConfirmation operation.
+	        throw new System.NotSupportedException("AcceptWithEmailConfirmation is not available in Services84");
+	    }
+
+	    public void CreateAndAccept(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
+	    {
+	        // The Services84 contract has no CreateAndAccept operation.
+	        throw new System.NotSupportedException("CreateAndAccept is not available in Services84");
+	    }
+
+	    public void CreateAndAcceptWithEmailConfirmation(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
+	    {
+	        // The Services84 contract has no CreateAndAcceptWithEmailConfirmation operation.
+	        throw new System.NotSupportedException("CreateAndAcceptWithEmailConfirmation is not available in Services84");
+	    }
+
+	    public AppointmentEntity CreateAppointmentForUID(AppointmentEntity appointmentEntity, string uID)
+	    {
+	        // The Services84 contract has no CreateAppointmentForUID operation.
+	        throw new System.NotSupportedException("CreateAppointmentForUID is not available in Services84");
+	    }
+
+	    public void DeclineInvitationFromEmailItem(int emailItemId, string rejectReason)
+	    {
+	        // The Services84 contract has no DeclineInvitationFromEmailItem operation.
+	        throw new System.NotSupportedException("DeclineInvitationFromEmailItem is not available in Services84");
+	    }
+
+	    public AppointmentEntity GetAppointmentFromUID(string uID)
+	    {
+	        // The Services84 contract has no GetAppointmentFromUID operation.
+	        throw new System.NotSupportedException("GetAppointmentFromUID is not available in Services84");
+	    }
+
+	    public string GetOrganizerName(int motherAppointmentId)
+	    {
+	        // The Services84 contract has no GetOrganizerName operation.
+	        throw new System.NotSupportedException("GetOrganizerName is not available in Services84");
+	    }
+
+	    public string GetUIDFromAppointmentId(int appointmentId, bool useMotherId)
+	    {
+	        // The Services84 contract has no GetUIDFromAppointmentId operation.
+	        throw new System.NotSupportedException("GetUIDFromAppointmentId is not available in Services84");
+	    }
+
+	    public void RejectWithEmailConfirmation(int appointmentId, string rejectReason, ZenreTix.Data.RecurrenceUpdateMode updateMode)
+	    {
+	        // The Services84 contract has no RejectWithEmailConfirmation operation.
+	        throw new System.NotSupportedException("RejectWithEmailConfirmation is not available in Services84");
+	    }
+
+	    public bool UpdateAppointmentFromIcsResponse(string emailAddress, System.IO.Stream icsData)
+	    {
+	        // The Services84 contract has no UpdateAppointmentFromIcsResponse operation.
+	        throw new System.NotSupportedException("UpdateAppointmentFromIcsResponse is not available in Services84");
+	    }
+
+	    public StringDictionary ValidateAppointmentEntity(AppointmentEntity appointmentEntity)
+	    {
+	        // The Services84 contract has no ValidateAppointmentEntity operation.
+	        throw new System.NotSupportedException("ValidateAppointmentEntity is not available in Services84");
+	    }
+
+	    public bool WillSendEmail(AppointmentEntity appointment)
+	    {
+	        // The Services84 contract has no WillSendEmail operation.
+	        throw new System.NotSupportedException("WillSendEmail is not available in Services84");
+	    }
 	}
 }

@@ -9,8 +9,6 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
 using converterFrom = ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf.WcfBulkUpdateService;
-using requestClassBase = ZenreTix.Services84.Wcf.ArchiveSearchServiceServicesRequestBase;
-using responseClassBase = ZenreTix.Services84.Wcf.ArchiveSearchServiceServicesResponseBase;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

@@ -1569,6 +1569,84 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
                 return ((global::ZenreTix.Services84.Wcf.WcfEMailService.SyncEmailAccountsResponse)(this.EndInvoke("SyncEmailAccounts", _args, result)));
             }
         }
+
+        public EMailAppointment CreateDefaultEMailAppointment()
+        {
+            // The Services84 contract has no CreateDefaultEMailAppointment operation.
+            throw new System.NotSupportedException("CreateDefaultEMailAppointment is not available in Services84");
+        }
+
+        public string CreateInlineHtmlHeader(EMailEntity email)
+        {
+            // The Services84 contract has no CreateInlineHtmlHeader operation.
+            throw new System.NotSupportedException("CreateInlineHtmlHeader is not available in Services84");
+        }
+
+        public ContactOrPersonFromEmail[] FindContactOrPersonByEmailNameWithLimit(string name, string emailAddress, int numberOfContacts, int numberOfPersons)
+        {
+            // The Services84 contract has no FindContactOrPersonByEmailNameWithLimit operation.
+            throw new System.NotSupportedException("FindContactOrPersonByEmailNameWithLimit is not available in Services84");
+        }
+
+        public EMailEntity GetEMailFromAttachmentId(int emailId, string[] attachmentIds, bool includeAttachments)
+        {
+            // The Services84 contract has no GetEMailFromAttachmentId operation.
+            throw new System.NotSupportedException("GetEMailFromAttachmentId is not available in Services84");
+        }
+
+        public EMailEntity GetEMailFromDocumentAttachmentId(int docId, string[] attachmentIds, bool includeAttachments)
+        {
+            // The Services84 contract has no GetEMailFromDocumentAttachmentId operation.
+            throw new System.NotSupportedException("GetEMailFromDocumentAttachmentId is not available in Services84");
+        }
+
+        public EMailAppointment GetEmailAppointment(int mailItemId)
+        {
+            // The Services84 contract has no GetEmailAppointment operation.
+            throw new System.NotSupportedException("GetEmailAppointment is not available in Services84");
+        }
+
+        public RecurrenceInfo GetEmailAppointmentRecurrence(int mailItemId)
+        {
+            // The Services84 contract has no GetEmailAppointmentRecurrence operation.
+            throw new System.NotSupportedException("GetEmailAppointmentRecurrence is not available in Services84");
+        }
+
+        public System.IO.Stream GetEmailDocumentAsMimeStream(int documentId)
+        {
+            // The Services84 contract has no GetEmailDocumentAsMimeStream operation.
+            throw new System.NotSupportedException("GetEmailDocumentAsMimeStream is not available in Services84");
+        }
+
+        public Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId)
+        {
+            // The Services84 contract has no GetParticipantInfoFromEmailAddress operation.
+            throw new System.NotSupportedException("GetParticipantInfoFromEmailAddress is not available in Services84");
+        }
+
+        public Person[] GetPersonsFromEmailAddress(string emailAddress)
+        {
+            // The Services84 contract has no GetPersonsFromEmailAddress operation.
+            throw new System.NotSupportedException("GetPersonsFromEmailAddress is not available in Services84");
+        }
+
+        public EMailAttachment GetPreviewAttachmentFromDocId(int docId, string attachmentId)
+        {
+            // The Services84 contract has no GetPreviewAttachmentFromDocId operation.
+            throw new System.NotSupportedException("GetPreviewAttachmentFromDocId is not available in Services84");
+        }
+
+        public EMailAttachment GetPreviewAttachmentFromId(int mailItemId, string attachmentId, string attachmentType, string attachmentFilename)
+        {
+            // The Services84 contract has no GetPreviewAttachmentFromId operation.
+            throw new System.NotSupportedException("GetPreviewAttachmentFromId is not available in Services84");
+        }
+
+        public bool HasMXRecord(string mailDomain)
+        {
+            // The Services84 contract has no HasMXRecord operation.
+            throw new System.NotSupportedException("HasMXRecord is not available in Services84");
+        }
     }
 }
 

@@ -1659,5 +1659,41 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
                 return ((S84.Wcf.WcfErpSyncService.SyncAllResponse)(this.EndInvoke("SyncAll", args, result)));
             }
         }
+
+        public PluginResponse ForceResync(int erpConnectionId, int[] internalKeyIds)
+        {
+            // The Services84 contract has no ForceResync operation.
+            throw new System.NotSupportedException("ForceResync is not available in Services84");
+        }
+
+        public void ForceResyncBatchTask(int erpConnectionId, int[] internalKeyIds)
+        {
+            // The Services84 contract has no ForceResyncBatchTask operation.
+            throw new System.NotSupportedException("ForceResyncBatchTask is not available in Services84");
+        }
+
+        public PluginResponse ForceResyncExternal(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType, string[] externalKeys)
+        {
+            // The Services84 contract has no ForceResyncExternal operation.
+            throw new System.NotSupportedException("ForceResyncExternal is not available in Services84");
+        }
+
+        public PluginResponse ForceSyncAll()
+        {
+            // The Services84 contract has no ForceSyncAll operation.
+            throw new System.NotSupportedException("ForceSyncAll is not available in Services84");
+        }
+
+        public ErpConnectionListMappingContainer GetConnectionListMappings(int erpConnectionId)
+        {
+            // The Services84 contract has no GetConnectionListMappings operation.
+            throw new System.NotSupportedException("GetConnectionListMappings is not available in Services84");
+        }
+
+        public ErpConnectionListMappingContainer SaveConnectionListMappings(ErpConnectionListMappingContainer listMapping)
+        {
+            // The Services84 contract has no SaveConnectionListMappings operation.
+            throw new System.NotSupportedException("SaveConnectionListMappings is not available in Services84");
+        }
     }
 }

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services84.Wcf;
 
-using static ZenreTix.Services84.Wcf.WcfFileManager;
+using ZenreTix.Services84.Wcf.WcfFileManager;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 	/// <summary>
@@ -37,7 +37,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 			// Blocks on .Result until the remote call completes, so every method here is
 			// synchronous to its caller; a service fault surfaces as an AggregateException
 			// wrapping the WCF exception, not as the fault itself.
-			var response = Task.Factory.FromAsync(
+			var response = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginBeginReadFilePart(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndBeginReadFilePart(asyncResult),
 				null).Result;
@@ -60,7 +60,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 
 			// The response carries nothing the caller needs, so it is discarded; the wait still
 			// rethrows any fault.
-			_ = Task.Factory.FromAsync(
+			_ = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginBeginWriteFilePart(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndBeginWriteFilePart(asyncResult),
 				null).Result;
@@ -79,7 +79,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 				OverwriteExistingStream = overwriteExistingStream
 			};
 
-			_ = Task.Factory.FromAsync(
+			_ = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginCreateFile(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndCreateFile(asyncResult),
 				null).Result;
@@ -96,7 +96,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 				DocumentId = documentId
 			};
 
-			_ = Task.Factory.FromAsync(
+			_ = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginEndReadFilePart(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndEndReadFilePart(asyncResult),
 				null).Result;
@@ -113,7 +113,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 				DocumentId = documentId
 			};
 
-			_ = Task.Factory.FromAsync(
+			_ = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginEndWriteFilePart(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndEndWriteFilePart(asyncResult),
 				null).Result;
@@ -131,7 +131,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 				DocumentId = documentId
 			};
 
-			var response = Task.Factory.FromAsync(
+			var response = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginReadFile(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndReadFile(asyncResult),
 				null).Result;
@@ -156,7 +156,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 				Length = length
 			};
 
-			var response = Task.Factory.FromAsync(
+			var response = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginReadFilePart(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndReadFilePart(asyncResult),
 				null).Result;
@@ -178,7 +178,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 				Document = document
 			};
 
-			_ = Task.Factory.FromAsync(
+			_ = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginWriteFile(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndWriteFile(asyncResult),
 				null).Result;
@@ -197,7 +197,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 				DocumentData = documentData
 			};
 
-			_ = Task.Factory.FromAsync(
+			_ = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => Channel.BeginWriteFilePart(request, asyncCallback, asyncState),
 				(asyncResult) => Channel.EndWriteFilePart(asyncResult),
 				null).Result;

@@ -11,7 +11,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
     ///    WcfProxy for FreeTextAgent
     /// </summary>
     [AgentRemote(typeof(IFreeTextAgent), ServiceAgentVersion.Services84)]
-    class FreeTextAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.SoWcfClientAsync<IWcfFreeTextServiceAsync>, IFreeTextAgent
+    class FreeTextAgentWcfProxy : SoWcfClientAsync<IWcfFreeTextServiceAsync>, IFreeTextAgent
     {
         /// <inheritdoc cref="IFreeTextAgent")]
         public FreeTextAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId)

@@ -12,8 +12,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
     /// Binds this proxy to IViewStateAgent for the Services84 service version; the attribute is the
     /// only place that ties the class to that agent interface and version.
     /// </summary>
-    [ZenreTix.CRM.Services.Reflection.AgentRemote(typeof(ZenreTix.Services84.IViewStateAgent), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84)]
-    internal class ViewStateAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services84.Wcf.IWcfViewStateServiceAsync>, ZenreTix.Services84.IViewStateAgent
+    [ZenreTix.CRM.Services.Reflection.AgentRemote(typeof(ZenreTix.CRM.Services.IViewStateAgent), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84)]
+    internal class ViewStateAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services84.Wcf.IWcfViewStateServiceAsync>, ZenreTix.CRM.Services.IViewStateAgent
     {
 
         #region Constructors
@@ -32,7 +32,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
 
         #region IViewStateAgent members
 
-        public ZenreTix.Services84.History GetHistory(int historyId)
+        public ZenreTix.CRM.Services.History GetHistory(int historyId)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoryRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoryRequest(this.SoCredentials, this.TimeZone);
 
@@ -46,7 +46,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetHistory, Channel.EndGetHistory).Response);
         }
 
-        public ZenreTix.Services84.History GetCurrent(string historyName)
+        public ZenreTix.CRM.Services.History GetCurrent(string historyName)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetCurrentRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetCurrentRequest(this.SoCredentials, this.TimeZone);
 
@@ -57,7 +57,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetCurrent, Channel.EndGetCurrent).Response);
         }
 
-        public ZenreTix.Services84.History SaveCurrent(ZenreTix.Services84.History current)
+        public ZenreTix.CRM.Services.History SaveCurrent(ZenreTix.CRM.Services.History current)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentRequest(this.SoCredentials, this.TimeZone);
 
@@ -71,7 +71,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginSaveCurrent, Channel.EndSaveCurrent).Response);
         }
 
-        public ZenreTix.Services84.History GetNextCurrent(string historyName, int id)
+        public ZenreTix.CRM.Services.History GetNextCurrent(string historyName, int id)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetNextCurrentRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetNextCurrentRequest(this.SoCredentials, this.TimeZone);
 
@@ -84,7 +84,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetNextCurrent, Channel.EndGetNextCurrent).Response);
         }
 
-        public ZenreTix.Services84.History GetPreviousCurrent(string historyName, int id)
+        public ZenreTix.CRM.Services.History GetPreviousCurrent(string historyName, int id)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetPreviousCurrentRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetPreviousCurrentRequest(this.SoCredentials, this.TimeZone);
 
@@ -114,7 +114,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             
         }
 
-        public ZenreTix.Services84.History[] GetHistories()
+        public ZenreTix.CRM.Services.History[] GetHistories()
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesRequest(this.SoCredentials, this.TimeZone);
 
@@ -124,7 +124,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetHistories, Channel.EndGetHistories).Response);
         }
 
-        public ZenreTix.Services84.History[] GetHistoriesByName(string historyName)
+        public ZenreTix.CRM.Services.History[] GetHistoriesByName(string historyName)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNameRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNameRequest(this.SoCredentials, this.TimeZone);
 
@@ -135,7 +135,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetHistoriesByName, Channel.EndGetHistoriesByName).Response);
         }
 
-        public ZenreTix.Services84.History[] GetHistoriesByNames(string[] historyNames)
+        public ZenreTix.CRM.Services.History[] GetHistoriesByNames(string[] historyNames)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesRequest(this.SoCredentials, this.TimeZone);
 
@@ -146,7 +146,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetHistoriesByNames, Channel.EndGetHistoriesByNames).Response);
         }
 
-        public ZenreTix.Services84.History[] SaveHistories(string historyName, ZenreTix.Services84.History[] history)
+        public ZenreTix.CRM.Services.History[] SaveHistories(string historyName, ZenreTix.CRM.Services.History[] history)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.SaveHistoriesRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.SaveHistoriesRequest(this.SoCredentials, this.TimeZone);
 
@@ -188,7 +188,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             
         }
 
-        public ZenreTix.Services84.History[] SaveCurrents(ZenreTix.Services84.History[] currents)
+        public ZenreTix.CRM.Services.History[] SaveCurrents(ZenreTix.CRM.Services.History[] currents)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentsRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentsRequest(this.SoCredentials, this.TimeZone);
 
@@ -199,7 +199,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
             return ZenreTix.Services84.Converters.HistoryConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginSaveCurrents, Channel.EndSaveCurrents).Response);
         }
 
-        public ZenreTix.Services84.History[] GetHistoriesByNamesAndIds(ZenreTix.Services84.HistoryRequest[] requests)
+        public ZenreTix.CRM.Services.History[] GetHistoriesByNamesAndIds(ZenreTix.CRM.Services.HistoryRequest[] requests)
         {
             ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesAndIdsRequest request = new ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesAndIdsRequest(this.SoCredentials, this.TimeZone);
 

@@ -12,7 +12,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
     ///    WcfProxy for ImportAgent
     /// </summary>
     [AgentRemote(typeof(IImportAgent), ServiceAgentVersion.Services84)]
-    class ImportAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.SoWcfClientAsync<IWcfImportServiceAsync>, IImportAgent
+    class ImportAgentWcfProxy : SoWcfClientAsync<IWcfImportServiceAsync>, IImportAgent
     {
         /// <inheritdoc cref="IImportAgent")]
         public ImportAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId)

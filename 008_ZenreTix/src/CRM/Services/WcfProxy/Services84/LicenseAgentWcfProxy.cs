@@ -27,7 +27,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 
         #region ILicenseAgent Members
 
-        public License.ExtendedLicenseInfo[] GetLicenseForAllOwnersFromDB()
+        public ZenreTix.License.ExtendedLicenseInfo[] GetLicenseForAllOwnersFromDB()
         {
             // The constructor takes the current SoCredentials and TimeZone values, but
             // ApplicationToken is a separate property. Every request in this class sets it, and
@@ -44,7 +44,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return ExtendedLicenseInfoConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetLicenseForAllOwnersFromDB, Channel.EndGetLicenseForAllOwnersFromDB).Response);
         }
 
-        public License.ExtendedLicenseInfo GetLicenseFromLicenseServer(string ownerName)
+        public ZenreTix.License.ExtendedLicenseInfo GetLicenseFromLicenseServer(string ownerName)
         {
             var request = new GetLicenseFromLicenseServerRequest(SoCredentials, TimeZone)
             {
@@ -55,7 +55,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return ExtendedLicenseInfoConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetLicenseFromLicenseServer, Channel.EndGetLicenseFromLicenseServer).Response);
         }
 
-        public string GetModuleLicenseHistoryFromLicenseServer(License.ExtendedLicenseInfo licenseInfo, License.ExtendedModuleLicense moduleLicense)
+        public string GetModuleLicenseHistoryFromLicenseServer(ZenreTix.License.ExtendedLicenseInfo licenseInfo, ZenreTix.License.ExtendedModuleLicense moduleLicense)
         {
             // Both the license and the module license are converted to their Services84 forms
             // before sending. What the converters do with a null argument is decided in those
@@ -72,7 +72,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return TryMethodWithReauthentication(request, Channel.BeginGetModuleLicenseHistoryFromLicenseServer, Channel.EndGetModuleLicenseHistoryFromLicenseServer).Response;
         }
 
-        public LicenseResult ValidateLicenseInfo(License.ExtendedLicenseInfo licenseInfo)
+        public LicenseResult ValidateLicenseInfo(ZenreTix.License.ExtendedLicenseInfo licenseInfo)
         {
             var request = new ValidateLicenseInfoRequest(SoCredentials, TimeZone)
             {
@@ -86,7 +86,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return LicenseResultConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginValidateLicenseInfo, Channel.EndValidateLicenseInfo).Response);
         }
 
-        public LicenseResult ActivateLicenseInfo(License.ExtendedLicenseInfo newLicense)
+        public LicenseResult ActivateLicenseInfo(ZenreTix.License.ExtendedLicenseInfo newLicense)
         {
             var request = new ActivateLicenseInfoRequest(SoCredentials, TimeZone)
             {
@@ -97,7 +97,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return LicenseResultConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginActivateLicenseInfo, Channel.EndActivateLicenseInfo).Response);
         }
 
-        public License.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
+        public ZenreTix.License.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
         {
             var request = new GetLicenseStatusFromLicenseServerRequest(SoCredentials, TimeZone)
             {
@@ -110,7 +110,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return CheckLicenseStatusResultConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetLicenseStatusFromLicenseServer, Channel.EndGetLicenseStatusFromLicenseServer).Response);
         }
 
-        public License.ExtendedLicenseInfo GetLicenseFromDB(string ownerName)
+        public ZenreTix.License.ExtendedLicenseInfo GetLicenseFromDB(string ownerName)
         {
             var request = new GetLicenseFromDBRequest(SoCredentials, TimeZone)
             {
@@ -174,7 +174,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return LicenseResultConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginRemoveLicenseFromDB, Channel.EndRemoveLicenseFromDB).Response);
         }
 
-        public License.ExtendedLicenseInfo GetLicenseFromFile(string fileContent)
+        public ZenreTix.License.ExtendedLicenseInfo GetLicenseFromFile(string fileContent)
         {
             // The file content is sent as a string, and this method returns whatever license the
             // server produces from it. AddLicenseFromFile further down sends the same kind of
@@ -212,7 +212,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return SelectableMDOListItemConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetUserLicensesMDOList, Channel.EndGetUserLicensesMDOList).Response);
         }
 
-        public License.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
+        public ZenreTix.License.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
         {
             // Both the owner name and the module name are sent, and the result is converted with
             // ModuleLicenseConverter rather than ExtendedModuleLicenseConverter.
@@ -226,7 +226,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return ModuleLicenseConverter.FromServices84(TryMethodWithReauthentication(request, Channel.BeginGetModuleLicenseFromDB, Channel.EndGetModuleLicenseFromDB).Response);
         }
 
-        public License.ExtendedLicenseInfo AddLicenseFromFile(string fileContent)
+        public ZenreTix.License.ExtendedLicenseInfo AddLicenseFromFile(string fileContent)
         {
             var request = new AddLicenseFromFileRequest(SoCredentials, TimeZone)
             {

@@ -10,7 +10,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
   using ZenreTix.Services84.Wcf;
   using ZenreTix.Services84.Wcf.WcfListService;
-  [AgentRemote(typeof(IListAgent), ServiceAgentVersion.Services84)]
   internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent
   {
     #region IListAgent Members

@@ -13,8 +13,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
     /// application token, send it through the begin/end pair of the async channel, then map the WCF
     /// result to the application type.
     /// </summary>
-    [AgentRemote(typeof(IListAgent), ServiceAgentVersion.Services84)]
-    class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent
+    partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent
     {
     
         public ProjectStatus GetProjectStatus(int projectStatusId)

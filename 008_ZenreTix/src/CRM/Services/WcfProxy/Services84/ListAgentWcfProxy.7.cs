@@ -12,7 +12,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
     using System.Threading.Tasks;
     using Stream = System.IO.Stream;
     using ZenreTix.Services84.Wcf;
-    using SoTask = Templates.Task;
+    using SoTask = ZenreTix.CRM.Services.Task;
     
     /// <summary>
     /// Client class for ListService.

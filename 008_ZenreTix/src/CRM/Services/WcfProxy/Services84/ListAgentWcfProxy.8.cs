@@ -3,7 +3,6 @@ using System.IO;
 using System.ServiceModel;
 using ZenreTix.CRM.Documents;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Services84;
 using ZenreTix.Services84.Converters;
 using ZenreTix.CRM.Services.Util;
 using ZenreTix.Services84.Wcf;

@@ -1,6 +1,6 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
-  internal partial class ListAgentWcfProxy : SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.Services84.IListAgent, global::ZenreTix.CRM.Services.IAgent
+  internal partial class ListAgentWcfProxy : SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.CRM.Services.IListAgent, global::ZenreTix.CRM.Services.IAgent
   {
     protected partial class ListAgentWcfClientChannel : global::System.ServiceModel.ClientBase<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>.ChannelBase<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.Services84.Wcf.IWcfListServiceAsync
     {

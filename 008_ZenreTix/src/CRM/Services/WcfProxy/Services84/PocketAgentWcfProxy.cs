@@ -273,5 +273,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return new PocketAgentWcfClientChannel(this);
         }
         #endregion
+
+        public void RunAppointmentAlarmBroker()
+        {
+            // The Services84 contract has no RunAppointmentAlarmBroker operation.
+            throw new System.NotSupportedException("RunAppointmentAlarmBroker is not available in Services84");
+        }
     }
 }

@@ -1275,5 +1275,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 				return ((WcfProjectService.SaveProjectMembersFunctionAndCommentResponse)(EndInvoke("SaveProjectMembersFunctionAndComment", _args, result)));
 			}
 		}
+
+	    public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
+	    {
+	        // The Services84 contract has no ValidateProjectEntity operation.
+	        throw new System.NotSupportedException("ValidateProjectEntity is not available in Services84");
+	    }
 	}
 }

@@ -2037,5 +2037,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			}
 		}
 		#endregion
+
+	    public void DeleteQuoteLines(int[] quoteLineIds)
+	    {
+	        // The Services84 contract has no DeleteQuoteLines operation.
+	        throw new System.NotSupportedException("DeleteQuoteLines is not available in Services84");
+	    }
+
+	    public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
+	    {
+	        // The Services84 contract has no SaveQuoteLines operation.
+	        throw new System.NotSupportedException("SaveQuoteLines is not available in Services84");
+	    }
 	}
 }

@@ -1427,5 +1427,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
                 return ((WcfSelectionService.SetDynamicSelectionCriteria3Response)(base.EndInvoke("SetDynamicSelectionCriteria3", _args, result)));
             }
         }
+
+        public void DeletePersons(int selectionId)
+        {
+            // The Services84 contract has no DeletePersons operation.
+            throw new System.NotSupportedException("DeletePersons is not available in Services84");
+        }
+
+        public byte[] ExportSelectionMembersWithOrderBy(int selectionId, string templateName, bool useContacts, string orderBy)
+        {
+            // The Services84 contract has no ExportSelectionMembersWithOrderBy operation.
+            throw new System.NotSupportedException("ExportSelectionMembersWithOrderBy is not available in Services84");
+        }
     }
 }

@@ -102,7 +102,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		protected ResponseType TryMethodWithReauthentication<RequestType, ResponseType> (RequestType request, Func<RequestType, AsyncCallback, object, IAsyncResult> BeginMethod, Func<IAsyncResult, ResponseType> EndMethod)
 			where ResponseType : SoWcfResponse
 		{
-			var response = Task.Factory.FromAsync(
+			var response = System.Threading.Tasks.Task.Factory.FromAsync(
 				(asyncCallback, asyncState) => BeginMethod(request, asyncCallback, asyncState),
 				(asyncResult) => EndMethod(asyncResult),
 				null).Result;
@@ -130,7 +130,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 							// proxy also send the new ticket.
 							this.SoCredentials.Ticket = authenticationResult.Credentials.Ticket;
 
-							var retry = Task.Factory.FromAsync(
+							var retry = System.Threading.Tasks.Task.Factory.FromAsync(
 								(asyncCallback, asyncState) => BeginMethod(request, asyncCallback, asyncState),
 								(asyncResult) => EndMethod(asyncResult),
 								null).Result;

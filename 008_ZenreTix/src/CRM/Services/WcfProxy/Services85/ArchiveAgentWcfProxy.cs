@@ -31,7 +31,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// then convert .Response. The request is built inside each method, so every call reads the
         /// credentials as they stand at that moment.
         /// </summary>
-        public ZenreTix.Services85.ArchiveListResult CreateDefaultArchiveListResult()
+        public ZenreTix.CRM.Services.ArchiveListResult CreateDefaultArchiveListResult()
         {
             var req = new CreateDefaultArchiveListResultRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             // The wrapper is given the Begin/End pair rather than a finished result, so it can
@@ -39,7 +39,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return ArchiveListResultConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginCreateDefaultArchiveListResult, Channel.EndCreateDefaultArchiveListResult).Response);
         }
 
-        public ZenreTix.Services85.ActivityFilter GetActivityFilter()
+        public ZenreTix.CRM.Services.ActivityFilter GetActivityFilter()
         {
             var req = new GetActivityFilterRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             // The service's filter type is converted back to the application's ActivityFilter. Any
@@ -47,7 +47,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return ActivityFilterConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetActivityFilter, Channel.EndGetActivityFilter).Response);
         }
 
-        public void SetActivityFilter(ZenreTix.Services85.ActivityFilter activityFilter)
+        public void SetActivityFilter(ZenreTix.CRM.Services.ActivityFilter activityFilter)
         {
             // The filter is converted to the Services85 format before it is placed in the request.
             // The service only ever receives the versioned type, never the application's own
@@ -66,7 +66,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return TryMethodWithReauthentication(req, Channel.BeginGetGroupAssociateIds, Channel.EndGetGroupAssociateIds).Response;
         }
 
-        public ZenreTix.Services85.ArchiveConfiguration GetArchiveConfiguration(string guiName, string providerName)
+        public ZenreTix.CRM.Services.ArchiveConfiguration GetArchiveConfiguration(string guiName, string providerName)
         {
             var req = new GetArchiveConfigurationRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, GuiName = guiName, ProviderName = providerName };
             // The same converter handles both the plain response and the WithContext response, so
@@ -74,7 +74,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return ArchiveConfigurationConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveConfiguration, Channel.EndGetArchiveConfiguration).Response);
         }
 
-        public ZenreTix.Services85.ArchiveConfiguration GetArchiveConfigurationWithContext(string guiName, string providerName, string context)
+        public ZenreTix.CRM.Services.ArchiveConfiguration GetArchiveConfigurationWithContext(string guiName, string providerName, string context)
         {
             var req = new GetArchiveConfigurationWithContextRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, GuiName = guiName, ProviderName = providerName, Context = context };
             return ArchiveConfigurationConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveConfigurationWithContext, Channel.EndGetArchiveConfigurationWithContext).Response);
@@ -107,7 +107,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// entities, page and pageSize are passed through unchanged, so the proxy does no paging
         /// arithmetic of its own.
         /// </summary>
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveListByColumns(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveListByColumns(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize)
         {
             var req = new GetArchiveListByColumnsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProviderName = providerName, Columns = columns, SortOrder = ArchiveOrderByInfoConverter.ToServices85(sortOrder), Restriction = ArchiveRestrictionInfoConverter.ToServices85(restriction), Entities = entities, Page = page, PageSize = pageSize };
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumns, Channel.EndGetArchiveListByColumns).Response);
@@ -116,7 +116,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// Same as GetArchiveListByColumns, with an added context string sent to the service.
         /// </summary>
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveListByColumnsWithContext(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveListByColumnsWithContext(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context)
         {
             var req = new GetArchiveListByColumnsWithContextRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProviderName = providerName, Columns = columns, SortOrder = ArchiveOrderByInfoConverter.ToServices85(sortOrder), Restriction = ArchiveRestrictionInfoConverter.ToServices85(restriction), Entities = entities, Page = page, PageSize = pageSize, Context = context };
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumnsWithContext, Channel.EndGetArchiveListByColumnsWithContext).Response);
@@ -126,13 +126,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Unlike the ByColumns variants, this one sends guiName instead of an explicit column
         /// list.
         /// </summary>
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveList(string guiName, string providerName, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveList(string guiName, string providerName, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize)
         {
             var req = new GetArchiveListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, GuiName = guiName, ProviderName = providerName, SortOrder = ArchiveOrderByInfoConverter.ToServices85(sortOrder), Restriction = ArchiveRestrictionInfoConverter.ToServices85(restriction), Entities = entities, Page = page, PageSize = pageSize };
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveList, Channel.EndGetArchiveList).Response);
         }
 
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveListWithContext(string guiName, string providerName, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveListWithContext(string guiName, string providerName, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string context)
         {
             var req = new GetArchiveListWithContextRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, GuiName = guiName, ProviderName = providerName, SortOrder = ArchiveOrderByInfoConverter.ToServices85(sortOrder), Restriction = ArchiveRestrictionInfoConverter.ToServices85(restriction), Entities = entities, Page = page, PageSize = pageSize, Context = context };
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListWithContext, Channel.EndGetArchiveListWithContext).Response);
@@ -142,7 +142,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Returns an ArchiveListResult, which holds headers along with the rows, rather than a
         /// bare item array. The options string is forwarded without being read here.
         /// </summary>
-        public ZenreTix.Services85.ArchiveListResult GetArchiveListByColumnsWithHeader(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options)
+        public ZenreTix.CRM.Services.ArchiveListResult GetArchiveListByColumnsWithHeader(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options)
         {
             var req = new GetArchiveListByColumnsWithHeaderRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProviderName = providerName, Columns = columns, SortOrder = ArchiveOrderByInfoConverter.ToServices85(sortOrder), Restriction = ArchiveRestrictionInfoConverter.ToServices85(restriction), Entities = entities, Page = page, PageSize = pageSize, Options = options };
             return ArchiveListResultConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumnsWithHeader, Channel.EndGetArchiveListByColumnsWithHeader).Response);
@@ -155,7 +155,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return TryMethodWithReauthentication(req, Channel.BeginGetProviderNames, Channel.EndGetProviderNames).Response;
         }
 
-        public ZenreTix.Services85.ArchiveListResult GetArchiveListByColumnsWithHeaderWithContext(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options, string context)
+        public ZenreTix.CRM.Services.ArchiveListResult GetArchiveListByColumnsWithHeaderWithContext(string providerName, string[] columns, CRM.ArchiveLists.ArchiveOrderByInfo[] sortOrder, CRM.ArchiveLists.ArchiveRestrictionInfo[] restriction, string[] entities, int page, int pageSize, string options, string context)
         {
             var req = new GetArchiveListByColumnsWithHeaderWithContextRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProviderName = providerName, Columns = columns, SortOrder = ArchiveOrderByInfoConverter.ToServices85(sortOrder), Restriction = ArchiveRestrictionInfoConverter.ToServices85(restriction), Entities = entities, Page = page, PageSize = pageSize, Options = options, Context = context };
             return ArchiveListResultConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumnsWithHeaderWithContext, Channel.EndGetArchiveListByColumnsWithHeaderWithContext).Response);
@@ -184,7 +184,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// instead of arrays, so no converters run on the request side. Any encoding of these
         /// strings is the caller's and the service's to agree on.
         /// </summary>
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveListByColumns2(string providerName, string columns, string sortOrder, string restrictions, string entities, int page, int pageSize)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveListByColumns2(string providerName, string columns, string sortOrder, string restrictions, string entities, int page, int pageSize)
         {
             // This request names its property Restrictions, with the plural, while the other "2"
             // requests use Restriction.
@@ -192,31 +192,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumns2, Channel.EndGetArchiveListByColumns2).Response);
         }
 
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveListByColumnsWithContext2(string providerName, string columns, string sortOrder, string restriction, string entities, int page, int pageSize, string context)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveListByColumnsWithContext2(string providerName, string columns, string sortOrder, string restriction, string entities, int page, int pageSize, string context)
         {
             var req = new GetArchiveListByColumnsWithContext2Request(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProviderName = providerName, Columns = columns, SortOrder = sortOrder, Restriction = restriction, Entities = entities, Page = page, PageSize = pageSize, Context = context };
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumnsWithContext2, Channel.EndGetArchiveListByColumnsWithContext2).Response);
         }
 
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveList2(string guiName, string providerName, string sortOrder, string restriction, string entities, int page, int pageSize)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveList2(string guiName, string providerName, string sortOrder, string restriction, string entities, int page, int pageSize)
         {
             var req = new GetArchiveList2Request(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, GuiName = guiName, ProviderName = providerName, SortOrder = sortOrder, Restriction = restriction, Entities = entities, Page = page, PageSize = pageSize };
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveList2, Channel.EndGetArchiveList2).Response);
         }
 
-        public ZenreTix.Services85.ArchiveListItem[] GetArchiveListWithContext2(string guiName, string providerName, string sortOrder, string restriction, string entities, int page, int pageSize, string context)
+        public ZenreTix.CRM.Services.ArchiveListItem[] GetArchiveListWithContext2(string guiName, string providerName, string sortOrder, string restriction, string entities, int page, int pageSize, string context)
         {
             var req = new GetArchiveListWithContext2Request(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, GuiName = guiName, ProviderName = providerName, SortOrder = sortOrder, Restriction = restriction, Entities = entities, Page = page, PageSize = pageSize, Context = context };
             return ArchiveListItemConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListWithContext2, Channel.EndGetArchiveListWithContext2).Response);
         }
 
-        public ZenreTix.Services85.ArchiveListResult GetArchiveListByColumnsWithHeader2(string providerName, string columns, string sortOrder, string restriction, string entities, int page, int pageSize, string options)
+        public ZenreTix.CRM.Services.ArchiveListResult GetArchiveListByColumnsWithHeader2(string providerName, string columns, string sortOrder, string restriction, string entities, int page, int pageSize, string options)
         {
             var req = new GetArchiveListByColumnsWithHeader2Request(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProviderName = providerName, Columns = columns, SortOrder = sortOrder, Restriction = restriction, Entities = entities, Page = page, PageSize = pageSize, Options = options };
             return ArchiveListResultConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumnsWithHeader2, Channel.EndGetArchiveListByColumnsWithHeader2).Response);
         }
 
-        public ZenreTix.Services85.ArchiveListResult GetArchiveListByColumnsWithHeaderWithContext2(string providerName, string columns, string sortOrder, string restriction, string entities, int page, int pageSize, string options, string context)
+        public ZenreTix.CRM.Services.ArchiveListResult GetArchiveListByColumnsWithHeaderWithContext2(string providerName, string columns, string sortOrder, string restriction, string entities, int page, int pageSize, string options, string context)
         {
             var req = new GetArchiveListByColumnsWithHeaderWithContext2Request(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProviderName = providerName, Columns = columns, SortOrder = sortOrder, Restriction = restriction, Entities = entities, Page = page, PageSize = pageSize, Options = options, Context = context };
             return ArchiveListResultConverter.FromServices85(TryMethodWithReauthentication(req, Channel.BeginGetArchiveListByColumnsWithHeaderWithContext2, Channel.EndGetArchiveListByColumnsWithHeaderWithContext2).Response);

@@ -3,7 +3,6 @@ using System.IO;
 using System.Drawing;
 
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Services85;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Wcf.WcfBLOBService;
 using ZenreTix.Services85.Converters;
@@ -770,5 +769,35 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 				return (GetChatImageWithSizeResponse)EndInvoke("GetChatImageWithSize", _args, result);
 			}
 		}
+
+	    public void ChangeContactImage(int contactId, int blobId)
+	    {
+	        // The Services85 contract has no ChangeContactImage operation.
+	        throw new System.NotSupportedException("ChangeContactImage is not available in Services85");
+	    }
+
+	    public BlobEntity GetBlobEntityOnContact(int contactId)
+	    {
+	        // The Services85 contract has no GetBlobEntityOnContact operation.
+	        throw new System.NotSupportedException("GetBlobEntityOnContact is not available in Services85");
+	    }
+
+	    public Image GetContactImage(int contactId)
+	    {
+	        // The Services85 contract has no GetContactImage operation.
+	        throw new System.NotSupportedException("GetContactImage is not available in Services85");
+	    }
+
+	    public Image GetContactImageWithSize(int contactId, int width, int height)
+	    {
+	        // The Services85 contract has no GetContactImageWithSize operation.
+	        throw new System.NotSupportedException("GetContactImageWithSize is not available in Services85");
+	    }
+
+	    public void SetContactImage(int contactId, Image image)
+	    {
+	        // The Services85 contract has no SetContactImage operation.
+	        throw new System.NotSupportedException("SetContactImage is not available in Services85");
+	    }
 	}
 }

@@ -9,8 +9,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
     /// Registers this class as the remote implementation of IBulkUpdateAgent for the Services85
     /// agent version.
     /// </summary>
-    [CRM.Services.Reflection.AgentRemote(typeof(ZenreTix.Services85.IBulkUpdateAgent), CRM.Services.Reflection.ServiceAgentVersion.Services85)]
-    class BulkUpdateAgentWcfProxy : SoWcfClientAsync<IWcfBulkUpdateServiceAsync>, ZenreTix.Services85.IBulkUpdateAgent
+    [CRM.Services.Reflection.AgentRemote(typeof(ZenreTix.CRM.Services.IBulkUpdateAgent), CRM.Services.Reflection.ServiceAgentVersion.Services85)]
+    class BulkUpdateAgentWcfProxy : SoWcfClientAsync<IWcfBulkUpdateServiceAsync>, ZenreTix.CRM.Services.IBulkUpdateAgent
     {
         /// <summary>
         /// The ticket goes into a credentials header and the time-zone id into a time-zone header

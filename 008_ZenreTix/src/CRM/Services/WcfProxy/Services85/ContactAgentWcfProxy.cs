@@ -892,5 +892,23 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         {
             return new ContactAgentWcfClientChannel(this);
         }
+
+        public void DeleteExpired()
+        {
+            // The Services85 contract has no DeleteExpired operation.
+            throw new System.NotSupportedException("DeleteExpired is not available in Services85");
+        }
+
+        public ContactSummary GetContactSummary(int contactId, int limit)
+        {
+            // The Services85 contract has no GetContactSummary operation.
+            throw new System.NotSupportedException("GetContactSummary is not available in Services85");
+        }
+
+        public StringDictionary ValidateContactEntity(ContactEntity contactEntity)
+        {
+            // The Services85 contract has no ValidateContactEntity operation.
+            throw new System.NotSupportedException("ValidateContactEntity is not available in Services85");
+        }
     }
 }

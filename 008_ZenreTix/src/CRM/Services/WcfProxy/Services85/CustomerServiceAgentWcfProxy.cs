@@ -1,7 +1,6 @@
 using System;
 
 using ZenreTix.Data;
-using ZenreTix.Services85;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85.Wcf.WcfCustomerServiceService;

@@ -25,7 +25,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             : base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId, string.Empty))
         {
         }
-        public ZenreTix.Services85.Dashboard CreateDefaultDashboard()
+        public ZenreTix.CRM.Services.Dashboard CreateDefaultDashboard()
         {
             // Each request carries SoCredentials, TimeZone and ApplicationToken from the base
             // client; a request built without them goes out without the session that the base
@@ -40,7 +40,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return DashboardConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.Dashboard SaveDashboard(ZenreTix.Services85.Dashboard dashboard)
+        public ZenreTix.CRM.Services.Dashboard SaveDashboard(ZenreTix.Services85.Dashboard dashboard)
         {
             // The dashboard is converted to the Services85 shape before sending, and the server's
             // reply is returned instead of the argument, so callers should use the returned
@@ -58,14 +58,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             var response = TryMethodWithReauthentication(request, Channel.BeginDeleteDashboard, Channel.EndDeleteDashboard);
         }
 
-        public ZenreTix.Services85.DashboardTile CreateDefaultDashboardTile()
+        public ZenreTix.CRM.Services.DashboardTile CreateDefaultDashboardTile()
         {
             var request = new CreateDefaultDashboardTileRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             var response = TryMethodWithReauthentication(request, Channel.BeginCreateDefaultDashboardTile, Channel.EndCreateDefaultDashboardTile);
             return DashboardTileConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.DashboardTile SaveDashboardTile(ZenreTix.Services85.DashboardTile dashboardTile)
+        public ZenreTix.CRM.Services.DashboardTile SaveDashboardTile(ZenreTix.Services85.DashboardTile dashboardTile)
         {
             // The tile goes out in the Services85 shape, and the saved tile comes back from the
             // server's reply rather than from the argument.
@@ -82,14 +82,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             var response = TryMethodWithReauthentication(request, Channel.BeginDeleteDashboardTile, Channel.EndDeleteDashboardTile);
         }
 
-        public ZenreTix.Services85.Dashboard GetDashboard(int dashboardId)
+        public ZenreTix.CRM.Services.Dashboard GetDashboard(int dashboardId)
         {
             var request = new GetDashboardRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DashboardId = dashboardId };
             var response = TryMethodWithReauthentication(request, Channel.BeginGetDashboard, Channel.EndGetDashboard);
             return DashboardConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.Dashboard[] GetDashboards(int associateId)
+        public ZenreTix.CRM.Services.Dashboard[] GetDashboards(int associateId)
         {
             // Asks for the dashboards of one associate; the converter takes the whole Services85
             // array and returns it in the current model.
@@ -98,7 +98,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return DashboardConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.Dashboard SetTile(int dashboardId, int tileId, int position)
+        public ZenreTix.CRM.Services.Dashboard SetTile(int dashboardId, int tileId, int position)
         {
             // Places one tile at the given position on the dashboard, and the dashboard returned
             // is the one the server sent back after the change.
@@ -107,14 +107,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return DashboardConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.DashboardTile GetDashboardTile(int dashboardTileId)
+        public ZenreTix.CRM.Services.DashboardTile GetDashboardTile(int dashboardTileId)
         {
             var request = new GetDashboardTileRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DashboardTileId = dashboardTileId };
             var response = TryMethodWithReauthentication(request, Channel.BeginGetDashboardTile, Channel.EndGetDashboardTile);
             return DashboardTileConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.DashboardTile[] GetDashboardTiles(int[] dashboardTileIds)
+        public ZenreTix.CRM.Services.DashboardTile[] GetDashboardTiles(int[] dashboardTileIds)
         {
             // The id array is sent exactly as the caller passed it, and the array conversion is
             // left to the tile converter.
@@ -132,7 +132,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return TileDataConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.DashboardTile CreateNewFromTemplate(int dashboardTileId, string caption, string description, int selectionId, ZenreTix.CRM.Services.VisibleFor[] visibleFor)
+        public ZenreTix.CRM.Services.DashboardTile CreateNewFromTemplate(int dashboardTileId, string caption, string description, int selectionId, ZenreTix.CRM.Services.VisibleFor[] visibleFor)
         {
             // The visibleFor entries are converted to the Services85 type; the other template
             // fields are sent exactly as passed.

@@ -24,7 +24,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             : base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId, string.Empty))
         {
         }
-        public ZenreTix.Services85.DictionaryStepInformation[] GetStepsInDatabase()
+        public ZenreTix.CRM.Services.DictionaryStepInformation[] GetStepsInDatabase()
         {
             // Lists the upgrade steps as recorded in the database; the request carries the shared
             // credentials, time zone and application token.
@@ -35,7 +35,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return DictionaryStepInformationConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.Services85.DictionaryStepInformation[] GetStepsFromNetServerCode()
+        public ZenreTix.CRM.Services.DictionaryStepInformation[] GetStepsFromNetServerCode()
         {
             // Lists the steps known to the server's code; it uses the same converter as
             // GetStepsInDatabase, so the two lists come back in the same model and can be

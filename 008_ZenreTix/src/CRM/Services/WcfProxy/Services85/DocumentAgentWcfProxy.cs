@@ -2401,5 +2401,35 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 			}
 		}
 		#endregion
+
+	    public Stream GetSanitizedDocumentStream(int documentId)
+	    {
+	        // The Services85 contract has no GetSanitizedDocumentStream operation.
+	        throw new System.NotSupportedException("GetSanitizedDocumentStream is not available in Services85");
+	    }
+
+	    public Stream GetSanitizedTemplateStream(string templateName, bool allowPersonal, string uiCulture)
+	    {
+	        // The Services85 contract has no GetSanitizedTemplateStream operation.
+	        throw new System.NotSupportedException("GetSanitizedTemplateStream is not available in Services85");
+	    }
+
+	    public Stream GetSanitizedTemplateStreamFromId(int templateId, string uiCulture)
+	    {
+	        // The Services85 contract has no GetSanitizedTemplateStreamFromId operation.
+	        throw new System.NotSupportedException("GetSanitizedTemplateStreamFromId is not available in Services85");
+	    }
+
+	    public int SavePrivacyReport(string htmlReport, string title, int personId)
+	    {
+	        // The Services85 contract has no SavePrivacyReport operation.
+	        throw new System.NotSupportedException("SavePrivacyReport is not available in Services85");
+	    }
+
+	    public StringDictionary ValidateDocumentEntity(DocumentEntity documentEntity)
+	    {
+	        // The Services85 contract has no ValidateDocumentEntity operation.
+	        throw new System.NotSupportedException("ValidateDocumentEntity is not available in Services85");
+	    }
 	}
 }

@@ -93,7 +93,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The client operator is converted to its Services85 form before sending, so the two enums
         /// need not share values.
         /// </summary>
-        public void SetSingleWordOperator(Data.FreeTextOperator freeTextOperator)
+        public void SetSingleWordOperator(ZenreTix.Data.FreeTextOperator freeTextOperator)
         {
             var request = new WcfFreeTextService.SetSingleWordOperatorRequest(SoCredentials, TimeZone)
             {
@@ -111,7 +111,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Same conversion as for the single-word operator, but this setting applies to searches of
         /// more than one word.
         /// </summary>
-        public void SetMultiWordOperator(Data.FreeTextOperator freeTextOperator)
+        public void SetMultiWordOperator(ZenreTix.Data.FreeTextOperator freeTextOperator)
         {
             var request = new WcfFreeTextService.SetMultiWordOperatorRequest(SoCredentials, TimeZone)
             {

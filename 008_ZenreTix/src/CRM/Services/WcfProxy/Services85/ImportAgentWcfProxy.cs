@@ -105,7 +105,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The restrictions and ERP actor type are converted to Services85 forms, while the columns
         /// and connection id are sent unchanged.
         /// </summary>
-        public ImportErpData CreateErpImportData(ArchiveRestrictionInfo[] restriction, String[] columns, int connectionId, Data.ErpActorType erpActorType)
+        public ImportErpData CreateErpImportData(ArchiveRestrictionInfo[] restriction, String[] columns, int connectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
             var request = new WcfImportService.CreateErpImportDataRequest(SoCredentials, TimeZone)
             {

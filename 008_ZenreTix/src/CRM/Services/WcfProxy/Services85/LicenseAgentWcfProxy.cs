@@ -97,7 +97,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                 Channel.BeginActivateLicenseInfo, Channel.EndActivateLicenseInfo).Response);
 		}
 
-		public ZenreTix.Services85.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
+		public ZenreTix.License.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
 		{
 			var request = new WcfLicenseService.GetLicenseStatusFromLicenseServerRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
@@ -230,7 +230,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 		/// <summary>
 		/// Gets a specific module license from the db
 		/// </summary>
-		public ZenreTix.Services85.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
+		public ZenreTix.License.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
 		{
 			var request = new WcfLicenseService.GetModuleLicenseFromDBRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;

@@ -5,7 +5,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85 {
 	internal partial class ListAgentWcfProxy : 
 			ZenreTix.Proxy.SoWcfClientAsync<
 				ZenreTix.Services85.Wcf.IWcfListServiceAsync>, 
-			ZenreTix.Services85.IListAgent {
+			ZenreTix.CRM.Services.IListAgent {
 
 		protected partial class ListAgentWcfClientChannel : 
 				System.ServiceModel.ClientBase<ZenreTix.Services85.Wcf.IWcfListServiceAsync>.

@@ -224,5 +224,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                 return (WcfPocketService.SendPushNotificationResponse)base.EndInvoke("SendPushNotification", _args, result);
             }
         }
+
+        public void RunAppointmentAlarmBroker()
+        {
+            // The Services85 contract has no RunAppointmentAlarmBroker operation.
+            throw new System.NotSupportedException("RunAppointmentAlarmBroker is not available in Services85");
+        }
     }
 }

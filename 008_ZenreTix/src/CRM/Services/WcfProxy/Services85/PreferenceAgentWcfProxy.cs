@@ -39,7 +39,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The request carries only credentials, time zone and application token. Whatever defaults
         /// the new preference has come from the service, not from this client.
         /// </summary>
-        public ZenreTix.Services85.Preference CreateDefaultPreference()
+        public ZenreTix.CRM.Services.Preference CreateDefaultPreference()
         {
             // A new request is built on every call instead of reusing one. SoCredentials is read
             // at this moment, so a call made after the proxy has signed in again picks up the
@@ -61,7 +61,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// This follows the same pattern as CreateDefaultPreference, but the answer goes through
         /// PreferenceDescriptionConverter.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescription CreateDefaultPreferenceDescription()
+        public ZenreTix.CRM.Services.PreferenceDescription CreateDefaultPreferenceDescription()
         {
             var request = new CreateDefaultPreferenceDescriptionRequest(this.SoCredentials, this.TimeZone)
             {
@@ -78,7 +78,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// returned is the service's reply converted back, so callers should use the returned
         /// description rather than the one they passed in.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescription SavePreferenceDescription(ZenreTix.Services85.PreferenceDescription preferenceDescription)
+        public ZenreTix.CRM.Services.PreferenceDescription SavePreferenceDescription(ZenreTix.CRM.Services.PreferenceDescription preferenceDescription)
         {
             var request = new SavePreferenceDescriptionRequest(this.SoCredentials, this.TimeZone)
             {
@@ -111,7 +111,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// This follows the same pattern as the other CreateDefault operations, using
         /// PreferenceDescriptionLineConverter for the answer.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescriptionLine CreateDefaultPreferenceDescriptionLine()
+        public ZenreTix.CRM.Services.PreferenceDescriptionLine CreateDefaultPreferenceDescriptionLine()
         {
             var request = new CreateDefaultPreferenceDescriptionLineRequest(this.SoCredentials, this.TimeZone)
             {
@@ -127,7 +127,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Nothing comes back from this call. Use SavePreferenceEntity when the stored preference
         /// is needed afterwards.
         /// </summary>
-        public void SavePreference(ZenreTix.Services85.Preference preference)
+        public void SavePreference(ZenreTix.CRM.Services.Preference preference)
         {
             var request = new SavePreferenceRequest(this.SoCredentials, this.TimeZone)
             {
@@ -143,7 +143,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The tab order is converted with TabOrderConverter before sending, and the reply is
         /// ignored.
         /// </summary>
-        public void SaveTabOrder(ZenreTix.Services85.TabOrder tabOrder)
+        public void SaveTabOrder(ZenreTix.CRM.Services.TabOrder tabOrder)
         {
             var request = new SaveTabOrderRequest(this.SoCredentials, this.TimeZone)
             {
@@ -158,7 +158,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// tabName is passed through as given, without any check for null or empty.
         /// </summary>
-        public ZenreTix.Services85.TabOrder GetTabOrder(string tabName)
+        public ZenreTix.CRM.Services.TabOrder GetTabOrder(string tabName)
         {
             var request = new GetTabOrderRequest(this.SoCredentials, this.TimeZone)
             {
@@ -175,7 +175,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// id is sent unchanged. Whatever the service does for an unknown id is whatever
         /// PreferenceConverter.FromServices85 makes of the response.
         /// </summary>
-        public ZenreTix.Services85.Preference GetPreference(int id)
+        public ZenreTix.CRM.Services.Preference GetPreference(int id)
         {
             var request = new GetPreferenceRequest(this.SoCredentials, this.TimeZone)
             {
@@ -192,7 +192,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Unlike SavePreference, this returns the saved preference as the service reports it.
         /// removeLowerLevels is forwarded unchanged to the service.
         /// </summary>
-        public ZenreTix.Services85.Preference SavePreferenceEntity(ZenreTix.Services85.Preference preference, bool removeLowerLevels)
+        public ZenreTix.CRM.Services.Preference SavePreferenceEntity(ZenreTix.CRM.Services.Preference preference, bool removeLowerLevels)
         {
             var request = new SavePreferenceEntityRequest(this.SoCredentials, this.TimeZone)
             {
@@ -241,7 +241,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// prefLevel must pass through PreferenceLevelConverter, because the service uses its own
         /// level type. Section and key are sent unchanged.
         /// </summary>
-        public ZenreTix.Services85.Preference GetPreferenceByName(string prefSection, string prefKey, PreferenceLevel prefLevel)
+        public ZenreTix.CRM.Services.Preference GetPreferenceByName(string prefSection, string prefKey, PreferenceLevel prefLevel)
         {
             var request = new GetPreferenceByNameRequest(this.SoCredentials, this.TimeZone)
             {
@@ -290,7 +290,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This looks up a description by id, in the same way GetPreference looks up a preference.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescription GetPreferenceDescription(int preferenceDescriptionId)
+        public ZenreTix.CRM.Services.PreferenceDescription GetPreferenceDescription(int preferenceDescriptionId)
         {
             var request = new GetPreferenceDescriptionRequest(this.SoCredentials, this.TimeZone)
             {
@@ -306,7 +306,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This looks up a description by its section and key pair, not by id.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescription GetFromSectionAndKey(string section, string key)
+        public ZenreTix.CRM.Services.PreferenceDescription GetFromSectionAndKey(string section, string key)
         {
             var request = new GetFromSectionAndKeyRequest(this.SoCredentials, this.TimeZone)
             {
@@ -324,7 +324,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The array form of PreferenceDescriptionConverter.FromServices85 turns the whole list in
         /// a single call.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescription[] GetAll()
+        public ZenreTix.CRM.Services.PreferenceDescription[] GetAll()
         {
             var request = new GetAllRequest(this.SoCredentials, this.TimeZone)
             {
@@ -339,7 +339,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This is like GetAll, but the service filters the result to a single section.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescription[] GetAllFromSection(string section)
+        public ZenreTix.CRM.Services.PreferenceDescription[] GetAllFromSection(string section)
         {
             var request = new GetAllFromSectionRequest(this.SoCredentials, this.TimeZone)
             {
@@ -356,7 +356,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The section and key travel alongside the description. The returned description is the
         /// service's version of it.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescription SaveFromSectionAndKey(string section, string key, ZenreTix.Services85.PreferenceDescription preferenceDescription)
+        public ZenreTix.CRM.Services.PreferenceDescription SaveFromSectionAndKey(string section, string key, ZenreTix.CRM.Services.PreferenceDescription preferenceDescription)
         {
             var request = new SaveFromSectionAndKeyRequest(this.SoCredentials, this.TimeZone)
             {
@@ -390,7 +390,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This looks up a single description line by its own id.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescriptionLine GetPreferenceDescriptionLine(int preferenceDescriptionLineId)
+        public ZenreTix.CRM.Services.PreferenceDescriptionLine GetPreferenceDescriptionLine(int preferenceDescriptionLineId)
         {
             var request = new GetPreferenceDescriptionLineRequest(this.SoCredentials, this.TimeZone)
             {
@@ -406,7 +406,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// Both the owning description id and the value string are needed to find a line.
         /// </summary>
-        public ZenreTix.Services85.PreferenceDescriptionLine GetPreferenceDescriptionLineFromIdAndValue(int prefDescId, string prefValue)
+        public ZenreTix.CRM.Services.PreferenceDescriptionLine GetPreferenceDescriptionLineFromIdAndValue(int prefDescId, string prefValue)
         {
             var request = new GetPreferenceDescriptionLineFromIdAndValueRequest(this.SoCredentials, this.TimeZone)
             {
@@ -425,7 +425,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Specifications and results are both arrays. The array overloads of
         /// PreferenceSpecConverter and PreferenceConverter handle each direction in a single call.
         /// </summary>
-        public ZenreTix.Services85.Preference[] GetPreferences(ZenreTix.Services85.PreferenceSpec[] specifications)
+        public ZenreTix.CRM.Services.Preference[] GetPreferences(ZenreTix.CRM.Services.PreferenceSpec[] specifications)
         {
             var request = new GetPreferencesRequest(this.SoCredentials, this.TimeZone)
             {
@@ -441,7 +441,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This is the array counterpart of SavePreference, and it also discards the reply.
         /// </summary>
-        public void SavePreferences(ZenreTix.Services85.Preference[] preferences)
+        public void SavePreferences(ZenreTix.CRM.Services.Preference[] preferences)
         {
             var request = new SavePreferencesRequest(this.SoCredentials, this.TimeZone)
             {
@@ -456,7 +456,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This is the same request shape as GetPreferences, sent to a separate service operation.
         /// </summary>
-        public ZenreTix.Services85.Preference[] GetPreferencesWithDisplayValues(ZenreTix.Services85.PreferenceSpec[] specifications)
+        public ZenreTix.CRM.Services.Preference[] GetPreferencesWithDisplayValues(ZenreTix.CRM.Services.PreferenceSpec[] specifications)
         {
             var request = new GetPreferencesWithDisplayValuesRequest(this.SoCredentials, this.TimeZone)
             {
@@ -472,7 +472,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This returns every tab order, converted in a single call with TabOrderConverter.
         /// </summary>
-        public ZenreTix.Services85.TabOrder[] GetTabOrders()
+        public ZenreTix.CRM.Services.TabOrder[] GetTabOrders()
         {
             var request = new GetTabOrdersRequest(this.SoCredentials, this.TimeZone)
             {
@@ -487,7 +487,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// This is the array counterpart of SaveTabOrder.
         /// </summary>
-        public void SaveTabOrders(ZenreTix.Services85.TabOrder[] tabOrders)
+        public void SaveTabOrders(ZenreTix.CRM.Services.TabOrder[] tabOrders)
         {
             var request = new SaveTabOrdersRequest(this.SoCredentials, this.TimeZone)
             {
@@ -514,7 +514,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// This interface member always throws NotSupportedException and never contacts the
         /// service. Callers must not rely on it against this agent.
         /// </summary>
-        public ZenreTix.Services85.Preference GetPreferenceByNameAndId(string prefSection, string prefKey, PreferenceLevel prefLevel, int ownerId)
+        public ZenreTix.CRM.Services.Preference GetPreferenceByNameAndId(string prefSection, string prefKey, PreferenceLevel prefLevel, int ownerId)
         {
             throw new System.NotSupportedException();
         }
@@ -523,7 +523,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// This also always throws NotSupportedException without contacting the service. Use
         /// SavePreferenceEntity for one preference at a time.
         /// </summary>
-        public void SavePreferenceEntities(ZenreTix.Services85.Preference[] preferences, bool removeLowerLevels)
+        public void SavePreferenceEntities(ZenreTix.CRM.Services.Preference[] preferences, bool removeLowerLevels)
         {
             throw new System.NotSupportedException();
         }

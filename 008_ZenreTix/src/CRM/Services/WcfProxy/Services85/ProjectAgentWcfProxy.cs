@@ -981,5 +981,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         #endregion
 
+
+        public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
+        {
+            // The Services85 contract has no ValidateProjectEntity operation.
+            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services85");
+        }
     }
 }

@@ -2679,5 +2679,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                 return ((ToggleQuoteVersionAttachmentIncludedResponse)(base.EndInvoke("ToggleQuoteVersionAttachmentIncluded", _args, result)));
             }
         }
+
+        public void DeleteQuoteLines(int[] quoteLineIds)
+        {
+            // The Services85 contract has no DeleteQuoteLines operation.
+            throw new System.NotSupportedException("DeleteQuoteLines is not available in Services85");
+        }
+
+        public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
+        {
+            // The Services85 contract has no SaveQuoteLines operation.
+            throw new System.NotSupportedException("SaveQuoteLines is not available in Services85");
+        }
     }
 }

@@ -876,5 +876,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
             #endregion
         }
+
+        public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
+        {
+            // The Services85 contract has no ValidateSaleEntity operation.
+            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services85");
+        }
     }
 }

@@ -28,7 +28,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         {
         }
 
-        public ZenreTix.Services85.MailMergeSettings CreateDefaultMailMergeSettings()
+        public ZenreTix.CRM.Services.MailMergeSettings CreateDefaultMailMergeSettings()
         {
             // Each request is built once and the same object is handed to every attempt
             // TryMethodWithReauthentication makes. Anything set on it before the call is therefore
@@ -48,7 +48,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                 );
         }
 
-        public ZenreTix.Services85.MailMergeTask CreateDefaultMailMergeTask()
+        public ZenreTix.CRM.Services.MailMergeTask CreateDefaultMailMergeTask()
         {
             Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest request = new Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -414,7 +414,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                    ).Response;
         }
 
-        public void StartMailMerge(ZenreTix.Services85.MailMergeSettings settings)
+        public void StartMailMerge(ZenreTix.CRM.Services.MailMergeSettings settings)
         {
             Services85.Wcf.WcfSelectionService.StartMailMergeRequest request = new Services85.Wcf.WcfSelectionService.StartMailMergeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;

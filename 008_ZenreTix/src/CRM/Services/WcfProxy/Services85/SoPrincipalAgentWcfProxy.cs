@@ -37,7 +37,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
             // Blocks on Result; a fault surfaces as an AggregateException wrapping the channel
             // exception.
-            WcfSoPrincipalService.AuthenticateResponse response = Task.Factory.FromAsync(
+            WcfSoPrincipalService.AuthenticateResponse response = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginAuthenticateUsernamePassword(authRequest, asyncCallback, asyncState),
                 asyncResult => Channel.EndAuthenticateUsernamePassword(asyncResult), null).Result;
 
@@ -74,7 +74,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             };
             // Blocks on the call like the login above, and returns only the SystemInfo part of the
             // response.
-            return SoSystemInfoCarrierConverter.FromServices85(Task.Factory.FromAsync(
+            return SoSystemInfoCarrierConverter.FromServices85(System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginGetSystemInfo(requestMessage, asyncCallback, asyncState),
                 asyncResult => Channel.EndGetSystemInfo(asyncResult), null).Result.SystemInfo);
         }

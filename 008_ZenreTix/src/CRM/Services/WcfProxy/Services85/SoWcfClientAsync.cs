@@ -87,7 +87,7 @@ internal abstract class SoWcfClientAsync<TWcfService> : ClientBase<TWcfService> 
     {
         // Runs the Begin/End pair as a task and blocks on Result, so faults surface as
         // AggregateException and the caller's thread waits.
-        ResponseType response = Task.Factory.FromAsync(
+        ResponseType response = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => BeginMethod(request, asyncCallback, asyncState),
                 asyncResult => EndMethod(asyncResult),
                 null).Result;
@@ -118,7 +118,7 @@ internal abstract class SoWcfClientAsync<TWcfService> : ClientBase<TWcfService> 
                         this.SoCredentials.Ticket = authResponse.Credentials.Ticket;
                         // The same request object is resent; it was built with the credentials and
                         // time zone headers the base class holds.
-                        ResponseType response2 = Task.Factory.FromAsync(
+                        ResponseType response2 = System.Threading.Tasks.Task.Factory.FromAsync(
                                 (asyncCallback, asyncState) => BeginMethod(request, asyncCallback, asyncState),
                                 asyncResult => EndMethod(asyncResult),
                                 null).Result;

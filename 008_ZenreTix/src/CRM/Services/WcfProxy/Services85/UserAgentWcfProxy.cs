@@ -789,7 +789,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// A server-built default user for the given user type, linked to the person.
         /// </summary>
-        public User CreateDefaultUserFromUserTypeAndPersonId(ZenreTix.Services85.UserType userType, int personId)
+        public User CreateDefaultUserFromUserTypeAndPersonId(ZenreTix.License.UserType userType, int personId)
         {
             var request = new WcfUserService.CreateDefaultUserFromUserTypeAndPersonIdRequest(SoCredentials, TimeZone)
                 {
@@ -806,7 +806,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// Like the overload above, but with no person link.
         /// </summary>
-        public User CreateDefaultUserFromUserType(ZenreTix.Services85.UserType userType)
+        public User CreateDefaultUserFromUserType(ZenreTix.License.UserType userType)
         {
             var request = new WcfUserService.CreateDefaultUserFromUserTypeRequest(SoCredentials, TimeZone)
                 {
@@ -899,7 +899,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// This validates without saving. The associate, type and person give the context the name
         /// is checked against.
         /// </summary>
-        public bool IsUserNameValid(int associateId, ZenreTix.Services85.UserType type, int personId, string userName)
+        public bool IsUserNameValid(int associateId, ZenreTix.License.UserType type, int personId, string userName)
         {
             var request = new WcfUserService.IsUserNameValidRequest(SoCredentials, TimeZone)
                 {
@@ -918,7 +918,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The password is checked against the rules for this user type and person. Nothing is
         /// stored.
         /// </summary>
-        public bool IsPasswordValid(int associateId, ZenreTix.Services85.UserType type, int personId, string password)
+        public bool IsPasswordValid(int associateId, ZenreTix.License.UserType type, int personId, string password)
         {
             var request = new WcfUserService.IsPasswordValidRequest(SoCredentials, TimeZone)
                 {
@@ -958,7 +958,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Like IsPasswordValid, but the converted result carries the reason as well as the
         /// verdict.
         /// </summary>
-        public UserValidationResult IsPasswordValidWithReason(int associateId, ZenreTix.Services85.UserType type, int personId, string password)
+        public UserValidationResult IsPasswordValidWithReason(int associateId, ZenreTix.License.UserType type, int personId, string password)
         {
             var request = new WcfUserService.IsPasswordValidWithReasonRequest(SoCredentials, TimeZone)
                 {
@@ -977,7 +977,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// Like IsUserNameValid, with a reason in the result.
         /// </summary>
-        public UserValidationResult IsUserNameValidWithReason(int associateId, ZenreTix.Services85.UserType type, int personId, string userName)
+        public UserValidationResult IsUserNameValidWithReason(int associateId, ZenreTix.License.UserType type, int personId, string userName)
         {
             var request = new WcfUserService.IsUserNameValidWithReasonRequest(SoCredentials, TimeZone)
                 {
@@ -996,7 +996,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// Returns the user as changed by the server. The input user is not updated.
         /// </summary>
-        public User ChangeUserType(User user, ZenreTix.Services85.UserType userType)
+        public User ChangeUserType(User user, ZenreTix.License.UserType userType)
         {
             var request = new WcfUserService.ChangeUserTypeRequest(SoCredentials, TimeZone)
                 {
@@ -1014,7 +1014,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The credential fields are sent as separate strings and are not wrapped in a Credential
         /// object.
         /// </summary>
-        public User CreateDefaultUserFromUserTypeAndCredential(ZenreTix.Services85.UserType userType, int contactId, string credentialType, string credentialValue, string credentialDisplayValue)
+        public User CreateDefaultUserFromUserTypeAndCredential(ZenreTix.License.UserType userType, int contactId, string credentialType, string credentialValue, string credentialDisplayValue)
         {
             var request = new WcfUserService.CreateDefaultUserFromUserTypeAndCredentialRequest(SoCredentials, TimeZone)
                 {
@@ -1034,7 +1034,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// The server may return a different name from the one passed in. Use the returned value.
         /// </summary>
-        public string GetValidUserName(int associateId, ZenreTix.Services85.UserType type, int personId, string userName)
+        public string GetValidUserName(int associateId, ZenreTix.License.UserType type, int personId, string userName)
         {
             var request = new WcfUserService.GetValidUserNameRequest(SoCredentials, TimeZone)
                 {
@@ -1093,7 +1093,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Every hint is sent in a single request. Null arrays are passed on as given, and the
         /// converter maps the resolved result back.
         /// </summary>
-        public ResolvedUser ResolveUserFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails, ZenreTix.Services85.UserType userType, Credential credential)
+        public ResolvedUser ResolveUserFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails, ZenreTix.License.UserType userType, Credential credential)
         {
             var request = new WcfUserService.ResolveUserFromInfoRequest(SoCredentials, TimeZone)
                 {
@@ -2271,6 +2271,42 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                 object[] _args = new object[0];
                 return ((WcfUserService.GetUserInfoListResponse)(base.EndInvoke("GetUserInfoList", _args, result)));
             }
+        }
+
+        public string GetAccessToken(string app_token, bool includeCsSession)
+        {
+            // The Services85 contract has no GetAccessToken operation.
+            throw new System.NotSupportedException("GetAccessToken is not available in Services85");
+        }
+
+        public CredentialType[] GetCredentialTypesForUserType(ZenreTix.License.UserType userType)
+        {
+            // The Services85 contract has no GetCredentialTypesForUserType operation.
+            throw new System.NotSupportedException("GetCredentialTypesForUserType is not available in Services85");
+        }
+
+        public string GetDefaultAssociateUserName(User user)
+        {
+            // The Services85 contract has no GetDefaultAssociateUserName operation.
+            throw new System.NotSupportedException("GetDefaultAssociateUserName is not available in Services85");
+        }
+
+        public string GetValidUserNameForNewUser(User user)
+        {
+            // The Services85 contract has no GetValidUserNameForNewUser operation.
+            throw new System.NotSupportedException("GetValidUserNameForNewUser is not available in Services85");
+        }
+
+        public bool IsNickNameUnique(int associateId, string nickName)
+        {
+            // The Services85 contract has no IsNickNameUnique operation.
+            throw new System.NotSupportedException("IsNickNameUnique is not available in Services85");
+        }
+
+        public StringDictionary ValidateUser(User user)
+        {
+            // The Services85 contract has no ValidateUser operation.
+            throw new System.NotSupportedException("ValidateUser is not available in Services85");
         }
     }
 }

@@ -28,7 +28,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         #region IViewStateAgent Members
 
-        public ZenreTix.Services85.History GetHistory(int historyId)
+        public ZenreTix.CRM.Services.History GetHistory(int historyId)
         {
             // A new request is built on every call and carries the application token. No request
             // object is shared between calls.
@@ -44,7 +44,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return HistoryConverter.FromServices85(TryMethodWithReauthentication(request, Channel.BeginGetHistory, Channel.EndGetHistory).Response);
         }
 
-        public ZenreTix.Services85.History GetCurrent(string historyName)
+        public ZenreTix.CRM.Services.History GetCurrent(string historyName)
         {
             var request = new GetCurrentRequest(SoCredentials, TimeZone)
             {
@@ -55,7 +55,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return HistoryConverter.FromServices85(TryMethodWithReauthentication(request, Channel.BeginGetCurrent, Channel.EndGetCurrent).Response);
         }
 
-        public ZenreTix.Services85.History SaveCurrent(ZenreTix.Services85.History current)
+        public ZenreTix.CRM.Services.History SaveCurrent(ZenreTix.CRM.Services.History current)
         {
             var request = new SaveCurrentRequest(SoCredentials, TimeZone)
             {
@@ -72,7 +72,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// <summary>
         /// Id gives the position from which the service steps forward in the named history.
         /// </summary>
-        public ZenreTix.Services85.History GetNextCurrent(string historyName, int id)
+        public ZenreTix.CRM.Services.History GetNextCurrent(string historyName, int id)
         {
             var request = new GetNextCurrentRequest(SoCredentials, TimeZone)
             {
@@ -88,7 +88,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Id gives the position from which the service steps backward in the named history. This
         /// mirrors GetNextCurrent.
         /// </summary>
-        public ZenreTix.Services85.History GetPreviousCurrent(string historyName, int id)
+        public ZenreTix.CRM.Services.History GetPreviousCurrent(string historyName, int id)
         {
             var request = new GetPreviousCurrentRequest(SoCredentials, TimeZone)
             {
@@ -114,7 +114,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             TryMethodWithReauthentication(request, Channel.BeginDeleteHistory, Channel.EndDeleteHistory);
         }
 
-        public ZenreTix.Services85.History[] GetHistories()
+        public ZenreTix.CRM.Services.History[] GetHistories()
         {
             var request = new GetHistoriesRequest(SoCredentials, TimeZone)
             {
@@ -126,7 +126,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return HistoryConverter.FromServices85(TryMethodWithReauthentication(request, Channel.BeginGetHistories, Channel.EndGetHistories).Response);
         }
 
-        public ZenreTix.Services85.History[] GetHistoriesByName(string historyName)
+        public ZenreTix.CRM.Services.History[] GetHistoriesByName(string historyName)
         {
             var request = new GetHistoriesByNameRequest(SoCredentials, TimeZone)
             {
@@ -141,7 +141,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// historyNames is passed to the service as it is, without conversion. Handling of an empty
         /// or null array is left to the service.
         /// </summary>
-        public ZenreTix.Services85.History[] GetHistoriesByNames(string[] historyNames)
+        public ZenreTix.CRM.Services.History[] GetHistoriesByNames(string[] historyNames)
         {
             var request = new GetHistoriesByNamesRequest(SoCredentials, TimeZone)
             {
@@ -156,7 +156,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// The whole array is converted in one call, and the service's saved set is returned as a
         /// converted array.
         /// </summary>
-        public ZenreTix.Services85.History[] SaveHistories(string historyName, ZenreTix.Services85.History[] history)
+        public ZenreTix.CRM.Services.History[] SaveHistories(string historyName, ZenreTix.CRM.Services.History[] history)
         {
             var request = new SaveHistoriesRequest(SoCredentials, TimeZone)
             {
@@ -195,7 +195,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// This is the batch form of SaveCurrent: every History in currents is converted, sent in
         /// one request and returned converted back.
         /// </summary>
-        public ZenreTix.Services85.History[] SaveCurrents(ZenreTix.Services85.History[] currents)
+        public ZenreTix.CRM.Services.History[] SaveCurrents(ZenreTix.CRM.Services.History[] currents)
         {
             var request = new SaveCurrentsRequest(SoCredentials, TimeZone)
             {
@@ -210,7 +210,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Each HistoryRequest is converted to the Services85 request type before sending, and the
         /// matching histories are returned as one array.
         /// </summary>
-        public ZenreTix.Services85.History[] GetHistoriesByNamesAndIds(HistoryRequest[] requests)
+        public ZenreTix.CRM.Services.History[] GetHistoriesByNamesAndIds(HistoryRequest[] requests)
         {
             var request = new GetHistoriesByNamesAndIdsRequest(SoCredentials, TimeZone)
             {

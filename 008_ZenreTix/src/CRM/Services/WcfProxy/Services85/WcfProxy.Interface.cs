@@ -5,7 +5,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85 {
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using System;
-    using ZenreTix.Services85;
     using ZenreTix.CRM.Services.Reflection;
     
     

@@ -1,6 +1,6 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {
-    internal partial class ListAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services85.Wcf.IWcfListServiceAsync>, ZenreTix.Services85.IListAgent, IAgent
+    internal partial class ListAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services85.Wcf.IWcfListServiceAsync>, ZenreTix.CRM.Services.IListAgent, IAgent
     {
         protected partial class ListAgentWcfClientChannel : System.ServiceModel.ClientBase<ZenreTix.Services85.Wcf.IWcfListServiceAsync>.ChannelBase<ZenreTix.Services85.Wcf.IWcfListServiceAsync>, ZenreTix.Services85.Wcf.IWcfListServiceAsync
         {

@@ -9,7 +9,6 @@ using System.Net.Http;
 using System.ServiceModel.Channels;
 using System;
 using System.Xml.Serialization;
-using static ZenreTix.CRM.Services.WcfProxyClasses.WcfExceptions;
 using WcfBulkUpdateService = ZenreTix.Services86.Wcf.WcfBulkUpdateService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86

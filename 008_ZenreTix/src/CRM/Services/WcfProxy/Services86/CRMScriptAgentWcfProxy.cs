@@ -81,7 +81,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// The parameter dictionary goes through CustomConverters to reach the wire format, and the
 		/// script's result is returned as the raw response string without further conversion.
 		/// </summary>
-		public string ExecuteScript(int cRMScriptId, System.Collections.Specialized.StringDictionary parameters)
+		public string ExecuteScript(int cRMScriptId, StringDictionary parameters)
 		{
 			var request = new SO.WcfCRMScriptService.ExecuteScriptRequest(this.SoCredentials, this.TimeZone)
 			{
@@ -99,7 +99,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// Same as ExecuteScript, except the script is addressed by its text include id instead of
 		/// its numeric id.
 		/// </summary>
-		public string ExecuteScriptByIncludeId(string cRMScriptIncludeId, System.Collections.Specialized.StringDictionary parameters)
+		public string ExecuteScriptByIncludeId(string cRMScriptIncludeId, StringDictionary parameters)
 		{
 			var request = new SO.WcfCRMScriptService.ExecuteScriptByIncludeIdRequest(this.SoCredentials, this.TimeZone)
 			{

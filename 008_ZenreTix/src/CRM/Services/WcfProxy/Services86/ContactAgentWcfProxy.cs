@@ -395,7 +395,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// The address and the address type each go through their own converter. The quote version
 		/// id and country id are copied as they are.
 		/// </summary>
-		public Address SaveQuoteVersionAddress(int quoteVersionId, Address address, Data.AddressType addressType, int countryId)
+		public Address SaveQuoteVersionAddress(int quoteVersionId, Address address, ZenreTix.Data.AddressType addressType, int countryId)
 		{
 			W.SaveQuoteVersionAddressRequest request = new W.SaveQuoteVersionAddressRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;

@@ -6,6 +6,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
   using System;
   using System.ServiceModel;
   using Data;
+  using ZenreTix.Services86.Converters;
+  using ZenreTix.Services86.Wcf;
 
   /// <summary>
   /// The attribute ties this proxy to IErpSyncAgent for the Services86 service version. Any factory

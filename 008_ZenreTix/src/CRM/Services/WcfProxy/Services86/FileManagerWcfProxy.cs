@@ -43,7 +43,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
             // FromAsync wraps the Begin/End pair in a task; Result then waits for it
             // synchronously, so every method in this class is blocking despite the async channel.
-            var responseDataObj = Task.Factory.FromAsync(
+            var responseDataObj = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginBeginReadFilePart(requestDataObj, asyncCallback, asyncState),
                 Channel.EndBeginReadFilePart,
                 null
@@ -69,7 +69,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
             // The response is discarded; reading Result only waits for completion and rethrows any
             // server failure.
-            var _ = Task.Factory.FromAsync(
+            var _ = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginBeginWriteFilePart(requestDataObj, asyncCallback, asyncState),
                 Channel.EndBeginWriteFilePart,
                 null
@@ -91,7 +91,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 DocumentId = documentId,
                 OverwriteExistingStream = overwriteExistingStream,
             };
-            var _ = Task.Factory.FromAsync(
+            var _ = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginCreateFile(requestDataObj, asyncCallback, asyncState),
                 Channel.EndCreateFile,
                 null
@@ -111,7 +111,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 ApplicationToken = ApplicationToken,
                 DocumentId = documentId,
             };
-            var _ = Task.Factory.FromAsync(
+            var _ = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginEndReadFilePart(requestDataObj, asyncCallback, asyncState),
                 Channel.EndEndReadFilePart,
                 null
@@ -130,7 +130,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 ApplicationToken = ApplicationToken,
                 DocumentId = documentId,
             };
-            var _ = Task.Factory.FromAsync(
+            var _ = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginEndWriteFilePart(requestDataObj, asyncCallback, asyncState),
                 Channel.EndEndWriteFilePart,
                 null
@@ -150,7 +150,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 ApplicationToken = ApplicationToken,
                 DocumentId = documentId,
             };
-            var responseDataObj = Task.Factory.FromAsync(
+            var responseDataObj = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginReadFile(requestDataObj, asyncCallback, asyncState),
                 Channel.EndReadFile,
                 null
@@ -180,7 +180,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 FilePosition = filePosition,
                 Length = length,
             };
-            var responseDataObj = Task.Factory.FromAsync(
+            var responseDataObj = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginReadFilePart(requestDataObj, asyncCallback, asyncState),
                 Channel.EndReadFilePart,
                 null
@@ -205,7 +205,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 DocumentId = documentId,
                 Document = document,
             };
-            var _ = Task.Factory.FromAsync(
+            var _ = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginWriteFile(requestDataObj, asyncCallback, asyncState),
                 Channel.EndWriteFile,
                 null
@@ -227,7 +227,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 FilePosition = filePosition,
                 DocumentData = documentData,
             };
-            var _ = Task.Factory.FromAsync(
+            var _ = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginWriteFilePart(requestDataObj, asyncCallback, asyncState),
                 Channel.EndWriteFilePart,
                 null

@@ -23,7 +23,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         {
         }
 
-        public ZenreTix.Services86.CriteriaInformation GetCriteriaInformation(string storageType, string providerName, string storageKey, string[] staticColumns)
+        public ZenreTix.CRM.Services.CriteriaInformation GetCriteriaInformation(string storageType, string providerName, string storageKey, string[] staticColumns)
         {
             // The request object holds the current SoCredentials and TimeZone at the moment it is
             // built.
@@ -39,14 +39,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             // Every call goes through TryMethodWithReauthentication with a matching Begin/End
             // pair; pairing a Begin with the wrong End would fail only when the call runs.
             var response = TryMethodWithReauthentication(
-                method: request, 
-                begin: Channel.BeginGetCriteriaInformation, 
-                end: Channel.EndGetCriteriaInformation);
+                request, 
+                Channel.BeginGetCriteriaInformation, 
+                Channel.EndGetCriteriaInformation);
             // Converts the service-side criteria information into the caller's ArchiveLists type.
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.CriteriaInformation GetCriteriaInformationWithContext(string storageType, string providerName, string storageKey, string[] staticColumns, string context)
+        public ZenreTix.CRM.Services.CriteriaInformation GetCriteriaInformationWithContext(string storageType, string providerName, string storageKey, string[] staticColumns, string context)
         {
             var request = new GetCriteriaInformationWithContextRequest(SoCredentials, TimeZone)
             {
@@ -59,9 +59,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetCriteriaInformationWithContext,
-                end: Channel.EndGetCriteriaInformationWithContext);
+                request,
+                Channel.BeginGetCriteriaInformationWithContext,
+                Channel.EndGetCriteriaInformationWithContext);
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
@@ -79,9 +79,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             // The response is discarded; a failed save surfaces only as an exception from the
             // call.
             var response = TryMethodWithReauthentication(
-                method: request, 
-                begin: Channel.BeginSaveRestrictions, 
-                end: Channel.EndSaveRestrictions);
+                request, 
+                Channel.BeginSaveRestrictions, 
+                Channel.EndSaveRestrictions);
         }
 
         public void SaveRestrictionsWithContext(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string context)
@@ -97,9 +97,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginSaveRestrictionsWithContext,
-                end: Channel.EndSaveRestrictionsWithContext);
+                request,
+                Channel.BeginSaveRestrictionsWithContext,
+                Channel.EndSaveRestrictionsWithContext);
         }
 
         /// <summary>
@@ -119,9 +119,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginSaveRestrictionGroup,
-                end: Channel.EndSaveRestrictionGroup);
+                request,
+                Channel.BeginSaveRestrictionGroup,
+                Channel.EndSaveRestrictionGroup);
         }
 
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup[] SaveRestrictionGroups(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup[] restrictionGroups, string context)
@@ -137,9 +137,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginSaveRestrictionGroups,
-                end: Channel.EndSaveRestrictionGroups);
+                request,
+                Channel.BeginSaveRestrictionGroups,
+                Channel.EndSaveRestrictionGroups);
             // Returns the groups from the reply rather than the ones passed in, so the caller gets
             // whatever the server sent back.
             return ArchiveRestrictionGroupConverter.FromServices86(response.Response);
@@ -157,9 +157,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetRestrictionGroups,
-                end: Channel.EndGetRestrictionGroups);
+                request,
+                Channel.BeginGetRestrictionGroups,
+                Channel.EndGetRestrictionGroups);
             return ArchiveRestrictionGroupConverter.FromServices86(response.Response);
         }
 
@@ -179,9 +179,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetRestrictionGroup,
-                end: Channel.EndGetRestrictionGroup);
+                request,
+                Channel.BeginGetRestrictionGroup,
+                Channel.EndGetRestrictionGroup);
             return ArchiveRestrictionGroupConverter.FromServices86(response.Response);
         }
 
@@ -197,9 +197,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginCreateRestrictionGroup,
-                end: Channel.EndCreateRestrictionGroup);
+                request,
+                Channel.BeginCreateRestrictionGroup,
+                Channel.EndCreateRestrictionGroup);
             return ArchiveRestrictionGroupConverter.FromServices86(response.Response);
         }
 
@@ -219,15 +219,15 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginDeleteRestrictionGroup,
-                end: Channel.EndDeleteRestrictionGroup);
+                request,
+                Channel.BeginDeleteRestrictionGroup,
+                Channel.EndDeleteRestrictionGroup);
         }
 
         /// <summary>
         /// Saves the restrictions and returns criteria information in a single round trip.
         /// </summary>
-        public ZenreTix.Services86.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string[] staticColumns)
+        public ZenreTix.CRM.Services.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string[] staticColumns)
         {
             var request = new SaveRestrictionsAndGetCriteriaInformationRequest(SoCredentials, TimeZone)
             {
@@ -240,9 +240,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginSaveRestrictionsAndGetCriteriaInformation,
-                end: Channel.EndSaveRestrictionsAndGetCriteriaInformation);
+                request,
+                Channel.BeginSaveRestrictionsAndGetCriteriaInformation,
+                Channel.EndSaveRestrictionsAndGetCriteriaInformation);
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
@@ -250,7 +250,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// Runs the search stored under storageType, providerName and storageKey, returning the
         /// page selected by pageSize and pageNumber.
         /// </summary>
-        public ZenreTix.Services86.FindResults Find(string storageType, string providerName, string storageKey, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults Find(string storageType, string providerName, string storageKey, int pageSize, int pageNumber)
         {
             var request = new FindRequest(SoCredentials, TimeZone)
             {
@@ -263,16 +263,16 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFind,
-                end: Channel.EndFind);
+                request,
+                Channel.BeginFind,
+                Channel.EndFind);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
         /// <summary>
         /// Searches with restrictions passed in directly; no storage type or key is sent.
         /// </summary>
-        public ZenreTix.Services86.FindResults FindFromRestrictions(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindFromRestrictions(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsRequest(SoCredentials, TimeZone)
             {
@@ -284,13 +284,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindFromRestrictions,
-                end: Channel.EndFindFromRestrictions);
+                request,
+                Channel.BeginFindFromRestrictions,
+                Channel.EndFindFromRestrictions);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindFromRestrictionsColumns(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindFromRestrictionsColumns(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumnsRequest(SoCredentials, TimeZone)
             {
@@ -303,9 +303,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindFromRestrictionsColumns,
-                end: Channel.EndFindFromRestrictionsColumns);
+                request,
+                Channel.BeginFindFromRestrictionsColumns,
+                Channel.EndFindFromRestrictionsColumns);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
@@ -319,15 +319,15 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetAvailableRestrictionColumns,
-                end: Channel.EndGetAvailableRestrictionColumns);
+                request,
+                Channel.BeginGetAvailableRestrictionColumns,
+                Channel.EndGetAvailableRestrictionColumns);
             // Returned as received, because the column names arrive as a plain string array and
             // need no conversion.
             return response.Response;
         }
 
-        public ZenreTix.Services86.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaults(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns)
+        public ZenreTix.CRM.Services.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaults(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns)
         {
             var request = new GetSpecifiedCriteriaInformationWithDefaultsRequest(SoCredentials, TimeZone)
             {
@@ -340,13 +340,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetSpecifiedCriteriaInformationWithDefaults,
-                end: Channel.EndGetSpecifiedCriteriaInformationWithDefaults);
+                request,
+                Channel.BeginGetSpecifiedCriteriaInformationWithDefaults,
+                Channel.EndGetSpecifiedCriteriaInformationWithDefaults);
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaultsWithContext(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns, string context)
+        public ZenreTix.CRM.Services.CriteriaInformation GetSpecifiedCriteriaInformationWithDefaultsWithContext(string storageType, string providerName, string storageKey, string[] desiredColumnNames, string[] staticColumns, string context)
         {
             var request = new GetSpecifiedCriteriaInformationWithDefaultsWithContextRequest(SoCredentials, TimeZone)
             {
@@ -360,13 +360,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetSpecifiedCriteriaInformationWithDefaultsWithContext,
-                end: Channel.EndGetSpecifiedCriteriaInformationWithDefaultsWithContext);
+                request,
+                Channel.BeginGetSpecifiedCriteriaInformationWithDefaultsWithContext,
+                Channel.EndGetSpecifiedCriteriaInformationWithDefaultsWithContext);
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindFromRestrictionsColumnsOrderBy(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindFromRestrictionsColumnsOrderBy(ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] restrictions, string providerName, string[] desiredColumns, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumnsOrderByRequest(SoCredentials, TimeZone)
             {
@@ -380,9 +380,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindFromRestrictionsColumnsOrderBy,
-                end: Channel.EndFindFromRestrictionsColumnsOrderBy);
+                request,
+                Channel.BeginFindFromRestrictionsColumnsOrderBy,
+                Channel.EndFindFromRestrictionsColumnsOrderBy);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
@@ -397,9 +397,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetDefaultDesiredColumns,
-                end: Channel.EndGetDefaultDesiredColumns);
+                request,
+                Channel.BeginGetDefaultDesiredColumns,
+                Channel.EndGetDefaultDesiredColumns);
             return ArchiveColumnInfoConverter.FromServices86(response.Response);
         }
 
@@ -414,9 +414,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetDefaultOrderBy,
-                end: Channel.EndGetDefaultOrderBy);
+                request,
+                Channel.BeginGetDefaultOrderBy,
+                Channel.EndGetDefaultOrderBy);
             return ArchiveOrderByInfoConverter.FromServices86(response.Response);
         }
 
@@ -434,9 +434,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginPopulateRestrictions,
-                end: Channel.EndPopulateRestrictions);
+                request,
+                Channel.BeginPopulateRestrictions,
+                Channel.EndPopulateRestrictions);
             return ArchiveRestrictionInfoConverter.FromServices86(response.Response);
         }
 
@@ -450,9 +450,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetDefaultDesiredColumnsFromRestrictions,
-                end: Channel.EndGetDefaultDesiredColumnsFromRestrictions);
+                request,
+                Channel.BeginGetDefaultDesiredColumnsFromRestrictions,
+                Channel.EndGetDefaultDesiredColumnsFromRestrictions);
             return ArchiveColumnInfoConverter.FromServices86(response.Response);
         }
 
@@ -466,13 +466,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetDefaultOrderByFromDesiredColumns,
-                end: Channel.EndGetDefaultOrderByFromDesiredColumns);
+                request,
+                Channel.BeginGetDefaultOrderByFromDesiredColumns,
+                Channel.EndGetDefaultOrderByFromDesiredColumns);
             return ArchiveOrderByInfoConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindOrderBy(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
+        public ZenreTix.CRM.Services.FindResults FindOrderBy(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
         {
             var request = new FindOrderByRequest(SoCredentials, TimeZone)
             {
@@ -486,16 +486,16 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindOrderBy,
-                end: Channel.EndFindOrderBy);
+                request,
+                Channel.BeginFindOrderBy,
+                Channel.EndFindOrderBy);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
         /// <summary>
         /// The extra restrictions are sent together with the stored search's storage key.
         /// </summary>
-        public ZenreTix.Services86.FindResults FindWithExtraRestrictions(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] extraRestrictions, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, string[] desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindWithExtraRestrictions(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] extraRestrictions, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy, string[] desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindWithExtraRestrictionsRequest(SoCredentials, TimeZone)
             {
@@ -511,13 +511,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindWithExtraRestrictions,
-                end: Channel.EndFindWithExtraRestrictions);
+                request,
+                Channel.BeginFindWithExtraRestrictions,
+                Channel.EndFindWithExtraRestrictions);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindWithColumns(string storageType, string providerName, string storageKey, string[] desiredColumns, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
+        public ZenreTix.CRM.Services.FindResults FindWithColumns(string storageType, string providerName, string storageKey, string[] desiredColumns, int pageSize, int pageNumber, ZenreTix.CRM.ArchiveLists.ArchiveOrderByInfo[] orderBy)
         {
             var request = new FindWithColumnsRequest(SoCredentials, TimeZone)
             {
@@ -532,9 +532,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindWithColumns,
-                end: Channel.EndFindWithColumns);
+                request,
+                Channel.BeginFindWithColumns,
+                Channel.EndFindWithColumns);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
@@ -554,9 +554,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginSaveRestrictions2,
-                end: Channel.EndSaveRestrictions2);
+                request,
+                Channel.BeginSaveRestrictions2,
+                Channel.EndSaveRestrictions2);
         }
 
         public void SaveRestrictionsWithContext2(string storageType, string providerName, string storageKey, string restrictions, string context)
@@ -572,16 +572,16 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginSaveRestrictionsWithContext2,
-                end: Channel.EndSaveRestrictionsWithContext2);
+                request,
+                Channel.BeginSaveRestrictionsWithContext2,
+                Channel.EndSaveRestrictionsWithContext2);
         }
 
         /// <summary>
         /// Here staticColumns is a single string rather than the array used by
         /// SaveRestrictionsAndGetCriteriaInformation.
         /// </summary>
-        public ZenreTix.Services86.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation2(string storageType, string providerName, string storageKey, string restrictions, string staticColumns)
+        public ZenreTix.CRM.Services.CriteriaInformation SaveRestrictionsAndGetCriteriaInformation2(string storageType, string providerName, string storageKey, string restrictions, string staticColumns)
         {
             var request = new SaveRestrictionsAndGetCriteriaInformation2Request(SoCredentials, TimeZone)
             {
@@ -594,13 +594,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginSaveRestrictionsAndGetCriteriaInformation2,
-                end: Channel.EndSaveRestrictionsAndGetCriteriaInformation2);
+                request,
+                Channel.BeginSaveRestrictionsAndGetCriteriaInformation2,
+                Channel.EndSaveRestrictionsAndGetCriteriaInformation2);
             return CriteriaInformationConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindFromRestrictions2(string restrictions, string providerName, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindFromRestrictions2(string restrictions, string providerName, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictions2Request(SoCredentials, TimeZone)
             {
@@ -612,13 +612,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindFromRestrictions2,
-                end: Channel.EndFindFromRestrictions2);
+                request,
+                Channel.BeginFindFromRestrictions2,
+                Channel.EndFindFromRestrictions2);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindFromRestrictionsColumns2(string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindFromRestrictionsColumns2(string restrictions, string providerName, string desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumns2Request(SoCredentials, TimeZone)
             {
@@ -631,13 +631,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindFromRestrictionsColumns2,
-                end: Channel.EndFindFromRestrictionsColumns2);
+                request,
+                Channel.BeginFindFromRestrictionsColumns2,
+                Channel.EndFindFromRestrictionsColumns2);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindFromRestrictionsColumnsOrderBy2(string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindFromRestrictionsColumnsOrderBy2(string restrictions, string providerName, string desiredColumns, string orderBy, int pageSize, int pageNumber)
         {
             var request = new FindFromRestrictionsColumnsOrderBy2Request(SoCredentials, TimeZone)
             {
@@ -651,9 +651,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindFromRestrictionsColumnsOrderBy2,
-                end: Channel.EndFindFromRestrictionsColumnsOrderBy2);
+                request,
+                Channel.BeginFindFromRestrictionsColumnsOrderBy2,
+                Channel.EndFindFromRestrictionsColumnsOrderBy2);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
@@ -667,13 +667,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginGetDefaultDesiredColumnsFromRestrictions2,
-                end: Channel.EndGetDefaultDesiredColumnsFromRestrictions2);
+                request,
+                Channel.BeginGetDefaultDesiredColumnsFromRestrictions2,
+                Channel.EndGetDefaultDesiredColumnsFromRestrictions2);
             return ArchiveColumnInfoConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindOrderBy2(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy)
+        public ZenreTix.CRM.Services.FindResults FindOrderBy2(string storageType, string providerName, string storageKey, int pageSize, int pageNumber, string orderBy)
         {
             var request = new FindOrderBy2Request(SoCredentials, TimeZone)
             {
@@ -687,13 +687,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindOrderBy2,
-                end: Channel.EndFindOrderBy2);
+                request,
+                Channel.BeginFindOrderBy2,
+                Channel.EndFindOrderBy2);
             return FindResultsConverter.FromServices86(response.Response);
         }
 
-        public ZenreTix.Services86.FindResults FindWithExtraRestrictions2(string storageType, string providerName, string storageKey, string extraRestrictions, string orderBy, string desiredColumns, int pageSize, int pageNumber)
+        public ZenreTix.CRM.Services.FindResults FindWithExtraRestrictions2(string storageType, string providerName, string storageKey, string extraRestrictions, string orderBy, string desiredColumns, int pageSize, int pageNumber)
         {
             var request = new FindWithExtraRestrictions2Request(SoCredentials, TimeZone)
             {
@@ -709,9 +709,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             };
 
             var response = TryMethodWithReauthentication(
-                method: request,
-                begin: Channel.BeginFindWithExtraRestrictions2,
-                end: Channel.EndFindWithExtraRestrictions2);
+                request,
+                Channel.BeginFindWithExtraRestrictions2,
+                Channel.EndFindWithExtraRestrictions2);
             return FindResultsConverter.FromServices86(response.Response);
         }
 

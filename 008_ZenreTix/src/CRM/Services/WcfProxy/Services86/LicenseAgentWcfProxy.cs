@@ -68,7 +68,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			// typed results elsewhere.
 			return TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.GetModuleLicenseHistoryFromLicenseServerRequest, ZenreTix.Services86.Wcf.WcfLicenseService.GetModuleLicenseHistoryFromLicenseServerResponse>(request, Channel.BeginGetModuleLicenseHistoryFromLicenseServer, Channel.EndGetModuleLicenseHistoryFromLicenseServer).Response;
 		}
-		public ZenreTix.Services86.LicenseResult ValidateLicenseInfo(ZenreTix.License.ExtendedLicenseInfo licenseInfo)
+		public ZenreTix.CRM.Services.LicenseResult ValidateLicenseInfo(ZenreTix.License.ExtendedLicenseInfo licenseInfo)
 		{
 			// The licence info is converted to its wire form once here. What the server validates
 			// is that converted copy, as it stands at this point.
@@ -76,7 +76,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return LicenseResultConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.ValidateLicenseInfoRequest, ZenreTix.Services86.Wcf.WcfLicenseService.ValidateLicenseInfoResponse>(request, Channel.BeginValidateLicenseInfo, Channel.EndValidateLicenseInfo).Response);
 		}
-		public ZenreTix.Services86.LicenseResult ActivateLicenseInfo(ZenreTix.License.ExtendedLicenseInfo newLicense)
+		public ZenreTix.CRM.Services.LicenseResult ActivateLicenseInfo(ZenreTix.License.ExtendedLicenseInfo newLicense)
 		{
 			// Activation sends the new licence in NewLicense, not LicenseInfo. The property names
 			// follow the contract and differ between operations.
@@ -84,7 +84,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return LicenseResultConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.ActivateLicenseInfoRequest, ZenreTix.Services86.Wcf.WcfLicenseService.ActivateLicenseInfoResponse>(request, Channel.BeginActivateLicenseInfo, Channel.EndActivateLicenseInfo).Response);
 		}
-		public ZenreTix.Services86.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
+		public ZenreTix.License.CheckLicenseStatusResult GetLicenseStatusFromLicenseServer(string ownerName)
 		{
 			// The status result is mapped through its own converter, separate from the licence
 			// info converter.
@@ -100,7 +100,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return ExtendedLicenseInfoConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.GetLicenseFromDBRequest, ZenreTix.Services86.Wcf.WcfLicenseService.GetLicenseFromDBResponse>(request, Channel.BeginGetLicenseFromDB, Channel.EndGetLicenseFromDB).Response);
 		}
-		public ZenreTix.Services86.LicenseResult ChangeSerialNumber(string newCompanyName, string newSerialNumber)
+		public ZenreTix.CRM.Services.LicenseResult ChangeSerialNumber(string newCompanyName, string newSerialNumber)
 		{
 			// The company name and the serial number travel in the same request, so the server
 			// receives both changes in one call.
@@ -108,14 +108,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return LicenseResultConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.ChangeSerialNumberRequest, ZenreTix.Services86.Wcf.WcfLicenseService.ChangeSerialNumberResponse>(request, Channel.BeginChangeSerialNumber, Channel.EndChangeSerialNumber).Response);
 		}
-		public ZenreTix.Services86.LicenseOwner[] GetUserLicenses(int associateId)
+		public ZenreTix.CRM.Services.LicenseOwner[] GetUserLicenses(int associateId)
 		{
 			// The associate id is sent as given; this method does no range check of its own.
 			var request = new ZenreTix.Services86.Wcf.WcfLicenseService.GetUserLicensesRequest(this.SoCredentials, this.TimeZone) {ApplicationToken = this.ApplicationToken, AssociateId = associateId};
 
 			return LicenseOwnerConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.GetUserLicensesRequest, ZenreTix.Services86.Wcf.WcfLicenseService.GetUserLicensesResponse>(request, Channel.BeginGetUserLicenses, Channel.EndGetUserLicenses).Response);
 		}
-		public ZenreTix.Services86.LicenseOwner[] GetSatelliteLicenses(int satelliteId)
+		public ZenreTix.CRM.Services.LicenseOwner[] GetSatelliteLicenses(int satelliteId)
 		{
 			// The satellite id is passed through unchecked, as with the associate id in
 			// GetUserLicenses.
@@ -123,7 +123,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return LicenseOwnerConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.GetSatelliteLicensesRequest, ZenreTix.Services86.Wcf.WcfLicenseService.GetSatelliteLicensesResponse>(request, Channel.BeginGetSatelliteLicenses, Channel.EndGetSatelliteLicenses).Response);
 		}
-		public ZenreTix.Services86.LicenseResult RemoveLicenseFromDB(string moduleOwner)
+		public ZenreTix.CRM.Services.LicenseResult RemoveLicenseFromDB(string moduleOwner)
 		{
 			// The owner is sent as ModuleOwner, not OwnerName as in the lookups. The name matches
 			// this operation's contract.
@@ -147,7 +147,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			// through unchanged.
 			return TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.GetShopUrlRequest, ZenreTix.Services86.Wcf.WcfLicenseService.GetShopUrlResponse>(request, Channel.BeginGetShopUrl, Channel.EndGetShopUrl).Response;
 		}
-		public ZenreTix.Services86.SelectableMDOListItem[] GetUserLicensesMDOList()
+		public ZenreTix.CRM.Services.SelectableMDOListItem[] GetUserLicensesMDOList()
 		{
 			// Apart from the shared credentials, time zone and token, this request carries no
 			// parameters.
@@ -155,7 +155,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return SelectableMDOListItemConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.GetUserLicensesMDOListRequest, ZenreTix.Services86.Wcf.WcfLicenseService.GetUserLicensesMDOListResponse>(request, Channel.BeginGetUserLicensesMDOList, Channel.EndGetUserLicensesMDOList).Response);
 		}
-		public ZenreTix.Services86.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
+		public ZenreTix.License.ModuleLicense GetModuleLicenseFromDB(string ownerName, string moduleName)
 		{
 			// Both owner and module name are sent, so the server looks up a single module licence.
 			var request = new ZenreTix.Services86.Wcf.WcfLicenseService.GetModuleLicenseFromDBRequest(this.SoCredentials, this.TimeZone) {ApplicationToken = this.ApplicationToken, OwnerName = ownerName, ModuleName = moduleName};
@@ -170,7 +170,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return ExtendedLicenseInfoConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.AddLicenseFromFileRequest, ZenreTix.Services86.Wcf.WcfLicenseService.AddLicenseFromFileResponse>(request, Channel.BeginAddLicenseFromFile, Channel.EndAddLicenseFromFile).Response);
 		}
-		public ZenreTix.Services86.ModuleLicenseLink[] GetThirdPartyLicenseAssignments(int associateId, string moduleOwner)
+		public ZenreTix.CRM.Services.ModuleLicenseLink[] GetThirdPartyLicenseAssignments(int associateId, string moduleOwner)
 		{
 			// Assignments are looked up by associate and module owner together. Both values are
 			// sent on every call.
@@ -178,7 +178,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
 			return ModuleLicenseLinkConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.GetThirdPartyLicenseAssignmentsRequest, ZenreTix.Services86.Wcf.WcfLicenseService.GetThirdPartyLicenseAssignmentsResponse>(request, Channel.BeginGetThirdPartyLicenseAssignments, Channel.EndGetThirdPartyLicenseAssignments).Response);
 		}
-		public ZenreTix.Services86.ModuleLicenseLink[] AssignThirdPartyLicenses(int associateId, string moduleOwner, string[] moduleLicenseNames)
+		public ZenreTix.CRM.Services.ModuleLicenseLink[] AssignThirdPartyLicenses(int associateId, string moduleOwner, string[] moduleLicenseNames)
 		{
 			// The array of licence names is placed in the request as given, so an empty array
 			// still produces a call.
@@ -188,7 +188,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			// caller.
 			return ModuleLicenseLinkConverter.FromServices86(TryMethodWithReauthentication<ZenreTix.Services86.Wcf.WcfLicenseService.AssignThirdPartyLicensesRequest, ZenreTix.Services86.Wcf.WcfLicenseService.AssignThirdPartyLicensesResponse>(request, Channel.BeginAssignThirdPartyLicenses, Channel.EndAssignThirdPartyLicenses).Response);
 		}
-		public ZenreTix.Services86.ModuleLicenseLink[] UnassignThirdPartyLicenses(int associateId, string moduleOwner, string[] moduleLicenseNames)
+		public ZenreTix.CRM.Services.ModuleLicenseLink[] UnassignThirdPartyLicenses(int associateId, string moduleOwner, string[] moduleLicenseNames)
 		{
 			// This mirrors AssignThirdPartyLicenses, with the same three inputs sent to the
 			// unassign operation.

@@ -496,5 +496,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         }
 
         #endregion IWcfListServiceAsync
+
+        public ZenreTix.CRM.Services.MDOListItem[] GetTicketCategoriesForUserGroups(int[] userGroupIds)
+        {
+            // The Services86 contract has no GetTicketCategoriesForUserGroups operation.
+            throw new System.NotSupportedException("GetTicketCategoriesForUserGroups is not available in Services86");
+        }
     }
 }

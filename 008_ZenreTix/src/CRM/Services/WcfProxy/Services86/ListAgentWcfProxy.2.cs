@@ -6,7 +6,7 @@ using System;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
-    internal partial class ListAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.SoWcfClientAsync<IWcfListServiceAsync>, ZenreTix.Services86.IListAgent
+    internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent
     {
 
 				#region TicketCategoryEntity

@@ -1,6 +1,5 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
-    using ZenreTix.Services86;
     using ZenreTix.Services86.Wcf;
     using ZenreTix.Services86.Wcf.WcfListService;
     using Converters = ZenreTix.Services86.Converters;

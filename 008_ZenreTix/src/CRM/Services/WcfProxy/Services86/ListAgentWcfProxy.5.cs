@@ -1,6 +1,7 @@
 using ZenreTix.Services86;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;
+using WcfListService = ZenreTix.Services86.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

@@ -6,6 +6,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.CRM.Services.WcfProxy.Services86;
+using WcfListService = ZenreTix.Services86.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

@@ -1,3 +1,4 @@
+using WcfListService = ZenreTix.Services86.Wcf.WcfListService;
 #pragma warning disable CS1591
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
@@ -8,7 +9,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 	using Reflection;
 
 	using ZenreTix.CRM.Services;
-	using ZenreTix.Services86;
 	using ZenreTix.Services86.Converters;
 	using ZenreTix.Services86.Wcf;
 	using Wcf = ZenreTix.Services86.Wcf;

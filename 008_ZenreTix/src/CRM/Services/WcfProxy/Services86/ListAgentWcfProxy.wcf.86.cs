@@ -6,6 +6,7 @@ using System.IO;
 using ZenreTix.CRM.Documents;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.Services86.Converters;
+using WcfListService = ZenreTix.Services86.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {

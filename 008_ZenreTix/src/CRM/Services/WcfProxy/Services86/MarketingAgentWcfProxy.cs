@@ -289,5 +289,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             }
         }
         #endregion
+
+        public bool VerifyGoogleRecaptcha(string token, string optionalSecretKey)
+        {
+            // The Services86 contract has no VerifyGoogleRecaptcha operation.
+            throw new System.NotSupportedException("VerifyGoogleRecaptcha is not available in Services86");
+        }
     }
 }

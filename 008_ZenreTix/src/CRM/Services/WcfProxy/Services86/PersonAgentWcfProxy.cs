@@ -32,7 +32,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         }
 
         #region Wrapper methods
-        public Entities.PersonEntity CreateDefaultPersonEntity()
+        public ZenreTix.CRM.Services.PersonEntity CreateDefaultPersonEntity()
         {
             // A new request object is built for every call, carrying the current credentials and
             // time zone headers. It is handed to TryMethodWithReauthentication together with the
@@ -49,7 +49,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 ).Response);
         }
 
-        public Entities.PersonEntity SavePersonEntity(Entities.PersonEntity personEntity)
+        public ZenreTix.CRM.Services.PersonEntity SavePersonEntity(ZenreTix.CRM.Services.PersonEntity personEntity)
         {
             var request = new SavePersonEntityRequest(SoCredentials, TimeZone)
             {
@@ -83,7 +83,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 );
         }
 
-        public Entities.ConsentPerson CreateDefaultConsentPerson()
+        public ZenreTix.CRM.Services.ConsentPerson CreateDefaultConsentPerson()
         {
             var request = new CreateDefaultConsentPersonRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             return ConsentPersonConverter.FromServices86(
@@ -95,7 +95,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 );
         }
 
-        public Entities.ConsentPerson SaveConsentPerson(Entities.ConsentPerson consentPerson)
+        public ZenreTix.CRM.Services.ConsentPerson SaveConsentPerson(ZenreTix.CRM.Services.ConsentPerson consentPerson)
         {
             var request = new SaveConsentPersonRequest(SoCredentials, TimeZone)
             {
@@ -126,7 +126,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.Person GetPerson(int personId)
+        public ZenreTix.CRM.Services.Person GetPerson(int personId)
         {
             var request = new GetPersonRequest(SoCredentials, TimeZone)
             {
@@ -142,7 +142,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.PersonEntity GetPersonEntity(int personEntityId)
+        public ZenreTix.CRM.Services.PersonEntity GetPersonEntity(int personEntityId)
         {
             var request = new GetPersonEntityRequest(SoCredentials, TimeZone)
             {
@@ -174,7 +174,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.PersonEntity GetMyPerson()
+        public ZenreTix.CRM.Services.PersonEntity GetMyPerson()
         {
             // Takes no id: the person returned is the one tied to the session credentials in the
             // header, so different tickets give different results.
@@ -191,7 +191,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.PersonEntity GetSalesRep(string contactName, string personFirstname, string personLastname, string emailAddress, string phoneNumber)
+        public ZenreTix.CRM.Services.PersonEntity GetSalesRep(string contactName, string personFirstname, string personLastname, string emailAddress, string phoneNumber)
         {
             // All five lookup strings are passed through unchanged, including nulls and empty
             // strings. How unmatched or partly filled criteria are treated is left to the service.
@@ -213,7 +213,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.EntityElement[] GetPhones(int personId)
+        public ZenreTix.CRM.Services.EntityElement[] GetPhones(int personId)
         {
             var request = new GetPhonesRequest(SoCredentials, TimeZone)
             {
@@ -231,7 +231,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.PersonEntity ChangeCountry(Entities.PersonEntity personEntity, int toCountryId)
+        public ZenreTix.CRM.Services.PersonEntity ChangeCountry(ZenreTix.CRM.Services.PersonEntity personEntity, int toCountryId)
         {
             // The full entity is sent along with the target country id. The returned entity
             // reflects the service's changes and replaces the one passed in.
@@ -250,7 +250,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.Address GetAddress(int personId)
+        public ZenreTix.CRM.Services.Address GetAddress(int personId)
         {
             var request = new GetAddressRequest(SoCredentials, TimeZone)
             {
@@ -266,7 +266,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.Address GetAddressByCountry(int personId, int countryId)
+        public ZenreTix.CRM.Services.Address GetAddressByCountry(int personId, int countryId)
         {
             // Both ids are passed unchanged. No check is made here that the country id is valid.
             var request = new GetAddressByCountryRequest(SoCredentials, TimeZone)
@@ -318,7 +318,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 );
         }
 
-        public Entities.PersonEntity CreateDefaultByContactId(int contactId)
+        public ZenreTix.CRM.Services.PersonEntity CreateDefaultByContactId(int contactId)
         {
             var request = new CreateDefaultByContactIdRequest(SoCredentials, TimeZone)
             {
@@ -373,7 +373,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public Entities.PersonEntity CreateDefaultFromCredential(int contactId, string credentialType, string credentialValue, string credentialDisplayValue)
+        public ZenreTix.CRM.Services.PersonEntity CreateDefaultFromCredential(int contactId, string credentialType, string credentialValue, string credentialDisplayValue)
         {
             // The three credential strings are passed raw. The proxy does not validate their
             // format or type.
@@ -464,7 +464,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 ).Response;
         }
 
-        public Entities.ConsentInfo[] GetConsentInfos(int personId)
+        public ZenreTix.CRM.Services.ConsentInfo[] GetConsentInfos(int personId)
         {
             var request = new GetConsentInfosRequest(SoCredentials, TimeZone)
             {
@@ -501,7 +501,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.ResolvedPerson ResolvePersonFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails)
+        public ZenreTix.CRM.Services.ResolvedPerson ResolvePersonFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails)
         {
             // The phone and email arrays are sent as given. Null and empty arrays are both
             // forwarded.
@@ -540,7 +540,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 );
         }
 
-        public string CreateTemporaryKey(Data.TemporaryKeyDomain domain, int targetId, int personId, DateTime expires)
+        public string CreateTemporaryKey(ZenreTix.Data.TemporaryKeyDomain domain, int targetId, int personId, DateTime expires)
         {
             // The domain enum is mapped to the wire enum by its converter before sending. A value
             // the converter cannot map fails there, before any network call.
@@ -560,7 +560,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 .Response;
         }
 
-        public ZenreTix.Services86.TemporaryKeyInfo CheckTemporaryKey(string temporaryKey)
+        public ZenreTix.CRM.Services.TemporaryKeyInfo CheckTemporaryKey(string temporaryKey)
         {
             var request = new CheckTemporaryKeyRequest(SoCredentials, TimeZone)
             {
@@ -591,7 +591,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 Channel.EndDeleteExpired);
         }
 
-        public ZenreTix.Services86.Person[] GetPersonList(int[] personIds)
+        public ZenreTix.CRM.Services.Person[] GetPersonList(int[] personIds)
         {
             // The id array is forwarded unchanged, so duplicates or an empty array reach the
             // service as is.
@@ -609,7 +609,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.Person[] GetPersonsFromContact(int contactId)
+        public ZenreTix.CRM.Services.Person[] GetPersonsFromContact(int contactId)
         {
             var request = new GetPersonsFromContactRequest(SoCredentials, TimeZone)
             {
@@ -625,7 +625,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.Person[] GetPersonsFromProject(int projectId)
+        public ZenreTix.CRM.Services.Person[] GetPersonsFromProject(int projectId)
         {
             var request = new GetPersonsFromProjectRequest(SoCredentials, TimeZone)
             {
@@ -641,7 +641,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.Person[] GetColleagues()
+        public ZenreTix.CRM.Services.Person[] GetColleagues()
         {
             var request = new GetColleaguesRequest(SoCredentials, TimeZone)
             {
@@ -656,7 +656,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.Person[] GetColleaguesByDepartment(int departmentId)
+        public ZenreTix.CRM.Services.Person[] GetColleaguesByDepartment(int departmentId)
         {
             var request = new GetColleaguesByDepartmentRequest(SoCredentials, TimeZone)
             {
@@ -672,7 +672,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.Person[] GetColleaguesBySource(ZenreTix.CRM.Services.Util.AssociateSourceType sourceType, int count)
+        public ZenreTix.CRM.Services.Person[] GetColleaguesBySource(ZenreTix.CRM.Services.Util.AssociateSourceType sourceType, int count)
         {
             // The source type is converted to its wire enum. count is sent unchanged, and any
             // limit on it is applied by the service.
@@ -691,7 +691,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.Person GetMyOwner()
+        public ZenreTix.CRM.Services.Person GetMyOwner()
         {
             // Like GetMyPerson, the result depends only on the session in the credentials header.
             var request = new GetMyOwnerRequest(SoCredentials, TimeZone)
@@ -707,7 +707,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             );
         }
 
-        public ZenreTix.Services86.Person GetOwnerOnPersonId(int personId)
+        public ZenreTix.CRM.Services.Person GetOwnerOnPersonId(int personId)
         {
             var request = new GetOwnerOnPersonIdRequest(SoCredentials, TimeZone)
             {
@@ -772,7 +772,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 ).Response;
         }
 
-        public Entities.ConsentPerson GetConsentPerson(int consentPersonId)
+        public ZenreTix.CRM.Services.ConsentPerson GetConsentPerson(int consentPersonId)
         {
             // Reads a single consent person by id and converts it with the same converter used by
             // create and save.
@@ -1349,5 +1349,35 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             }
         }
         #endregion
+
+        public void AddBounce(string emailAddress)
+        {
+            // The Services86 contract has no AddBounce operation.
+            throw new System.NotSupportedException("AddBounce is not available in Services86");
+        }
+
+        public void AddBounceWithCount(string emailAddress, int counts)
+        {
+            // The Services86 contract has no AddBounceWithCount operation.
+            throw new System.NotSupportedException("AddBounceWithCount is not available in Services86");
+        }
+
+        public void DeleteTemporaryKeysOfDomain(Data.TemporaryKeyDomain domain, int personId)
+        {
+            // The Services86 contract has no DeleteTemporaryKeysOfDomain operation.
+            throw new System.NotSupportedException("DeleteTemporaryKeysOfDomain is not available in Services86");
+        }
+
+        public PersonSummary GetPersonSummary(int personId, int limit)
+        {
+            // The Services86 contract has no GetPersonSummary operation.
+            throw new System.NotSupportedException("GetPersonSummary is not available in Services86");
+        }
+
+        public StringDictionary ValidatePersonEntity(PersonEntity personEntity)
+        {
+            // The Services86 contract has no ValidatePersonEntity operation.
+            throw new System.NotSupportedException("ValidatePersonEntity is not available in Services86");
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using ZenreTix.Security;
-using ZenreTix.Services86;
 using ZenreTix.Services86.Wcf;
 using SO86 = ZenreTix.Services86.Wcf.WcfPreferenceService;
 using ZenreTix.Services86.Converters;
@@ -761,5 +760,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             }
         }
 
+
+        public Preference GetPreferenceByNameAndId(string prefSection, string prefKey, Data.PreferenceLevel prefLevel, int ownerId)
+        {
+            // The Services86 contract has no GetPreferenceByNameAndId operation.
+            throw new System.NotSupportedException("GetPreferenceByNameAndId is not available in Services86");
+        }
+
+        public void SavePreferenceEntities(Preference[] preferences, bool removeLowerLevels)
+        {
+            // The Services86 contract has no SavePreferenceEntities operation.
+            throw new System.NotSupportedException("SavePreferenceEntities is not available in Services86");
+        }
     }
 }

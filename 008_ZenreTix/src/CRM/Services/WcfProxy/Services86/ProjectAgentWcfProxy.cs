@@ -1443,5 +1443,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         }
         
         #endregion
+
+        public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
+        {
+            // The Services86 contract has no ValidateProjectEntity operation.
+            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services86");
+        }
     }
 }

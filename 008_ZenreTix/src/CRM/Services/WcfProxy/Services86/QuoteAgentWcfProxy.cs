@@ -2188,5 +2188,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         }
 
         #endregion
+
+        public void DeleteQuoteLines(int[] quoteLineIds)
+        {
+            // The Services86 contract has no DeleteQuoteLines operation.
+            throw new System.NotSupportedException("DeleteQuoteLines is not available in Services86");
+        }
+
+        public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
+        {
+            // The Services86 contract has no SaveQuoteLines operation.
+            throw new System.NotSupportedException("SaveQuoteLines is not available in Services86");
+        }
     }
 }

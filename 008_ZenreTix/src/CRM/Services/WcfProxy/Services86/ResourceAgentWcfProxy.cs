@@ -8,7 +8,6 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Converters;
 using ZenreTix.CRM.Services.WcfProxy.Services86;
 using ZenreTix.Services86.Wcf;
-using SoExceptionDetail = ZenreTix.Services86.Wcf.SoExceptionDetail;
 using WcfResourceService = ZenreTix.Services86.Wcf.WcfResourceService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86

@@ -940,5 +940,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
             #endregion implemented abstract members of IWcfSaleServiceAsync
         }
+
+        public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
+        {
+            // The Services86 contract has no ValidateSaleEntity operation.
+            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services86");
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.ServiceModel;
 
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Services86;
 using ZenreTix.Services86.Converters;
 using ZenreTix.Services86.Wcf;
 using ZenreTix.Services86.Wcf.WcfSelectionService;

@@ -39,7 +39,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
             // Waits on the task result, so the calling thread blocks until the reply arrives and
             // any fault surfaces wrapped in an AggregateException.
-            WcfSoPrincipalService.AuthenticateResponse result = Task.Factory.FromAsync(
+            WcfSoPrincipalService.AuthenticateResponse result = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginAuthenticateUsernamePassword(request, asyncCallback, asyncState),
                 asyncResult => Channel.EndAuthenticateUsernamePassword(asyncResult),
                 null).Result;
@@ -70,7 +70,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
             // Same blocking pattern as the password sign-in; only the request type and operation
             // differ.
-            WcfSoPrincipalService.AuthenticateResponse result = Task.Factory.FromAsync(
+            WcfSoPrincipalService.AuthenticateResponse result = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginAuthenticateWithAccessToken(request, asyncCallback, asyncState),
                 asyncResult => Channel.EndAuthenticateWithAccessToken(asyncResult),
                 null).Result;
@@ -99,7 +99,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 ApplicationToken = ApplicationToken
             };
 
-            WcfSoPrincipalService.GetSystemInfoResponse result = Task.Factory.FromAsync(
+            WcfSoPrincipalService.GetSystemInfoResponse result = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => Channel.BeginGetSystemInfo(request, asyncCallback, asyncState),
                 asyncResult => Channel.EndGetSystemInfo(asyncResult),
                 null).Result;

@@ -97,7 +97,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             Func<IAsyncResult, ResponseType> endMethod)
             where ResponseType : SoWcfResponse
         {
-            var result = Task.Factory.FromAsync(
+            var result = System.Threading.Tasks.Task.Factory.FromAsync(
                 (asyncCallback, asyncState) => beginMethod(request, asyncCallback, asyncState),
                 asyncResult => endMethod(asyncResult),
                 null).Result;
@@ -150,7 +150,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
                         // The request object is resent unchanged; the retry sends the new ticket
                         // only through the credentials header updated above.
-                        var result2 = Task.Factory.FromAsync(
+                        var result2 = System.Threading.Tasks.Task.Factory.FromAsync(
                             (asyncCallback, asyncState) => beginMethod(request, asyncCallback, asyncState),
                             asyncResult => endMethod(asyncResult),
                             null).Result;

@@ -323,5 +323,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                 return _result;
             }
         }
+
+        public string Html2Text(string content)
+        {
+            // The Services86 contract has no Html2Text operation.
+            throw new System.NotSupportedException("Html2Text is not available in Services86");
+        }
+
+        public string[] SanitizeMailContents(string[] contents)
+        {
+            // The Services86 contract has no SanitizeMailContents operation.
+            throw new System.NotSupportedException("SanitizeMailContents is not available in Services86");
+        }
     }
 }

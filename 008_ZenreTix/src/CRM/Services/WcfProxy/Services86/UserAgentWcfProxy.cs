@@ -580,7 +580,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// <summary>
         /// The license user type is converted to the wire enum before sending.
         /// </summary>
-        public CredentialType[] GetCredentialTypesForUserType(ZenreTix.Services86.UserType userType)
+        public CredentialType[] GetCredentialTypesForUserType(ZenreTix.License.UserType userType)
         {
             var request = new WcfUserService.GetCredentialTypesForUserTypeRequest(SoCredentials, TimeZone)
             {
@@ -799,7 +799,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// Defaults come from both the license user type and the person. Compare
         /// CreateDefaultUserFromUserType, which takes no person.
         /// </summary>
-        public User CreateDefaultUserFromUserTypeAndPersonId(ZenreTix.Services86.UserType userType, int personId)
+        public User CreateDefaultUserFromUserTypeAndPersonId(ZenreTix.License.UserType userType, int personId)
         {
             var request = new WcfUserService.CreateDefaultUserFromUserTypeAndPersonIdRequest(SoCredentials, TimeZone)
             {
@@ -814,7 +814,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// <summary>
         /// Builds a default user from the user type alone.
         /// </summary>
-        public User CreateDefaultUserFromUserType(ZenreTix.Services86.UserType userType)
+        public User CreateDefaultUserFromUserType(ZenreTix.License.UserType userType)
         {
             var request = new WcfUserService.CreateDefaultUserFromUserTypeRequest(SoCredentials, TimeZone)
             {
@@ -906,7 +906,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// The validity check takes the associate, user type and person together with the name, so
         /// the same name can pass for one user and fail for another.
         /// </summary>
-        public bool IsUserNameValid(int associateId, ZenreTix.Services86.UserType type, int personId, string userName)
+        public bool IsUserNameValid(int associateId, ZenreTix.License.UserType type, int personId, string userName)
         {
             var request = new WcfUserService.IsUserNameValidRequest(SoCredentials, TimeZone)
             {
@@ -924,7 +924,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// Password counterpart of IsUserNameValid, with the same context fields. The WithReason
         /// variant also says why a password fails.
         /// </summary>
-        public bool IsPasswordValid(int associateId, ZenreTix.Services86.UserType type, int personId, string password)
+        public bool IsPasswordValid(int associateId, ZenreTix.License.UserType type, int personId, string password)
         {
             var request = new WcfUserService.IsPasswordValidRequest(SoCredentials, TimeZone)
             {
@@ -971,7 +971,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// Same inputs as IsPasswordValid, but returns a converted UserValidationResult instead of
         /// a bare bool.
         /// </summary>
-        public UserValidationResult IsPasswordValidWithReason(int associateId, ZenreTix.Services86.UserType type, int personId, string password)
+        public UserValidationResult IsPasswordValidWithReason(int associateId, ZenreTix.License.UserType type, int personId, string password)
         {
             var request = new WcfUserService.IsPasswordValidWithReasonRequest(SoCredentials, TimeZone)
             {
@@ -988,7 +988,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// <summary>
         /// Same inputs as IsUserNameValid, but returns a converted UserValidationResult.
         /// </summary>
-        public UserValidationResult IsUserNameValidWithReason(int associateId, ZenreTix.Services86.UserType type, int personId, string userName)
+        public UserValidationResult IsUserNameValidWithReason(int associateId, ZenreTix.License.UserType type, int personId, string userName)
         {
             var request = new WcfUserService.IsUserNameValidWithReasonRequest(SoCredentials, TimeZone)
             {
@@ -1006,7 +1006,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// The full user and the target type are both sent. The changed user comes back as a new
         /// converted object, and the argument is left as it was.
         /// </summary>
-        public User ChangeUserType(User user, ZenreTix.Services86.UserType userType)
+        public User ChangeUserType(User user, ZenreTix.License.UserType userType)
         {
             var request = new WcfUserService.ChangeUserTypeRequest(SoCredentials, TimeZone)
             {
@@ -1022,7 +1022,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// The credential is given as three separate strings (type, value and display value) rather
         /// than as a Credential object.
         /// </summary>
-        public User CreateDefaultUserFromUserTypeAndCredential(ZenreTix.Services86.UserType userType, int contactId, string credentialType, string credentialValue, string credentialDisplayValue)
+        public User CreateDefaultUserFromUserTypeAndCredential(ZenreTix.License.UserType userType, int contactId, string credentialType, string credentialValue, string credentialDisplayValue)
         {
             var request = new WcfUserService.CreateDefaultUserFromUserTypeAndCredentialRequest(SoCredentials, TimeZone)
             {
@@ -1041,7 +1041,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// The returned name comes from the service with no conversion and may differ from the
         /// userName that was sent.
         /// </summary>
-        public string GetValidUserName(int associateId, ZenreTix.Services86.UserType type, int personId, string userName)
+        public string GetValidUserName(int associateId, ZenreTix.License.UserType type, int personId, string userName)
         {
             var request = new WcfUserService.GetValidUserNameRequest(SoCredentials, TimeZone)
             {
@@ -1113,7 +1113,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         /// Phone and e-mail arrays are sent as given. The user type and credential are converted
         /// before sending. The service does the matching and returns a ResolvedUser.
         /// </summary>
-        public ResolvedUser ResolveUserFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails, ZenreTix.Services86.UserType userType, Credential credential)
+        public ResolvedUser ResolveUserFromInfo(int contactId, string personName, string[] phoneNumbers, string[] emails, ZenreTix.License.UserType userType, Credential credential)
         {
             var request = new WcfUserService.ResolveUserFromInfoRequest(SoCredentials, TimeZone)
             {
@@ -1441,6 +1441,36 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             public WcfUserService.GetUserInfoResponse EndGetUserInfo(IAsyncResult result) { object[] p = { };     return (WcfUserService.GetUserInfoResponse)base.EndInvoke("GetUserInfo", p, result); }
             public IAsyncResult BeginGetUserInfoList(WcfUserService.GetUserInfoListRequest request, AsyncCallback callback, object asyncState) { object[] p = { request }; return (IAsyncResult)base.BeginInvoke("GetUserInfoList", p, callback, asyncState); }
             public WcfUserService.GetUserInfoListResponse EndGetUserInfoList(IAsyncResult result) { object[] p = { };     return (WcfUserService.GetUserInfoListResponse)base.EndInvoke("GetUserInfoList", p, result); }
+        }
+
+        public string GetAccessToken(string app_token, bool includeCsSession)
+        {
+            // The Services86 contract has no GetAccessToken operation.
+            throw new System.NotSupportedException("GetAccessToken is not available in Services86");
+        }
+
+        public string GetDefaultAssociateUserName(User user)
+        {
+            // The Services86 contract has no GetDefaultAssociateUserName operation.
+            throw new System.NotSupportedException("GetDefaultAssociateUserName is not available in Services86");
+        }
+
+        public string GetValidUserNameForNewUser(User user)
+        {
+            // The Services86 contract has no GetValidUserNameForNewUser operation.
+            throw new System.NotSupportedException("GetValidUserNameForNewUser is not available in Services86");
+        }
+
+        public bool IsNickNameUnique(int associateId, string nickName)
+        {
+            // The Services86 contract has no IsNickNameUnique operation.
+            throw new System.NotSupportedException("IsNickNameUnique is not available in Services86");
+        }
+
+        public StringDictionary ValidateUser(User user)
+        {
+            // The Services86 contract has no ValidateUser operation.
+            throw new System.NotSupportedException("ValidateUser is not available in Services86");
         }
     }
 }

@@ -850,5 +850,17 @@ this.TryMethodWithReauthentication(request, Channel.BeginSetPublishStartSystemEv
                 return _result;
             }
         }
+
+        public FieldInfoBase GetCustomFieldInfo(string tableName, string fieldName)
+        {
+            // The Services86 contract has no GetCustomFieldInfo operation.
+            throw new System.NotSupportedException("GetCustomFieldInfo is not available in Services86");
+        }
+
+        public FieldInfoBase[] GetCustomFieldInfoList(string tableName, bool includeStandard)
+        {
+            // The Services86 contract has no GetCustomFieldInfoList operation.
+            throw new System.NotSupportedException("GetCustomFieldInfoList is not available in Services86");
+        }
     }
 }

@@ -486,5 +486,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 				Channel.BeginGetProjectMemberAppointmentsByTaskHeading,
 				Channel.EndGetProjectMemberAppointmentsByTaskHeading).Response);
 		}
+
+	    public StringDictionary ValidateAppointmentEntity(AppointmentEntity appointmentEntity)
+	    {
+	        // The Services87 contract has no ValidateAppointmentEntity operation.
+	        throw new System.NotSupportedException("ValidateAppointmentEntity is not available in Services87");
+	    }
+
+	    public bool WillSendEmail(AppointmentEntity appointment)
+	    {
+	        // The Services87 contract has no WillSendEmail operation.
+	        throw new System.NotSupportedException("WillSendEmail is not available in Services87");
+	    }
 	}
 }

@@ -5,7 +5,6 @@ using WCF87 = ZenreTix.Services87.Wcf;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
-	[AgentRemote(typeof(IAppointmentAgent), ServiceAgentVersion.Services87)]
 	internal partial class AppointmentAgentWcfProxy
 	: SoWcfClientAsync<WCF87.IWcfAppointmentServiceAsync>
 	, IAppointmentAgent

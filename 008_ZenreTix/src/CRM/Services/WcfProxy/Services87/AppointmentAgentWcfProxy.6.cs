@@ -15,7 +15,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// followed by exactly one End call with its IAsyncResult, otherwise the response and
             /// any fault are never observed.
             /// </summary>
-            public System.IAsyncResult BeginGetDayInformationListByDatesAndAssociate(WcfAppointmentService.GetDayInformationListByDatesAndAssociateRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDayInformationListByDatesAndAssociate(ZenreTix.Services87.Wcf.WcfAppointmentService.GetDayInformationListByDatesAndAssociateRequest request, System.AsyncCallback callback, object asyncState)
             {
                 // The service takes one wrapped message argument, so the request travels as the
                 // single element of the argument array; adding more elements would not match the
@@ -28,7 +28,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 System.IAsyncResult _result = base.BeginInvoke("GetDayInformationListByDatesAndAssociate", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetDayInformationListByDatesAndAssociateResponse EndGetDayInformationListByDatesAndAssociate(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetDayInformationListByDatesAndAssociateResponse EndGetDayInformationListByDatesAndAssociate(System.IAsyncResult result)
             {
                 // The operation has no out or ref parameters, so an empty array is passed to
                 // receive them; everything the service returns comes back in the response object.
@@ -44,14 +44,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// Same pattern as the day overview: one wrapped request and the operation name as a
             /// string that must match the contract.
             /// </summary>
-            public System.IAsyncResult BeginGetActivityInformationListByDatesAndAssociate(WcfAppointmentService.GetActivityInformationListByDatesAndAssociateRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetActivityInformationListByDatesAndAssociate(ZenreTix.Services87.Wcf.WcfAppointmentService.GetActivityInformationListByDatesAndAssociateRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetActivityInformationListByDatesAndAssociate", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetActivityInformationListByDatesAndAssociateResponse EndGetActivityInformationListByDatesAndAssociate(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetActivityInformationListByDatesAndAssociateResponse EndGetActivityInformationListByDatesAndAssociate(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GetActivityInformationListByDatesAndAssociateResponse _result = ((WcfAppointmentService.GetActivityInformationListByDatesAndAssociateResponse)(base.EndInvoke("GetActivityInformationListByDatesAndAssociate", _args, result)));
@@ -62,14 +62,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// Red letter days are requested here; the request and response are wrapped the same
             /// way as the other date overviews.
             /// </summary>
-            public System.IAsyncResult BeginGetRedLetterInformationListByDatesAndAssociate(WcfAppointmentService.GetRedLetterInformationListByDatesAndAssociateRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetRedLetterInformationListByDatesAndAssociate(ZenreTix.Services87.Wcf.WcfAppointmentService.GetRedLetterInformationListByDatesAndAssociateRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetRedLetterInformationListByDatesAndAssociate", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetRedLetterInformationListByDatesAndAssociateResponse EndGetRedLetterInformationListByDatesAndAssociate(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetRedLetterInformationListByDatesAndAssociateResponse EndGetRedLetterInformationListByDatesAndAssociate(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GetRedLetterInformationListByDatesAndAssociateResponse _result = ((WcfAppointmentService.GetRedLetterInformationListByDatesAndAssociateResponse)(base.EndInvoke("GetRedLetterInformationListByDatesAndAssociate", _args, result)));
@@ -80,14 +80,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// The alarms request is sent unchanged as the only argument; its content is read by
             /// the service only.
             /// </summary>
-            public System.IAsyncResult BeginGetAlarms(WcfAppointmentService.GetAlarmsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetAlarms(ZenreTix.Services87.Wcf.WcfAppointmentService.GetAlarmsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetAlarms", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetAlarmsResponse EndGetAlarms(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetAlarmsResponse EndGetAlarms(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GetAlarmsResponse _result = ((WcfAppointmentService.GetAlarmsResponse)(base.EndInvoke("GetAlarms", _args, result)));
@@ -98,14 +98,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// Creating a lead changes data on the service, so retrying after an exception from the
             /// End method may create it twice.
             /// </summary>
-            public System.IAsyncResult BeginGenerateLead(WcfAppointmentService.GenerateLeadRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGenerateLead(ZenreTix.Services87.Wcf.WcfAppointmentService.GenerateLeadRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GenerateLead", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GenerateLeadResponse EndGenerateLead(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GenerateLeadResponse EndGenerateLead(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GenerateLeadResponse _result = ((WcfAppointmentService.GenerateLeadResponse)(base.EndInvoke("GenerateLead", _args, result)));
@@ -115,14 +115,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// <summary>
             /// The information request is sent as one wrapped message like the other operations.
             /// </summary>
-            public System.IAsyncResult BeginRequestForInfo(WcfAppointmentService.RequestForInfoRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginRequestForInfo(ZenreTix.Services87.Wcf.WcfAppointmentService.RequestForInfoRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("RequestForInfo", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.RequestForInfoResponse EndRequestForInfo(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.RequestForInfoResponse EndRequestForInfo(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.RequestForInfoResponse _result = ((WcfAppointmentService.RequestForInfoResponse)(base.EndInvoke("RequestForInfo", _args, result)));
@@ -133,28 +133,28 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// The two suggested appointment operations are separate contract operations with their
             /// own names and response types, so the strings must not be swapped.
             /// </summary>
-            public System.IAsyncResult BeginGetSuggestedAppointment(WcfAppointmentService.GetSuggestedAppointmentRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetSuggestedAppointment(ZenreTix.Services87.Wcf.WcfAppointmentService.GetSuggestedAppointmentRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetSuggestedAppointment", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetSuggestedAppointmentResponse EndGetSuggestedAppointment(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetSuggestedAppointmentResponse EndGetSuggestedAppointment(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GetSuggestedAppointmentResponse _result = ((WcfAppointmentService.GetSuggestedAppointmentResponse)(base.EndInvoke("GetSuggestedAppointment", _args, result)));
                 return _result;
             }
 
-            public System.IAsyncResult BeginGetSuggestedAppointmentEntity(WcfAppointmentService.GetSuggestedAppointmentEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetSuggestedAppointmentEntity(ZenreTix.Services87.Wcf.WcfAppointmentService.GetSuggestedAppointmentEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetSuggestedAppointmentEntity", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetSuggestedAppointmentEntityResponse EndGetSuggestedAppointmentEntity(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetSuggestedAppointmentEntityResponse EndGetSuggestedAppointmentEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GetSuggestedAppointmentEntityResponse _result = ((WcfAppointmentService.GetSuggestedAppointmentEntityResponse)(base.EndInvoke("GetSuggestedAppointmentEntity", _args, result)));
@@ -165,14 +165,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// The single item operation and the list operation differ by one letter in their
             /// names; a wrong string here makes the cast in the End method fail.
             /// </summary>
-            public System.IAsyncResult BeginGetTaskListItem(WcfAppointmentService.GetTaskListItemRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetTaskListItem(ZenreTix.Services87.Wcf.WcfAppointmentService.GetTaskListItemRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetTaskListItem", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetTaskListItemResponse EndGetTaskListItem(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetTaskListItemResponse EndGetTaskListItem(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GetTaskListItemResponse _result = ((WcfAppointmentService.GetTaskListItemResponse)(base.EndInvoke("GetTaskListItem", _args, result)));
@@ -183,14 +183,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// The list of task items arrives in the response wrapper, and any paging or filtering
             /// is set in the request.
             /// </summary>
-            public System.IAsyncResult BeginGetTaskListItems(WcfAppointmentService.GetTaskListItemsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetTaskListItems(ZenreTix.Services87.Wcf.WcfAppointmentService.GetTaskListItemsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetTaskListItems", _args, callback, asyncState);
                 return _result;
             }
-            public WcfAppointmentService.GetTaskListItemsResponse EndGetTaskListItems(System.IAsyncResult result)
+            public ZenreTix.Services87.Wcf.WcfAppointmentService.GetTaskListItemsResponse EndGetTaskListItems(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
                 WcfAppointmentService.GetTaskListItemsResponse _result = ((WcfAppointmentService.GetTaskListItemsResponse)(base.EndInvoke("GetTaskListItems", _args, result)));

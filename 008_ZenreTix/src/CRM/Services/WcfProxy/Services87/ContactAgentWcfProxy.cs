@@ -379,7 +379,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// Address and address type each go through their own converter, while the country id is
         /// sent as a plain int.
         /// </summary>
-        public Address SaveQuoteVersionAddress(int quoteVersionId, Address address, Data.AddressType addressType, int countryId)
+        public Address SaveQuoteVersionAddress(int quoteVersionId, Address address, ZenreTix.Data.AddressType addressType, int countryId)
         {
             var request = new SaveQuoteVersionAddressRequest(SoCredentials, TimeZone) 
             { 
@@ -903,6 +903,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 GetMyRecentContactsResponse _result = ((GetMyRecentContactsResponse)(base.EndInvoke("GetMyRecentContacts", _args, result)));
                 return _result;
             }
+        }
+
+        public StringDictionary ValidateContactEntity(ContactEntity contactEntity)
+        {
+            // The Services87 contract has no ValidateContactEntity operation.
+            throw new System.NotSupportedException("ValidateContactEntity is not available in Services87");
         }
     }
 }

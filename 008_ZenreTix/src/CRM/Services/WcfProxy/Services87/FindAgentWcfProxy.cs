@@ -7,7 +7,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
     using ZenreTix.Services87.Wcf;
     using System.ServiceModel;
     using System;
-    using ZenreTix.Services87;
 
     /// <summary>
     /// Find Agent Proxy.

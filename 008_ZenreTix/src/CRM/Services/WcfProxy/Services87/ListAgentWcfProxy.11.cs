@@ -5,7 +5,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
     using ZenreTix;
     using ZenreTix.CRM.Services;
     using ZenreTix.CRM.Services.Reflection;
-    using ZenreTix.Services87;
     using ZenreTix.Services87.Wcf;
     using ZenreTix.Services87.Wcf.WcfListService;
 

@@ -1,10 +1,9 @@
 using System;
 using ZenreTix.CRM.Services.Reflection;
-using ZenreTix.Services87;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Converters;
 using ZenreTix.Data;
-using static ZenreTix.Services87.Wcf.WcfListService;
+using ZenreTix.Services87.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

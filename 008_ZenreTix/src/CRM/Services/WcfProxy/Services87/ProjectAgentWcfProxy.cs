@@ -2178,5 +2178,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         }
 
         #endregion
+
+        public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
+        {
+            // The Services87 contract has no ValidateProjectEntity operation.
+            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services87");
+        }
     }
 }

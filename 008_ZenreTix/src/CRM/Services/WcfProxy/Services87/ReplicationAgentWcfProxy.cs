@@ -21,7 +21,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 
 		#region IReplicationAgent Members
 
-		public ZenreTix.Services87.Satellite CreateDefaultSatellite() {
+		public ZenreTix.CRM.Services.Satellite CreateDefaultSatellite() {
 			// Every request is built with the current credentials and time zone and also carries
 			// the application token; a request built without them would not carry the caller's
 			// identity.
@@ -41,7 +41,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 		/// reply is returned, so callers should keep the returned object rather than the one they
 		/// passed in.
 		/// </summary>
-		public ZenreTix.Services87.Satellite SaveSatellite(Satellite satellite) {
+		public ZenreTix.CRM.Services.Satellite SaveSatellite(Satellite satellite) {
 			var request = new SaveSatelliteRequest(SoCredentials, TimeZone) {
 				ApplicationToken = ApplicationToken,
 				Satellite = SatelliteConverter.ToServices87(satellite)
@@ -51,7 +51,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 			return SatelliteConverter.FromServices87(response.Response);
 		}
 
-		public ZenreTix.Services87.Area GetArea(int areaId) {
+		public ZenreTix.CRM.Services.Area GetArea(int areaId) {
 			var request = new GetAreaRequest(SoCredentials, TimeZone) {
 				ApplicationToken = ApplicationToken,
 				AreaId = areaId,
@@ -79,7 +79,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 		/// The ids are sent unchanged, so duplicate or empty arrays are passed straight to the
 		/// service.
 		/// </summary>
-		public ZenreTix.Services87.Area[] GetAreaList(int[] areaIds) {
+		public ZenreTix.CRM.Services.Area[] GetAreaList(int[] areaIds) {
 			var request = new GetAreaListRequest(SoCredentials, TimeZone) {
 				ApplicationToken = ApplicationToken,
 				AreaIds = areaIds
@@ -90,7 +90,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 			return AreaConverter.FromServices87(response.Response);
 		}
 
-		public ZenreTix.Services87.Satellite GetSatellite(int satelliteId) {
+		public ZenreTix.CRM.Services.Satellite GetSatellite(int satelliteId) {
 			var request = new GetSatelliteRequest(SoCredentials, TimeZone) {
 				ApplicationToken = ApplicationToken,
 				SatelliteId = satelliteId

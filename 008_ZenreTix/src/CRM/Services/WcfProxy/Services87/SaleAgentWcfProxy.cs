@@ -841,5 +841,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 return ((WcfSaleService.GetSummaryByContactResponse)(base.EndInvoke("GetSummaryByContact", _args, result)));
             }
         }
+
+        public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
+        {
+            // The Services87 contract has no ValidateSaleEntity operation.
+            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services87");
+        }
     }
 }

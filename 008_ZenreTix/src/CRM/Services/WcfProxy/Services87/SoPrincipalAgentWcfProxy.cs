@@ -32,7 +32,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 
             // Blocks on .Result until the Begin/End pair completes. A fault therefore reaches the
             // caller wrapped in an AggregateException rather than as the original exception.
-            var result = Task.Factory.FromAsync<WcfSoPrincipalService.AuthenticateResponse>(
+            var result = System.Threading.Tasks.Task.Factory.FromAsync<WcfSoPrincipalService.AuthenticateResponse>(
                             (asyncCallback, asyncState) => Channel.BeginAuthenticateUsernamePassword(request, asyncCallback, asyncState),
                             (asyncResult) => Channel.EndAuthenticateUsernamePassword(asyncResult),
                             null).Result;
@@ -57,7 +57,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 
             // This uses the same blocking pattern as the user name call. Both authentication calls
             // return the AuthenticateResponse wire type, so they share the mapping below.
-            var result = Task.Factory.FromAsync<WcfSoPrincipalService.AuthenticateResponse>(
+            var result = System.Threading.Tasks.Task.Factory.FromAsync<WcfSoPrincipalService.AuthenticateResponse>(
                             (asyncCallback, asyncState) => Channel.BeginAuthenticateWithAccessToken(request, asyncCallback, asyncState),
                             (asyncResult) => Channel.EndAuthenticateWithAccessToken(asyncResult),
                             null).Result;
@@ -90,7 +90,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 ApplicationToken = this.ApplicationToken
             };
 
-            var result = Task.Factory.FromAsync<WcfSoPrincipalService.GetSystemInfoResponse>(
+            var result = System.Threading.Tasks.Task.Factory.FromAsync<WcfSoPrincipalService.GetSystemInfoResponse>(
                             (asyncCallback, asyncState) => Channel.BeginGetSystemInfo(request, asyncCallback, asyncState),
                             (asyncResult) => Channel.EndGetSystemInfo(asyncResult),
                             null).Result;
@@ -147,6 +147,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 object[] objArray = new object[0];
                 return (WcfSoPrincipalService.AuthenticateResponse)this.EndInvoke("AuthenticateWithAccessToken", objArray, result);
             }
+        }
+
+        public PrincipalServiceAuthenticateResponse AuthenticateImplicit()
+        {
+            // The Services87 contract has no AuthenticateImplicit operation.
+            throw new System.NotSupportedException("AuthenticateImplicit is not available in Services87");
         }
     }
 }

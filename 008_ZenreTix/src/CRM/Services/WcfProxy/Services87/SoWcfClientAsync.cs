@@ -128,7 +128,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             where ResponseType : SoWcfResponse
         {
             // This is the first attempt, and it blocks on .Result until the call completes.
-            ResponseType result = Task.Factory.FromAsync(
+            ResponseType result = System.Threading.Tasks.Task.Factory.FromAsync(
                             (asyncCallback, asyncState) => BeginMethod(request, asyncCallback, asyncState),
                             (asyncResult) => EndMethod(asyncResult),
                             null).Result;
@@ -178,7 +178,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                         ResponseType result2;
                         // There is exactly one retry. A second failure of any kind, including
                         // another session failure, becomes SoServerException.
-                        result2 = Task.Factory.FromAsync(
+                        result2 = System.Threading.Tasks.Task.Factory.FromAsync(
                                         (asyncCallback, asyncState) => BeginMethod(request, asyncCallback, asyncState),
                                         (asyncResult) => EndMethod(asyncResult),
                                         null).Result;

@@ -370,5 +370,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 return retVal;
             }
         }
+
+        public string Html2Text(string content)
+        {
+            // The Services87 contract has no Html2Text operation.
+            throw new System.NotSupportedException("Html2Text is not available in Services87");
+        }
     }
 }

@@ -2196,5 +2196,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 			  return ((WcfUserService.GetUserInfoListResponse)(base.EndInvoke("GetUserInfoList", _args, result)));
 		  }
 		}
+
+      public StringDictionary ValidateUser(User user)
+      {
+          // The Services87 contract has no ValidateUser operation.
+          throw new System.NotSupportedException("ValidateUser is not available in Services87");
+      }
   }
 }

@@ -2351,5 +2351,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 return _result;
             }
         }
+
+        public StringDictionary ValidateDocumentEntity(DocumentEntity documentEntity)
+        {
+            // The Services87 contract has no ValidateDocumentEntity operation.
+            throw new System.NotSupportedException("ValidateDocumentEntity is not available in Services87");
+        }
     }
 }

@@ -15,17 +15,14 @@ using ZenreTix.Services88.Wcf.WcfProjectService;
 using ZenreTix.Services88.Wcf.WcfQuoteService;
 using ZenreTix.Services88.Wcf.WcfSaleService;
 using ZenreTix.Services88.Wcf.WcfUserService;
-using Register = ZenreTix.CRM.Services.Reflection.AgentRemote;
 
 using ZenreTix.Data;
 using ZenreTix.CRM.Services.WcfProxy;
 using System.ServiceModel;
 using WcfCategoryConverter = ZenreTix.Services88.Converters.CategoryConverter;
 using WcfCountryConverter = ZenreTix.Services88.Converters.CountryConverter;
-using WcfFilterConverter = ZenreTix.Services88.Converters.FilterConverter;
 using WcfSaleConverter = ZenreTix.Services88.Converters.SaleConverter;
 using WcfTaskConverter = ZenreTix.Services88.Converters.TaskConverter;
-using WcfTelesalesConverter = ZenreTix.Services88.Converters.TelesalesConverter;
 using WcfProjectConverter = ZenreTix.Services88.Converters.ProjectConverter;
 using WcfProjectMemberConverter = ZenreTix.Services88.Converters.ProjectMemberConverter;
 

@@ -107,7 +107,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
             return PersonEntityConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetPersonEntitiesFromEmailAddress, Channel.EndGetPersonEntitiesFromEmailAddress).Response);
         }
 
-        public ZenreTix.Services88.Person[] GetPersonsFromEmailAddress(string emailAddress) {
+        public ZenreTix.CRM.Services.Person[] GetPersonsFromEmailAddress(string emailAddress) {
             var request = new WcfEMailService.GetPersonsFromEmailAddressRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, EmailAddress = emailAddress };
             return PersonConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetPersonsFromEmailAddress, Channel.EndGetPersonsFromEmailAddress).Response);
         }
@@ -470,7 +470,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
             return RecurrenceInfoConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetEmailAppointmentRecurrence, Channel.EndGetEmailAppointmentRecurrence).Response);
         }
 
-        public ZenreTix.Services88.Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId) {
+        public ZenreTix.CRM.Services.Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId) {
             var request = new WcfEMailService.GetParticipantInfoFromEmailAddressRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, EmailAddress = emailAddress, AppointmentId = appointmentId };
             return PersonConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetParticipantInfoFromEmailAddress, Channel.EndGetParticipantInfoFromEmailAddress).Response);
         }

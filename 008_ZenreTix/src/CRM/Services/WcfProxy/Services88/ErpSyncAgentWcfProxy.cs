@@ -155,7 +155,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// Actor types are enums on both sides and must go through the converter. Casting them
         /// directly would tie the client to the numeric layout of the service enum.
         /// </summary>
-        public ErpSyncActorTypeMapping GetActorTypeMapping(int erpConnectionId, Data.ErpActorType actorType)
+        public ErpSyncActorTypeMapping GetActorTypeMapping(int erpConnectionId, ZenreTix.Data.ErpActorType actorType)
         {
             var request = new GAT(SoCredentials, TimeZone)
             {
@@ -170,7 +170,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// The boolean returned is the service's own result, passed through unchanged with no
         /// conversion.
         /// </summary>
-        public bool CreateActorLink(int erpConnectionId, int crmRecordId, Data.CrmActorType crmActorType, string erpKey, Data.ErpActorType erpActorType)
+        public bool CreateActorLink(int erpConnectionId, int crmRecordId, ZenreTix.Data.CrmActorType crmActorType, string erpKey, ZenreTix.Data.ErpActorType erpActorType)
         {
             var request = new C(SoCredentials, TimeZone)
             {
@@ -188,7 +188,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// Only the CRM side identifies the link here. No ERP key or ERP actor type is sent, unlike
         /// CreateActorLink.
         /// </summary>
-        public bool BreakActorLink(int erpConnectionId, int crmRecordId, Data.CrmActorType crmActorType)
+        public bool BreakActorLink(int erpConnectionId, int crmRecordId, ZenreTix.Data.CrmActorType crmActorType)
         {
             var request = new B(SoCredentials, TimeZone)
             {
@@ -204,7 +204,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// The StringDictionary is converted by CustomConverters before sending, because the wire
         /// type is not StringDictionary.
         /// </summary>
-        public bool CreateErpActorFromCrm(int connectionId, int crmEntityId, Data.ErpActorType erpActorType, Data.CrmActorType crmActorType,
+        public bool CreateErpActorFromCrm(int connectionId, int crmEntityId, ZenreTix.Data.ErpActorType erpActorType, ZenreTix.Data.CrmActorType crmActorType,
                                           System.Collections.Specialized.StringDictionary erpFieldKeyValues)
         {
             var request = new E(SoCredentials, TimeZone)
@@ -256,7 +256,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// The ERP actor type goes out and a CRM actor type comes back. Both cross the wire through
         /// their converters.
         /// </summary>
-        public Data.CrmActorType GetCrmActorType(int erpConnectionId, Data.ErpActorType erpActorType)
+        public ZenreTix.Data.CrmActorType GetCrmActorType(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
             var request = new GCAT(SoCredentials, TimeZone)
             {
@@ -306,7 +306,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// Note the parameter name: it sets ErpSyncConnectorId, not the ErpSyncConnectorEntityId
         /// used by the get and delete calls.
         /// </summary>
-        public Data.ErpSyncResponseCode CanDeleteErpSyncConnectorEntity(int erpSyncConnectorId)
+        public ZenreTix.Data.ErpSyncResponseCode CanDeleteErpSyncConnectorEntity(int erpSyncConnectorId)
         {
             var request = new CDECE(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorId = erpSyncConnectorId };
             return Converters.ErpSyncResponseCodeConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginCanDeleteErpSyncConnectorEntity, Channel.EndCanDeleteErpSyncConnectorEntity).Response);
@@ -316,7 +316,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// The URL string is sent as given, and the outcome comes back as a response code rather
         /// than a boolean.
         /// </summary>
-        public Data.ErpSyncResponseCode TestConnectorUrl(string url)
+        public ZenreTix.Data.ErpSyncResponseCode TestConnectorUrl(string url)
         {
             var request = new T(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Url = url };
             return Converters.ErpSyncResponseCodeConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginTestConnectorUrl, Channel.EndTestConnectorUrl).Response);
@@ -350,7 +350,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// <summary>
         /// The array conversion is done by ErpConnectionDataConverter on the whole response array.
         /// </summary>
-        public ErpConnectionData[] GetConnectionsAndDisplayFields(Data.CrmActorType crmActorType, int entityId)
+        public ErpConnectionData[] GetConnectionsAndDisplayFields(ZenreTix.Data.CrmActorType crmActorType, int entityId)
         {
             var request = new G2(SoCredentials, TimeZone)
                           {
@@ -366,7 +366,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// Both the field keys and the returned values are plain string arrays passed through
         /// without conversion.
         /// </summary>
-        public string[] GetErpFieldValues(int erpConnectionId, Data.CrmActorType crmActorType, int entityId, string[] fieldKeys)
+        public string[] GetErpFieldValues(int erpConnectionId, ZenreTix.Data.CrmActorType crmActorType, int entityId, string[] fieldKeys)
         {
             var request = new GE(SoCredentials, TimeZone)
             {
@@ -382,7 +382,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// <summary>
         /// Returns field metadata converted from the service shape by FieldMetadataConverter.
         /// </summary>
-        public FieldMetadata[] GetFieldsForNewErpActor(int erpConnectionId, Data.ErpActorType erpActorType)
+        public FieldMetadata[] GetFieldsForNewErpActor(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
             var request = new G3(SoCredentials, TimeZone)
             {
@@ -480,7 +480,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// The direction is a raw int passed through. This client assigns no meaning to its values
         /// and does not check them.
         /// </summary>
-        public void MoveErpFieldItem(int erpFieldId, int direction, int erpConnectionId, Data.ErpActorType erpActorType)
+        public void MoveErpFieldItem(int erpFieldId, int direction, int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
             var request = new M(SoCredentials, TimeZone)
             {
@@ -494,7 +494,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
         }
 
-        public bool SupportsAdvancedSearch(int erpConnectionId, Data.ErpActorType erpActorType)
+        public bool SupportsAdvancedSearch(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
             var request = new S5(SoCredentials, TimeZone)
             {
@@ -508,7 +508,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// <summary>
         /// Field values are converted element-wise before sending, and the response is discarded.
         /// </summary>
-        public void ConnectActor(int erpConnectionId, int crmRecordId, Data.CrmActorType crmActorType, string erpKey, Data.ErpActorType erpActorType,
+        public void ConnectActor(int erpConnectionId, int crmRecordId, ZenreTix.Data.CrmActorType crmActorType, string erpKey, ZenreTix.Data.ErpActorType erpActorType,
             ErpSyncFieldValue[] fieldValues)
         {
             var request = new C3(SoCredentials, TimeZone)
@@ -529,7 +529,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// Reads values from the CRM record identified by recordId and actorTypeCrm. No ERP
         /// connection is involved in this request.
         /// </summary>
-        public ErpSyncFieldValue[] GetFieldValuesFromCrm(int recordId, Data.CrmActorType actorTypeCrm)
+        public ErpSyncFieldValue[] GetFieldValuesFromCrm(int recordId, ZenreTix.Data.CrmActorType actorTypeCrm)
         {
             var request = new G7(SoCredentials, TimeZone)
             {
@@ -543,7 +543,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// <summary>
         /// Reads values from the ERP side by connection, ERP actor type and ERP key.
         /// </summary>
-        public ErpSyncFieldValue[] GetFieldValuesFromErp(int erpConnectionId, Data.ErpActorType actorTypeErp, string erpKey)
+        public ErpSyncFieldValue[] GetFieldValuesFromErp(int erpConnectionId, ZenreTix.Data.ErpActorType actorTypeErp, string erpKey)
         {
             var request = new G8(SoCredentials, TimeZone)
             {
@@ -590,7 +590,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             TryMethodWithReauthentication(request, Channel.BeginForceResyncBatchTask, Channel.EndForceResyncBatchTask);
         }
 
-        public PluginResponse ForceResyncExternal(int erpConnectionId, Data.ErpActorType erpActorType, string[] externalKeys)
+        public PluginResponse ForceResyncExternal(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType, string[] externalKeys)
         {
             // This variant identifies records by external key strings together with an ERP actor
             // type, instead of internal ids.

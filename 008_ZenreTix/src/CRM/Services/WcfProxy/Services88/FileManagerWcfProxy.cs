@@ -36,7 +36,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			};
 			// Blocks on the Begin/End pair through Task.FromAsync; a server fault surfaces as an
 			// AggregateException from Result, not the raw fault.
-			WcfFileManager.BeginReadFilePartResponse beginReadFilePartResponse = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginBeginReadFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndBeginReadFilePart(asyncResult), null).Result;
+			WcfFileManager.BeginReadFilePartResponse beginReadFilePartResponse = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginBeginReadFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndBeginReadFilePart(asyncResult), null).Result;
 			fileName = beginReadFilePartResponse.FileName;
 			length = beginReadFilePartResponse.Length;
 		}
@@ -54,7 +54,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				ApplicationToken = base.ApplicationToken,
 				DocumentId = documentId
 			};
-			_ = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginBeginWriteFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndBeginWriteFilePart(asyncResult), null).Result;
+			_ = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginBeginWriteFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndBeginWriteFilePart(asyncResult), null).Result;
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				DocumentId = documentId,
 				OverwriteExistingStream = overwriteExistingStream
 			};
-			_ = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginCreateFile(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndCreateFile(asyncResult), null).Result;
+			_ = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginCreateFile(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndCreateFile(asyncResult), null).Result;
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				ApplicationToken = base.ApplicationToken,
 				DocumentId = documentId
 			};
-			_ = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginEndReadFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndEndReadFilePart(asyncResult), null).Result;
+			_ = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginEndReadFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndEndReadFilePart(asyncResult), null).Result;
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				ApplicationToken = base.ApplicationToken,
 				DocumentId = documentId
 			};
-			_ = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginEndWriteFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndEndWriteFilePart(asyncResult), null).Result;
+			_ = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginEndWriteFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndEndWriteFilePart(asyncResult), null).Result;
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				ApplicationToken = base.ApplicationToken,
 				DocumentId = documentId
 			};
-			WcfFileManager.ReadFileResponse readFileResponse = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginReadFile(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndReadFile(asyncResult), null).Result;
+			WcfFileManager.ReadFileResponse readFileResponse = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginReadFile(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndReadFile(asyncResult), null).Result;
 			fileName = readFileResponse.FileName;
 			length = readFileResponse.Length;
 			return readFileResponse.Response;
@@ -138,7 +138,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				FilePosition = filePosition,
 				Length = length
 			};
-			WcfFileManager.ReadFilePartResponse readFilePartResponse = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginReadFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndReadFilePart(asyncResult), null).Result;
+			WcfFileManager.ReadFilePartResponse readFilePartResponse = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginReadFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndReadFilePart(asyncResult), null).Result;
 			// Overwrites the caller's length so a loop can advance filePosition by what was really
 			// read.
 			length = readFilePartResponse.Length;
@@ -155,7 +155,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				DocumentId = documentId,
 				Document = document
 			};
-			_ = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginWriteFile(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndWriteFile(asyncResult), null).Result;
+			_ = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginWriteFile(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndWriteFile(asyncResult), null).Result;
 		}
 
 		/// <summary>
@@ -175,7 +175,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			};
 			// The response is discarded, so only a transport or service fault signals failure;
 			// unlike TryMethodWithReauthentication, an expired session is not retried here.
-			_ = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginWriteFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndWriteFilePart(asyncResult), null).Result;
+			_ = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginWriteFilePart(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndWriteFilePart(asyncResult), null).Result;
 		}
 
 		/// <summary>

@@ -9,10 +9,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
     using ZenreTix.CRM.Services;
     using ZenreTix.CRM.Services.Reflection;
     using ZenreTix.CRM.Services.WcfProxy;
-    using ZenreTix.Services88;
     using ZenreTix.Services88.Wcf;
 
-    [AgentRemote(typeof(IListAgent), ServiceAgentVersion.Services88)]
 	internal partial class ListAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services88.Wcf.IWcfListServiceAsync>, IListAgent
 	{
 		protected partial class ListAgentWcfClientChannel : System.ServiceModel.ClientBase<IWcfListServiceAsync>.ChannelBase<IWcfListServiceAsync>, IWcfListServiceAsync {

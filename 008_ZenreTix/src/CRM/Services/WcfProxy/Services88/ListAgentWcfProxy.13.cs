@@ -3,7 +3,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
     using System;
     using System.ServiceModel;
 
-    internal partial class ListAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services88.Wcf.IWcfListServiceAsync>, ZenreTix.Services88.IListAgent
+    internal partial class ListAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services88.Wcf.IWcfListServiceAsync>, ZenreTix.CRM.Services.IListAgent
     {
 
         protected partial class ListAgentWcfClientChannel : System.ServiceModel.ClientBase<ZenreTix.Services88.Wcf.IWcfListServiceAsync>.ChannelBase<ZenreTix.Services88.Wcf.IWcfListServiceAsync>, ZenreTix.Services88.Wcf.IWcfListServiceAsync

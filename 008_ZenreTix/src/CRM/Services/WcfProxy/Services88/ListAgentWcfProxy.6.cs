@@ -2,7 +2,6 @@ using System;
 
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
-using ZenreTix.Services88;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88.Wcf.WcfListService;

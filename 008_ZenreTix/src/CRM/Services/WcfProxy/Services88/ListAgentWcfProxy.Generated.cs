@@ -2,7 +2,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {
     using ZenreTix.Services88.Wcf;
 
-    internal partial class ListAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.Services88.SoWcfClientAsync<IWcfListServiceAsync>, ZenreTix.Services88.IListAgent
+    internal partial class ListAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.Services88.SoWcfClientAsync<IWcfListServiceAsync>, ZenreTix.CRM.Services.IListAgent
     {
 		public ZenreTix.Services88.QuickReply[] GetQuickReplies()
 		{

@@ -31,7 +31,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			};
 			// Blocks until the server answers; a failed sign-in is reported through
 			// AuthenticationSucceeded rather than an exception from this code.
-			WcfSoPrincipalService.AuthenticateResponse authenticateResponse = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginAuthenticateUsernamePassword(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndAuthenticateUsernamePassword(asyncResult), null).Result;
+			WcfSoPrincipalService.AuthenticateResponse authenticateResponse = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginAuthenticateUsernamePassword(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndAuthenticateUsernamePassword(asyncResult), null).Result;
 			return new PrincipalServiceAuthenticateResponse
 			{
 				AuthenticationSucceeded = authenticateResponse.AuthenticationSucceeded,
@@ -56,7 +56,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 				ApplicationToken = base.ApplicationToken,
 				AccessToken = accessToken
 			};
-			WcfSoPrincipalService.AuthenticateResponse authenticateResponse = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginAuthenticateWithAccessToken(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndAuthenticateWithAccessToken(asyncResult), null).Result;
+			WcfSoPrincipalService.AuthenticateResponse authenticateResponse = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginAuthenticateWithAccessToken(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndAuthenticateWithAccessToken(asyncResult), null).Result;
 			return new PrincipalServiceAuthenticateResponse
 			{
 				AuthenticationSucceeded = authenticateResponse.AuthenticationSucceeded,
@@ -74,7 +74,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 		{
 			// The request needs only the application token, so it can be called before any user
 			// signs in.
-			WcfSoPrincipalService.GetSystemInfoResponse getSystemInfoResponse = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginGetSystemInfo(new WcfSoPrincipalService.GetSystemInfoRequest
+			WcfSoPrincipalService.GetSystemInfoResponse getSystemInfoResponse = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => Channel.BeginGetSystemInfo(new WcfSoPrincipalService.GetSystemInfoRequest
 			{
 				ApplicationToken = base.ApplicationToken
 			}, asyncCallback, asyncState), (IAsyncResult asyncResult) => Channel.EndGetSystemInfo(asyncResult), null).Result;

@@ -88,7 +88,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 		/// </summary>
 		protected ResponseType TryMethodWithReauthentication<RequestType, ResponseType>(RequestType request, Func<RequestType, AsyncCallback, object, IAsyncResult> BeginMethod, Func<IAsyncResult, ResponseType> EndMethod) where ResponseType : ZenreTix.Services88.Wcf.SoWcfResponse
 		{
-			ResponseType val = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => BeginMethod(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => EndMethod(asyncResult), null).Result;
+			ResponseType val = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => BeginMethod(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => EndMethod(asyncResult), null).Result;
 			if (!val.Succeeded)
 			{
 				// Matches the server's exception type by full name string; a renamed type would
@@ -129,7 +129,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 						SoCredentials.Ticket = principalServiceAuthenticateResponse.Credentials.Ticket;
 						// Resends the same request object; its credentials field must refer to the
 						// header updated above for the retry to carry the new ticket.
-						ResponseType result = Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => BeginMethod(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => EndMethod(asyncResult), null).Result;
+						ResponseType result = System.Threading.Tasks.Task.Factory.FromAsync((AsyncCallback asyncCallback, object asyncState) => BeginMethod(request, asyncCallback, asyncState), (IAsyncResult asyncResult) => EndMethod(asyncResult), null).Result;
 						if (result.Succeeded)
 						{
 							return result;

@@ -325,7 +325,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Returns the data rights for the whole table. CustomConverters turns the service's
         /// dictionary into a ZenreTix.Data.StringDictionary.
         /// </summary>
-        public ZenreTix.Services88.StringDictionary GetDataRights(Int32 roleId, String tableName) {
+        public ZenreTix.CRM.Services.StringDictionary GetDataRights(Int32 roleId, String tableName) {
             WcfReq.GetDataRightsRequest request = new WcfReq.GetDataRightsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.RoleId = roleId;
@@ -420,7 +420,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// <summary>
         /// Lists every credential type. The array is converted to ZenreTix.Data.CredentialType.
         /// </summary>
-        public ZenreTix.Services88.CredentialType[] GetCredentialTypes() {
+        public ZenreTix.CRM.Services.CredentialType[] GetCredentialTypes() {
             WcfReq.GetCredentialTypesRequest request = new WcfReq.GetCredentialTypesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             return WcfConverters.CredentialTypeConverter.FromServices88(TryMethodWithReauthentication<WcfReq.GetCredentialTypesRequest, WcfReq.GetCredentialTypesResponse>(request, Channel.BeginGetCredentialTypes, Channel.EndGetCredentialTypes).Response);
@@ -429,7 +429,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// <summary>
         /// Lists only the credential types that apply to the given license user type.
         /// </summary>
-        public ZenreTix.Services88.CredentialType[] GetCredentialTypesForUserType(ZenreTix.Services88.UserType userType) {
+        public ZenreTix.CRM.Services.CredentialType[] GetCredentialTypesForUserType(ZenreTix.License.UserType userType) {
             WcfReq.GetCredentialTypesForUserTypeRequest request = new WcfReq.GetCredentialTypesForUserTypeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UserType = WcfConverters.UserTypeConverter.ToServices88(userType);
@@ -593,7 +593,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Builds a default user for a license user type and a person id. Nothing is saved by this
         /// call.
         /// </summary>
-        public User CreateDefaultUserFromUserTypeAndPersonId(ZenreTix.Services88.UserType userType, Int32 personId) {
+        public User CreateDefaultUserFromUserTypeAndPersonId(ZenreTix.License.UserType userType, Int32 personId) {
             WcfReq.CreateDefaultUserFromUserTypeAndPersonIdRequest request = new WcfReq.CreateDefaultUserFromUserTypeAndPersonIdRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UserType = WcfConverters.UserTypeConverter.ToServices88(userType);
@@ -604,7 +604,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// <summary>
         /// Same as CreateDefaultUserFromUserTypeAndPersonId, but with no person id.
         /// </summary>
-        public User CreateDefaultUserFromUserType(ZenreTix.Services88.UserType userType) {
+        public User CreateDefaultUserFromUserType(ZenreTix.License.UserType userType) {
             WcfReq.CreateDefaultUserFromUserTypeRequest request = new WcfReq.CreateDefaultUserFromUserTypeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UserType = WcfConverters.UserTypeConverter.ToServices88(userType);
@@ -669,7 +669,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// <summary>
         /// Returns only true or false. Use IsUserNameValidWithReason to get the reason.
         /// </summary>
-        public Boolean IsUserNameValid(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String userName) {
+        public Boolean IsUserNameValid(Int32 associateId, ZenreTix.License.UserType type, Int32 personId, String userName) {
             WcfReq.IsUserNameValidRequest request = new WcfReq.IsUserNameValidRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.AssociateId = associateId;
@@ -682,7 +682,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// <summary>
         /// Returns only true or false. Use IsPasswordValidWithReason to get the reason.
         /// </summary>
-        public Boolean IsPasswordValid(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String password) {
+        public Boolean IsPasswordValid(Int32 associateId, ZenreTix.License.UserType type, Int32 personId, String password) {
             WcfReq.IsPasswordValidRequest request = new WcfReq.IsPasswordValidRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.AssociateId = associateId;
@@ -716,7 +716,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Same arguments as IsPasswordValid, but the result is converted to a
         /// UserValidationResult.
         /// </summary>
-        public ZenreTix.Services88.UserValidationResult IsPasswordValidWithReason(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String password) {
+        public ZenreTix.CRM.Services.UserValidationResult IsPasswordValidWithReason(Int32 associateId, ZenreTix.License.UserType type, Int32 personId, String password) {
             WcfReq.IsPasswordValidWithReasonRequest request = new WcfReq.IsPasswordValidWithReasonRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.AssociateId = associateId;
@@ -730,7 +730,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Same arguments as IsUserNameValid, but the result is converted to a
         /// UserValidationResult.
         /// </summary>
-        public ZenreTix.Services88.UserValidationResult IsUserNameValidWithReason(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String userName) {
+        public ZenreTix.CRM.Services.UserValidationResult IsUserNameValidWithReason(Int32 associateId, ZenreTix.License.UserType type, Int32 personId, String userName) {
             WcfReq.IsUserNameValidWithReasonRequest request = new WcfReq.IsUserNameValidWithReasonRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.AssociateId = associateId;
@@ -743,7 +743,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// <summary>
         /// Returns the user as changed by the service. The user that was passed in is not updated.
         /// </summary>
-        public User ChangeUserType(User user, ZenreTix.Services88.UserType userType) {
+        public User ChangeUserType(User user, ZenreTix.License.UserType userType) {
             WcfReq.ChangeUserTypeRequest request = new WcfReq.ChangeUserTypeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.User = WcfConverters.UserConverter.ToServices88(user);
@@ -755,7 +755,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Builds a default user from a license user type, a contact and the given credential
         /// values.
         /// </summary>
-        public User CreateDefaultUserFromUserTypeAndCredential(ZenreTix.Services88.UserType userType, Int32 contactId, String credentialType, String credentialValue, String credentialDisplayValue) {
+        public User CreateDefaultUserFromUserTypeAndCredential(ZenreTix.License.UserType userType, Int32 contactId, String credentialType, String credentialValue, String credentialDisplayValue) {
             WcfReq.CreateDefaultUserFromUserTypeAndCredentialRequest request = new WcfReq.CreateDefaultUserFromUserTypeAndCredentialRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UserType = WcfConverters.UserTypeConverter.ToServices88(userType);
@@ -770,7 +770,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// Returns a user name from the service for the given associate, type and person. The input
         /// name is sent with them.
         /// </summary>
-        public String GetValidUserName(Int32 associateId, ZenreTix.Services88.UserType type, Int32 personId, String userName) {
+        public String GetValidUserName(Int32 associateId, ZenreTix.License.UserType type, Int32 personId, String userName) {
             WcfReq.GetValidUserNameRequest request = new WcfReq.GetValidUserNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.AssociateId = associateId;
@@ -825,7 +825,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// The arrays are sent unchanged. The user type and the credential are converted before
         /// sending.
         /// </summary>
-        public ResolvedUser ResolveUserFromInfo(Int32 contactId, String personName, String[] phoneNumbers, String[] emails, ZenreTix.Services88.UserType userType, Credential credential) {
+        public ResolvedUser ResolveUserFromInfo(Int32 contactId, String personName, String[] phoneNumbers, String[] emails, ZenreTix.License.UserType userType, Credential credential) {
             WcfReq.ResolveUserFromInfoRequest request = new WcfReq.ResolveUserFromInfoRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ContactId = contactId;
@@ -884,7 +884,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
         /// <summary>
         /// Returns the service's dictionary converted to a StringDictionary.
         /// </summary>
-        public ZenreTix.Services88.StringDictionary ValidateUser(User user) {
+        public ZenreTix.CRM.Services.StringDictionary ValidateUser(User user) {
             WcfReq.ValidateUserRequest request = new WcfReq.ValidateUserRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.User = WcfConverters.UserConverter.ToServices88(user);

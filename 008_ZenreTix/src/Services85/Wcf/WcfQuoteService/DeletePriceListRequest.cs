@@ -1,0 +1,37 @@
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using ZenreTix.Services85.Wcf;
+
+namespace ZenreTix.Services85.Wcf.WcfQuoteService
+{
+	/// <summary>
+	/// Deletion is by id only; the body carries a single int.
+	/// </summary>
+	[System.ServiceModel.MessageContractAttribute(WrapperName="DeletePriceList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped=true)]
+	public class DeletePriceListRequest : SoWcfAuthenticatedRequest
+	{
+		
+		/// <summary>
+		/// Unset, this id is 0, since int has no null.
+		/// </summary>
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", Order=0)]
+		public int PriceListId;
+
+		public DeletePriceListRequest()
+		{
+		}
+
+
+		public DeletePriceListRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : 
+                base(soCredentials, timeZone)
+		{
+		}
+
+
+		public DeletePriceListRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int priceListId) : 
+                base(soCredentials, timeZone)
+		{
+			PriceListId = priceListId;
+		}
+	}
+}
