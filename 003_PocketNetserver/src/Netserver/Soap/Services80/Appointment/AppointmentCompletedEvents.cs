@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -31,6 +31,13 @@ namespace Netserver.Soap.Services80.Appointment {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public AppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AppointmentEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -43,6 +50,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal CalculateDaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public RecurrenceInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RecurrenceInfo)(this.results[0]));
+            }
         }
     }
 
@@ -60,7 +74,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -76,6 +90,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal CleanUpBookingDeletedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 
@@ -93,7 +114,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -113,7 +134,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -133,7 +154,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -153,7 +174,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Netserver.Soap.Services80.Appointment.AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Appointment.AppointmentEntity)(this.results[0]));
             }
         }
@@ -173,7 +194,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Netserver.Soap.Services80.Appointment.AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Appointment.AppointmentEntity)(this.results[0]));
             }
         }
@@ -193,7 +214,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Netserver.Soap.Services80.Appointment.AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Appointment.AppointmentEntity)(this.results[0]));
             }
         }
@@ -213,7 +234,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public RecurrenceInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RecurrenceInfo)(this.results[0]));
             }
         }
@@ -233,7 +254,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public RecurrenceInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RecurrenceInfo)(this.results[0]));
             }
         }
@@ -253,7 +274,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public SuggestedAppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedAppointmentEntity)(this.results[0]));
             }
         }
@@ -273,7 +294,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public TaskListItem Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TaskListItem)(this.results[0]));
             }
         }
@@ -289,6 +310,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GenerateLeadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SalesActivity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SalesActivity)(this.results[0]));
+            }
         }
     }
 
@@ -306,7 +334,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public ActivityInformationListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ActivityInformationListItem[])(this.results[0]));
             }
         }
@@ -326,7 +354,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public MultiAlarmData Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((MultiAlarmData)(this.results[0]));
             }
         }
@@ -346,7 +374,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment)(this.results[0]));
             }
         }
@@ -366,7 +394,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -386,7 +414,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -402,6 +430,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GetAppointmentListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.Appointment.Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Appointment.Appointment[])(this.results[0]));
+            }
         }
     }
 
@@ -432,7 +467,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -452,7 +487,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -469,6 +504,13 @@ namespace Netserver.Soap.Services80.Appointment {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -481,6 +523,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GetCanInsertForAssociatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public bool[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool[])(this.results[0]));
+            }
         }
     }
 
@@ -498,7 +547,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -518,7 +567,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -534,6 +583,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GetContactAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
         }
     }
 
@@ -551,7 +607,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -571,7 +627,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -591,7 +647,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public DayInformationListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DayInformationListItem[])(this.results[0]));
             }
         }
@@ -611,7 +667,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -631,7 +687,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -651,7 +707,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -671,7 +727,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -691,7 +747,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentSyncData[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentSyncData[])(this.results[0]));
             }
         }
@@ -711,7 +767,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -731,7 +787,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Netserver.Soap.Services80.Appointment.SuggestedAppointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Appointment.SuggestedAppointment)(this.results[0]));
             }
         }
@@ -751,7 +807,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -771,7 +827,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -787,6 +843,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GetPersonAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
         }
     }
 
@@ -804,7 +867,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -824,7 +887,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -844,7 +907,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -864,7 +927,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -884,7 +947,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -904,7 +967,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -920,6 +983,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GetProjectAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
         }
     }
 
@@ -937,7 +1007,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -957,7 +1027,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -977,7 +1047,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -997,7 +1067,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -1013,6 +1083,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GetProjectMemberAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
         }
     }
 
@@ -1030,7 +1107,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -1050,7 +1127,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -1070,7 +1147,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment)(this.results[0]));
             }
         }
@@ -1086,6 +1163,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal GetPublishedAppointmentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
         }
     }
 
@@ -1103,7 +1187,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -1123,7 +1207,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public RedLetterInformationListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RedLetterInformationListItem[])(this.results[0]));
             }
         }
@@ -1143,7 +1227,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public SuggestedAppointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedAppointment)(this.results[0]));
             }
         }
@@ -1163,7 +1247,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public SuggestedAppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedAppointmentEntity)(this.results[0]));
             }
         }
@@ -1183,7 +1267,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public TaskListItem Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TaskListItem)(this.results[0]));
             }
         }
@@ -1203,7 +1287,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public TaskListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TaskListItem[])(this.results[0]));
             }
         }
@@ -1223,7 +1307,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -1240,6 +1324,13 @@ namespace Netserver.Soap.Services80.Appointment {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SalesActivity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SalesActivity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1252,6 +1343,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal SaveAppointmentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public AppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AppointmentEntity)(this.results[0]));
+            }
         }
     }
 
@@ -1266,6 +1364,13 @@ namespace Netserver.Soap.Services80.Appointment {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public AppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AppointmentEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1278,6 +1383,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal SaveSuggestedAppointmentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SuggestedAppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SuggestedAppointmentEntity)(this.results[0]));
+            }
         }
     }
 
@@ -1292,6 +1404,13 @@ namespace Netserver.Soap.Services80.Appointment {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public TaskListItem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TaskListItem)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1304,6 +1423,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal ToggleActivitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ActivityStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ActivityStatus)(this.results[0]));
+            }
         }
     }
 
@@ -1318,6 +1444,13 @@ namespace Netserver.Soap.Services80.Appointment {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ActivityStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ActivityStatus)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1330,6 +1463,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal ToggleAndSetActivitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
         }
     }
 
@@ -1347,7 +1487,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public AppointmentStatus Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentStatus)(this.results[0]));
             }
         }
@@ -1367,7 +1507,7 @@ namespace Netserver.Soap.Services80.Appointment {
 
         public Appointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment)(this.results[0]));
             }
         }
@@ -1383,6 +1523,13 @@ namespace Netserver.Soap.Services80.Appointment {
         internal ValidateDaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public RecurrenceDate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RecurrenceDate[])(this.results[0]));
+            }
         }
     }
 }

@@ -5,8 +5,6 @@ using System.Threading;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Android.App;
-using WeldeVel;
 
 namespace Netserver.Soap.Services80.Appointment
 {

@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.Archive {
 
         public ArchiveListResult Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ArchiveListResult)(this.results[0]));
             }
         }
@@ -34,7 +34,7 @@ namespace Netserver.Soap.Services80.Archive {
 
         public ActivityFilter Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ActivityFilter)(this.results[0]));
             }
         }
@@ -51,6 +51,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveConfiguration Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveConfiguration)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -63,6 +70,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetArchiveConfigurationWithContextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveConfiguration Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveConfiguration)(this.results[0]));
+            }
         }
     }
 
@@ -77,6 +91,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -89,6 +110,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetArchiveListByColumns2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
         }
     }
 
@@ -103,6 +131,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -115,6 +150,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetArchiveListByColumnsWithContext2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
         }
     }
 
@@ -129,6 +171,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -141,6 +190,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetArchiveListByColumnsWithHeader2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
         }
     }
 
@@ -155,6 +211,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -167,6 +230,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetArchiveListByColumnsWithHeaderWithContext2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
         }
     }
 
@@ -181,6 +251,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -193,6 +270,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetArchiveListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
         }
     }
 
@@ -207,6 +291,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -219,6 +310,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetArchiveListWithContextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
         }
     }
 
@@ -233,6 +331,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveColumnInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveColumnInfo[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -246,6 +351,13 @@ namespace Netserver.Soap.Services80.Archive {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public MDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MDOListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -258,6 +370,13 @@ namespace Netserver.Soap.Services80.Archive {
         internal GetGroupAssociateIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public int[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
         }
     }
 
@@ -275,7 +394,7 @@ namespace Netserver.Soap.Services80.Archive {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }

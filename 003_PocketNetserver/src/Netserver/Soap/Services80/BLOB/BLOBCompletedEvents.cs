@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public BlobEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((BlobEntity)(this.results[0]));
             }
         }
@@ -30,6 +30,13 @@ namespace Netserver.Soap.Services80.BLOB {
         internal GetAppDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -47,7 +54,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public BlobEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((BlobEntity)(this.results[0]));
             }
         }
@@ -67,7 +74,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public BlobEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((BlobEntity)(this.results[0]));
             }
         }
@@ -87,7 +94,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public BlobEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((BlobEntity)(this.results[0]));
             }
         }
@@ -107,7 +114,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public BlobEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((BlobEntity)(this.results[0]));
             }
         }
@@ -127,7 +134,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public BlobEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((BlobEntity)(this.results[0]));
             }
         }
@@ -147,7 +154,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -167,7 +174,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -187,7 +194,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -207,7 +214,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -227,7 +234,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -247,7 +254,7 @@ namespace Netserver.Soap.Services80.BLOB {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -264,6 +271,13 @@ namespace Netserver.Soap.Services80.BLOB {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BlobEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((BlobEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -276,6 +290,13 @@ namespace Netserver.Soap.Services80.BLOB {
         internal SaveImageStreamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }

@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.Contact {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Netserver.Soap.Services80.Contact.PersonEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.PersonEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -24,6 +31,13 @@ namespace Netserver.Soap.Services80.Contact {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Netserver.Soap.Services80.Contact.ContactEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.ContactEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -36,6 +50,13 @@ namespace Netserver.Soap.Services80.Contact {
         internal CopyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 
@@ -53,7 +74,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.ContactEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.ContactEntity)(this.results[0]));
             }
         }
@@ -69,6 +90,13 @@ namespace Netserver.Soap.Services80.Contact {
         internal CreateNewEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 
@@ -86,7 +114,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.Address Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.Address)(this.results[0]));
             }
         }
@@ -106,7 +134,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.Address Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.Address)(this.results[0]));
             }
         }
@@ -126,7 +154,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.Contact Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.Contact)(this.results[0]));
             }
         }
@@ -146,7 +174,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.ContactEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.ContactEntity)(this.results[0]));
             }
         }
@@ -162,6 +190,13 @@ namespace Netserver.Soap.Services80.Contact {
         internal GetContactListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.Contact.Contact[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.Contact[])(this.results[0]));
+            }
         }
     }
 
@@ -179,7 +214,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.ContactEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.ContactEntity)(this.results[0]));
             }
         }
@@ -199,7 +234,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.DuplicateRule[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.DuplicateRule[])(this.results[0]));
             }
         }
@@ -216,6 +251,13 @@ namespace Netserver.Soap.Services80.Contact {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Netserver.Soap.Services80.Contact.DuplicateEntry[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.DuplicateEntry[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -228,6 +270,13 @@ namespace Netserver.Soap.Services80.Contact {
         internal GetMyActiveContactsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.Contact.ContactActivity[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.ContactActivity[])(this.results[0]));
+            }
         }
     }
 
@@ -245,7 +294,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.ContactEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.ContactEntity)(this.results[0]));
             }
         }
@@ -265,7 +314,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.ContactEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.ContactEntity)(this.results[0]));
             }
         }
@@ -285,7 +334,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.Contact[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.Contact[])(this.results[0]));
             }
         }
@@ -305,7 +354,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.Contact[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.Contact[])(this.results[0]));
             }
         }
@@ -321,6 +370,13 @@ namespace Netserver.Soap.Services80.Contact {
         internal GetNameDepartmentDuplicatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.Contact.DuplicateEntry[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.DuplicateEntry[])(this.results[0]));
+            }
         }
     }
 
@@ -338,7 +394,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Person[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person[])(this.results[0]));
             }
         }
@@ -358,7 +414,7 @@ namespace Netserver.Soap.Services80.Contact {
 
         public Netserver.Soap.Services80.Contact.Address[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.Contact.Address[])(this.results[0]));
             }
         }
@@ -375,6 +431,13 @@ namespace Netserver.Soap.Services80.Contact {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -388,6 +451,13 @@ namespace Netserver.Soap.Services80.Contact {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Netserver.Soap.Services80.Contact.ContactEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.ContactEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -400,6 +470,13 @@ namespace Netserver.Soap.Services80.Contact {
         internal SaveQuoteVersionAddressCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.Contact.Address Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.Contact.Address)(this.results[0]));
+            }
         }
     }
 }

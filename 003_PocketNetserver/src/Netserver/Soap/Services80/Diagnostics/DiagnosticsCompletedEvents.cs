@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.Diagnostics {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }

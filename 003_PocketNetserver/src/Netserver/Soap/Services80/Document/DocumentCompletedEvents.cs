@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -23,6 +30,13 @@ namespace Netserver.Soap.Services80.Document {
         internal CheckoutDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
         }
     }
 
@@ -40,7 +54,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public DocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentEntity)(this.results[0]));
             }
         }
@@ -60,7 +74,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public DocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentEntity)(this.results[0]));
             }
         }
@@ -80,7 +94,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public SuggestedDocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedDocumentEntity)(this.results[0]));
             }
         }
@@ -100,7 +114,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public TemplateVariablesParameters Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TemplateVariablesParameters)(this.results[0]));
             }
         }
@@ -117,6 +131,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -129,6 +150,13 @@ namespace Netserver.Soap.Services80.Document {
         internal CreateNewPhysicalDocumentFromTemplateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
         }
     }
 
@@ -143,6 +171,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -155,6 +190,13 @@ namespace Netserver.Soap.Services80.Document {
         internal CreateNewPhysicalMailMergeDocumentFromTemplateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
         }
     }
 
@@ -169,6 +211,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -182,6 +231,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -194,6 +250,13 @@ namespace Netserver.Soap.Services80.Document {
         internal ExecuteDocumentCommandCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
         }
     }
 
@@ -211,7 +274,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -231,7 +294,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public CheckoutInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CheckoutInfo)(this.results[0]));
             }
         }
@@ -251,7 +314,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -271,7 +334,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -287,6 +350,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetContactDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
         }
     }
 
@@ -304,7 +374,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -320,6 +390,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetDocumentCommandsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public CommandInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CommandInfo[])(this.results[0]));
+            }
         }
     }
 
@@ -337,7 +414,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document)(this.results[0]));
             }
         }
@@ -357,7 +434,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public DocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentEntity)(this.results[0]));
             }
         }
@@ -374,6 +451,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -386,6 +470,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetDocumentPropertiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public StringDictionaryStringKeyValuePair[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((StringDictionaryStringKeyValuePair[])(this.results[0]));
+            }
         }
     }
 
@@ -403,7 +494,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -420,6 +511,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -432,6 +530,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetDocumentUrlCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -449,7 +554,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -469,7 +574,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -489,7 +594,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -509,7 +614,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -529,7 +634,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -545,6 +650,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetPersonDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
         }
     }
 
@@ -562,7 +674,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -582,7 +694,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public StringDictionaryStringKeyValuePair[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((StringDictionaryStringKeyValuePair[])(this.results[0]));
             }
         }
@@ -602,7 +714,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -622,7 +734,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -638,6 +750,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetProjectDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
         }
     }
 
@@ -655,7 +774,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -675,7 +794,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -695,7 +814,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -711,6 +830,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetProjectMemberDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
         }
     }
 
@@ -728,7 +854,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -748,7 +874,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document)(this.results[0]));
             }
         }
@@ -768,7 +894,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -784,6 +910,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetPublishedDocumentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
         }
     }
 
@@ -801,7 +934,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -821,7 +954,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -841,7 +974,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -861,7 +994,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public SuggestedDocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedDocumentEntity)(this.results[0]));
             }
         }
@@ -878,6 +1011,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -891,6 +1031,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -903,6 +1050,13 @@ namespace Netserver.Soap.Services80.Document {
         internal GetTemplateStreamFromIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
         }
     }
 
@@ -920,7 +1074,7 @@ namespace Netserver.Soap.Services80.Document {
 
         public VersionInfo[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((VersionInfo[])(this.results[0]));
             }
         }
@@ -937,6 +1091,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -949,6 +1110,13 @@ namespace Netserver.Soap.Services80.Document {
         internal SaveDocumentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
         }
     }
 
@@ -963,6 +1131,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public TemplateInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TemplateInfo)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -975,6 +1150,13 @@ namespace Netserver.Soap.Services80.Document {
         internal SaveSuggestedDocumentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SuggestedDocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SuggestedDocumentEntity)(this.results[0]));
+            }
         }
     }
 
@@ -989,6 +1171,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1001,6 +1190,13 @@ namespace Netserver.Soap.Services80.Document {
         internal SubstituteMergeDocumentTemplateVariablesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
         }
     }
 
@@ -1015,6 +1211,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1027,6 +1230,13 @@ namespace Netserver.Soap.Services80.Document {
         internal SubstituteTemplateVariablesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -1041,6 +1251,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1054,6 +1271,13 @@ namespace Netserver.Soap.Services80.Document {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -1066,6 +1290,13 @@ namespace Netserver.Soap.Services80.Document {
         internal UndoCheckoutDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
         }
     }
 }

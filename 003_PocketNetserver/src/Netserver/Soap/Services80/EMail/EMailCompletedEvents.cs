@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -24,6 +31,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -36,6 +50,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal AuthenticateOutgoingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
         }
     }
 
@@ -53,7 +74,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailAddress Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailAddress)(this.results[0]));
             }
         }
@@ -73,7 +94,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailAttachment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailAttachment)(this.results[0]));
             }
         }
@@ -93,7 +114,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailConnectionInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailConnectionInfo)(this.results[0]));
             }
         }
@@ -113,7 +134,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailConnectionInfoExtended Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailConnectionInfoExtended)(this.results[0]));
             }
         }
@@ -133,7 +154,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailCustomHeader Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailCustomHeader)(this.results[0]));
             }
         }
@@ -153,7 +174,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailEntity)(this.results[0]));
             }
         }
@@ -173,7 +194,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailEnvelope Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailEnvelope)(this.results[0]));
             }
         }
@@ -193,7 +214,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailFolder Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailFolder)(this.results[0]));
             }
         }
@@ -213,7 +234,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailSOInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailSOInfo)(this.results[0]));
             }
         }
@@ -230,6 +251,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public EMailEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -242,6 +270,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal FindAddressCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public EMailAddress[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailAddress[])(this.results[0]));
+            }
         }
     }
 
@@ -256,6 +291,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public EMailAttachment Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailAttachment)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -268,6 +310,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal GetEMailAddressesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public EMailAddress[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailAddress[])(this.results[0]));
+            }
         }
     }
 
@@ -282,6 +331,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -294,6 +350,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal GetEMailEnvelopesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public EMailEnvelope[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailEnvelope[])(this.results[0]));
+            }
         }
     }
 
@@ -311,7 +374,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailEntity)(this.results[0]));
             }
         }
@@ -328,6 +391,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public EMailEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -340,6 +410,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal GetEMailFromTempCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public EMailEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailEntity)(this.results[0]));
+            }
         }
     }
 
@@ -357,7 +434,7 @@ namespace Netserver.Soap.Services80.EMail {
 
         public EMailSOInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EMailSOInfo)(this.results[0]));
             }
         }
@@ -374,6 +451,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -386,6 +470,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal GetEmailsAsStringCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
         }
     }
 
@@ -400,6 +491,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -412,6 +510,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal GetFolderHasNewEMailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
         }
     }
 
@@ -426,6 +531,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public EMailFolder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailFolder[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -438,6 +550,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal GetFolderListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
         }
     }
 
@@ -452,6 +571,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -465,6 +591,13 @@ namespace Netserver.Soap.Services80.EMail {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public EMailEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -477,6 +610,13 @@ namespace Netserver.Soap.Services80.EMail {
         internal SendEMailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public EMailEntity[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EMailEntity[])(this.results[0]));
+            }
         }
     }
 }

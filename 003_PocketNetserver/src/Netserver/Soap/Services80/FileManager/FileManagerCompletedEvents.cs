@@ -14,14 +14,14 @@ namespace Netserver.Soap.Services80.FileManager {
 
         public string Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
             }
         }
 
         public long Length {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((long)(this.results[1]));
             }
         }
@@ -37,6 +37,27 @@ namespace Netserver.Soap.Services80.FileManager {
         internal ReadFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+
+        public int Length {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+
+        public string Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
         }
     }
 
@@ -54,7 +75,7 @@ namespace Netserver.Soap.Services80.FileManager {
 
         public string Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
             }
         }

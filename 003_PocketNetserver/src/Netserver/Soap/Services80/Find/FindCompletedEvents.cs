@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -23,6 +30,13 @@ namespace Netserver.Soap.Services80.Find {
         internal FindFromRestrictions2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
         }
     }
 
@@ -37,6 +51,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -49,6 +70,13 @@ namespace Netserver.Soap.Services80.Find {
         internal FindFromRestrictionsColumnsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
         }
     }
 
@@ -63,6 +91,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -75,6 +110,13 @@ namespace Netserver.Soap.Services80.Find {
         internal FindFromRestrictionsColumnsOrderByCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
         }
     }
 
@@ -89,6 +131,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -101,6 +150,13 @@ namespace Netserver.Soap.Services80.Find {
         internal FindOrderBy2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
         }
     }
 
@@ -115,6 +171,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -127,6 +190,13 @@ namespace Netserver.Soap.Services80.Find {
         internal FindWithColumnsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
         }
     }
 
@@ -141,6 +211,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -153,6 +230,13 @@ namespace Netserver.Soap.Services80.Find {
         internal FindWithExtraRestrictionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public FindResults Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FindResults)(this.results[0]));
+            }
         }
     }
 
@@ -167,6 +251,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -179,6 +270,13 @@ namespace Netserver.Soap.Services80.Find {
         internal GetCriteriaInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public CriteriaInformation Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CriteriaInformation)(this.results[0]));
+            }
         }
     }
 
@@ -193,6 +291,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public CriteriaInformation Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CriteriaInformation)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -205,6 +310,13 @@ namespace Netserver.Soap.Services80.Find {
         internal GetDefaultDesiredColumnsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveColumnInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveColumnInfo[])(this.results[0]));
+            }
         }
     }
 
@@ -219,6 +331,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveColumnInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveColumnInfo[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -231,6 +350,13 @@ namespace Netserver.Soap.Services80.Find {
         internal GetDefaultDesiredColumnsFromRestrictionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveColumnInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveColumnInfo[])(this.results[0]));
+            }
         }
     }
 
@@ -245,6 +371,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveOrderByInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveOrderByInfo[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -257,6 +390,13 @@ namespace Netserver.Soap.Services80.Find {
         internal GetDefaultOrderByFromDesiredColumnsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ArchiveOrderByInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveOrderByInfo[])(this.results[0]));
+            }
         }
     }
 
@@ -271,6 +411,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public CriteriaInformation Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CriteriaInformation)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -283,6 +430,13 @@ namespace Netserver.Soap.Services80.Find {
         internal GetSpecifiedCriteriaInformationWithDefaultsWithContextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public CriteriaInformation Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CriteriaInformation)(this.results[0]));
+            }
         }
     }
 
@@ -297,6 +451,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ArchiveRestrictionInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveRestrictionInfo[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -310,6 +471,13 @@ namespace Netserver.Soap.Services80.Find {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public CriteriaInformation Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CriteriaInformation)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -322,6 +490,13 @@ namespace Netserver.Soap.Services80.Find {
         internal SaveRestrictionsAndGetCriteriaInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public CriteriaInformation Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CriteriaInformation)(this.results[0]));
+            }
         }
     }
 }

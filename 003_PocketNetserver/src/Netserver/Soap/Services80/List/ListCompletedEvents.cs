@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public double Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -27,7 +34,7 @@ namespace Netserver.Soap.Services80.List {
 
         public AmountClassEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AmountClassEntity)(this.results[0]));
             }
         }
@@ -47,7 +54,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Netserver.Soap.Services80.List.Country Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.List.Country)(this.results[0]));
             }
         }
@@ -67,7 +74,7 @@ namespace Netserver.Soap.Services80.List {
 
         public CurrencyEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CurrencyEntity)(this.results[0]));
             }
         }
@@ -87,7 +94,7 @@ namespace Netserver.Soap.Services80.List {
 
         public DocumentTemplateEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplateEntity)(this.results[0]));
             }
         }
@@ -107,7 +114,7 @@ namespace Netserver.Soap.Services80.List {
 
         public HeadingEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((HeadingEntity)(this.results[0]));
             }
         }
@@ -127,7 +134,7 @@ namespace Netserver.Soap.Services80.List {
 
         public HeadingEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((HeadingEntity)(this.results[0]));
             }
         }
@@ -147,7 +154,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ListEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListEntity)(this.results[0]));
             }
         }
@@ -167,7 +174,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ListItemEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListItemEntity)(this.results[0]));
             }
         }
@@ -187,7 +194,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ProjectTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectTypeEntity)(this.results[0]));
             }
         }
@@ -207,7 +214,7 @@ namespace Netserver.Soap.Services80.List {
 
         public RelationDefinitionEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RelationDefinitionEntity)(this.results[0]));
             }
         }
@@ -227,7 +234,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ResourceEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ResourceEntity)(this.results[0]));
             }
         }
@@ -247,7 +254,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SaleStageEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStageEntity)(this.results[0]));
             }
         }
@@ -267,7 +274,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SaleTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleTypeEntity)(this.results[0]));
             }
         }
@@ -287,7 +294,7 @@ namespace Netserver.Soap.Services80.List {
 
         public WebPanelEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity)(this.results[0]));
             }
         }
@@ -303,6 +310,13 @@ namespace Netserver.Soap.Services80.List {
         internal GenerateNavigationUrlCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -320,7 +334,7 @@ namespace Netserver.Soap.Services80.List {
 
         public AmountClassEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AmountClassEntity)(this.results[0]));
             }
         }
@@ -340,7 +354,7 @@ namespace Netserver.Soap.Services80.List {
 
         public WebPanelEntity[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity[])(this.results[0]));
             }
         }
@@ -360,7 +374,7 @@ namespace Netserver.Soap.Services80.List {
 
         public CurrencyEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CurrencyEntity)(this.results[0]));
             }
         }
@@ -380,7 +394,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Business Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Business)(this.results[0]));
             }
         }
@@ -396,6 +410,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetBusinessListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Business[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Business[])(this.results[0]));
+            }
         }
     }
 
@@ -413,7 +434,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Business[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Business[])(this.results[0]));
             }
         }
@@ -433,7 +454,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Category[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Category[])(this.results[0]));
             }
         }
@@ -453,7 +474,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Category Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Category)(this.results[0]));
             }
         }
@@ -469,6 +490,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetCategoryListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Category[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Category[])(this.results[0]));
+            }
         }
     }
 
@@ -486,7 +514,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Competitor Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Competitor)(this.results[0]));
             }
         }
@@ -502,6 +530,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetCompetitorListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Competitor[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Competitor[])(this.results[0]));
+            }
         }
     }
 
@@ -519,7 +554,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Netserver.Soap.Services80.List.Competitor[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.List.Competitor[])(this.results[0]));
             }
         }
@@ -539,7 +574,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Netserver.Soap.Services80.List.Country[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.List.Country[])(this.results[0]));
             }
         }
@@ -559,7 +594,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Netserver.Soap.Services80.List.Country Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.List.Country)(this.results[0]));
             }
         }
@@ -575,6 +610,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetCountryListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.List.Country[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.List.Country[])(this.results[0]));
+            }
         }
     }
 
@@ -592,7 +634,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Netserver.Soap.Services80.List.Credited Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.List.Credited)(this.results[0]));
             }
         }
@@ -608,6 +650,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetCreditedListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.List.Credited[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.List.Credited[])(this.results[0]));
+            }
         }
     }
 
@@ -625,7 +674,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Netserver.Soap.Services80.List.Credited[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.List.Credited[])(this.results[0]));
             }
         }
@@ -645,7 +694,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Currency[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Currency[])(this.results[0]));
             }
         }
@@ -665,7 +714,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Netserver.Soap.Services80.List.Currency Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services80.List.Currency)(this.results[0]));
             }
         }
@@ -685,7 +734,7 @@ namespace Netserver.Soap.Services80.List {
 
         public CurrencyEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CurrencyEntity)(this.results[0]));
             }
         }
@@ -701,6 +750,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetCurrencyListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Currency[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Currency[])(this.results[0]));
+            }
         }
     }
 
@@ -718,7 +774,7 @@ namespace Netserver.Soap.Services80.List {
 
         public CustomerLanguage Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CustomerLanguage)(this.results[0]));
             }
         }
@@ -734,6 +790,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetCustomerLanguageListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public CustomerLanguage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CustomerLanguage[])(this.results[0]));
+            }
         }
     }
 
@@ -751,7 +814,7 @@ namespace Netserver.Soap.Services80.List {
 
         public CustomerLanguage[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CustomerLanguage[])(this.results[0]));
             }
         }
@@ -771,7 +834,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Department Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Department)(this.results[0]));
             }
         }
@@ -787,6 +850,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetDepartmentListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Department[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Department[])(this.results[0]));
+            }
         }
     }
 
@@ -804,7 +874,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Department[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Department[])(this.results[0]));
             }
         }
@@ -824,7 +894,7 @@ namespace Netserver.Soap.Services80.List {
 
         public DocumentTemplate Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplate)(this.results[0]));
             }
         }
@@ -844,7 +914,7 @@ namespace Netserver.Soap.Services80.List {
 
         public DocumentTemplateEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplateEntity)(this.results[0]));
             }
         }
@@ -864,7 +934,7 @@ namespace Netserver.Soap.Services80.List {
 
         public string Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
             }
         }
@@ -884,7 +954,7 @@ namespace Netserver.Soap.Services80.List {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }
@@ -901,6 +971,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public DocumentTemplate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentTemplate[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -913,6 +990,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetDocumentTemplatePropertiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public StringDictionaryStringKeyValuePair[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((StringDictionaryStringKeyValuePair[])(this.results[0]));
+            }
         }
     }
 
@@ -930,7 +1014,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Task Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Task)(this.results[0]));
             }
         }
@@ -946,6 +1030,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetDocumentTemplateUrlCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -963,7 +1054,7 @@ namespace Netserver.Soap.Services80.List {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }
@@ -983,7 +1074,7 @@ namespace Netserver.Soap.Services80.List {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }
@@ -1003,7 +1094,7 @@ namespace Netserver.Soap.Services80.List {
 
         public DocumentTemplate[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplate[])(this.results[0]));
             }
         }
@@ -1036,7 +1127,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ListItemEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListItemEntity)(this.results[0]));
             }
         }
@@ -1056,7 +1147,7 @@ namespace Netserver.Soap.Services80.List {
 
         public HeadingEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((HeadingEntity)(this.results[0]));
             }
         }
@@ -1076,7 +1167,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SelectableMDOListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectableMDOListItem[])(this.results[0]));
             }
         }
@@ -1096,7 +1187,7 @@ namespace Netserver.Soap.Services80.List {
 
         public LanguageInfo[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LanguageInfo[])(this.results[0]));
             }
         }
@@ -1116,7 +1207,7 @@ namespace Netserver.Soap.Services80.List {
 
         public LanguageInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LanguageInfo)(this.results[0]));
             }
         }
@@ -1132,6 +1223,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetLanguageInfoListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public LanguageInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LanguageInfo[])(this.results[0]));
+            }
         }
     }
 
@@ -1149,7 +1247,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Link Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Link)(this.results[0]));
             }
         }
@@ -1165,6 +1263,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetLinkListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Link[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Link[])(this.results[0]));
+            }
         }
     }
 
@@ -1182,7 +1287,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ListEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListEntity)(this.results[0]));
             }
         }
@@ -1202,7 +1307,7 @@ namespace Netserver.Soap.Services80.List {
 
         public LocalizedText Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText)(this.results[0]));
             }
         }
@@ -1222,7 +1327,7 @@ namespace Netserver.Soap.Services80.List {
 
         public LocalizedText Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText)(this.results[0]));
             }
         }
@@ -1238,6 +1343,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetLocalizedTextListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public LocalizedText[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LocalizedText[])(this.results[0]));
+            }
         }
     }
 
@@ -1255,7 +1367,7 @@ namespace Netserver.Soap.Services80.List {
 
         public LocalizedText[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText[])(this.results[0]));
             }
         }
@@ -1271,6 +1383,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetLocalizedTextsByTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public LocalizedText[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LocalizedText[])(this.results[0]));
+            }
         }
     }
 
@@ -1288,7 +1407,7 @@ namespace Netserver.Soap.Services80.List {
 
         public LocalizedText[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText[])(this.results[0]));
             }
         }
@@ -1308,7 +1427,7 @@ namespace Netserver.Soap.Services80.List {
 
         public MrMrs Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((MrMrs)(this.results[0]));
             }
         }
@@ -1324,6 +1443,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetMrMrsListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public MrMrs[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MrMrs[])(this.results[0]));
+            }
         }
     }
 
@@ -1341,7 +1467,7 @@ namespace Netserver.Soap.Services80.List {
 
         public MrMrs[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((MrMrs[])(this.results[0]));
             }
         }
@@ -1361,7 +1487,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Currency Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Currency)(this.results[0]));
             }
         }
@@ -1381,7 +1507,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Currency Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Currency)(this.results[0]));
             }
         }
@@ -1401,7 +1527,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Position Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Position)(this.results[0]));
             }
         }
@@ -1417,6 +1543,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetPositionListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Position[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Position[])(this.results[0]));
+            }
         }
     }
 
@@ -1434,7 +1567,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Position[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Position[])(this.results[0]));
             }
         }
@@ -1454,7 +1587,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Priority[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Priority[])(this.results[0]));
             }
         }
@@ -1474,7 +1607,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Priority Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Priority)(this.results[0]));
             }
         }
@@ -1490,6 +1623,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetPriorityListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Priority[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Priority[])(this.results[0]));
+            }
         }
     }
 
@@ -1507,7 +1647,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ProjectStatus Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectStatus)(this.results[0]));
             }
         }
@@ -1523,6 +1663,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetProjectStatusListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ProjectStatus[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectStatus[])(this.results[0]));
+            }
         }
     }
 
@@ -1540,7 +1687,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ProjectStatus[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectStatus[])(this.results[0]));
             }
         }
@@ -1560,7 +1707,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ProjectType Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectType)(this.results[0]));
             }
         }
@@ -1580,7 +1727,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ProjectTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectTypeEntity)(this.results[0]));
             }
         }
@@ -1596,6 +1743,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetProjectTypeListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ProjectType[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectType[])(this.results[0]));
+            }
         }
     }
 
@@ -1613,7 +1767,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ProjectType[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectType[])(this.results[0]));
             }
         }
@@ -1633,7 +1787,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Rating Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Rating)(this.results[0]));
             }
         }
@@ -1649,6 +1803,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetRatingListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Rating[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Rating[])(this.results[0]));
+            }
         }
     }
 
@@ -1666,7 +1827,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Rating[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Rating[])(this.results[0]));
             }
         }
@@ -1686,7 +1847,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Reason Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Reason)(this.results[0]));
             }
         }
@@ -1702,6 +1863,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetReasonListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Reason[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Reason[])(this.results[0]));
+            }
         }
     }
 
@@ -1719,7 +1887,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ReasonSold Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ReasonSold)(this.results[0]));
             }
         }
@@ -1735,6 +1903,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetReasonSoldListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ReasonSold[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReasonSold[])(this.results[0]));
+            }
         }
     }
 
@@ -1752,7 +1927,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ReasonStalled Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ReasonStalled)(this.results[0]));
             }
         }
@@ -1768,6 +1943,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetReasonStalledListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ReasonStalled[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReasonStalled[])(this.results[0]));
+            }
         }
     }
 
@@ -1785,7 +1967,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Reason[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Reason[])(this.results[0]));
             }
         }
@@ -1805,7 +1987,7 @@ namespace Netserver.Soap.Services80.List {
 
         public RelationDefinitionEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RelationDefinitionEntity)(this.results[0]));
             }
         }
@@ -1825,7 +2007,7 @@ namespace Netserver.Soap.Services80.List {
 
         public ResourceEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ResourceEntity)(this.results[0]));
             }
         }
@@ -1845,7 +2027,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SaleStageEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStageEntity)(this.results[0]));
             }
         }
@@ -1865,7 +2047,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SaleType Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleType)(this.results[0]));
             }
         }
@@ -1885,7 +2067,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SaleTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleTypeEntity)(this.results[0]));
             }
         }
@@ -1901,6 +2083,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetSaleTypeListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SaleType[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleType[])(this.results[0]));
+            }
         }
     }
 
@@ -1918,7 +2107,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SelectionCategory Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectionCategory)(this.results[0]));
             }
         }
@@ -1934,6 +2123,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetSelectionCategoryListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SelectionCategory[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionCategory[])(this.results[0]));
+            }
         }
     }
 
@@ -1951,7 +2147,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Source Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Source)(this.results[0]));
             }
         }
@@ -1967,6 +2163,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetSourceListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Source[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Source[])(this.results[0]));
+            }
         }
     }
 
@@ -1984,7 +2187,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Source[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Source[])(this.results[0]));
             }
         }
@@ -2004,7 +2207,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Task Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Task)(this.results[0]));
             }
         }
@@ -2020,6 +2223,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetTaskListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Task[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Task[])(this.results[0]));
+            }
         }
     }
 
@@ -2037,7 +2247,7 @@ namespace Netserver.Soap.Services80.List {
 
         public Task[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Task[])(this.results[0]));
             }
         }
@@ -2057,7 +2267,7 @@ namespace Netserver.Soap.Services80.List {
 
         public TicketPriority[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TicketPriority[])(this.results[0]));
             }
         }
@@ -2077,7 +2287,7 @@ namespace Netserver.Soap.Services80.List {
 
         public TicketPriority Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TicketPriority)(this.results[0]));
             }
         }
@@ -2093,6 +2303,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetTicketPriorityListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public TicketPriority[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TicketPriority[])(this.results[0]));
+            }
         }
     }
 
@@ -2110,7 +2327,7 @@ namespace Netserver.Soap.Services80.List {
 
         public SelectableMDOListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectableMDOListItem[])(this.results[0]));
             }
         }
@@ -2126,6 +2343,13 @@ namespace Netserver.Soap.Services80.List {
         internal GetWebPanelByProgIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public WebPanelEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WebPanelEntity)(this.results[0]));
+            }
         }
     }
 
@@ -2143,7 +2367,7 @@ namespace Netserver.Soap.Services80.List {
 
         public WebPanelEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity)(this.results[0]));
             }
         }
@@ -2163,7 +2387,7 @@ namespace Netserver.Soap.Services80.List {
 
         public WebPanelEntity[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity[])(this.results[0]));
             }
         }
@@ -2180,6 +2404,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public AmountClassEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AmountClassEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2192,6 +2423,13 @@ namespace Netserver.Soap.Services80.List {
         internal SaveCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Netserver.Soap.Services80.List.Country Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services80.List.Country)(this.results[0]));
+            }
         }
     }
 
@@ -2206,6 +2444,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public CurrencyEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CurrencyEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2218,6 +2463,13 @@ namespace Netserver.Soap.Services80.List {
         internal SaveDocumentTemplateEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public DocumentTemplateEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentTemplateEntity)(this.results[0]));
+            }
         }
     }
 
@@ -2232,6 +2484,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public HeadingEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((HeadingEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2244,6 +2503,13 @@ namespace Netserver.Soap.Services80.List {
         internal SaveListEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ListEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ListEntity)(this.results[0]));
+            }
         }
     }
 
@@ -2258,6 +2524,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ListItemEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ListItemEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2270,6 +2543,13 @@ namespace Netserver.Soap.Services80.List {
         internal SaveProjectTypeEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ProjectTypeEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectTypeEntity)(this.results[0]));
+            }
         }
     }
 
@@ -2284,6 +2564,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public RelationDefinitionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RelationDefinitionEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2296,6 +2583,13 @@ namespace Netserver.Soap.Services80.List {
         internal SaveResourceEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ResourceEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResourceEntity)(this.results[0]));
+            }
         }
     }
 
@@ -2310,6 +2604,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SaleStageEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStageEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2322,6 +2623,13 @@ namespace Netserver.Soap.Services80.List {
         internal SaveSaleTypeEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SaleTypeEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleTypeEntity)(this.results[0]));
+            }
         }
     }
 
@@ -2336,6 +2644,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public WebPanelEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WebPanelEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2349,6 +2664,13 @@ namespace Netserver.Soap.Services80.List {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public DocumentTemplateEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentTemplateEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -2361,6 +2683,13 @@ namespace Netserver.Soap.Services80.List {
         internal SetDocumentTemplateStreamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public DocumentTemplateEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentTemplateEntity)(this.results[0]));
+            }
         }
     }
 }

@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.MDO {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public MDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MDOListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -24,6 +31,13 @@ namespace Netserver.Soap.Services80.MDO {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -36,6 +50,13 @@ namespace Netserver.Soap.Services80.MDO {
         internal GetListItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public MDOListItem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MDOListItem)(this.results[0]));
+            }
         }
     }
 
@@ -53,7 +74,7 @@ namespace Netserver.Soap.Services80.MDO {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }
@@ -70,6 +91,13 @@ namespace Netserver.Soap.Services80.MDO {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public MDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MDOListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -82,6 +110,13 @@ namespace Netserver.Soap.Services80.MDO {
         internal GetListWithRestrictionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public MDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MDOListItem[])(this.results[0]));
+            }
         }
     }
 
@@ -96,6 +131,13 @@ namespace Netserver.Soap.Services80.MDO {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SelectableMDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectableMDOListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -108,6 +150,13 @@ namespace Netserver.Soap.Services80.MDO {
         internal GetSelectableListWithHistoryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SelectableMDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectableMDOListItem[])(this.results[0]));
+            }
         }
     }
 
@@ -122,6 +171,13 @@ namespace Netserver.Soap.Services80.MDO {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SelectableMDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectableMDOListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -134,6 +190,13 @@ namespace Netserver.Soap.Services80.MDO {
         internal GetSelectableSimpleListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SelectableMDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectableMDOListItem[])(this.results[0]));
+            }
         }
     }
 
@@ -148,6 +211,13 @@ namespace Netserver.Soap.Services80.MDO {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public MDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MDOListItem[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -160,6 +230,13 @@ namespace Netserver.Soap.Services80.MDO {
         internal SetSelectedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SelectableMDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectableMDOListItem[])(this.results[0]));
+            }
         }
     }
 }

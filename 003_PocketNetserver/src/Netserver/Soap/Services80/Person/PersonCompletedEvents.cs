@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.Person {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public PersonEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -27,7 +34,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -47,7 +54,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public PersonEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PersonEntity)(this.results[0]));
             }
         }
@@ -63,6 +70,13 @@ namespace Netserver.Soap.Services80.Person {
         internal CreateDefaultFromCredentialCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public PersonEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonEntity)(this.results[0]));
+            }
         }
     }
 
@@ -80,7 +94,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public PersonEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PersonEntity)(this.results[0]));
             }
         }
@@ -100,7 +114,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Address Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Address)(this.results[0]));
             }
         }
@@ -120,7 +134,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Address Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Address)(this.results[0]));
             }
         }
@@ -140,7 +154,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person[])(this.results[0]));
             }
         }
@@ -160,7 +174,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person[])(this.results[0]));
             }
         }
@@ -180,7 +194,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person[])(this.results[0]));
             }
         }
@@ -200,7 +214,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person)(this.results[0]));
             }
         }
@@ -220,7 +234,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public PersonEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PersonEntity)(this.results[0]));
             }
         }
@@ -240,7 +254,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person)(this.results[0]));
             }
         }
@@ -260,7 +274,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person)(this.results[0]));
             }
         }
@@ -280,7 +294,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public PersonEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PersonEntity)(this.results[0]));
             }
         }
@@ -300,7 +314,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -316,6 +330,13 @@ namespace Netserver.Soap.Services80.Person {
         internal GetPersonListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Person[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Person[])(this.results[0]));
+            }
         }
     }
 
@@ -333,7 +354,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person[])(this.results[0]));
             }
         }
@@ -353,7 +374,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public Person[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Person[])(this.results[0]));
             }
         }
@@ -373,7 +394,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public EntityElement[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((EntityElement[])(this.results[0]));
             }
         }
@@ -390,6 +411,13 @@ namespace Netserver.Soap.Services80.Person {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public PersonEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -402,6 +430,13 @@ namespace Netserver.Soap.Services80.Person {
         internal IsNumberValidCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
         }
     }
 
@@ -419,7 +454,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -436,6 +471,13 @@ namespace Netserver.Soap.Services80.Person {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ResolvedPerson Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResolvedPerson)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -448,6 +490,13 @@ namespace Netserver.Soap.Services80.Person {
         internal SavePersonEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public PersonEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PersonEntity)(this.results[0]));
+            }
         }
     }
 
@@ -465,7 +514,7 @@ namespace Netserver.Soap.Services80.Person {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }

@@ -11,5 +11,12 @@ namespace Netserver.Soap.Services80.Pocket {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public PocketStartupData Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PocketStartupData)(this.results[0]));
+            }
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.Preference {
 
         public Preference Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Preference)(this.results[0]));
             }
         }
@@ -34,7 +34,7 @@ namespace Netserver.Soap.Services80.Preference {
 
         public PreferenceDescription Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PreferenceDescription)(this.results[0]));
             }
         }
@@ -54,7 +54,7 @@ namespace Netserver.Soap.Services80.Preference {
 
         public PreferenceDescriptionLine Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PreferenceDescriptionLine)(this.results[0]));
             }
         }
@@ -74,7 +74,7 @@ namespace Netserver.Soap.Services80.Preference {
 
         public Preference Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Preference)(this.results[0]));
             }
         }
@@ -94,7 +94,7 @@ namespace Netserver.Soap.Services80.Preference {
 
         public PreferenceDescription Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PreferenceDescription)(this.results[0]));
             }
         }
@@ -114,7 +114,7 @@ namespace Netserver.Soap.Services80.Preference {
 
         public PreferenceDescriptionLine Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PreferenceDescriptionLine)(this.results[0]));
             }
         }
@@ -131,6 +131,13 @@ namespace Netserver.Soap.Services80.Preference {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public PreferenceDescriptionLine Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PreferenceDescriptionLine)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -143,6 +150,13 @@ namespace Netserver.Soap.Services80.Preference {
         internal GetPreferencesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Preference[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Preference[])(this.results[0]));
+            }
         }
     }
 
@@ -157,6 +171,13 @@ namespace Netserver.Soap.Services80.Preference {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Preference[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Preference[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -169,6 +190,13 @@ namespace Netserver.Soap.Services80.Preference {
         internal GetTabOrderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public TabOrder Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TabOrder)(this.results[0]));
+            }
         }
     }
 
@@ -186,7 +214,7 @@ namespace Netserver.Soap.Services80.Preference {
 
         public TabOrder[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TabOrder[])(this.results[0]));
             }
         }
@@ -203,6 +231,13 @@ namespace Netserver.Soap.Services80.Preference {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public PreferenceDescription Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((PreferenceDescription)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -215,6 +250,13 @@ namespace Netserver.Soap.Services80.Preference {
         internal SavePreferenceEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Preference Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Preference)(this.results[0]));
+            }
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEntity)(this.results[0]));
             }
         }
@@ -34,7 +34,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEventEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEventEntity)(this.results[0]));
             }
         }
@@ -50,6 +50,13 @@ namespace Netserver.Soap.Services80.Project {
         internal CreateNewEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 
@@ -67,7 +74,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public DuplicateRule[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DuplicateRule[])(this.results[0]));
             }
         }
@@ -83,6 +90,13 @@ namespace Netserver.Soap.Services80.Project {
         internal GetDuplicatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public DuplicateEntry[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DuplicateEntry[])(this.results[0]));
+            }
         }
     }
 
@@ -100,7 +114,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project[])(this.results[0]));
             }
         }
@@ -120,7 +134,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEvent[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEvent[])(this.results[0]));
             }
         }
@@ -140,7 +154,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project[])(this.results[0]));
             }
         }
@@ -160,7 +174,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project[])(this.results[0]));
             }
         }
@@ -180,7 +194,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Appointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment)(this.results[0]));
             }
         }
@@ -200,7 +214,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -220,7 +234,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project)(this.results[0]));
             }
         }
@@ -240,7 +254,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEntity)(this.results[0]));
             }
         }
@@ -260,7 +274,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEvent Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEvent)(this.results[0]));
             }
         }
@@ -280,7 +294,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEventEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEventEntity)(this.results[0]));
             }
         }
@@ -300,7 +314,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEventEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEventEntity)(this.results[0]));
             }
         }
@@ -316,6 +330,13 @@ namespace Netserver.Soap.Services80.Project {
         internal GetProjectEventListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ProjectEvent[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectEvent[])(this.results[0]));
+            }
         }
     }
 
@@ -333,7 +354,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEvent Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEvent)(this.results[0]));
             }
         }
@@ -353,7 +374,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectEvent[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectEvent[])(this.results[0]));
             }
         }
@@ -373,7 +394,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -389,6 +410,13 @@ namespace Netserver.Soap.Services80.Project {
         internal GetProjectListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Project[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project[])(this.results[0]));
+            }
         }
     }
 
@@ -406,7 +434,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectMember Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectMember)(this.results[0]));
             }
         }
@@ -422,6 +450,13 @@ namespace Netserver.Soap.Services80.Project {
         internal GetProjectMembersByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ProjectMember[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectMember[])(this.results[0]));
+            }
         }
     }
 
@@ -439,7 +474,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public ProjectMember[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectMember[])(this.results[0]));
             }
         }
@@ -459,7 +494,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project[])(this.results[0]));
             }
         }
@@ -479,7 +514,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project[])(this.results[0]));
             }
         }
@@ -499,7 +534,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project)(this.results[0]));
             }
         }
@@ -515,6 +550,13 @@ namespace Netserver.Soap.Services80.Project {
         internal GetPublishedProjectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public Project[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project[])(this.results[0]));
+            }
         }
     }
 
@@ -532,7 +574,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public Project[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Project[])(this.results[0]));
             }
         }
@@ -552,7 +594,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -572,7 +614,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -588,6 +630,13 @@ namespace Netserver.Soap.Services80.Project {
         internal IsNumberValidCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
         }
     }
 
@@ -605,7 +654,7 @@ namespace Netserver.Soap.Services80.Project {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -622,6 +671,13 @@ namespace Netserver.Soap.Services80.Project {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ProjectEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -635,6 +691,13 @@ namespace Netserver.Soap.Services80.Project {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public ProjectEventEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectEventEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -647,6 +710,13 @@ namespace Netserver.Soap.Services80.Project {
         internal UpdateProjectMemberCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public ProjectMember Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectMember)(this.results[0]));
+            }
         }
     }
 }

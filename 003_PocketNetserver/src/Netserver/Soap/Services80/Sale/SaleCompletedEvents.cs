@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleEntity)(this.results[0]));
             }
         }
@@ -34,7 +34,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -54,7 +54,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -74,7 +74,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public System.DateTime Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((System.DateTime)(this.results[0]));
             }
         }
@@ -94,7 +94,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -114,7 +114,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -134,7 +134,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -154,7 +154,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -174,7 +174,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public Sale Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale)(this.results[0]));
             }
         }
@@ -194,7 +194,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleEntity)(this.results[0]));
             }
         }
@@ -211,6 +211,13 @@ namespace Netserver.Soap.Services80.Sale {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public Sale[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Sale[])(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -223,6 +230,13 @@ namespace Netserver.Soap.Services80.Sale {
         internal GetSaleStakeholderByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SaleStakeholder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStakeholder[])(this.results[0]));
+            }
         }
     }
 
@@ -240,7 +254,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleStakeholder Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStakeholder)(this.results[0]));
             }
         }
@@ -256,6 +270,13 @@ namespace Netserver.Soap.Services80.Sale {
         internal GetSaleStakeholderListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SaleStakeholder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStakeholder[])(this.results[0]));
+            }
         }
     }
 
@@ -273,7 +294,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleStakeholder[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStakeholder[])(this.results[0]));
             }
         }
@@ -293,7 +314,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -313,7 +334,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -333,7 +354,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -353,7 +374,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -373,7 +394,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -393,7 +414,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -413,7 +434,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -433,7 +454,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -449,6 +470,13 @@ namespace Netserver.Soap.Services80.Sale {
         internal IsNumberValidCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
         }
     }
 
@@ -466,7 +494,7 @@ namespace Netserver.Soap.Services80.Sale {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -483,6 +511,13 @@ namespace Netserver.Soap.Services80.Sale {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SaleEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -495,6 +530,13 @@ namespace Netserver.Soap.Services80.Sale {
         internal UpdateSaleStakeholdersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SaleStakeholder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStakeholder[])(this.results[0]));
+            }
         }
     }
 }

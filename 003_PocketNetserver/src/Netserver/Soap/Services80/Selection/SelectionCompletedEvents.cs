@@ -11,6 +11,13 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -23,6 +30,13 @@ namespace Netserver.Soap.Services80.Selection {
         internal AddSelectionMembersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 
@@ -37,6 +51,13 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -50,6 +71,13 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SelectionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -62,6 +90,13 @@ namespace Netserver.Soap.Services80.Selection {
         internal CreateContactSelectionFromShadowSelectionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SelectionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionEntity)(this.results[0]));
+            }
         }
     }
 
@@ -79,7 +114,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public MailMergeSettings Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((MailMergeSettings)(this.results[0]));
             }
         }
@@ -99,7 +134,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public MailMergeTask Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((MailMergeTask)(this.results[0]));
             }
         }
@@ -119,7 +154,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public SelectionEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectionEntity)(this.results[0]));
             }
         }
@@ -136,6 +171,13 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -148,6 +190,13 @@ namespace Netserver.Soap.Services80.Selection {
         internal CreateSelectionFromSelectionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SelectionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionEntity)(this.results[0]));
+            }
         }
     }
 
@@ -165,7 +214,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public SelectionEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectionEntity)(this.results[0]));
             }
         }
@@ -181,6 +230,13 @@ namespace Netserver.Soap.Services80.Selection {
         internal CreateTemporaryContactSelectionFromContactPersonIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public SelectionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionEntity)(this.results[0]));
+            }
         }
     }
 
@@ -198,7 +254,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public SelectionEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectionEntity)(this.results[0]));
             }
         }
@@ -215,6 +271,13 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SelectionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -228,6 +291,13 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public SelectionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionEntity)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -240,6 +310,13 @@ namespace Netserver.Soap.Services80.Selection {
         internal ExportSelectionMembersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
         }
     }
 
@@ -257,7 +334,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public DuplicateRule[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DuplicateRule[])(this.results[0]));
             }
         }
@@ -273,6 +350,13 @@ namespace Netserver.Soap.Services80.Selection {
         internal GetDuplicatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public DuplicateEntry[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DuplicateEntry[])(this.results[0]));
+            }
         }
     }
 
@@ -290,7 +374,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public int[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int[])(this.results[0]));
             }
         }
@@ -310,7 +394,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public RecipientStatistics Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RecipientStatistics)(this.results[0]));
             }
         }
@@ -326,6 +410,13 @@ namespace Netserver.Soap.Services80.Selection {
         internal GetRecipientStatisticsFromContactPersonIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public RecipientStatistics Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RecipientStatistics)(this.results[0]));
+            }
         }
     }
 
@@ -343,7 +434,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public RecipientStatistics Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RecipientStatistics)(this.results[0]));
             }
         }
@@ -363,7 +454,7 @@ namespace Netserver.Soap.Services80.Selection {
 
         public SelectionEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectionEntity)(this.results[0]));
             }
         }
@@ -380,6 +471,13 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
@@ -393,10 +491,37 @@ namespace Netserver.Soap.Services80.Selection {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SaveSelectionEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveSelectionEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveSelectionEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SelectionEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void SaveSelectionEntityCompletedEventHandler(object sender, SaveSelectionEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     public delegate void SetDuplicateRulesStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

@@ -188,7 +188,7 @@ namespace Netserver.Soap.Services80.Selection {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum SelectionType {
+    public enum SelectionType : int {
         
         Static = 0,
         
@@ -200,7 +200,7 @@ namespace Netserver.Soap.Services80.Selection {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum SelectionUnionType {
+    public enum SelectionUnionType : short {
         
         Unknown = 0,
         

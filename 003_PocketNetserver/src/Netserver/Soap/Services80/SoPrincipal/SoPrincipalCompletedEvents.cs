@@ -1,13 +1,13 @@
 namespace Netserver.Soap.Services80.SoPrincipal {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void AuthenticateGenericCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void AuthenticateGenericCompletedEventHandler(object sender, AuthenticateGenericCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void AuthenticateImplicitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void AuthenticateImplicitCompletedEventHandler(object sender, AuthenticateImplicitCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void AuthenticateUsernamePasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void AuthenticateUsernamePasswordCompletedEventHandler(object sender, AuthenticateUsernamePasswordCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -23,7 +23,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
 
         public SoSystemInfoCarrier Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SoSystemInfoCarrier)(this.results[0]));
             }
         }

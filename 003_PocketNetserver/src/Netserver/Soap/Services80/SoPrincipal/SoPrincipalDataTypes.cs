@@ -77,7 +77,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum EjUserStatus {
+    public enum EjUserStatus : int {
         
         StatusNone = 0,
         
@@ -139,7 +139,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum LicenseType {
+    public enum LicenseType : short {
         
         Unknown = 0,
         
@@ -153,7 +153,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum NetServerBuildType {
+    public enum NetServerBuildType : int {
         
         Feature = 0,
         
@@ -187,7 +187,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum RoleType {
+    public enum RoleType : short {
         
         Employee = 0,
         

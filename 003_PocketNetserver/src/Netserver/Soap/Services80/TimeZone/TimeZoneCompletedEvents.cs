@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services80.TimeZone {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -40,7 +40,7 @@ namespace Netserver.Soap.Services80.TimeZone {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -63,7 +63,7 @@ namespace Netserver.Soap.Services80.TimeZone {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -86,7 +86,7 @@ namespace Netserver.Soap.Services80.TimeZone {
 
         public TimeZoneData[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TimeZoneData[])(this.results[0]));
             }
         }
@@ -115,7 +115,7 @@ namespace Netserver.Soap.Services80.TimeZone {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -138,7 +138,7 @@ namespace Netserver.Soap.Services80.TimeZone {
 
         public System.DateTime Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((System.DateTime)(this.results[0]));
             }
         }
@@ -164,7 +164,7 @@ namespace Netserver.Soap.Services80.TimeZone {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }

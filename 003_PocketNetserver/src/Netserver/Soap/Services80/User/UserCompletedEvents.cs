@@ -4,16 +4,96 @@ namespace Netserver.Soap.Services80.User {
     public delegate void AddOwnerContactCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void ChangeOwnPasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangeOwnPasswordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ChangeOwnPasswordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void ChangePasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ChangeOwnPasswordCompletedEventHandler(object sender, ChangeOwnPasswordCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void ChangePasswordFromNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangePasswordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ChangePasswordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void ChangeUserTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ChangePasswordCompletedEventHandler(object sender, ChangePasswordCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangePasswordFromNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ChangePasswordFromNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void ChangePasswordFromNameCompletedEventHandler(object sender, ChangePasswordFromNameCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangeUserTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ChangeUserTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public User Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void ChangeUserTypeCompletedEventHandler(object sender, ChangeUserTypeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -29,7 +109,7 @@ namespace Netserver.Soap.Services80.User {
 
         public RoleEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RoleEntity)(this.results[0]));
             }
         }
@@ -52,7 +132,7 @@ namespace Netserver.Soap.Services80.User {
 
         public RoleEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RoleEntity)(this.results[0]));
             }
         }
@@ -75,7 +155,7 @@ namespace Netserver.Soap.Services80.User {
 
         public UntrustedCredentials Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((UntrustedCredentials)(this.results[0]));
             }
         }
@@ -98,7 +178,7 @@ namespace Netserver.Soap.Services80.User {
 
         public User Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((User)(this.results[0]));
             }
         }
@@ -108,7 +188,27 @@ namespace Netserver.Soap.Services80.User {
     public delegate void CreateDefaultUserCompletedEventHandler(object sender, CreateDefaultUserCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void CreateDefaultUserFromUserTypeAndCredentialCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateDefaultUserFromUserTypeAndCredentialCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateDefaultUserFromUserTypeAndCredentialCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public User Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void CreateDefaultUserFromUserTypeAndCredentialCompletedEventHandler(object sender, CreateDefaultUserFromUserTypeAndCredentialCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -124,7 +224,7 @@ namespace Netserver.Soap.Services80.User {
 
         public User Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((User)(this.results[0]));
             }
         }
@@ -147,7 +247,7 @@ namespace Netserver.Soap.Services80.User {
 
         public User Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((User)(this.results[0]));
             }
         }
@@ -157,13 +257,53 @@ namespace Netserver.Soap.Services80.User {
     public delegate void CreateDefaultUserFromUserTypeCompletedEventHandler(object sender, CreateDefaultUserFromUserTypeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void CreateExternalUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateExternalUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateExternalUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void CreateExternalUserCompletedEventHandler(object sender, CreateExternalUserCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     public delegate void CreateUserGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void DeleteCredentialCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeleteCredentialCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal DeleteCredentialCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void DeleteCredentialCompletedEventHandler(object sender, DeleteCredentialCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     public delegate void DeleteExternalUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -178,19 +318,119 @@ namespace Netserver.Soap.Services80.User {
     public delegate void DeleteUserGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void FindCredentialUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindCredentialUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal FindCredentialUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CredentialsGroupUsers Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CredentialsGroupUsers)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void FindCredentialsGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void FindCredentialUsersCompletedEventHandler(object sender, FindCredentialUsersCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void FindRolesWithFunctionalRightsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindCredentialsGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal FindCredentialsGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CredentialsGroup[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CredentialsGroup[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void FindRolesWithoutFunctionalRightsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void FindCredentialsGroupsCompletedEventHandler(object sender, FindCredentialsGroupsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void GenerateNewPasswordForExternalUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindRolesWithFunctionalRightsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal FindRolesWithFunctionalRightsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void FindRolesWithFunctionalRightsCompletedEventHandler(object sender, FindRolesWithFunctionalRightsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class FindRolesWithoutFunctionalRightsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal FindRolesWithoutFunctionalRightsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void FindRolesWithoutFunctionalRightsCompletedEventHandler(object sender, FindRolesWithoutFunctionalRightsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GenerateNewPasswordForExternalUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GenerateNewPasswordForExternalUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void GenerateNewPasswordForExternalUserCompletedEventHandler(object sender, GenerateNewPasswordForExternalUserCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -206,7 +446,7 @@ namespace Netserver.Soap.Services80.User {
 
         public SelectableMDOListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectableMDOListItem[])(this.results[0]));
             }
         }
@@ -229,7 +469,7 @@ namespace Netserver.Soap.Services80.User {
 
         public SelectableMDOListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectableMDOListItem[])(this.results[0]));
             }
         }
@@ -255,7 +495,7 @@ namespace Netserver.Soap.Services80.User {
 
         public CredentialType[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CredentialType[])(this.results[0]));
             }
         }
@@ -265,7 +505,27 @@ namespace Netserver.Soap.Services80.User {
     public delegate void GetCredentialTypesCompletedEventHandler(object sender, GetCredentialTypesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void GetCredentialUsersInGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCredentialUsersInGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetCredentialUsersInGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CredentialsGroupUsers Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CredentialsGroupUsers)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void GetCredentialUsersInGroupCompletedEventHandler(object sender, GetCredentialUsersInGroupCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -281,7 +541,7 @@ namespace Netserver.Soap.Services80.User {
 
         public SelectableMDOListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectableMDOListItem[])(this.results[0]));
             }
         }
@@ -304,7 +564,7 @@ namespace Netserver.Soap.Services80.User {
 
         public Role Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Role)(this.results[0]));
             }
         }
@@ -327,7 +587,7 @@ namespace Netserver.Soap.Services80.User {
 
         public RoleEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RoleEntity)(this.results[0]));
             }
         }
@@ -337,10 +597,50 @@ namespace Netserver.Soap.Services80.User {
     public delegate void GetRoleEntityCompletedEventHandler(object sender, GetRoleEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void GetUntrustedCredentialsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUntrustedCredentialsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetUntrustedCredentialsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public UntrustedCredentials[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UntrustedCredentials[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void GetUntrustedCredentialsForAssociateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetUntrustedCredentialsCompletedEventHandler(object sender, GetUntrustedCredentialsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUntrustedCredentialsForAssociateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetUntrustedCredentialsForAssociateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public UntrustedCredentials[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UntrustedCredentials[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void GetUntrustedCredentialsForAssociateCompletedEventHandler(object sender, GetUntrustedCredentialsForAssociateCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -356,7 +656,7 @@ namespace Netserver.Soap.Services80.User {
 
         public User Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((User)(this.results[0]));
             }
         }
@@ -379,7 +679,7 @@ namespace Netserver.Soap.Services80.User {
 
         public User[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((User[])(this.results[0]));
             }
         }
@@ -389,7 +689,27 @@ namespace Netserver.Soap.Services80.User {
     public delegate void GetUserFromEjUserIdCompletedEventHandler(object sender, GetUserFromEjUserIdCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void GetUserFromNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetUserFromNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetUserFromNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public User Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void GetUserFromNameCompletedEventHandler(object sender, GetUserFromNameCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -405,7 +725,7 @@ namespace Netserver.Soap.Services80.User {
 
         public User[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((User[])(this.results[0]));
             }
         }
@@ -428,7 +748,7 @@ namespace Netserver.Soap.Services80.User {
 
         public UserGroup Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((UserGroup)(this.results[0]));
             }
         }
@@ -447,19 +767,119 @@ namespace Netserver.Soap.Services80.User {
     public delegate void GetUserInfoListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void GetValidUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetValidUserNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetValidUserNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void IsPasswordValidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetValidUserNameCompletedEventHandler(object sender, GetValidUserNameCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void IsPasswordValidWithReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IsPasswordValidCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal IsPasswordValidCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void IsUserNameValidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void IsPasswordValidCompletedEventHandler(object sender, IsPasswordValidCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void IsUserNameValidWithReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IsPasswordValidWithReasonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal IsPasswordValidWithReasonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public UserValidationResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UserValidationResult)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void IsPasswordValidWithReasonCompletedEventHandler(object sender, IsPasswordValidWithReasonCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IsUserNameValidCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal IsUserNameValidCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void IsUserNameValidCompletedEventHandler(object sender, IsUserNameValidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IsUserNameValidWithReasonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal IsUserNameValidWithReasonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public UserValidationResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UserValidationResult)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void IsUserNameValidWithReasonCompletedEventHandler(object sender, IsUserNameValidWithReasonCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     public delegate void MakeRetiredCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -477,13 +897,73 @@ namespace Netserver.Soap.Services80.User {
     public delegate void RemoveUntrustedCredentialsForAssociateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void ResolveUserFromInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ResolveUserFromInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ResolveUserFromInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ResolvedUser Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResolvedUser)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SaveCredentialCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ResolveUserFromInfoCompletedEventHandler(object sender, ResolveUserFromInfoCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SaveRoleEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveCredentialCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveCredentialCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void SaveCredentialCompletedEventHandler(object sender, SaveCredentialCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveRoleEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveRoleEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public RoleEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RoleEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void SaveRoleEntityCompletedEventHandler(object sender, SaveRoleEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     public delegate void SaveUntrustedCredentialsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -492,10 +972,50 @@ namespace Netserver.Soap.Services80.User {
     public delegate void SaveUntrustedCredentialsForAssociateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SaveUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public User Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SaveUserGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveUserCompletedEventHandler(object sender, SaveUserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveUserGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveUserGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public UserGroup Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UserGroup)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void SaveUserGroupCompletedEventHandler(object sender, SaveUserGroupCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
     public delegate void SetDataRightCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -520,7 +1040,7 @@ namespace Netserver.Soap.Services80.User {
 
         public string Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
             }
         }
@@ -530,11 +1050,71 @@ namespace Netserver.Soap.Services80.User {
     public delegate void SetGeneratedPasswordCompletedEventHandler(object sender, SetGeneratedPasswordCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SetGeneratedPasswordFromNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetGeneratedPasswordFromNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SetGeneratedPasswordFromNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SetPasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SetGeneratedPasswordFromNameCompletedEventHandler(object sender, SetGeneratedPasswordFromNameCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
-    public delegate void SetPasswordFromNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetPasswordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SetPasswordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void SetPasswordCompletedEventHandler(object sender, SetPasswordCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetPasswordFromNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SetPasswordFromNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17020")]
+    public delegate void SetPasswordFromNameCompletedEventHandler(object sender, SetPasswordFromNameCompletedEventArgs e);
 }

@@ -89,7 +89,7 @@ namespace Netserver.Soap.Services80.User {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum CredentialControlType {
+    public enum CredentialControlType : int {
         
         Static = 0,
         
@@ -580,7 +580,7 @@ namespace Netserver.Soap.Services80.User {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum RoleType {
+    public enum RoleType : short {
         
         Employee = 0,
         

@@ -561,10 +561,17 @@ namespace Netserver.Soap.Services80.User {
             if ((this.SaveUserGroupOperationCompleted == null)) {
                 this.SaveUserGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveUserGroupCompleted);
             }
-            // The completion handler for this operation is set up in the part of the class not
-            // shown here, in the same way as the other handlers.
+            // The completion handler for this operation follows below, built the same way as the
+            // other handlers.
             this.InvokeAsync("SaveUserGroup", new object[] {
                         UserGroup}, this.SaveUserGroupOperationCompleted, userState);
+        }
+        
+        private void OnSaveUserGroupCompleted(object arg) {
+            if ((this.SaveUserGroupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SaveUserGroupCompleted(this, new SaveUserGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

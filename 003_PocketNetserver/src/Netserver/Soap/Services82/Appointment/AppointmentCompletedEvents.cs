@@ -17,7 +17,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -27,10 +27,50 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void AcceptRejectedCompletedEventHandler(object sender, AcceptRejectedCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void AssignToCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AssignToCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal AssignToCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public AppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AppointmentEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CalculateDaysCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void AssignToCompletedEventHandler(object sender, AssignToCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CalculateDaysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CalculateDaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public RecurrenceInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RecurrenceInfo)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CalculateDaysCompletedEventHandler(object sender, CalculateDaysCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -46,7 +86,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -56,10 +96,50 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void CanAssignToProjectMemberCompletedEventHandler(object sender, CanAssignToProjectMemberCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CleanUpBookingDeletedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CleanUpBookingDeletedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CleanUpBookingDeletedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CleanUpRecurringBookingDeletedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CleanUpBookingDeletedCompletedEventHandler(object sender, CleanUpBookingDeletedCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CleanUpRecurringBookingDeletedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CleanUpRecurringBookingDeletedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CleanUpRecurringBookingDeletedCompletedEventHandler(object sender, CleanUpRecurringBookingDeletedCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -75,7 +155,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -98,7 +178,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -121,7 +201,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -144,7 +224,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -167,7 +247,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -190,7 +270,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -213,7 +293,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public RecurrenceInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RecurrenceInfo)(this.results[0]));
             }
         }
@@ -236,7 +316,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public RecurrenceInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RecurrenceInfo)(this.results[0]));
             }
         }
@@ -259,7 +339,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public SuggestedAppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedAppointmentEntity)(this.results[0]));
             }
         }
@@ -282,7 +362,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public TaskListItem Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TaskListItem)(this.results[0]));
             }
         }
@@ -320,7 +400,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment)(this.results[0]));
             }
         }
@@ -343,7 +423,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -366,7 +446,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -376,7 +456,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetAppointmentHaveParticipantsWithEmailCompletedEventHandler(object sender, GetAppointmentHaveParticipantsWithEmailCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetAppointmentListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAppointmentListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetAppointmentListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetAppointmentListCompletedEventHandler(object sender, GetAppointmentListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void GetAppointmentRecordsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -395,7 +495,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -418,7 +518,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -431,7 +531,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetAssociatesDiaryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetCanInsertForAssociatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCanInsertForAssociatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetCanInsertForAssociatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetCanInsertForAssociatesCompletedEventHandler(object sender, GetCanInsertForAssociatesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -447,7 +567,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -470,7 +590,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -480,7 +600,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetContactAppointmentsByTaskHeadingCompletedEventHandler(object sender, GetContactAppointmentsByTaskHeadingCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetContactAppointmentsByTasksCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetContactAppointmentsByTasksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetContactAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetContactAppointmentsByTasksCompletedEventHandler(object sender, GetContactAppointmentsByTasksCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -496,7 +636,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -519,7 +659,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -545,7 +685,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -568,7 +708,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -591,7 +731,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -614,7 +754,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -637,7 +777,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentSyncData[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentSyncData[])(this.results[0]));
             }
         }
@@ -660,7 +800,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -683,7 +823,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public SuggestedAppointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedAppointment)(this.results[0]));
             }
         }
@@ -706,7 +846,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -729,7 +869,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -739,7 +879,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetPersonAppointmentsByTaskHeadingCompletedEventHandler(object sender, GetPersonAppointmentsByTaskHeadingCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetPersonAppointmentsByTasksCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonAppointmentsByTasksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetPersonAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetPersonAppointmentsByTasksCompletedEventHandler(object sender, GetPersonAppointmentsByTasksCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -755,7 +915,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -778,7 +938,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -801,7 +961,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -824,7 +984,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -847,7 +1007,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -870,7 +1030,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -880,7 +1040,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetProjectAppointmentsByTaskHeadingCompletedEventHandler(object sender, GetProjectAppointmentsByTaskHeadingCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetProjectAppointmentsByTasksCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetProjectAppointmentsByTasksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetProjectAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProjectAppointmentsByTasksCompletedEventHandler(object sender, GetProjectAppointmentsByTasksCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -896,7 +1076,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -919,7 +1099,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -942,7 +1122,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -965,7 +1145,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -975,7 +1155,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetProjectMemberAppointmentsByTaskHeadingCompletedEventHandler(object sender, GetProjectMemberAppointmentsByTaskHeadingCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetProjectMemberAppointmentsByTasksCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetProjectMemberAppointmentsByTasksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetProjectMemberAppointmentsByTasksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProjectMemberAppointmentsByTasksCompletedEventHandler(object sender, GetProjectMemberAppointmentsByTasksCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -991,7 +1191,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -1014,7 +1214,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -1037,7 +1237,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment)(this.results[0]));
             }
         }
@@ -1047,7 +1247,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetPublishedAppointmentCompletedEventHandler(object sender, GetPublishedAppointmentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetPublishedAppointmentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPublishedAppointmentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetPublishedAppointmentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Appointment[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Appointment[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetPublishedAppointmentsCompletedEventHandler(object sender, GetPublishedAppointmentsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1063,7 +1283,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment[])(this.results[0]));
             }
         }
@@ -1076,7 +1296,20 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetRedLetterInformationListByDatesAndAssociateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetSuggestedAppointmentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSuggestedAppointmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSuggestedAppointmentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSuggestedAppointmentCompletedEventHandler(object sender, GetSuggestedAppointmentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1092,7 +1325,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public SuggestedAppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedAppointmentEntity)(this.results[0]));
             }
         }
@@ -1115,7 +1348,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public TaskListItem Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TaskListItem)(this.results[0]));
             }
         }
@@ -1138,7 +1371,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public TaskListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TaskListItem[])(this.results[0]));
             }
         }
@@ -1161,7 +1394,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public AppointmentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AppointmentEntity)(this.results[0]));
             }
         }
@@ -1177,16 +1410,96 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void RequestForInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveAppointmentEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveAppointmentEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveAppointmentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public AppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AppointmentEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveAppointmentEntityCompletedEventHandler(object sender, SaveAppointmentEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveSuggestedAppointmentEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public AppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AppointmentEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveTaskListItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveCompletedEventHandler(object sender, SaveCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveSuggestedAppointmentEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveSuggestedAppointmentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SuggestedAppointmentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SuggestedAppointmentEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveSuggestedAppointmentEntityCompletedEventHandler(object sender, SaveSuggestedAppointmentEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveTaskListItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveTaskListItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public TaskListItem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TaskListItem)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveTaskListItemCompletedEventHandler(object sender, SaveTaskListItemCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void SetActivityStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -1195,16 +1508,117 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void SetSeenCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void ToggleActivitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ToggleActivitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ToggleActivitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ActivityStatus Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ActivityStatus)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void ToggleActivityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ToggleActivitiesCompletedEventHandler(object sender, ToggleActivitiesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void ToggleAndSetActivitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ToggleActivityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ToggleActivityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ActivityStatus Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ActivityStatus)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void ToggleAppointmentStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void ToggleActivityCompletedEventHandler(object sender, ToggleActivityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ToggleAndSetActivitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ToggleAndSetActivitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void ToggleAndSetActivitiesCompletedEventHandler(object sender, ToggleAndSetActivitiesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ToggleAppointmentStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ToggleAppointmentStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public AppointmentStatus Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AppointmentStatus)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void ToggleAppointmentStatusCompletedEventHandler(object sender, ToggleAppointmentStatusCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1220,7 +1634,7 @@ namespace Netserver.Soap.Services82.Appointment {
 
         public Appointment Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Appointment)(this.results[0]));
             }
         }
@@ -1230,5 +1644,25 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void UpdateAppointmentCompletedEventHandler(object sender, UpdateAppointmentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void ValidateDaysCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ValidateDaysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ValidateDaysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public RecurrenceDate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RecurrenceDate[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void ValidateDaysCompletedEventHandler(object sender, ValidateDaysCompletedEventArgs e);
 }

@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services82.Archive {
 
         public ArchiveListResult Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ArchiveListResult)(this.results[0]));
             }
         }
@@ -37,7 +37,7 @@ namespace Netserver.Soap.Services82.Archive {
 
         public ActivityFilter Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ActivityFilter)(this.results[0]));
             }
         }
@@ -47,55 +47,395 @@ namespace Netserver.Soap.Services82.Archive {
     public delegate void GetActivityFilterCompletedEventHandler(object sender, GetActivityFilterCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveConfigurationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveConfigurationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveConfigurationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveConfiguration Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveConfiguration)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveConfigurationWithContextCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveConfigurationCompletedEventHandler(object sender, GetArchiveConfigurationCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveList2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveConfigurationWithContextCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveConfigurationWithContextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveConfiguration Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveConfiguration)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumns2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveConfigurationWithContextCompletedEventHandler(object sender, GetArchiveConfigurationWithContextCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumnsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveList2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveList2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumnsWithContext2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveList2CompletedEventHandler(object sender, GetArchiveList2CompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumnsWithContextCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumns2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumns2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumnsWithHeader2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveListByColumns2CompletedEventHandler(object sender, GetArchiveListByColumns2CompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumnsWithHeaderCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumnsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumnsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumnsWithHeaderWithContext2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveListByColumnsCompletedEventHandler(object sender, GetArchiveListByColumnsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListByColumnsWithHeaderWithContextCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumnsWithContext2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumnsWithContext2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveListByColumnsWithContext2CompletedEventHandler(object sender, GetArchiveListByColumnsWithContext2CompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListWithContext2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumnsWithContextCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumnsWithContextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetArchiveListWithContextCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveListByColumnsWithContextCompletedEventHandler(object sender, GetArchiveListByColumnsWithContextCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetAvailableColumnsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumnsWithHeader2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumnsWithHeader2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetAvailableEntitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetArchiveListByColumnsWithHeader2CompletedEventHandler(object sender, GetArchiveListByColumnsWithHeader2CompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetGroupAssociateIdsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumnsWithHeaderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumnsWithHeaderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetArchiveListByColumnsWithHeaderCompletedEventHandler(object sender, GetArchiveListByColumnsWithHeaderCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumnsWithHeaderWithContext2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumnsWithHeaderWithContext2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetArchiveListByColumnsWithHeaderWithContext2CompletedEventHandler(object sender, GetArchiveListByColumnsWithHeaderWithContext2CompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListByColumnsWithHeaderWithContextCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListByColumnsWithHeaderWithContextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListResult)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetArchiveListByColumnsWithHeaderWithContextCompletedEventHandler(object sender, GetArchiveListByColumnsWithHeaderWithContextCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetArchiveListCompletedEventHandler(object sender, GetArchiveListCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListWithContext2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListWithContext2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetArchiveListWithContext2CompletedEventHandler(object sender, GetArchiveListWithContext2CompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetArchiveListWithContextCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetArchiveListWithContextCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveListItem[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetArchiveListWithContextCompletedEventHandler(object sender, GetArchiveListWithContextCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAvailableColumnsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetAvailableColumnsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ArchiveColumnInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ArchiveColumnInfo[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetAvailableColumnsCompletedEventHandler(object sender, GetAvailableColumnsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAvailableEntitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetAvailableEntitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public MDOListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MDOListItem[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetAvailableEntitiesCompletedEventHandler(object sender, GetAvailableEntitiesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetGroupAssociateIdsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetGroupAssociateIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetGroupAssociateIdsCompletedEventHandler(object sender, GetGroupAssociateIdsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -111,7 +451,7 @@ namespace Netserver.Soap.Services82.Archive {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }

@@ -38,7 +38,7 @@ namespace Netserver.Soap.Services82.Diagnostics {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }

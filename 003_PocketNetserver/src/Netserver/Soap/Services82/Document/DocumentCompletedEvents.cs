@@ -1,10 +1,50 @@
 namespace Netserver.Soap.Services82.Document {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CheckinDocumentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CheckinDocumentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CheckinDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CheckoutDocumentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CheckinDocumentCompletedEventHandler(object sender, CheckinDocumentCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CheckoutDocumentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CheckoutDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CheckoutDocumentCompletedEventHandler(object sender, CheckoutDocumentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -20,7 +60,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public DocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentEntity)(this.results[0]));
             }
         }
@@ -43,7 +83,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public DocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentEntity)(this.results[0]));
             }
         }
@@ -66,7 +106,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public SuggestedDocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedDocumentEntity)(this.results[0]));
             }
         }
@@ -89,7 +129,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public TemplateVariablesParameters Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TemplateVariablesParameters)(this.results[0]));
             }
         }
@@ -99,31 +139,171 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void CreateDefaultTemplateVariablesParametersCompletedEventHandler(object sender, CreateDefaultTemplateVariablesParametersCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CreateDocumentStreamCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateDocumentStreamCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateDocumentStreamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CreateNewPhysicalDocumentFromTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CreateDocumentStreamCompletedEventHandler(object sender, CreateDocumentStreamCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CreateNewPhysicalDocumentFromTemplateWithCustomTagsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateNewPhysicalDocumentFromTemplateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateNewPhysicalDocumentFromTemplateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CreateNewPhysicalMailMergeDocumentFromTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CreateNewPhysicalDocumentFromTemplateCompletedEventHandler(object sender, CreateNewPhysicalDocumentFromTemplateCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void CreateTempFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateNewPhysicalDocumentFromTemplateWithCustomTagsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateNewPhysicalDocumentFromTemplateWithCustomTagsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CreateNewPhysicalDocumentFromTemplateWithCustomTagsCompletedEventHandler(object sender, CreateNewPhysicalDocumentFromTemplateWithCustomTagsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateNewPhysicalMailMergeDocumentFromTemplateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateNewPhysicalMailMergeDocumentFromTemplateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CreateNewPhysicalMailMergeDocumentFromTemplateCompletedEventHandler(object sender, CreateNewPhysicalMailMergeDocumentFromTemplateCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateTempFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal CreateTempFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void CreateTempFileCompletedEventHandler(object sender, CreateTempFileCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void DeleteDocumentEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void DeletePhysicalDocumentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DeletePhysicalDocumentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal DeletePhysicalDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void DeletePhysicalDocumentCompletedEventHandler(object sender, DeletePhysicalDocumentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void DeleteTempFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void ExecuteDocumentCommandCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ExecuteDocumentCommandCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ExecuteDocumentCommandCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void ExecuteDocumentCommandCompletedEventHandler(object sender, ExecuteDocumentCommandCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -139,7 +319,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -162,7 +342,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public CheckoutInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CheckoutInfo)(this.results[0]));
             }
         }
@@ -185,7 +365,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -208,7 +388,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -218,7 +398,27 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetContactDocumentsByTemplateTypeCompletedEventHandler(object sender, GetContactDocumentsByTemplateTypeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetContactDocumentsByTemplateTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetContactDocumentsByTemplateTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetContactDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetContactDocumentsByTemplateTypesCompletedEventHandler(object sender, GetContactDocumentsByTemplateTypesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -234,7 +434,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -244,7 +444,27 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetContactDocumentsCompletedEventHandler(object sender, GetContactDocumentsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentCommandsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentCommandsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentCommandsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CommandInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CommandInfo[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetDocumentCommandsCompletedEventHandler(object sender, GetDocumentCommandsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -260,7 +480,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document)(this.results[0]));
             }
         }
@@ -283,7 +503,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public DocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentEntity)(this.results[0]));
             }
         }
@@ -293,10 +513,50 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetDocumentEntityCompletedEventHandler(object sender, GetDocumentEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentPropertiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetDocumentListCompletedEventHandler(object sender, GetDocumentListCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentPropertiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentPropertiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public StringDictionaryStringKeyValuePair[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((StringDictionaryStringKeyValuePair[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetDocumentPropertiesCompletedEventHandler(object sender, GetDocumentPropertiesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -312,7 +572,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public byte[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((byte[])(this.results[0]));
             }
         }
@@ -322,10 +582,50 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetDocumentStreamCompletedEventHandler(object sender, GetDocumentStreamCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentStreamFromEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentStreamFromEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentStreamFromEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentUrlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetDocumentStreamFromEntityCompletedEventHandler(object sender, GetDocumentStreamFromEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentUrlCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentUrlCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetDocumentUrlCompletedEventHandler(object sender, GetDocumentUrlCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -341,7 +641,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -364,7 +664,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -387,7 +687,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -410,7 +710,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -433,7 +733,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -443,7 +743,27 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetPersonDocumentsByTemplateTypeCompletedEventHandler(object sender, GetPersonDocumentsByTemplateTypeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetPersonDocumentsByTemplateTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPersonDocumentsByTemplateTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetPersonDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetPersonDocumentsByTemplateTypesCompletedEventHandler(object sender, GetPersonDocumentsByTemplateTypesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -459,7 +779,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -482,7 +802,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public StringDictionaryStringKeyValuePair[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((StringDictionaryStringKeyValuePair[])(this.results[0]));
             }
         }
@@ -505,7 +825,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Netserver.Soap.Services82.Document.Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
             }
         }
@@ -528,7 +848,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Netserver.Soap.Services82.Document.Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
             }
         }
@@ -538,7 +858,27 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetProjectDocumentsByTemplateTypeCompletedEventHandler(object sender, GetProjectDocumentsByTemplateTypeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetProjectDocumentsByTemplateTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetProjectDocumentsByTemplateTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetProjectDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Netserver.Soap.Services82.Document.Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProjectDocumentsByTemplateTypesCompletedEventHandler(object sender, GetProjectDocumentsByTemplateTypesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -554,7 +894,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Netserver.Soap.Services82.Document.Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
             }
         }
@@ -577,7 +917,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Netserver.Soap.Services82.Document.Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
             }
         }
@@ -600,7 +940,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Netserver.Soap.Services82.Document.Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
             }
         }
@@ -610,7 +950,27 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetProjectMemberDocumentsByTemplateTypeCompletedEventHandler(object sender, GetProjectMemberDocumentsByTemplateTypeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetProjectMemberDocumentsByTemplateTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetProjectMemberDocumentsByTemplateTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetProjectMemberDocumentsByTemplateTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Netserver.Soap.Services82.Document.Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProjectMemberDocumentsByTemplateTypesCompletedEventHandler(object sender, GetProjectMemberDocumentsByTemplateTypesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -626,7 +986,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Netserver.Soap.Services82.Document.Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
             }
         }
@@ -649,7 +1009,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document)(this.results[0]));
             }
         }
@@ -672,7 +1032,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -682,7 +1042,27 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetPublishedDocumentsByDateCompletedEventHandler(object sender, GetPublishedDocumentsByDateCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetPublishedDocumentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPublishedDocumentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetPublishedDocumentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Document[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Document[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetPublishedDocumentsCompletedEventHandler(object sender, GetPublishedDocumentsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -698,7 +1078,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -721,7 +1101,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Netserver.Soap.Services82.Document.Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.Document.Document[])(this.results[0]));
             }
         }
@@ -744,7 +1124,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public Document[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Document[])(this.results[0]));
             }
         }
@@ -767,7 +1147,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public SuggestedDocumentEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SuggestedDocumentEntity)(this.results[0]));
             }
         }
@@ -777,13 +1157,73 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetSuggestedDocumentEntityCompletedEventHandler(object sender, GetSuggestedDocumentEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetTempFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTempFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetTempFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetTemplateStreamCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetTempFileCompletedEventHandler(object sender, GetTempFileCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetTemplateStreamFromIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTemplateStreamCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetTemplateStreamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetTemplateStreamCompletedEventHandler(object sender, GetTemplateStreamCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTemplateStreamFromIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetTemplateStreamFromIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetTemplateStreamFromIdCompletedEventHandler(object sender, GetTemplateStreamFromIdCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -799,7 +1239,7 @@ namespace Netserver.Soap.Services82.Document {
 
         public VersionInfo[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((VersionInfo[])(this.results[0]));
             }
         }
@@ -809,40 +1249,260 @@ namespace Netserver.Soap.Services82.Document {
     public delegate void GetVersionListCompletedEventHandler(object sender, GetVersionListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void RenameDocumentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RenameDocumentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal RenameDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveDocumentEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void RenameDocumentCompletedEventHandler(object sender, RenameDocumentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveDocumentTemplateStreamCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveDocumentEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveDocumentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveSuggestedDocumentEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveDocumentEntityCompletedEventHandler(object sender, SaveDocumentEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SetDocumentStreamCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveDocumentTemplateStreamCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveDocumentTemplateStreamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public TemplateInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TemplateInfo)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveDocumentTemplateStreamCompletedEventHandler(object sender, SaveDocumentTemplateStreamCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveSuggestedDocumentEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveSuggestedDocumentEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SuggestedDocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SuggestedDocumentEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveSuggestedDocumentEntityCompletedEventHandler(object sender, SaveSuggestedDocumentEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetDocumentStreamCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SetDocumentStreamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SetDocumentStreamCompletedEventHandler(object sender, SetDocumentStreamCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void SetTemplateStreamCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SubstituteMergeDocumentTemplateVariablesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SubstituteMergeDocumentTemplateVariablesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SubstituteMergeDocumentTemplateVariablesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SubstituteMergeDocumentTemplateVariablesExCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SubstituteMergeDocumentTemplateVariablesCompletedEventHandler(object sender, SubstituteMergeDocumentTemplateVariablesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SubstituteTemplateVariablesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SubstituteMergeDocumentTemplateVariablesExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SubstituteMergeDocumentTemplateVariablesExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public byte[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SubstituteTemplateVariablesExCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SubstituteMergeDocumentTemplateVariablesExCompletedEventHandler(object sender, SubstituteMergeDocumentTemplateVariablesExCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SubstituteTemplateVariablesWithCustomTagsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SubstituteTemplateVariablesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SubstituteTemplateVariablesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void UndoCheckoutDocumentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SubstituteTemplateVariablesCompletedEventHandler(object sender, SubstituteTemplateVariablesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SubstituteTemplateVariablesExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SubstituteTemplateVariablesExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SubstituteTemplateVariablesExCompletedEventHandler(object sender, SubstituteTemplateVariablesExCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SubstituteTemplateVariablesWithCustomTagsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SubstituteTemplateVariablesWithCustomTagsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SubstituteTemplateVariablesWithCustomTagsCompletedEventHandler(object sender, SubstituteTemplateVariablesWithCustomTagsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UndoCheckoutDocumentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UndoCheckoutDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ReturnInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReturnInfo)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void UndoCheckoutDocumentCompletedEventHandler(object sender, UndoCheckoutDocumentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void VerifyGetDocumentStreamCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

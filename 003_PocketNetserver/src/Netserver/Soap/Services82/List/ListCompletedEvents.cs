@@ -1,7 +1,34 @@
 namespace Netserver.Soap.Services82.List {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void ChangeCurrencyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangeCurrencyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal ChangeCurrencyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public double Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void ChangeCurrencyCompletedEventHandler(object sender, ChangeCurrencyCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -17,7 +44,7 @@ namespace Netserver.Soap.Services82.List {
 
         public AmountClassEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AmountClassEntity)(this.results[0]));
             }
         }
@@ -40,7 +67,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Country Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Country)(this.results[0]));
             }
         }
@@ -63,7 +90,7 @@ namespace Netserver.Soap.Services82.List {
 
         public CurrencyEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CurrencyEntity)(this.results[0]));
             }
         }
@@ -86,7 +113,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DocumentTemplateEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplateEntity)(this.results[0]));
             }
         }
@@ -112,7 +139,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ExtAppEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ExtAppEntity)(this.results[0]));
             }
         }
@@ -135,7 +162,7 @@ namespace Netserver.Soap.Services82.List {
 
         public HeadingEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((HeadingEntity)(this.results[0]));
             }
         }
@@ -158,7 +185,7 @@ namespace Netserver.Soap.Services82.List {
 
         public HeadingEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((HeadingEntity)(this.results[0]));
             }
         }
@@ -181,7 +208,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ListEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListEntity)(this.results[0]));
             }
         }
@@ -204,7 +231,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ListItemEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListItemEntity)(this.results[0]));
             }
         }
@@ -227,7 +254,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProjectTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectTypeEntity)(this.results[0]));
             }
         }
@@ -253,7 +280,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ResourceEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ResourceEntity)(this.results[0]));
             }
         }
@@ -276,7 +303,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SaleStageEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStageEntity)(this.results[0]));
             }
         }
@@ -299,7 +326,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SaleTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleTypeEntity)(this.results[0]));
             }
         }
@@ -322,7 +349,7 @@ namespace Netserver.Soap.Services82.List {
 
         public WebPanelEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity)(this.results[0]));
             }
         }
@@ -347,7 +374,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void DeleteWebPanelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GenerateNavigationUrlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GenerateNavigationUrlCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GenerateNavigationUrlCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GenerateNavigationUrlCompletedEventHandler(object sender, GenerateNavigationUrlCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -363,7 +410,7 @@ namespace Netserver.Soap.Services82.List {
 
         public AmountClassEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((AmountClassEntity)(this.results[0]));
             }
         }
@@ -386,7 +433,7 @@ namespace Netserver.Soap.Services82.List {
 
         public WebPanelEntity[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity[])(this.results[0]));
             }
         }
@@ -409,7 +456,7 @@ namespace Netserver.Soap.Services82.List {
 
         public CurrencyEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CurrencyEntity)(this.results[0]));
             }
         }
@@ -456,7 +503,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Competitor[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Competitor[])(this.results[0]));
             }
         }
@@ -479,7 +526,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Country[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Country[])(this.results[0]));
             }
         }
@@ -502,7 +549,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Country Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Country)(this.results[0]));
             }
         }
@@ -512,7 +559,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetCountryCompletedEventHandler(object sender, GetCountryCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetCountryListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCountryListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetCountryListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Netserver.Soap.Services82.List.Country[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services82.List.Country[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetCountryListCompletedEventHandler(object sender, GetCountryListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -528,7 +595,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Credited Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Credited)(this.results[0]));
             }
         }
@@ -538,7 +605,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetCreditedCompletedEventHandler(object sender, GetCreditedCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetCreditedListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCreditedListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetCreditedListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Netserver.Soap.Services82.List.Credited[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services82.List.Credited[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetCreditedListCompletedEventHandler(object sender, GetCreditedListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -554,7 +641,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Credited[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Credited[])(this.results[0]));
             }
         }
@@ -577,7 +664,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Currency[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Currency[])(this.results[0]));
             }
         }
@@ -600,7 +687,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Currency Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Currency)(this.results[0]));
             }
         }
@@ -623,7 +710,7 @@ namespace Netserver.Soap.Services82.List {
 
         public CurrencyEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CurrencyEntity)(this.results[0]));
             }
         }
@@ -633,7 +720,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetCurrencyEntityCompletedEventHandler(object sender, GetCurrencyEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetCurrencyListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCurrencyListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetCurrencyListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Currency[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Currency[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetCurrencyListCompletedEventHandler(object sender, GetCurrencyListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -649,7 +756,7 @@ namespace Netserver.Soap.Services82.List {
 
         public CustomerLanguage Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CustomerLanguage)(this.results[0]));
             }
         }
@@ -659,7 +766,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetCustomerLanguageCompletedEventHandler(object sender, GetCustomerLanguageCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetCustomerLanguageListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCustomerLanguageListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetCustomerLanguageListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CustomerLanguage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CustomerLanguage[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetCustomerLanguageListCompletedEventHandler(object sender, GetCustomerLanguageListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -675,7 +802,7 @@ namespace Netserver.Soap.Services82.List {
 
         public CustomerLanguage[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((CustomerLanguage[])(this.results[0]));
             }
         }
@@ -698,7 +825,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DeliveryTerm Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DeliveryTerm)(this.results[0]));
             }
         }
@@ -721,7 +848,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DeliveryTerm[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DeliveryTerm[])(this.results[0]));
             }
         }
@@ -744,7 +871,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DeliveryType Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DeliveryType)(this.results[0]));
             }
         }
@@ -767,7 +894,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DeliveryType[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DeliveryType[])(this.results[0]));
             }
         }
@@ -790,7 +917,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Department Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Department)(this.results[0]));
             }
         }
@@ -800,7 +927,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetDepartmentCompletedEventHandler(object sender, GetDepartmentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDepartmentListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDepartmentListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDepartmentListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Department[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Department[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetDepartmentListCompletedEventHandler(object sender, GetDepartmentListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -816,7 +963,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Department[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Department[])(this.results[0]));
             }
         }
@@ -839,7 +986,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DocumentTemplate Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplate)(this.results[0]));
             }
         }
@@ -862,7 +1009,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DocumentTemplateEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplateEntity)(this.results[0]));
             }
         }
@@ -885,7 +1032,7 @@ namespace Netserver.Soap.Services82.List {
 
         public string Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string)(this.results[0]));
             }
         }
@@ -908,7 +1055,7 @@ namespace Netserver.Soap.Services82.List {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }
@@ -918,10 +1065,50 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetDocumentTemplateLanguagesCompletedEventHandler(object sender, GetDocumentTemplateLanguagesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentTemplateListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentTemplateListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentTemplateListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentTemplate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentTemplate[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentTemplatePropertiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetDocumentTemplateListCompletedEventHandler(object sender, GetDocumentTemplateListCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentTemplatePropertiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentTemplatePropertiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public StringDictionaryStringKeyValuePair[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((StringDictionaryStringKeyValuePair[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetDocumentTemplatePropertiesCompletedEventHandler(object sender, GetDocumentTemplatePropertiesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -937,7 +1124,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Task Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Task)(this.results[0]));
             }
         }
@@ -947,7 +1134,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetDocumentTemplateTaskCompletedEventHandler(object sender, GetDocumentTemplateTaskCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDocumentTemplateUrlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDocumentTemplateUrlCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDocumentTemplateUrlCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetDocumentTemplateUrlCompletedEventHandler(object sender, GetDocumentTemplateUrlCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -963,7 +1170,7 @@ namespace Netserver.Soap.Services82.List {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }
@@ -986,7 +1193,7 @@ namespace Netserver.Soap.Services82.List {
 
         public string[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((string[])(this.results[0]));
             }
         }
@@ -1009,7 +1216,7 @@ namespace Netserver.Soap.Services82.List {
 
         public DocumentTemplate[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((DocumentTemplate[])(this.results[0]));
             }
         }
@@ -1032,7 +1239,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Task[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Task[])(this.results[0]));
             }
         }
@@ -1055,7 +1262,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ExtAppEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ExtAppEntity)(this.results[0]));
             }
         }
@@ -1078,7 +1285,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ListItemEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListItemEntity)(this.results[0]));
             }
         }
@@ -1101,7 +1308,7 @@ namespace Netserver.Soap.Services82.List {
 
         public HeadingEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((HeadingEntity)(this.results[0]));
             }
         }
@@ -1124,7 +1331,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SelectableMDOListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectableMDOListItem[])(this.results[0]));
             }
         }
@@ -1147,7 +1354,7 @@ namespace Netserver.Soap.Services82.List {
 
         public LanguageInfo[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LanguageInfo[])(this.results[0]));
             }
         }
@@ -1170,7 +1377,7 @@ namespace Netserver.Soap.Services82.List {
 
         public LanguageInfo Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LanguageInfo)(this.results[0]));
             }
         }
@@ -1180,7 +1387,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetLanguageInfoCompletedEventHandler(object sender, GetLanguageInfoCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetLanguageInfoListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetLanguageInfoListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetLanguageInfoListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public LanguageInfo[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LanguageInfo[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetLanguageInfoListCompletedEventHandler(object sender, GetLanguageInfoListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1196,7 +1423,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Link Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Link)(this.results[0]));
             }
         }
@@ -1206,7 +1433,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetLinkCompletedEventHandler(object sender, GetLinkCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetLinkListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetLinkListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetLinkListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Link[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Link[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetLinkListCompletedEventHandler(object sender, GetLinkListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1222,7 +1469,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ListEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ListEntity)(this.results[0]));
             }
         }
@@ -1245,7 +1492,7 @@ namespace Netserver.Soap.Services82.List {
 
         public LocalizedText Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText)(this.results[0]));
             }
         }
@@ -1268,7 +1515,7 @@ namespace Netserver.Soap.Services82.List {
 
         public LocalizedText Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText)(this.results[0]));
             }
         }
@@ -1278,7 +1525,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetLocalizedTextCompletedEventHandler(object sender, GetLocalizedTextCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetLocalizedTextListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetLocalizedTextListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetLocalizedTextListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public LocalizedText[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LocalizedText[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetLocalizedTextListCompletedEventHandler(object sender, GetLocalizedTextListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1294,7 +1561,7 @@ namespace Netserver.Soap.Services82.List {
 
         public LocalizedText[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText[])(this.results[0]));
             }
         }
@@ -1304,7 +1571,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetLocalizedTextsByLanguageIdCompletedEventHandler(object sender, GetLocalizedTextsByLanguageIdCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetLocalizedTextsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetLocalizedTextsByTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetLocalizedTextsByTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public LocalizedText[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((LocalizedText[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetLocalizedTextsByTypeCompletedEventHandler(object sender, GetLocalizedTextsByTypeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1320,7 +1607,7 @@ namespace Netserver.Soap.Services82.List {
 
         public LocalizedText[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((LocalizedText[])(this.results[0]));
             }
         }
@@ -1343,7 +1630,7 @@ namespace Netserver.Soap.Services82.List {
 
         public MrMrs Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((MrMrs)(this.results[0]));
             }
         }
@@ -1353,7 +1640,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetMrMrsCompletedEventHandler(object sender, GetMrMrsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetMrMrsListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetMrMrsListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetMrMrsListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public MrMrs[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MrMrs[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetMrMrsListCompletedEventHandler(object sender, GetMrMrsListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1369,7 +1676,7 @@ namespace Netserver.Soap.Services82.List {
 
         public MrMrs[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((MrMrs[])(this.results[0]));
             }
         }
@@ -1392,7 +1699,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Netserver.Soap.Services82.List.Currency Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Netserver.Soap.Services82.List.Currency)(this.results[0]));
             }
         }
@@ -1415,7 +1722,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Currency Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Currency)(this.results[0]));
             }
         }
@@ -1438,7 +1745,7 @@ namespace Netserver.Soap.Services82.List {
 
         public PaymentTerm Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PaymentTerm)(this.results[0]));
             }
         }
@@ -1461,7 +1768,7 @@ namespace Netserver.Soap.Services82.List {
 
         public PaymentTerm[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PaymentTerm[])(this.results[0]));
             }
         }
@@ -1484,7 +1791,7 @@ namespace Netserver.Soap.Services82.List {
 
         public PaymentType Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PaymentType)(this.results[0]));
             }
         }
@@ -1507,7 +1814,7 @@ namespace Netserver.Soap.Services82.List {
 
         public PaymentType[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((PaymentType[])(this.results[0]));
             }
         }
@@ -1530,7 +1837,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Position Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Position)(this.results[0]));
             }
         }
@@ -1540,7 +1847,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetPositionCompletedEventHandler(object sender, GetPositionCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetPositionListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPositionListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetPositionListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Position[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Position[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetPositionListCompletedEventHandler(object sender, GetPositionListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1556,7 +1883,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Position[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Position[])(this.results[0]));
             }
         }
@@ -1579,7 +1906,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Priority[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Priority[])(this.results[0]));
             }
         }
@@ -1602,7 +1929,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Priority Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Priority)(this.results[0]));
             }
         }
@@ -1612,7 +1939,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetPriorityCompletedEventHandler(object sender, GetPriorityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetPriorityListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPriorityListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetPriorityListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Priority[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Priority[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetPriorityListCompletedEventHandler(object sender, GetPriorityListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1628,7 +1975,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProductCategory[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProductCategory[])(this.results[0]));
             }
         }
@@ -1651,7 +1998,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProductCategory Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProductCategory)(this.results[0]));
             }
         }
@@ -1674,7 +2021,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProductFamily[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProductFamily[])(this.results[0]));
             }
         }
@@ -1697,7 +2044,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProductFamily Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProductFamily)(this.results[0]));
             }
         }
@@ -1720,7 +2067,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProductType Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProductType)(this.results[0]));
             }
         }
@@ -1743,7 +2090,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProductType[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProductType[])(this.results[0]));
             }
         }
@@ -1766,7 +2113,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProjectStatus Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectStatus)(this.results[0]));
             }
         }
@@ -1776,7 +2123,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetProjectStatusCompletedEventHandler(object sender, GetProjectStatusCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetProjectStatusListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetProjectStatusListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetProjectStatusListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ProjectStatus[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectStatus[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProjectStatusListCompletedEventHandler(object sender, GetProjectStatusListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1792,7 +2159,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProjectStatus[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectStatus[])(this.results[0]));
             }
         }
@@ -1815,7 +2182,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProjectType Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectType)(this.results[0]));
             }
         }
@@ -1838,7 +2205,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProjectTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectTypeEntity)(this.results[0]));
             }
         }
@@ -1848,7 +2215,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetProjectTypeEntityCompletedEventHandler(object sender, GetProjectTypeEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetProjectTypeListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetProjectTypeListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetProjectTypeListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ProjectType[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectType[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProjectTypeListCompletedEventHandler(object sender, GetProjectTypeListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1864,7 +2251,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ProjectType[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ProjectType[])(this.results[0]));
             }
         }
@@ -1887,7 +2274,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Rating Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Rating)(this.results[0]));
             }
         }
@@ -1897,7 +2284,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetRatingCompletedEventHandler(object sender, GetRatingCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetRatingListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRatingListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetRatingListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Rating[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Rating[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetRatingListCompletedEventHandler(object sender, GetRatingListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1913,7 +2320,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Rating[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Rating[])(this.results[0]));
             }
         }
@@ -1936,7 +2343,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Reason Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Reason)(this.results[0]));
             }
         }
@@ -1946,7 +2353,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetReasonCompletedEventHandler(object sender, GetReasonCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetReasonListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetReasonListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetReasonListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Reason[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Reason[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetReasonListCompletedEventHandler(object sender, GetReasonListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1962,7 +2389,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ReasonSold Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ReasonSold)(this.results[0]));
             }
         }
@@ -1972,7 +2399,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetReasonSoldCompletedEventHandler(object sender, GetReasonSoldCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetReasonSoldListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetReasonSoldListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetReasonSoldListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ReasonSold[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReasonSold[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetReasonSoldListCompletedEventHandler(object sender, GetReasonSoldListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1988,7 +2435,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ReasonStalled Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ReasonStalled)(this.results[0]));
             }
         }
@@ -1998,7 +2445,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetReasonStalledCompletedEventHandler(object sender, GetReasonStalledCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetReasonStalledListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetReasonStalledListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetReasonStalledListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ReasonStalled[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReasonStalled[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetReasonStalledListCompletedEventHandler(object sender, GetReasonStalledListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2014,7 +2481,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Reason[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Reason[])(this.results[0]));
             }
         }
@@ -2037,7 +2504,7 @@ namespace Netserver.Soap.Services82.List {
 
         public RelationDefinitionEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((RelationDefinitionEntity)(this.results[0]));
             }
         }
@@ -2060,7 +2527,7 @@ namespace Netserver.Soap.Services82.List {
 
         public ResourceEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((ResourceEntity)(this.results[0]));
             }
         }
@@ -2083,7 +2550,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SaleStageEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStageEntity)(this.results[0]));
             }
         }
@@ -2106,7 +2573,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SaleType Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleType)(this.results[0]));
             }
         }
@@ -2129,7 +2596,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SaleTypeEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleTypeEntity)(this.results[0]));
             }
         }
@@ -2139,7 +2606,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetSaleTypeEntityCompletedEventHandler(object sender, GetSaleTypeEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetSaleTypeListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleTypeListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleTypeListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleType[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleType[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleTypeListCompletedEventHandler(object sender, GetSaleTypeListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2155,7 +2642,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SelectionCategory Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectionCategory)(this.results[0]));
             }
         }
@@ -2165,7 +2652,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetSelectionCategoryCompletedEventHandler(object sender, GetSelectionCategoryCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetSelectionCategoryListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSelectionCategoryListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSelectionCategoryListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SelectionCategory[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SelectionCategory[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSelectionCategoryListCompletedEventHandler(object sender, GetSelectionCategoryListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2181,7 +2688,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Source Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Source)(this.results[0]));
             }
         }
@@ -2191,7 +2698,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetSourceCompletedEventHandler(object sender, GetSourceCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetSourceListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSourceListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSourceListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Source[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Source[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSourceListCompletedEventHandler(object sender, GetSourceListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2207,7 +2734,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Source[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Source[])(this.results[0]));
             }
         }
@@ -2230,7 +2757,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Task Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Task)(this.results[0]));
             }
         }
@@ -2240,7 +2767,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetTaskCompletedEventHandler(object sender, GetTaskCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetTaskListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTaskListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetTaskListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Task[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Task[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetTaskListCompletedEventHandler(object sender, GetTaskListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2256,7 +2803,7 @@ namespace Netserver.Soap.Services82.List {
 
         public Task[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Task[])(this.results[0]));
             }
         }
@@ -2279,7 +2826,7 @@ namespace Netserver.Soap.Services82.List {
 
         public TicketPriority[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TicketPriority[])(this.results[0]));
             }
         }
@@ -2302,7 +2849,7 @@ namespace Netserver.Soap.Services82.List {
 
         public TicketPriority Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TicketPriority)(this.results[0]));
             }
         }
@@ -2312,7 +2859,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetTicketPriorityCompletedEventHandler(object sender, GetTicketPriorityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetTicketPriorityListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTicketPriorityListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetTicketPriorityListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public TicketPriority[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TicketPriority[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetTicketPriorityListCompletedEventHandler(object sender, GetTicketPriorityListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2328,7 +2895,7 @@ namespace Netserver.Soap.Services82.List {
 
         public SelectableMDOListItem[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SelectableMDOListItem[])(this.results[0]));
             }
         }
@@ -2338,7 +2905,27 @@ namespace Netserver.Soap.Services82.List {
     public delegate void GetVisibleForUserGroupsCompletedEventHandler(object sender, GetVisibleForUserGroupsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetWebPanelByProgIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetWebPanelByProgIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetWebPanelByProgIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public WebPanelEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WebPanelEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetWebPanelByProgIdCompletedEventHandler(object sender, GetWebPanelByProgIdCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2354,7 +2941,7 @@ namespace Netserver.Soap.Services82.List {
 
         public WebPanelEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity)(this.results[0]));
             }
         }
@@ -2377,7 +2964,7 @@ namespace Netserver.Soap.Services82.List {
 
         public WebPanelEntity[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((WebPanelEntity[])(this.results[0]));
             }
         }
@@ -2390,52 +2977,332 @@ namespace Netserver.Soap.Services82.List {
     public delegate void MoveListItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveAmountClassEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveAmountClassEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveAmountClassEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public AmountClassEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AmountClassEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveCountryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveAmountClassEntityCompletedEventHandler(object sender, SaveAmountClassEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveCurrencyEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveCountryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveCountryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Netserver.Soap.Services82.List.Country Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Netserver.Soap.Services82.List.Country)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveCountryCompletedEventHandler(object sender, SaveCountryCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveCurrencyEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveCurrencyEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public CurrencyEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CurrencyEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveCurrencyEntityCompletedEventHandler(object sender, SaveCurrencyEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void SaveDocumentTemplateEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveExtAppEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveExtAppEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveExtAppEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ExtAppEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ExtAppEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveHeadingEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveExtAppEntityCompletedEventHandler(object sender, SaveExtAppEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveListEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveHeadingEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveHeadingEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public HeadingEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((HeadingEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveListItemEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveHeadingEntityCompletedEventHandler(object sender, SaveHeadingEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveProjectTypeEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveListEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveListEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ListEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ListEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveListEntityCompletedEventHandler(object sender, SaveListEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveListItemEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveListItemEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ListItemEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ListItemEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveListItemEntityCompletedEventHandler(object sender, SaveListItemEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveProjectTypeEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveProjectTypeEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ProjectTypeEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectTypeEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveProjectTypeEntityCompletedEventHandler(object sender, SaveProjectTypeEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void SaveRelationDefinitionEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveResourceEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveResourceEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveResourceEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ResourceEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResourceEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveSaleStageEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveResourceEntityCompletedEventHandler(object sender, SaveResourceEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveSaleTypeEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveSaleStageEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveSaleStageEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleStageEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStageEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveWebPanelEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveSaleStageEntityCompletedEventHandler(object sender, SaveSaleStageEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SetDocumentTemplateFromDocumentTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveSaleTypeEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveSaleTypeEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleTypeEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleTypeEntity)(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SetDocumentTemplateStreamCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SaveSaleTypeEntityCompletedEventHandler(object sender, SaveSaleTypeEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveWebPanelEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveWebPanelEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public WebPanelEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WebPanelEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveWebPanelEntityCompletedEventHandler(object sender, SaveWebPanelEntityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetDocumentTemplateFromDocumentTemplateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SetDocumentTemplateFromDocumentTemplateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentTemplateEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentTemplateEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SetDocumentTemplateFromDocumentTemplateCompletedEventHandler(object sender, SetDocumentTemplateFromDocumentTemplateCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetDocumentTemplateStreamCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SetDocumentTemplateStreamCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DocumentTemplateEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentTemplateEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SetDocumentTemplateStreamCompletedEventHandler(object sender, SetDocumentTemplateStreamCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void SetHeadingsForListItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

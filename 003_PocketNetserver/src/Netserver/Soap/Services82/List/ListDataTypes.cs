@@ -189,6 +189,16 @@ namespace Netserver.Soap.Services82.List {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum DocTmplPrivacyType : short {
+        
+        None = 0,
+        
+        PersonRegistered = 1,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public enum DocTmplQuoteType {
         
         None,
@@ -367,7 +377,7 @@ namespace Netserver.Soap.Services82.List {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum ExecuteOnEvent {
+    public enum ExecuteOnEvent : short {
         
         Never = 0,
         
@@ -610,7 +620,7 @@ namespace Netserver.Soap.Services82.List {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum Navigation {
+    public enum Navigation : short {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1108,6 +1118,20 @@ namespace Netserver.Soap.Services82.List {
         public string Value;
         
         public string Tooltip;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public enum SenderMailMode : short {
+        
+        UseDefaultSender = 0,
+        
+        UseOurContact = 1,
+        
+        UseSupportContact = 2,
+        
+        UseLoggedInUser = 3,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -246,7 +246,7 @@ namespace Netserver.Soap.Services82.List {
         }
 
         /// <remarks/>
-        public System.Boolean Succeeded {
+        public boolean Succeeded {
             get {
                 return this.succeededField;
             }

@@ -20,7 +20,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleEntity)(this.results[0]));
             }
         }
@@ -43,7 +43,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -72,7 +72,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -82,10 +82,64 @@ namespace Netserver.Soap.Services82.Sale {
     public delegate void GetMyOpportunitiesCompletedEventHandler(object sender, GetMyOpportunitiesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetNextDueDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetNextDueDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetNextDueDateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public System.DateTime Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetNextSaleStageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetNextDueDateCompletedEventHandler(object sender, GetNextDueDateCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetNextSaleStageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetNextSaleStageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetNextSaleStageCompletedEventHandler(object sender, GetNextSaleStageCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -101,7 +155,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -111,7 +165,34 @@ namespace Netserver.Soap.Services82.Sale {
     public delegate void GetOpenSalesForContactCompletedEventHandler(object sender, GetOpenSalesForContactCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetProbabilityFromStageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetProbabilityFromStageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetProbabilityFromStageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetProbabilityFromStageCompletedEventHandler(object sender, GetProbabilityFromStageCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -127,7 +208,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -150,7 +231,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public Sale Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale)(this.results[0]));
             }
         }
@@ -173,7 +254,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleEntity Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleEntity)(this.results[0]));
             }
         }
@@ -183,10 +264,50 @@ namespace Netserver.Soap.Services82.Sale {
     public delegate void GetSaleEntityCompletedEventHandler(object sender, GetSaleEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetSaleListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public Sale[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Sale[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetSaleStakeholderByIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetSaleListCompletedEventHandler(object sender, GetSaleListCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleStakeholderByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleStakeholderByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleStakeholder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStakeholder[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleStakeholderByIdCompletedEventHandler(object sender, GetSaleStakeholderByIdCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -202,7 +323,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleStakeholder Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStakeholder)(this.results[0]));
             }
         }
@@ -212,7 +333,27 @@ namespace Netserver.Soap.Services82.Sale {
     public delegate void GetSaleStakeholderCompletedEventHandler(object sender, GetSaleStakeholderCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetSaleStakeholderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetSaleStakeholderListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetSaleStakeholderListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleStakeholder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStakeholder[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void GetSaleStakeholderListCompletedEventHandler(object sender, GetSaleStakeholderListCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -228,7 +369,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleStakeholder[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleStakeholder[])(this.results[0]));
             }
         }
@@ -251,7 +392,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -274,7 +415,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -297,7 +438,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -320,7 +461,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public SaleSummary Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((SaleSummary)(this.results[0]));
             }
         }
@@ -343,7 +484,7 @@ namespace Netserver.Soap.Services82.Sale {
 
         public Sale[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((Sale[])(this.results[0]));
             }
         }
@@ -353,22 +494,177 @@ namespace Netserver.Soap.Services82.Sale {
     public delegate void GetUpcomingSalesCompletedEventHandler(object sender, GetUpcomingSalesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void HasGuideActivitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class HasGuideActivitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal HasGuideActivitiesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void HasGuideCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void HasGuideActivitiesCompletedEventHandler(object sender, HasGuideActivitiesCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void HasStakeholderSettingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class HasGuideCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal HasGuideCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void IsNumberValidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void HasGuideCompletedEventHandler(object sender, HasGuideCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void OfferAutoNextStageOnApppointmentCompletedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class HasStakeholderSettingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal HasStakeholderSettingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void SaveSaleEntityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void HasStakeholderSettingCompletedEventHandler(object sender, HasStakeholderSettingCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IsNumberValidCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal IsNumberValidCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void IsNumberValidCompletedEventHandler(object sender, IsNumberValidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OfferAutoNextStageOnApppointmentCompletedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal OfferAutoNextStageOnApppointmentCompletedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void OfferAutoNextStageOnApppointmentCompletedCompletedEventHandler(object sender, OfferAutoNextStageOnApppointmentCompletedCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveSaleEntityCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal SaveSaleEntityCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleEntity Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleEntity)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void SaveSaleEntityCompletedEventHandler(object sender, SaveSaleEntityCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void SetAsLostCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -377,5 +673,25 @@ namespace Netserver.Soap.Services82.Sale {
     public delegate void SetAsSoldCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void UpdateSaleStakeholdersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateSaleStakeholdersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal UpdateSaleStakeholdersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public SaleStakeholder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SaleStakeholder[])(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void UpdateSaleStakeholdersCompletedEventHandler(object sender, UpdateSaleStakeholdersCompletedEventArgs e);
 }

@@ -1,5 +1,4 @@
 namespace Netserver.Soap.Services82.Sale {
-    using ZenreTix.WCF.Android;
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -994,7 +994,7 @@ namespace Netserver.Soap.Services82.Selection {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum SelectionType {
+    public enum SelectionType : int {
         
         Static = 0,
         
@@ -1006,7 +1006,7 @@ namespace Netserver.Soap.Services82.Selection {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum SelectionUnionType {
+    public enum SelectionUnionType : short {
         
         Unknown = 0,
         

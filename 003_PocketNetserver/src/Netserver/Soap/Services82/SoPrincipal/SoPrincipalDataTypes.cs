@@ -77,7 +77,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum EjUserStatus {
+    public enum EjUserStatus : int {
         
         StatusNone = 0,
         
@@ -283,7 +283,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum LicenseType {
+    public enum LicenseType : short {
         
         Unknown = 0,
         
@@ -364,7 +364,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum NetServerBuildType {
+    public enum NetServerBuildType : int {
         
         Feature = 0,
         
@@ -398,7 +398,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum RoleType {
+    public enum RoleType : short {
         
         Employee = 0,
         

@@ -14,7 +14,7 @@ namespace Netserver.Soap.Services82.TimeZone {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -40,7 +40,7 @@ namespace Netserver.Soap.Services82.TimeZone {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -63,7 +63,7 @@ namespace Netserver.Soap.Services82.TimeZone {
 
         public int Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((int)(this.results[0]));
             }
         }
@@ -86,7 +86,7 @@ namespace Netserver.Soap.Services82.TimeZone {
 
         public TimeZoneData[] Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((TimeZoneData[])(this.results[0]));
             }
         }
@@ -115,7 +115,7 @@ namespace Netserver.Soap.Services82.TimeZone {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }
@@ -125,7 +125,34 @@ namespace Netserver.Soap.Services82.TimeZone {
     public delegate void SetBaseTimeZoneIdCompletedEventHandler(object sender, SetBaseTimeZoneIdCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void TimeOfLastTimeZoneUpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class TimeOfLastTimeZoneUpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal TimeOfLastTimeZoneUpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public System.DateTime Response {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[0]));
+            }
+        }
+
+        public bool ResponseSpecified {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    public delegate void TimeOfLastTimeZoneUpdateCompletedEventHandler(object sender, TimeOfLastTimeZoneUpdateCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void ToggleActiveTimeZoneRowCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -144,7 +171,7 @@ namespace Netserver.Soap.Services82.TimeZone {
 
         public bool Result {
             get {
-                this.RaiseExceptionIfCancelled();
+                this.RaiseExceptionIfNecessary();
                 return ((bool)(this.results[0]));
             }
         }

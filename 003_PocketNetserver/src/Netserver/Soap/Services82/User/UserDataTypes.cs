@@ -68,7 +68,7 @@ namespace Netserver.Soap.Services82.User {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum CredentialControlType {
+    public enum CredentialControlType : int {
         
         Static = 0,
         
@@ -446,7 +446,7 @@ namespace Netserver.Soap.Services82.User {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum RoleType {
+    public enum RoleType : short {
         
         Employee = 0,
         

@@ -69,7 +69,7 @@ namespace Netserver.Wrappers.Soap.Services82
         /// The entity is converted to the server type, stored with its bytes, converted back and
         /// then widened to the app's extended carrier.
         /// </summary>
-        public Task<pocket.common.services.carriers.DocumentEntityEx> SetDocumentStreamAsync(ZenreTix.CRM.Services.DocumentEntity entity, byte[] stream, bool overwriteExistingData)
+        public Task<syronex.pocket.common.services.carriers.DocumentEntityEx> SetDocumentStreamAsync(ZenreTix.CRM.Services.DocumentEntity entity, byte[] stream, bool overwriteExistingData)
         {
             return this.CreateTask(() =>
             {
@@ -123,7 +123,7 @@ namespace Netserver.Wrappers.Soap.Services82
             });
         }
 
-        public Task<pocket.common.services.carriers.DocumentEntityEx> GetDocumentEntityAsync(int documentEntityId)
+        public Task<syronex.pocket.common.services.carriers.DocumentEntityEx> GetDocumentEntityAsync(int documentEntityId)
         {
             return this.CreateTask(() =>
             {
@@ -179,7 +179,7 @@ namespace Netserver.Wrappers.Soap.Services82
             });
         }
 
-        public Task<pocket.common.services.carriers.DocumentEntityEx> CreateDefaultDocumentEntityAsync()
+        public Task<syronex.pocket.common.services.carriers.DocumentEntityEx> CreateDefaultDocumentEntityAsync()
         {
             return this.CreateTask(() =>
             {
@@ -200,7 +200,7 @@ namespace Netserver.Wrappers.Soap.Services82
             });
         }
 
-        public Task<pocket.common.services.carriers.DocumentEntityEx> SaveDocumentEntityAsync(ZenreTix.CRM.Services.DocumentEntity entity)
+        public Task<syronex.pocket.common.services.carriers.DocumentEntityEx> SaveDocumentEntityAsync(ZenreTix.CRM.Services.DocumentEntity entity)
         {
             return this.CreateTask(() =>
             {

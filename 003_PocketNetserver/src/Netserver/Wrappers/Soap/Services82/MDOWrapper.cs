@@ -43,7 +43,7 @@ namespace Netserver.Wrappers.Soap.Services82
             this.MdoService.TimeZone = new SoTimeZone { SoTimeZoneId = this.NetserverTimeZoneId };
         }
 
-        public Task<pocket.common.services.carriers.MDOListItemEx[]> GetHistoryListAsync(string name, string additionalInfo)
+        public Task<syronex.pocket.common.services.carriers.MDOListItemEx[]> GetHistoryListAsync(string name, string additionalInfo)
         {
             return this.CreateTask(() =>
             {
@@ -53,7 +53,7 @@ namespace Netserver.Wrappers.Soap.Services82
             
         }
 
-        public Task<pocket.common.services.carriers.MDOListItemEx[]> GetAutoSearchListAsync(string name, string additionalInfo, string searchString)
+        public Task<syronex.pocket.common.services.carriers.MDOListItemEx[]> GetAutoSearchListAsync(string name, string additionalInfo, string searchString)
         {
             return this.CreateTask(() =>
             {
@@ -64,7 +64,7 @@ namespace Netserver.Wrappers.Soap.Services82
             
         }
 
-        public Task<pocket.common.services.carriers.MDOListItemEx[]> GetListAsync(string name, string additionalInfo, bool forceFlatList)
+        public Task<syronex.pocket.common.services.carriers.MDOListItemEx[]> GetListAsync(string name, string additionalInfo, bool forceFlatList)
         {
             return this.CreateTask(() =>
             {
@@ -73,7 +73,7 @@ namespace Netserver.Wrappers.Soap.Services82
             
         }
 
-        public Task<pocket.common.services.carriers.MDOListItemEx[]> GetListWithRestrictionAsync(string providerName, string additionalInfo, string searchString)
+        public Task<syronex.pocket.common.services.carriers.MDOListItemEx[]> GetListWithRestrictionAsync(string providerName, string additionalInfo, string searchString)
         {
             return this.CreateTask(() =>
             {
@@ -84,7 +84,7 @@ namespace Netserver.Wrappers.Soap.Services82
             });
         }
 
-        public Task<pocket.common.services.carriers.MDOListItemEx[]> GetListWithHistoryAsync(string providerName, string additionalInfo, int[] historyItems, bool onlyHistory, bool forceFlatList)
+        public Task<syronex.pocket.common.services.carriers.MDOListItemEx[]> GetListWithHistoryAsync(string providerName, string additionalInfo, int[] historyItems, bool onlyHistory, bool forceFlatList)
         {
             return this.CreateTask(() =>
             {
@@ -94,7 +94,7 @@ namespace Netserver.Wrappers.Soap.Services82
             });
         }
 
-        public Task<pocket.common.services.carriers.MDOListItemEx> GetListItem(string providerName, int id)
+        public Task<syronex.pocket.common.services.carriers.MDOListItemEx> GetListItem(string providerName, int id)
         {
             return this.CreateTask(() =>
             {
@@ -106,7 +106,7 @@ namespace Netserver.Wrappers.Soap.Services82
         /// Chooses between a restricted search and a plain list; pageIdx and pageCount are accepted
         /// but not sent to the server.
         /// </summary>
-        private pocket.common.services.carriers.MDOListItemEx[] GetTheList(string name, string additionalInfo, string searchString = null, bool onlyHistory = false, bool forceFlatList = false, int pageIdx = 0, int pageCount = Int32.MaxValue)
+        private syronex.pocket.common.services.carriers.MDOListItemEx[] GetTheList(string name, string additionalInfo, string searchString = null, bool onlyHistory = false, bool forceFlatList = false, int pageIdx = 0, int pageCount = Int32.MaxValue)
         {
             Netserver.Soap.Services82.MDO.MDOListItem[] result = null;
             // An empty or null search string counts as no search, so the plain list is fetched
@@ -123,7 +123,7 @@ namespace Netserver.Wrappers.Soap.Services82
             }
             
 
-            pocket.common.services.carriers.MDOListItemEx[] listItems = null;
+            syronex.pocket.common.services.carriers.MDOListItemEx[] listItems = null;
             if(result != null)
             {
                 listItems = PocketNetserver.Converters.Services82.MDO.MDOListItemConverter.FromServices82(result).Select(item => item.ToMDOListItemEx()).ToArray();

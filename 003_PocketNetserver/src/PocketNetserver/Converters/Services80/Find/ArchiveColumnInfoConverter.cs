@@ -1,4 +1,3 @@
-using Tables = ZenreTix.CRM.Tables;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Security;
 using ZenreTix.Data;

@@ -1,6 +1,5 @@
 using syronex.pocket.util.ExtensionMethods;
 using System.Linq;
-using Tables = ZenreTix.CRM.Tables;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Security;
 using ZenreTix.Data;

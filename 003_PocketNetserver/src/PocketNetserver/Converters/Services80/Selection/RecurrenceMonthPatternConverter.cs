@@ -1,7 +1,6 @@
 using ZenreTix.Data;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Globalization;
-using DataIO = ZenreTix.Data.IO;
 using Netserver.Soap.Services80.Selection;
 using PocketNetserver.Converters.Services80.Selection;
 

@@ -1,4 +1,3 @@
-using ZenreTix.Services.Portable.DCS.Services;
 
 namespace PocketNetserver.Converters.Services82.List
 {

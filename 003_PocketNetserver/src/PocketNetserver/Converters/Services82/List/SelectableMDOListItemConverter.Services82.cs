@@ -1,5 +1,4 @@
 using System;
-using ZenreTix.Services.Portable.DCS.Services;
 
 namespace PocketNetserver.Converters.Services82.List
 {

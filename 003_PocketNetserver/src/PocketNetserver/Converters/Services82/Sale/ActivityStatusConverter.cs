@@ -1,4 +1,3 @@
-using ZenreTix.DI;
 using System;
 using System.Reflection.Emit;
 using Netserver.Soap.Services82.Sale;

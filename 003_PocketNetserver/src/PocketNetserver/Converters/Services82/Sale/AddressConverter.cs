@@ -1,6 +1,4 @@
 using ZenreTix.Data;
-using ZenreTix.CRM.Exceptions;
-using ZenreTix.DI;
 using System.Reflection.Emit;
 using Netserver.Soap.Services82.Sale;
 namespace PocketNetserver.Converters.Services82.Sale {

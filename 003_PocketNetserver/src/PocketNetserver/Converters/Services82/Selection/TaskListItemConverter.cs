@@ -1,6 +1,4 @@
 using ZenreTix.Data;
-using ZenreTix.CRM.Exceptions;
-using ZenreTix.DI;
 using System;
 using System.Reflection.Emit;
 using Netserver.Soap.Services82.Selection;

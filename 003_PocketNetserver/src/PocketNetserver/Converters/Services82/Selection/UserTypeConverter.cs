@@ -1,5 +1,4 @@
 using ZenreTix.License;
-using ZenreTix.DI;
 using System;
 using System.Reflection.Emit;
 using Netserver.Soap.Services82.Selection;
