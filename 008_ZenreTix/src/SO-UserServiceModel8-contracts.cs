@@ -28,7 +28,7 @@ ZenreTix.Services84.Wcf.WcfUserService
     /// whether it has been stored.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="CreateDefaultServiceAuthResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class CreateDefaultServiceAuthResponse : ZenreTix.Services84.Wcf.WcfUserService.SoWcfResponse
+    public class CreateDefaultServiceAuthResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         /// <summary>
         /// IsNullable=true makes a null Response serialize as an explicit nil element rather than
@@ -36,13 +36,13 @@ ZenreTix.Services84.Wcf.WcfUserService
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfUserService.ServiceAuth Response;
+        public ZenreTix.Services84.ServiceAuth Response;
 
         public CreateDefaultServiceAuthResponse()
         {
         }
 
-        public CreateDefaultServiceAuthResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfUserService.ServiceAuth response) : 
+        public CreateDefaultServiceAuthResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ServiceAuth response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -67,7 +67,7 @@ ZenreTix.Services84.Wcf.WcfUserService
         {
         }
         
-        public SaveServiceAuthRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfUserService.ServiceAuth serviceAuth) : 
+        public SaveServiceAuthRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.ServiceAuth serviceAuth) : 
                 base(soCredentials, timeZone)
         {
             this.ServiceAuth = serviceAuth;
@@ -120,7 +120,7 @@ ZenreTix.Services84.Wcf.WcfUserService
     /// No body members: the reply carries no confirmation value.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="DeleteServiceAuthResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class DeleteServiceAuthResponse : ZenreTix.Services84.Wcf.WcfUserService.SoWcfResponse {
+    public class DeleteServiceAuthResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         public DeleteServiceAuthResponse() {
         }
@@ -148,19 +148,19 @@ ZenreTix.Services84.Wcf.WcfUserService
     }
 
     [System.ServiceModel.MessageContract(WrapperName="CreateDefaultRoleEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class CreateDefaultRoleEntityResponse : ZenreTix.Services84.Wcf.WcfUserService.SoWcfResponse {
+    public class CreateDefaultRoleEntityResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         /// <summary>
         /// The nil element is allowed here, so callers must handle a null RoleEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfUserService.RoleEntity Response;
+        public ZenreTix.Services84.RoleEntity Response;
         
         public CreateDefaultRoleEntityResponse() {
         }
         
-        public CreateDefaultRoleEntityResponse(ZenreTix.Services84.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfUserService.RoleEntity response) : 
+        public CreateDefaultRoleEntityResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.RoleEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -185,7 +185,7 @@ ZenreTix.Services84.Wcf.WcfUserService
         {
         }
 
-        public SaveRoleEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfUserService.RoleEntity roleEntity) : 
+        public SaveRoleEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.RoleEntity roleEntity) : 
                 base(soCredentials, timeZone)
         {
             this.RoleEntity = roleEntity;
@@ -227,16 +227,16 @@ ZenreTix.Services84.Wcf.WcfUserService
     }
 
     [System.ServiceModel.MessageContract(WrapperName="CreateDefaultUntrustedCredentialsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class CreateDefaultUntrustedCredentialsResponse : ZenreTix.Services84.Wcf.WcfUserService.SoWcfResponse {
+    public class CreateDefaultUntrustedCredentialsResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfUserService.UntrustedCredentials Response;
+        public ZenreTix.Services84.UntrustedCredentials Response;
         
         public CreateDefaultUntrustedCredentialsResponse() {
         }
         
-        public CreateDefaultUntrustedCredentialsResponse(ZenreTix.Services84.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfUserService.UntrustedCredentials response) : 
+        public CreateDefaultUntrustedCredentialsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UntrustedCredentials response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -260,16 +260,16 @@ ZenreTix.Services84.Wcf.WcfUserService
     }
 
     [System.ServiceModel.MessageContract(WrapperName="CreateDefaultUserResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class CreateDefaultUserResponse : ZenreTix.Services84.Wcf.WcfUserService.SoWcfResponse {
+    public class CreateDefaultUserResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public ZenreTix.Services84.Wcf.WcfUserService.User Response;
+        public ZenreTix.Services84.User Response;
         
         public CreateDefaultUserResponse() {
         }
         
-        public CreateDefaultUserResponse(ZenreTix.Services84.Wcf.WcfUserService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfUserService.User response) : 
+        public CreateDefaultUserResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.User response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -293,7 +293,7 @@ ZenreTix.Services84.Wcf.WcfUserService
         {
         }
         
-        public SaveUserRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfUserService.User user) : 
+        public SaveUserRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.User user) : 
                 base(soCredentials, timeZone)
         {
             this.User = user;
@@ -344,7 +344,7 @@ ZenreTix.Services84.Wcf.WcfUserService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="DeleteUserResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class DeleteUserResponse : ZenreTix.Services84.Wcf.WcfUserService.SoWcfResponse {
+    public class DeleteUserResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         public DeleteUserResponse() {
         }
@@ -376,7 +376,7 @@ ZenreTix.Services84.Wcf.WcfUserService
         {
         }
 
-        public SaveCredentialRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int userId, ZenreTix.Services84.Wcf.WcfUserService.Credential credential) : 
+        public SaveCredentialRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int userId, ZenreTix.Services84.Credential credential) : 
                 base(soCredentials, timeZone)
         {
             this.UserId = userId;

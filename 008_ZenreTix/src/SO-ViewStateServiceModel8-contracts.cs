@@ -11,7 +11,7 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     /// class.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetNextCurrentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class GetNextCurrentResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetNextCurrentResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         /// <summary>
         /// Order fixes where this element sits inside the wrapper. Every body member here shares
@@ -19,7 +19,7 @@ ZenreTix.Services84.Wcf.WcfViewStateService
         /// error.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.History Response;
+        public ZenreTix.Services84.History Response;
         
         /// <summary>
         /// WCF needs a parameterless constructor to build the message when it deserializes it.
@@ -31,7 +31,7 @@ ZenreTix.Services84.Wcf.WcfViewStateService
         /// The time zone goes to the base response, so the header travels with the reply and the
         /// History body is set separately.
         /// </summary>
-        public GetNextCurrentResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.History response) : 
+        public GetNextCurrentResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.History response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -84,15 +84,15 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     /// History element.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetPreviousCurrentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class GetPreviousCurrentResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetPreviousCurrentResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.History Response;
+        public ZenreTix.Services84.History Response;
         
         public GetPreviousCurrentResponse() {
         }
         
-        public GetPreviousCurrentResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.History response) : 
+        public GetPreviousCurrentResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.History response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -136,12 +136,12 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     /// Has no body members, so a successful reply carries only what the base response holds.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="DeleteHistoryResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class DeleteHistoryResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class DeleteHistoryResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         public DeleteHistoryResponse() {
         }
         
-        public DeleteHistoryResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone) : 
+        public DeleteHistoryResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -167,15 +167,15 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     /// allow for both.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="GetHistoriesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class GetHistoriesResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetHistoriesResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services84.History[] Response;
         
         public GetHistoriesResponse() {
         }
         
-        public GetHistoriesResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.History[] response) : 
+        public GetHistoriesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.History[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -208,15 +208,15 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetHistoriesByNameResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class GetHistoriesByNameResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetHistoriesByNameResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services84.History[] Response;
         
         public GetHistoriesByNameResponse() {
         }
         
-        public GetHistoriesByNameResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.History[] response) : 
+        public GetHistoriesByNameResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.History[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -249,15 +249,15 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="GetHistoriesByNamesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class GetHistoriesByNamesResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetHistoriesByNamesResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services84.History[] Response;
         
         public GetHistoriesByNamesResponse() {
         }
         
-        public GetHistoriesByNamesResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.History[] response) : 
+        public GetHistoriesByNamesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.History[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -302,15 +302,15 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     /// stored.
     /// </summary>
     [System.ServiceModel.MessageContract(WrapperName="SaveHistoriesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class SaveHistoriesResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class SaveHistoriesResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services84.History[] Response;
         
         public SaveHistoriesResponse() {
         }
         
-        public SaveHistoriesResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.History[] response) : 
+        public SaveHistoriesResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.History[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -334,7 +334,7 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     }
 
     [System.ServiceModel.MessageContract(WrapperName="GetHistoryLengthPrefValueResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class GetHistoryLengthPrefValueResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class GetHistoryLengthPrefValueResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         /// <summary>
         /// An int that is not nullable. If the element is missing from the reply, it deserializes
@@ -346,7 +346,7 @@ ZenreTix.Services84.Wcf.WcfViewStateService
         public GetHistoryLengthPrefValueResponse() {
         }
         
-        public GetHistoryLengthPrefValueResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, int response) : 
+        public GetHistoryLengthPrefValueResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, int response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -382,12 +382,12 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SetHistoryLengthPrefValueResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class SetHistoryLengthPrefValueResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class SetHistoryLengthPrefValueResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         public SetHistoryLengthPrefValueResponse() {
         }
         
-        public SetHistoryLengthPrefValueResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone) : 
+        public SetHistoryLengthPrefValueResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone) : 
                 base(timeZone) {
         }
     }
@@ -419,15 +419,15 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     }
     
     [System.ServiceModel.MessageContract(WrapperName="SaveCurrentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped=true)]
-    public class SaveCurrentsResponse : ZenreTix.Services84.Wcf.WcfViewStateService.SoWcfResponse {
+    public class SaveCurrentsResponse : ZenreTix.Services84.Wcf.SoWcfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", Order=0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.History[] Response;
+        public ZenreTix.Services84.History[] Response;
         
         public SaveCurrentsResponse() {
         }
         
-        public SaveCurrentsResponse(ZenreTix.Services84.Wcf.WcfViewStateService.SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.History[] response) : 
+        public SaveCurrentsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.History[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -441,7 +441,7 @@ ZenreTix.Services84.Wcf.WcfViewStateService
     public class GetHistoriesByNamesAndIdsRequest : SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Services84.Wcf.WcfViewStateService.HistoryRequest[] Requests;
+        public ZenreTix.Services84.HistoryRequest[] Requests;
         
         public GetHistoriesByNamesAndIdsRequest()
         {
@@ -452,7 +452,7 @@ ZenreTix.Services84.Wcf.WcfViewStateService
         {
         }
         
-        public GetHistoriesByNamesAndIdsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.Wcf.WcfViewStateService.HistoryRequest[] requests) : 
+        public GetHistoriesByNamesAndIdsRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.HistoryRequest[] requests) : 
                 base(soCredentials, timeZone)
         {
             this.Requests = requests;
