@@ -6,7 +6,6 @@ using syronex.pocket.common.util;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.gui.debug;
 using syronex.pocket.gui.headers;
-using syronex.pocket.appcenter;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using static WeldeVel.NativeHelper;

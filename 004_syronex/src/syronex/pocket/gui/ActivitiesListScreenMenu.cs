@@ -6,7 +6,6 @@ using syronex.pocket.common.services.carriers;
 using syronex.pocket.gui.mail;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
-using syronex.pocket.service;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
@@ -16,6 +15,8 @@ using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Data;
 using Strings = WeldeVel.Strings.ResourceStrings;
+using User = syronex.pocket.common.services.User;
+using AddressType = syronex.pocket.util.AddressType;
 
 namespace syronex.pocket.gui
 {
@@ -126,7 +127,7 @@ namespace syronex.pocket.gui
             }
             else
             {
-                ClientHelper.Instance.showMessageBox(screen, Properties.WARNING, Strings.SR_CONTACT_NO_MOBILE_NUMBER, DialogButtons.OK);
+                ClientHelper.Instance.showMessageBox(screen, Properties.WARNING, Strings.SR_CONTACT_NO_MOBILE_NUMBER, SOAlert.PLAIN);
             }
         }
 
@@ -144,7 +145,7 @@ namespace syronex.pocket.gui
             }
             else
             {
-                ClientHelper.Instance.showMessageBox(screen, Properties.WARNING, Strings.SR_CONTACT_NO_MAIL_ADDRESS, DialogButtons.OK); ;
+                ClientHelper.Instance.showMessageBox(screen, Properties.WARNING, Strings.SR_CONTACT_NO_MAIL_ADDRESS, SOAlert.PLAIN); ;
             }
         }
 
@@ -1422,7 +1423,7 @@ namespace syronex.pocket.gui
             // rewritten on every call. A new invitation status forces the entry into the footer.
             // Otherwise it uses the top-button style when UseTopButtonMenu is set, or the task
             // menu when it is not.
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             if (CanShowAcceptAssignment(appointmentEntity, currentUser))
             {
@@ -1441,7 +1442,7 @@ namespace syronex.pocket.gui
 
         public void AddAcceptAssignment()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_ASSIGNMENT, Properties.TASKMENU_ACCEPT_ASSIGNMENT_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1454,7 +1455,7 @@ namespace syronex.pocket.gui
 
         public void ShowRejectAssignment(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             if (CanShowRejectAssignment(appointmentEntity, currentUser))
             {
@@ -1473,7 +1474,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowAcceptDeclinedAssignment(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             // This reuses the accept-assignment key, so when an assignment is both pending and
             // declined, the last of the show calls sets the element type. The call order in
@@ -1495,7 +1496,7 @@ namespace syronex.pocket.gui
 
         public void AddRejectAssignment()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_REJECT_ASSIGNMENT, Properties.TASKMENU_REJECT_ASSIGNMENT_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentRejectTextColor;
@@ -1508,7 +1509,7 @@ namespace syronex.pocket.gui
 
         public void AddAcceptDeclinedAssignment()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_ASSIGNMENT, Properties.TASKMENU_ACCEPT_ASSIGNMENT_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1596,7 +1597,7 @@ namespace syronex.pocket.gui
 
         public virtual void showAcceptRejected(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             // Only the mother appointment's owner can re-accept an invitation that an invitee
             // declined.
@@ -1620,7 +1621,7 @@ namespace syronex.pocket.gui
 
         public virtual void addAcceptRejected()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_INVITATION, Properties.APPOINTMENTSCREEN_WIDGET_VALUE_TASKMENU_ACCEPTREJECTED, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1669,7 +1670,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowAcceptInvitation(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             if (CanShowAcceptInvitation(appointmentEntity, currentUser))
             {
@@ -1688,7 +1689,7 @@ namespace syronex.pocket.gui
 
         public virtual void AddAcceptInvitation()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_INVITATION, Properties.TASKMENU_ACCEPT_INVITATION_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1701,7 +1702,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowRejectInvitation(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             // Unlike the null-guarded call just before it, this second ownership check
             // dereferences currentUser directly. It is only reached once the first check has
@@ -1729,7 +1730,7 @@ namespace syronex.pocket.gui
 
         public virtual void AddRejectInvitation()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_REJECT_INVITATION, Properties.TASKMENU_REJECT_INVITATION_QUERY,
                 (int)style);
@@ -1743,7 +1744,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowAcceptCancelled(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             // A cancelled invitation is confirmed through this entry, which always uses the
             // current style and never the footer.
@@ -1757,7 +1758,7 @@ namespace syronex.pocket.gui
 
         public virtual void AddAcceptCancelled()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.Top_Accept : TaskMenuElementType.TaskMenu);
+            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_CONFIRM, Properties.APPOINTMENTSCREEN_WIDGET_VALUE_TASKMENU_ACCEPTCANCELLED, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;

@@ -22,6 +22,16 @@ namespace syronex.pocket.gui
     /// </summary>
     class AddParticipantsScreen : MultiselectPersonScreen
     {
+        /// <summary>
+        /// The tabs a caller may open the screen on: person search, resources and companies.
+        /// </summary>
+        public enum Tabs
+        {
+            Person = 2,
+            Resource = 6,
+            Company = 7
+        }
+
         private AppointmentModel appointmentModel;
         private AppointmentParticipantModel participantModel;
         /// <summary>

@@ -75,17 +75,17 @@ namespace syronex.pocket.gui
 
 		public virtual void showContactAddedMessage()
 		{
-			ClientHelper.Instance.showMessageBox(openingLogic, Properties.PERSONSCREEN_MESSAGE_CONTACT_ADDED_TO_PHONE, ResourceStrings.SR_CONTACT_ADDED_TO_PHONE, MessageType.INFO_MESSAGE);
+			ClientHelper.Instance.showMessageBox(openingLogic, Properties.PERSONSCREEN_MESSAGE_CONTACT_ADDED_TO_PHONE, ResourceStrings.SR_CONTACT_ADDED_TO_PHONE, SOAlert.PLAIN);
 		}
 
 		public virtual void noAccountsFound()
 		{
-			ClientHelper.Instance.showMessageBox(thisOuter, "noContactAccounts", ResourceStrings.SR_NO_CONTACT_ACCOUNTS_FOUND, MessageType.ERROR_MESSAGE);
+			ClientHelper.Instance.showMessageBox(thisOuter, "noContactAccounts", ResourceStrings.SR_NO_CONTACT_ACCOUNTS_FOUND, SOAlert.ERROR);
 		}
 
 		public virtual void showNoAccessToContactsMessage()
 		{
-			ClientHelper.Instance.showMessageBox(thisOuter, "noAccessToContacts", ResourceStrings.SR_NO_ACCESS_TO_PHONE_CONTACTS, MessageType.ERROR_MESSAGE);
+			ClientHelper.Instance.showMessageBox(thisOuter, "noAccessToContacts", ResourceStrings.SR_NO_ACCESS_TO_PHONE_CONTACTS, SOAlert.ERROR);
 		}
 
 	}

@@ -216,7 +216,7 @@ namespace syronex.pocket.gui
             return spage;
         }
 
-        protected void CreateSectionFields(Section section, FieldPropertyDictionary fieldProperties, StringDictionary userDefinedFields)
+        protected void CreateSectionFields(Section section, FieldPropertyDictionary fieldProperties, StringDictionary userDefinedFields = null)
         {
             if (section?.SectionPage != null)
             {

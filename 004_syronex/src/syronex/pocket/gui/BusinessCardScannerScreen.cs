@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using syronex.pocket.gui.headers;
-using syronex.pocket.gui.rendering;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.personscardparser;
 using syronex.pocket.services;
-using syronex.pocket.services.provider;
 using syronex.pocket.util;
 using syronex.pocket.common.util;
 using WeldeVel;
@@ -18,6 +16,9 @@ using System.Linq;
 using syronex.pocket.common.services.carriers;
 using WeldeVel.Utils;
 using static WeldeVel.UIAccessibilityNames;
+using syronex.pocket.common;
+using IContactAgent = syronex.pocket.services.IContactAgent;
+using ContactAgent = syronex.pocket.services.ContactAgent;
 
 namespace syronex.pocket.gui {
     public class BusinessCardScannerScreen : Logic, IPersonCardParserDelegate, IFieldAction{
@@ -304,7 +305,7 @@ namespace syronex.pocket.gui {
 
                         // The name row of a matched company is disabled unless contact editing is
                         // allowed.
-                        scannerWidget.setWidgetState((matches <= 0) || _workflow.AllowEditContact ? (int)WidgetState.NORMAL : (int)WidgetState.DISABLED);
+                        scannerWidget.setWidgetState((matches <= 0) || _workflow.AllowEditContact ? (int)WidgetState.Visible : (int)WidgetState.Disabled);
                     }
                 } else if(field.FieldType == FieldType.OurContact || field.FieldType == FieldType.Business || field.FieldType == FieldType.Category || field.FieldType == FieldType.MandatoryCompanyUdef)
                 {
@@ -312,7 +313,7 @@ namespace syronex.pocket.gui {
                     if (widget != null) {
                         // Extra company fields are only needed for a new company, so they are
                         // hidden once any match exists.
-                        widget.setWidgetState(matches > 0 ? (int)WidgetState.INVISIBLE : (int)WidgetState.NORMAL);
+                        widget.setWidgetState(matches > 0 ? (int)WidgetState.Gone : (int)WidgetState.Visible);
                     }
                 }
             }
@@ -977,7 +978,7 @@ namespace syronex.pocket.gui {
             } else {
                 header.setIconText(null, WeldeVel.Strings.ResourceStrings.SR_BUSINESSCARD_ADD_NEW_PERSON_EXISTING_COMPANY);
             }
-            header.setWidgetState((int)WeldeVel.UI.Widgets.WidgetState.NORMAL);
+            header.setWidgetState((int)WeldeVel.UI.Widgets.WidgetState.Visible);
         }
 
         private void ShowScannedValues() {
@@ -1000,7 +1001,7 @@ namespace syronex.pocket.gui {
                 foreach (var fieldMatch in personFields) {
                     AddFieldMatchAsWidget(_personFieldPage, fieldMatch);
                 }
-                _personFieldPage.setWidgetState((int)WidgetState.NORMAL);
+                _personFieldPage.setWidgetState((int)WidgetState.Visible);
             }
             else {
                 _personFieldPage.IsVisible = false;
@@ -1012,7 +1013,7 @@ namespace syronex.pocket.gui {
                 foreach (var fieldMatch in companyFields) {
                     AddFieldMatchAsWidget(_companyFieldPage, fieldMatch);
                 }
-                _companyFieldPage.setWidgetState((int)WidgetState.NORMAL);
+                _companyFieldPage.setWidgetState((int)WidgetState.Visible);
             } else {
                 _companyFieldPage.IsVisible = false;
             }
@@ -1023,7 +1024,7 @@ namespace syronex.pocket.gui {
                 {
                     AddFieldMatchAsWidget(_unmappedFieldPage, fieldMatch);
                 }
-                _unmappedFieldPage.setWidgetState((int)WidgetState.NORMAL);
+                _unmappedFieldPage.setWidgetState((int)WidgetState.Visible);
             }
             else {
                 _unmappedFieldPage.IsVisible = false;
@@ -1056,7 +1057,7 @@ namespace syronex.pocket.gui {
             OnCompanyVerified(_workflow.UserSelectedContact != null ? 1 : 0, false);
 
             _imageContainer.IsVisible = false;
-            _fieldPage.setWidgetState((int)WidgetState.NORMAL);
+            _fieldPage.setWidgetState((int)WidgetState.Visible);
             invalidateLayout();
 
         }
@@ -1125,7 +1126,7 @@ namespace syronex.pocket.gui {
                 widgetName = createdWidget.name;
                 // Optional fields with no value stay hidden.
                 if (_workflow.Parser.IsRequiredField(match.FieldType) || !string.IsNullOrEmpty(match.Value)) {
-                    createdWidget.setWidgetState((int)WidgetState.NORMAL);
+                    createdWidget.setWidgetState((int)WidgetState.Visible);
                 }
                 else {
                     createdWidget.IsVisible = false;
@@ -1182,7 +1183,7 @@ namespace syronex.pocket.gui {
                 _fieldPage.IsVisible = false;
             }
             if (_imageContainer != null) {
-                _imageContainer.setWidgetState((int)WidgetState.NORMAL);
+                _imageContainer.setWidgetState((int)WidgetState.Visible);
             }
             invalidateLayout();
             if (page != null) {
@@ -1196,13 +1197,13 @@ namespace syronex.pocket.gui {
             // The screen closes first so the message box appears over the screen underneath.
             switchToPreviousScreen(false);
             if (!string.IsNullOrEmpty(reason)) {
-                _helper.showMessageBox(null, Properties.INFO, reason, MessageBoxButtons.OK, true);
+                _helper.showMessageBox(null, Properties.INFO, reason, SOAlert.PLAIN, true);
             }
         }
 
         public void OnError(string error) {
             switchToPreviousScreen();
-            _helper.showMessageBox(null, Properties.ERROR, error, MessageBoxButtons.Error, true);
+            _helper.showMessageBox(null, Properties.ERROR, error, SOAlert.ERROR, true);
         }
         #endregion
 

@@ -4,7 +4,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
-using WeldeVel.UI.Widgets.List;
 using ZenreTix.CRM.Services;
 using System;
 using System.Collections.Generic;

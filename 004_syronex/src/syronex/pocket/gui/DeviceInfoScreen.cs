@@ -3,7 +3,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using System;
-using WeldeVel.ResultProcessor;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Utils;
 using WeldeVel.Strings;

@@ -1,9 +1,6 @@
-using libMobile.gui;
 using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.widgets.Extensions;
 using syronex.pocket.util;
-using syronex.pocket.datahandling;
 using WeldeVel.UI.Layout;
 using WeldeVel;
 using WeldeVel.UI.Widgets;

@@ -1,5 +1,4 @@
 using syronex.pocket.util;
-using WeldeVel.Model;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using System.Collections.Generic;

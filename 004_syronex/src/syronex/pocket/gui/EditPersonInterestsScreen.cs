@@ -10,9 +10,7 @@ using syronex.pocket.common.util;
 using ZenreTix.Data;
 using ZenreTix.CRM.Services;
 using syronex.pocket.common.services;
-using syronex.pocket.common.SQLite;
 using syronex.pocket.client;
-using syronex.pocket.common.services.wcf;
 using syronex.pocket.store;
 using syronex.pocket.store.records;
 

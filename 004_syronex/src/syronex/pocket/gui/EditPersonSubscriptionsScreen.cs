@@ -10,6 +10,7 @@ using ZenreTix.CRM.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui
 {
@@ -46,7 +47,7 @@ namespace syronex.pocket.gui
             _enableEMarketing.ClickDelegate += EnableDisableControls;
 
             // Only enable controls if user have permission to update
-            _enableEMarketing.WidgetState = !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight("can-manage-person-consent") ? WidgetState.Disabled : WidgetState.Normal;
+            _enableEMarketing.setWidgetState(!UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight("can-manage-person-consent") ? WidgetState.Disabled : WidgetState.Visible);
             y += Widgets.MARGIN * 2;
 
             if (entity.ShipmentTypes != null)
@@ -62,7 +63,7 @@ namespace syronex.pocket.gui
                     checkBox.IsSelected = shipmentType.Selected;
 
                     // Only enable options if eMarketing is enabled and user have permission
-                    checkBox.WidgetState = _enableEMarketing.IsSelected ? hasUpdateRight ? WidgetState.Normal : WidgetState.Disabled : WidgetState.Invisible;
+                    checkBox.setWidgetState(_enableEMarketing.IsSelected ? hasUpdateRight ? WidgetState.Visible : WidgetState.Disabled : WidgetState.Gone);
                 }
             }
         }
@@ -78,7 +79,7 @@ namespace syronex.pocket.gui
                 LabelledCheckBox checkBox = w as LabelledCheckBox;
                 if (checkBox != null && checkBox != _enableEMarketing)
                 {
-                    checkBox.WidgetState = _enableEMarketing.IsSelected ? hasUpdateRight ? WidgetState.Normal : WidgetState.Disabled : WidgetState.Invisible;
+                    checkBox.setWidgetState(_enableEMarketing.IsSelected ? hasUpdateRight ? WidgetState.Visible : WidgetState.Disabled : WidgetState.Gone);
                 }
             }
 

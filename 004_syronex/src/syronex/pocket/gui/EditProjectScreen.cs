@@ -7,11 +7,11 @@ using syronex.pocket.gui.threeliner;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
-using syronex.pocket.util.tools;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;
 using ZenreTix.Data;
 using WeldeVel.Utils;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui
 {

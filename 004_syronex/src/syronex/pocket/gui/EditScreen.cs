@@ -180,7 +180,7 @@ namespace syronex.pocket.gui
         {
             // Animation is used only when there is no previous logic. The previous page is
             // refreshed so that it shows the saved data.
-            switchToPreviousScreen(unloadLogicMDES0, animate && previousLogic == null, refreshPreviousPage);
+            switchToPreviousScreen(unloadLogicMDES0, animate && _helper.getPreviousLogic() == null, refreshPreviousPage);
         }
 
         protected override void ResetLogic()

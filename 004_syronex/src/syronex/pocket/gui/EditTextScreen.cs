@@ -1,9 +1,7 @@
 using System;
-using syronex.pocket.common.constants;
 using syronex.pocket.common.services;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.mail;
-using syronex.pocket.gui.platform;
 using syronex.pocket.gui.settings;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
@@ -15,6 +13,7 @@ using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using ZenreTix.CRM.Services;
+using User = syronex.pocket.common.services.User;
 
 namespace syronex.pocket.gui
 {
@@ -51,8 +50,8 @@ namespace syronex.pocket.gui
         public EditTextScreen(
             TextInputInterface multitapWidget,
             bool editable,
-            Action refreshDataDelegate,
-            Action<string> saveDataDelegate)
+            Action refreshDataDelegate = null,
+            Action<string> saveDataDelegate = null)
             : base(false, editable)
         {
             this.textInput = multitapWidget;
@@ -485,7 +484,7 @@ namespace syronex.pocket.gui
                 OnSaveEntity(OnPendingSaveSuccessful, OnSaveCancelled, OnSaveFailed);
                 return true;
             }
-            else if (name.Equals(Widgets.Properties.TASKMENU_SEND_MAIL))
+            else if (name.Equals(widgets.Properties.TASKMENU_SEND_MAIL))
             {
                 NewMessageScreen screen = new NewMessageScreen();
                 screen.setMessage((editTextWidget != null) ? editTextWidget.getText() : StringHelper.emptyString);

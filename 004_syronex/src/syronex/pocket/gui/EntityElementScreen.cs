@@ -1,6 +1,5 @@
 using System;
 using java.lang;
-using syronex.pocket.common.constants;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel;

@@ -1,24 +1,17 @@
 using syronex.pocket.common.util;
-using syronex.pocket.gui.container;
-using syronex.pocket.gui.containers;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.threeliner;
-using syronex.pocket.gui.utils;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.Images;
 using WeldeVel.Strings;
-using WeldeVel.UI.Controls.Icons;
 using WeldeVel.UI.Widgets;
 using System;
 using System.Linq;
 using Image = WeldeVel.Image;
-using TwoText = syronex.pocket.gui.widgets.WidgetCombos.TwoText;
 using syronex.pocket.client;
-using WeldeVel.UI.Controls.Containers;
-using syronex.pocket.service.factory;
+using syronex.pocket.common.services.carriers;
 
 namespace syronex.pocket.gui
 {
@@ -294,7 +287,7 @@ namespace syronex.pocket.gui
             if (string.IsNullOrEmpty(text) == false && _favoriteList != null)
                 HideFavoriteList();
             else if (_favoriteList != null)
-                _favoriteList.WidgetState = WidgetState.Normal;
+                _favoriteList.setWidgetState(WidgetState.Visible);
         }
 
         protected override void OnHide()

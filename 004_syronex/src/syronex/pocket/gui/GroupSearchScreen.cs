@@ -3,7 +3,6 @@ using syronex.pocket.client;
 using syronex.pocket.gui;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.gui.threeliner;
-using syronex.pocket.common.services.exceptions;
 using syronex.pocket.common.util;
 using WeldeVel.Strings;
 

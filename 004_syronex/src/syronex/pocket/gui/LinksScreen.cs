@@ -11,12 +11,9 @@ using System.Linq;
 namespace syronex.pocket.gui {
   using syronex.pocket.common.services;
   using syronex.pocket.common.util;
-  using syronex.pocket.util.sorting;
-  using syronex.pocket.gui.threeliner.decorator;
   using ZenreTix.CRM.Services;
   using WeldeVel.Strings;
   using WeldeVel.Utils;
-  using WeldeVel.ResultProcessor;
 
   class LinksScreen : Logic {
     private DocumentModel documentModel;

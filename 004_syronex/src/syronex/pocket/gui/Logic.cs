@@ -409,6 +409,26 @@ namespace syronex.pocket.gui
             return true;
         }
 
+        /// <summary>
+        /// Redraws the favourite mark of the list's rows of the given type: the row with the id,
+        /// or every such row when the id is -1.
+        /// </summary>
+        protected virtual void UpdateFavoriteRow(ThreeLiner list, int rowType, int id)
+        {
+            ThreeLinerContent[] rows = list?.getContent();
+            if (rows == null)
+            {
+                return;
+            }
+            foreach (ThreeLinerContent row in rows)
+            {
+                if (row != null && row.getType() == rowType && (id == -1 || row.getId() == id))
+                {
+                    row.UpdateFavorite(true);
+                }
+            }
+        }
+
         public virtual void SetDefaultFontAndMargins()
         {
             leftWidgetMargin = Widgets.MARGIN;
@@ -1053,6 +1073,11 @@ namespace syronex.pocket.gui
             return taskElements != null;
         }
 
+        protected Page updateAllTaskElements()
+        {
+            return updateAllTaskElements(false);
+        }
+
         protected virtual Page updateAllTaskElements(bool invalidateLayout)
         {
             if (taskElements != null)
@@ -1101,7 +1126,7 @@ namespace syronex.pocket.gui
             showTaskMenu();
         }
 
-        public virtual void showTaskMenu(TaskMenuElements elements, Widget anchor, TaskMenuArrowPosition arrowPosition, bool animate)
+        public virtual void showTaskMenu(TaskMenuElements elements, Widget anchor = null, TaskMenuArrowPosition arrowPosition = TaskMenuArrowPosition.BottomLeft, bool animate = true)
         {
             if (taskMenu == null)
             {
@@ -1192,6 +1217,22 @@ namespace syronex.pocket.gui
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// A name chosen from a menu is handled as a click on it.
+        /// </summary>
+        protected virtual bool HandleClickAction(object sender, string name)
+        {
+            return clickAction(sender, name);
+        }
+
+        /// <summary>
+        /// Called after the inner page was laid out or scrolled anew, for screens whose widgets
+        /// follow its offset.
+        /// </summary>
+        protected virtual void OnInnerPageScrolled(Page scrolledPage)
+        {
         }
 
         public virtual bool listClickAction(Logic logic, ThreeLiner threeliner, ThreeLinerContent content)

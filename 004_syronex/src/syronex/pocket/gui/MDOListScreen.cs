@@ -11,13 +11,13 @@ using syronex.pocket.client;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
-using WeldeVel.Log;
 using WeldeVel.Strings;
 using WeldeVel.Threading;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
 using ZenreTix.CRM.Services;
 using WeldeVel.UI.Layout;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui
 {
@@ -277,7 +277,7 @@ namespace syronex.pocket.gui
             }
             else
             {
-                resultList.setWidgetState(WidgetState.NORMAL);
+                resultList.setWidgetState(WidgetState.Visible);
             }
         }
 		
@@ -369,7 +369,7 @@ namespace syronex.pocket.gui
             {
                 if (searchField != null)
                 {
-                    searchField.setWidgetState(WidgetState.NORMAL);
+                    searchField.setWidgetState(WidgetState.Visible);
                 }
             }
         }
@@ -401,7 +401,7 @@ namespace syronex.pocket.gui
             // A release outside the search field's bounds, edges included, takes focus from the
             // field. This reads searchField without a null check, so the field has to exist
             // whenever pointer events arrive.
-            if (action == (int)EventType.RELEASED)
+            if (action == (int)WeldeVel.Core.PointerType.Release)
             {
                 if ((y > searchField.getY1() + searchField.getHeight() - 1) ||
                     (y < searchField.getY1()) ||

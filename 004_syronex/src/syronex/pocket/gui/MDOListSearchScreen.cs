@@ -2,7 +2,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.client;
 using syronex.pocket.gui;
 using syronex.pocket.common.services.carriers;
-using syronex.pocket.common.services.exceptions;
 
 namespace syronex.pocket.gui {
   /// <summary>

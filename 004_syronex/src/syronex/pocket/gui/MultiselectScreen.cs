@@ -13,6 +13,7 @@ using PocketResources;
 using WeldeVel.UI.Widgets;
 using WeldeVel.UI.Layout;
 using syronex.pocket.util.ExtensionMethods;
+using syronex.pocket.common;
 
 namespace syronex.pocket.gui
 {
@@ -254,7 +255,7 @@ namespace syronex.pocket.gui
                 }
                 // The widget state is reset on every update, even when the content array is
                 // unchanged.
-                list.setWidgetState(WidgetStates.NORMAL_STATE);
+                list.setWidgetState(WidgetState.Visible);
             }
 
             // Images are requested after the content is set, so the request covers the rows now

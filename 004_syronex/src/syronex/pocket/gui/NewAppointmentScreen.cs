@@ -19,18 +19,18 @@ using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using WeldeVel.UI;
 using WeldeVel.Utils;
-using WeldeVelColors = WeldeVel.Colors;
 using PocketResources;
-using ZenreTix.Contracts;
 using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
-using ZenreTix.Extensions;
+using syronex.pocket.common;
 using PersonVO = ZenreTix.CRM.Services.Person;
 using Associate = ZenreTix.CRM.Services.Associate;
 using Person = ZenreTix.CRM.Services.Person;
 using Contact = ZenreTix.CRM.Services.Contact;
 using Link = ZenreTix.CRM.Services.Link;
+using StringHelper = syronex.pocket.util.StringHelper;
+using Position = WeldeVel.UI.Position;
 using BaseLink = syronex.pocket.common.services.carriers.LinkEx; //Workaround to avoid name conflict
 
 
@@ -113,7 +113,7 @@ namespace syronex.pocket.gui
 			// links section.
 			AppointmentId = appointmentId;
 
-			webPanelLocation = WebPanelLocation.top;
+			webPanelLocation = 11;
 			_screenFeatures.HasTopButtonMenu = true;
 
 			CreateWhenSection();
@@ -410,7 +410,7 @@ namespace syronex.pocket.gui
 		private void ShowAppointmentIsDeletedAlert()
 		{
 			_helper.showMessageBox(this, Properties.ALERT_ENTITY_DELETED, WeldeVel.Strings.ResourceStrings.SR_ALERT_APPOINTMENT_DELETED,
-										MessageBoxShow.RESULT_OK);
+										SOAlert.PLAIN);
 		}
 
 		protected override bool UpdatePage()
@@ -514,7 +514,7 @@ namespace syronex.pocket.gui
 					_helper.showMessageBox(this,
 										   Properties.APPOINTMENTSCREEN_ALERT_APPOINTMENT_PRIVATE,
 										   WeldeVel.Strings.ResourceStrings.SR_ALERT_APPOINTMENT_PRIVATE,
-										   MessageBoxShow.RESULT_OK);
+										   SOAlert.PLAIN);
 
 					return false;
 				}
@@ -1275,7 +1275,7 @@ namespace syronex.pocket.gui
 						}
 						catch (OfflineException e)
 						{
-							_helper.showMessageBox(this, Properties.WARNING, e.Message, MessageBoxShow.RESULT_OK);
+							_helper.showMessageBox(this, Properties.WARNING, e.Message, SOAlert.PLAIN);
 						}
 					}
 				}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using syronex.pocket.common.screen;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.common.services.serializers;
@@ -20,11 +19,15 @@ using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
-using WeldeVel.Utils.Extensions;
 using PocketResources;
 using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
+using syronex.pocket.store.records;
+using syronex.pocket.store;
+using syronex.pocket.common;
+using Task = System.Threading.Tasks.Task;
+using AddressType = syronex.pocket.util.AddressType;
 
 namespace syronex.pocket.gui
 {
@@ -66,7 +69,7 @@ namespace syronex.pocket.gui
 
 
 		public NewContactScreen(int contactId)
-			: base((int)Logic.LogicType.BASE_NEW_CONTACT_LOGIC, UDefType.Contact)
+			: base(8, UDefType.Contact)
 		{
 			// A contact not found in the local cache gives null here, which is handled below.
 			Contact = SQLiteCache.Instance.ContactProvider.GetContact(contactId);
@@ -342,7 +345,7 @@ namespace syronex.pocket.gui
 					var content = ThreeLinerGenerator.GetContentFromPersons(persons, true, false, true, true, true);
 					var populateSuccess = setListContent(_personList, content, _personModel.getLastRequest().getCurrentPage(), !_personModel.getLastPageReached());
 					if (populateSuccess)
-						page.setWidgetState(Widget.STATE_NORMAL);
+						page.setWidgetState(WidgetState.Visible);
 				}
 			}
 			else if (array != null && _personModel.getLastPageReached() && _personList != null)
@@ -430,7 +433,7 @@ namespace syronex.pocket.gui
 			UpdateSections(_sections);
 
 			setMiddleFooterText(string.Empty, false);
-			page.setWidgetState(Widget.STATE_NORMAL);
+			page.setWidgetState(WidgetState.Visible);
 		}
 
 		void OnNoteClicked(FieldInfo fieldInfo)
@@ -627,7 +630,7 @@ namespace syronex.pocket.gui
 			if (entity != null && _collapsableHeader != null)
 			{
 				// Calling needs both device support and at least one phone number.
-				bool canCall = NativeHelper.NativeHook.DeviceSupportCalling && WidgetHelper.GetEntityPhoneNumbers(entity).Count > 0;
+				bool canCall = WeldeVel.NativeHelper.NativeHook.DeviceSupportCalling && WidgetHelper.GetEntityPhoneNumbers(entity).Count > 0;
 				_collapsableHeader.EnableDisableAction(CALL_HEADER_ACTION, canCall);
 				_collapsableHeader.EnableDisableAction(SHOW_URL_ACTION, entity.Urls?.Any(u => !string.IsNullOrEmpty(u.Value)) == true);
 
@@ -708,7 +711,7 @@ namespace syronex.pocket.gui
 
 				_contactHeader.Update(Contact);
 
-				tabNavigator?.setWidgetState(Widget.STATE_NORMAL);
+				tabNavigator?.setWidgetState(WidgetState.Visible);
 
 				EnableDisableHeaderActions(entity);
 			}
@@ -970,7 +973,7 @@ namespace syronex.pocket.gui
 		{
 			_helper.showMessageBox(this, Properties.CONTACTSCREEN_ALERT_CONTACT_DELETED,
 										 ResourceStrings.SR_ALERT_COMPANY_DELETED,
-										 MessageBox.MB_OK);
+										 SOAlert.PLAIN);
 		}
 
 
@@ -1035,7 +1038,7 @@ namespace syronex.pocket.gui
 					}
 
 					if (setListContent(_saleList, content, _saleModel.getLastRequest().getCurrentPage(), !_saleModel.getLastPageReached()))
-						page.setWidgetState(Widget.STATE_NORMAL);
+						page.setWidgetState(WidgetState.Visible);
 				}
 			}
 			if (innerPage != null)
@@ -1063,7 +1066,7 @@ namespace syronex.pocket.gui
 					}
 
 					if (setListContent(_interestList, interestList.ToArray(), 0, false))
-						page.setWidgetState(Widget.STATE_NORMAL);
+						page.setWidgetState(WidgetState.Visible);
 				}
 			}
 			if (innerPage != null)
@@ -1095,7 +1098,7 @@ namespace syronex.pocket.gui
 					}
 
 					if (setListContent(_projectList, content, _projectModel.getLastRequest().getCurrentPage(), !_projectModel.getLastPageReached()))
-						page.setWidgetState(Widget.STATE_NORMAL);
+						page.setWidgetState(WidgetState.Visible);
 				}
 			}
 			else if (_displayedProjects != null)

@@ -30,6 +30,7 @@ using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using Tuple = System.Tuple;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui
 {
@@ -474,7 +475,7 @@ namespace syronex.pocket.gui
 
                         // The height is the large three-liner image height plus the top and bottom
                         // margins, so the image is not clipped.
-                        height = (int) (ImageHelper.GetThreelinerLargeImageSize().Height + content.TopMargin +
+                        height = (int) (syronex.pocket.util.ImageHelper.GetThreelinerLargeImageSize().Height + content.TopMargin +
                                         content.BottomMargin);
                         threeLinerWidget.setContent(new[] {content});
                         returnValue = true;
@@ -699,7 +700,7 @@ namespace syronex.pocket.gui
                     SetValuesToLocalEntity();
 
                     var editText =
-                        new EditTextScreen(noteWidget, _documentModel, addText: false, noteWidget: true)
+                        new EditTextScreen(noteWidget, _documentModel, false, true)
                         {
                             AddTextPrefix = fieldInfo.AddTextPrefix
                         };

@@ -23,6 +23,7 @@ using syronex.pocket.model;
 using syronex.pocket.store.records;
 using syronex.pocket.common.util;
 using syronex.pocket.common.services.carriers;
+using ZenreTix;
 
 using Util = syronex.pocket.util;
 

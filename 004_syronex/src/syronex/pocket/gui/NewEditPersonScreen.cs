@@ -17,6 +17,7 @@ using syronex.pocket.model;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel.Strings;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui
 {

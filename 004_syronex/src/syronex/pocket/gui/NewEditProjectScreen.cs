@@ -23,7 +23,6 @@ using syronex.pocket.util.ExtensionMethods;
 using syronex.pocket.gui;
 using syronex.pocket.util;
 
-using syronex.pocket.util.text;
 
 using syronex.pocket.gui.image;
 using syronex.pocket.gui.widgets;
@@ -72,7 +71,7 @@ namespace syronex.pocket.gui
 
             ProjectId = projectId;
 
-            webPanelLocation = WeldeVel.CrmWebPanelLocation.ProjectNEW_EDIT;
+            webPanelLocation = 9;
 
             CreateImageSection();
             CreateMainSection();

@@ -7,8 +7,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
-using pocket;
-using WeldeVel.Core.Log;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
@@ -21,6 +19,7 @@ using ZenreTix.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 #endregion
 

@@ -11,7 +11,6 @@ using syronex.pocket.gui.didyouknow;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.image;
 using syronex.pocket.gui.mail;
-using syronex.pocket.gui.preferences;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
@@ -29,6 +28,7 @@ using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Security;
 using ZenreTix.Data;
+using AddressType = syronex.pocket.util.AddressType;
 
 namespace syronex.pocket.gui
 {
@@ -426,7 +426,7 @@ namespace syronex.pocket.gui
 			PersonEntity personEntity = _personModel.PersonEntity;
             // The image tab opens only when the loaded entity grants update rights; otherwise this
             // only logs.
-            if (personEntity != null && personEntity.TableRight != null && personEntity.TableRight.HasUpdate())
+            if (personEntity != null && personEntity.TableRight != null && personEntity.TableRight.HasUpdate)
             {
                 new PersonImageTab(null, _personModel, Person.PersonId)
                 {
@@ -543,7 +543,7 @@ namespace syronex.pocket.gui
             personHeader.TopImageClickDelegate += () =>
             {
                 PersonEntity person = _personModel.PersonEntity;
-                if (person != null && person.TableRight != null && person.TableRight.HasUpdate())
+                if (person != null && person.TableRight != null && person.TableRight.HasUpdate)
                 {
                     new PersonImageTab(null, _personModel, person.PersonId)
                     {
@@ -597,7 +597,7 @@ namespace syronex.pocket.gui
 			{
 			    var tableRight = _personModel.PersonEntity?.TableRight;
 			    // Edit appears on Details only with update rights and an online connection.
-			    if (tableRight != null && tableRight.HasUpdate() && !ClientHelper.IsOfflineOrNetworkUnavailable)
+			    if (tableRight != null && tableRight.HasUpdate && !ClientHelper.IsOfflineOrNetworkUnavailable)
 			    {
 			        return CreateEditFooterElement();
 			    }

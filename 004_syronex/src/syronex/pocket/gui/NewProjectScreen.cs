@@ -9,7 +9,6 @@ using syronex.pocket.gui.diary;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.mail;
 using syronex.pocket.gui.threeliner;
-using syronex.pocket.gui.threeliner.options;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.client;
 using syronex.pocket.model;
@@ -19,7 +18,6 @@ using syronex.pocket.util;
 using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
-using WeldeVel.Store;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
@@ -29,6 +27,9 @@ using WeldeVel;
 using UIAccessibilityNames = WeldeVel.UIAccessibilityNames;
 using syronex.pocket.gui.image;
 using PocketResources;
+using WeldeVel.UI;
+using StringHelper = syronex.pocket.util.StringHelper;
+using User = syronex.pocket.common.services.User;
 
 namespace syronex.pocket.gui
 {
@@ -116,7 +117,7 @@ namespace syronex.pocket.gui
             {
                 // The image editor opens only with update rights. Otherwise the click is only
                 // logged.
-                if (Entity?.TableRight?.HasUpdate() == true)
+                if (Entity?.TableRight?.HasUpdate == true)
                 {
                     ImageTab imageTab = new ProjectImageTab(null, _projectModel, Entity.ProjectId) { CurrentImage = _projectHeader.Image, CloseScreenOnFinished = true, ImageCapturedDelegate = (soimage =>
                     {
@@ -176,7 +177,7 @@ namespace syronex.pocket.gui
 
         void ShowSetStatusMenu()
         {
-            if (Entity?.TableRight?.HasUpdate() == true)
+            if (Entity?.TableRight?.HasUpdate == true)
             {
                 // A project without a type has no status sequence to move through.
                 if (Entity.ProjectType?.Id != 0)
@@ -701,7 +702,7 @@ namespace syronex.pocket.gui
                 var tableRight = Entity?.TableRight;
 
                 if (tableRight != null &&
-                    tableRight.HasUpdate() &&
+                    tableRight.HasUpdate &&
                     !ClientHelper.IsOfflineOrNetworkUnavailable)
                 {
                     return CreateEditFooterElement();
@@ -910,7 +911,7 @@ namespace syronex.pocket.gui
             // project has loaded.
             if (entity != null && _collapsableHeader != null)
             {
-                bool updateRight = entity.TableRight?.HasUpdate() ?? false;
+                bool updateRight = entity.TableRight?.HasUpdate ?? false;
                 _collapsableHeader.EnableUpdateImage = updateRight;
 
                 User user = UserModel.getInstance().CurrentUser;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WeldeVel;
-using WeldeVel.Configuration;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI;
@@ -30,6 +29,8 @@ using syronex.pocket.store;
 using syronex.pocket.store.records;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
+using StringHelper = syronex.pocket.util.StringHelper;
+using User = syronex.pocket.common.services.User;
 
 namespace syronex.pocket.gui
 {
@@ -107,7 +108,7 @@ namespace syronex.pocket.gui
         /// any network reply. If the cache has nothing, or the id is zero, a bare Sale carrying
         /// only the id is used, so Carrier is never null after construction.
         /// </summary>
-        public NewSaleScreen(int saleId) : base((int)TypeFlags.SaleScreen, UDefType.SALE)
+        public NewSaleScreen(int saleId) : base(10, UDefType.SALE)
         {
             if (saleId != 0)
             {
@@ -603,7 +604,7 @@ namespace syronex.pocket.gui
 
                 updateCurrentList();
 
-                UpdateWebPanelIcons(setCount: true);
+                UpdateWebPanelIcons(true);
             }
         }
 
@@ -815,7 +816,7 @@ namespace syronex.pocket.gui
                     bool changed = setListContent(_stakeholderList, labelLinks, 0, false);
                     if (changed)
                     {
-                        page.setWidgetState(Properties.WIDGET_STATE_CONTENT);
+                        page.setWidgetState(WidgetState.Visible);
                     }
                 }
             }
@@ -1257,7 +1258,7 @@ namespace syronex.pocket.gui
             UpdateSections(_sections);
 
             setMiddleFooterText(string.Empty, false);
-            page.setWidgetState(Properties.WIDGET_STATE_CONTENT);
+            page.setWidgetState(WidgetState.Visible);
         }
 
         /// <summary>

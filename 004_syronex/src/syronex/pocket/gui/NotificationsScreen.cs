@@ -210,12 +210,12 @@ namespace syronex.pocket.gui
 						// When the filter leaves nothing to show, the list is hidden and a status
 						// message is shown instead.
 						this._threeliner.IsVisible = false;
-                        setStatusText(ResourceStrings.SR_NO_PENDING_NOTIFICATIONS, doRefresh: false, clear: false);
+                        setStatusText(ResourceStrings.SR_NO_PENDING_NOTIFICATIONS, false, false);
 					}
 					else
 					{
                         hideStatusText();
-						this._threeliner.setWidgetState(WidgetStates.NORMAL_STATE);
+						this._threeliner.setWidgetState(WidgetState.Visible);
 					}
 				}
 			}
@@ -236,7 +236,7 @@ namespace syronex.pocket.gui
 					countText = appCount.ToString();
 				}
 			}
-            setMiddleFooterText(countText, doRefresh: false);
+            setMiddleFooterText(countText, false);
 		}
 
 		protected override void OnHide()

@@ -26,7 +26,7 @@ namespace syronex.pocket.gui
         /// <param name="sectionName">Name of the section</param>
         /// <param name="type">Entity type the section is shown for</param>
         /// <param name="editMode">Whether the section is in edit mode</param>
-        public PhoneEmailUrlSection(string sectionName, SectionEntityType type, bool editMode)
+        public PhoneEmailUrlSection(string sectionName, SectionEntityType type, bool editMode = false)
         {
             EditMode = editMode;
             _type = type;

@@ -12,7 +12,7 @@ namespace syronex.pocket.gui
 	/// </summary>
 	public class ProjectDetailsSection : Section
 	{
-		public ProjectDetailsSection(string name, string visibleFieldsKey, bool editMode)
+		public ProjectDetailsSection(string name, string visibleFieldsKey, bool editMode = false)
 		{
 			EditMode = editMode;
 			SectionInfo = new SectionInfo(name, ResourceStrings.SR_SDLG_DETAILS, 0, true)

@@ -9,8 +9,8 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.common.services;
 using syronex.pocket.util;
-using syronex.pocket.gui.group;
 using syronex.pocket.util.ExtensionMethods;
+using syronex.pocket.common;
 
 namespace syronex.pocket.gui
 {

@@ -21,13 +21,13 @@ using syronex.pocket.util.ExtensionMethods;
 
 using WeldeVel;
 using WeldeVel.Strings;
-using WeldeVel.Strings.Localization;
 using WeldeVel.UI.Layout;
 using PocketResources;
 
 using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
+using syronex.pocket.common;
 
 namespace syronex.pocket.gui
 {
@@ -72,7 +72,7 @@ namespace syronex.pocket.gui
         private WeldeVel.UI.Widgets.Widget _openDocumentWidget;
 
         public ProjectScreen()
-            : base(PageType.projectScreen)
+            : base(9)
         {
             // The members tab becomes the default only when nothing has set a default tab yet; -1
             // means none is set.
@@ -1249,7 +1249,7 @@ namespace syronex.pocket.gui
                         ThreeLinerContent[] threeLinerContents = projectMemberList.getContent();
                         for (int index = 0; index < threeLinerContents.Length; index++)
                         {
-                            if (threeLinerContents[index].getType() == ThreeLinerContentTypes.PROJECTMEMBER
+                            if (threeLinerContents[index].getType() == ThreeLinerContent.PROJECT_MEMBER
                                 && threeLinerContents[index] is ProjectMemberThreeLinerContent member)
                             {
                                 if (member.getPersonId() == id)

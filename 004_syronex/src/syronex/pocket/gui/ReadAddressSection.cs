@@ -4,7 +4,6 @@ using WeldeVel;
 using WeldeVel.Strings;
 using syronex.pocket.util;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.common.localization.util;
 using syronex.pocket.common.util;
 using ZenreTix.CRM.Services;
 

@@ -157,7 +157,7 @@ namespace syronex.pocket.gui
 		{
 			bool success = true;
 			if (value == null || value.Length == 0) {
-                _helper.showMessageBox(this, Properties.ERROR, ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, MessageBoxButtons.OK); // For SMS
+                _helper.showMessageBox(this, Properties.ERROR, ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, SOAlert.PLAIN); // For SMS
 				success = false;
 			}
 			return success;

@@ -4,26 +4,16 @@ using WeldeVel;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Threading;
-using syronex.pocket.gui.containers;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.gui.threeliner;
-using syronex.pocket.common.providers;
-using syronex.pocket.common.defines;
-using syronex.pocket.common.market;
 using syronex.pocket.gui.headers;
-using WeldeVel.UI.Native;
-using syronex.pocket.gui.native;
-using WeldeVel.Extensions;
 using WeldeVel.Utils;
-using syronex.pocket.common.classes;
-using syronex.pocket.gui.page;
-using syronex.pocket.gui.linebuilder.PersonSubscriptions;
 using Image = WeldeVel.Image;
 using syronex.pocket.client;
-using WeldeVel.RestClient;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui
 {

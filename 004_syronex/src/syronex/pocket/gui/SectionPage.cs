@@ -13,6 +13,7 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using Color = WeldeVel.Color;
 using Widget = WeldeVel.UI.Widgets.Widget;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui
 {

@@ -19,8 +19,6 @@ using ZenreTix.CRM.Services;
 using Color = WeldeVel.Color;
 using Widget = WeldeVel.UI.Widgets.Widget;
 using Widgets = syronex.pocket.gui.widgets;
-using ActionSheet = WeldeVel.UI.Widgets.ActionSheet;
-using MenuOptions = WeldeVel.UI.MenuOptions;
 using WeldeVel.Strings;
 using ZenreTix;
 using ZenreTix.Data;
@@ -31,6 +29,7 @@ using syronex.pocket.common.services;
 using syronex.pocket.common.services.Model;
 using syronex.pocket.common;
 using syronex.pocket.esi;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui
 {
@@ -361,7 +360,7 @@ namespace syronex.pocket.gui
 		}
 
 		protected void CreateSectionFields (Section section, FieldPropertyDictionary fieldProperties,
-		                                    StringDictionary userDefinedFields)
+		                                    StringDictionary userDefinedFields = null)
 		{
 			if (section?.SectionPage != null && section.SectionPage.CreateSectionFields(fieldProperties, userDefinedFields))
 			{
@@ -492,7 +491,7 @@ namespace syronex.pocket.gui
 			button.BorderColor = Color.FromRgb(0xCCEAF9);
 			button.BorderColorPressed = Color.DarkGrey;
 			// The border is one device pixel scaled to the screen, truncated to an int.
-			button.thickness = (int) (1.0f * NativeHelper.NativeHook.getScale ());
+			button.thickness = (int) (1.0f * WeldeVel.NativeHelper.NativeHook.getScale ());
 			button.IsTransparent = false;
 			button.setRoundedCorner (Widgets.Widgets.MARGIN);
 			return button;

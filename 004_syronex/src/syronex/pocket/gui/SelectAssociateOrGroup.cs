@@ -1,10 +1,8 @@
 using syronex.pocket.gui.widgets;
 using syronex.pocket.client;
-using syronex.pocket.log;
 using syronex.pocket.common.util;
 using PocketResources;
 using WeldeVel.Strings;
-using syronex.pocket.common.services.exceptions;
 using syronex.pocket.gui.headers;
 
 namespace syronex.pocket.gui {

@@ -1,8 +1,6 @@
 using System;
 using syronex.pocket.client;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.log;
-using syronex.pocket.common.services.exceptions;
 using WeldeVel.Strings;
 
 namespace syronex.pocket.gui {

@@ -72,6 +72,11 @@ namespace syronex.pocket.gui
 		/// contentPageIdx 0 or below means a fresh first page that replaces the list; a higher
 		/// index appends a further page. Every branch returns true.
 		/// </summary>
+		protected bool SetListContent(ThreeLinerContent[] content)
+		{
+			return SetListContent(content, 0, false);
+		}
+
 		protected bool SetListContent(ThreeLinerContent[] content, int contentPageIdx, bool hasMoreContent)
 		{
 			bool ok = false;
@@ -158,12 +163,12 @@ namespace syronex.pocket.gui
                     ThreeLinerContent[] curPageContent = _listWidget.getContent();
                     if (curPageContent != null) {
                         for (int i = 0; i < curPageContent.Length; i++) {
-                            if (curPageContent[i].getType() == ThreeLinerContent.TYPE_PERSON && curPageContent[i].getId() == id) {
+                            if (curPageContent[i].getType() == ThreeLinerContent.PERSON && curPageContent[i].getId() == id) {
 								PersonThreeLinerContent content = curPageContent[i] as PersonThreeLinerContent;
                                 if (content != null) {
 									content.updateImage(true);
 								}
-							} else if (curPageContent[i].getType() == ThreeLinerContent.TYPE_PARTICIPANT && curPageContent[i].getId() == id) {
+							} else if (curPageContent[i].getType() == ThreeLinerContent.APPOINTMENT_PARTICIPANT && curPageContent[i].getId() == id) {
 								ParticipantThreeLinerContent content = curPageContent[i] as ParticipantThreeLinerContent;
 							    if (content != null) {
                                     content.updateImage(true);

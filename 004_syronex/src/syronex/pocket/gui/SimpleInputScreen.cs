@@ -2,7 +2,7 @@ using System;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
-using Logic = syronex.pocket.client.Logic;
+using Logic = syronex.pocket.gui.Logic;
 using WeldeVel.Strings;
 
 namespace syronex.pocket.gui

@@ -7,6 +7,7 @@ namespace syronex.pocket.gui {
     using syronex.pocket.gui.widgets;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
+    using syronex.pocket.model;
 
     /// <summary>
     /// Loads bundled tip files once and shows at most one tip per call; force also shows tips

@@ -179,11 +179,11 @@ namespace syronex.pocket.gui
                 {
                     if (checkbox != thisCheckbox && !checkbox.IsSelected)
                     {
-                        checkbox.setWidgetState((int)Widget.State.STATE_ALWAYS_OFF);
+                        checkbox.setWidgetState((int)WidgetState.Disabled);
                     }
                     else if (checkbox == thisCheckbox)
                     {
-                        checkbox.setWidgetState((int)Widget.State.STATE_NORMAL);
+                        checkbox.setWidgetState((int)WidgetState.Visible);
                     }
                 }
 
@@ -197,7 +197,7 @@ namespace syronex.pocket.gui
             {
                 foreach (widgets.LabelledCheckBox checkbox in checkBoxes)
                 {
-                    checkbox.setWidgetState((int)Widget.State.STATE_NORMAL);
+                    checkbox.setWidgetState((int)WidgetState.Visible);
                 }
 
                 invalidateLayout();
@@ -220,7 +220,7 @@ namespace syronex.pocket.gui
         {
             widgets.LabelledCheckBox checkbox = widgets.Widgets.createLabelledCheckBoxWidget(innerPage, name, name, leftWidgetMargin, false);
             checkbox.setLabel(name);
-            checkbox.setWidgetState((int)Widget.State.STATE_ALWAYS_OFF);
+            checkbox.setWidgetState((int)WidgetState.Disabled);
 
             if (checkBoxes == null)
             {
@@ -411,7 +411,7 @@ namespace syronex.pocket.gui
 
                     // Disables the whole page for the duration, so checkbox taps cannot start a
                     // parallel single-entry sync that shares the static delegate.
-                    innerPage.setWidgetState((int)Widget.State.STATE_ALWAYS_OFF);
+                    innerPage.setWidgetState((int)WidgetState.Disabled);
 
                     foreach (widgets.LabelledCheckBox checkbox in checkBoxes)
                     {
@@ -437,7 +437,7 @@ namespace syronex.pocket.gui
                     // task was running.
                     if (innerPage != null)
                     {
-                        innerPage.setWidgetState((int)Widget.State.STATE_NORMAL);
+                        innerPage.setWidgetState((int)WidgetState.Visible);
                     }
 
                     EnableAllCheckboxes();

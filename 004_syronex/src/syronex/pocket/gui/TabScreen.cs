@@ -19,6 +19,7 @@ using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using syronex.pocket.client;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui
 {
@@ -158,7 +159,7 @@ namespace syronex.pocket.gui
         /// Updates the tab icons for webpanels 
         /// Should the icons be downloaded if our application cache has expired?
         /// </summary>
-        protected virtual void UpdateWebPanelIcons(bool downloadFavIcon)
+        protected virtual void UpdateWebPanelIcons(bool downloadFavIcon = true)
         {
             CreateTaskModel();
             WebPanel[] webPanels = GetWebPanels(new int[] { 3 });
@@ -633,7 +634,7 @@ namespace syronex.pocket.gui
             // screens, are not logged.
             if (sender == tabNavigator)
             {
-                int idx = name.parseInt();
+                int idx = IntegerHelper.parseInt(name);
 
                 TabContainer tabContainer = tabs != null && tabs.Count > idx ? tabs[idx] : null;
                 if (tabContainer != null)
@@ -1344,6 +1345,11 @@ namespace syronex.pocket.gui
             }
         }
 
+        protected TabContainer addTab(TabIconWidget tabIcon)
+        {
+            return addTab(tabIcon, null);
+        }
+
         protected virtual TabContainer addTab(TabIconWidget tabIcon, Logic tabLogic)
         {
             if (tabNavigator != null)
@@ -1418,7 +1424,7 @@ namespace syronex.pocket.gui
                     if (_screenFeatures.HasTransitionPages)
                     {
                         pageToInsertTabInto = this.getCurrentTransitionPage();
-                        pageToInsertTabInto.setWidgetState((int) WIDGET_STATE.NORMAL);
+                        pageToInsertTabInto.setWidgetState((int) WidgetState.Visible);
                     }
                     pageToInsertTabInto.getPageWrapperView().addSubview(logicPage.getPageWrapperView());
                     // Index 0 puts the new page at the bottom of the wrapper's subviews.
@@ -2006,7 +2012,7 @@ namespace syronex.pocket.gui
 
                 if (listWidget != null)
                 {
-                    listWidget.setWidgetState((int) WIDGET_STATE.NORMAL);
+                    listWidget.setWidgetState((int) WidgetState.Visible);
                     listWidget.addContent(content, contentPageIdx, contentPageIdx <= 0, hasMoreContent);
                 }
                 updateFinal = true;

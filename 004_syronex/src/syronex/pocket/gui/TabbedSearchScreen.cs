@@ -5,10 +5,8 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using syronex.pocket.model;
 using WeldeVel;
-using syronex.pocket.crm.threeliner;
 using syronex.pocket.client;
 using syronex.pocket.common.services.carriers;
-using syronex.pocket.crm;
 using PocketLogger = WeldeVel.Utils.PocketLogger;
 
 namespace syronex.pocket.gui

@@ -1,4 +1,3 @@
-using syronex.pocket.globalization;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util.ExtensionMethods;
 using syronex.pocket.util;
@@ -6,7 +5,6 @@ using WeldeVel;
 using PocketResources;
 using System;
 using WeldeVel.UI;
-using syronex.pocket.gui.widgets.EventArg;
 
 namespace syronex.pocket.gui
 {

@@ -22,6 +22,8 @@ namespace syronex.pocket.gui.addressbook
   using WeldeVel.UI.Widgets;
   using WeldeVel.Utils;
   using ZenreTix.CRM.Services;
+  using StringHelper = syronex.pocket.util.StringHelper;
+  using Task = System.Threading.Tasks.Task;
 
   public abstract class AddressBookScreen : Logic
   {
@@ -161,7 +163,7 @@ namespace syronex.pocket.gui.addressbook
       if (newMessageScreen.RecipientCount == 0)
       {
         TaskExtensionMethods.CatchAndLogExceptions(Task.Delay(500).ContinueWith(t =>
-          _helper.showMessageBox(newMessageScreen, Properties.WARNING, ResourceStrings.SR_CONTACT_NO_MAIL_ADDRESS, Properties.BTN_OK)));
+          _helper.showMessageBox(newMessageScreen, Properties.WARNING, ResourceStrings.SR_CONTACT_NO_MAIL_ADDRESS, SOAlert.PLAIN)));
       }
     }
 
@@ -701,7 +703,7 @@ namespace syronex.pocket.gui.addressbook
               PersonThreeLinerContent personThreeLinerContent = null;
               for (int i = 0; i < displayedPersons.Length; i++)
               {
-                if (displayedPersons[i].getType() == ThreeLinerContent.PERSON_THREELINER && displayedPersons[i] is PersonThreeLinerContent)
+                if (displayedPersons[i].getType() == ThreeLinerContent.PERSON && displayedPersons[i] is PersonThreeLinerContent)
                 {
                   personThreeLinerContent = (PersonThreeLinerContent)displayedPersons[i];
                   if (personThreeLinerContent.getId() == id)
@@ -769,7 +771,7 @@ namespace syronex.pocket.gui.addressbook
       }
       else
       {
-        _helper.showMessageBox(this, Properties.WARNING, ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, Properties.BTN_OK);
+        _helper.showMessageBox(this, Properties.WARNING, ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, SOAlert.PLAIN);
       }
     }
     #endregion

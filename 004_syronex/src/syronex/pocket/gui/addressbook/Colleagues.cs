@@ -3,9 +3,9 @@ using syronex.pocket.common.util;
 using syronex.pocket.gui.headers;
 using syronex.pocket.model;
 using WeldeVel;
-using WeldeVel.Model;
 using WeldeVel.UI.Widgets;
 using ZenreTix.CRM.Services;
+using User = syronex.pocket.common.services.User;
 
 namespace syronex.pocket.gui.addressbook
 {
@@ -14,7 +14,7 @@ namespace syronex.pocket.gui.addressbook
 	/// </summary>
 	public class Colleagues : AddressBookScreen
 	{
-		public Colleagues ( TabScreen owner ) : base(owner, Strings.ResourceStrings.SR_COLLEAGUE_GROUP, MDOProviderNames.UserGroup)
+		public Colleagues ( TabScreen owner ) : base(owner, WeldeVel.Strings.ResourceStrings.SR_COLLEAGUE_GROUP, MDOProviderNames.UserGroup)
 		{
 			createPage();
 			addressBookItemList.setName("ColleaguesThreeLiner");

@@ -1,5 +1,4 @@
 using syronex.pocket.common.util;
-using syronex.pocket.manager;
 using WeldeVel.Strings;
 using ZenreTix.CRM.Services;
 

@@ -4,7 +4,6 @@ using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.common.util;
 using syronex.pocket.gui.threeliner;
-using syronex.pocket.gui.util;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
@@ -13,10 +12,6 @@ using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
 using System.Collections.Generic;
 using System.Linq;
-using syronex.pocket.manager;
-using syronex.pocket.gui.activity;
-using syronex.pocket.gui.notes;
-using syronex.pocket.gui.appointment;
 
 namespace syronex.pocket.gui.addressbook
 {

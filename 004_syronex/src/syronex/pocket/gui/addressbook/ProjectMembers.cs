@@ -2,7 +2,6 @@ using syronex.pocket.common;
 using syronex.pocket.common.util;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
-using syronex.pocket.ui.container;
 using WeldeVel.Strings;
 
 namespace syronex.pocket.gui.addressbook

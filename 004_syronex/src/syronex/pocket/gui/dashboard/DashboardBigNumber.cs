@@ -6,6 +6,7 @@ using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using ZenreTix.CRM.Services;
 using System.Linq;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.dashboard
 {

@@ -7,12 +7,12 @@ using syronex.pocket.gui.dashboard.config;
 using syronex.pocket.util;
 using syronex.pocket.util.html;
 using WeldeVel;
-using WeldeVel.DashboardConfigModels;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using ZenreTix.CRM.Services;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.dashboard
 {
@@ -281,7 +281,7 @@ namespace syronex.pocket.gui.dashboard
                 PocketLogger.LogDebug ("HTML for graph:\n\n" + htmlData); 
                 if (_webPanel != null) {
                     // The web view's widget state is set before its content is loaded.
-                    _webPanel.setWidgetState (WidgetStates.EDITABLE);
+                    _webPanel.setWidgetState (WidgetState.Visible);
                     _webPanel.SetHTMLContent (htmlData);
                 }
 

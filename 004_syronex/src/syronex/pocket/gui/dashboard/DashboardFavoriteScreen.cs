@@ -1,7 +1,6 @@
 using System.Linq;
 using syronex.pocket.common.util;
 using syronex.pocket.common.services.carriers;
-using syronex.pocket.gui.lists;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.model;
 using syronex.pocket.util;

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using syronex.pocket.model;
 using WeldeVel.Strings;
 using syronex.pocket.util;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.dashboard
 {
@@ -23,7 +24,7 @@ namespace syronex.pocket.gui.dashboard
         /// Returns null for a null or empty config; any other config yields an icon, falling back
         /// to the web panel or pie icon when the hint is missing or unknown.
         /// </summary>
-        public static SVGInfo GetDashboardIcon(string config, bool white)
+        public static SVGInfo GetDashboardIcon(string config, bool white = false)
         {
             if (string.IsNullOrEmpty(config))
             {

@@ -16,6 +16,7 @@ using ZenreTix.CRM.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.dashboard
 {

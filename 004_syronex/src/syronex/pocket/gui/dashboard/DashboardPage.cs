@@ -3,6 +3,7 @@ using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using ZenreTix.CRM.Services;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.dashboard
 {
@@ -32,7 +33,7 @@ namespace syronex.pocket.gui.dashboard
             {
                 _text.Text = text;
                 // An empty or null text hides the status line instead of showing a blank one.
-                _text.setWidgetState(!string.IsNullOrEmpty(text) ? widgetState.VISIBLE : widgetState.INVISIBLE);
+                _text.setWidgetState(!string.IsNullOrEmpty(text) ? WidgetState.Visible : WidgetState.Gone);
             }
         }
 

@@ -17,6 +17,7 @@ using WeldeVel.Utils;
 using PocketResources;
 using ZenreTix.CRM.Services;
 using ZenreTix.Exceptions;
+using Task = System.Threading.Tasks.Task;
 
 namespace syronex.pocket.gui.dashboard
 {

@@ -5,7 +5,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.NativeHelper.Widgets;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
@@ -13,7 +12,7 @@ using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using PocketResources;
 using ZenreTix.CRM.Services;
-using SVGImage = Netserver.Services.SVGImage;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.dashboard
 {

@@ -8,7 +8,6 @@ using WeldeVel.Strings;
 using PocketResources;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
-using SVGImage = Netserver.Services.SVGImage;
 
 namespace syronex.pocket.gui.dashboard
 {

@@ -1,26 +1,14 @@
 using System;
-using SkiaSharp;
 using ZenreTix.FeatureToggles;
 using syronex.pocket.client;
-using syronex.pocket.client.settings;
-using syronex.pocket.comm.metadata;
-using syronex.pocket.comm.services;
 using syronex.pocket.data;
-using syronex.pocket.gui.contact;
-using syronex.pocket.gui.events;
-using syronex.pocket.gui.person;
 using syronex.pocket.gui.settings;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.widgets.itemLists;
 using WeldeVel;
-using WeldeVel.ConnectorLib;
-using WeldeVel.Logging;
 using static WeldeVel.NativeHelper;
-using WeldeVel.Notification;
 using WeldeVel.Threading;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
-using WeldeVel.UI.Notifications;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 

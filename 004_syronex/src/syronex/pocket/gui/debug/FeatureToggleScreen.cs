@@ -2,18 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using syronex.pocket.client;
-using syronex.pocket.client.settings;
-using syronex.pocket.comm.data.metadata;
 using syronex.pocket.gui.widgets;
-using SkiaSharp;
 using ZenreTix.FeatureToggles;
 using WeldeVel;
-using WeldeVel.ConnectorLib;
-using WeldeVel.Logging;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
-using NativeFileManager = WeldeVel.NativeHelper.NativeFileManager;
 using syronex.pocket.gui.settings;
 using WeldeVel.Utils;
 

@@ -1,38 +1,19 @@
 using System;
 using System.Threading.Tasks;
 using syronex.pocket.client;
-using syronex.pocket.data.MemTables;
-using syronex.pocket.gui.communicator;
-using syronex.pocket.gui.contact;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.widgets.itemLists;
 using WeldeVel;
-using WeldeVel.ConnectorLib;
 using static WeldeVel.NativeHelper;
-using WeldeVel.NativeHelper.Images;
-using WeldeVel.NativeHelper.NetInfo;
 using WeldeVel.Threading;
-using WeldeVel.Logging;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
-using WeldeVel.UI.Notifications;
 using WeldeVel.UI.Widgets;
-using SkiaSharp;
-using Tick = WeldeVel.NativeHelper.Tick;
-using Version = syronex.pocket.comm.data.general.Version;
-using syronex.pocket.sys;
-using IComparable = java.lang.IComparable;
-using WeldeVel.Data;
 using syronex.pocket.data;
-using PeterO.Cbor;
-using WeldeVel.CRMComms;
-using WeldeVel.CRMComms.Budgy;
-using ZenreTix.CRM.Entities;
 using ZenreTix.CRM.Services;
-using WeldeVel.Platform;
-using WeldeVel.Storage;
 using WeldeVel.Utils;
+using syronex.pocket.util;
+using Task = System.Threading.Tasks.Task;
 
 
 

@@ -11,6 +11,7 @@ using syronex.pocket.util;
 using WeldeVel.UI.Widgets;
 
 using ZenreTix.CRM.Services;
+using WeldeVel.Strings;
 
 namespace syronex.pocket.gui.diary
 {
@@ -135,7 +136,7 @@ namespace syronex.pocket.gui.diary
 					content = ThreeLinerGenerator.getContentFromAppointments (appointments, diaryModel, false, true, false);
 										
 					hideStatusText ();
-					appointmentList.setWidgetState (Widget.STATE_NORMAL);
+					appointmentList.setWidgetState (WidgetState.Visible);
 				}
 
 				// The page index tells addContent where the items go: page 0 replaces the list,

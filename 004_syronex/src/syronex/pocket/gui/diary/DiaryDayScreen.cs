@@ -8,7 +8,6 @@ using WeldeVel;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
-using WeldeVel.Loader;
 using syronex.pocket.util;
 using ZenreTix.CRM.Services;
 using syronex.pocket.client;
@@ -35,6 +34,10 @@ namespace syronex.pocket.gui.diary
 
         protected int weekDaysToShow;
         protected int marginColumnWidth;
+
+        public DiaryDayScreen(TabScreen owner, DateTime date) : this(owner, date, null)
+        {
+        }
 
         public DiaryDayScreen(TabScreen owner, DateTime date, string tabName) : base(owner, date, tabName)
         {

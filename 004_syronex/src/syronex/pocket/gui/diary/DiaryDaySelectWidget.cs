@@ -6,6 +6,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel.UI.Widgets;
+using WeldeVel.UI;
 
 namespace syronex.pocket.gui.diary
 {

@@ -4,10 +4,7 @@ namespace syronex.pocket.gui.diary
 	using syronex.pocket.common.services;
 	using syronex.pocket.gui.threeliner;
 	using syronex.pocket.gui.widgets;
-	using syronex.pocket.http;
-	using syronex.pocket.meeting;
 	using syronex.pocket.model;
-	using syronex.pocket.res;
 	using syronex.pocket.util;
 	using syronex.pocket.util.ExtensionMethods;
 	using WeldeVel;
@@ -17,6 +14,7 @@ namespace syronex.pocket.gui.diary
 	using WeldeVel.UI.Widgets;
 	using ZenreTix.CRM.Services;
 	using System;
+	using Position = WeldeVel.UI.Position;
 
 	/// <summary>
     /// Screen displaying a diary month

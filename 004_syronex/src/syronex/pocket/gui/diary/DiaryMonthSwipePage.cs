@@ -66,7 +66,7 @@ namespace syronex.pocket.gui.diary
 
 		public void HideContent()
 		{
-			Preview.SetWidgetState(Widget.WidgetState.Removed, true);
+			Preview.SetWidgetState(WidgetState.Gone, true);
 		}
 
 		public int DefaultStartHour
@@ -243,7 +243,7 @@ namespace syronex.pocket.gui.diary
 					Calendar.HeightDimension = WeldeVel.UI.Layout.Dimension.autoContentFit();
 			}
 			if (Preview != null && Preview.getOwner() != null && Preview.getOwner().getOwner() != null)
-				Preview.getOwner().getOwner().setWidgetState(Widget.WidgetState.Normal);
+				Preview.getOwner().getOwner().setWidgetState(WidgetState.Visible);
 		}
 
 		private void updateMonthHeading(DateTime currentTime)
@@ -271,7 +271,7 @@ namespace syronex.pocket.gui.diary
 				displayedArray = array;
 				ThreeLinerContent[] threeLinerContent = ThreeLinerGenerator.getContentFromAppointmentsMatchingDate(array.Appointments, _diaryModel, false, true, currentDay);
 				Preview.setContent(threeLinerContent);
-				Preview.SetWidgetState(Widget.WidgetState.Normal, true);
+				Preview.SetWidgetState(WidgetState.Visible, true);
 			}
 		}
 

@@ -11,6 +11,7 @@ namespace syronex.pocket.gui.diary
     using syronex.pocket.util.ExtensionMethods;
     using ZenreTix.CRM.Services;
     using WeldeVel.Utils;
+    using Task = System.Threading.Tasks.Task;
 
     partial class DiaryMultiDayPage
     {
@@ -218,6 +219,11 @@ namespace syronex.pocket.gui.diary
                                   _pmString );
                 }
             }
+        }
+
+        public bool ResetFocusedAppointment ()
+        {
+            return ResetFocusedAppointment(false);
         }
 
         public virtual bool ResetFocusedAppointment ( bool invalidate )

@@ -1,5 +1,4 @@
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.widgets.lists;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
@@ -11,6 +10,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
+using Area = WeldeVel.Area;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.diary
 {

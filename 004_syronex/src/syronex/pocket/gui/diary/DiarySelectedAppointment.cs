@@ -140,7 +140,7 @@ namespace syronex.pocket.gui.diary
         {
             // A position of float.MinValue on both axes marks a release that is not at a real
             // point, and it is ignored.
-            if (getWidgetState() == WidgetState.Removed || (position.X == float.MinValue && position.Y == float.MinValue))
+            if (getWidgetState() == WidgetState.Gone || (position.X == float.MinValue && position.Y == float.MinValue))
                 return false;
 
             Appointment appointment = Appointment?.Appointment;
@@ -154,10 +154,10 @@ namespace syronex.pocket.gui.diary
             return base.PointerReleased(position);
         }
 
-        public override void setWidgetState(WidgetState state)
+        public override void setWidgetState(int state)
         {
             // The native widget is created on first display, so hidden overlays do not need one.
-            if (state == WidgetState.Normal && NativeWidget == null)
+            if (state == WidgetState.Visible && NativeWidget == null)
             {
                 CreateNativeWidget(owner);
             }

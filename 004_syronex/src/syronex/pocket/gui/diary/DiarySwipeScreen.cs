@@ -251,7 +251,7 @@ namespace syronex.pocket.gui.diary
             }
             else if (HasFetchedData)
             {
-                if (statusIcon == null || statusIcon.getWidgetState() == WidgetState.Hidden)
+                if (statusIcon == null || statusIcon.getWidgetState() == WidgetState.Gone)
                 {
                     setStatusText(NoDataAvailableText, false, invalidate);
                 }

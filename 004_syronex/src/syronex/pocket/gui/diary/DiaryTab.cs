@@ -7,7 +7,6 @@ using syronex.pocket.model;
 using syronex.pocket.gui.headers;
 using WeldeVel.UI.Widgets;
 using syronex.pocket.util;
-using WeldeVel.UIAccessibility;
 using WeldeVel.Strings;
 using syronex.pocket.common.util;
 

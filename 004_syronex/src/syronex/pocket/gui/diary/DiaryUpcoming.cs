@@ -9,6 +9,7 @@ using syronex.pocket.model;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.util;
 using WeldeVel.UI.Widgets;
+using WeldeVel.Strings;
 
 namespace syronex.pocket.gui.diary
 {
@@ -99,7 +100,7 @@ namespace syronex.pocket.gui.diary
 					content = ThreeLinerGenerator.getContentFromAppointments(appointments, appointmentModel, false, true, true);
 					
 					hideStatusText();
-					appointmentList.setWidgetState(Widget.STATE_NORMAL);
+					appointmentList.setWidgetState(WidgetState.Visible);
 				}
 				
                 // If every appointment has already ended, the content is set to null, which

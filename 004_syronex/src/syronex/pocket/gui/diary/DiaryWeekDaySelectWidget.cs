@@ -44,7 +44,7 @@ namespace syronex.pocket.gui.diary
             CurrentDate = date;
             setCurrentWeekStartTime(DateHelper.getInstance().GetFirstTimeInWeek(date));
             popoutSize = 0;
-            lineWidth = 1f * NativeHelper.NativeHook.getScale();
+            lineWidth = 1f * WeldeVel.NativeHelper.NativeHook.getScale();
             popoutArea = new Area();
             columnValues = new Dictionary<String, String>();
             columnValueWidths = new Dictionary<string, int>();

@@ -1,32 +1,17 @@
 using System;
 using System.Linq;
 using WeldeVel;
-using WeldeVel.ConnectorLib;
-using WeldeVel.GlobalUpgradeStates;
 using static WeldeVel.NativeHelper;
 using WeldeVel.UI;
-using WeldeVel.UI.Commands;
 using WeldeVel.UI.Layout;
-using WeldeVel.UI.Notifications;
 using WeldeVel.Utils;
 using WeldeVel.UI.Widgets;
 using syronex.pocket.client;
-using syronex.pocket.client.settings;
-using syronex.pocket.comm.data.metadata;
-using syronex.pocket.comm.services;
 using syronex.pocket.data;
-using syronex.pocket.gui.communicator;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.widgets.itemLists;
-using syronex.pocket.middlelayer;
 using syronex.pocket.gui.headers;
 using syronex.pocket.util;
-using WeldeVel.Logging;
 using ZenreTix.CRM.Services;
-using syronex.pocket.sys;
-using syronex.pocket.middlelayer.upgrade;
-using WeldeVel.NativeHelper.Images;
-using SkiaSharp;
 
 namespace syronex.pocket.gui.diary
 {

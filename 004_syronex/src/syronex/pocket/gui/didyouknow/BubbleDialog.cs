@@ -169,10 +169,10 @@ namespace syronex.pocket.gui.didyouknow
                 NativeHook.Animate(new AnimationDetails[] { fadeOut }, 750, AnimationCurve.Linear, 
                     () => {
                         PocketLogger.LogInfo("Hide bubbledialog animation finished");
-                        SetWidgetState(WidgetState.WIDGET_GONE);
+                        SetWidgetState(WidgetState.Gone, true);
                     });
             } else {
-                SetWidgetState(WidgetState.WIDGET_GONE);
+                SetWidgetState(WidgetState.Gone, true);
             }
         }
 
@@ -239,7 +239,7 @@ namespace syronex.pocket.gui.didyouknow
             // area.
             SetFixedPosSize(preferredX, preferredY, (int)System.Math.Min(preferredSize.Width, maxWidth), (int)preferredSize.Height);
             Update();
-            SetWidgetState(WidgetState.WIDGET_VISIBLE);
+            SetWidgetState(WidgetState.Visible, true);
 
             if(AutomaticallyHideAfterDelay) {
                 Task.Delay(HideDelay).ContinueWith(t => {

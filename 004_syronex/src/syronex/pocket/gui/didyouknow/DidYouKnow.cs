@@ -9,7 +9,6 @@ using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using syronex.pocket.client;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.service;
 using syronex.pocket.store;
 using PocketResources;
 

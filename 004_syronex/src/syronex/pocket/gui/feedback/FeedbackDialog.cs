@@ -6,7 +6,6 @@ using Microsoft.AppCenter.Analytics;
 using syronex.pocket.client;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.lists;
 using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.util;

@@ -13,7 +13,7 @@ using PocketResources;
 
 namespace syronex.pocket.gui.headers
 {
-    public abstract class CollapsableHeader<ENTITY, CARRIER> : CollapsableHeader where ENTITY : AbstractEntity<CARRIER> where CARRIER : AbstractCarrier
+    public abstract class CollapsableHeader<ENTITY, CARRIER> : CollapsableHeader
     {
         protected CollapsableHeader(Logic ownerLogic, string name) : base(ownerLogic, name)
         {
@@ -229,7 +229,7 @@ namespace syronex.pocket.gui.headers
         /// <param name="image">Image to set</param>
         /// <param name="isDefaultImage">Is the image a default-image (used to indicate if the "save image" option should be disabled)</param>
         /// <param name="invalidate">Invalidate and redraw the widget</param>
-        public void SetImage(Image image, bool isDefaultImage, bool invalidate)
+        public void SetImage(Image image, bool isDefaultImage = false, bool invalidate = true)
         {
             // The image is scaled to fit the top image size before it is stored, so callers can
             // pass any size.

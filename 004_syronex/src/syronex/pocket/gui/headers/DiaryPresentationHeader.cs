@@ -12,7 +12,8 @@ using WeldeVel.UI.Widgets;
 
 namespace syronex.pocket.gui.headers
 {
-using UI;
+using WeldeVel.UI;
+using Position = WeldeVel.UI.Position;
 
 	/// <summary>
 	/// Header for a meeting-room display: diary owner on top, a two-column grid of date, meeting

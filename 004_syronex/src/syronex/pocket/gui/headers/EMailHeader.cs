@@ -9,6 +9,7 @@ using ZenreTix.Data;
 using syronex.pocket.client;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.headers
 {

@@ -9,21 +9,13 @@ using WeldeVel.UI;
 using WeldeVel;
 using ZenreTix.CRM.Services;
 using ZenreTix.Templates.Client.Common.SmartButtons;
-using syronex.SmartButtons.Client.Common.Services;
 using PocketResources;
 using syronex.pocket.model;
-using syronex.pocket.service;
-using PocketService;
-using DotNetJava.J2ME.Compatibility;
-using ZenreTix.CRM.Logic.Tag;
 using ZenreTix.Util.Logging;
-using syronex.pocket.gui.interfaces;
-using syronex.pocket.util.gesture;
 using Newtonsoft.Json;
 using ZenreTix.Services.Portable.Data.Crm;
-using WeldeVel.UI.Widgets.NativeStuff;
 using ZenreTix.Services.Portable.WcfServices.Common;
-using WeldeVel.UI.Listeners;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.headers
 {
@@ -366,7 +358,7 @@ namespace syronex.pocket.gui.headers
 
             if (iconWidget != null)
             {
-                iconWidget.setWidgetState(icon != null ? (int)WidgetState.STATE_NORMAL : (int)WidgetState.STATE_INVISIBLE);
+                iconWidget.setWidgetState(icon != null ? (int)WidgetState.Visible : (int)WidgetState.Gone);
             }
 
             if (textWidget != null)
@@ -425,7 +417,7 @@ namespace syronex.pocket.gui.headers
                     }
                     else
                     {
-                        iconTextPage.setWidgetState((int)WidgetState.STATE_NORMAL);
+                        iconTextPage.setWidgetState((int)WidgetState.Visible);
                     }
                 }
             }
@@ -559,7 +551,7 @@ namespace syronex.pocket.gui.headers
                         // The rotate animation is set only when turning the star on, and only when
                         // animations are enabled. With animations disabled, any earlier animation
                         // stays as it was.
-                        _favoriteWidget.ClickAnimation = value ? ImageAnimation.RotateClockwiseAndBack : ImageAnimation.None;
+                        _favoriteWidget.ClickAnimation = value ? ImageAnimation.Rotate : ImageAnimation.None;
                     }
 
                     _favoriteWidget.UpdateNativeWidget();

@@ -70,6 +70,11 @@ namespace syronex.pocket.gui.headers
             return base.CreateTopImage();
         }
 
+        public void UpdateContactImage(ZenreTix.CRM.Services.Contact contact)
+        {
+            UpdateContactImage(contact, true);
+        }
+
         public void UpdateContactImage(ZenreTix.CRM.Services.Contact contact, bool invalidate)
         {
             if (contact == null)

@@ -9,6 +9,7 @@ using syronex.pocket.store.records;
 using syronex.pocket.util;
 using WeldeVel;
 using PocketResources;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.headers
 {

@@ -1,6 +1,5 @@
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
-using syronex.pocket.service;
 using WeldeVel;
 using WeldeVel.UI;
 using ZenreTix.CRM.Services;

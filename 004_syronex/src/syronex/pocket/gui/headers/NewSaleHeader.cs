@@ -1,12 +1,12 @@
-using syronex.pocket.editcontact;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
-using syronex.pocket.model.fieldsconfig;
 using syronex.pocket.util;
 using WeldeVel.Strings;
 using PocketResources;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
+using syronex.pocket.client;
+using WeldeVel;
 using Point = WeldeVel.Point;
 
 namespace syronex.pocket.gui.headers

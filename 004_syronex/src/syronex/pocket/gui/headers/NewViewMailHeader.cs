@@ -3,8 +3,6 @@ using System.Linq;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
-using syronex.pocket.gui.base_widgets;
-using syronex.pocket.gui.selects;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
@@ -13,7 +11,6 @@ using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
-using WeldeVel.Util;
 using ZenreTix.CRM.Services;
 
 namespace syronex.pocket.gui.headers

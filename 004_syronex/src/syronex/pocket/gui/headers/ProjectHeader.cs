@@ -9,6 +9,7 @@ using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using ZenreTix.CRM.Services;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.headers
 {

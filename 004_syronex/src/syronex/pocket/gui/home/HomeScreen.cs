@@ -21,6 +21,9 @@ using WeldeVel.Utils;
 using PocketResources;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
+using syronex.pocket.common;
+using Task = System.Threading.Tasks.Task;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.home
 {

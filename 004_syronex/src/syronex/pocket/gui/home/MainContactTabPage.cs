@@ -10,6 +10,8 @@ using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;
 using PocketResources;
+using syronex.pocket.common;
+using ZenreTix.CRM.Security;
 
 namespace syronex.pocket.gui.home
 {

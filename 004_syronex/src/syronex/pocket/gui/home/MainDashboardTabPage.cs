@@ -1,9 +1,7 @@
 using syronex.pocket.common.util;
-using syronex.pocket.gui.common;
 using syronex.pocket.gui.dashboard;
 using syronex.pocket.gui.saleslist;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.model.fieldsconfig;
 using WeldeVel.Strings;
 using PocketResources;
 

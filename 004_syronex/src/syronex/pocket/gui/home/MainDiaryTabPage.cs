@@ -10,6 +10,7 @@ using PocketResources;
 using System;
 using ZenreTix.CRM.Services;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace syronex.pocket.gui.home
 {

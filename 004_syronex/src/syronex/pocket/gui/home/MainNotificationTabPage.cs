@@ -1,8 +1,6 @@
 using syronex.pocket.model;
-using syronex.pocket.gui.common;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
-using syronex.pocket.gui.activity;
 using syronex.pocket.common.util;
 using PocketResources;
 

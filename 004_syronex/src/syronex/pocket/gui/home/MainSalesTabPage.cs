@@ -2,7 +2,6 @@ using System;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
 using syronex.pocket.common.util;
-using syronex.pocket.gui.common;
 using syronex.pocket.gui.saleslist;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;

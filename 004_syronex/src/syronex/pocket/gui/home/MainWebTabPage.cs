@@ -1,4 +1,3 @@
-using syronex.pocket.gui.common;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel.UI;

@@ -1,14 +1,11 @@
 using syronex.pocket.client;
 using syronex.pocket.data.cache;
-using syronex.pocket.gui.util;
 using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.store.records;
 using syronex.pocket.util;
-using syronex.pocket.common.format;
 using WeldeVel;
 using syronex.pocket.common.util;
-using NromConfig = WeldeVel.Native.NativeCoreLocalConfig;
 using WeldeVel.Strings;
 
 namespace syronex.pocket.gui.image

@@ -4,7 +4,6 @@ using syronex.pocket.util;
 using WeldeVel;
 using static WeldeVel.NativeHelper;
 using static WeldeVel.Native.NativeHelper;
-using WeldeVel.StreamHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;

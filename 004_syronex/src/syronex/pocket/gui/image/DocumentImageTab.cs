@@ -1,13 +1,11 @@
 using ZenreTix.CRM.Services;
 using syronex.pocket.client;
-using syronex.pocket.gui.grid;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.store;
 using syronex.pocket.util;
 using WeldeVel;
 using static WeldeVel.NativeHelper;
-using WeldeVel.StreamHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;
 using model = syronex.pocket.model;

@@ -80,7 +80,7 @@ namespace syronex.pocket.gui.image
             if (images.Length == 1)
             {
                 Image image = images.First();
-                soImage = ImageHelper.getSOImage(image);
+                soImage = syronex.pocket.util.ImageHelper.getSOImage(image);
                 CropImageScreen cropImageScreen;
 
                 // An appointment is linked through ImageLinkType.Contact with the appointment id,

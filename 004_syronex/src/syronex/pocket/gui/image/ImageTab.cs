@@ -1,20 +1,16 @@
 using syronex.pocket.client;
-using syronex.pocket.gui.grid;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.store;
 using syronex.pocket.util;
-using syronex.strings;
 using WeldeVel;
 using static WeldeVel.NativeHelper;
 using static WeldeVel.Native.NativeHelper;
-using WeldeVel.StreamHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using PocketResources;
 using System;
-using syronex.pocket.settings;
 
 namespace syronex.pocket.gui.image
 {

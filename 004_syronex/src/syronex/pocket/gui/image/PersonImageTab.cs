@@ -2,7 +2,6 @@ using System.Linq;
 using ZenreTix.CRM.Services;
 using WeldeVel;
 using WeldeVel.Utils;
-using WeldeVel.Tasks;
 using WeldeVel.UI.Widgets;
 using WeldeVel.UI.Layout;
 using syronex.pocket.gui.widgets;
@@ -17,7 +16,6 @@ using WeldeVel.Strings;
 using syronex.pocket.util;
 using syronex.pocket.data.cache;
 using syronex.pocket.client;
-using syronex.pocket.data.remote;
 using syronex.pocket.services;
 using syronex.pocket.common.services;
 

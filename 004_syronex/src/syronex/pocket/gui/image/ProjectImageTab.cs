@@ -1,7 +1,6 @@
 using ZenreTix.CRM.Services;
 using WeldeVel;
 using WeldeVel.Utils;
-using WeldeVel.Tasks;
 using WeldeVel.UI.Widgets;
 using WeldeVel.UI.Layout;
 using syronex.pocket.gui.widgets;
@@ -15,11 +14,9 @@ using WeldeVel.Strings;
 using syronex.pocket.util;
 using syronex.pocket.data.cache;
 using syronex.pocket.client;
-using syronex.pocket.data.remote;
 using syronex.pocket.services;
 using syronex.pocket.common.services;
 using System.Xml.Serialization;
-using ZenreTix.CRM.Data;
 
 namespace syronex.pocket.gui.image
 {

@@ -1,11 +1,9 @@
 using System;
 
-using syronex.pocket.model.metatypes;
 using syronex.pocket.store.records;
 using syronex.pocket.util;
 using WeldeVel;
 using WeldeVel.Native;
-using NromConfig = WeldeVel.Native.NativeCoreLocalConfig;
 
 namespace syronex.pocket.gui.image
 {

@@ -1,7 +1,6 @@
 using System;
 
 using syronex.pocket.client;
-using syronex.pocket.client.script;
 using syronex.pocket.util;
 using syronex.pocket.common.util;
 using WeldeVel;

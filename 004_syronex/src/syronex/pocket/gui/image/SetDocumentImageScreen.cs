@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using WeldeVel;
 using WeldeVel.Utils;
-using WeldeVel.Tasks;
 using WeldeVel.UI.Widgets;
 using WeldeVel.UI.Layout;
 using syronex.pocket.gui.widgets;
@@ -17,11 +16,9 @@ using WeldeVel.Strings;
 using syronex.pocket.util;
 using syronex.pocket.data.cache;
 using syronex.pocket.client;
-using syronex.pocket.data.remote;
-using syronex.pocket.common.services.agents;
-using ZenreTix.CRM.Data;
 using ZenreTix.CRM.Services;
 using syronex.pocket.common.services;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.image
 {

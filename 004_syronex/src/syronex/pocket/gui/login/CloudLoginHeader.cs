@@ -5,6 +5,7 @@ using syronex.pocket.gui.widgets;
 using WeldeVel.Strings;
 using WeldeVel.UI.Layout;
 using WeldeVel;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.login
 {

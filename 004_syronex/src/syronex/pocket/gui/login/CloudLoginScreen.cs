@@ -13,6 +13,7 @@ using syronex.pocket.common.util;
 using syronex.pocket.gui.headers;
 using static WeldeVel.Native.NativeHelper;
 using WeldeVel.Utils;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.login
 {

@@ -1,6 +1,5 @@
 using syronex.pocket.client;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.menu;
 using WeldeVel.UI.Layout;
 using System;
 using System.Collections.Generic;
@@ -117,7 +116,7 @@ namespace syronex.pocket.gui.login
             }
             else
             {
-                _Logo.setWidgetState(RESET);
+                _Logo.setWidgetState(WidgetState.Visible);
                 if (_Buttons != null)
                     foreach (var b in _Buttons)
                     {
@@ -203,7 +202,7 @@ namespace syronex.pocket.gui.login
                 return true;
             if (name.Equals(UIAccessibilityNames.DefaultStartupScreen_OnlineButton))
             {
-                ClientHelper.Instance.showMessageBox(null,Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_POCKET_CLIENT_CLOUD_NOT_SUPPORTED, new Tuple<string, string>[] { new Tuple<string, string>(Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_NAVIGATE_OK) }, MessageBoxTypes.WARNING, true);
+                ClientHelper.Instance.showMessageBox(null,Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_POCKET_CLIENT_CLOUD_NOT_SUPPORTED, new Tuple<string, string>[] { new Tuple<string, string>(Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_NAVIGATE_OK) }, SOAlert.WARNING, true);
                 return true;
             }
             if (name.Equals(UIAccessibilityNames.DefaultStartupScreen_EnterpriseButton))

@@ -301,7 +301,7 @@ namespace syronex.pocket.gui.login
                 if (_helper.ApplicationSetting.getEnableAutoLogin () && chkAutologin != null) {
                     // On failure with auto-login enabled, the checkbox is put into a state that
                     // forces a manual login, letting the user turn automatic login off.
-                    chkAutologin.setWidgetState (WidgetState.STATE1);
+                    chkAutologin.setWidgetState (WidgetState.Disabled);
                 }
                 PocketLogger.LogInfo ("TouchId authorization failed");
             });

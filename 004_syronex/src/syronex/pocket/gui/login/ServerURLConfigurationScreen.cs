@@ -2,10 +2,8 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
-using syronex.pocket.apitypes;
 using syronex.pocket.client;
 using syronex.pocket.gui.headers;
-using syronex.pocket.gui.menu;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.store;
 using syronex.pocket.util;
@@ -17,6 +15,7 @@ using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using PocketResources;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.login
 {
@@ -197,7 +196,7 @@ namespace syronex.pocket.gui.login
                 applicationURL.Equals("https://", StringComparison.CurrentCultureIgnoreCase) ||
                 applicationURL.Equals(StringHelper.EmptyString))
             {
-                _helper.ShowMessageBox(this, ResourceStrings.SR_SERVER_CONNECTION_HEADER, ResourceStrings.SR_NAVIGATE_OK, MessageBoxTypes.WARNING, (btn => false));
+                _helper.ShowMessageBox(this, ResourceStrings.SR_SERVER_CONNECTION_HEADER, ResourceStrings.SR_NAVIGATE_OK, SOAlert.WARNING, (btn => false));
                 return;
             }
             if (!(applicationURL.ToLowerInvariant().StartsWith("http://", StringComparison.OrdinalIgnoreCase)
@@ -365,7 +364,7 @@ namespace syronex.pocket.gui.login
             this.enterCorrectServerURLTextWidget.Text = verifyURLMessage;
             // RESET shows the widget and HIDDEN hides it; the layout is recalculated only when
             // invalidate is true.
-            this.enterCorrectServerURLTextWidget.SetWidgetState(display ? RESET : HIDDEN, invalidate);
+            this.enterCorrectServerURLTextWidget.SetWidgetState(display ? WidgetState.Visible : WidgetState.Gone, invalidate);
 
             if (invalidate)
             {

@@ -2,7 +2,6 @@ using System;
 using WeldeVel;
 using WeldeVel.Strings;
 using syronex.pocket.common;
-using syronex.pocket.common.services.exceptions;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.gui.widgets;
@@ -10,6 +9,7 @@ using syronex.pocket.model;
 using syronex.pocket.util;
 using syronex.pocket.client;
 using ZenreTix.CRM.Services;
+using WeldeVel.UI.Widgets;
 
 namespace syronex.pocket.gui.mail
 {
@@ -75,7 +75,7 @@ namespace syronex.pocket.gui.mail
                 var content = ThreeLinerGenerator.getContentFromMailAttachments(attachments);
                 attachmentList.setContent(content);
                 hideStatusText();
-                attachmentList.setWidgetState(Widget.WIDGET_STATE_ENABLED);
+                attachmentList.setWidgetState(WidgetState.Visible);
             }
             else
             {
@@ -97,7 +97,7 @@ namespace syronex.pocket.gui.mail
         {
             if (base.listClickAction(logic, sender, content)) return true;
 
-            if (sender == attachmentList && content != null && content.getType() == ThreeLiner.ROW_TYPE_LINK)
+            if (sender == attachmentList && content != null && content.getType() == ThreeLinerContent.ATTACHMENT)
             {
                 // Only link rows start a download. The row id is passed as the attachment id, and
                 // the result arrives as TYPE_EMAIL_ATTACHMENT.
@@ -112,9 +112,9 @@ namespace syronex.pocket.gui.mail
 
         #region Callbacks
 
-        public override void ModelUpdated(Model.Model model, int updateType, int id, bool responseFromCache)
+        public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)
         {
-            if (model == _emailModel && updateType == Model.Model.TYPE_EMAIL_ATTACHMENT)
+            if (model == _emailModel && updateType == Model.TYPE_EMAIL_ATTACHMENT)
             {
                 // The local file name is preferred. If it is missing, the name is taken from the
                 // "file" property in the query part of the remote name. For "get?file=a.pdf", the

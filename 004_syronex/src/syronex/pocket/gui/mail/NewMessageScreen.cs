@@ -23,7 +23,9 @@ using syronex.pocket.common.services.carriers;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.settings;
 using WeldeVel;
+using syronex.pocket.common;
 using PocketLogger = WeldeVel.Utils.PocketLogger;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.mail
 {

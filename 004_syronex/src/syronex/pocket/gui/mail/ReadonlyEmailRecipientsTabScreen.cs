@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using WeldeVel;
 using WeldeVel.Strings;
-using syronex.pocket.common.services.exceptions;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using ZenreTix.CRM.Services;
+using WeldeVel.UI.Widgets;
 
 namespace syronex.pocket.gui.mail
 {
@@ -78,7 +78,7 @@ namespace syronex.pocket.gui.mail
             {
                 recipientsList.setContent(content);
                 hideStatusText();
-                recipientsList.setWidgetState(Widget.WIDGET_STATE_ENABLED);
+                recipientsList.setWidgetState(WidgetState.Visible);
             }
             else
             {
@@ -157,9 +157,9 @@ namespace syronex.pocket.gui.mail
 
         #region Callbacks
 
-        public override void ModelUpdated(Model.Model model, int updateType, int id, bool responseFromCache)
+        public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)
         {
-            if (model == personModel && updateType == Model.Model.TYPE_PERSON_IMAGE)
+            if (model == personModel && updateType == Model.TYPE_PERSON_IMAGE)
             {
                 if (recipientsList != null)
                 {
@@ -170,7 +170,7 @@ namespace syronex.pocket.gui.mail
                         {
                             for (int i = 0; i < threeliner.Length; i++)
                             {
-                                if (threeliner[i].getType() == ThreeLiner.ROW_TYPE_PERSON && threeliner[i].getId() == id && threeliner[i] is PersonThreeLinerContent)
+                                if (threeliner[i].getType() == ThreeLinerContent.PERSON && threeliner[i].getId() == id && threeliner[i] is PersonThreeLinerContent)
                                 {
                                     ((PersonThreeLinerContent)threeliner[i]).updateImage(true);
                                     // Only the first row with a matching person id gets its image

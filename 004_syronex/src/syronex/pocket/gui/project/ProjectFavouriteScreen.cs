@@ -129,7 +129,7 @@ namespace syronex.pocket.gui.project
 					bool addImage = _helper.ApplicationSetting.getShowProjectImageInLists();
 					ThreeLinerContent[] content = ThreeLinerGenerator.getContentFromProjects(projects, addImage, false, true);
 					SetContent(content);
-					_favoriteList.setWidgetState(WidgetState.Enabled);
+					_favoriteList.setWidgetState(WidgetState.Visible);
 				}
 
 				SetNumberOfFavourites();

@@ -4,15 +4,14 @@ using WeldeVel.UI.Layout;
 using syronex.pocket.common;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
-using syronex.pocket.common.services.exceptions;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.project;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.gui.threeliner;
-using syronex.pocket.migration;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using ZenreTix.CRM.Services;
+using WeldeVel.UI.Widgets;
 
 namespace syronex.pocket.gui.project
 {
@@ -103,11 +102,11 @@ namespace syronex.pocket.gui.project
 
         #region Callbacks
 
-        public override void ModelUpdated(Model.Model model, int updateType, int id, bool responseFromCache)
+        public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)
         {
             // && binds tighter than ||, so TYPE_FAVORITES_CLEARED enters this branch from any
             // model, not only from projectModel.
-            if (model == projectModel && updateType == Model.Model.TYPE_PROJECT_IMAGE || updateType == Model.Model.TYPE_FAVORITES_CLEARED)
+            if (model == projectModel && updateType == Model.TYPE_PROJECT_IMAGE || updateType == Model.TYPE_FAVORITES_CLEARED)
             {
                 if (projectList != null)
                 {
@@ -120,7 +119,7 @@ namespace syronex.pocket.gui.project
                         {
                             for (int i = 0; i < threeliner.Length; i++)
                             {
-                                if (threeliner[i].getType() == ThreeLiner.ROW_TYPE_PROJECT && threeliner[i].getId() == id && threeliner[i] is ProjectThreeLinerContent)
+                                if (threeliner[i].getType() == ThreeLinerContent.PROJECT && threeliner[i].getId() == id && threeliner[i] is ProjectThreeLinerContent)
                                 {
                                     ((ProjectThreeLinerContent)threeliner[i]).updateImage(true);
                                     // At most one row per id gets a refreshed image; the first
@@ -139,13 +138,13 @@ namespace syronex.pocket.gui.project
             {
                 switch (updateType)
                 {
-                    case Model.Model.TYPE_FAVORITES_PROJECT_DELETED:
-                    case Model.Model.TYPE_FAVORITES_PROJECT_ADDED:
-                    case Model.Model.TYPE_FAVORITES_PROJECT_IMAGE:
+                    case Model.TYPE_FAVORITES_PROJECT_DELETED:
+                    case Model.TYPE_FAVORITES_PROJECT_ADDED:
+                    case Model.TYPE_FAVORITES_PROJECT_IMAGE:
                     {
                         // A delete passes -1 instead of the id, so no single row is matched for a
                         // deleted favourite.
-                        UpdateFavoriteRow(projectList, ThreeLiner.ROW_TYPE_PROJECT, updateType == Model.Model.TYPE_FAVORITES_PROJECT_DELETED ? -1 : id);
+                        UpdateFavoriteRow(projectList, ThreeLinerContent.PROJECT, updateType == Model.TYPE_FAVORITES_PROJECT_DELETED ? -1 : id);
                         return;
                     }
                 }
@@ -224,7 +223,7 @@ namespace syronex.pocket.gui.project
             }
             else
             {
-                projectList.setWidgetState(Widget.WIDGET_STATE_ENABLED);
+                projectList.setWidgetState(WidgetState.Visible);
                 hideStatusText();
             }
 

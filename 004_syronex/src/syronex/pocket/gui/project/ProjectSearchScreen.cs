@@ -5,12 +5,12 @@ using syronex.pocket.common.services;
 using syronex.pocket.common.util;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.migration;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel.Strings;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.util.ExtensionMethods;
+using WeldeVel.UI.Widgets;
 
 namespace syronex.pocket.gui.project
 {
@@ -79,13 +79,13 @@ namespace syronex.pocket.gui.project
             base.PreviewInMemoryData();
         }
 
-        public override void ModelUpdated(Model.Model model, int updateType, int id, bool responseFromCache)
+        public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)
         {
             if (model == autoSearchProjectModel)
             {
                 switch (updateType)
                 {
-                    case Model.Model.TYPE_PROJECT_AUTOCOMPLETE:
+                    case Model.TYPE_PROJECT_AUTOCOMPLETE:
                     {
                         // Autocomplete results use single-line rows, and an empty result shows "no
                         // data available" rather than the history text.
@@ -101,14 +101,14 @@ namespace syronex.pocket.gui.project
                 {
                     switch (updateType)
                     {
-                        case Model.Model.TYPE_FAVORITES_PROJECT_ADDED:
-                        case Model.Model.TYPE_FAVORITES_PROJECT_DELETED:
-                        case Model.Model.TYPE_FAVORITES_PROJECT_IMAGE:
-                        case Model.Model.TYPE_FAVORITES_CLEARED:
+                        case Model.TYPE_FAVORITES_PROJECT_ADDED:
+                        case Model.TYPE_FAVORITES_PROJECT_DELETED:
+                        case Model.TYPE_FAVORITES_PROJECT_IMAGE:
+                        case Model.TYPE_FAVORITES_CLEARED:
                         {
                             // Both delete and clear pass -1, so no single row is matched. Add and
                             // image events pass the project id.
-                            UpdateFavoriteRow(resultList, ThreeLiner.ROW_TYPE_PROJECT, updateType == Model.Model.TYPE_FAVORITES_PROJECT_DELETED || updateType == Model.Model.TYPE_FAVORITES_CLEARED ? -1 : id);
+                            UpdateFavoriteRow(resultList, ThreeLinerContent.PROJECT, updateType == Model.TYPE_FAVORITES_PROJECT_DELETED || updateType == Model.TYPE_FAVORITES_CLEARED ? -1 : id);
                             return;
                         }
                     }
@@ -117,7 +117,7 @@ namespace syronex.pocket.gui.project
                 // && binds tighter than ||, so this also catches TYPE_FAVORITES_CLEARED from other
                 // models. Clears from the favourites model return above and never reach this
                 // check.
-                if (model == projectModel && updateType == Model.Model.TYPE_PROJECT_IMAGE || updateType == Model.Model.TYPE_FAVORITES_CLEARED)
+                if (model == projectModel && updateType == Model.TYPE_PROJECT_IMAGE || updateType == Model.TYPE_FAVORITES_CLEARED)
                 {
                     if (resultList != null)
                     {
@@ -128,7 +128,7 @@ namespace syronex.pocket.gui.project
                             {
                                 for (int i = 0; i < threeliner.Length; i++)
                                 {
-                                    if (threeliner[i].getType() == ThreeLiner.ROW_TYPE_PROJECT && threeliner[i].getId() == id && threeliner[i] is ProjectThreeLinerContent)
+                                    if (threeliner[i].getType() == ThreeLinerContent.PROJECT && threeliner[i].getId() == id && threeliner[i] is ProjectThreeLinerContent)
                                     {
                                         ((ProjectThreeLinerContent)threeliner[i]).updateImage(true);
                                         break;
@@ -206,7 +206,7 @@ namespace syronex.pocket.gui.project
                     	// shown.
                     	resultList.offsetY = 0;
                         resultList.setContent(content);
-                        resultList.setWidgetState(Widget.WIDGET_STATE_ENABLED);
+                        resultList.setWidgetState(WidgetState.Visible);
                         hideStatusText();
                     }
                     else

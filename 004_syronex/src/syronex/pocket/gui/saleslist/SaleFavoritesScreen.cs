@@ -41,7 +41,7 @@ namespace syronex.pocket.gui.saleslist
 
 				ThreeLinerContent[] content = ThreeLinerGenerator.getContentFromSales(sales, showDate: false, isSearching: false);
 				SetContent(content);
-				_favoriteList.setWidgetState(WidgetState.Enabled);
+				_favoriteList.setWidgetState(WidgetState.Visible);
 			}
 			else
 			{

@@ -12,6 +12,7 @@ using syronex.pocket.util.ExtensionMethods;
 using WeldeVel.Utils;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Strings;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.saleslist
 {

@@ -11,6 +11,8 @@ using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel;
 using WeldeVel.UI;
+using System;
+using User = syronex.pocket.common.services.User;
 namespace syronex.pocket.gui.saleslist
 {/// <summary>
  /// Abstract forretningsplantab som bruker lister (har paging)

@@ -13,7 +13,6 @@ using syronex.pocket.util;
 using syronex.pocket.util.html;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.model;
-using syronex.pocket.common.model;
 using ZenreTix.CRM.Services;
 using syronex.pocket.common.services;
 
@@ -25,6 +24,11 @@ namespace syronex.pocket.gui.saleslist
 	/// </summary>
 	public class SummaryChartScreen : Logic
 	{
+		/// <summary>
+		/// Id of the sale summary tab.
+		/// </summary>
+		public const int TAB_ID = 4;
+
 		// Summary chart
 		protected syronex.pocket.model.SummaryModel summaryModel;
 

@@ -563,7 +563,7 @@ namespace syronex.pocket.gui.settings
                 else
                 {
                     signatureWidget.HeightDimension = Dimension.autoContentFit();
-                    signatureWidget.setWidgetState(WidgetState.ENABLED);
+                    signatureWidget.setWidgetState(WidgetState.Visible);
                     visible = true;
                 }
                 innerPage.invalidateLayout();

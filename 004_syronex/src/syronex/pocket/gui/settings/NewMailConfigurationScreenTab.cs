@@ -10,6 +10,8 @@ using syronex.pocket.common.services.carriers;
 using PocketResources;
 using WeldeVel.Strings;
 using syronex.pocket.common.util;
+using syronex.pocket.gui.threeliner;
+using syronex.pocket.client;
 
 namespace syronex.pocket.gui.settings
 {

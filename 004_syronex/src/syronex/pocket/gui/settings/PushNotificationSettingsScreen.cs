@@ -19,6 +19,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using PocketResources;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.settings
 {

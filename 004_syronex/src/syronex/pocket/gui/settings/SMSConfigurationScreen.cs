@@ -1,18 +1,15 @@
 using System;
 using java.lang;
 using syronex.pocket.client;
-using syronex.pocket.common.data;
-using syronex.pocket.common.data.preferences;
 using syronex.pocket.common.util;
-using syronex.pocket.gui.layouts;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
-using UIFrameworkManager = WeldeVel.UI.UIFrameworkManager;
 using WidgetFactory = syronex.pocket.util.WidgetFactory;
 using Widget = WeldeVel.UI.Widgets.Widget;
+using WidgetState = WeldeVel.UI.Widgets.WidgetState;
 
 namespace syronex.pocket.gui.settings
 {
@@ -192,7 +189,7 @@ namespace syronex.pocket.gui.settings
 	                // A hidden signature also gets zero height so it takes no space in the layout;
 	                // showing it restores content-fit height.
 	                signatureWidget.HeightDimension = Dimension.fixedSize(0);
-	                signatureWidget.SetWidgetState(WidgetState.Hidden, true);
+	                signatureWidget.SetWidgetState(WidgetState.Gone, true);
 	            }
 	            else
 	            {

@@ -1,29 +1,17 @@
 using System;
 using java.lang;
 using syronex.pocket.client;
-using syronex.pocket.common.data;
-using syronex.pocket.common.dto;
-using syronex.pocket.common.module;
-using syronex.pocket.common.module.provider;
 using syronex.pocket.common.util;
-using syronex.pocket.gui.elements;
-using syronex.pocket.gui.filters;
 using syronex.pocket.gui.headers;
-using syronex.pocket.gui.pickers;
-using syronex.pocket.gui.screens;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.service;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using PocketResources;
 using Properties = syronex.pocket.gui.widgets.Properties;
-using StringBuffer = syronex.pocket.util.StringBuffer;
 using StringHelper = syronex.pocket.util.StringHelper;
 using UIAccessibilityNames = WeldeVel.UIAccessibilityNames;
-using UIFrameworkManager = WeldeVel.UI.UIFrameworkManager;
-using WidgetFactory = syronex.pocket.util.WidgetFactory;
 
 namespace syronex.pocket.gui.settings
 {

@@ -76,7 +76,7 @@ namespace syronex.pocket.gui.settings
 				ResourceStrings.SR_CONFIG_LANGUAGE, languageDisplay, true);
 			featureToggleWidget = Widgets.CreateClickableText(innerPage, featureToggleWidget, leftWidgetMargin, "featureToggles", "Feature toggles");
 			featureToggleWidget.setLabelFontColors(Color.Green, Color.LightGreen, Color.GreenYellow);
-			featureToggleWidget.setWidgetState(debugMode ? Widget.ENABLED : Widget.HIDDEN);
+			featureToggleWidget.setWidgetState(debugMode ? WidgetState.Visible : WidgetState.Gone);
 
 			if (ApplicationSetting.Instance.IsPushNotificationEnabled)
 			{
@@ -118,7 +118,7 @@ namespace syronex.pocket.gui.settings
 			if(FeatureToggleHelper.FeatureIsOn<PocketShowStartupTips>() || debugMode){
 				resetStartupTipsWidget = Widgets.CreateClickableText(innerPage, resetStartupTipsWidget, leftWidgetMargin, Properties.MAINSETTINGSTABPAGE_WIDGET_RESET_STARTUPTIPS, "Reset startup tips");
 				resetStartupTipsWidget.setLabelFontColors(Color.Green, Color.LightGreen, Color.GreenYellow);
-				resetStartupTipsWidget.setWidgetState(debugMode ? Widget.ENABLED : Widget.HIDDEN);
+				resetStartupTipsWidget.setWidgetState(debugMode ? WidgetState.Visible : WidgetState.Gone);
 			}
 
 			// The null check makes this widget and its click handler get created only once, so
@@ -134,7 +134,7 @@ namespace syronex.pocket.gui.settings
 
 			resetFeedbackWidget = Widgets.CreateClickableText(innerPage, resetFeedbackWidget, leftWidgetMargin, Properties.MAINSETTINGSTABPAGE_WIDGET_RESET_FEEDBACK, "Reset feedbacks");
 			resetFeedbackWidget.setLabelFontColors(Color.Green, Color.LightGreen, Color.GreenYellow);
-			resetFeedbackWidget.setWidgetState(debugMode ? Widget.ENABLED : Widget.HIDDEN);
+			resetFeedbackWidget.setWidgetState(debugMode ? WidgetState.Visible : WidgetState.Gone);
 
 			aboutWidget = Widgets.CreateClickableText(innerPage, aboutWidget, leftWidgetMargin,
 				Properties.MAINSETTINGSTABPAGE_WIDGET_ABOUT_WELDEVEL, ResourceStrings.SR_CONFIG_ABOUT_WELDEVEL);

@@ -1,7 +1,4 @@
 using System;
-using mBrane.widgets.page;
-using mBrane.widgets.core;
-using mBrane.platform.cache;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.common.util;
 using syronex.pocket.client;
@@ -22,6 +19,8 @@ using syronex.pocket.model;
 using syronex.pocket.data.cache;
 using syronex.pocket.gui.home;
 using syronex.pocket.store;
+using StringHelper = syronex.pocket.util.StringHelper;
+using Task = System.Threading.Tasks.Task;
 namespace syronex.pocket.gui.settings
 {
     public class SystemSettingsScreen : SettingsBaseScreen

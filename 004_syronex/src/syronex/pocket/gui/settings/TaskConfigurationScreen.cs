@@ -19,6 +19,7 @@ using WeldeVel.Threading;
 using WeldeVel.Utils;
 using syronex.pocket.store;
 using syronex.pocket.store.records;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.settings
 {

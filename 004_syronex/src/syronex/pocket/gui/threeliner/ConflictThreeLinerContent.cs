@@ -131,7 +131,7 @@ namespace syronex.pocket.gui.threeliner
                     {
                         id = appointmentParticipant.AssociateId;
                     }
-                    else if (this.getType() == ThreeLinerContentType.CONTACT_ROW || this.getType() == ThreeLinerContentType.RESOURCE_ROW)
+                    else if (this.getType() == ThreeLinerContent.CONTACT || this.getType() == ThreeLinerContent.RESOURCE)
                     {
                         MDOListItem mdoListItem = this.SourceObject as MDOListItem;
                         if (mdoListItem != null)

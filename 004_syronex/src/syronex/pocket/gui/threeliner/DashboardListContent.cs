@@ -19,7 +19,7 @@ namespace syronex.pocket.gui.threeliner
         private SOText _secondLine;
         private SOText _number;
 
-        public DashboardListContent(int id) : base(ThreeLinerContentType.DASHBOARD_TILE_ROW)
+        public DashboardListContent(int id) : base(ThreeLinerContent.DASHBOARD)
         {
             _id = id;
 

@@ -17,7 +17,7 @@ namespace syronex.pocket.gui.threeliner
         private SOText _name, _description;
         private SOBitmap _tileImage;
 
-        public DashboardTileThreeLinerContent(DashboardTile tile) : base(ThreeLinerContentType.DASHBOARD_TILE_ROW)
+        public DashboardTileThreeLinerContent(DashboardTile tile) : base(ThreeLinerContent.DASHBOARD)
         {
             Tile = tile;
             SourceObject = Tile;

@@ -12,6 +12,7 @@ using PocketResources;
 using WeldeVel.Utils;
 using syronex.pocket.client;
 using syronex.pocket.common.services.carriers;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 
 namespace syronex.pocket.gui.threeliner

@@ -7,7 +7,6 @@ using WeldeVel.UI;
 using syronex.pocket.common.services;
 using WeldeVel.UI.Layout;
 using WeldeVel.Utils;
-using syronex.pocket.gui.android;
 using syronex.pocket.client;
 using PocketResources;
 using SO = syronex.pocket.gui.widgets;

@@ -22,7 +22,7 @@ namespace syronex.pocket.gui.threeliner
         protected SOText size;
         protected SOBitmap preview;
 
-        public MailAttachmentThreeLinerContent(EMailAttachment attachment, int id) : base(ThreeLinerContentType.MAIL_ATTACHMENT_ROW)
+        public MailAttachmentThreeLinerContent(EMailAttachment attachment, int id) : base(ThreeLinerContent.ATTACHMENT)
         {
             this.attachment = attachment;
 

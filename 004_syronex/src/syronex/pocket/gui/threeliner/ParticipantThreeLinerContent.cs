@@ -5,9 +5,9 @@ using syronex.pocket.common.services;
 using WeldeVel.Strings;
 using SO = syronex.pocket.gui.widgets;
 using WeldeVel.UI.Widgets;
-using WeldeVel.Extensions;
 using WeldeVel.Utils;
 using PocketResources;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 
 namespace syronex.pocket.gui.threeliner

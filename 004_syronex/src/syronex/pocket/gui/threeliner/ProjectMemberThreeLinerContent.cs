@@ -4,7 +4,6 @@ namespace syronex.pocket.gui.threeliner
 	using syronex.pocket.data.cache;
 	using syronex.pocket.gui.widgets;
 	using syronex.pocket.common.services.carriers;
-	using syronex.pocket.common.services.enums;
 	using syronex.pocket.common.services.serializers;
 	using syronex.pocket.store;
 	using syronex.pocket.store.records;

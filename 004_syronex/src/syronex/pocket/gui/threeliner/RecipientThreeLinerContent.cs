@@ -1,4 +1,3 @@
-using syronex.pocket.gui.list;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.common.services;
 using syronex.pocket.util;
@@ -7,7 +6,6 @@ using syronex.pocket.client;
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
-using WeldeVel.UI.Animations;
 
 namespace syronex.pocket.gui.threeliner
 {

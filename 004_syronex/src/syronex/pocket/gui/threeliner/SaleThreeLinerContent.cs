@@ -1,13 +1,11 @@
 using syronex.pocket.client;
 using syronex.pocket.common.services;
-using syronex.pocket.gui.list;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
-using WeldeVel.UI.Animations;
 using WeldeVel.Strings;            
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;

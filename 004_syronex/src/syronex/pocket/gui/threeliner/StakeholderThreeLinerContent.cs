@@ -3,9 +3,9 @@ using syronex.pocket.common;
 using ZenreTix.CRM.Services;
 using syronex.pocket.util;
 using syronex.pocket.styles;
-using syronex.pocket.gui.widgets.rating;
 using syronex.pocket.common.services.carriers;
 using WeldeVel;
+using WeldeVel.UI;
 
 namespace syronex.pocket.gui.threeliner
 {

@@ -17,6 +17,7 @@ using WeldeVel.UI.Layout;
 using WeldeVel.UI;
 using WeldeVel.Utils;
 using PocketResources;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.threeliner
 {
@@ -112,6 +113,13 @@ namespace syronex.pocket.gui.threeliner
         public const int MAILING_SHIPMENT_TYPES = 24;
         public const int AppointmentType = 25;
         public const int SaleStakeholder = 26;
+
+        // Names the list builders use for some of the types above.
+        public const int TYPE_SMS = PHONE_NUMBER;
+        public const int TYPE_SMS_RECIPIENTS = PHONE_NUMBER;
+        public const int TYPE_MAIL_RECIPIENTS = EMAIL_ADDRESS;
+        public const int TYPE_USER = ASSOCIATE;
+        public const int TYPE_TASKS = TASK;
 
         protected SOPage leftIconPage;
         protected SOPage contentPage;
@@ -303,7 +311,7 @@ namespace syronex.pocket.gui.threeliner
         {
             if (ShowFavoriteImage)
             {
-                var favWidth = (int)(ImageHelper.GetThreelinerLargeImageSize().Width / 2f);
+                var favWidth = (int)(syronex.pocket.util.ImageHelper.GetThreelinerLargeImageSize().Width / 2f);
                 favoriteImage = new SOBitmap(null, "favoriteImage", ClientHelper.Instance.CreateSVGImage(SVGResources.FAVORITE_STAR_CHECKED.Name, favWidth, -1, "checked"));
                 favoriteImage.Position = Position.rightTop();
                 favoriteImage.ResizeMode = ImageResizeMode.NoResize;
@@ -312,7 +320,7 @@ namespace syronex.pocket.gui.threeliner
 
                 var favOffset = (int)(favWidth * 0.4);
 
-                var largeImageWidth = ImageHelper.GetThreelinerLargeImageSize().Width;
+                var largeImageWidth = syronex.pocket.util.ImageHelper.GetThreelinerLargeImageSize().Width;
 
                 _imageSpacing = new Spacer((Page)null, "imageSpacer", (int)(largeImageWidth + favOffset), 1);
                 _imageSpacing.Position = Position.center();
@@ -688,7 +696,7 @@ namespace syronex.pocket.gui.threeliner
 
         protected virtual int GetPersonListImageSize()
         {
-            return (int)ImageHelper.GetThreelinerLargeImageSize().Height;
+            return (int)syronex.pocket.util.ImageHelper.GetThreelinerLargeImageSize().Height;
         }
 
         public virtual SOBitmap createLargeLeftImageWidget()
@@ -773,6 +781,11 @@ namespace syronex.pocket.gui.threeliner
             return checkBox;
         }
 
+        public virtual SOText createTextWidget(string nameMDES0)
+        {
+            return createTextWidget(nameMDES0, 1);
+        }
+
         public virtual SOText createTextWidget(string nameMDES0, int maxNumberOfLines)
         {
             SOText textWidget = new SOText((Page)null, string.Empty, false);
@@ -803,6 +816,11 @@ namespace syronex.pocket.gui.threeliner
         public virtual LabelledText createLabelledTextWidget()
         {
             return createLabelledTextWidget(String.Empty, String.Empty, 1);
+        }
+
+        public virtual LabelledText createLabelledTextWidget(string nameMDES0, string label)
+        {
+            return createLabelledTextWidget(nameMDES0, label, 1);
         }
 
         public virtual LabelledText createLabelledTextWidget(string nameMDES0, string label, int maxNumberOfLines)
@@ -1030,6 +1048,11 @@ namespace syronex.pocket.gui.threeliner
             }
         }
         public virtual void addSwipeAction(ThreeLinerSwipeAction action)
+        {
+            AddSwipeAction(action, -1);
+        }
+
+        public void AddSwipeAction(ThreeLinerSwipeAction action)
         {
             AddSwipeAction(action, -1);
         }

@@ -1,5 +1,4 @@
 using syronex.pocket.gui.widgets;
-using syronex.pocket.tableview;
 using WeldeVel;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
@@ -26,7 +25,7 @@ namespace syronex.pocket.gui.threeliner
             _fieldCheckbox = createLabelledCheckbox(FieldName);
             ((Widget)_fieldCheckbox).RightMargin = Widgets.RIGHT_MARGIN;
             _fieldCheckbox.LabelMaxNumberOfLines = 5;
-            ((Widget)_fieldCheckbox).setWidgetState(WidgetState.DEFAULT);
+            ((Widget)_fieldCheckbox).setWidgetState(WidgetState.Visible);
 
             ((Widget)_fieldCheckbox).ClickDelegate += new Action(() =>
             {
@@ -64,9 +63,9 @@ namespace syronex.pocket.gui.threeliner
 
             // Keeps the checkbox area in its default state so the row press highlight does not
             // cover it.
-            getLinePage(1).setWidgetState(WidgetState.DEFAULT);
+            getLinePage(1).setWidgetState(WidgetState.Visible);
             contentPage.setLayoutMargin(0, 0, 0, 0);
-            contentPage.setWidgetState(WidgetState.DEFAULT);
+            contentPage.setWidgetState(WidgetState.Visible);
             addWidgetToLine(_fieldCheckbox, 1);
         }
 

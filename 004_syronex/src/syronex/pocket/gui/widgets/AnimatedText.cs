@@ -4,7 +4,6 @@ namespace syronex.pocket.gui.widgets
     using WeldeVel.UI;
     using WeldeVel.UI.Widgets;
     using syronex.pocket.client;
-    using syronex.pocket.gui.utility;
     using syronex.pocket.util.ExtensionMethods;
     using System;
     using System.Timers;

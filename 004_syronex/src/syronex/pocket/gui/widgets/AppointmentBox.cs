@@ -1,6 +1,5 @@
 using WeldeVel;
 using WeldeVel.UI;
-using ZenreTix.Contracts;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using syronex.pocket.util;
@@ -12,6 +11,7 @@ using static WeldeVel.NativeHelper;
 using syronex.pocket.client;
 using syronex.pocket.services;
 using WeldeVel.UI.Widgets;
+using Area = WeldeVel.Area;
 
 namespace syronex.pocket.gui.widgets
 {

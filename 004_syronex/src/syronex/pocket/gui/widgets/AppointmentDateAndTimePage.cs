@@ -10,7 +10,8 @@ using ZenreTix.CRM.Utilities;
 using syronex.pocket.client;
 using syronex.pocket.store;
 using syronex.pocket.util;
-using WeldeVel.UI.NativeHelper;
+using static WeldeVel.UI.NativeHelper;
+using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui.widgets
 {

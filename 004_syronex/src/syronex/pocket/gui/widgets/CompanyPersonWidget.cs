@@ -260,7 +260,7 @@ namespace syronex.pocket.gui.widgets
         /// A person with a nonzero id takes priority over the contact. A contact with id 0 or null
         /// falls through to Reset.
         /// </summary>
-        public void Update(Contact contact, Person person, FieldPropertyDictionary fieldProperties)
+        public void Update(Contact contact, Person person, FieldPropertyDictionary fieldProperties = null)
         {
             // The mandatory flags are only ever set to true here, never cleared, so a field stays
             // marked once any dictionary has marked it.
@@ -401,7 +401,7 @@ namespace syronex.pocket.gui.widgets
             if (contact != null && contact.ContactId != 0)
             {
                 _companyField.setText(contact.Name);
-                _companyField.setWidgetState(WidgetState.Normal);
+                _companyField.setWidgetState(WidgetState.Visible);
             }
             else
             {

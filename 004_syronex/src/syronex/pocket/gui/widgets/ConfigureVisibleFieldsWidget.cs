@@ -4,7 +4,6 @@ using System.Linq;
 using syronex.pocket.client;
 using syronex.pocket.util;
 using syronex.pocket.store;
-using syronex.pocket.gui.pages;
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;

@@ -7,6 +7,11 @@ using WeldeVel.Strings;
 using PocketResources;
 using WeldeVel.Utils;
 using syronex.pocket.common.services.carriers;
+using WeldeVel.UI.Widgets;
+using WeldeVel.UI;
+using WeldeVel;
+using StringHelper = syronex.pocket.util.StringHelper;
+using Layout = WeldeVel.UI.Layout;
 namespace syronex.pocket.gui.widgets
 {
     /// <summary>

@@ -357,7 +357,7 @@ namespace syronex.pocket.gui.widgets
         //most derived types have a value property, forcing this one to override
         public virtual bool HasValue { get; }
 
-        protected void ShowHideMandatoryHint(bool invalidate)
+        protected void ShowHideMandatoryHint(bool invalidate = false)
         {
             bool doInvalidate = false;
 
@@ -770,7 +770,7 @@ namespace syronex.pocket.gui.widgets
             }
 
             // Do ui lifting on the ui thread
-            NativeHelper.ThreadHelper.RunOnUIThread(() =>
+            WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThread(() =>
             {
                 if (label != null)
                 {

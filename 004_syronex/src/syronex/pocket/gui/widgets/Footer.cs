@@ -260,14 +260,14 @@ namespace syronex.pocket.gui.widgets
                     _leftButton.ClickDelegate = null;
 
                 _leftButton.IsPressed = false;
-                _leftButton.setWidgetState(Widget.STATE_NONE);
+                _leftButton.setWidgetState(WidgetState.Visible);
                 _leftButton.Disabled = element.Disabled;
 
                 return true;
             }
-            else if (_leftButton.getWidgetState() != Widget.STATE_NONE || _leftButton.Disabled != element.Disabled)
+            else if (_leftButton.getWidgetState() != WidgetState.Visible || _leftButton.Disabled != element.Disabled)
             {
-                _leftButton.setWidgetState(Widget.STATE_NONE);
+                _leftButton.setWidgetState(WidgetState.Visible);
                 _leftButton.Disabled = element.Disabled;
                 return true;
             }
@@ -333,12 +333,12 @@ namespace syronex.pocket.gui.widgets
                     _rightButton.ClickDelegate = null;
 
                 _rightButton.IsPressed = false;
-                _rightButton.setWidgetState(Widget.STATE_NONE);
+                _rightButton.setWidgetState(WidgetState.Visible);
                 return true;
             }
-            else if (_rightButton.getWidgetState() != Widget.STATE_NONE)
+            else if (_rightButton.getWidgetState() != WidgetState.Visible)
             {
-                _rightButton.setWidgetState(Widget.STATE_NONE);
+                _rightButton.setWidgetState(WidgetState.Visible);
                 return true;
             }
 
@@ -390,12 +390,12 @@ namespace syronex.pocket.gui.widgets
                     _middleButton.Font = element.Font;
                 }
                 _middleButton.IsPressed = false;
-                _middleButton.setWidgetState(Widget.STATE_NONE);
+                _middleButton.setWidgetState(WidgetState.Visible);
                 return true;
             }
-            else if (_middleButton.getWidgetState() != Widget.STATE_NONE)
+            else if (_middleButton.getWidgetState() != WidgetState.Visible)
             {
-                _middleButton.setWidgetState(Widget.STATE_NONE);
+                _middleButton.setWidgetState(WidgetState.Visible);
                 return true;
             }
             return false;
@@ -403,7 +403,7 @@ namespace syronex.pocket.gui.widgets
 
         public void disableLeftButton(bool disable)
         {
-            _leftButton.setWidgetState(disable ? Widget.STATE_DISABLED : Widget.STATE_NONE);
+            _leftButton.setWidgetState(disable ? Widget.STATE_DISABLED : WidgetState.Visible);
         }
 
         public bool hideLeftButton()
@@ -447,7 +447,7 @@ namespace syronex.pocket.gui.widgets
         /// </summary>
         public void show()
         {
-            setWidgetState(Widget.STATE_NONE);
+            setWidgetState(WidgetState.Visible);
         }
         public void hide()
         {

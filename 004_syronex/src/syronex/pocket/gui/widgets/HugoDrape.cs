@@ -57,7 +57,7 @@ namespace syronex.pocket.gui.widgets
         {
             if(versionWidget != null)
             {
-                versionWidget.SetWidgetState(show ? Widget.STATE_NONE : Widget.STATE_INVISIBLE);
+                versionWidget.SetWidgetState(show ? WidgetState.Visible : Widget.STATE_INVISIBLE);
             }
         }
 

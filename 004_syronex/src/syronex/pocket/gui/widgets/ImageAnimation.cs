@@ -4,6 +4,8 @@ namespace syronex.pocket.gui.widgets
     {
         None,
         Rotate,
-        Sprinkle
+        Sprinkle,
+        // The name the platform view uses.
+        Confetti = Sprinkle
     }
 }

@@ -5,6 +5,11 @@ namespace syronex.pocket.gui.widgets
         NoResize,
         AspectFill,
         AspectFillStretched,
-        Fill
+        Fill,
+        // Keeps the image's aspect inside the widget.
+        Fit,
+        // Names the platform views use.
+        None = NoResize,
+        Stretch = AspectFill
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using static WeldeVel.NativeHelper;
+using WeldeVel.UI.Widgets;
+using Layout = WeldeVel.UI.Layout;
 namespace syronex.pocket.gui.widgets
 {
 	/// <summary>

@@ -1,12 +1,11 @@
 using System;
 using System.Linq;
 using WeldeVel;
-using weldevel.UI.Widgets;
+using WeldeVel.UI.Widgets;
 using WeldeVel.UI.Widgets;
 using syronex.pocket.util.ExtensionMethods;
 using syronex.pocket.client;
 using WeldeVel.UI;
-using syronex.pocket.dal;
 
 namespace syronex.pocket.gui.widgets
 {

@@ -1,13 +1,12 @@
 using System;
-using mBrickSDK;
-using mBrickSDK.Widgets;
-using weldevel.UI.Widgets;
+using WeldeVel.UI.Widgets;
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel.Native;
+using static WeldeVel.Native.NativeHelper;
 
 namespace syronex.pocket.gui.widgets
 {
@@ -24,7 +23,7 @@ namespace syronex.pocket.gui.widgets
 
 		public string ExtraInfo { get; set; }
 
-		public LabelledText(Page page, string widgetName, bool focusableMDES0, int numberOfLines) : base(page, widgetName, focusableMDES0)
+		public LabelledText(Page page, string widgetName, bool focusableMDES0, int numberOfLines = 1) : base(page, widgetName, focusableMDES0)
 		{
 			// The value widget is created first, because later property setters forward to it and
 			// check it for null.

@@ -7,7 +7,7 @@ namespace syronex.pocket.gui.widgets
     using static WeldeVel.NativeHelper;
     using ZenreTix.CRM.Services;
     using WeldeVel.UI;
-    using WeldeVel.UI.NativeHelper;
+    using static WeldeVel.UI.NativeHelper;
     using WeldeVel.UI.Widgets;
 
     using WeldeVel.Utils;

@@ -1,10 +1,6 @@
 using syronex.pocket.client;
 using PocketResources;
-using WeldeVel.Widgets;
-using weldevel.UI.Widgets;
-using mBrickSDK.Widgets;
-using mBrickSDK;
-using mBrickSDK.Layouts;
+using WeldeVel.UI.Widgets;
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;

@@ -85,6 +85,13 @@ namespace syronex.pocket.gui.widgets
 		/// with DAYS_IN_WORK_WEEK (5 days) and 2 with DAYS_IN_WEEK (7 days). With 0 (auto) the
 		/// choice between the two is left to the code that reads the setting.
 		/// </summary>
+		// Tabs of the sale screen; web panels of the sale show on its details tab.
+		public const int SALESCREEN_TAB_DETAILS = 1;
+		public const int SALESCREEN_TAB_ACTIVITIES = 2;
+		public const int SALESCREEN_TAB_DOCUMENTS = 3;
+		public const int SALESCREEN_TAB_STAKEHOLDERS = 4;
+		public const int WEB_PANEL_SUB_LOCATION_SALE = SALESCREEN_TAB_DETAILS;
+
 		public const int WEEKDAYSTOSHOW_AUTO = 0;
 		public const int WEEKDAYSTOSHOW_WORKWEEK = 1;
 		public const int WEEKDAYSTOSHOW_FULLWEEK = 2;

@@ -22,6 +22,8 @@ namespace syronex.pocket.gui.widgets
     public class SOAlert : ProgressiveScrollPage
     {
         public const Int32 PLAIN = 0;
+        // The name ClientHelper uses for a plain alert.
+        public const Int32 NONE = PLAIN;
         public const Int32 QUESTION = 1;
         public const Int32 WARNING = 2;
         public const Int32 ERROR = 3;

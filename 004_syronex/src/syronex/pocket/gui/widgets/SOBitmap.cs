@@ -31,7 +31,7 @@ namespace syronex.pocket.gui.widgets
 		protected DateTime _lastAnimationStep = new DateTime();
 		protected int _lastAnimationIndex;
 
-		public SOBitmap( Page owner, string name, Image image ) : base( owner, name, true )
+		public SOBitmap( Page owner, string name, Image image = null ) : base( owner, name, true )
 		{
 			ResizeMode = ImageResizeMode.AspectFill;
 			this.Image = image;
@@ -69,7 +69,7 @@ namespace syronex.pocket.gui.widgets
 		public override void initializeWidget()
 		{
 			base.initializeWidget();
-			if (ResizeMode != ImageResizeMode.None)
+			if (ResizeMode != ImageResizeMode.NoResize)
 			{
 				// Verify that the image is the desired size..
 				verifyImageSize();
@@ -130,7 +130,7 @@ namespace syronex.pocket.gui.widgets
 				{
 					// Refreshes the stretched copy so its size can be reported below.
 					verifyImageSize();
-					if (ResizeMode != ImageResizeMode.None && _imageStretched != null)
+					if (ResizeMode != ImageResizeMode.NoResize && _imageStretched != null)
 					{
 						prefWidth = _imageStretched.Width;
 						prefHeight = _imageStretched.Height;
@@ -402,7 +402,7 @@ namespace syronex.pocket.gui.widgets
 
         public virtual void SetResizeToFit(bool resize)
         {
-			ResizeMode = resize ? ImageResizeMode.StretchToFit : ImageResizeMode.None;
+			ResizeMode = resize ? ImageResizeMode.Fill : ImageResizeMode.NoResize;
         }
 
         private ImageResizeMode _resizeMode;
@@ -446,7 +446,7 @@ namespace syronex.pocket.gui.widgets
 
 		public override bool PointerPressed(Point position, double force)
 		{
-			if (getWidgetState() != (int)WidgetState.STATE_ACTIVE || Disabled)
+			if (getWidgetState() != (int)WidgetState.Visible || Disabled)
 			{
 				return false;
 			}
@@ -584,7 +584,7 @@ namespace syronex.pocket.gui.widgets
         {
             base.setWidgetState( state );
 
-            if (state == (int)WidgetState.STATE_INACTIVE)
+            if (state == (int)WidgetState.Gone)
                 StopAnimation();
         }
 

@@ -368,7 +368,7 @@ namespace syronex.pocket.gui.widgets
 		public override void setWidgetState( int state )
 		{
 			base.setWidgetState(state);
-			if (state != (int)WidgetState.STATE_ACTIVE)
+			if (state != (int)WidgetState.Visible)
 			{
 				// Leaving the active state releases the press, which also cancels a pending long
 				// press.

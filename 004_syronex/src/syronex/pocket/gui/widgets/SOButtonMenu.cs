@@ -2,9 +2,7 @@ using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
-using syronex.pocket.action;
 using syronex.pocket.client;
-using syronex.pocket.cui;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -338,7 +336,7 @@ namespace syronex.pocket.gui.widgets {
                             if (element.BorderColor != null) {
                                 // The one-unit border is scaled by the native display scale, so a
                                 // scale below 1 truncates it to 0.
-                                b.thickness = (int)(1.0f * NativeHelper.NativeHook.getScale());
+                                b.thickness = (int)(1.0f * WeldeVel.NativeHelper.NativeHook.getScale());
                                 b.BorderColor = element.BorderColor;
                                 b.BorderColorPressed = element.BorderColorPressed;
                             }

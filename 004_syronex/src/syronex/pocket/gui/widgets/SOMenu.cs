@@ -9,10 +9,8 @@ using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using PocketResources;
-using syronex.pocket.business;
 using syronex.pocket.client;
 using syronex.pocket.common;
-using syronex.pocket.gui.communication;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using Page = WeldeVel.UI.Widgets.Page;
@@ -424,7 +422,7 @@ namespace syronex.pocket.gui.widgets
 			{
 				arrow.Position = Position.right();
 			}
-			arrow.IsVisible = ArrowPosition != TaskMenuArrowPosition.None;
+			arrow.IsVisible = ArrowPosition != TaskMenuArrowPosition.Hidden;
 
 			CurrentHeadingMargin = GetHeadingMargin();
 			if (headerPage != null)

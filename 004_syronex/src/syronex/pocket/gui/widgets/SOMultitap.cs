@@ -4,8 +4,6 @@
 
 using System;
 using syronex.pocket.client;
-using syronex.pocket.client.language;
-using syronex.pocket.gui.containers;
 using syronex.pocket.util;
 using WeldeVel;
 using static WeldeVel.Native.NativeHelper;
@@ -14,8 +12,8 @@ using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
 using PocketResources;
 using WeldeVel.Utils;
-using WeldeVel.UI.Containers;
 using syronex.pocket.util.ExtensionMethods;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.widgets
 {
@@ -271,12 +269,12 @@ namespace syronex.pocket.gui.widgets
 			{
 				clickHelper.eventPointer(sender, action, x, y, force);
 			}
-			if (action == (byte)PenEvent.PRESSED || action == (byte)PenEvent.DOUBLE_CLICK)
+			if (action == (byte)WeldeVel.Core.PointerType.Press)
 			{
 				previousCaretPosition = caretPosition;
 				if ( ShowClearIcon )
 				{
-					if ( action == (byte)PenEvent.PRESSED)
+					if ( action == (byte)WeldeVel.Core.PointerType.Press)
 					{
 						// A press records whether it started on the icon. A double click can only
 						// keep that flag or clear it, never set it.
@@ -288,7 +286,7 @@ namespace syronex.pocket.gui.widgets
 					}
 				} 
 			}
-			else if ( action == (byte)PenEvent.RELEASED )
+			else if ( action == (byte)WeldeVel.Core.PointerType.Release )
 			{
 				// The field is cleared only when the press and the release both fall on the icon.
 				// Scroll offsets reset so the empty text is not left scrolled away.

@@ -4,14 +4,13 @@ namespace syronex.pocket.gui.widgets
     using System.Collections.Generic;
     using System.Linq;
 
-    using gui.data;
 
     using WeldeVel;
     using static WeldeVel.NativeHelper;
     using syronex.pocket.util;
     using WeldeVel.UI;
     using WeldeVel.UI.Layout;
-    using WeldeVel.UI.NativeHelper;
+    using static WeldeVel.UI.NativeHelper;
     using WeldeVel.UI.Widgets;
     using WeldeVel.Utils;
     using static WeldeVel.Native.NativeHelper;
@@ -30,6 +29,11 @@ namespace syronex.pocket.gui.widgets
 
         #region Constructors and Destructors
 
+
+        public SOPage(Page owner, string name)
+            : this(owner, name, false)
+        {
+        }
 
         public SOPage(
             Page owner,

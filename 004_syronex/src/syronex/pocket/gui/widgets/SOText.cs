@@ -20,7 +20,9 @@ namespace syronex.pocket.gui.widgets
 
     public enum VerticalTextAlignment
     {
-        Middle, Top, Bottom
+        Middle, Top, Bottom,
+        // The name the platform view uses.
+        Center = Middle
     }
 
     public class SOText : ProgressiveScrollPage, TextInputInterface
@@ -160,7 +162,7 @@ namespace syronex.pocket.gui.widgets
                     // character wrap, any other value (including 0) word wrap.
                     setMultiline(value != 1);
                     _maxNumberOfLines = value;
-                    this.LineWrapMode = value == 1 ? LineWrapMode.CharWrap : LineWrapMode.WordWrap;
+                    this.LineWrapMode = value == 1 ? LineWrapMode.WrapOnCharacter : LineWrapMode.WrapOnWord;
                     invalidateTextCache();
                 }
             }
@@ -305,6 +307,10 @@ namespace syronex.pocket.gui.widgets
         {
             Initialize(text);
             setWantEvents(focusable);
+        }
+
+        public SOText(Page page, string text) : this(page, text, false)
+        {
         }
 
         public SOText(Page page, string text, bool focusableMDES0) : base(page, "SOText", focusableMDES0)

@@ -5,7 +5,6 @@ using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;
 using syronex.pocket.store;
-using syronex.pocket.gui.pages;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using syronex.pocket.client;
@@ -82,7 +81,7 @@ namespace syronex.pocket.gui.widgets
 		}
 
 
-		public void UpdateVisibleFields(List<FieldInfo> fields, bool invalidate)
+		public void UpdateVisibleFields(List<FieldInfo> fields, bool invalidate = true)
 		{
 
 			//Get the visible fields for the expanded page.

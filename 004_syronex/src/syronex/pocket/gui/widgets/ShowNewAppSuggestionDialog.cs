@@ -108,7 +108,7 @@ namespace syronex.pocket.gui.widgets
 					url = "itms-apps://apps.apple.com/app/example-mobile/id0000000000";
 				else
 					url = "market://details?id=com.example.mobile";
-				NativeHelper.ThreadHelper.OpenUrl(url);
+				WeldeVel.Native.NativeHelper.ThreadHelper.OpenUrl(url);
 				closeAlert();
 			};
 		}

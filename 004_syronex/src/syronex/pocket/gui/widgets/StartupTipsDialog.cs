@@ -13,6 +13,7 @@ using Newtonsoft.Json.Linq;
 using syronex.pocket.client;
 using Microsoft.AppCenter.Crashes;
 using ZenreTix.FeatureToggles;
+using syronex.pocket.model;
 using Widget = WeldeVel.UI.Widgets.Widget;
 
 namespace syronex.pocket.gui.widgets
@@ -110,7 +111,7 @@ namespace syronex.pocket.gui.widgets
 
 					if (resourceNames.Contains(resourceName)) {
 						using (var resource = thisAssembly.GetManifestResourceStream(resourceName)) {
-							var texture = NativeHelper.ImageHelper.GetImageFromStream(resource);
+							var texture = WeldeVel.Native.NativeHelper.ImageHelper.GetImageFromStream(resource);
 
 							var imageWidget = new SOBitmap(this, "TipImage", texture);
 							imageWidget.Position = Position.center();

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using syronex.pocket.crm.mobile;
-using syronex.pocket.gui.placeholders;
-using syronex.pocket.gui.uiModels;
-using syronex.pocket.gui.waitscreen;
-using syronex.pocket.settings;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
 using WeldeVel.UI;
@@ -448,7 +443,7 @@ namespace syronex.pocket.gui.widgets {
                 _label.IsVisible = showText;
                 // Passing false for invalidate lets a caller change several tabs before a single
                 // redraw.
-                _label.SetWidgetState(showText ? SOWidgetState.Active : SOWidgetState.Inactive, invalidate);
+                _label.SetWidgetState(showText ? WidgetState.Visible : WidgetState.Gone, invalidate);
             }
 
         }

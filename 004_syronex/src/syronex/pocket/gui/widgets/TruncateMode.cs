@@ -2,6 +2,8 @@ namespace syronex.pocket.gui.widgets
 {
 	public enum TruncateMode
 	{
-		Tail, Middle
+		Tail, Middle,
+		// The name the platform view uses for truncating in the middle.
+		Truncate = Middle
 	}
 }

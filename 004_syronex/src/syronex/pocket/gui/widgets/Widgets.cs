@@ -4,14 +4,13 @@ using static WeldeVel.NativeHelper;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using syronex.pocket.client;
-using syronex.pocket.gui.forms;
 using syronex.pocket.util;
 using WeldeVel.UI.Layout;
 using static WeldeVel.Native.NativeHelper;
-using WeldeVel.UI.NativeHelper;
-using syronex.pocket.util.logging;
+using static WeldeVel.UI.NativeHelper;
 using WeldeVel.UI;
 using syronex.pocket.util.ExtensionMethods;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.gui.widgets
 {

@@ -7,7 +7,6 @@ namespace syronex.pocket.gui.widgets
     using WeldeVel.UI.Widgets;
     using PocketResources;
     using syronex.pocket.client;
-    using syronex.pocket.client.handler;
 
     /// <summary>
     /// Search box made of a single-line text field with a search button laid over its right edge.

@@ -1,12 +1,10 @@
 using syronex.pocket.gui.threeliner;
 using ZenreTix.CRM.Services;
 using WeldeVel;
-using WeldeVel.Screen.Types;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.client;
-using WeldeVel.UI.Animation;
 using ZenreTix.Data;
 
 namespace syronex.pocket.gui.threeliner.swipe

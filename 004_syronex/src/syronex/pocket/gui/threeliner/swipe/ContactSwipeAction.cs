@@ -7,6 +7,7 @@ using syronex.pocket.gui.mail;
 using syronex.pocket.client;
 using syronex.pocket.util;
 using WeldeVel.Utils;
+using syronex.pocket.gui.widgets;
 
 namespace syronex.pocket.gui.threeliner.swipe
 {

@@ -11,6 +11,7 @@ using syronex.pocket.gui;
 using System.Collections.Generic;
 using syronex.pocket.store.records;
 using syronex.pocket.store;
+using syronex.pocket.common;
 
 namespace syronex.pocket.gui.threeliner.swipe
 {
@@ -123,7 +124,7 @@ namespace syronex.pocket.gui.threeliner.swipe
             else
             {
                 ClientHelper.Instance.showMessageBox(ClientHelper.Instance.getOwnerLogic(contentRow?.OwningList), gui.widgets.Properties.WARNING, 
-                    ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, MessageBoxIcon.WARNING);
+                    ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, SOAlert.WARNING);
             }
         }
 

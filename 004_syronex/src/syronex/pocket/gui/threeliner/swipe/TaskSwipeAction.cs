@@ -4,7 +4,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel.Strings;
-using WeldeVel.UI.Icons;
 using PocketResources;
 
 namespace syronex.pocket.gui.threeliner.swipe

@@ -274,12 +274,12 @@ namespace syronex.pocket.gui.threeliner.swipe
                     catch (OfflineException e)
                     {
                         Logic logic = ClientHelper.Instance.getOwnerLogic(contentRow?.OwningList);
-                        ClientHelper.Instance.showMessageBox(logic, Properties.WARNING, e.Message, WarningLevel.WARNING);
+                        ClientHelper.Instance.showMessageBox(logic, Properties.WARNING, e.Message, SOAlert.WARNING);
                     }
                     catch (Exception e)
                     {
                         Logic logic = ClientHelper.Instance.getOwnerLogic(contentRow?.OwningList);
-                        ClientHelper.Instance.showMessageBox(logic, Properties.ERROR, e.Message, WarningLevel.ERROR);
+                        ClientHelper.Instance.showMessageBox(logic, Properties.ERROR, e.Message, SOAlert.ERROR);
                     }
                 }).CatchAndLogExceptions();
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using syronex.pocket.gui.classic;
 using WeldeVel.UI;
 using syronex.pocket.client;
 using syronex.pocket.util;
