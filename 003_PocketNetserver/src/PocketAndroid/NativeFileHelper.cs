@@ -25,7 +25,7 @@ namespace PocketAndroid
             // slashes into dots, e.g. "/img/logo.png" becomes "PocketResources.res.img.logo.png".
             string resStream = ("PocketResources.res." + filename.TrimStart('/')).Replace("/", ".");
 
-            Stream stream = Assembly.Load(new AssemblyName("PocketResources")).GetManifestResourceStream(resStream);
+            Stream stream = typeof(PocketResources.SVGResources).Assembly.GetManifestResourceStream(resStream);
 
             // Falls back to the executing assembly, looked up by the raw filename; null is
             // returned if neither assembly has it.

@@ -36,6 +36,7 @@ using static WeldeVel.Native.NativeHelper;
 using Netserver.Services;
 
 using syronex.pocket;
+using syronex.pocket.nativehook;
 using syronex.pocket.gui;
 using syronex.pocket.gui.image;
 using syronex.pocket.util;
@@ -1643,7 +1644,7 @@ namespace PocketAndroid
 			{
 				string resourceName = "PocketResources.Resources." + name.Replace("/", ".") + ".svg";  // Filename must contain scaling info
 
-				var stream = Assembly.Load(new AssemblyName("PocketResources")).GetManifestResourceStream(resourceName);
+				var stream = typeof(PocketResources.SVGResources).Assembly.GetManifestResourceStream(resourceName);
 
 				if (stream != null)
 				{

@@ -30,8 +30,7 @@ namespace PocketAndroid
 					// Maps a path like "/img/a.png" to the embedded resource name
 					// "PocketResources.res.img.a.png".
 					string filename2 = "PocketResources.res." + (filename.TrimStart('/').Replace("/", "."));
-					AssemblyName name = new AssemblyName("PocketResources");
-					Assembly o = Assembly.Load (name);
+					Assembly o = typeof(PocketResources.SVGResources).Assembly;
 					using (Stream stream = o.GetManifestResourceStream(filename2))
 					{
 						return this.GetImageFromStream(stream, scale);

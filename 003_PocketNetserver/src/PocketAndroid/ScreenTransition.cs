@@ -102,7 +102,7 @@ namespace PocketAndroid
                 int seperatorWidth = (int)(SVGResources.WIDGET_VERTICAL_SHADOW.Width * scale);
                 // Reads _view2, so screen2 must not be null or this throws on the first
                 // construction.
-                var ti = WeldeVel.NativeHelper.NativeHook.CreateSVGImage(SVGResources.WIDGET_VERTICAL_SHADOW.Name, seperatorWidth, _view2.Height);
+                var ti = WeldeVel.NativeHelper.NativeHook.CreateSVGImage(SVGResources.WIDGET_VERTICAL_SHADOW.Name, seperatorWidth, _view2.Height, null, 1, false);
                 _seperatorImage = ti.GetImage().NativeImage as Bitmap;
             }
 
