@@ -164,15 +164,15 @@ namespace WeldeVel
 		LogLevel GetLogLevel (string text)
 		{
 			if (string.Equals("ERROR", text, StringComparison.OrdinalIgnoreCase))
-				return LogLevel.ERROR;
+				return LogLevel.Error;
 			if (string.Equals("WARNING", text, StringComparison.OrdinalIgnoreCase))
-				return LogLevel.WARNING;
+				return LogLevel.Warning;
 			if (string.Equals("INFO", text, StringComparison.OrdinalIgnoreCase))
-				return LogLevel.INFO;
+				return LogLevel.Info;
 			if (string.Equals("DEBUG", text, StringComparison.OrdinalIgnoreCase))
-				return LogLevel.DEBUG;
+				return LogLevel.Debug;
 
-			return LogLevel.CUSTOM;
+			return LogLevel.Custom;
 		}
 
 		void UpdateLogEntries (string typeFilter, string textFilter)
@@ -183,7 +183,7 @@ namespace WeldeVel
 			int count = 0;
 			var logLimit = ApplicationSetting.Instance.DebugLogLevel;
 			// When logging is off no entries are read, so the empty-log message is shown.
-			if (logLimit > LogLevel.OFF) {
+			if (logLimit > LogLevel.NoLogging) {
 				var allEntries = SQLiteCache.Instance.LogProvider.GetLogEntries (typeFilter, textFilter);
 				if (allEntries != null && allEntries.Any ()) {
 					foreach (LogRecord record in allEntries) {
@@ -195,7 +195,7 @@ namespace WeldeVel
 						if (GetLogLevel (record.Type) <= logLimit) {
 							
 							count++;
-							SOText t = Widgets.createTextWidget (_logEntryPage, record.Id.ToString(), dt + " " + record.Type + " - " + record.Text, Widgets.GetFont (FontType.ConsoleDebugFont));
+							SOText t = Widgets.createTextWidget (_logEntryPage, record.Id.ToString(), dt + " " + record.Type + " - " + record.Text, Widgets.GetFont (FontType.Small));
 							t.WidthDimension = Dimension.autoContentFit ();
 							if (record.Type == "EXCEPTION" || record.Type == "ERROR")
 								t.TextColor = Color.Red;
@@ -219,7 +219,7 @@ namespace WeldeVel
 				if (!string.IsNullOrEmpty (typeFilter) || !string.IsNullOrEmpty (textFilter)) {
 					msg = "No entries matches search";
 				}
-				Widgets.createTextWidget (_logEntryPage, "noEntry", msg, Widgets.GetFont (FontType.ConsoleDebugFont));
+				Widgets.createTextWidget (_logEntryPage, "noEntry", msg, Widgets.GetFont (FontType.Small));
 			}
 
 			setMiddleFooterText ("Entries: " + count.ToString (), true);

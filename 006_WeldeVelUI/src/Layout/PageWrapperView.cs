@@ -116,7 +116,7 @@ namespace WeldeVel.UI.Layout
 			if (page != null)
 			{
 			    calculateWidgetArea(page);
-                List<SingleView> subviews = this.getSubviewListCopy();
+                var subviews = this.getSubviewListCopy();
 				foreach (SingleView subviewMDFOR in subviews)
 				{
 					if (subviewMDFOR != null)

@@ -511,7 +511,7 @@ namespace WeldeVel.UI.Widgets
 		{
 			if(thickness > 0) {
 				pen.setColor(hasFocus ? cFocusedBorder : cBorder);
-				pen.StrokeStyle = StrokeStyle.Plain;
+				pen.StrokeStyle = StrokeStyle.Solid;
 				// Each pass draws a rectangle inset by one more unit, so a thickness of 3 strokes
 				// three nested outlines at insets 0, 1 and 2.
 				for(int margin=0; margin<this.thickness; margin++) {
