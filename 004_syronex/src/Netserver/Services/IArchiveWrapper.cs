@@ -7,7 +7,6 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Contracts;
 using ZenreTix.Services.Portable.Proxy.Patch;
 using Netserver.Services;
-using Netserver.Utils;
 using ZenreTix.Data;
 using ZenreTix.FeatureToggles;
 using ZenreTix.CRM.ArchiveLists;

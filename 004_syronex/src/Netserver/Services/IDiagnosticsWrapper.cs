@@ -1,5 +1,4 @@
 using Netserver.Services;
-using Netserver.Utils;
 using syronex.pocket.common.services.carriers;
 using ZenreTix.Contracts;
 using ZenreTix.CRM.ArchiveLists;

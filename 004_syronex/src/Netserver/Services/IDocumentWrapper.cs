@@ -10,7 +10,6 @@ using Task = System.Threading.Tasks.Task;
 using ZenreTix.Contracts;
 using ZenreTix.Services.Portable.Proxy.Patch;
 using Netserver.Services;
-using Netserver.Utils;
 using ZenreTix.Data;
 using ZenreTix.FeatureToggles;
 using ZenreTix.CRM.ArchiveLists;

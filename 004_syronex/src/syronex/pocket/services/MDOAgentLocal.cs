@@ -19,7 +19,6 @@ using ZenreTix.Data;
 using ZenreTix.Services.Portable.WcfProxy;
 using syronex.pocket.client;
 using syronex.pocket.gui.dashboard;
-using Netserver.Modules.Factories;
 using syronex.pocket.common.services.serializers;
 
 namespace syronex.pocket.services

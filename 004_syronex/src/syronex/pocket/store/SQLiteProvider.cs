@@ -397,7 +397,7 @@ namespace syronex.pocket.store
 				{
 					CustomRecord record = CurrentDatabase.Find<CustomRecord>(id);
 					ISQLiteCarrierRecord r = record as ISQLiteCarrierRecord;
-					if(r != null && fieldRightOwner != FieldRightOwner.None)
+					if(r != null && fieldRightOwner != FieldRightOwner.Undefined)
                         r.FieldProperties = GetFieldPropertyDictionary(id, fieldRightOwner);
 					return record;
 				}

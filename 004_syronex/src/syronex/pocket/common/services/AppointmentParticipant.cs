@@ -8,7 +8,7 @@ namespace syronex.pocket.common.services
     /// SendEMail, InvitationStatus, AssociateDescription and ConflictStatus are lost in a stream
     /// round trip.
     /// </summary>
-    public class AppointmentParticipant : ZenreTix.CRM.Services.Serializable
+    public class AppointmentParticipant : Serializable
     {
 
         /// <summary>

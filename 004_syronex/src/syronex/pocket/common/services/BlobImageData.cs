@@ -8,7 +8,7 @@ namespace syronex.pocket.common.services
     /// Cached image for one owner, holding the full image and a thumbnail. PocketImage is not
     /// serialized.
     /// </summary>
-    public class BlobImageData : ZenreTix.CRM.Services.Serializable
+    public class BlobImageData : Serializable
     {
 
         private int ownerId;

@@ -1,5 +1,6 @@
 using java.io;
 using syronex.pocket.common.util;
+using syronex.pocket.common.services.serializers;
 using ZenreTix.CRM.Services;
 
 namespace syronex.pocket.common.services
@@ -88,17 +89,17 @@ namespace syronex.pocket.common.services
         /// The carrier base fields come first, then id, type and data. serialize must keep the same
         /// sequence.
         /// </summary>
-        public override void deserialize(DataInput input)
+        public virtual void deserialize(DataInput input)
         {
-            base.deserialize(input);
+            CarrierSerializer.deserializeCarrier(this, input);
             id = input.readInt();
             type = input.ReadUTF();
             data = Serializer.ReadByteArray(input);
         }
 
-        public override void serialize(DataOutput output)
+        public virtual void serialize(DataOutput output)
         {
-            base.serialize(output);
+            CarrierSerializer.serializeCarrier(this, output);
             output.writeInt(id);
             output.writeUTF(Serializer.getString(type));
             Serializer.WriteByteArray(data, output);

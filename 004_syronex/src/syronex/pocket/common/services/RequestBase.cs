@@ -9,7 +9,7 @@ namespace syronex.pocket.common.services
     /// query and string properties travel as one record. The reader consumes fields in exactly the
     /// order the writer emits them, so both methods must change together.
     /// </summary>
-    public class RequestBase : ZenreTix.CRM.Services.Serializable
+    public class RequestBase : Serializable
     {
         public static readonly string NETSERVER_TICKET = "NetserverTicket";
         public static readonly string NETSERVER_URL = "NetserverURL";

@@ -37,8 +37,8 @@ namespace syronex.pocket.util.ExtensionMethods
         /// A right has "full" only with all four of read, update, insert and delete; filtered
         /// rights do not count.
         /// </summary>
-        public const ETableRight full = RightRead | RightUpdate | RightInsert | RightDelete;
-        public const ETableRight write = RightUpdate | RightInsert | RightUpdateFiltered;
+        public const ETableRight full = Select | Update | Insert | Delete;
+        public const ETableRight write = Update | Insert | RestrictedUpdate;
 
         public static bool HasRight(this TableRight tableRight, ETableRight checkRight)
         {
