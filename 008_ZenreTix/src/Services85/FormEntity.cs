@@ -62,5 +62,9 @@ namespace ZenreTix.Services85
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=25)]
         public string FolderName { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public string Recipe { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public FormType Type { get; set; }
     }
 }

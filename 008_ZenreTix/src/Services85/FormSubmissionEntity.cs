@@ -37,5 +37,9 @@ namespace ZenreTix.Services85
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order=17)]
         public string Response { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public string ProcessingLog { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public FormSubmissionStatus Status { get; set; }
     }
 }

@@ -139,5 +139,7 @@ namespace ZenreTix.Services85
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=47)]
         public int SupportLanguageId { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public int SupportAssociateId { get; set; }
     }
 }

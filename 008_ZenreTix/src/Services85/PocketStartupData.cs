@@ -34,5 +34,7 @@ namespace ZenreTix.Services85
 		public Preference[] PocketPreferences{get;set;}
 		[DataMember(Order=17)]
 		public bool IsPushNotificationEnabled{get;set;}
+	    [System.Runtime.Serialization.DataMember]
+	    public string CustomData { get; set; }
 	}
 }

@@ -275,5 +275,7 @@ namespace ZenreTix.Services87
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute(Order = 48)]
 		public int               SupportAssociateId { get; set; }
+	    [System.Runtime.Serialization.DataMember]
+	    public string CategoryName { get; set; }
 	}
 }

@@ -405,5 +405,7 @@ namespace ZenreTix.Services87
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute(Order = 69)]
 		public ZenreTix.Services87.StringDictionary ExtraFields { get; set; }
+	    [System.Runtime.Serialization.DataMember]
+	    public StringDictionary CustomFields { get; set; }
 	}
 }

@@ -110,5 +110,17 @@ namespace ZenreTix.Services87
         ///</summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 21)]
         public int UserDefinedListId { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public int MaxValue { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public int MinLevel { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public int MinValue { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public int Rank { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public string RequiredLicense { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public string SubGroup { get; set; }
     }
 }

@@ -56,10 +56,10 @@ namespace ZenreTix.Services87
         /// DateTime.MinValue.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 20)]
-        public DateTime Lastlogin { get; set; }
+        public System.DateTime Lastlogin { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute(Order = 21)]
-        public DateTime Lastlogout { get; set; }
+        public System.DateTime Lastlogout { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute(Order = 22)]
         public int EjUserId { get; set; }
@@ -91,6 +91,18 @@ namespace ZenreTix.Services87
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 28)]
         public CustomCommand[] PostSaveCommands { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public StringDictionary CustomFields { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public StringDictionary ExtraFields { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public string NickName { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public string RequestSignature { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public MDOListItem[] TicketCategories { get; set; }
+        [System.Runtime.Serialization.DataMember]
+        public bool WaitingForApproval { get; set; }
     }
     #endregion
 }

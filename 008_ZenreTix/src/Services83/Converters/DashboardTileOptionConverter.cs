@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Converters
 	/// </summary>
 	public static class DashboardTileOptionConverter 
 	{
-		public static DashboardTileOption ToServices83(this ZenreTix.Services83.DashboardTileOption source) 
+		public static DashboardTileOption ToServices83(this CrmServices.DashboardTileOption source) 
 		{
 			// A null source maps to null rather than to an empty option, in both directions.
 			if(source == null) 
@@ -31,7 +31,7 @@ namespace ZenreTix.Services83.Converters
 			return dest;
 		}
 
-		public static ZenreTix.Services83.DashboardTileOption FromServices83(this DashboardTileOption source) 
+		public static CrmServices.DashboardTileOption FromServices83(this DashboardTileOption source) 
 		{
 			if(source == null) 
 			{
@@ -51,7 +51,7 @@ namespace ZenreTix.Services83.Converters
 			return dest;
 		}
 
-		public static DashboardTileOption[] ToServices83(this ZenreTix.Services83.DashboardTileOption[] source) 
+		public static DashboardTileOption[] ToServices83(this CrmServices.DashboardTileOption[] source) 
 		{
 			if(source == null) 
 			{
@@ -67,7 +67,7 @@ namespace ZenreTix.Services83.Converters
 			return dest;
 		}
 
-		public static ZenreTix.Services83.DashboardTileOption[] FromServices83(this DashboardTileOption[] source) 
+		public static CrmServices.DashboardTileOption[] FromServices83(this DashboardTileOption[] source) 
 		{
 			if(source == null) 
 			{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class DataRightConverter
     {
-        public static ZenreTix.CRM.Services.DataRight ToServices83(this ZenreTix.Services83.DataRight source)
+        public static ZenreTix.Services83.DataRight ToServices83(this ZenreTix.CRM.Services.DataRight source)
         {
             if(source == null)
             {
@@ -41,7 +41,7 @@ namespace ZenreTix.Services83.Converters
         /// Null gives null; each element is converted in place, so the indexes match between source
         /// and result and null entries carry over.
         /// </summary>
-        public static ZenreTix.CRM.Services.DataRight[] ToServices83(this ZenreTix.Services83.DataRight[] source)
+        public static ZenreTix.Services83.DataRight[] ToServices83(this ZenreTix.CRM.Services.DataRight[] source)
         {
             if(source == null)
             {

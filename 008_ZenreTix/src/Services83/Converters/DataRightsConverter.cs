@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class DataRightsConverter
     {
-        public static ZenreTix.CRM.Services.DataRights ToServices83(this ZenreTix.Services83.DataRights source)
+        public static ZenreTix.Services83.DataRights ToServices83(this ZenreTix.CRM.Services.DataRights source)
         {
             if(source == null)
             {
@@ -41,7 +41,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// Null gives null; the element order is kept one to one.
         /// </summary>
-        public static ZenreTix.CRM.Services.DataRights[] ToServices83(this ZenreTix.Services83.DataRights[] source)
+        public static ZenreTix.Services83.DataRights[] ToServices83(this ZenreTix.CRM.Services.DataRights[] source)
         {
             if(source == null)
             {

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Converters
 	/// </summary>
 	public static class DictionaryStepInformationConverter 
 	{
-		public static DictionaryStepInformation ToServices83(this ZenreTix.Services83.DictionaryStepInformation source) 
+		public static DictionaryStepInformation ToServices83(this CrmServices.DictionaryStepInformation source) 
 		{
 			if(source == null) 
 			{
@@ -27,7 +27,7 @@ namespace ZenreTix.Services83.Converters
 			return dest;
 		}
 
-		public static ZenreTix.Services83.DictionaryStepInformation FromServices83(this DictionaryStepInformation source) 
+		public static CrmServices.DictionaryStepInformation FromServices83(this DictionaryStepInformation source) 
 		{
 			if(source == null) 
 			{
@@ -42,7 +42,7 @@ namespace ZenreTix.Services83.Converters
 			return dest;
 		}
 
-		public static DictionaryStepInformation[] ToServices83(this ZenreTix.Services83.DictionaryStepInformation[] source) 
+		public static DictionaryStepInformation[] ToServices83(this CrmServices.DictionaryStepInformation[] source) 
 		{
 			if(source == null) 
 			{
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Converters
 			return dest;
 		}
 
-		public static ZenreTix.Services83.DictionaryStepInformation[] FromServices83(this DictionaryStepInformation[] source) 
+		public static CrmServices.DictionaryStepInformation[] FromServices83(this DictionaryStepInformation[] source) 
 		{
 			if(source == null) 
 			{

@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeSettings</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static MailMergeSettings ToServices83(this ZenreTix.Services83.MailMergeSettings source) {
+		public static MailMergeSettings ToServices83(this XS.MailMergeSettings source) {
 			if (source == null) {
 				return null;
 			}
@@ -56,7 +56,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeSettings</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static ZenreTix.Services83.MailMergeSettings FromServices83(this MailMergeSettings source) {
+		public static XS.MailMergeSettings FromServices83(this MailMergeSettings source) {
 			if (source == null) {
 				return null;
 			}
@@ -93,7 +93,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeSettings[]</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static MailMergeSettings[] ToServices83(this ZenreTix.Services83.MailMergeSettings[] source) {
+		public static MailMergeSettings[] ToServices83(this XS.MailMergeSettings[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -110,7 +110,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeSettings[]</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static ZenreTix.Services83.MailMergeSettings[] FromServices83(this MailMergeSettings[] source) {
+		public static XS.MailMergeSettings[] FromServices83(this MailMergeSettings[] source) {
 			if (source == null) {
 				return null;
 			}

@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeTask</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static MailMergeTask ToServices83(this ZenreTix.Services83.MailMergeTask source) {
+		public static MailMergeTask ToServices83(this XS.MailMergeTask source) {
 			if (source == null) {
 				return null;
 			}
@@ -46,7 +46,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeTask</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static ZenreTix.Services83.MailMergeTask FromServices83(this MailMergeTask source) {
+		public static XS.MailMergeTask FromServices83(this MailMergeTask source) {
 			if (source == null) {
 				return null;
 			}
@@ -73,7 +73,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeTask[]</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static MailMergeTask[] ToServices83(this ZenreTix.Services83.MailMergeTask[] source) {
+		public static MailMergeTask[] ToServices83(this XS.MailMergeTask[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -90,7 +90,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeTask[]</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static ZenreTix.Services83.MailMergeTask[] FromServices83(this MailMergeTask[] source) {
+		public static XS.MailMergeTask[] FromServices83(this MailMergeTask[] source) {
 			if (source == null) {
 				return null;
 			}

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.ProjectTypeStatusLink;
 using Converter = ZenreTix.Services83.Converters.ProjectTypeStatusLinkConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.ProjectTypeStatusLink;
 	/// <summary>
 	/// Maps a project type/status link between the CRM service object and the Services83 proxy
 	/// type; field names match one to one on both sides.

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.ProvidedCredential;
 using Converter = ZenreTix.Services83.Converters.ProvidedCredentialConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.ProvidedCredential;
 	/// <summary>
 	/// Maps a provided credential both ways with a plain field copy and no custom hook.
 	/// </summary>

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.RecipientStatistics;
 using Converter = ZenreTix.Services83.Converters.RecipientStatisticsConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.RecipientStatistics;
 	/// <summary>
 	/// Maps mailing recipient counts between the CRM object and the Services83 proxy type.
 	/// </summary>

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.RecurrenceDate;
 using Converter = ZenreTix.Services83.Converters.RecurrenceDateConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.RecurrenceDate;
 	/// <summary>
 	/// Maps one occurrence date of a recurrence, including its conflict flag and display texts.
 	/// </summary>

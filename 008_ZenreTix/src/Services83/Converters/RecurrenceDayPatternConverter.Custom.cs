@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.RecurrenceDayPattern;
 using Converter = ZenreTix.Services83.Converters.RecurrenceDayPatternConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.RecurrenceDayPattern;
 	/// <summary>
 	/// Maps the daily recurrence settings: the cycle plus the daily pattern choice.
 	/// </summary>

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.RecurrenceInfo;
 using Converter = ZenreTix.Services83.Converters.RecurrenceInfoConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.RecurrenceInfo;
 	/// <summary>
 	/// Maps a full recurrence definition, including its nested day, week, month and year patterns
 	/// and its date list.

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.RecurrenceMonthPattern;
 using Converter = ZenreTix.Services83.Converters.RecurrenceMonthPatternConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.RecurrenceMonthPattern;
 	/// <summary>
 	/// Maps monthly recurrence settings: a fixed day, or a weekday within a given week of the
 	/// month.

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.RecurrenceWeekPattern;
 using Converter = ZenreTix.Services83.Converters.RecurrenceWeekPatternConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.RecurrenceWeekPattern;
 	/// <summary>
 	/// Maps weekly recurrence settings: the cycle and the set of weekdays.
 	/// </summary>

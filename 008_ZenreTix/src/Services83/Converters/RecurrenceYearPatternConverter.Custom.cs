@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.RecurrenceYearPattern;
 using Converter = ZenreTix.Services83.Converters.RecurrenceYearPatternConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.RecurrenceYearPattern;
 	/// <summary>
 	/// Maps yearly recurrence settings, which have the same fields as the monthly pattern.
 	/// </summary>

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.SaleTypeStageLink;
 using Converter = ZenreTix.Services83.Converters.SaleTypeStageLinkConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.SaleTypeStageLink;
 	/// <summary>
 	/// Maps a sale type/stage link, including the stage probability.
 	/// </summary>

@@ -86,7 +86,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ParticipantSyncDataConverter
     {
-        public static ZenreTix.CRM.Services.ParticipantSyncData ToServices83(this ZenreTix.Services83.ParticipantSyncData source)
+        public static ZenreTix.Services83.ParticipantSyncData ToServices83(this ZenreTix.CRM.Services.ParticipantSyncData source)
         {
             if (source == null) { return null; }
 
@@ -187,7 +187,7 @@ namespace ZenreTix.Services83.Converters
             return target;
         }
 
-        public static ZenreTix.CRM.Services.ParticipantSyncData[] ToServices83(this ZenreTix.Services83.ParticipantSyncData[] source)
+        public static ZenreTix.Services83.ParticipantSyncData[] ToServices83(this ZenreTix.CRM.Services.ParticipantSyncData[] source)
         {
             if (source == null) { return null; }
             var target = new ZenreTix.Services83.ParticipantSyncData[source.Length];

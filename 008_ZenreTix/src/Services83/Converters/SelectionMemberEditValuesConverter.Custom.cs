@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.SelectionMemberEditValues;
 using Converter = ZenreTix.Services83.Converters.SelectionMemberEditValuesConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.SelectionMemberEditValues;
 	/// <summary>
 	/// Maps bulk-edit values for selection members: each value field has a Change flag next to it.
 	/// </summary>

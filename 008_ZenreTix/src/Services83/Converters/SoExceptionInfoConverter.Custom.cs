@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.Exceptions.SoExceptionInfo;
 using Converter = ZenreTix.Services83.Converters.SoExceptionInfoConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.Exceptions.SoExceptionInfo;
 	/// <summary>
 	/// Maps error details for transport, including the chain of inner exceptions.
 	/// </summary>

@@ -1,9 +1,9 @@
 using System;
-using Project = ZenreTix.CRM.Services.SoPrincipalCarrier;
 using Converter = ZenreTix.Services83.Converters.SoPrincipalCarrierConverter;
 
 namespace ZenreTix.Services83.Converters
 {
+    using Project = ZenreTix.CRM.Services.SoPrincipalCarrier;
 	/// <summary>
 	/// Maps the logged-in user's identity, role, licences and credentials.
 	/// </summary>

@@ -1,7 +1,6 @@
 namespace ZenreTix.Services83.Wcf {
     using System;
     using System.ServiceModel;
-    using ZenreTix.CRM.Services;
     using ZenreTix.Services83;
     using ZenreTix;
     using ZenreTix.Services83.Wcf.WcfDiagnosticsService;

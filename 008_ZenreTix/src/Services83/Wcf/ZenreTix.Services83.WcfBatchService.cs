@@ -6,7 +6,6 @@ namespace ZenreTix.Services83.Wcf
 
     using ZenreTix;
     using ZenreTix.CRM;
-    using ZenreTix.CRM.Services;
 
 
     // WcfBatchService

@@ -5,7 +5,6 @@ namespace ZenreTix.Services83.Wcf
 
     using ZenreTix;
     using ZenreTix.CRM;
-    using ZenreTix.CRM.Services;
 
 
     /// <summary>

@@ -48,8 +48,8 @@ namespace ZenreTix.Services84.Converters
                 From = (ZenreTix.CRM.Services.EMailAddress)ZenreTix.Services84.Converters.EMailAddressConverter.FromServices84(source.From),
                 To = (ZenreTix.CRM.Services.EMailAddress[])ZenreTix.Services84.Converters.EMailAddressConverter.FromServices84(source.To),
                 Sent = source.Sent,
-                Priority = (ZenreTix.CRM.Services.EMailPriority)ZenreTix.Services84.Converters.EMailPriorityConverter.FromServices84(source.Priority),
-                Flags = (ZenreTix.CRM.Services.EMailFlags)ZenreTix.Services84.Converters.EMailFlagsConverter.FromServices84(source.Flags),
+                Priority = (ZenreTix.Data.EMailPriority)ZenreTix.Services84.Converters.EMailPriorityConverter.FromServices84(source.Priority),
+                Flags = (ZenreTix.Data.EMailFlags)ZenreTix.Services84.Converters.EMailFlagsConverter.FromServices84(source.Flags),
                 Size = (System.Int32)source.Size,
                 EMailSOInfo = (ZenreTix.CRM.Services.EMailSOInfo)ZenreTix.Services84.Converters.EMailSOInfoConverter.FromServices84(source.EMailSOInfo),
             };

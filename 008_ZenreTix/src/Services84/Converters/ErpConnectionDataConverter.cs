@@ -38,9 +38,9 @@ namespace ZenreTix.Services84.Converters
                 ConnectionName = (System.String)source.ConnectionName,
                 Connected = (System.Boolean)source.Connected,
                 ErpFields = (ZenreTix.CRM.Services.FieldMetadata[])ZenreTix.Services84.Converters.FieldMetadataConverter.FromServices84(source.ErpFields),
-                CrmActorType = (ZenreTix.CRM.Services.CrmActorType)ZenreTix.Services84.Converters.CrmActorTypeConverter.FromServices84(source.CrmActorType),
-                ErpActorType = (ZenreTix.CRM.Services.ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ErpActorType),
-                ErpActorTypes = (ZenreTix.CRM.Services.ErpActorType[])ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ErpActorTypes),
+                CrmActorType = (ZenreTix.Data.CrmActorType)ZenreTix.Services84.Converters.CrmActorTypeConverter.FromServices84(source.CrmActorType),
+                ErpActorType = (ZenreTix.Data.ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ErpActorType),
+                ErpActorTypes = (ZenreTix.Data.ErpActorType[])ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ErpActorTypes),
             };
             ZenreTix.Services84.Converters.CustomConverters.FromServices84(source, result);
             return result;

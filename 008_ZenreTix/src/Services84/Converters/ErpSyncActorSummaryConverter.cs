@@ -29,7 +29,7 @@ namespace ZenreTix.Services84.Converters
             if (source == null) { return null; }
             var result = new ZenreTix.CRM.Services.ErpSyncActorSummary
             {
-                ActorType = (ZenreTix.CRM.Services.ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ActorType),
+                ActorType = (ZenreTix.Data.ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ActorType),
                 HasMappings = (System.Boolean)source.HasMappings,
                 Defaults = (System.Int32)source.Defaults,
                 Mappings = (System.Int32)source.Mappings,

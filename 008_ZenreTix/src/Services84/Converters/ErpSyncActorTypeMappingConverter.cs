@@ -32,8 +32,8 @@ namespace ZenreTix.Services84.Converters
                 ErpConnectionId = (System.Int32)source.ErpConnectionId,
                 IsActive = (System.Boolean)source.IsActive,
                 FieldMappings = (ZenreTix.CRM.Services.ErpSyncFieldMapping[])ZenreTix.Services84.Converters.ErpSyncFieldMappingConverter.FromServices84(source.FieldMappings),
-                ActorTypeErp = (ZenreTix.CRM.Services.ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ActorTypeErp),
-                ActorTypeCrm = (ZenreTix.CRM.Services.CrmActorType)ZenreTix.Services84.Converters.CrmActorTypeConverter.FromServices84(source.ActorTypeCrm),
+                ActorTypeErp = (ZenreTix.Data.ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ActorTypeErp),
+                ActorTypeCrm = (ZenreTix.Data.CrmActorType)ZenreTix.Services84.Converters.CrmActorTypeConverter.FromServices84(source.ActorTypeCrm),
             };
             ZenreTix.Services84.Converters.CustomConverters.FromServices84(source, result);
             return result;

@@ -14,7 +14,7 @@ namespace ZenreTix.Services84.Converters
 		/// Null yields null. Platform goes through its own ToServices84 overload, while every other
 		/// field is copied as is.
 		/// </summary>
-		public static PocketDeviceInfo ToServices84(this ZenreTix.Services84.PocketDeviceInfo source)
+		public static PocketDeviceInfo ToServices84(this SO.PocketDeviceInfo source)
 		{
 			if (source == null)
 				return null;
@@ -35,7 +35,7 @@ namespace ZenreTix.Services84.Converters
 		/// The result keeps the length and the order of the input, and a null element stays null at
 		/// the same index. An empty array gives back an empty array.
 		/// </summary>
-		public static PocketDeviceInfo[] ToServices84(this ZenreTix.Services84.PocketDeviceInfo[] source)
+		public static PocketDeviceInfo[] ToServices84(this SO.PocketDeviceInfo[] source)
 		{
 			if (source == null)
 				return null;
@@ -57,7 +57,7 @@ namespace ZenreTix.Services84.Converters
 		/// Mirror of ToServices84. Null yields null, and Platform is mapped back with its own
 		/// overload.
 		/// </summary>
-		public static ZenreTix.Services84.PocketDeviceInfo FromServices84(this PocketDeviceInfo source)
+		public static SO.PocketDeviceInfo FromServices84(this PocketDeviceInfo source)
 		{
 			if (source == null)
 				return null;
@@ -74,7 +74,7 @@ namespace ZenreTix.Services84.Converters
 			};
 		}
 
-		public static ZenreTix.Services84.PocketDeviceInfo[] FromServices84(this PocketDeviceInfo[] source)
+		public static SO.PocketDeviceInfo[] FromServices84(this PocketDeviceInfo[] source)
 		{
 			if (source == null)
 				return null;

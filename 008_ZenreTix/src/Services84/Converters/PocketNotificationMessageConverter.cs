@@ -14,7 +14,7 @@ namespace ZenreTix.Services84.Converters
 		/// Date is re-tagged as Unspecified so the Services84 side never carries a Local or Utc
 		/// kind. The ticks stay the same, so 10:00 Utc becomes 10:00 with no kind and no shift.
 		/// </summary>
-		public static PocketNotificationMessage ToServices84(this ZenreTix.Services84.PocketNotificationMessage source)
+		public static PocketNotificationMessage ToServices84(this SO.PocketNotificationMessage source)
 		{
 			if (source == null)
 				return null;
@@ -37,7 +37,7 @@ namespace ZenreTix.Services84.Converters
 		/// <summary>
 		/// The output has the same length and order as the input, and null elements are kept.
 		/// </summary>
-		public static PocketNotificationMessage[] ToServices84(this ZenreTix.Services84.PocketNotificationMessage[] source)
+		public static PocketNotificationMessage[] ToServices84(this SO.PocketNotificationMessage[] source)
 		{
 			if (source == null)
 				return null;
@@ -59,7 +59,7 @@ namespace ZenreTix.Services84.Converters
 		/// Date is copied back unchanged in this direction, so a round trip loses the original
 		/// DateTimeKind.
 		/// </summary>
-		public static ZenreTix.Services84.PocketNotificationMessage FromServices84(this PocketNotificationMessage source)
+		public static SO.PocketNotificationMessage FromServices84(this PocketNotificationMessage source)
 		{
 			if (source == null)
 				return null;
@@ -79,7 +79,7 @@ namespace ZenreTix.Services84.Converters
 			};
 		}
 
-		public static ZenreTix.Services84.PocketNotificationMessage[] FromServices84(this PocketNotificationMessage[] source)
+		public static SO.PocketNotificationMessage[] FromServices84(this PocketNotificationMessage[] source)
 		{
 			if (source == null)
 				return null;

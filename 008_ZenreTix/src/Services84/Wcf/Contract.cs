@@ -51,7 +51,7 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetNextCurrent", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetNextCurrentRes" +
 			"ponse")]
 		[WsdlDocumentation(@"Returns the next current item. If no item exists a default value is returned. This is usually the first item in the table representing the history list.")]
-		WcfViewStateService.GetNextCurrentResponse GetNextCurrent(WcfViewStateService.GetNextCurrentRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetNextCurrentResponse GetNextCurrent(WcfViewStateService.GetNextCurrentRequest request);
 
 		/// <summary>
 		/// The mirror of GetNextCurrent: it steps the other way through the same ranked list. An
@@ -60,12 +60,12 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetPreviousCurrent", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetPreviousCurr" +
 			"entResponse")]
 		[WsdlDocumentation(@"Returns the previous current item. If no item exists a default value is returned. This is usually the first item in the table representing the history list.")]
-		WcfViewStateService.GetPreviousCurrentResponse GetPreviousCurrent(WcfViewStateService.GetPreviousCurrentRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetPreviousCurrentResponse GetPreviousCurrent(ZenreTix.Services84.Wcf.WcfViewStateService.GetPreviousCurrentRequest request);
 
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/DeleteHistory", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/DeleteHistoryR" +
 			"esponse")]
 		[WsdlDocumentation(@"Deletes the history element")]
-		WcfViewStateService.DeleteHistoryResponse DeleteHistory(WcfViewStateService.DeleteHistoryRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.DeleteHistoryResponse DeleteHistory(ZenreTix.Services84.Wcf.WcfViewStateService.DeleteHistoryRequest request);
 
 		/// <summary>
 		/// Results are limited to the user of the current session, so the request does not name a
@@ -74,17 +74,17 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistories", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistoriesRes" +
 			"ponse")]
 		[WsdlDocumentation(@"Returns all history items that belong to the currently logged in user")]
-		WcfViewStateService.GetHistoriesResponse GetHistories(WcfViewStateService.GetHistoriesRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesResponse GetHistories(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesRequest request);
 
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistoriesByName", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistoriesByNa" +
 			"meResponse")]
 		[WsdlDocumentation(@"Returns the named history list that belong to the currently logged in user")]
-		WcfViewStateService.GetHistoriesByNameResponse GetHistoriesByName(WcfViewStateService.GetHistoriesByNameRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNameResponse GetHistoriesByName(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNameRequest request);
 
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistoriesByNames", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistoriesByN" +
 			"amesResponse")]
 		[WsdlDocumentation(@"Returns the named history lists that belong to the currently logged in user")]
-		WcfViewStateService.GetHistoriesByNamesResponse GetHistoriesByNames(WcfViewStateService.GetHistoriesByNamesRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesResponse GetHistoriesByNames(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesRequest request);
 
 		/// <summary>
 		/// Replaces the whole list instead of merging into it. Items that belong to a different
@@ -93,7 +93,7 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/SaveHistories", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/SaveHistoriesRes" +
 			"ponse")]
 		[WsdlDocumentation(@"Replaces the existing history-list for the currently logged in user. All elements must belong to the same history list. If not they are ignored.")]
-		WcfViewStateService.SaveHistoriesResponse SaveHistories(WcfViewStateService.SaveHistoriesRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.SaveHistoriesResponse SaveHistories(ZenreTix.Services84.Wcf.WcfViewStateService.SaveHistoriesRequest request);
 
 		/// <summary>
 		/// Falls back to the system preference when the user has none. The value returned may
@@ -102,7 +102,7 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistoryLengthPrefValue", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistory" +
 			"LengthPrefValueResponse")]
 		[WsdlDocumentation(@"Get the logged on user's preferred history list length. Will return the system preference if no user preferences are available.")]
-		WcfViewStateService.GetHistoryLengthPrefValueResponse GetHistoryLengthPrefValue(WcfViewStateService.GetHistoryLengthPrefValueRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoryLengthPrefValueResponse GetHistoryLengthPrefValue(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoryLengthPrefValueRequest request);
 
 		/// <summary>
 		/// This length is the cap SaveCurrent enforces, so lowering it limits how many items later
@@ -111,7 +111,7 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/SetHistoryLengthPrefValue", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/SetHistory" +
 			"LengthPrefValueResponse")]
 		[WsdlDocumentation(@"Set the logged on user's preferred history list length.")]
-		WcfViewStateService.SetHistoryLengthPrefValueResponse SetHistoryLengthPrefValue(WcfViewStateService.SetHistoryLengthPrefValueRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.SetHistoryLengthPrefValueResponse SetHistoryLengthPrefValue(ZenreTix.Services84.Wcf.WcfViewStateService.SetHistoryLengthPrefValueRequest request);
 
 		/// <summary>
 		/// Items for the same list are applied in order, so the last one for a list ends up at rank
@@ -120,7 +120,7 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/SaveCurrents", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/SaveCurrentsRe" +
 			"sponse")]
 		[WsdlDocumentation(@"Saves the history elements as the current value for their respective lists. If more than one item is submitted for the same list, they are added sequently, meaning that the last one is the most current.")]
-		WcfViewStateService.SaveCurrentsResponse SaveCurrents(WcfViewStateService.SaveCurrentsRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentsResponse SaveCurrents(ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentsRequest request);
 
 		/// <summary>
 		/// Read-only lookup by entity name and id. It neither reads nor changes the stored history,
@@ -129,7 +129,7 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(Action = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistoriesByNamesAndIds", ReplyAction = "http://www.zenretix.net/ws/crm/NetServer/Services84/ViewState/GetHistories" +
 			"ByNamesAndIdsResponse")]
 		[WsdlDocumentation(@"Returns history data for the named entities and the given ids - which may not directly correspond to the current history records in the database.<para/>Use this method if you know exactly which items you need, regardless of whether they are in the current history or not.<para/>The history in the database is not changed or even looked at by this method.")]
-		WcfViewStateService.GetHistoriesByNamesAndIdsResponse GetHistoriesByNamesAndIds(WcfViewStateService.GetHistoriesByNamesAndIdsRequest request);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesAndIdsResponse GetHistoriesByNamesAndIds(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesAndIdsRequest request);
 	}
 
 	/// <summary>
@@ -162,60 +162,60 @@ namespace ZenreTix.Services84.Wcf
 		[OperationContractAttribute(AsyncPattern = true)]
 		IAsyncResult BeginGetNextCurrent(WcfViewStateService.GetNextCurrentRequest request, AsyncCallback callback, object asyncState);
 
-		WcfViewStateService.GetNextCurrentResponse EndGetNextCurrent(IAsyncResult result);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetNextCurrentResponse EndGetNextCurrent(IAsyncResult result);
 
 		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginGetPreviousCurrent(WcfViewStateService.GetPreviousCurrentRequest request, AsyncCallback callback, object asyncState);
+		IAsyncResult BeginGetPreviousCurrent(ZenreTix.Services84.Wcf.WcfViewStateService.GetPreviousCurrentRequest request, AsyncCallback callback, object asyncState);
 
-		WcfViewStateService.GetPreviousCurrentResponse EndGetPreviousCurrent(IAsyncResult result);
-
-		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginDeleteHistory(WcfViewStateService.DeleteHistoryRequest request, AsyncCallback callback, object asyncState);
-
-		WcfViewStateService.DeleteHistoryResponse EndDeleteHistory(IAsyncResult result);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetPreviousCurrentResponse EndGetPreviousCurrent(IAsyncResult result);
 
 		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginGetHistories(WcfViewStateService.GetHistoriesRequest request, AsyncCallback callback, object asyncState);
+		IAsyncResult BeginDeleteHistory(ZenreTix.Services84.Wcf.WcfViewStateService.DeleteHistoryRequest request, AsyncCallback callback, object asyncState);
 
-		WcfViewStateService.GetHistoriesResponse EndGetHistories(IAsyncResult result);
-
-		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginGetHistoriesByName(WcfViewStateService.GetHistoriesByNameRequest request, AsyncCallback callback, object asyncState);
-
-		WcfViewStateService.GetHistoriesByNameResponse EndGetHistoriesByName(IAsyncResult result);
+		ZenreTix.Services84.Wcf.WcfViewStateService.DeleteHistoryResponse EndDeleteHistory(IAsyncResult result);
 
 		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginGetHistoriesByNames(WcfViewStateService.GetHistoriesByNamesRequest request, AsyncCallback callback, object asyncState);
+		IAsyncResult BeginGetHistories(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesRequest request, AsyncCallback callback, object asyncState);
 
-		WcfViewStateService.GetHistoriesByNamesResponse EndGetHistoriesByNames(IAsyncResult result);
-
-		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginSaveHistories(WcfViewStateService.SaveHistoriesRequest request, AsyncCallback callback, object asyncState);
-
-		WcfViewStateService.SaveHistoriesResponse EndSaveHistories(IAsyncResult result);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesResponse EndGetHistories(IAsyncResult result);
 
 		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginGetHistoryLengthPrefValue(WcfViewStateService.GetHistoryLengthPrefValueRequest request, AsyncCallback callback, object asyncState);
+		IAsyncResult BeginGetHistoriesByName(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNameRequest request, AsyncCallback callback, object asyncState);
 
-		WcfViewStateService.GetHistoryLengthPrefValueResponse EndGetHistoryLengthPrefValue(IAsyncResult result);
-
-		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginSetHistoryLengthPrefValue(WcfViewStateService.SetHistoryLengthPrefValueRequest request, AsyncCallback callback, object asyncState);
-
-		WcfViewStateService.SetHistoryLengthPrefValueResponse EndSetHistoryLengthPrefValue(IAsyncResult result);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNameResponse EndGetHistoriesByName(IAsyncResult result);
 
 		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginSaveCurrents(WcfViewStateService.SaveCurrentsRequest request, AsyncCallback callback, object asyncState);
+		IAsyncResult BeginGetHistoriesByNames(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesRequest request, AsyncCallback callback, object asyncState);
 
-		WcfViewStateService.SaveCurrentsResponse EndSaveCurrents(IAsyncResult result);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesResponse EndGetHistoriesByNames(IAsyncResult result);
+
+		[OperationContractAttribute(AsyncPattern = true)]
+		IAsyncResult BeginSaveHistories(ZenreTix.Services84.Wcf.WcfViewStateService.SaveHistoriesRequest request, AsyncCallback callback, object asyncState);
+
+		ZenreTix.Services84.Wcf.WcfViewStateService.SaveHistoriesResponse EndSaveHistories(IAsyncResult result);
+
+		[OperationContractAttribute(AsyncPattern = true)]
+		IAsyncResult BeginGetHistoryLengthPrefValue(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoryLengthPrefValueRequest request, AsyncCallback callback, object asyncState);
+
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoryLengthPrefValueResponse EndGetHistoryLengthPrefValue(IAsyncResult result);
+
+		[OperationContractAttribute(AsyncPattern = true)]
+		IAsyncResult BeginSetHistoryLengthPrefValue(ZenreTix.Services84.Wcf.WcfViewStateService.SetHistoryLengthPrefValueRequest request, AsyncCallback callback, object asyncState);
+
+		ZenreTix.Services84.Wcf.WcfViewStateService.SetHistoryLengthPrefValueResponse EndSetHistoryLengthPrefValue(IAsyncResult result);
+
+		[OperationContractAttribute(AsyncPattern = true)]
+		IAsyncResult BeginSaveCurrents(ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentsRequest request, AsyncCallback callback, object asyncState);
+
+		ZenreTix.Services84.Wcf.WcfViewStateService.SaveCurrentsResponse EndSaveCurrents(IAsyncResult result);
 
 		/// <summary>
 		/// Every Begin method must have an End method with the same suffix and the matching
 		/// response type, or loading the contract fails.
 		/// </summary>
 		[OperationContractAttribute(AsyncPattern = true)]
-		IAsyncResult BeginGetHistoriesByNamesAndIds(WcfViewStateService.GetHistoriesByNamesAndIdsRequest request, AsyncCallback callback, object asyncState);
+		IAsyncResult BeginGetHistoriesByNamesAndIds(ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesAndIdsRequest request, AsyncCallback callback, object asyncState);
 
-		WcfViewStateService.GetHistoriesByNamesAndIdsResponse EndGetHistoriesByNamesAndIds(IAsyncResult result);
+		ZenreTix.Services84.Wcf.WcfViewStateService.GetHistoriesByNamesAndIdsResponse EndGetHistoriesByNamesAndIds(IAsyncResult result);
 	}
 }

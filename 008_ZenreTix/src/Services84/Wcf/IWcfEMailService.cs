@@ -5,7 +5,6 @@ namespace ZenreTix.Services84.Wcf
 	using System.Net.Security;
 	using System.ServiceModel;
 	using ZenreTix;
-	using ZenreTix.CRM.WCFHelpers; using ZenreTix.WCFServiceHelpers;
 
 	/// <summary>
 	/// The Name and Namespace here, not the interface name, make up the wire identity of every

@@ -24,7 +24,7 @@ namespace ZenreTix.Services84.Wcf
         /// </summary>
         [OperationContract()]
         [WsdlDocumentation("Loading default values into a new ServiceAuth.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
-        WcfUserService.CreateDefaultServiceAuthResponse CreateDefaultServiceAuth(WcfUserService.CreateDefaultServiceAuthRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultServiceAuthResponse CreateDefaultServiceAuth(ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultServiceAuthRequest request);
         
         /// <summary>
         /// A new ServiceAuth should start from CreateDefaultServiceAuth, so the server-computed
@@ -33,33 +33,33 @@ namespace ZenreTix.Services84.Wcf
         /// </summary>
         [OperationContract()]
         [WsdlDocumentation("Updates the existing ServiceAuth or creates a new ServiceAuth if the id parameter is empty.")]
-        WcfUserService.SaveServiceAuthResponse SaveServiceAuth(WcfUserService.SaveServiceAuthRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.SaveServiceAuthResponse SaveServiceAuth(ZenreTix.Services84.Wcf.WcfUserService.SaveServiceAuthRequest request);
         [OperationContract()]
         [WsdlDocumentation("Deletes the ServiceAuth")]
-        WcfUserService.DeleteServiceAuthResponse DeleteServiceAuth(WcfUserService.DeleteServiceAuthRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.DeleteServiceAuthResponse DeleteServiceAuth(ZenreTix.Services84.Wcf.WcfUserService.DeleteServiceAuthRequest request);
         
         [OperationContract()]
         [WsdlDocumentation("Loading default values into a new RoleEntity.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
-        WcfUserService.CreateDefaultRoleEntityResponse CreateDefaultRoleEntity(WcfUserService.CreateDefaultRoleEntityRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultRoleEntityResponse CreateDefaultRoleEntity(ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultRoleEntityRequest request);
         
         [OperationContract()]
         [WsdlDocumentation("Updates the existing RoleEntity or creates a new RoleEntity if the id parameter is empty.")]
-        WcfUserService.SaveRoleEntityResponse SaveRoleEntity(WcfUserService.SaveRoleEntityRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.SaveRoleEntityResponse SaveRoleEntity(ZenreTix.Services84.Wcf.WcfUserService.SaveRoleEntityRequest request);
         
         [OperationContract()]
         [WsdlDocumentation("Loading default values into a new UntrustedCredentials.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
-        WcfUserService.CreateDefaultUntrustedCredentialsResponse CreateDefaultUntrustedCredentials(WcfUserService.CreateDefaultUntrustedCredentialsRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultUntrustedCredentialsResponse CreateDefaultUntrustedCredentials(ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultUntrustedCredentialsRequest request);
         
         [OperationContract()]
         [WsdlDocumentation("Loading default values into a new User.  NetServer calculates default values (e.g. Country) on the entity, which is required when creating/storing a new instance.")]
-        WcfUserService.CreateDefaultUserResponse CreateDefaultUser(WcfUserService.CreateDefaultUserRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultUserResponse CreateDefaultUser(ZenreTix.Services84.Wcf.WcfUserService.CreateDefaultUserRequest request);
         
         [OperationContract()]
         [WsdlDocumentation("Updates the existing User or creates a new User if the id parameter is empty.")]
-        WcfUserService.SaveUserResponse SaveUser(WcfUserService.SaveUserRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.SaveUserResponse SaveUser(ZenreTix.Services84.Wcf.WcfUserService.SaveUserRequest request);
         [OperationContract()]
         [WsdlDocumentation("Deletes the User")]
-        WcfUserService.DeleteUserResponse DeleteUser(WcfUserService.DeleteUserRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.DeleteUserResponse DeleteUser(ZenreTix.Services84.Wcf.WcfUserService.DeleteUserRequest request);
         
         /// <summary>
         /// One credential is kept per type for each user. Saving a second credential of a type that
@@ -67,17 +67,17 @@ namespace ZenreTix.Services84.Wcf
         /// </summary>
         [OperationContract()]
         [WsdlDocumentation("Save (adds/replaces) current credential of the same type for the user.")]
-        WcfUserService.SaveCredentialResponse SaveCredential(WcfUserService.SaveCredentialRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.SaveCredentialResponse SaveCredential(ZenreTix.Services84.Wcf.WcfUserService.SaveCredentialRequest request);
         [OperationContract()]
         [WsdlDocumentation("Remove credential of a specific type for a user")]
-        WcfUserService.DeleteCredentialResponse DeleteCredential(WcfUserService.DeleteCredentialRequest request);
+        ZenreTix.Services84.Wcf.WcfUserService.DeleteCredentialResponse DeleteCredential(ZenreTix.Services84.Wcf.WcfUserService.DeleteCredentialRequest request);
         /// <summary>
         /// Callers may assume the result is never empty and take the first group without a length
         /// check. If this contract changes, that guarantee has to hold.
         /// </summary>
         [OperationContract()]
         [WsdlDocumentation("Get user groups holding users filtered by the searchString.  This method is only relevant if the CredentialType control is of type link.  There will allways be at least one groups even if the underlying provider does not support groups.")]
-        WcfUserService.FindCredentialsGroupsResponse FindCredentialsGroups(WcfUserService.FindCredentialsGroupsRequest request);
+        WcfUserService.FindCredentialsGroupsResponse FindCredentialsGroups(ZenreTix.Services84.Wcf.WcfUserService.FindCredentialsGroupsRequest request);
         [OperationContract()]
         [WsdlDocumentation("Find users matching the partial name.")]
         WcfUserService.FindCredentialUsersResponse FindCredentialUsers(WcfUserService.FindCredentialUsersRequest request);

@@ -10,7 +10,6 @@ namespace ZenreTix.Services84.Wcf
     /// <summary>
     /// WCF ListService Proxy
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.4.5.0")]
     [System.ServiceModel.ServiceContractAttribute(Name="List", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", ConfigurationName="WcfListService")]
     internal interface IWcfListServiceAsync

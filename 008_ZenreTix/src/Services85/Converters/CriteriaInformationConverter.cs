@@ -1,7 +1,7 @@
-using Carrier = ZenreTix.Services85.Carrier;
 
 namespace ZenreTix.Services85.Converters
 {
+    using Carrier = ZenreTix.Services85.Carrier;
     /// <summary>
     /// Converts search criteria. All three members are arrays converted element by element.
     /// </summary>

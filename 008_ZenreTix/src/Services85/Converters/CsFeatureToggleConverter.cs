@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class CsFeatureToggleConverter
     {
-        public static ZenreTix.CRM.Services.CsFeatureToggle ToServices85(this ZenreTix.Services85.CsFeatureToggle source)
+        public static ZenreTix.Services85.CsFeatureToggle ToServices85(this ZenreTix.CRM.Services.CsFeatureToggle source)
         {
             if (source == null) {
                 return null;

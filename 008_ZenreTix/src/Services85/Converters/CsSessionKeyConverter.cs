@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class CsSessionKeyConverter
     {
-        public static ZenreTix.CRM.Services.CsSessionKey ToServices85(this ZenreTix.Services85.CsSessionKey source)
+        public static ZenreTix.Services85.CsSessionKey ToServices85(this ZenreTix.CRM.Services.CsSessionKey source)
         {
             if (source == null) {
                 return null;

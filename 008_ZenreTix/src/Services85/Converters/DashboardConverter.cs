@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Converters
         /// Converter
         /// <para>To convert from ZenreTix.CRM.Services.Dashboard to ZenreTix.Services85.Dashboard</para>
         /// </summary>
-        public static ZenreTix.CRM.Services.Dashboard ToServices85(this ZenreTix.Services85.Dashboard source)
+        public static ZenreTix.Services85.Dashboard ToServices85(this ZenreTix.CRM.Services.Dashboard source)
         {
             // A null dashboard maps to null rather than to an empty object, so callers cannot tell
             // a missing record from a failed one here.
@@ -74,7 +74,7 @@ namespace ZenreTix.Services85.Converters
         /// </summary>
         /// <param name="source"> Input object to convert </param>
         /// <returns> Converted object of type ZenreTix.Services85.Dashboard[] </returns>
-        public static ZenreTix.CRM.Services.Dashboard[] ToServices85(this ZenreTix.Services85.Dashboard[] source)
+        public static ZenreTix.Services85.Dashboard[] ToServices85(this ZenreTix.CRM.Services.Dashboard[] source)
         {
             if (source == null)
             {

@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Converters
         /// Converter
         /// <para>To convert from ZenreTix.CRM.Services.DashboardTile to ZenreTix.Services85.DashboardTile</para>
         /// </summary>
-        public static ZenreTix.CRM.Services.DashboardTile ToServices85(this ZenreTix.Services85.DashboardTile source)
+        public static ZenreTix.Services85.DashboardTile ToServices85(this ZenreTix.CRM.Services.DashboardTile source)
         {
             // Null in gives null out, so a dashboard's tile array can hold null entries after
             // conversion.
@@ -92,7 +92,7 @@ namespace ZenreTix.Services85.Converters
         /// </summary>
         /// <param name="source"> Input object to convert </param>
         /// <returns> Converted object of type ZenreTix.Services85.DashboardTile[] </returns>
-        public static ZenreTix.CRM.Services.DashboardTile[] ToServices85(this ZenreTix.Services85.DashboardTile[] source)
+        public static ZenreTix.Services85.DashboardTile[] ToServices85(this ZenreTix.CRM.Services.DashboardTile[] source)
         {
             if (source == null)
             {

@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Converters
         /// Converter
         /// <para>To convert from ZenreTix.CRM.Services.DashboardTileOption to ZenreTix.Services85.DashboardTileOption</para>
         /// </summary>
-        public static ZenreTix.CRM.Services.DashboardTileOption ToServices85(this ZenreTix.Services85.DashboardTileOption source)
+        public static ZenreTix.Services85.DashboardTileOption ToServices85(this ZenreTix.CRM.Services.DashboardTileOption source)
         {
             if (source == null)
             {
@@ -75,7 +75,7 @@ namespace ZenreTix.Services85.Converters
         /// </summary>
         /// <param name="source"> Input object to convert </param>
         /// <returns> Converted object of type ZenreTix.Services85.DashboardTileOption[] </returns>
-        public static ZenreTix.CRM.Services.DashboardTileOption[] ToServices85(this ZenreTix.Services85.DashboardTileOption[] source)
+        public static ZenreTix.Services85.DashboardTileOption[] ToServices85(this ZenreTix.CRM.Services.DashboardTileOption[] source)
         {
             if (source == null)
             {

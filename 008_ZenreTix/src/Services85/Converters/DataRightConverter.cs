@@ -12,7 +12,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.DataRight ToServices85(this ZenreTix.Services85.DataRight source)
+        public static CL.DataRight ToServices85(this SR.DataRight source)
         {
             if (source == null)
                 return null;
@@ -28,7 +28,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.DataRight FromServices85(this CL.DataRight source)
+        public static SR.DataRight FromServices85(this CL.DataRight source)
         {
             if (source == null)
                 return null;
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.DataRight[] ToServices85(this ZenreTix.Services85.DataRight[] source)
+        public static CL.DataRight[] ToServices85(this SR.DataRight[] source)
         {
             if(source == null)
                 return null;
@@ -58,7 +58,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.DataRight[] FromServices85(this CL.DataRight[] source)
+        public static SR.DataRight[] FromServices85(this CL.DataRight[] source)
         {
             if(source == null)
                 return null;

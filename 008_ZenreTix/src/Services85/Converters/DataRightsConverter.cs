@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.DataRights ToServices85(this ZenreTix.Services85.DataRights source)
+        public static CL.DataRights ToServices85(this SR.DataRights source)
         {
             if (source == null)
                 return null;
@@ -35,7 +35,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.DataRights FromServices85(this CL.DataRights source)
+        public static SR.DataRights FromServices85(this CL.DataRights source)
         {
             if (source == null)
                 return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.DataRights[] ToServices85(this ZenreTix.Services85.DataRights[] source)
+        public static CL.DataRights[] ToServices85(this SR.DataRights[] source)
         {
             if(source == null)
                 return null;
@@ -64,7 +64,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static ZenreTix.Services85.DataRights[] FromServices85(this CL.DataRights[] source)
+        public static SR.DataRights[] FromServices85(this CL.DataRights[] source)
         {
             if(source == null)
                 return null;

@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Converters
         /// Converter
         /// <para>To convert from ZenreTix.CRM.Services.DictionaryStepInformation to ZenreTix.Services85.DictionaryStepInformation</para>
         /// </summary>
-        public static ZenreTix.CRM.Services.DictionaryStepInformation ToServices85(this ZenreTix.Services85.DictionaryStepInformation source)
+        public static ZenreTix.Services85.DictionaryStepInformation ToServices85(this ZenreTix.CRM.Services.DictionaryStepInformation source)
         {
             if (source == null)
             {
@@ -64,7 +64,7 @@ namespace ZenreTix.Services85.Converters
         /// </summary>
         /// <param name="source"> Input object to convert </param>
         /// <returns> Converted object of type ZenreTix.Services85.DictionaryStepInformation[] </returns>
-        public static ZenreTix.CRM.Services.DictionaryStepInformation[] ToServices85(this ZenreTix.Services85.DictionaryStepInformation[] source)
+        public static ZenreTix.Services85.DictionaryStepInformation[] ToServices85(this ZenreTix.CRM.Services.DictionaryStepInformation[] source)
         {
             if (source == null)
             {

@@ -1,7 +1,7 @@
-using Carrier = ZenreTix.Services85.Carrier;
 
 namespace ZenreTix.Services85.Converters
 {
+    using Carrier = ZenreTix.Services85.Carrier;
     /// <summary>
     /// Converts a user favourite. Its four fields are copied directly.
     /// </summary>

@@ -1,7 +1,7 @@
-using Carrier = ZenreTix.Services85.Carrier;
 
 namespace ZenreTix.Services85.Converters
 {
+    using Carrier = ZenreTix.Services85.Carrier;
     /// <summary>
     /// Converts search results. The columns and rows are converted and RowCount is copied as it is.
     /// </summary>

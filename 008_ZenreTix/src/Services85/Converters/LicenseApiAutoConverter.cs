@@ -35,7 +35,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.License.CheckLicenseStatusResult[] ToServices85(this ZenreTix.Services85.CheckLicenseStatusResult[] source)
+        public static ZenreTix.Services85.CheckLicenseStatusResult[] ToServices85(this ZenreTix.License.CheckLicenseStatusResult[] source)
         {
             if (source == null) return null;
 
@@ -247,7 +247,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.License.LicenseInfo[] ToServices85(this ZenreTix.Services85.LicenseInfo[] source)
+        public static ZenreTix.Services85.LicenseInfo[] ToServices85(this ZenreTix.License.LicenseInfo[] source)
         {
             if (source == null) return null;
 

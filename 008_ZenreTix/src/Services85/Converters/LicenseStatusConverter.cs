@@ -9,7 +9,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class LicenseStatusConverter
     {
-        public static ZenreTix.License.LicenseStatus ToServices85(this ZenreTix.Services85.LicenseStatus source)
+        public static ZenreTix.Services85.LicenseStatus ToServices85(this ZenreTix.License.LicenseStatus source)
         {
             // No check against defined members is made. A status number the other enum lacks is
             // carried through unchanged.
@@ -20,7 +20,7 @@ namespace ZenreTix.Services85.Converters
             return (ZenreTix.License.LicenseStatus)source;
         }
 
-        public static ZenreTix.License.LicenseStatus[] ToServices85(this ZenreTix.Services85.LicenseStatus[] source)
+        public static ZenreTix.Services85.LicenseStatus[] ToServices85(this ZenreTix.License.LicenseStatus[] source)
         {
             // A separate array of the same length is returned, preserving order. A null array
             // throws.

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Converters
     /// </summary>
     public static class LicenseTypeConverter
     {
-        public static ZenreTix.License.LicenseType ToServices85(this ZenreTix.Services85.LicenseType source)
+        public static ZenreTix.Services85.LicenseType ToServices85(this ZenreTix.License.LicenseType source)
         {
             // This is a numeric cast. Renumbering either enum changes which licence type is
             // reported. Unknown numbers pass through silently.
@@ -19,7 +19,7 @@ namespace ZenreTix.Services85.Converters
             return (ZenreTix.License.LicenseType)source;
         }
 
-        public static ZenreTix.License.LicenseType[] ToServices85(this ZenreTix.Services85.LicenseType[] source)
+        public static ZenreTix.Services85.LicenseType[] ToServices85(this ZenreTix.License.LicenseType[] source)
         {
             // The output mirrors the input index for index. Null input throws at Length.
             var target = new ZenreTix.Services85.LicenseType[source.Length];

@@ -56,7 +56,7 @@ namespace ZenreTix.Services85.Converters
             };
         }
 
-        public static ZenreTix.License.ModuleLicense[] ToServices85(this ZenreTix.Services85.ModuleLicense[] source)
+        public static ZenreTix.Services85.ModuleLicense[] ToServices85(this ZenreTix.License.ModuleLicense[] source)
         {
             if (source == null) return null;
 

@@ -1,10 +1,10 @@
 using System;
 using System.Text;
 using System.Linq;
-using Carrier = ZenreTix.Services85.Carrier;
 
 namespace ZenreTix.Services85.Converters
 {
+    using Carrier = ZenreTix.Services85.Carrier;
 	/// <summary>
 	/// Converter for TemplateVariablesParameters classes between ZenreTix.Services85 namespace and ZenreTix.CRM.Services namespace.
 	/// </summary>

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
-using Carrier = ZenreTix.Services85.Carrier;
 
 namespace ZenreTix.Services85.Converters
 {
+    using Carrier = ZenreTix.Services85.Carrier;
 	/// <summary>
 	/// Converter for VersionInfo classes between ZenreTix.Services85 namespace and ZenreTix.CRM.Documents namespace.
 	/// </summary>

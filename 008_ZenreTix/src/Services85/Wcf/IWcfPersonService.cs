@@ -4,7 +4,6 @@ namespace ZenreTix.Services85.Wcf {
     using System.Runtime.CompilerServices;
     using ZenreTix;
     using ZenreTix.Services84.Wcf;
-    using ZenreTix.CRM.Services;
     
 
 

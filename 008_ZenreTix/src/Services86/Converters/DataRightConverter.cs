@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class DataRightConverter
     {
-        public static ZenreTix.CRM.Services.DataRight ToServices86(this ZenreTix.Services86.DataRight source)
+        public static ZenreTix.Services86.DataRight ToServices86(this ZenreTix.CRM.Services.DataRight source)
         {
             if (source == null) { return null; }
             ZenreTix.Services86.DataRight tmp = new ZenreTix.Services86.DataRight
@@ -37,7 +37,7 @@ namespace ZenreTix.Services86.Converters
             return tmp;
         }
 
-        public static ZenreTix.CRM.Services.DataRight[] ToServices86(this ZenreTix.Services86.DataRight[] source)
+        public static ZenreTix.Services86.DataRight[] ToServices86(this ZenreTix.CRM.Services.DataRight[] source)
         {
             if (source == null) { return null; }
 

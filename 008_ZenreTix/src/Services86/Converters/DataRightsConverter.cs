@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Converters
     /// </summary>
     public static class DataRightsConverter
     {
-        public static ZenreTix.CRM.Services.DataRights ToServices86(this ZenreTix.Services86.DataRights source)
+        public static ZenreTix.Services86.DataRights ToServices86(this ZenreTix.CRM.Services.DataRights source)
         {
             if (source == null) { return null; }
             ZenreTix.Services86.DataRights tmp = new ZenreTix.Services86.DataRights
@@ -41,7 +41,7 @@ namespace ZenreTix.Services86.Converters
             return tmp;
         }
 
-        public static ZenreTix.CRM.Services.DataRights[] ToServices86(this ZenreTix.Services86.DataRights[] source)
+        public static ZenreTix.Services86.DataRights[] ToServices86(this ZenreTix.CRM.Services.DataRights[] source)
         {
             if (source == null) { return null; }
 

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
         /// Null in gives null out. A null TaskEntity stays null because its converter checks for
         /// null.
         /// </summary>
-        public static global::ZenreTix.CRM.Services.MailMergeSettings ToServices86(this global::ZenreTix.Services86.MailMergeSettings source)
+        public static global::ZenreTix.Services86.MailMergeSettings ToServices86(this global::ZenreTix.CRM.Services.MailMergeSettings source)
         {
             if (source == null)
                 return null;
@@ -82,7 +82,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Length and order are kept, and null elements stay null.
         /// </summary>
-        public static global::ZenreTix.CRM.Services.MailMergeSettings[] ToServices86(this global::ZenreTix.Services86.MailMergeSettings[] source)
+        public static global::ZenreTix.Services86.MailMergeSettings[] ToServices86(this global::ZenreTix.CRM.Services.MailMergeSettings[] source)
         {
             if (source == null)
                 return null;

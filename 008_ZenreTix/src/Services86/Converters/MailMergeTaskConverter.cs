@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Converters
         /// Returns null for null. Only StartDate has its Kind changed. Duration and the IDs are
         /// copied as they are.
         /// </summary>
-        public static global::ZenreTix.CRM.Services.MailMergeTask ToServices86(this global::ZenreTix.Services86.MailMergeTask source)
+        public static global::ZenreTix.Services86.MailMergeTask ToServices86(this global::ZenreTix.CRM.Services.MailMergeTask source)
         {
             if (source == null)
                 return null;
@@ -60,7 +60,7 @@ namespace ZenreTix.Services86.Converters
         /// <summary>
         /// Keeps length and order, and null elements stay null.
         /// </summary>
-        public static global::ZenreTix.CRM.Services.MailMergeTask[] ToServices86(this global::ZenreTix.Services86.MailMergeTask[] source)
+        public static global::ZenreTix.Services86.MailMergeTask[] ToServices86(this global::ZenreTix.CRM.Services.MailMergeTask[] source)
         {
             if (source == null)
                 return null;

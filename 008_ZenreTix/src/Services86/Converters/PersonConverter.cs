@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Converters
   /// </summary>
   public static class PersonConverter
   {
-    public static ZenreTix.CRM.Services.Person ToServices86(this ZenreTix.Services86.Person source)
+    public static ZenreTix.Services86.Person ToServices86(this ZenreTix.CRM.Services.Person source)
     {
       if (source == null) { return null; }
       // Position is converted through its extension method, which returns null when the source
@@ -119,7 +119,7 @@ namespace ZenreTix.Services86.Converters
     /// The output keeps the input's length and order, null entries stay null, and a null array
     /// returns null.
     /// </summary>
-    public static ZenreTix.CRM.Services.Person[] ToServices86(this ZenreTix.Services86.Person[] source)
+    public static ZenreTix.Services86.Person[] ToServices86(this ZenreTix.CRM.Services.Person[] source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.Services86.Person[source.Length];

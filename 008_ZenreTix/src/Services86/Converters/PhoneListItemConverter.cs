@@ -8,7 +8,7 @@ namespace ZenreTix.Services86.Converters
   /// </summary>
   public static class PhoneListItemConverter
   {
-    public static ZenreTix.CRM.Services.PhoneListItem ToServices86(this ZenreTix.Services86.PhoneListItem source)
+    public static ZenreTix.Services86.PhoneListItem ToServices86(this ZenreTix.CRM.Services.PhoneListItem source)
     {
       if (source == null) { return null; }
       // The phone and email values are copied as they come, with no formatting or validation.
@@ -56,7 +56,7 @@ namespace ZenreTix.Services86.Converters
     /// The output keeps the length and order of the input, a null element gives null, and a null
     /// array gives null.
     /// </summary>
-    public static ZenreTix.CRM.Services.PhoneListItem[] ToServices86(this ZenreTix.Services86.PhoneListItem[] source)
+    public static ZenreTix.Services86.PhoneListItem[] ToServices86(this ZenreTix.CRM.Services.PhoneListItem[] source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.Services86.PhoneListItem[source.Length];

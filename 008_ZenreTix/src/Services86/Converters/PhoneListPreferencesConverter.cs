@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Converters
   /// </summary>
   public static class PhoneListPreferencesConverter
   {
-    public static ZenreTix.CRM.Services.PhoneListPreferences ToServices86(this ZenreTix.Services86.PhoneListPreferences source)
+    public static ZenreTix.Services86.PhoneListPreferences ToServices86(this ZenreTix.CRM.Services.PhoneListPreferences source)
     {
       if (source == null) { return null; }
       // The four search modes are each converted through StringSearchTypeConverter, while the
@@ -55,7 +55,7 @@ namespace ZenreTix.Services86.Converters
     /// <summary>
     /// The array conversion keeps the length and order, and null entries stay null.
     /// </summary>
-    public static ZenreTix.CRM.Services.PhoneListPreferences[] ToServices86(this ZenreTix.Services86.PhoneListPreferences[] source)
+    public static ZenreTix.Services86.PhoneListPreferences[] ToServices86(this ZenreTix.CRM.Services.PhoneListPreferences[] source)
     {
       if (source == null) { return null; }
       var target = new ZenreTix.Services86.PhoneListPreferences[source.Length];

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services86.Wcf {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
 using ZenreTix.CRM.Globalization;
-using ZenreTix.CRM.Services;
 using ZenreTix.Services86.Wcf;
 
 namespace ZenreTix.Services86.Wcf

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using ZenreTix.CRM.Globalization;
-using ZenreTix.CRM.Services;
 using ZenreTix.Services86.Wcf;
 
 namespace ZenreTix.Services86.Wcf

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class CheckLicenseStatusResultConverter
   {
-    public static CheckLicenseStatusResult ToServices87(this ZenreTix.Services87.CheckLicenseStatusResult source)
+    public static CheckLicenseStatusResult ToServices87(this Scloud.CheckLicenseStatusResult source)
     {
       if (source is null)
         return null;
@@ -22,7 +22,7 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static ZenreTix.Services87.CheckLicenseStatusResult FromServices87(this CheckLicenseStatusResult source)
+    public static Scloud.CheckLicenseStatusResult FromServices87(this CheckLicenseStatusResult source)
     {
       if (source == null)
         return null;
@@ -39,7 +39,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Keeps array length and order; a null array or a null element stays null.
     /// </summary>
-    public static CheckLicenseStatusResult[] ToServices87(this ZenreTix.Services87.CheckLicenseStatusResult[] source)
+    public static CheckLicenseStatusResult[] ToServices87(this Scloud.CheckLicenseStatusResult[] source)
     {
       if (source == null)
         return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static ZenreTix.Services87.CheckLicenseStatusResult[] FromServices87(this CheckLicenseStatusResult[] source)
+    public static Scloud.CheckLicenseStatusResult[] FromServices87(this CheckLicenseStatusResult[] source)
     {
       if (source == null)
         return null;

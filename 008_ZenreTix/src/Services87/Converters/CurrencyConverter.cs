@@ -11,7 +11,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// A null source gives null; all three members are copied unchanged.
         /// </summary>
-        public static Services87.Currency ToServices87(this ZenreTix.Services87.Currency source)
+        public static Services87.Currency ToServices87(this SOService.Currency source)
         {
             if (source == null)
             {
@@ -31,7 +31,7 @@ namespace ZenreTix.Services87.Converters
             return entity;
         }
 
-        public static ZenreTix.Services87.Currency FromServices87(this Services87.Currency source)
+        public static SOService.Currency FromServices87(this Services87.Currency source)
         {
             if (source == null)
             {
@@ -54,7 +54,7 @@ namespace ZenreTix.Services87.Converters
         /// Output keeps the input length and order; a null element throws when its extension method
         /// is called.
         /// </summary>
-        public static Services87.Currency[] ToServices87(this ZenreTix.Services87.Currency[] source)
+        public static Services87.Currency[] ToServices87(this SOService.Currency[] source)
         {
             if (source == null)
             {
@@ -73,7 +73,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// A null array gives null and an empty array gives an empty one; a null element throws.
         /// </summary>
-        public static ZenreTix.Services87.Currency[] FromServices87(this Services87.Currency[] source)
+        public static SOService.Currency[] FromServices87(this Services87.Currency[] source)
         {
             if (source == null)
             {

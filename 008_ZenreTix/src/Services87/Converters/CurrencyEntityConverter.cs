@@ -12,7 +12,7 @@ namespace ZenreTix.Services87.Converters
         /// A null source gives null. Rate and Units are copied as they are, with no rounding or
         /// scaling.
         /// </summary>
-        public static Services87.CurrencyEntity ToServices87(this ZenreTix.Services87.CurrencyEntity source)
+        public static Services87.CurrencyEntity ToServices87(this SOService.CurrencyEntity source)
         {
             if (source == null)
             {
@@ -36,7 +36,7 @@ namespace ZenreTix.Services87.Converters
             return entity;
         }
 
-        public static ZenreTix.Services87.CurrencyEntity FromServices87(this Services87.CurrencyEntity source)
+        public static SOService.CurrencyEntity FromServices87(this Services87.CurrencyEntity source)
         {
             if (source == null)
             {
@@ -63,7 +63,7 @@ namespace ZenreTix.Services87.Converters
         /// Output keeps the input length and order; a null element throws when its extension method
         /// is called.
         /// </summary>
-        public static Services87.CurrencyEntity[] ToServices87(this ZenreTix.Services87.CurrencyEntity[] source)
+        public static Services87.CurrencyEntity[] ToServices87(this SOService.CurrencyEntity[] source)
         {
             if (source == null)
             {
@@ -82,7 +82,7 @@ namespace ZenreTix.Services87.Converters
         /// <summary>
         /// A null array gives null and an empty array gives an empty one; a null element throws.
         /// </summary>
-        public static ZenreTix.Services87.CurrencyEntity[] FromServices87(this Services87.CurrencyEntity[] source)
+        public static SOService.CurrencyEntity[] FromServices87(this Services87.CurrencyEntity[] source)
         {
             if (source == null)
             {

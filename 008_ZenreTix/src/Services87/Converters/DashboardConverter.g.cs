@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class DashboardConverter
     {
-        public static global::ZenreTix.CRM.Services.Dashboard ToServices87(this global::ZenreTix.Services87.Dashboard source)
+        public static global::ZenreTix.Services87.Dashboard ToServices87(this global::ZenreTix.CRM.Services.Dashboard source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.Dashboard
@@ -34,7 +34,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.CRM.Services.Dashboard[] ToServices87(this global::ZenreTix.Services87.Dashboard[] source)
+        public static global::ZenreTix.Services87.Dashboard[] ToServices87(this global::ZenreTix.CRM.Services.Dashboard[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.Dashboard[source.Length];

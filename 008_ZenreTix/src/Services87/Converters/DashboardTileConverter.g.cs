@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class DashboardTileConverter
     {
-        public static global::ZenreTix.CRM.Services.DashboardTile ToServices87(this global::ZenreTix.Services87.DashboardTile source)
+        public static global::ZenreTix.Services87.DashboardTile ToServices87(this global::ZenreTix.CRM.Services.DashboardTile source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.DashboardTile
@@ -52,7 +52,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.CRM.Services.DashboardTile[] ToServices87(this global::ZenreTix.Services87.DashboardTile[] source)
+        public static global::ZenreTix.Services87.DashboardTile[] ToServices87(this global::ZenreTix.CRM.Services.DashboardTile[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.DashboardTile[source.Length];

@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class DashboardTileOptionConverter
     {
-        public static global::ZenreTix.CRM.Services.DashboardTileOption ToServices87(this global::ZenreTix.Services87.DashboardTileOption source)
+        public static global::ZenreTix.Services87.DashboardTileOption ToServices87(this global::ZenreTix.CRM.Services.DashboardTileOption source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.DashboardTileOption
@@ -38,7 +38,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.CRM.Services.DashboardTileOption[] ToServices87(this global::ZenreTix.Services87.DashboardTileOption[] source)
+        public static global::ZenreTix.Services87.DashboardTileOption[] ToServices87(this global::ZenreTix.CRM.Services.DashboardTileOption[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.DashboardTileOption[source.Length];

@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class ErpSyncEngineConverter
     {
-        public static global::ZenreTix.CRM.Services.ErpSyncEngine ToServices87(this global::ZenreTix.Services87.ErpSyncEngine source)
+        public static global::ZenreTix.Services87.ErpSyncEngine ToServices87(this global::ZenreTix.CRM.Services.ErpSyncEngine source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.ErpSyncEngine{};
@@ -20,7 +20,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.CRM.Services.ErpSyncEngine[] ToServices87(this global::ZenreTix.Services87.ErpSyncEngine[] source)
+        public static global::ZenreTix.Services87.ErpSyncEngine[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncEngine[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.ErpSyncEngine[source.Length];

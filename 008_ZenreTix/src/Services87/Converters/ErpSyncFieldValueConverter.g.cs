@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class ErpSyncFieldValueConverter
     {
-        public static global::ZenreTix.CRM.Services.ErpSyncFieldValue ToServices87(this global::ZenreTix.Services87.ErpSyncFieldValue source)
+        public static global::ZenreTix.Services87.ErpSyncFieldValue ToServices87(this global::ZenreTix.CRM.Services.ErpSyncFieldValue source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.ErpSyncFieldValue
@@ -36,7 +36,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.CRM.Services.ErpSyncFieldValue[] ToServices87(this global::ZenreTix.Services87.ErpSyncFieldValue[] source)
+        public static global::ZenreTix.Services87.ErpSyncFieldValue[] ToServices87(this global::ZenreTix.CRM.Services.ErpSyncFieldValue[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.ErpSyncFieldValue[source.Length];

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class FieldMetadataConverter
   {
-    public static FieldMetadata ToServices87(this ZenreTix.Services87.FieldMetadata source)
+    public static FieldMetadata ToServices87(this Scloud.FieldMetadata source)
     {
       if (source == null)
         return null;
@@ -33,7 +33,7 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static ZenreTix.Services87.FieldMetadata FromServices87(this FieldMetadata source)
+    public static Scloud.FieldMetadata FromServices87(this FieldMetadata source)
     {
       if (source == null)
         return null;
@@ -60,7 +60,7 @@ namespace ZenreTix.Services87.Converters
     /// Null gives null; elements are converted one by one at the same index, and null elements stay
     /// null.
     /// </summary>
-    public static FieldMetadata[] ToServices87(this ZenreTix.Services87.FieldMetadata[] source)
+    public static FieldMetadata[] ToServices87(this Scloud.FieldMetadata[] source)
     {
       if (source == null)
         return null;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static ZenreTix.Services87.FieldMetadata[] FromServices87(this FieldMetadata[] source)
+    public static Scloud.FieldMetadata[] FromServices87(this FieldMetadata[] source)
     {
       if (source == null)
         return null;

@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class PocketDeviceInfoConverter
     {
-        public static global::ZenreTix.CRM.Services.PocketDeviceInfo ToServices87(this global::ZenreTix.Services87.PocketDeviceInfo source)
+        public static global::ZenreTix.Services87.PocketDeviceInfo ToServices87(this global::ZenreTix.CRM.Services.PocketDeviceInfo source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.PocketDeviceInfo
@@ -34,7 +34,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.CRM.Services.PocketDeviceInfo[] ToServices87(this global::ZenreTix.Services87.PocketDeviceInfo[] source)
+        public static global::ZenreTix.Services87.PocketDeviceInfo[] ToServices87(this global::ZenreTix.CRM.Services.PocketDeviceInfo[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.PocketDeviceInfo[source.Length];

@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Converters
 {
     public static class PocketNotificationMessageConverter
     {
-        public static global::ZenreTix.CRM.Services.PocketNotificationMessage ToServices87(this global::ZenreTix.Services87.PocketNotificationMessage source)
+        public static global::ZenreTix.Services87.PocketNotificationMessage ToServices87(this global::ZenreTix.CRM.Services.PocketNotificationMessage source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.PocketNotificationMessage
@@ -40,7 +40,7 @@ namespace ZenreTix.Services87.Converters
             return retVal;
         }
 
-        public static global::ZenreTix.CRM.Services.PocketNotificationMessage[] ToServices87(this global::ZenreTix.Services87.PocketNotificationMessage[] source)
+        public static global::ZenreTix.Services87.PocketNotificationMessage[] ToServices87(this global::ZenreTix.CRM.Services.PocketNotificationMessage[] source)
         {
             if (source == null) return null;
             var retVal = new ZenreTix.Services87.PocketNotificationMessage[source.Length];

@@ -11,7 +11,7 @@ namespace ZenreTix.Services87.Converters {
                 Tooltip = source.Tooltip,
                 Id = source.Id,
                 Rank = source.Rank,
-                Deleted = source.Deleted
+                Deleted = (short)(source.Deleted ? 1 : 0)
             };
             // The target overload runs last, so it can overwrite any of the five fields copied
             // above.
@@ -27,7 +27,7 @@ namespace ZenreTix.Services87.Converters {
                 Tooltip = source.Tooltip,
                 Id = source.Id,
                 Rank = source.Rank,
-                Deleted = source.Deleted
+                Deleted = source.Deleted != 0
             };
             source.FromServices87(target);
 

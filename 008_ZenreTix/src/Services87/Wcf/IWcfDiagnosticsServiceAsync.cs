@@ -91,5 +91,15 @@ namespace ZenreTix.Services87.Wcf
         System.IAsyncResult BeginResyncUsers(ZenreTix.Services87.Wcf.WcfDiagnosticsService.ResyncUsersRequest request, System.AsyncCallback callback, object asyncState);
 
         ZenreTix.Services87.Wcf.WcfDiagnosticsService.ResyncUsersResponse EndResyncUsers(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BeginWebAppUsageExistsInPeriod(ZenreTix.Services87.Wcf.WcfDiagnosticsService.WebAppUsageExistsInPeriodRequest request, System.AsyncCallback callback, object asyncState);
+
+        ZenreTix.Services87.Wcf.WcfDiagnosticsService.WebAppUsageExistsInPeriodResponse EndWebAppUsageExistsInPeriod(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BeginGetWebAppUsagesForPeriod(ZenreTix.Services87.Wcf.WcfDiagnosticsService.GetWebAppUsagesForPeriodRequest request, System.AsyncCallback callback, object asyncState);
+
+        ZenreTix.Services87.Wcf.WcfDiagnosticsService.GetWebAppUsagesForPeriodResponse EndGetWebAppUsagesForPeriod(System.IAsyncResult result);
     }
 }

@@ -16,9 +16,8 @@ using System.ServiceModel.Dispatcher;
 using System.ServiceModel.MsmqIntegration;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Documents;
-using ZenreTix.CRM.Documents.Constants;
+using static ZenreTix.CRM.Documents.Constants;
 
 namespace ZenreTix.Services87.Wcf {
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Name="Document", ConfigurationName="WcfDocumentService")]

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class CRMScriptEntityConverter
     {
-		public static ZenreTix.CRM.Services.CRMScriptEntity ToServices88(this ZenreTix.Services88.CRMScriptEntity source)
+		public static ZenreTix.Services88.CRMScriptEntity ToServices88(this ZenreTix.CRM.Services.CRMScriptEntity source)
 		{
 			if (source == null) { return null; }
 			var target = new ZenreTix.Services88.CRMScriptEntity
@@ -53,7 +53,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Keeps length and order; null elements stay null at the same index.
 		/// </summary>
-		public static ZenreTix.CRM.Services.CRMScriptEntity[] ToServices88(this ZenreTix.Services88.CRMScriptEntity[] source)
+		public static ZenreTix.Services88.CRMScriptEntity[] ToServices88(this ZenreTix.CRM.Services.CRMScriptEntity[] source)
 		{
 			if (source == null) { return null; }
 			ZenreTix.Services88.CRMScriptEntity[] target = new ZenreTix.Services88.CRMScriptEntity[source.Length];

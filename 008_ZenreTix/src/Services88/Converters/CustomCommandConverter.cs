@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class CustomCommandConverter
     {
-		public static ZenreTix.CRM.Services.CustomCommand ToServices88(this ZenreTix.Services88.CustomCommand source)
+		public static ZenreTix.Services88.CustomCommand ToServices88(this ZenreTix.CRM.Services.CustomCommand source)
 		{
 			// A null command maps to null rather than throwing, so callers may pass optional
 			// values straight through.
@@ -47,7 +47,7 @@ namespace ZenreTix.Services88.Converters
 		/// Element-wise array mapping keeps length and order; null elements stay null at the same
 		/// index.
 		/// </summary>
-		public static ZenreTix.CRM.Services.CustomCommand[] ToServices88(this ZenreTix.Services88.CustomCommand[] source)
+		public static ZenreTix.Services88.CustomCommand[] ToServices88(this ZenreTix.CRM.Services.CustomCommand[] source)
 		{
 			if (source == null) { return null; }
 			ZenreTix.Services88.CustomCommand[] target = new ZenreTix.Services88.CustomCommand[source.Length];

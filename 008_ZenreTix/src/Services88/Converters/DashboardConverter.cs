@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.Dashboard to 88 Services
 		/// </summary>
-		public static ZenreTix.CRM.Services.Dashboard ToServices88(this ZenreTix.Services88.Dashboard source)
+		public static ZenreTix.Services88.Dashboard ToServices88(this ZenreTix.CRM.Services.Dashboard source)
 		{
 			if(source == null)
 				return null;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services88.Converters
 			return crmObject;
 		}
 
-		public static ZenreTix.CRM.Services.Dashboard[] ToServices88(this ZenreTix.Services88.Dashboard[] source)
+		public static ZenreTix.Services88.Dashboard[] ToServices88(this ZenreTix.CRM.Services.Dashboard[] source)
 		{
 			if(source == null)
 				return null;

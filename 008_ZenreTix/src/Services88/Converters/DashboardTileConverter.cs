@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.DashboardTile to 88 Services
 		/// </summary>
-		public static ZenreTix.CRM.Services.DashboardTile ToServices88(this ZenreTix.Services88.DashboardTile source)
+		public static ZenreTix.Services88.DashboardTile ToServices88(this ZenreTix.CRM.Services.DashboardTile source)
 		{
 			if(source == null)
 				return null;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services88.Converters
 			return crmObject;
 		}
 
-		public static ZenreTix.CRM.Services.DashboardTile[] ToServices88(this ZenreTix.Services88.DashboardTile[] source)
+		public static ZenreTix.Services88.DashboardTile[] ToServices88(this ZenreTix.CRM.Services.DashboardTile[] source)
 		{
 			if(source == null)
 				return null;

@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.DashboardTileOption to 88 Services
 		/// </summary>
-		public static ZenreTix.CRM.Services.DashboardTileOption ToServices88(this ZenreTix.Services88.DashboardTileOption source)
+		public static ZenreTix.Services88.DashboardTileOption ToServices88(this ZenreTix.CRM.Services.DashboardTileOption source)
 		{
 			if(source == null)
 				return null;
@@ -60,7 +60,7 @@ namespace ZenreTix.Services88.Converters
 			return crmObject;
 		}
 
-		public static ZenreTix.CRM.Services.DashboardTileOption[] ToServices88(this ZenreTix.Services88.DashboardTileOption[] source)
+		public static ZenreTix.Services88.DashboardTileOption[] ToServices88(this ZenreTix.CRM.Services.DashboardTileOption[] source)
 		{
 			if(source == null)
 				return null;

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Converters;
 /// both directions; a null input always yields null rather than an empty object.
 /// </summary>
 public static class DictionaryStepInformationConverter {
-    public static Services88.DictionaryStepInformation ToServices88(this ZenreTix.Services88.DictionaryStepInformation source) {
+    public static Services88.DictionaryStepInformation ToServices88(this WcfService.DictionaryStepInformation source) {
         if (source == null) {
             return null;
         }
@@ -17,7 +17,7 @@ public static class DictionaryStepInformationConverter {
         return output;
     }
 
-    public static ZenreTix.Services88.DictionaryStepInformation FromServices88(this Services88.DictionaryStepInformation source) {
+    public static WcfService.DictionaryStepInformation FromServices88(this Services88.DictionaryStepInformation source) {
         if (source == null) {
             return null;
         }
@@ -30,7 +30,7 @@ public static class DictionaryStepInformationConverter {
     /// Keeps length and order; a null element stays null at the same index, so the result can hold
     /// nulls.
     /// </summary>
-    public static Services88.DictionaryStepInformation[] ToServices88(this ZenreTix.Services88.DictionaryStepInformation[] source) {
+    public static Services88.DictionaryStepInformation[] ToServices88(this WcfService.DictionaryStepInformation[] source) {
         if (source == null) {
             return null;
         }
@@ -44,7 +44,7 @@ public static class DictionaryStepInformationConverter {
         return output;
     }
 
-    public static ZenreTix.Services88.DictionaryStepInformation[] FromServices88(this Services88.DictionaryStepInformation[] source) {
+    public static WcfService.DictionaryStepInformation[] FromServices88(this Services88.DictionaryStepInformation[] source) {
         if (source == null) {
             return null;
         }

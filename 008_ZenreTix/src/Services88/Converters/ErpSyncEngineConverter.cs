@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.ErpSyncEngine to 88 Services
 		/// </summary>
-		public static ZenreTix.CRM.Services.ErpSyncEngine ToServices88(this ZenreTix.Services88.ErpSyncEngine source)
+		public static ZenreTix.Services88.ErpSyncEngine ToServices88(this ZenreTix.CRM.Services.ErpSyncEngine source)
 		{
 			if(source == null)
 				return null;
@@ -44,7 +44,7 @@ namespace ZenreTix.Services88.Converters
 			return crmObject;
 		}
 
-		public static ZenreTix.CRM.Services.ErpSyncEngine[] ToServices88(this ZenreTix.Services88.ErpSyncEngine[] source)
+		public static ZenreTix.Services88.ErpSyncEngine[] ToServices88(this ZenreTix.CRM.Services.ErpSyncEngine[] source)
 		{
 			if(source == null)
 				return null;

@@ -5,7 +5,7 @@ namespace ZenreTix.Services88.Converters;
 /// Converts operation descriptions used inside FieldValueInfo.OperationInfos.
 /// </summary>
 public static class OperationInfoConverter {
-    public static Services88.OperationInfo ToServices88(this ZenreTix.Services88.OperationInfo source) {
+    public static Services88.OperationInfo ToServices88(this WcfService.OperationInfo source) {
         if (source == null) {
             return null;
         }
@@ -15,7 +15,7 @@ public static class OperationInfoConverter {
         return output;
     }
 
-    public static ZenreTix.Services88.OperationInfo FromServices88(this Services88.OperationInfo source) {
+    public static WcfService.OperationInfo FromServices88(this Services88.OperationInfo source) {
         if (source == null) {
             return null;
         }
@@ -27,7 +27,7 @@ public static class OperationInfoConverter {
     /// <summary>
     /// Used by FieldValueInfoConverter for OperationInfos; null stays null.
     /// </summary>
-    public static Services88.OperationInfo[] ToServices88(this ZenreTix.Services88.OperationInfo[] source) {
+    public static Services88.OperationInfo[] ToServices88(this WcfService.OperationInfo[] source) {
         if (source == null) {
             return null;
         }
@@ -41,7 +41,7 @@ public static class OperationInfoConverter {
         return output;
     }
 
-    public static ZenreTix.Services88.OperationInfo[] FromServices88(this Services88.OperationInfo[] source) {
+    public static WcfService.OperationInfo[] FromServices88(this Services88.OperationInfo[] source) {
         if (source == null) {
             return null;
         }

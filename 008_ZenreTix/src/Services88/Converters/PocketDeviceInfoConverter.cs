@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.PocketDeviceInfo to 88 Services
 		/// </summary>
-		public static ZenreTix.CRM.Services.PocketDeviceInfo ToServices88(this ZenreTix.Services88.PocketDeviceInfo source)
+		public static ZenreTix.Services88.PocketDeviceInfo ToServices88(this ZenreTix.CRM.Services.PocketDeviceInfo source)
 		{
 			if(source == null)
 				return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services88.Converters
 				    };
 		}
 
-		public static ZenreTix.CRM.Services.PocketDeviceInfo[] ToServices88(this ZenreTix.Services88.PocketDeviceInfo[] source)
+		public static ZenreTix.Services88.PocketDeviceInfo[] ToServices88(this ZenreTix.CRM.Services.PocketDeviceInfo[] source)
 		{
 			if(source == null)
 				return null;

@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Converts CRM.Services.PocketNotificationMessage to 88 Services
 		/// </summary>
-		public static ZenreTix.CRM.Services.PocketNotificationMessage ToServices88(this ZenreTix.Services88.PocketNotificationMessage source)
+		public static ZenreTix.Services88.PocketNotificationMessage ToServices88(this ZenreTix.CRM.Services.PocketNotificationMessage source)
 		{
 			if(source == null)
 				return null;
@@ -58,7 +58,7 @@ namespace ZenreTix.Services88.Converters
 				    };
 		}
 
-		public static ZenreTix.CRM.Services.PocketNotificationMessage[] ToServices88(this ZenreTix.Services88.PocketNotificationMessage[] source)
+		public static ZenreTix.Services88.PocketNotificationMessage[] ToServices88(this ZenreTix.CRM.Services.PocketNotificationMessage[] source)
 		{
 			if(source == null)
 				return null;

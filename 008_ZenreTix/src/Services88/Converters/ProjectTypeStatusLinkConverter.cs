@@ -40,7 +40,7 @@ namespace ZenreTix.Services88.Converters
                 ProjStatusName = source.ProjStatusName,
                 ProjStatusTooltip = source.ProjStatusTooltip,
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

@@ -42,7 +42,7 @@ namespace ZenreTix.Services88.Converters
                 ProbTooltip = source.ProbTooltip,
                 Probability = source.Probability,
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

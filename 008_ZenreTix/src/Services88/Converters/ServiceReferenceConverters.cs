@@ -400,7 +400,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class SignedPublicKeyConverter
     {
-        public static ZenreTix.License.SignedPublicKey ToServices88(this ZenreTix.Services88.SignedPublicKey source)
+        public static ZenreTix.Services88.SignedPublicKey ToServices88(this ZenreTix.License.SignedPublicKey source)
         {
             // ReferenceEquals tests for null by reference and skips any == operator the type may
             // define. The other direction uses a plain == check.

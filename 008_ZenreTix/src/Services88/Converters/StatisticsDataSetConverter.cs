@@ -30,7 +30,7 @@ namespace ZenreTix.Services88.Converters
                 Values = ZenreTix.Services88.Converters.StatisticsDataValueConverter.FromServices88(source.Values),
                 Description = source.Description,
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

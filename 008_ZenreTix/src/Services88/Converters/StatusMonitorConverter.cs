@@ -59,7 +59,7 @@ namespace ZenreTix.Services88.Converters
             };
             // Runs after the initializer, so the hook can overwrite any copied field, including
             // the timestamps.
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

@@ -55,7 +55,7 @@ namespace ZenreTix.Services88.Converters
                 Duration = source.Duration,
                 Associate = ZenreTix.Services88.Converters.AssociateConverter.FromServices88(source.Associate),
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

@@ -54,7 +54,7 @@ namespace ZenreTix.Services88.Converters
                 SaleTypeStageLink = ZenreTix.Services88.Converters.SaleTypeStageLinkConverter.FromServices88(source.SaleTypeStageLink),
                 Type = ZenreTix.Services88.Converters.TaskConverter.FromServices88(source.Type),
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

@@ -48,7 +48,7 @@ namespace ZenreTix.Services88.Converters
                 ProjectTypeStatusLink = ZenreTix.Services88.Converters.ProjectTypeStatusLinkConverter.FromServices88(source.ProjectTypeStatusLink),
                 SaleTypeStageLink = ZenreTix.Services88.Converters.SaleTypeStageLinkConverter.FromServices88(source.SaleTypeStageLink),
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

@@ -36,7 +36,7 @@ namespace ZenreTix.Services88.Converters
                 Order = source.Order,
                 AssociateId = source.AssociateId,
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

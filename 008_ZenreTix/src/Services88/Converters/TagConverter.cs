@@ -31,7 +31,7 @@ namespace ZenreTix.Services88.Converters
                 Name = source.Name,
                 ToolTip = source.ToolTip,
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

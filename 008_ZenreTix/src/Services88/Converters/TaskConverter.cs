@@ -32,7 +32,7 @@ namespace ZenreTix.Services88.Converters
                 Value = source.Value,
                 Tooltip = source.Tooltip,
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

@@ -50,7 +50,7 @@ namespace ZenreTix.Services88.Converters
                 IsDefaultPublished = source.IsDefaultPublished,
                 ColorIndex = ZenreTix.Services88.Converters.ColorIndexConverter.FromServices88(source.ColorIndex),
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

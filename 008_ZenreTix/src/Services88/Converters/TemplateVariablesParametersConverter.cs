@@ -56,7 +56,7 @@ namespace ZenreTix.Services88.Converters
                 CustomTags = source.CustomTags,
                 DocumentEntity = ZenreTix.Services88.Converters.DocumentEntityConverter.FromServices88(source.DocumentEntity),
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

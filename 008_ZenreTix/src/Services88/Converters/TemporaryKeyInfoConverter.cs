@@ -34,7 +34,7 @@ namespace ZenreTix.Services88.Converters
                 PersonId = source.PersonId,
                 IsExpired = source.IsExpired,
             };
-            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (Carrier)dest);
+            ZenreTix.Services88.Converters.CustomConverters.FromServices88(source, (CRM.Services.Carrier)dest);
             return dest;
         }
 

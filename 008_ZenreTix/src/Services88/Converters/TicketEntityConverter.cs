@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class TicketEntityConverter
     {
-		public static ZenreTix.CRM.Services.TicketEntity ToServices88(this ZenreTix.Services88.TicketEntity source)
+		public static ZenreTix.Services88.TicketEntity ToServices88(this ZenreTix.CRM.Services.TicketEntity source)
 		{
 			if (source == null) { return null; }
 			var target = new ZenreTix.Services88.TicketEntity
@@ -118,7 +118,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Keeps length and order; null elements stay null at the same index.
 		/// </summary>
-		public static ZenreTix.CRM.Services.TicketEntity[] ToServices88(this ZenreTix.Services88.TicketEntity[] source)
+		public static ZenreTix.Services88.TicketEntity[] ToServices88(this ZenreTix.CRM.Services.TicketEntity[] source)
 		{
 			if (source == null) { return null; }
 			ZenreTix.Services88.TicketEntity[] target = new ZenreTix.Services88.TicketEntity[source.Length];

@@ -7,7 +7,7 @@ namespace ZenreTix.Services88.Converters
     /// </summary>
     public static class TicketMessageEntityConverter
     {
-		public static ZenreTix.CRM.Services.TicketMessageEntity ToServices88(this ZenreTix.Services88.TicketMessageEntity source)
+		public static ZenreTix.Services88.TicketMessageEntity ToServices88(this ZenreTix.CRM.Services.TicketMessageEntity source)
 		{
 			if (source == null) { return null; }
 			var target = new ZenreTix.Services88.TicketMessageEntity
@@ -69,7 +69,7 @@ namespace ZenreTix.Services88.Converters
 		/// <summary>
 		/// Keeps length and order; null elements stay null at the same index.
 		/// </summary>
-		public static ZenreTix.CRM.Services.TicketMessageEntity[] ToServices88(this ZenreTix.Services88.TicketMessageEntity[] source)
+		public static ZenreTix.Services88.TicketMessageEntity[] ToServices88(this ZenreTix.CRM.Services.TicketMessageEntity[] source)
 		{
 			if (source == null) { return null; }
 			ZenreTix.Services88.TicketMessageEntity[] target = new ZenreTix.Services88.TicketMessageEntity[source.Length];

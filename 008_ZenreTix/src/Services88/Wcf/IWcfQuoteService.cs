@@ -4,7 +4,6 @@ namespace ZenreTix.Services88.Wcf
     using System.Xml.Serialization;
 
 
-    using ZenreTix.CRM.Services;
     using ZenreTix;
     
     

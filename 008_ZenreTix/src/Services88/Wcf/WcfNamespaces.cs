@@ -10,4 +10,9 @@ namespace ZenreTix.Services88.Wcf
     {
         public const string WCFNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88";
     }
+
+    public static class ServicesConstants
+    {
+        public const string ServicesNameSpace = "http://www.zenretix.net/ws/crm/NetServer/Services88";
+    }
 }

@@ -49,7 +49,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.CRM.Services.SuggestedAppointment Response;
+        public ZenreTix.Services83.SuggestedAppointment Response;
 
         /// <summary>
         /// Parameterless constructor for WCF deserialization; Response is null until the body is
@@ -64,7 +64,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// Carries the time-zone header back with the result; a null response is stored as is and
         /// serialized as an empty body member.
         /// </summary>
-        public GetSuggestedAppointmentResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.SuggestedAppointment response) : 
+        public GetSuggestedAppointmentResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.SuggestedAppointment response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -114,7 +114,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.CRM.Services.SuggestedAppointmentEntity Response;
+        public ZenreTix.Services83.SuggestedAppointmentEntity Response;
 
         /// <summary>
         /// Parameterless constructor for WCF deserialization; Response starts null.
@@ -127,7 +127,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Stores the entity as the single body member next to the time-zone header.
         /// </summary>
-        public GetSuggestedAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.SuggestedAppointmentEntity response) : 
+        public GetSuggestedAppointmentEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.SuggestedAppointmentEntity response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -176,7 +176,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.CRM.Services.TaskListItem Response;
+        public ZenreTix.Services83.TaskListItem Response;
 
         /// <summary>
         /// Parameterless constructor for WCF deserialization; Response starts null.
@@ -189,7 +189,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Stores the single task list item as the body member next to the time-zone header.
         /// </summary>
-        public GetTaskListItemResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.TaskListItem response) : 
+        public GetTaskListItemResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.TaskListItem response) : 
                 base(timeZone)
         {
             this.Response = response;
@@ -238,7 +238,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", Order=0)]
-        public ZenreTix.CRM.Services.TaskListItem[] Response;
+        public ZenreTix.Services83.TaskListItem[] Response;
 
         /// <summary>
         /// Parameterless constructor for WCF deserialization; the array is null until filled, so
@@ -253,7 +253,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The array reference is stored without copying, so later changes by the caller show in
         /// the message.
         /// </summary>
-        public GetTaskListItemsResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.TaskListItem[] response) : 
+        public GetTaskListItemsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services83.TaskListItem[] response) : 
                 base(timeZone)
         {
             this.Response = response;

@@ -13,7 +13,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// the wire format and breaks compatibility with the service.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
+        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.RecurrenceInfo);
 
         /// <summary>
         /// WCF needs the parameterless constructor to create the message when it deserializes a
@@ -48,7 +48,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// and the service reads them in that sequence.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity AppointmentEntity = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity AppointmentEntity = default(ZenreTix.Services83.AppointmentEntity);
 
         /// <summary>
         /// If this is left at its default it stays null, which is not the same as an empty array.
@@ -101,7 +101,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// has no such element.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.RecurrenceDate[] Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceDate[]);
+        public ZenreTix.Services83.RecurrenceDate[] Response = default(ZenreTix.Services83.RecurrenceDate[]);
 
         public ValidateDaysResponse()
         {
@@ -142,7 +142,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The recurrence info comes back as the single body element at Order 0.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
+        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.RecurrenceInfo);
 
         public CreateDefaultRecurrenceResponse()
         {
@@ -174,14 +174,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The participant is a reference type, so it is null unless it is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-        public ZenreTix.Services83.ParticipantInfo Participant = default(ZenreTix.Services83.Wcf.WcfAppointmentService.ParticipantInfo);
+        public ZenreTix.Services83.ParticipantInfo Participant = default(ZenreTix.Services83.ParticipantInfo);
 
         /// <summary>
         /// The default of the enum is the value 0. A request built with the header-only constructor
         /// sends that mode unless UpdateMode is set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
-        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.RecurrenceUpdateMode);
 
         /// <summary>
         /// This is used by WCF deserialization. The body fields keep their defaults.
@@ -218,7 +218,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The updated appointment entity is returned as the single body member.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.AppointmentEntity);
 
         public AssignToResponse()
         {
@@ -245,7 +245,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// If this is not set, the enum default (0) is sent, as with AssignTo and Move.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.RecurrenceUpdateMode);
 
         public SetSeenRequest()
         {
@@ -304,7 +304,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         public System.DateTime NewStartTime = default(System.DateTime);
 
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
-        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.RecurrenceUpdateMode);
 
         public MoveRequest()
         {
@@ -338,7 +338,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     public class MoveResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.AppointmentEntity);
 
         public MoveResponse()
         {
@@ -363,7 +363,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         public int AppointmentId = default(int);
 
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
-        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceUpdateMode);
+        public ZenreTix.Services83.RecurrenceUpdateMode UpdateMode = default(ZenreTix.Services83.RecurrenceUpdateMode);
 
         public AcceptRejectedRequest()
         {
@@ -394,7 +394,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     public class AcceptRejectedResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.AppointmentEntity);
 
         public AcceptRejectedResponse()
         {
@@ -449,7 +449,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     public class CreateDefaultRecurrenceByDateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.RecurrenceInfo);
+        public ZenreTix.Services83.RecurrenceInfo Response = default(ZenreTix.Services83.RecurrenceInfo);
 
         public CreateDefaultRecurrenceByDateResponse()
         {
@@ -564,7 +564,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// This is the enum default (0) if it is not set.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.TaskType Type = default(ZenreTix.Services83.Wcf.WcfAppointmentService.TaskType);
+        public ZenreTix.Services83.TaskType Type = default(ZenreTix.Services83.TaskType);
 
         /// <summary>
         /// This is 0 if it is not set.
@@ -598,7 +598,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     public class CreateDefaultAppointmentEntityByTypeAndAssociateResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.AppointmentEntity);
 
         public CreateDefaultAppointmentEntityByTypeAndAssociateResponse()
         {
@@ -764,7 +764,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     public class CreateDefaultAppointmentEntityFromSaleSuggestionResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.AppointmentEntity);
 
         public CreateDefaultAppointmentEntityFromSaleSuggestionResponse()
         {
@@ -824,7 +824,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The reply carries a SuggestedAppointment, not an AppointmentEntity.
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.SuggestedAppointment Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.SuggestedAppointment);
+        public ZenreTix.Services83.SuggestedAppointment Response = default(ZenreTix.Services83.SuggestedAppointment);
 
         public GetNextSuggestedAppointmentBySaleResponse()
         {
@@ -868,7 +868,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     public class CreateDefaultReOpenAppointmentResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.AppointmentEntity);
 
         public CreateDefaultReOpenAppointmentResponse()
         {
@@ -931,7 +931,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     public class CreateDefaultAppointmentEntityFromProjectSuggestionResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMember(Namespace = @"http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
-        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.Wcf.WcfAppointmentService.AppointmentEntity);
+        public ZenreTix.Services83.AppointmentEntity Response = default(ZenreTix.Services83.AppointmentEntity);
 
         public CreateDefaultAppointmentEntityFromProjectSuggestionResponse()
         {

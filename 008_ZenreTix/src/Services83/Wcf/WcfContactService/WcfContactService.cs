@@ -1,6 +1,5 @@
 namespace ZenreTix.Services83.Wcf.WcfContactService
 {
-	using ZenreTix.CRM.Services;
 	using System;
 	using System.ServiceModel;
 	using System.ServiceModel.Channels;

@@ -1,6 +1,5 @@
 namespace ZenreTix.Services83.Wcf.WcfCustomerServiceService
 {
-	using ZenreTix.CRM.Services;
 	using System.ServiceModel;
 	using System.ServiceModel.Channels;
 	using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Net.Http;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.CRM.Services;
 
 
 namespace ZenreTix.Services83.Wcf.WcfListService

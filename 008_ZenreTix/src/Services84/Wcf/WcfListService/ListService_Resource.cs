@@ -1,4 +1,3 @@
-using ZenreTix.CRM.Services;
 using System.ServiceModel;
 using System.Xml.Serialization;
 

@@ -87,10 +87,10 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetLocalizedTextResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.LocalizedText Response;
+		public ZenreTix.Services84.LocalizedText Response;
         
         public GetLocalizedTextResponse() { }
-		public GetLocalizedTextResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.LocalizedText response) : base(timeZone)
+		public GetLocalizedTextResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.LocalizedText response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -138,11 +138,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetLocalizedTextByTypeResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.LocalizedText Response;
+		public ZenreTix.Services84.LocalizedText Response;
         
         public GetLocalizedTextByTypeResponse() { }
         
-		public GetLocalizedTextByTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.LocalizedText response) : base(timeZone)
+		public GetLocalizedTextByTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.LocalizedText response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -172,11 +172,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetLocalizedTextListResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.LocalizedText[] Response;
+		public ZenreTix.Services84.LocalizedText[] Response;
         
         public GetLocalizedTextListResponse() { }
         
-		public GetLocalizedTextListResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.LocalizedText[] response) : base(timeZone)
+		public GetLocalizedTextListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.LocalizedText[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -202,11 +202,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetLocalizedTextsResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.LocalizedText[] Response;
+		public ZenreTix.Services84.LocalizedText[] Response;
         
         public GetLocalizedTextsResponse() { }
         
-		public GetLocalizedTextsResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.LocalizedText[] response) : base(timeZone)
+		public GetLocalizedTextsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.LocalizedText[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -233,11 +233,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetLocalizedTextsByLanguageIdResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.LocalizedText[] Response;
+		public ZenreTix.Services84.LocalizedText[] Response;
         
         public GetLocalizedTextsByLanguageIdResponse() { }
         
-		public GetLocalizedTextsByLanguageIdResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.LocalizedText[] response) : base(timeZone)
+		public GetLocalizedTextsByLanguageIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.LocalizedText[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -266,11 +266,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetLocalizedTextsByTypeResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.LocalizedText[] Response;
+		public ZenreTix.Services84.LocalizedText[] Response;
         
         public GetLocalizedTextsByTypeResponse() { }
         
-		public GetLocalizedTextsByTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.LocalizedText[] response) : base(timeZone)
+		public GetLocalizedTextsByTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.LocalizedText[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -301,11 +301,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetMrMrsResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.MrMrs Response;
+		public ZenreTix.Services84.MrMrs Response;
         
         public GetMrMrsResponse() { }
         
-		public GetMrMrsResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.MrMrs response) : base(timeZone)
+		public GetMrMrsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.MrMrs response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -332,11 +332,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetMrMrsListResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.MrMrs[] Response;
+		public ZenreTix.Services84.MrMrs[] Response;
         
         public GetMrMrsListResponse() { }
         
-		public GetMrMrsListResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.MrMrs[] response) : base(timeZone)
+		public GetMrMrsListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.MrMrs[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -358,11 +358,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetMrMrsesResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.MrMrs[] Response;
+		public ZenreTix.Services84.MrMrs[] Response;
         
         public GetMrMrsesResponse() { }
         
-		public GetMrMrsesResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.MrMrs[] response) : base(timeZone)
+		public GetMrMrsesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.MrMrs[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -389,11 +389,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetPositionResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.Position Response;
+		public ZenreTix.Services84.Position Response;
         
         public GetPositionResponse() { }
         
-		public GetPositionResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Position response) : base(timeZone)
+		public GetPositionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Position response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -421,11 +421,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetPositionListResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.Position[] Response;
+		public ZenreTix.Services84.Position[] Response;
         
         public GetPositionListResponse() { }
         
-		public GetPositionListResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Position[] response) : base(timeZone)
+		public GetPositionListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Position[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -443,11 +443,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetPositionsResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.Position[] Response;
+		public ZenreTix.Services84.Position[] Response;
         
         public GetPositionsResponse() { }
         
-		public GetPositionsResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Position[] response) : base(timeZone)
+		public GetPositionsResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Position[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -475,11 +475,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetPriorityResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.Priority Response;
+		public ZenreTix.Services84.Priority Response;
         
         public GetPriorityResponse() { }
         
-		public GetPriorityResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Priority response) : base(timeZone)
+		public GetPriorityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Priority response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -503,11 +503,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetPriorityListResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.Priority[] Response;
+		public ZenreTix.Services84.Priority[] Response;
         
         public GetPriorityListResponse() { }
         
-		public GetPriorityListResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Priority[] response) : base(timeZone)
+		public GetPriorityListResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Priority[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -525,11 +525,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetPrioritiesResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.Priority[] Response;
+		public ZenreTix.Services84.Priority[] Response;
         
         public GetPrioritiesResponse() { }
         
-		public GetPrioritiesResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Priority[] response) : base(timeZone)
+		public GetPrioritiesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.Priority[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -556,11 +556,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetProductCategoryResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.ProductCategory Response;
+		public ZenreTix.Services84.ProductCategory Response;
         
         public GetProductCategoryResponse() { }
         
-		public GetProductCategoryResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.ProductCategory response) : base(timeZone)
+		public GetProductCategoryResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ProductCategory response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -582,11 +582,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetProductCategoriesResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.ProductCategory[] Response;
+		public ZenreTix.Services84.ProductCategory[] Response;
         
         public GetProductCategoriesResponse() { }
         
-		public GetProductCategoriesResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.ProductCategory[] response) : base(timeZone)
+		public GetProductCategoriesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ProductCategory[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -613,11 +613,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetProductFamilyResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.ProductFamily Response;
+		public ZenreTix.Services84.ProductFamily Response;
         
         public GetProductFamilyResponse() { }
         
-		public GetProductFamilyResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.ProductFamily response) : base(timeZone)
+		public GetProductFamilyResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ProductFamily response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -635,11 +635,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetProductFamiliesResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.ProductFamily[] Response;
+		public ZenreTix.Services84.ProductFamily[] Response;
         
         public GetProductFamiliesResponse() { }
         
-		public GetProductFamiliesResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.ProductFamily[] response) : base(timeZone)
+		public GetProductFamiliesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ProductFamily[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -666,11 +666,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 	public class GetProductTypeResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.ProductType Response;
+		public ZenreTix.Services84.ProductType Response;
         
         public GetProductTypeResponse() { }
         
-		public GetProductTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.ProductType response) : base(timeZone)
+		public GetProductTypeResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ProductType response) : base(timeZone)
 		{
 			this.Response = response;
 		}
@@ -692,11 +692,11 @@ namespace ZenreTix.Services84.Wcf.WcfListService
 		/// element is missing from the body.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.ProductType[] Response;
+		public ZenreTix.Services84.ProductType[] Response;
         
         public GetProductTypesResponse() { }
         
-		public GetProductTypesResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.ProductType[] response) : base(timeZone)
+		public GetProductTypesResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.ProductType[] response) : base(timeZone)
 		{
 			this.Response = response;
 		}

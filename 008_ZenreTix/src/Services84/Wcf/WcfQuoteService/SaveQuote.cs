@@ -222,13 +222,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		/// namespace than the one this file imports.
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public CreateAndSaveQuoteResponse()
 		{
 		}
 
-		public CreateAndSaveQuoteResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.QuoteEntity response) : 
+		public CreateAndSaveQuoteResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -272,13 +272,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class GetQuoteEntityResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public GetQuoteEntityResponse()
 		{
 		}
 
-		public GetQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.QuoteEntity response) : 
+		public GetQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -318,13 +318,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class GetQuoteEntityFromSaleIdResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public GetQuoteEntityFromSaleIdResponse()
 		{
 		}
 
-		public GetQuoteEntityFromSaleIdResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.QuoteEntity response) : 
+		public GetQuoteEntityFromSaleIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -342,7 +342,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class SaveQuoteEntityRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.QuoteEntity QuoteEntity;
+		public ZenreTix.Services84.QuoteEntity QuoteEntity;
 
 		public SaveQuoteEntityRequest()
 		{
@@ -353,7 +353,7 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 		{
 		}
 
-		public SaveQuoteEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.QuoteEntity quoteEntity) : 
+		public SaveQuoteEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity quoteEntity) : 
 				base(soCredentials, timeZone)
 		{
 			this.QuoteEntity = quoteEntity;
@@ -367,13 +367,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class SaveQuoteEntityResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public SaveQuoteEntityResponse()
 		{
 		}
 
-		public SaveQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.QuoteEntity response) : 
+		public SaveQuoteEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;
@@ -424,13 +424,13 @@ namespace ZenreTix.Services84.Wcf.WcfQuoteService
 	public class CreateAndSaveQuoteFromSaleResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-		public ZenreTix.CRM.Services.QuoteEntity Response;
+		public ZenreTix.Services84.QuoteEntity Response;
 
 		public CreateAndSaveQuoteFromSaleResponse()
 		{
 		}
 
-		public CreateAndSaveQuoteFromSaleResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.QuoteEntity response) : 
+		public CreateAndSaveQuoteFromSaleResponse(SoTimeZoneHeader timeZone, ZenreTix.Services84.QuoteEntity response) : 
 				base(timeZone)
 		{
 			this.Response = response;

@@ -17,7 +17,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         public string[] ProgIds;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         /// <summary>
         /// A public parameterless constructor lets the message serializer create an empty instance
@@ -42,7 +42,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Stores the arrays and values by reference, so a caller that changes progIds after
         /// building the request and before sending it changes what goes on the wire.
         /// </summary>
-        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string[] progIds, ZenreTix.Data.UDefType ownerType)
+        public GetUserDefinedFieldFromProgIdsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, string[] progIds, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.ProgIds = progIds;
@@ -58,7 +58,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// value are two different results on the wire.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Response;
 
         public GetUserDefinedFieldFromProgIdsResponse()
         {
@@ -68,7 +68,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Responses pass only the time zone to the base class, unlike requests, which also pass
         /// credentials.
         /// </summary>
-        public GetUserDefinedFieldFromProgIdsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo[] response)
+        public GetUserDefinedFieldFromProgIdsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -83,10 +83,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class CreateUserDefinedFieldInfoRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
-        public ZenreTix.Data.UDefFieldType FieldType;
+        public ZenreTix.Services84.UDefFieldType FieldType;
 
         public CreateUserDefinedFieldInfoRequest()
         {
@@ -101,7 +101,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// OwnerType is at Order 0 and FieldType at Order 1. Both are enum values, so both are
         /// always present on the wire even when the caller never sets them.
         /// </summary>
-        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType, ZenreTix.Data.UDefFieldType fieldType)
+        public CreateUserDefinedFieldInfoRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, ZenreTix.Services84.UDefFieldType fieldType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -113,13 +113,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class CreateUserDefinedFieldInfoResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo Response;
 
         public CreateUserDefinedFieldInfoResponse()
         {
         }
 
-        public CreateUserDefinedFieldInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo response)
+        public CreateUserDefinedFieldInfoResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo response)
             : base(timeZone)
         {
             this.Response = response;
@@ -135,10 +135,10 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class ChangeFieldTypeRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo Info;
+        public ZenreTix.Services84.UserDefinedFieldInfo Info;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
-        public ZenreTix.Data.UDefFieldType FieldType;
+        public ZenreTix.Services84.UDefFieldType FieldType;
 
         /// <summary>
         /// IsIndexed comes after FieldType at Order 2, so a peer that reads the body in sequence
@@ -160,7 +160,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// <summary>
         /// Info is a reference type and may be null here. Nothing in this constructor checks it.
         /// </summary>
-        public ChangeFieldTypeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo info, ZenreTix.Data.UDefFieldType fieldType, bool isIndexed)
+        public ChangeFieldTypeRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo info, ZenreTix.Services84.UDefFieldType fieldType, bool isIndexed)
             : base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -173,13 +173,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class ChangeFieldTypeResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo Response;
 
         public ChangeFieldTypeResponse()
         {
         }
 
-        public ChangeFieldTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo response)
+        public ChangeFieldTypeResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo response)
             : base(timeZone)
         {
             this.Response = response;
@@ -194,7 +194,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class GetUserDefinedPageOneFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int UserGroupId;
@@ -208,7 +208,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType, int userGroupId)
+        public GetUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int userGroupId)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -220,13 +220,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class GetUserDefinedPageOneFieldsResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Response;
 
         public GetUserDefinedPageOneFieldsResponse()
         {
         }
 
-        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo[] response)
+        public GetUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -241,7 +241,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class GetPublishedUserDefinedPageOneFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int UserGroupId;
@@ -255,7 +255,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType, int userGroupId)
+        public GetPublishedUserDefinedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int userGroupId)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -267,13 +267,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class GetPublishedUserDefinedPageOneFieldsResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo[] Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Response;
 
         public GetPublishedUserDefinedPageOneFieldsResponse()
         {
         }
 
-        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo[] response)
+        public GetPublishedUserDefinedPageOneFieldsResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] response)
             : base(timeZone)
         {
             this.Response = response;
@@ -288,7 +288,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class PublishRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public PublishRequest()
         {
@@ -299,7 +299,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public PublishRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType)
+        public PublishRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -327,7 +327,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class RevertRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public RevertRequest()
         {
@@ -338,7 +338,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public RevertRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType)
+        public RevertRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -370,7 +370,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class SaveUserDefinedFieldInfosRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo[] Infos;
+        public ZenreTix.Services84.UserDefinedFieldInfo[] Infos;
 
         public SaveUserDefinedFieldInfosRequest()
         {
@@ -381,7 +381,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo[] infos)
+        public SaveUserDefinedFieldInfosRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo[] infos)
             : base(soCredentials, timeZone)
         {
             this.Infos = infos;
@@ -412,7 +412,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class DetectUnpublishedChangesRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public DetectUnpublishedChangesRequest()
         {
@@ -423,7 +423,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public DetectUnpublishedChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType)
+        public DetectUnpublishedChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -454,7 +454,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class DetectColumnIdChangesRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public DetectColumnIdChangesRequest()
         {
@@ -465,7 +465,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public DetectColumnIdChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType)
+        public DetectColumnIdChangesRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -493,7 +493,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class SetUserDefinedPageOneFieldRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         /// <summary>
         /// UdefFieldId, UserGroupId and FieldLineNo are all plain ints with no default other than
@@ -528,7 +528,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Keep the parameter list and the Order numbers aligned so that a call reads the same way
         /// the message is laid out.
         /// </summary>
-        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType, int udefFieldId, int userGroupId, int fieldLineNo)
+        public SetUserDefinedPageOneFieldRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int udefFieldId, int userGroupId, int fieldLineNo)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -559,7 +559,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class IsPublishEventActiveRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType Type;
+        public ZenreTix.Services84.UDefType Type;
 
         public IsPublishEventActiveRequest()
         {
@@ -570,7 +570,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public IsPublishEventActiveRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType type)
+        public IsPublishEventActiveRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType type)
             : base(soCredentials, timeZone)
         {
             this.Type = type;
@@ -631,7 +631,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class GetChangedPageOneFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int UserGroupId;
@@ -645,7 +645,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public GetChangedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType, int userGroupId)
+        public GetChangedPageOneFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int userGroupId)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -683,7 +683,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class SetPageOneFieldGroupingRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public bool Active;
@@ -697,7 +697,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetPageOneFieldGroupingRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType, bool active)
+        public SetPageOneFieldGroupingRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, bool active)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -726,7 +726,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo Info;
+        public ZenreTix.Services84.UserDefinedFieldInfo Info;
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int SelectedListId;
@@ -740,7 +740,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo info, int selectedListId)
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo info, int selectedListId)
             : base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -752,13 +752,13 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse : ZenreTix.Services84.Wcf.SoWcfResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo Response;
+        public ZenreTix.Services84.UserDefinedFieldInfo Response;
 
         public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse()
         {
         }
 
-        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo response)
+        public SetListTableIdAndUDListDefinitionIdFromSelectedListIdResponse(ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo response)
             : base(timeZone)
         {
             this.Response = response;
@@ -773,7 +773,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.CRM.Services.UserDefinedFieldInfo Info;
+        public ZenreTix.Services84.UserDefinedFieldInfo Info;
 
         public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest()
         {
@@ -784,7 +784,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.UserDefinedFieldInfo info)
+        public FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UserDefinedFieldInfo info)
             : base(soCredentials, timeZone)
         {
             this.Info = info;
@@ -816,7 +816,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class SetRankOnFieldsRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         /// <summary>
         /// RankedFieldsIds is sent as an array. The contract does not itself define how a null or
@@ -834,7 +834,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         {
         }
 
-        public SetRankOnFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType, int[] rankedFieldsIds)
+        public SetRankOnFieldsRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType, int[] rankedFieldsIds)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;
@@ -863,7 +863,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
     public class SetPublishStartSystemEventRequest : ZenreTix.Services84.Wcf.SoWcfAuthenticatedRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
-        public ZenreTix.Data.UDefType OwnerType;
+        public ZenreTix.Services84.UDefType OwnerType;
 
         public SetPublishStartSystemEventRequest()
         {
@@ -878,7 +878,7 @@ namespace ZenreTix.Services84.Wcf.WcfUserDefinedFieldInfoService
         /// Sets OwnerType after the base constructor has run. The base class is given the
         /// credentials and time zone first.
         /// </summary>
-        public SetPublishStartSystemEventRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Data.UDefType ownerType)
+        public SetPublishStartSystemEventRequest(ZenreTix.Services84.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services84.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services84.UDefType ownerType)
             : base(soCredentials, timeZone)
         {
             this.OwnerType = ownerType;

@@ -4,10 +4,10 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
-using Task = System.Threading.Tasks.Task;
 
 namespace ZenreTix.Services84.Wcf.WcfUserService
 {
+    using Task = System.Threading.Tasks.Task;
     /// <summary>
     /// Each message contract's WrapperName and WrapperNamespace must match the operation element
     /// the server expects. With IsWrapped set to true, the body members are serialized inside a

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Net.Http;
-using ZenreTix.CRM.Services;
 namespace ZenreTix.Services85.Wcf.WcfDocumentService
 {
 	/// <summary>

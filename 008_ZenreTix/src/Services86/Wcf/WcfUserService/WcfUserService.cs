@@ -4,7 +4,6 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     using System.Xml;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using ZenreTix.CRM.Services;
 
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace ZenreTix.Services86.Wcf.WcfViewStateService
 {
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using ZenreTix.CRM.Services;
 
 
     /// <summary>

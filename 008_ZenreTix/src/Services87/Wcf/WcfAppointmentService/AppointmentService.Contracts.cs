@@ -75,7 +75,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// from this field.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.AppointmentEntity Response;
+        public ZenreTix.Services87.AppointmentEntity Response;
 
         public CreateDefaultAppointmentEntityFromProjectSuggestionResponse() {
         }
@@ -84,7 +84,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// This constructor sets the time-zone header through the base class and then stores the
         /// result. The response's own default constructor leaves Response as null.
         /// </summary>
-        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
+        public CreateDefaultAppointmentEntityFromProjectSuggestionResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.AppointmentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -97,7 +97,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// The entity is sent in full as the first body element, and the UID follows it.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.AppointmentEntity AppointmentEntity;
+        public ZenreTix.Services87.AppointmentEntity AppointmentEntity;
 
         /// <summary>
         /// UID is a string, so it can be null. Any check on the value is left to the service,
@@ -113,7 +113,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
                 base(soCredentials, timeZone) {
         }
 
-        public CreateAppointmentForUIDRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity appointmentEntity, string uID) : 
+        public CreateAppointmentForUIDRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.AppointmentEntity appointmentEntity, string uID) : 
                 base(soCredentials, timeZone) {
             this.AppointmentEntity = appointmentEntity;
             this.UID = uID;
@@ -124,12 +124,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class CreateAppointmentForUIDResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.AppointmentEntity Response;
+        public ZenreTix.Services87.AppointmentEntity Response;
 
         public CreateAppointmentForUIDResponse() {
         }
 
-        public CreateAppointmentForUIDResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
+        public CreateAppointmentForUIDResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.AppointmentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -162,12 +162,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetAppointmentFromUIDResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.AppointmentEntity Response;
+        public ZenreTix.Services87.AppointmentEntity Response;
 
         public GetAppointmentFromUIDResponse() {
         }
 
-        public GetAppointmentFromUIDResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.AppointmentEntity response) : 
+        public GetAppointmentFromUIDResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.AppointmentEntity response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -351,12 +351,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// type from the one used in the single-item calls above.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetAppointmentListResponse() {
         }
 
-        public GetAppointmentListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetAppointmentListResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -401,12 +401,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetMyAppointmentsResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetMyAppointmentsResponse() {
         }
 
-        public GetMyAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetMyAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -455,12 +455,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetPersonAppointmentsResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetPersonAppointmentsResponse() {
         }
 
-        public GetPersonAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -497,12 +497,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetMyDiaryResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetMyDiaryResponse() {
         }
 
-        public GetMyDiaryResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetMyDiaryResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -534,12 +534,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetMyTasksResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetMyTasksResponse() {
         }
 
-        public GetMyTasksResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetMyTasksResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -584,12 +584,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetPersonDiaryResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetPersonDiaryResponse() {
         }
 
-        public GetPersonDiaryResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonDiaryResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -625,12 +625,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetPersonTasksResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetPersonTasksResponse() {
         }
 
-        public GetPersonTasksResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonTasksResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -659,7 +659,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// service does not know cannot be read.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=5)]
-        public ZenreTix.Data.AppointmentType AppointmentType;
+        public ZenreTix.Services87.AppointmentType AppointmentType;
 
         public GetPersonAppointmentsByTypeRequest() {
         }
@@ -668,7 +668,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
                 base(soCredentials, timeZone) {
         }
 
-        public GetPersonAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType) : 
+        public GetPersonAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int personId, bool includeProjectAppointments, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services87.AppointmentType appointmentType) : 
                 base(soCredentials, timeZone) {
             this.PersonId = personId;
             this.IncludeProjectAppointments = includeProjectAppointments;
@@ -683,12 +683,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetPersonAppointmentsByTypeResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetPersonAppointmentsByTypeResponse() {
         }
 
-        public GetPersonAppointmentsByTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetPersonAppointmentsByTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -733,12 +733,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetProjectAppointmentsResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetProjectAppointmentsResponse() {
         }
 
-        public GetProjectAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetProjectAppointmentsResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }
@@ -764,7 +764,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
         /// at Order 4.
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=4)]
-        public ZenreTix.Data.AppointmentType AppointmentType;
+        public ZenreTix.Services87.AppointmentType AppointmentType;
 
         public GetProjectAppointmentsByTypeRequest() {
         }
@@ -773,7 +773,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
                 base(soCredentials, timeZone) {
         }
 
-        public GetProjectAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Data.AppointmentType appointmentType) : 
+        public GetProjectAppointmentsByTypeRequest(ZenreTix.Services87.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, int projectId, System.DateTime startTime, System.DateTime endTime, int count, ZenreTix.Services87.AppointmentType appointmentType) : 
                 base(soCredentials, timeZone) {
             this.ProjectId = projectId;
             this.StartTime = startTime;
@@ -787,12 +787,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService {
     public class GetProjectAppointmentsByTypeResponse : SoWcfResponse {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
-        public ZenreTix.CRM.Services.Appointment[] Response;
+        public ZenreTix.Services87.Appointment[] Response;
 
         public GetProjectAppointmentsByTypeResponse() {
         }
 
-        public GetProjectAppointmentsByTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Appointment[] response) : 
+        public GetProjectAppointmentsByTypeResponse(ZenreTix.Services87.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services87.Appointment[] response) : 
                 base(timeZone) {
             this.Response = response;
         }

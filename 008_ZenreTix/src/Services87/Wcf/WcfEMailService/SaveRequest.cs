@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Wcf.WcfEMailService
 {

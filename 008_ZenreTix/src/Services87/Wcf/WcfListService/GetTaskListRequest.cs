@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.CRM.Services;
 
 
 namespace ZenreTix.Services87.Wcf.WcfListService {

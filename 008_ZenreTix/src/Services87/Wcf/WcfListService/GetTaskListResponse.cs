@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using ZenreTix.CRM.Services;
 
 
 namespace ZenreTix.Services87.Wcf.WcfListService {

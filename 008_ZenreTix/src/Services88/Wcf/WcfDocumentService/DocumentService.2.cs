@@ -338,7 +338,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 		/// Request field CustomTags
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=2)]
-		public System.Collections.Specialized.StringDictionary CustomTags;
+		public StringDictionary CustomTags;
 
 		/// <summary>
 		/// Instantiates a new instance of class SubstituteMergeDocumentTemplateVariables2Request
@@ -360,7 +360,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 		/// <param name="documentId">Request field to set</param>
 		/// <param name="associateId">Request field to set</param>
 		/// <param name="customTags">Request field to set</param>
-		public SubstituteMergeDocumentTemplateVariables2Request(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int documentId, int associateId, System.Collections.Specialized.StringDictionary customTags): base(soCredentials, timeZone)
+		public SubstituteMergeDocumentTemplateVariables2Request(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int documentId, int associateId, StringDictionary customTags): base(soCredentials, timeZone)
 		{
 			// The ids take body positions 0 and 1. The tag dictionary follows at Order 2.
 			this.DocumentId = documentId;
@@ -723,7 +723,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 		/// Request field CustomTags
 		/// </summary>
 		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=8)]
-		public System.Collections.Specialized.StringDictionary CustomTags;
+		public StringDictionary CustomTags;
 
 		/// <summary>
 		/// Instantiates a new instance of class SubstituteMergeDocumentTemplateVariablesEx2Request
@@ -751,7 +751,7 @@ namespace ZenreTix.Services88.Wcf.WcfDocumentService
 		/// <param name="documentId">Request field to set</param>
 		/// <param name="saleId">Request field to set</param>
 		/// <param name="customTags">Request field to set</param>
-		public SubstituteMergeDocumentTemplateVariablesEx2Request(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int mergeDocumentId, int contactId, int personId, int projectId, int selectionId, int appointmentId, int documentId, int saleId, System.Collections.Specialized.StringDictionary customTags): base(soCredentials, timeZone)
+		public SubstituteMergeDocumentTemplateVariablesEx2Request(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, int mergeDocumentId, int contactId, int personId, int projectId, int selectionId, int appointmentId, int documentId, int saleId, StringDictionary customTags): base(soCredentials, timeZone)
 		{
 			// The ids follow the same Order 0 to 7 layout as the Ex request. Only the final tags
 			// member differs in type.

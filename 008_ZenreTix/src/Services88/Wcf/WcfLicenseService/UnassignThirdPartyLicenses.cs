@@ -4,7 +4,6 @@ using ZenreTix.Data;
 using ZenreTix.Security;
 using System.Resources;
 using ZenreTix.Util;
-using ZenreTix.CRM.Services;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ZenreTix.CRM.Security;

@@ -10,13 +10,13 @@ namespace ZenreTix.Services88.Wcf.WcfListService
     {
         [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         
-        public ZenreTix.Services88.Wcf.WcfListService.ListType ListType;
+        public string ListType;
         
         public SaveBackupListRequest()
         {
         }
         
-        public SaveBackupListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, ZenreTix.Services88.Wcf.WcfListService.ListType listType) : 
+        public SaveBackupListRequest(ZenreTix.Services88.Wcf.SoCredentialsHeader soCredentials, ZenreTix.Services88.Wcf.SoTimeZoneHeader timeZone, string listType) : 
                 base(soCredentials, timeZone)
         {
             this.ListType = listType;

@@ -10,12 +10,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.DeliveryType[] Response;
+        public ZenreTix.Services88.DeliveryType[] Response;
         
         public GetDeliveryTypesResponse() {
         }
         
-        public GetDeliveryTypesResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.DeliveryType[] Response) : 
+        public GetDeliveryTypesResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.DeliveryType[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -51,12 +51,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.PaymentTerm Response;
+        public ZenreTix.Services88.PaymentTerm Response;
         
         public GetPaymentTermResponse() {
         }
         
-        public GetPaymentTermResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.PaymentTerm Response) : 
+        public GetPaymentTermResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.PaymentTerm Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -83,12 +83,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.PaymentTerm[] Response;
+        public ZenreTix.Services88.PaymentTerm[] Response;
         
         public GetPaymentTermsResponse() {
         }
         
-        public GetPaymentTermsResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.PaymentTerm[] Response) : 
+        public GetPaymentTermsResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.PaymentTerm[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -123,12 +123,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.PaymentType Response;
+        public ZenreTix.Services88.PaymentType Response;
         
         public GetPaymentTypeResponse() {
         }
         
-        public GetPaymentTypeResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.PaymentType Response) : 
+        public GetPaymentTypeResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.PaymentType Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -154,12 +154,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.PaymentType[] Response;
+        public ZenreTix.Services88.PaymentType[] Response;
         
         public GetPaymentTypesResponse() {
         }
         
-        public GetPaymentTypesResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.PaymentType[] Response) : 
+        public GetPaymentTypesResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.PaymentType[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -194,12 +194,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.Department Response;
+        public ZenreTix.Services88.Department Response;
         
         public GetDepartmentResponse() {
         }
         
-        public GetDepartmentResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.Department Response) : 
+        public GetDepartmentResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.Department Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -234,12 +234,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.Department[] Response;
+        public ZenreTix.Services88.Department[] Response;
         
         public GetDepartmentListResponse() {
         }
         
-        public GetDepartmentListResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.Department[] Response) : 
+        public GetDepartmentListResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.Department[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -265,12 +265,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.Department[] Response;
+        public ZenreTix.Services88.Department[] Response;
         
         public GetDepartmentsResponse() {
         }
         
-        public GetDepartmentsResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.Department[] Response) : 
+        public GetDepartmentsResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.Department[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -305,12 +305,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.DocumentTemplate Response;
+        public ZenreTix.Services88.DocumentTemplate Response;
         
         public GetDocumentTemplateResponse() {
         }
         
-        public GetDocumentTemplateResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.DocumentTemplate Response) : 
+        public GetDocumentTemplateResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.DocumentTemplate Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -347,12 +347,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.DocumentTemplate[] Response;
+        public ZenreTix.Services88.DocumentTemplate[] Response;
         
         public GetDocumentTemplateListResponse() {
         }
         
-        public GetDocumentTemplateListResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.DocumentTemplate[] Response) : 
+        public GetDocumentTemplateListResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.DocumentTemplate[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -378,12 +378,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.DocumentTemplate[] Response;
+        public ZenreTix.Services88.DocumentTemplate[] Response;
         
         public GetDocumentTemplatesResponse() {
         }
         
-        public GetDocumentTemplatesResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.DocumentTemplate[] Response) : 
+        public GetDocumentTemplatesResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.DocumentTemplate[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -418,12 +418,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.DocumentTemplateEntity[] Response;
+        public ZenreTix.Services88.DocumentTemplateEntity[] Response;
         
         public GetAllDocumentTemplatesResponse() {
         }
         
-        public GetAllDocumentTemplatesResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.DocumentTemplateEntity[] Response) : 
+        public GetAllDocumentTemplatesResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.DocumentTemplateEntity[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -458,12 +458,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.HeadingEntity Response;
+        public ZenreTix.Services88.HeadingEntity Response;
         
         public GetHeadingEntityResponse() {
         }
         
-        public GetHeadingEntityResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.HeadingEntity Response) : 
+        public GetHeadingEntityResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.HeadingEntity Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -500,12 +500,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.HeadingEntity Response;
+        public ZenreTix.Services88.HeadingEntity Response;
         
         public CreateDefaultHeadingFromListDefinitionResponse() {
         }
         
-        public CreateDefaultHeadingFromListDefinitionResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.HeadingEntity Response) : 
+        public CreateDefaultHeadingFromListDefinitionResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.HeadingEntity Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -540,12 +540,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.LanguageInfo Response;
+        public ZenreTix.Services88.LanguageInfo Response;
         
         public GetLanguageInfoResponse() {
         }
         
-        public GetLanguageInfoResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.LanguageInfo Response) : 
+        public GetLanguageInfoResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.LanguageInfo Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -580,12 +580,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.LanguageInfo[] Response;
+        public ZenreTix.Services88.LanguageInfo[] Response;
         
         public GetLanguageInfoListResponse() {
         }
         
-        public GetLanguageInfoListResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.LanguageInfo[] Response) : 
+        public GetLanguageInfoListResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.LanguageInfo[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -613,12 +613,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.LanguageInfo[] Response;
+        public ZenreTix.Services88.LanguageInfo[] Response;
         
         public GetInstalledLanguagesResponse() {
         }
         
-        public GetInstalledLanguagesResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.LanguageInfo[] Response) : 
+        public GetInstalledLanguagesResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.LanguageInfo[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -653,12 +653,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.Link Response;
+        public ZenreTix.Services88.Link Response;
         
         public GetLinkResponse() {
         }
         
-        public GetLinkResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.Link Response) : 
+        public GetLinkResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.Link Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -693,12 +693,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.Link[] Response;
+        public ZenreTix.Services88.Link[] Response;
         
         public GetLinkListResponse() {
         }
         
-        public GetLinkListResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.Link[] Response) : 
+        public GetLinkListResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.Link[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -733,12 +733,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.ListEntity Response;
+        public ZenreTix.Services88.ListEntity Response;
         
         public GetListEntityResponse() {
         }
         
-        public GetListEntityResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.ListEntity Response) : 
+        public GetListEntityResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.ListEntity Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -773,12 +773,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.ListEntity[] Response;
+        public ZenreTix.Services88.ListEntity[] Response;
         
         public GetListDefinitionsResponse() {
         }
         
-        public GetListDefinitionsResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.ListEntity[] Response) : 
+        public GetListDefinitionsResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.ListEntity[] Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -814,12 +814,12 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=0)]
         
-        public ZenreTix.CRM.Services.ListEntity Response;
+        public ZenreTix.Services88.ListEntity Response;
         
         public GetListEntityByNameResponse() {
         }
         
-        public GetListEntityByNameResponse(SoTimeZoneHeader TimeZone, ZenreTix.CRM.Services.ListEntity Response) : 
+        public GetListEntityByNameResponse(SoTimeZoneHeader TimeZone, ZenreTix.Services88.ListEntity Response) : 
                 base(TimeZone) {
             this.Response = Response;
         }
@@ -837,7 +837,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", Order=1)]
         
-        public ZenreTix.CRM.Services.ListEntity ListEntity;
+        public ZenreTix.Services88.ListEntity ListEntity;
         
         public SaveListEntityByNameRequest() {
         }
@@ -846,7 +846,7 @@ namespace ZenreTix.Services88.Wcf.WcfListService {
                 base(SoCredentials, TimeZone) {
         }
         
-        public SaveListEntityByNameRequest(SoCredentialsHeader SoCredentials, SoTimeZoneHeader TimeZone, string Name, ZenreTix.CRM.Services.ListEntity ListEntity) : 
+        public SaveListEntityByNameRequest(SoCredentialsHeader SoCredentials, SoTimeZoneHeader TimeZone, string Name, ZenreTix.Services88.ListEntity ListEntity) : 
                 base(SoCredentials, TimeZone) {
             this.Name = Name;
             this.ListEntity = ListEntity;

@@ -38,13 +38,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[XmlElement(IsNullable = true)]
-		public ZenreTix.CRM.Services.Preference Response;
+		public ZenreTix.Services88.Preference Response;
 
 		public CreateDefaultPreferenceResponse()
 		{
 		}
 
-		public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Preference response)
+		public CreateDefaultPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference response)
 			: base(timeZone)
 		{
 			Response = response;
@@ -80,13 +80,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[XmlElement(IsNullable = true)]
-		public ZenreTix.CRM.Services.PreferenceDescription Response;
+		public ZenreTix.Services88.PreferenceDescription Response;
 
 		public CreateDefaultPreferenceDescriptionResponse()
 		{
 		}
 
-		public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.PreferenceDescription response)
+		public CreateDefaultPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription response)
 			: base(timeZone)
 		{
 			Response = response;

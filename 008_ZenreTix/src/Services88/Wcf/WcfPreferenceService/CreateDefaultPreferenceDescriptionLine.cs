@@ -37,13 +37,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		/// </summary>
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		[XmlElement(IsNullable = true)]
-		public ZenreTix.CRM.Services.PreferenceDescriptionLine Response;
+		public ZenreTix.Services88.PreferenceDescriptionLine Response;
 
 		public CreateDefaultPreferenceDescriptionLineResponse()
 		{
 		}
 
-		public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.PreferenceDescriptionLine response)
+		public CreateDefaultPreferenceDescriptionLineResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescriptionLine response)
 			: base(timeZone)
 		{
 			Response = response;

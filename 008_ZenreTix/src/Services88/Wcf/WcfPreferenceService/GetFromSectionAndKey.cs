@@ -50,13 +50,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetFromSectionAndKeyResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.PreferenceDescription Response;
+		public ZenreTix.Services88.PreferenceDescription Response;
 
 		public GetFromSectionAndKeyResponse()
 		{
 		}
 
-		public GetFromSectionAndKeyResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.PreferenceDescription response)
+		public GetFromSectionAndKeyResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -46,13 +46,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetPreferenceResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.Preference Response;
+		public ZenreTix.Services88.Preference Response;
 
 		public GetPreferenceResponse()
 		{
 		}
 
-		public GetPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Preference response)
+		public GetPreferenceResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -56,13 +56,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetPreferenceByNameAndIdResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.Preference Response;
+		public ZenreTix.Services88.Preference Response;
 
 		public GetPreferenceByNameAndIdResponse()
 		{
 		}
 
-		public GetPreferenceByNameAndIdResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Preference response)
+		public GetPreferenceByNameAndIdResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference response)
 			: base(timeZone)
 		{
 			Response = response;

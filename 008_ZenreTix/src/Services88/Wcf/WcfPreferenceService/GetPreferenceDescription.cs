@@ -46,13 +46,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetPreferenceDescriptionResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.PreferenceDescription Response;
+		public ZenreTix.Services88.PreferenceDescription Response;
 
 		public GetPreferenceDescriptionResponse()
 		{
 		}
 
-		public GetPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.PreferenceDescription response)
+		public GetPreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription response)
 			: base(timeZone)
 		{
 			Response = response;

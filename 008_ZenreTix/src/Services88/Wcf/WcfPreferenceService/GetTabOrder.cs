@@ -43,13 +43,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class GetTabOrderResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.TabOrder Response;
+		public ZenreTix.Services88.TabOrder Response;
 
 		public GetTabOrderResponse()
 		{
 		}
 
-		public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.TabOrder response)
+		public GetTabOrderResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.TabOrder response)
 			: base(timeZone)
 		{
 			Response = response;

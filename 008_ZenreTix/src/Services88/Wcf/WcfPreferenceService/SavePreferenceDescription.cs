@@ -18,7 +18,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SavePreferenceDescriptionRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.PreferenceDescription PreferenceDescription;
+		public ZenreTix.Services88.PreferenceDescription PreferenceDescription;
 
 		public SavePreferenceDescriptionRequest()
 		{
@@ -29,7 +29,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		{
 		}
 
-		public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.PreferenceDescription preferenceDescription)
+		public SavePreferenceDescriptionRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription preferenceDescription)
 			: base(soCredentials, timeZone)
 		{
 			// Fills only the body member; the headers go to the base constructor.
@@ -45,13 +45,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SavePreferenceDescriptionResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.PreferenceDescription Response;
+		public ZenreTix.Services88.PreferenceDescription Response;
 
 		public SavePreferenceDescriptionResponse()
 		{
 		}
 
-		public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.PreferenceDescription response)
+		public SavePreferenceDescriptionResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.PreferenceDescription response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -18,7 +18,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SavePreferenceEntityRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.Preference Preference;
+		public ZenreTix.Services88.Preference Preference;
 		/// <summary>
 		/// A plain bool, so a message without this element arrives as false.
 		/// </summary>
@@ -34,7 +34,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		{
 		}
 
-		public SavePreferenceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Preference preference, bool removeLowerLevels)
+		public SavePreferenceEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference preference, bool removeLowerLevels)
 			: base(soCredentials, timeZone)
 		{
 			this.Preference = preference;
@@ -49,13 +49,13 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SavePreferenceEntityResponse : SoWcfResponse
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.Preference Response;
+		public ZenreTix.Services88.Preference Response;
 
 		public SavePreferenceEntityResponse()
 		{
 		}
 
-		public SavePreferenceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.Preference response)
+		public SavePreferenceEntityResponse(SoTimeZoneHeader timeZone, ZenreTix.Services88.Preference response)
 			: base(timeZone)
 		{
 			Response = response;

@@ -18,7 +18,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 	public class SaveTabOrderRequest : SoWcfAuthenticatedRequest
 	{
 		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
-		public ZenreTix.CRM.Services.TabOrder TabOrder;
+		public ZenreTix.Services88.TabOrder TabOrder;
 
 		public SaveTabOrderRequest()
 		{
@@ -29,7 +29,7 @@ namespace ZenreTix.Services88.Wcf.WcfPreferenceService
 		{
 		}
 
-		public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.CRM.Services.TabOrder tabOrder)
+		public SaveTabOrderRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone, ZenreTix.Services88.TabOrder tabOrder)
 			: base(soCredentials, timeZone)
 		{
 			this.TabOrder = tabOrder;

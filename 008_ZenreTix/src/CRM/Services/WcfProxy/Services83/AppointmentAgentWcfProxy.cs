@@ -1774,73 +1774,73 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public void AcceptWithEmailConfirmation(int appointmentId, RecurrenceUpdateMode updateMode)
         {
             // The Services83 contract has no AcceptWithEmailConfirmation operation.
-            throw new System.NotSupportedException("AcceptWithEmailConfirmation is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void CreateAndAccept(int emailItemId, RecurrenceUpdateMode updateMode)
         {
             // The Services83 contract has no CreateAndAccept operation.
-            throw new System.NotSupportedException("CreateAndAccept is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void CreateAndAcceptWithEmailConfirmation(int emailItemId, RecurrenceUpdateMode updateMode)
         {
             // The Services83 contract has no CreateAndAcceptWithEmailConfirmation operation.
-            throw new System.NotSupportedException("CreateAndAcceptWithEmailConfirmation is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public AppointmentEntity CreateAppointmentForUID(AppointmentEntity appointmentEntity, string uID)
         {
             // The Services83 contract has no CreateAppointmentForUID operation.
-            throw new System.NotSupportedException("CreateAppointmentForUID is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void DeclineInvitationFromEmailItem(int emailItemId, string rejectReason)
         {
             // The Services83 contract has no DeclineInvitationFromEmailItem operation.
-            throw new System.NotSupportedException("DeclineInvitationFromEmailItem is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public AppointmentEntity GetAppointmentFromUID(string uID)
         {
             // The Services83 contract has no GetAppointmentFromUID operation.
-            throw new System.NotSupportedException("GetAppointmentFromUID is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public string GetOrganizerName(int motherAppointmentId)
         {
             // The Services83 contract has no GetOrganizerName operation.
-            throw new System.NotSupportedException("GetOrganizerName is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public string GetUIDFromAppointmentId(int appointmentId, bool useMotherId)
         {
             // The Services83 contract has no GetUIDFromAppointmentId operation.
-            throw new System.NotSupportedException("GetUIDFromAppointmentId is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void RejectWithEmailConfirmation(int appointmentId, string rejectReason, RecurrenceUpdateMode updateMode)
         {
             // The Services83 contract has no RejectWithEmailConfirmation operation.
-            throw new System.NotSupportedException("RejectWithEmailConfirmation is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public bool UpdateAppointmentFromIcsResponse(string emailAddress, System.IO.Stream icsData)
         {
             // The Services83 contract has no UpdateAppointmentFromIcsResponse operation.
-            throw new System.NotSupportedException("UpdateAppointmentFromIcsResponse is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public StringDictionary ValidateAppointmentEntity(AppointmentEntity appointmentEntity)
         {
             // The Services83 contract has no ValidateAppointmentEntity operation.
-            throw new System.NotSupportedException("ValidateAppointmentEntity is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public bool WillSendEmail(AppointmentEntity appointment)
         {
             // The Services83 contract has no WillSendEmail operation.
-            throw new System.NotSupportedException("WillSendEmail is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -514,25 +514,25 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
         public void DeleteExpired()
         {
             // The Services83 contract has no DeleteExpired operation.
-            throw new System.NotSupportedException("DeleteExpired is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ContactSummary GetContactSummary(int contactId, int limit)
         {
             // The Services83 contract has no GetContactSummary operation.
-            throw new System.NotSupportedException("GetContactSummary is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void Undelete(int id)
         {
             // The Services83 contract has no Undelete operation.
-            throw new System.NotSupportedException("Undelete is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public StringDictionary ValidateContactEntity(ContactEntity contactEntity)
         {
             // The Services83 contract has no ValidateContactEntity operation.
-            throw new System.NotSupportedException("ValidateContactEntity is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -328,75 +328,75 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public TicketInfo AddMessageFromMailData(int ticketId, string data)
         {
             // The Services83 contract has no AddMessageFromMailData operation.
-            throw new System.NotSupportedException("AddMessageFromMailData is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public bool CheckIfCustomizedTemplates()
         {
             // The Services83 contract has no CheckIfCustomizedTemplates operation.
-            throw new System.NotSupportedException("CheckIfCustomizedTemplates is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public string CheckSymmetricEncryption(string encryptedString)
         {
             // The Services83 contract has no CheckSymmetricEncryption operation.
-            throw new System.NotSupportedException("CheckSymmetricEncryption is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public CustomerCenterConfig CreateDefaultCustomerCenterConfig()
         {
             // The Services83 contract has no CreateDefaultCustomerCenterConfig operation.
-            throw new System.NotSupportedException("CreateDefaultCustomerCenterConfig is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public TicketInfo CreateTicketFromMailData(int mailboxId, string data)
         {
             // The Services83 contract has no CreateTicketFromMailData operation.
-            throw new System.NotSupportedException("CreateTicketFromMailData is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void DeleteCustomerCenterConfig(int customerCenterConfigId)
         {
             // The Services83 contract has no DeleteCustomerCenterConfig operation.
-            throw new System.NotSupportedException("DeleteCustomerCenterConfig is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public EventData ExecuteEventHandlers(EventData eventData)
         {
             // The Services83 contract has no ExecuteEventHandlers operation.
-            throw new System.NotSupportedException("ExecuteEventHandlers is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public TicketInfo[] FindTicketsByTitleOrId(string titleOrId, int maxRows)
         {
             // The Services83 contract has no FindTicketsByTitleOrId operation.
-            throw new System.NotSupportedException("FindTicketsByTitleOrId is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
 
         public CustomerCenterConfig[] GetAllCustomerCenterConfigs()
         {
             // The Services83 contract has no GetAllCustomerCenterConfigs operation.
-            throw new System.NotSupportedException("GetAllCustomerCenterConfigs is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
 
         public CustomerCenterConfig GetCustomerCenterConfig(int customerCenterConfigId)
         {
             // The Services83 contract has no GetCustomerCenterConfig operation.
-            throw new System.NotSupportedException("GetCustomerCenterConfig is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public CustomerServiceStartup GetCustomerServiceStartup()
         {
             // The Services83 contract has no GetCustomerServiceStartup operation.
-            throw new System.NotSupportedException("GetCustomerServiceStartup is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public Mailbox[] GetMailboxes()
         {
             // The Services83 contract has no GetMailboxes operation.
-            throw new System.NotSupportedException("GetMailboxes is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
 
@@ -406,25 +406,25 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         string GetProgramUrl(string programName, bool external)
         {
             // The Services83 contract has no GetProgramUrl operation.
-            throw new System.NotSupportedException("GetProgramUrl is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void SaveAllCustomerCenterConfigs(CustomerCenterConfig[] custConfigs)
         {
             // The Services83 contract has no SaveAllCustomerCenterConfigs operation.
-            throw new System.NotSupportedException("SaveAllCustomerCenterConfigs is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public CustomerCenterConfig SaveCustomerCenterConfig(CustomerCenterConfig customerCenterConfig)
         {
             // The Services83 contract has no SaveCustomerCenterConfig operation.
-            throw new System.NotSupportedException("SaveCustomerCenterConfig is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public SmtpTestResult TestSmtpServer(string smtpUri, string from, bool useStoredPassword)
         {
             // The Services83 contract has no TestSmtpServer operation.
-            throw new System.NotSupportedException("TestSmtpServer is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -309,13 +309,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 	    public WebAppUsage[] GetWebAppUsagesForPeriod(System.DateTime fromDate, System.DateTime toDate, string searchTerm)
 	    {
 	        // The Services83 contract has no GetWebAppUsagesForPeriod operation.
-	        throw new System.NotSupportedException("GetWebAppUsagesForPeriod is not available in Services83");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
 	    }
 
 	    public bool WebAppUsageExistsInPeriod(int associateId, string viewState, System.DateTime fromDate)
 	    {
 	        // The Services83 contract has no WebAppUsageExistsInPeriod operation.
-	        throw new System.NotSupportedException("WebAppUsageExistsInPeriod is not available in Services83");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
 	    }
 	}
 }

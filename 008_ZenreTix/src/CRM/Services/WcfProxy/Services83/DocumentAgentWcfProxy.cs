@@ -2428,31 +2428,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
         public Stream GetSanitizedDocumentStream(int documentId)
         {
             // The Services83 contract has no GetSanitizedDocumentStream operation.
-            throw new System.NotSupportedException("GetSanitizedDocumentStream is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public Stream GetSanitizedTemplateStream(string templateName, bool allowPersonal, string uiCulture)
         {
             // The Services83 contract has no GetSanitizedTemplateStream operation.
-            throw new System.NotSupportedException("GetSanitizedTemplateStream is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public Stream GetSanitizedTemplateStreamFromId(int templateId, string uiCulture)
         {
             // The Services83 contract has no GetSanitizedTemplateStreamFromId operation.
-            throw new System.NotSupportedException("GetSanitizedTemplateStreamFromId is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public int SavePrivacyReport(string htmlReport, string title, int personId)
         {
             // The Services83 contract has no SavePrivacyReport operation.
-            throw new System.NotSupportedException("SavePrivacyReport is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public StringDictionary ValidateDocumentEntity(DocumentEntity documentEntity)
         {
             // The Services83 contract has no ValidateDocumentEntity operation.
-            throw new System.NotSupportedException("ValidateDocumentEntity is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

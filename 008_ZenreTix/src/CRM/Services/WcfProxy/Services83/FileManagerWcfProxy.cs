@@ -18,7 +18,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 		/// request.
 		/// </summary>
 		public FileManagerWcfProxy (string serviceURL, string applicationToken, string ticket, int timeZoneId)
-			: base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId))
+			: base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId, string.Empty))
 		{
 		}
 

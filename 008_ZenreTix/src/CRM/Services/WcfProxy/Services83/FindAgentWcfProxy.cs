@@ -1198,37 +1198,37 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public ArchiveRestrictionGroup CreateRestrictionGroup(string storageType, string providerName, string storageKey, string context)
         {
             // The Services83 contract has no CreateRestrictionGroup operation.
-            throw new System.NotSupportedException("CreateRestrictionGroup is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void DeleteRestrictionGroup(string storageType, string providerName, string storageKey, int rank, string context)
         {
             // The Services83 contract has no DeleteRestrictionGroup operation.
-            throw new System.NotSupportedException("DeleteRestrictionGroup is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ArchiveRestrictionGroup GetRestrictionGroup(string storageType, string providerName, string storageKey, int rank, string context)
         {
             // The Services83 contract has no GetRestrictionGroup operation.
-            throw new System.NotSupportedException("GetRestrictionGroup is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ArchiveRestrictionGroup[] GetRestrictionGroups(string storageType, string providerName, string storageKey, string context)
         {
             // The Services83 contract has no GetRestrictionGroups operation.
-            throw new System.NotSupportedException("GetRestrictionGroups is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void SaveRestrictionGroup(string storageType, string providerName, string storageKey, ArchiveRestrictionGroup restrictionGroup, string context)
         {
             // The Services83 contract has no SaveRestrictionGroup operation.
-            throw new System.NotSupportedException("SaveRestrictionGroup is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ArchiveRestrictionGroup[] SaveRestrictionGroups(string storageType, string providerName, string storageKey, ArchiveRestrictionGroup[] restrictionGroups, string context)
         {
             // The Services83 contract has no SaveRestrictionGroups operation.
-            throw new System.NotSupportedException("SaveRestrictionGroups is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

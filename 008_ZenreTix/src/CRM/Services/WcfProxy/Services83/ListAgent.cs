@@ -786,31 +786,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
       public ZenreTix.CRM.Services.ConsentPurpose GetConsentPurpose(int consentPurposeId)
       {
           // The Services83 contract has no GetConsentPurpose operation.
-          throw new System.NotSupportedException("GetConsentPurpose is not available in Services83");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
       }
 
       public ZenreTix.CRM.Services.ConsentSource GetConsentSource(int consentSourceId)
       {
           // The Services83 contract has no GetConsentSource operation.
-          throw new System.NotSupportedException("GetConsentSource is not available in Services83");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
       }
 
       public ZenreTix.CRM.Services.LegalBase GetLegalBase(int legalBaseId)
       {
           // The Services83 contract has no GetLegalBase operation.
-          throw new System.NotSupportedException("GetLegalBase is not available in Services83");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
       }
 
       public ZenreTix.CRM.Services.ConsentSource SaveConsentSource(ZenreTix.CRM.Services.ConsentSource consentSource)
       {
           // The Services83 contract has no SaveConsentSource operation.
-          throw new System.NotSupportedException("SaveConsentSource is not available in Services83");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
       }
 
       public ZenreTix.CRM.Services.LegalBase SaveLegalBase(ZenreTix.CRM.Services.LegalBase legalBase)
       {
           // The Services83 contract has no SaveLegalBase operation.
-          throw new System.NotSupportedException("SaveLegalBase is not available in Services83");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
       }
   }
 }

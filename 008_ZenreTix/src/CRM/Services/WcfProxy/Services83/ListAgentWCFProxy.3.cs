@@ -3,6 +3,7 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf;
+using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {
@@ -14,7 +15,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public DeliveryTerm[] GetDeliveryTerms()
         {
-            WcfListService.GetDeliveryTermsRequest request = new WcfListService.GetDeliveryTermsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDeliveryTermsRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDeliveryTermsRequest(SoCredentials, TimeZone);
             // The token is set after construction because the request constructor takes only
             // credentials and time zone. Dropping this line sends the request with no application
             // token.
@@ -33,7 +34,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public DeliveryType GetDeliveryType(int deliveryTypeId)
         {
-            WcfListService.GetDeliveryTypeRequest request = new WcfListService.GetDeliveryTypeRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDeliveryTypeRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDeliveryTypeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.DeliveryTypeId = deliveryTypeId;
 
@@ -42,7 +43,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public DeliveryType[] GetDeliveryTypes()
         {
-            WcfListService.GetDeliveryTypesRequest request = new WcfListService.GetDeliveryTypesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDeliveryTypesRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDeliveryTypesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             return DeliveryTypeConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetDeliveryTypes, Channel.EndGetDeliveryTypes).Response);
@@ -53,7 +54,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public PaymentTerm GetPaymentTerm(int paymentTermId)
         {
-            WcfListService.GetPaymentTermRequest request = new WcfListService.GetPaymentTermRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetPaymentTermRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetPaymentTermRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.PaymentTermId = paymentTermId;
 
@@ -62,7 +63,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public PaymentTerm[] GetPaymentTerms()
         {
-            WcfListService.GetPaymentTermsRequest request = new WcfListService.GetPaymentTermsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetPaymentTermsRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetPaymentTermsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             return PaymentTermConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetPaymentTerms, Channel.EndGetPaymentTerms).Response);
@@ -73,7 +74,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public PaymentType GetPaymentType(int paymentTypeId)
         {
-            WcfListService.GetPaymentTypeRequest request = new WcfListService.GetPaymentTypeRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetPaymentTypeRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetPaymentTypeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.PaymentTypeId = paymentTypeId;
 
@@ -82,7 +83,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public PaymentType[] GetPaymentTypes()
         {
-            WcfListService.GetPaymentTypesRequest request = new WcfListService.GetPaymentTypesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetPaymentTypesRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetPaymentTypesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             return PaymentTypeConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetPaymentTypes, Channel.EndGetPaymentTypes).Response);
@@ -93,7 +94,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public Department GetDepartment(int departmentId)
         {
-            WcfListService.GetDepartmentRequest request = new WcfListService.GetDepartmentRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDepartmentRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDepartmentRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.DepartmentId = departmentId;
 
@@ -106,7 +107,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public Department[] GetDepartmentList(int[] departmentIds)
         {
-            WcfListService.GetDepartmentListRequest request = new WcfListService.GetDepartmentListRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDepartmentListRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDepartmentListRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.DepartmentIds = departmentIds;
 
@@ -115,7 +116,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public Department[] GetDepartments()
         {
-            WcfListService.GetDepartmentsRequest request = new WcfListService.GetDepartmentsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDepartmentsRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDepartmentsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             return DepartmentConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetDepartments, Channel.EndGetDepartments).Response);
@@ -126,7 +127,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public DocumentTemplate GetDocumentTemplate(int documentTemplateId)
         {
-            WcfListService.GetDocumentTemplateRequest request = new WcfListService.GetDocumentTemplateRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDocumentTemplateRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDocumentTemplateRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.DocumentTemplateId = documentTemplateId;
 
@@ -139,7 +140,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public DocumentTemplate[] GetDocumentTemplateList(int[] documentTemplateIds)
         {
-            WcfListService.GetDocumentTemplateListRequest request = new WcfListService.GetDocumentTemplateListRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDocumentTemplateListRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDocumentTemplateListRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.DocumentTemplateIds = documentTemplateIds;
 
@@ -148,7 +149,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public DocumentTemplate[] GetDocumentTemplates()
         {
-            WcfListService.GetDocumentTemplatesRequest request = new WcfListService.GetDocumentTemplatesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetDocumentTemplatesRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetDocumentTemplatesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             return DocumentTemplateConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetDocumentTemplates, Channel.EndGetDocumentTemplates).Response);
@@ -160,7 +161,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public DocumentTemplateEntity[] GetAllDocumentTemplates(bool includeDeleted)
         {
-            WcfListService.GetAllDocumentTemplatesRequest request = new WcfListService.GetAllDocumentTemplatesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetAllDocumentTemplatesRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetAllDocumentTemplatesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.IncludeDeleted = includeDeleted;
 
@@ -172,7 +173,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public HeadingEntity GetHeadingEntity(int headingEntityId)
         {
-            WcfListService.GetHeadingEntityRequest request = new WcfListService.GetHeadingEntityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetHeadingEntityRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetHeadingEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.HeadingEntityId = headingEntityId;
 
@@ -185,7 +186,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public HeadingEntity CreateDefaultHeadingFromListDefinition(int udListDefinitionId)
         {
-            WcfListService.CreateDefaultHeadingFromListDefinitionRequest request = new WcfListService.CreateDefaultHeadingFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
 
@@ -197,7 +198,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public LanguageInfo GetLanguageInfo(int languageInfoId)
         {
-            WcfListService.GetLanguageInfoRequest request = new WcfListService.GetLanguageInfoRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetLanguageInfoRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetLanguageInfoRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.LanguageInfoId = languageInfoId;
 
@@ -210,7 +211,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public LanguageInfo[] GetLanguageInfoList(int[] languageInfoIds)
         {
-            WcfListService.GetLanguageInfoListRequest request = new WcfListService.GetLanguageInfoListRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetLanguageInfoListRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetLanguageInfoListRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.LanguageInfoIds = languageInfoIds;
 
@@ -222,7 +223,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public LanguageInfo[] GetInstalledLanguages()
         {
-            WcfListService.GetInstalledLanguagesRequest request = new WcfListService.GetInstalledLanguagesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetInstalledLanguagesRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetInstalledLanguagesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             return LanguageInfoConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetInstalledLanguages, Channel.EndGetInstalledLanguages).Response);
@@ -233,7 +234,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public Link GetLink(int linkId)
         {
-            WcfListService.GetLinkRequest request = new WcfListService.GetLinkRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetLinkRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetLinkRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.LinkId = linkId;
 
@@ -246,7 +247,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public Link[] GetLinkList(int[] linkIds)
         {
-            WcfListService.GetLinkListRequest request = new WcfListService.GetLinkListRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetLinkListRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetLinkListRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.LinkIds = linkIds;
 
@@ -258,7 +259,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListEntity GetListEntity(int listEntityId)
         {
-            WcfListService.GetListEntityRequest request = new WcfListService.GetListEntityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetListEntityRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetListEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ListEntityId = listEntityId;
 
@@ -271,7 +272,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListEntity[] GetListDefinitions(bool includeDeleted)
         {
-            WcfListService.GetListDefinitionsRequest request = new WcfListService.GetListDefinitionsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetListDefinitionsRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetListDefinitionsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.IncludeDeleted = includeDeleted;
 
@@ -284,7 +285,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListEntity GetListEntityByName(string name)
         {
-            WcfListService.GetListEntityByNameRequest request = new WcfListService.GetListEntityByNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetListEntityByNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetListEntityByNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Name = name;
 
@@ -296,7 +297,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListEntity SaveListEntityByName(string name, ListEntity listEntity)
         {
-            WcfListService.SaveListEntityByNameRequest request = new WcfListService.SaveListEntityByNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveListEntityByNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveListEntityByNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Name = name;
             // The local entity is converted to the Services83 shape before sending. The converted
@@ -312,7 +313,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void DeleteListEntityByName(string name)
         {
-            WcfListService.DeleteListEntityByNameRequest request = new WcfListService.DeleteListEntityByNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.DeleteListEntityByNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.DeleteListEntityByNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Name = name;
 
@@ -326,7 +327,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity SaveListItemEntity(ListItemEntity listItemEntity)
         {
-            WcfListService.SaveListItemEntityRequest request = new WcfListService.SaveListItemEntityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveListItemEntityRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveListItemEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             // The item is converted to the Services83 shape on the way out and converted back on
             // the way in. The caller's object is not updated; use the returned entity.
@@ -340,7 +341,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SortListItems(int udListDefinitionId, string cultureName)
         {
-            WcfListService.SortListItemsRequest request = new WcfListService.SortListItemsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SortListItemsRequest request = new ZenreTix.Services83.Wcf.WcfListService.SortListItemsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.CultureName = cultureName;
@@ -356,7 +357,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void MoveListItem(int udListDefinitionId, int listItemId, int direction)
         {
-            WcfListService.MoveListItemRequest request = new WcfListService.MoveListItemRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.MoveListItemRequest request = new ZenreTix.Services83.Wcf.WcfListService.MoveListItemRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.ListItemId = listItemId;
@@ -373,7 +374,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] GetVisibleForUserGroups(int udListDefinitionId, int listItemId)
         {
-            WcfListService.GetVisibleForUserGroupsRequest request = new WcfListService.GetVisibleForUserGroupsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetVisibleForUserGroupsRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetVisibleForUserGroupsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.ListItemId = listItemId;

@@ -5,7 +5,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
     using ZenreTix.CRM.Globalization;
     using ZenreTix.CRM.Security;
     using ZenreTix.CRM.Services.Reflection;
-    using ZenreTix.Services83;
     using ZenreTix.Services83.Wcf;
     using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 

@@ -5,7 +5,6 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services83 {
 	using System;
 
-	[ZenreTix.CRM.Services.Reflection.AgentRemote(typeof(ZenreTix.CRM.Services.IListAgent), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83)]
 	internal partial class ListAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services83.Wcf.IWcfListServiceAsync>, ZenreTix.CRM.Services.IListAgent {
 		protected partial class ListAgentWcfClientChannel : System.ServiceModel.ClientBase<ZenreTix.Services83.Wcf.IWcfListServiceAsync>.ChannelBase<ZenreTix.Services83.Wcf.IWcfListServiceAsync>, ZenreTix.Services83.Wcf.IWcfListServiceAsync {
 			/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83;
+using WcfListService = ZenreTix.Services83.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {
@@ -12,7 +13,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] GetVisibleForUserGroupsFromListName(string udListDefinitionName, int listItemId)
         {
-            WcfListService.GetVisibleForUserGroupsFromListNameRequest request = new WcfListService.GetVisibleForUserGroupsFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetVisibleForUserGroupsFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetVisibleForUserGroupsFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             request.ListItemId = listItemId;
@@ -29,7 +30,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] SetVisibleForUserGroups(int udListDefinitionId, int listItemId, SelectableMDOListItem[] userGroups)
         {
-            WcfListService.SetVisibleForUserGroupsRequest request = new WcfListService.SetVisibleForUserGroupsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetVisibleForUserGroupsRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetVisibleForUserGroupsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.ListItemId = listItemId;
@@ -45,7 +46,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] SetVisibleForUserGroupsFromListName(string udListDefinitionName, int listItemId, SelectableMDOListItem[] userGroups)
         {
-            WcfListService.SetVisibleForUserGroupsFromListNameRequest request = new WcfListService.SetVisibleForUserGroupsFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetVisibleForUserGroupsFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetVisibleForUserGroupsFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             request.ListItemId = listItemId;
@@ -60,7 +61,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetVisibleForUserGroup(int udListDefinitionId, int listItemId, int[] userGroupId, bool enable)
         {
-            WcfListService.SetVisibleForUserGroupRequest request = new WcfListService.SetVisibleForUserGroupRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetVisibleForUserGroupRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetVisibleForUserGroupRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.ListItemId = listItemId;
@@ -77,7 +78,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] GetHeadings(int udListDefinitionId, int listItemId, bool showDeleted)
         {
-            WcfListService.GetHeadingsRequest request = new WcfListService.GetHeadingsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetHeadingsRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetHeadingsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.ListItemId = listItemId;
@@ -90,7 +91,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] GetHeadingsForListItemFromListName(string udListDefinitionName, int listItemId, bool showDeleted)
         {
-            WcfListService.GetHeadingsForListItemFromListNameRequest request = new WcfListService.GetHeadingsForListItemFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetHeadingsForListItemFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetHeadingsForListItemFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             request.ListItemId = listItemId;
@@ -104,7 +105,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] SaveHeadingsForListItemFromListDefinition(int udListDefinitionId, int listItemId, SelectableMDOListItem[] headings)
         {
-            WcfListService.SaveHeadingsForListItemFromListDefinitionRequest request = new WcfListService.SaveHeadingsForListItemFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveHeadingsForListItemFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveHeadingsForListItemFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.ListItemId = listItemId;
@@ -118,7 +119,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public SelectableMDOListItem[] SaveHeadingsForListItemFromListName(string udListDefinitionName, int listItemId, SelectableMDOListItem[] headings)
         {
-            WcfListService.SaveHeadingsForListItemFromListNameRequest request = new WcfListService.SaveHeadingsForListItemFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveHeadingsForListItemFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveHeadingsForListItemFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             request.ListItemId = listItemId;
@@ -132,7 +133,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetHeadingsForListItem(int udListDefinitionId, int listItemId, int[] headingIds, bool enable)
         {
-            WcfListService.SetHeadingsForListItemRequest request = new WcfListService.SetHeadingsForListItemRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetHeadingsForListItemRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetHeadingsForListItemRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.ListItemId = listItemId;
@@ -147,7 +148,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetRankOnHeadings(int udListDefinitionId, int[] headingIds)
         {
-            WcfListService.SetRankOnHeadingsRequest request = new WcfListService.SetRankOnHeadingsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetRankOnHeadingsRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetRankOnHeadingsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.HeadingIds = headingIds;
@@ -160,7 +161,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetRankOnSaleActivity(int saleTypeStageLinkId, int[] itemsIds)
         {
-            WcfListService.SetRankOnSaleActivityRequest request = new WcfListService.SetRankOnSaleActivityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetRankOnSaleActivityRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetRankOnSaleActivityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.SaleTypeStageLinkId = saleTypeStageLinkId;
             request.ItemsIds = itemsIds;
@@ -173,7 +174,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetRankOnSaleDocument(int saleTypeStageLinkId, int[] itemsIds)
         {
-            WcfListService.SetRankOnSaleDocumentRequest request = new WcfListService.SetRankOnSaleDocumentRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetRankOnSaleDocumentRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetRankOnSaleDocumentRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.SaleTypeStageLinkId = saleTypeStageLinkId;
             request.ItemsIds = itemsIds;
@@ -186,7 +187,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetRankOnProjectActivity(int projectTypeStatusLinkId, int[] itemsIds)
         {
-            WcfListService.SetRankOnProjectActivityRequest request = new WcfListService.SetRankOnProjectActivityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetRankOnProjectActivityRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetRankOnProjectActivityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ProjectTypeStatusLinkId = projectTypeStatusLinkId;
             request.ItemsIds = itemsIds;
@@ -199,7 +200,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetRankOnProjectDocument(int projectTypeStatusLinkId, int[] itemsIds)
         {
-            WcfListService.SetRankOnProjectDocumentRequest request = new WcfListService.SetRankOnProjectDocumentRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SetRankOnProjectDocumentRequest request = new ZenreTix.Services83.Wcf.WcfListService.SetRankOnProjectDocumentRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ProjectTypeStatusLinkId = projectTypeStatusLinkId;
             request.ItemsIds = itemsIds;
@@ -212,7 +213,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity[] GetAllFromListDefinition(int udListDefinitionId, bool includeDeleted)
         {
-            WcfListService.GetAllFromListDefinitionRequest request = new WcfListService.GetAllFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetAllFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetAllFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.IncludeDeleted = includeDeleted;
@@ -225,7 +226,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity[] GetAllFromListName(string udListDefinitionName, bool includeDeleted)
         {
-            WcfListService.GetAllFromListNameRequest request = new WcfListService.GetAllFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetAllFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetAllFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             request.IncludeDeleted = includeDeleted;
@@ -238,7 +239,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity[] SaveAllFromListDefinition(int udListDefinitionId, ListItemEntity[] items)
         {
-            WcfListService.SaveAllFromListDefinitionRequest request = new WcfListService.SaveAllFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveAllFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveAllFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.Items = ZenreTix.Services83.Converters.ListItemEntityConverter.ToServices83(items);
@@ -251,7 +252,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity[] SaveAllFromListName(string udListDefinitionName, ListItemEntity[] items)
         {
-            WcfListService.SaveAllFromListNameRequest request = new WcfListService.SaveAllFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveAllFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveAllFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             request.Items = ZenreTix.Services83.Converters.ListItemEntityConverter.ToServices83(items);
@@ -264,7 +265,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity AddFromListDefinition(int udListDefinitionId, ListItemEntity item)
         {
-            WcfListService.AddFromListDefinitionRequest request = new WcfListService.AddFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.AddFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.AddFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             request.Item = ZenreTix.Services83.Converters.ListItemEntityConverter.ToServices83(item);
@@ -277,7 +278,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity AddFromListName(string udListDefinitionName, ListItemEntity item)
         {
-            WcfListService.AddFromListNameRequest request = new WcfListService.AddFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.AddFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.AddFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             request.Item = ZenreTix.Services83.Converters.ListItemEntityConverter.ToServices83(item);
@@ -290,7 +291,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void DeleteAllFromListDefinition(int udListDefinitionId)
         {
-            WcfListService.DeleteAllFromListDefinitionRequest request = new WcfListService.DeleteAllFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.DeleteAllFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.DeleteAllFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionId = udListDefinitionId;
             TryMethodWithReauthentication(request, Channel.BeginDeleteAllFromListDefinition, Channel.EndDeleteAllFromListDefinition);
@@ -302,7 +303,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void DeleteAllFromListName(string udListDefinitionName)
         {
-            WcfListService.DeleteAllFromListNameRequest request = new WcfListService.DeleteAllFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.DeleteAllFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.DeleteAllFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.UdListDefinitionName = udListDefinitionName;
             TryMethodWithReauthentication(request, Channel.BeginDeleteAllFromListName, Channel.EndDeleteAllFromListName);
@@ -314,7 +315,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity GetFromListDefinition(int id, int udListDefinitionId)
         {
-            WcfListService.GetFromListDefinitionRequest request = new WcfListService.GetFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Id = id;
             request.UdListDefinitionId = udListDefinitionId;
@@ -327,7 +328,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity GetFromListName(int id, string udListDefinitionName)
         {
-            WcfListService.GetFromListNameRequest request = new WcfListService.GetFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.GetFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.GetFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Id = id;
             request.UdListDefinitionName = udListDefinitionName;
@@ -339,7 +340,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity SaveFromListDefinition(int id, int udListDefinitionId, ListItemEntity item)
         {
-            WcfListService.SaveFromListDefinitionRequest request = new WcfListService.SaveFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Id = id;
             request.UdListDefinitionId = udListDefinitionId;
@@ -353,7 +354,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public ListItemEntity SaveFromListName(int id, string udListDefinitionName, ListItemEntity item)
         {
-            WcfListService.SaveFromListNameRequest request = new WcfListService.SaveFromListNameRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.SaveFromListNameRequest request = new ZenreTix.Services83.Wcf.WcfListService.SaveFromListNameRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Id = id;
             request.UdListDefinitionName = udListDefinitionName;
@@ -366,7 +367,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void DeleteFromListDefinition(int id, int udListDefinitionId)
         {
-            WcfListService.DeleteFromListDefinitionRequest request = new WcfListService.DeleteFromListDefinitionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services83.Wcf.WcfListService.DeleteFromListDefinitionRequest request = new ZenreTix.Services83.Wcf.WcfListService.DeleteFromListDefinitionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.Id = id;
             request.UdListDefinitionId = udListDefinitionId;

@@ -4,6 +4,7 @@ using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Wcf.WcfMDOService;
 using System.ServiceModel;
 using ZenreTix.CRM.Services.Reflection;
+using Converters = ZenreTix.Services83.Converters;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {

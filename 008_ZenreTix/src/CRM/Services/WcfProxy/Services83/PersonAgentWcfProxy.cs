@@ -704,109 +704,109 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public void AddBounce(string emailAddress)
         {
             // The Services83 contract has no AddBounce operation.
-            throw new System.NotSupportedException("AddBounce is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void AddBounceWithCount(string emailAddress, int counts)
         {
             // The Services83 contract has no AddBounceWithCount operation.
-            throw new System.NotSupportedException("AddBounceWithCount is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public TemporaryKeyInfo CheckTemporaryKey(string temporaryKey)
         {
             // The Services83 contract has no CheckTemporaryKey operation.
-            throw new System.NotSupportedException("CheckTemporaryKey is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ConsentPerson CreateDefaultConsentPerson()
         {
             // The Services83 contract has no CreateDefaultConsentPerson operation.
-            throw new System.NotSupportedException("CreateDefaultConsentPerson is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public string CreateTemporaryKey(Data.TemporaryKeyDomain domain, int targetId, int personId, DateTime expires)
         {
             // The Services83 contract has no CreateTemporaryKey operation.
-            throw new System.NotSupportedException("CreateTemporaryKey is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void DeleteConsentPerson(int consentPersonId)
         {
             // The Services83 contract has no DeleteConsentPerson operation.
-            throw new System.NotSupportedException("DeleteConsentPerson is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void DeleteExpired()
         {
             // The Services83 contract has no DeleteExpired operation.
-            throw new System.NotSupportedException("DeleteExpired is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void DeleteTemporaryKeysOfDomain(Data.TemporaryKeyDomain domain, int personId)
         {
             // The Services83 contract has no DeleteTemporaryKeysOfDomain operation.
-            throw new System.NotSupportedException("DeleteTemporaryKeysOfDomain is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ConsentInfo[] GetConsentInfos(int personId)
         {
             // The Services83 contract has no GetConsentInfos operation.
-            throw new System.NotSupportedException("GetConsentInfos is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ConsentPerson GetConsentPerson(int consentPersonId)
         {
             // The Services83 contract has no GetConsentPerson operation.
-            throw new System.NotSupportedException("GetConsentPerson is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public PersonSummary GetPersonSummary(int personId, int limit)
         {
             // The Services83 contract has no GetPersonSummary operation.
-            throw new System.NotSupportedException("GetPersonSummary is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public bool HasConsent(int personId, string purpose)
         {
             // The Services83 contract has no HasConsent operation.
-            throw new System.NotSupportedException("HasConsent is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void RemoveConsent(int personId, string purpose)
         {
             // The Services83 contract has no RemoveConsent operation.
-            throw new System.NotSupportedException("RemoveConsent is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public ConsentPerson SaveConsentPerson(ConsentPerson consentPerson)
         {
             // The Services83 contract has no SaveConsentPerson operation.
-            throw new System.NotSupportedException("SaveConsentPerson is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void SendConsentConfirmationEmail(int personId, string emailAddress, int emailTemplateId, int cultureLcidId, string subject)
         {
             // The Services83 contract has no SendConsentConfirmationEmail operation.
-            throw new System.NotSupportedException("SendConsentConfirmationEmail is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void SetConsent(int personId, string purpose, string source, string legalBase, string comment)
         {
             // The Services83 contract has no SetConsent operation.
-            throw new System.NotSupportedException("SetConsent is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void Undelete(int id)
         {
             // The Services83 contract has no Undelete operation.
-            throw new System.NotSupportedException("Undelete is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public StringDictionary ValidatePersonEntity(PersonEntity personEntity)
         {
             // The Services83 contract has no ValidatePersonEntity operation.
-            throw new System.NotSupportedException("ValidatePersonEntity is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

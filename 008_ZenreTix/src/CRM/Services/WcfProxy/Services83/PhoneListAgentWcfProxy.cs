@@ -3,6 +3,7 @@ using ZenreTix.Services83.Converters;
 using ZenreTix.Services83.Wcf;
 using System;
 using System.ServiceModel;
+using WcfPhoneListService = ZenreTix.Services83.Wcf.WcfPhoneListService;
 
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
@@ -12,7 +13,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
     /// the agent lookup can pick it by interface and version.
     /// </summary>
     [AgentRemote(typeof(IPhoneListAgent), ServiceAgentVersion.Services83)]
-    internal class PhoneListAgentWcfProxy : WcfProxy.SoWcfClientAsync<ZenreTix.Services83.Wcf.IWcfPhoneListServiceAsync>, IPhoneListAgent
+    internal class PhoneListAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services83.Wcf.IWcfPhoneListServiceAsync>, IPhoneListAgent
     {
         /// <summary>
         /// The ticket and time zone go into headers that are set up once here, and every request
@@ -31,7 +32,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public PhoneListItem[] Search(string searchString)
         {
-            var request = new WcfPhoneListService.SearchRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.SearchRequest(SoCredentials, TimeZone)
                 {ApplicationToken = ApplicationToken, SearchString = searchString};
 
             
@@ -47,7 +48,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public PhoneListItem[] SearchWithPreferences(string searchString, PhoneListPreferences preferences)
         {
-            var request = new WcfPhoneListService.SearchWithPreferencesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.SearchWithPreferencesRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 SearchString = searchString,
@@ -59,7 +60,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public PhoneListItem[] GetDepartmentPhones(int departmentId)
         {
-            var request = new WcfPhoneListService.GetDepartmentPhonesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.GetDepartmentPhonesRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 DepartmentId = departmentId
@@ -70,7 +71,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public PhoneListItem[] GetFavoritesPhones()
         {
-            var request = new WcfPhoneListService.GetFavoritesPhonesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.GetFavoritesPhonesRequest(SoCredentials, TimeZone)
                 {ApplicationToken = ApplicationToken};
             return PhoneListItemConverter.FromServices83(
                 TryMethodWithReauthentication(request, Channel.BeginGetFavoritesPhones, Channel.EndGetFavoritesPhones).Response);
@@ -79,7 +80,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public PhoneListItem[] GetContactPhones(int contactId)
         {
-            var request = new WcfPhoneListService.GetContactPhonesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.GetContactPhonesRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ContactId = contactId
@@ -94,7 +95,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public int AddToFavorites(int contactId)
         {
-            var request = new WcfPhoneListService.AddToFavoritesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.AddToFavoritesRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ContactId = contactId
@@ -105,7 +106,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public PhoneListPreferences GetPreferences()
         {
-            var request = new WcfPhoneListService.GetPreferencesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.GetPreferencesRequest(SoCredentials, TimeZone)
                 {ApplicationToken = ApplicationToken};
             return PhoneListPreferencesConverter.FromServices83(TryMethodWithReauthentication(request, Channel.BeginGetPreferences, Channel.EndGetPreferences).Response);
         }
@@ -117,7 +118,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetPreferences(PhoneListPreferences preferences)
         {
-            var request = new WcfPhoneListService.SetPreferencesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPhoneListService.SetPreferencesRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 Preferences = PhoneListPreferencesConverter.ToServices83(preferences)

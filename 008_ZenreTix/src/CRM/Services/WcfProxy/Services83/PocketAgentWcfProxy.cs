@@ -3,6 +3,7 @@ using System;
 using System.ServiceModel;
 using ZenreTix.Services83.Wcf;
 using ZenreTix.Services83.Converters;
+using WcfPocketService = ZenreTix.Services83.Wcf.WcfPocketService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {
@@ -11,7 +12,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
     /// can be resolved by interface and version.
     /// </summary>
     [AgentRemote(typeof(IPocketAgent), ServiceAgentVersion.Services83)]
-    internal class PocketAgentWcfProxy : WcfProxy.SoWcfClientAsync<ZenreTix.Services83.Wcf.IWcfPocketServiceAsync>, IPocketAgent
+    internal class PocketAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services83.Wcf.IWcfPocketServiceAsync>, IPocketAgent
     {
         /// <summary>
         /// The headers are built the same way as in the phone list proxy: a credentials ticket,
@@ -26,7 +27,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public PocketStartupData GetPocketStartupData(string[] tables, DateTime CurrentClientTime)
         {
-            var request = new WcfPocketService.GetPocketStartupDataRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPocketService.GetPocketStartupDataRequest(SoCredentials, TimeZone)
                 {ApplicationToken = ApplicationToken, Tables = tables};
             return PocketStartupDataConverter.FromServices83(
                 TryMethodWithReauthentication(request, Channel.BeginGetPocketStartupData, Channel.EndGetPocketStartupData)
@@ -40,7 +41,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void RegisterDeviceForPushNotification(PocketDeviceInfo deviceInfo)
         {
-            var request = new WcfPocketService.RegisterDeviceForPushNotificationRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPocketService.RegisterDeviceForPushNotificationRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 DeviceInfo = PocketDeviceInfoConverter.ToServices83(deviceInfo)
@@ -55,7 +56,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public PocketDeviceInfo[] GetRegisteredDevices(int associateId)
         {
-            var request = new WcfPocketService.GetRegisteredDevicesRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPocketService.GetRegisteredDevicesRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AssociateId = associateId
@@ -71,7 +72,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetPushNotificationTagsForDevice(string deviceIdentifier, string tags)
         {
-            var request = new WcfPocketService.SetPushNotificationTagsForDeviceRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPocketService.SetPushNotificationTagsForDeviceRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 DeviceIdentifier = deviceIdentifier,
@@ -87,7 +88,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetPushNotificationTagsForUser(int associateId, string tags)
         {
-            var request = new WcfPocketService.SetPushNotificationTagsForUserRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPocketService.SetPushNotificationTagsForUserRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AssociateId = associateId,
@@ -103,7 +104,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public string GetPushNotificationTagsForDevice(string deviceIdentifier)
         {
-            var request = new WcfPocketService.GetPushNotificationTagsForDeviceRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPocketService.GetPushNotificationTagsForDeviceRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 DeviceIdentifier = deviceIdentifier
@@ -120,7 +121,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SendPushNotification(int[] associateIds, PocketNotificationMessage message)
         {
-            var request = new WcfPocketService.SendPushNotificationRequest(SoCredentials, TimeZone)
+            var request = new ZenreTix.Services83.Wcf.WcfPocketService.SendPushNotificationRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AssociateIds = associateIds,
@@ -231,7 +232,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public void RunAppointmentAlarmBroker()
         {
             // The Services83 contract has no RunAppointmentAlarmBroker operation.
-            throw new System.NotSupportedException("RunAppointmentAlarmBroker is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -720,13 +720,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public Preference GetPreferenceByNameAndId(string prefSection, string prefKey, Data.PreferenceLevel prefLevel, int ownerId)
         {
             // The Services83 contract has no GetPreferenceByNameAndId operation.
-            throw new System.NotSupportedException("GetPreferenceByNameAndId is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public void SavePreferenceEntities(Preference[] preferences, bool removeLowerLevels)
         {
             // The Services83 contract has no SavePreferenceEntities operation.
-            throw new System.NotSupportedException("SavePreferenceEntities is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -1359,7 +1359,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
         {
             // The Services83 contract has no ValidateProjectEntity operation.
-            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

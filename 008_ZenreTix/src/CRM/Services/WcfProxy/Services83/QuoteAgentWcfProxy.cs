@@ -2620,13 +2620,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public void DeleteQuoteLines(int[] quoteLineIds)
         {
             // The Services83 contract has no DeleteQuoteLines operation.
-            throw new System.NotSupportedException("DeleteQuoteLines is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
         {
             // The Services83 contract has no SaveQuoteLines operation.
-            throw new System.NotSupportedException("SaveQuoteLines is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -948,7 +948,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
         {
             // The Services83 contract has no ValidateSaleEntity operation.
-            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

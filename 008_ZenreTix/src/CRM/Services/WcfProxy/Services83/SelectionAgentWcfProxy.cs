@@ -1301,13 +1301,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public void DeletePersons(int selectionId)
         {
             // The Services83 contract has no DeletePersons operation.
-            throw new System.NotSupportedException("DeletePersons is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public byte[] ExportSelectionMembersWithOrderBy(int selectionId, string templateName, bool useContacts, string orderBy)
         {
             // The Services83 contract has no ExportSelectionMembersWithOrderBy operation.
-            throw new System.NotSupportedException("ExportSelectionMembersWithOrderBy is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             // The service returns its own Services83 form of the field definition. The converter
             // maps it back to the local UserDefinedFieldInfo type, so callers never see the
             // service types.
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         public UserDefinedFieldInfo SaveUserDefinedFieldInfo(UserDefinedFieldInfo userDefinedFieldInfo)
@@ -54,13 +54,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             // The local definition is converted to the Services83 form before it is sent. The
             // method returns the converted reply, not the object that was passed in, so callers
             // should use the returned value.
-            var request = new SO.SaveUserDefinedFieldInfoRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UserDefinedFieldInfo = Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(userDefinedFieldInfo) };
+            var request = new SO.SaveUserDefinedFieldInfoRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UserDefinedFieldInfo = ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(userDefinedFieldInfo) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginSaveUserDefinedFieldInfo,
                                                          Channel.EndSaveUserDefinedFieldInfo);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                                                          Channel.BeginGetUserDefinedFieldInfo,
                                                          Channel.EndGetUserDefinedFieldInfo);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -93,13 +93,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo[] GetUserDefinedFieldList(UDefType ownerType)
         {
-            var request = new SO.GetUserDefinedFieldListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.GetUserDefinedFieldListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetUserDefinedFieldList,
                                                          Channel.EndGetUserDefinedFieldList);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -108,13 +108,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo[] GetPublishedUserDefinedFieldList(UDefType ownerType)
         {
-            var request = new SO.GetPublishedUserDefinedFieldListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.GetPublishedUserDefinedFieldListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetPublishedUserDefinedFieldList,
                                                          Channel.EndGetPublishedUserDefinedFieldList);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -123,13 +123,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo GetUserDefinedFieldFromFieldLabel(string fieldLabel, UDefType ownerType)
         {
-            var request = new SO.GetUserDefinedFieldFromFieldLabelRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, FieldLabel = fieldLabel, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.GetUserDefinedFieldFromFieldLabelRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, FieldLabel = fieldLabel, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetUserDefinedFieldFromFieldLabel,
                                                          Channel.EndGetUserDefinedFieldFromFieldLabel);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -137,13 +137,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo GetPublishedUserDefinedFieldFromFieldLabel(string fieldLabel, UDefType ownerType)
         {
-            var request = new SO.GetPublishedUserDefinedFieldFromFieldLabelRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, FieldLabel = fieldLabel, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.GetPublishedUserDefinedFieldFromFieldLabelRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, FieldLabel = fieldLabel, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetPublishedUserDefinedFieldFromFieldLabel,
                                                          Channel.EndGetPublishedUserDefinedFieldFromFieldLabel);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -151,24 +151,24 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo GetUserDefinedFieldFromProgId(string progId, UDefType ownerType)
         {
-            var request = new SO.GetUserDefinedFieldFromProgIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgId = progId, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.GetUserDefinedFieldFromProgIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgId = progId, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetUserDefinedFieldFromProgId,
                                                          Channel.EndGetUserDefinedFieldFromProgId);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         public UserDefinedFieldInfo GetPublishedUserDefinedFieldFromProgId(string progId, UDefType ownerType)
         {
-            var request = new SO.GetPublishedUserDefinedFieldFromProgIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgId = progId, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.GetPublishedUserDefinedFieldFromProgIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgId = progId, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetPublishedUserDefinedFieldFromProgId,
                                                          Channel.EndGetPublishedUserDefinedFieldFromProgId);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                                                          Channel.BeginGetUserDefinedFieldFromIds,
                                                          Channel.EndGetUserDefinedFieldFromIds);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -191,13 +191,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo[] GetUserDefinedFieldFromProgIds(string[] progIds, UDefType ownerType)
         {
-            var request = new SO.GetUserDefinedFieldFromProgIdsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgIds = progIds, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.GetUserDefinedFieldFromProgIdsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgIds = progIds, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetUserDefinedFieldFromProgIds,
                                                          Channel.EndGetUserDefinedFieldFromProgIds);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -206,13 +206,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo CreateUserDefinedFieldInfo(UDefType ownerType, UDefFieldType fieldType)
         {
-            var request = new SO.CreateUserDefinedFieldInfoRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType), FieldType = Services83.Converters.UDefFieldTypeConverter.ToServices83(fieldType) };
+            var request = new SO.CreateUserDefinedFieldInfoRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType), FieldType = ZenreTix.Services83.Converters.UDefFieldTypeConverter.ToServices83(fieldType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginCreateUserDefinedFieldInfo,
                                                          Channel.EndCreateUserDefinedFieldInfo);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
         /// <summary>
         /// The definition, the new field type and the index flag are sent together. The changed
@@ -220,13 +220,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo ChangeFieldType(UserDefinedFieldInfo info, UDefFieldType fieldType, bool isIndexed)
         {
-            var request = new SO.ChangeFieldTypeRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Info = Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(info), FieldType = Services83.Converters.UDefFieldTypeConverter.ToServices83(fieldType), IsIndexed = isIndexed };
+            var request = new SO.ChangeFieldTypeRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Info = ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(info), FieldType = ZenreTix.Services83.Converters.UDefFieldTypeConverter.ToServices83(fieldType), IsIndexed = isIndexed };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginChangeFieldType,
                                                          Channel.EndChangeFieldType);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -234,24 +234,24 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo[] GetUserDefinedPageOneFields(UDefType ownerType, int userGroupId)
         {
-            var request = new SO.GetUserDefinedPageOneFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UserGroupId = userGroupId };
+            var request = new SO.GetUserDefinedPageOneFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UserGroupId = userGroupId };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetUserDefinedPageOneFields,
                                                          Channel.EndGetUserDefinedPageOneFields);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         public UserDefinedFieldInfo[] GetPublishedUserDefinedPageOneFields(UDefType ownerType, int userGroupId)
         {
-            var request = new SO.GetPublishedUserDefinedPageOneFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UserGroupId = userGroupId };
+            var request = new SO.GetPublishedUserDefinedPageOneFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UserGroupId = userGroupId };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetPublishedUserDefinedPageOneFields,
                                                          Channel.EndGetPublishedUserDefinedPageOneFields);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -259,7 +259,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public int Publish(UDefType ownerType)
         {
-            var request = new SO.PublishRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.PublishRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginPublish,
@@ -273,7 +273,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void Revert(UDefType ownerType)
         {
-            var request = new SO.RevertRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.RevertRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             TryMethodWithReauthentication(request,
                                                          Channel.BeginRevert,
@@ -286,7 +286,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SaveUserDefinedFieldInfos(UserDefinedFieldInfo[] infos)
         {
-            var request = new SO.SaveUserDefinedFieldInfosRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Infos = Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(infos) };
+            var request = new SO.SaveUserDefinedFieldInfosRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Infos = ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(infos) };
 
             TryMethodWithReauthentication(request,
                                                          Channel.BeginSaveUserDefinedFieldInfos,
@@ -298,7 +298,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public bool DetectUnpublishedChanges(UDefType ownerType)
         {
-            var request = new SO.DetectUnpublishedChangesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.DetectUnpublishedChangesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginDetectUnpublishedChanges,
@@ -309,7 +309,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
 
         public bool DetectColumnIdChanges(UDefType ownerType)
         {
-            var request = new SO.DetectColumnIdChangesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.DetectColumnIdChangesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginDetectColumnIdChanges,
@@ -324,7 +324,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetUserDefinedPageOneField(UDefType ownerType, int udefFieldId, int userGroupId, int fieldLineNo)
         {
-            var request = new SO.SetUserDefinedPageOneFieldRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UdefFieldId = udefFieldId, UserGroupId = userGroupId, FieldLineNo = fieldLineNo };
+            var request = new SO.SetUserDefinedPageOneFieldRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UdefFieldId = udefFieldId, UserGroupId = userGroupId, FieldLineNo = fieldLineNo };
 
             TryMethodWithReauthentication(request,
                                                          Channel.BeginSetUserDefinedPageOneField,
@@ -336,7 +336,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public bool IsPublishEventActive(UDefType type)
         {
-            var request = new SO.IsPublishEventActiveRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Type = Services83.Converters.UDefTypeConverter.ToServices83(type) };
+            var request = new SO.IsPublishEventActiveRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Type = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(type) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginIsPublishEventActive,
@@ -365,7 +365,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public bool[] GetChangedPageOneFields(UDefType ownerType, int userGroupId)
         {
-            var request = new SO.GetChangedPageOneFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UserGroupId = userGroupId };
+            var request = new SO.GetChangedPageOneFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType), UserGroupId = userGroupId };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginGetChangedPageOneFields,
@@ -379,7 +379,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetPageOneFieldGrouping(UDefType ownerType, bool active)
         {
-            var request = new SO.SetPageOneFieldGroupingRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType), Active = active };
+            var request = new SO.SetPageOneFieldGroupingRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType), Active = active };
 
             TryMethodWithReauthentication(request,
                                                          Channel.BeginSetPageOneFieldGrouping,
@@ -392,13 +392,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public UserDefinedFieldInfo SetListTableIdAndUDListDefinitionIdFromSelectedListId(UserDefinedFieldInfo info, int selectedListId)
         {
-            var request = new SO.SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Info = Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(info), SelectedListId = selectedListId };
+            var request = new SO.SetListTableIdAndUDListDefinitionIdFromSelectedListIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Info = ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(info), SelectedListId = selectedListId };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginSetListTableIdAndUDListDefinitionIdFromSelectedListId,
                                                          Channel.EndSetListTableIdAndUDListDefinitionIdFromSelectedListId);
 
-            return Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
+            return ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.FromServices83(response.Response);
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public int FigureOutListIdFromListTableIdAndUDListDefinitionId(UserDefinedFieldInfo info)
         {
-            var request = new SO.FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Info = Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(info) };
+            var request = new SO.FigureOutListIdFromListTableIdAndUDListDefinitionIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Info = ZenreTix.Services83.Converters.UserDefinedFieldInfoConverter.ToServices83(info) };
 
             var response = TryMethodWithReauthentication(request,
                                                          Channel.BeginFigureOutListIdFromListTableIdAndUDListDefinitionId,
@@ -422,7 +422,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetRankOnFields(UDefType ownerType, int[] rankedFieldsIds)
         {
-            var request = new SO.SetRankOnFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType), RankedFieldsIds = rankedFieldsIds };
+            var request = new SO.SetRankOnFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType), RankedFieldsIds = rankedFieldsIds };
 
             TryMethodWithReauthentication(request,
                                                          Channel.BeginSetRankOnFields,
@@ -434,7 +434,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         /// </summary>
         public void SetPublishStartSystemEvent(UDefType ownerType)
         {
-            var request = new SO.SetPublishStartSystemEventRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
+            var request = new SO.SetPublishStartSystemEventRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, OwnerType = ZenreTix.Services83.Converters.UDefTypeConverter.ToServices83(ownerType) };
 
             TryMethodWithReauthentication(request,
                                                          Channel.BeginSetPublishStartSystemEvent,
@@ -875,13 +875,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         public FieldInfoBase GetCustomFieldInfo(string tableName, string fieldName)
         {
             // The Services83 contract has no GetCustomFieldInfo operation.
-            throw new System.NotSupportedException("GetCustomFieldInfo is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
 
         public FieldInfoBase[] GetCustomFieldInfoList(string tableName, bool includeStandard)
         {
             // The Services83 contract has no GetCustomFieldInfoList operation.
-            throw new System.NotSupportedException("GetCustomFieldInfoList is not available in Services83");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83);
         }
     }
 }

@@ -2162,73 +2162,73 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 	    public void AcceptWithEmailConfirmation(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 	    {
 	        // The Services84 contract has no AcceptWithEmailConfirmation operation.
-	        throw new System.NotSupportedException("AcceptWithEmailConfirmation is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public void CreateAndAccept(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 	    {
 	        // The Services84 contract has no CreateAndAccept operation.
-	        throw new System.NotSupportedException("CreateAndAccept is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public void CreateAndAcceptWithEmailConfirmation(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 	    {
 	        // The Services84 contract has no CreateAndAcceptWithEmailConfirmation operation.
-	        throw new System.NotSupportedException("CreateAndAcceptWithEmailConfirmation is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public AppointmentEntity CreateAppointmentForUID(AppointmentEntity appointmentEntity, string uID)
 	    {
 	        // The Services84 contract has no CreateAppointmentForUID operation.
-	        throw new System.NotSupportedException("CreateAppointmentForUID is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public void DeclineInvitationFromEmailItem(int emailItemId, string rejectReason)
 	    {
 	        // The Services84 contract has no DeclineInvitationFromEmailItem operation.
-	        throw new System.NotSupportedException("DeclineInvitationFromEmailItem is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public AppointmentEntity GetAppointmentFromUID(string uID)
 	    {
 	        // The Services84 contract has no GetAppointmentFromUID operation.
-	        throw new System.NotSupportedException("GetAppointmentFromUID is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public string GetOrganizerName(int motherAppointmentId)
 	    {
 	        // The Services84 contract has no GetOrganizerName operation.
-	        throw new System.NotSupportedException("GetOrganizerName is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public string GetUIDFromAppointmentId(int appointmentId, bool useMotherId)
 	    {
 	        // The Services84 contract has no GetUIDFromAppointmentId operation.
-	        throw new System.NotSupportedException("GetUIDFromAppointmentId is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public void RejectWithEmailConfirmation(int appointmentId, string rejectReason, ZenreTix.Data.RecurrenceUpdateMode updateMode)
 	    {
 	        // The Services84 contract has no RejectWithEmailConfirmation operation.
-	        throw new System.NotSupportedException("RejectWithEmailConfirmation is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public bool UpdateAppointmentFromIcsResponse(string emailAddress, System.IO.Stream icsData)
 	    {
 	        // The Services84 contract has no UpdateAppointmentFromIcsResponse operation.
-	        throw new System.NotSupportedException("UpdateAppointmentFromIcsResponse is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public StringDictionary ValidateAppointmentEntity(AppointmentEntity appointmentEntity)
 	    {
 	        // The Services84 contract has no ValidateAppointmentEntity operation.
-	        throw new System.NotSupportedException("ValidateAppointmentEntity is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public bool WillSendEmail(AppointmentEntity appointment)
 	    {
 	        // The Services84 contract has no WillSendEmail operation.
-	        throw new System.NotSupportedException("WillSendEmail is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 	}
 }

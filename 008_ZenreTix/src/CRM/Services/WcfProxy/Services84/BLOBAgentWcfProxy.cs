@@ -1037,31 +1037,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public void ChangeContactImage(int contactId, int blobId)
         {
             // The Services84 contract has no ChangeContactImage operation.
-            throw new System.NotSupportedException("ChangeContactImage is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public BlobEntity GetBlobEntityOnContact(int contactId)
         {
             // The Services84 contract has no GetBlobEntityOnContact operation.
-            throw new System.NotSupportedException("GetBlobEntityOnContact is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public System.Drawing.Image GetContactImage(int contactId)
         {
             // The Services84 contract has no GetContactImage operation.
-            throw new System.NotSupportedException("GetContactImage is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public System.Drawing.Image GetContactImageWithSize(int contactId, int width, int height)
         {
             // The Services84 contract has no GetContactImageWithSize operation.
-            throw new System.NotSupportedException("GetContactImageWithSize is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void SetContactImage(int contactId, System.Drawing.Image image)
         {
             // The Services84 contract has no SetContactImage operation.
-            throw new System.NotSupportedException("SetContactImage is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     } //class
 } //ns

@@ -961,25 +961,25 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public void DeleteExpired()
         {
             // The Services84 contract has no DeleteExpired operation.
-            throw new System.NotSupportedException("DeleteExpired is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ContactSummary GetContactSummary(int contactId, int limit)
         {
             // The Services84 contract has no GetContactSummary operation.
-            throw new System.NotSupportedException("GetContactSummary is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void Undelete(int id)
         {
             // The Services84 contract has no Undelete operation.
-            throw new System.NotSupportedException("Undelete is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public StringDictionary ValidateContactEntity(ContactEntity contactEntity)
         {
             // The Services84 contract has no ValidateContactEntity operation.
-            throw new System.NotSupportedException("ValidateContactEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

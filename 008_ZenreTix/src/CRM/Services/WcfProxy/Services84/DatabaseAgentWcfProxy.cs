@@ -3,6 +3,7 @@ using System.ServiceModel;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Converters;
 using ZenreTix.CRM.Services.Reflection;
+using WcfDatabaseService = ZenreTix.Services84.Wcf.WcfDatabaseService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

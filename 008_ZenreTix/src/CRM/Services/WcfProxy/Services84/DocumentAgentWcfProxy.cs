@@ -2336,31 +2336,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public Stream GetSanitizedDocumentStream(int documentId)
         {
             // The Services84 contract has no GetSanitizedDocumentStream operation.
-            throw new System.NotSupportedException("GetSanitizedDocumentStream is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public Stream GetSanitizedTemplateStream(string templateName, bool allowPersonal, string uiCulture)
         {
             // The Services84 contract has no GetSanitizedTemplateStream operation.
-            throw new System.NotSupportedException("GetSanitizedTemplateStream is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public Stream GetSanitizedTemplateStreamFromId(int templateId, string uiCulture)
         {
             // The Services84 contract has no GetSanitizedTemplateStreamFromId operation.
-            throw new System.NotSupportedException("GetSanitizedTemplateStreamFromId is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public int SavePrivacyReport(string htmlReport, string title, int personId)
         {
             // The Services84 contract has no SavePrivacyReport operation.
-            throw new System.NotSupportedException("SavePrivacyReport is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public StringDictionary ValidateDocumentEntity(DocumentEntity documentEntity)
         {
             // The Services84 contract has no ValidateDocumentEntity operation.
-            throw new System.NotSupportedException("ValidateDocumentEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
     
     
     [global::ZenreTix.CRM.Services.Reflection.AgentRemote(typeof(global::ZenreTix.CRM.Services.IEMailAgent), global::ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84)]
-    internal partial class EMailAgentWcfProxy : global::ZenreTix.Services84.Wcf.SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfEMailServiceAsync>, global::ZenreTix.CRM.Services.IEMailAgent {
+    internal partial class EMailAgentWcfProxy : SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfEMailServiceAsync>, global::ZenreTix.CRM.Services.IEMailAgent {
         
         /// <summary>
         /// The ticket is wrapped in a credentials header and the time zone id in a time-zone header
@@ -1573,79 +1573,79 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
         public EMailAppointment CreateDefaultEMailAppointment()
         {
             // The Services84 contract has no CreateDefaultEMailAppointment operation.
-            throw new System.NotSupportedException("CreateDefaultEMailAppointment is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public string CreateInlineHtmlHeader(EMailEntity email)
         {
             // The Services84 contract has no CreateInlineHtmlHeader operation.
-            throw new System.NotSupportedException("CreateInlineHtmlHeader is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ContactOrPersonFromEmail[] FindContactOrPersonByEmailNameWithLimit(string name, string emailAddress, int numberOfContacts, int numberOfPersons)
         {
             // The Services84 contract has no FindContactOrPersonByEmailNameWithLimit operation.
-            throw new System.NotSupportedException("FindContactOrPersonByEmailNameWithLimit is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public EMailEntity GetEMailFromAttachmentId(int emailId, string[] attachmentIds, bool includeAttachments)
         {
             // The Services84 contract has no GetEMailFromAttachmentId operation.
-            throw new System.NotSupportedException("GetEMailFromAttachmentId is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public EMailEntity GetEMailFromDocumentAttachmentId(int docId, string[] attachmentIds, bool includeAttachments)
         {
             // The Services84 contract has no GetEMailFromDocumentAttachmentId operation.
-            throw new System.NotSupportedException("GetEMailFromDocumentAttachmentId is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public EMailAppointment GetEmailAppointment(int mailItemId)
         {
             // The Services84 contract has no GetEmailAppointment operation.
-            throw new System.NotSupportedException("GetEmailAppointment is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public RecurrenceInfo GetEmailAppointmentRecurrence(int mailItemId)
         {
             // The Services84 contract has no GetEmailAppointmentRecurrence operation.
-            throw new System.NotSupportedException("GetEmailAppointmentRecurrence is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public System.IO.Stream GetEmailDocumentAsMimeStream(int documentId)
         {
             // The Services84 contract has no GetEmailDocumentAsMimeStream operation.
-            throw new System.NotSupportedException("GetEmailDocumentAsMimeStream is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId)
         {
             // The Services84 contract has no GetParticipantInfoFromEmailAddress operation.
-            throw new System.NotSupportedException("GetParticipantInfoFromEmailAddress is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public Person[] GetPersonsFromEmailAddress(string emailAddress)
         {
             // The Services84 contract has no GetPersonsFromEmailAddress operation.
-            throw new System.NotSupportedException("GetPersonsFromEmailAddress is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public EMailAttachment GetPreviewAttachmentFromDocId(int docId, string attachmentId)
         {
             // The Services84 contract has no GetPreviewAttachmentFromDocId operation.
-            throw new System.NotSupportedException("GetPreviewAttachmentFromDocId is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public EMailAttachment GetPreviewAttachmentFromId(int mailItemId, string attachmentId, string attachmentType, string attachmentFilename)
         {
             // The Services84 contract has no GetPreviewAttachmentFromId operation.
-            throw new System.NotSupportedException("GetPreviewAttachmentFromId is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public bool HasMXRecord(string mailDomain)
         {
             // The Services84 contract has no HasMXRecord operation.
-            throw new System.NotSupportedException("HasMXRecord is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// Creates an empty ERP Sync Connector Entity
         /// </summary>
         /// <returns>An ERP Sync Connector Entity</returns>
-        public ZenreTix.Services84.ErpSyncConnectorEntity CreateDefaultErpSyncConnectorEntity()
+        public ZenreTix.CRM.Services.ErpSyncConnectorEntity CreateDefaultErpSyncConnectorEntity()
         {
             // Credentials and time zone go into the request constructor while the application
             // token is set afterwards, so every request built in this class needs all three set
@@ -51,7 +51,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncConnectorEntity">The ERP Sync Connector Entity to save</param>
         /// <returns>The saved ERP Sync Connector Entity</returns>
-        public ZenreTix.Services84.ErpSyncConnectorEntity SaveErpSyncConnectorEntity(ZenreTix.Services84.ErpSyncConnectorEntity erpSyncConnectorEntity)
+        public ZenreTix.CRM.Services.ErpSyncConnectorEntity SaveErpSyncConnectorEntity(ZenreTix.CRM.Services.ErpSyncConnectorEntity erpSyncConnectorEntity)
         {
             // The entity is converted to the service shape before sending. The method then returns
             // the converted reply, not the object passed in, so callers should use the return
@@ -88,7 +88,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <param name="erpConnectionId">The id of the connection to retrieve</param>
         /// <param name="actorType">The Actor Type to retrieve</param>
         /// <returns>The ERP Actor Type Mapping</returns>
-        public ZenreTix.Services84.ErpSyncActorTypeMapping GetActorTypeMapping(int erpConnectionId, SOD.ErpActorType actorType)
+        public ZenreTix.CRM.Services.ErpSyncActorTypeMapping GetActorTypeMapping(int erpConnectionId, SOD.ErpActorType actorType)
         {
             // The local actor type is mapped to the service's enum before sending; both enums must
             // keep matching members for the conversion to work.
@@ -155,7 +155,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <param name="crmActorType">The type of CRM actor the ERP Actor is being created from</param>
         /// <param name="erpFieldKeyValues">The name/value pairs for the field values to send to the ERP system</param>
         /// <returns>True if the ERP actor was successfully created, false otherwise</returns>
-        public bool CreateErpActorFromCrm(int connectionId, int crmEntityId, SOD.ErpActorType erpActorType, SOD.CrmActorType crmActorType, System.Collections.Specialized.StringDictionary erpFieldKeyValues)
+        public bool CreateErpActorFromCrm(int connectionId, int crmEntityId, SOD.ErpActorType erpActorType, SOD.CrmActorType crmActorType, StringDictionary erpFieldKeyValues)
         {
             // The name/value pairs are converted to the service's dictionary shape before sending;
             // the keys must be ERP field keys the connection knows.
@@ -172,7 +172,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// Saves the actor-type mapping for a specific ERP Connection
         /// </summary>
         /// <param name="mapping">The actor-type mapping to save</param>
-        public ZenreTix.Services84.ErpSyncActorTypeMapping SaveActorTypeMapping(ZenreTix.Services84.ErpSyncActorTypeMapping mapping)
+        public ZenreTix.CRM.Services.ErpSyncActorTypeMapping SaveActorTypeMapping(ZenreTix.CRM.Services.ErpSyncActorTypeMapping mapping)
         {
             // The mapping is converted before sending, and the saved form from the reply is
             // converted back for the caller.
@@ -247,7 +247,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Gets the status of the engine, is it transferring data, when was it last run?
         /// </summary>
-        public ZenreTix.Services84.ErpSyncEngineStatus GetEngineStatus()
+        public ZenreTix.CRM.Services.ErpSyncEngineStatus GetEngineStatus()
         {
             // The request carries only the common credentials, time zone and token.
             var request = new S84.Wcf.WcfErpSyncService.GetEngineStatusRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
@@ -264,7 +264,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// Changes the status of the engine
         /// </summary>
         /// <param name="run">true for run, false for stop</param>
-        public ZenreTix.Services84.ErpSyncEngineStatus ChangeEngineStatus(bool run)
+        public ZenreTix.CRM.Services.ErpSyncEngineStatus ChangeEngineStatus(bool run)
         {
             // True asks the engine to run and false asks it to stop; the status returned reflects
             // the engine after the change.
@@ -297,7 +297,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncConnectorEntityId">The id of the ERP sync connector entity</param>
         /// <returns>The Erp sync connector entity</returns>
-        public ZenreTix.Services84.ErpSyncConnectorEntity GetErpSyncConnectorEntity(int erpSyncConnectorEntityId)
+        public ZenreTix.CRM.Services.ErpSyncConnectorEntity GetErpSyncConnectorEntity(int erpSyncConnectorEntityId)
         {
             // The entity is looked up by id on the service side.
             var request = new S84.Wcf.WcfErpSyncService.GetErpSyncConnectorEntityRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpSyncConnectorEntityId = erpSyncConnectorEntityId };
@@ -354,7 +354,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncConnectionId">the id of the erp sync connection</param>
         /// <returns>Gets the Erp Sync connection Summary from the service</returns>
-        public ZenreTix.Services84.ErpSyncConnectionSummary GetErpSyncConnectionSummary(int erpSyncConnectionId)
+        public ZenreTix.CRM.Services.ErpSyncConnectionSummary GetErpSyncConnectionSummary(int erpSyncConnectionId)
         {
             // The summary is looked up by connection id.
             var request = new S84.Wcf.WcfErpSyncService.GetErpSyncConnectionSummaryRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpSyncConnectionId = erpSyncConnectionId };
@@ -372,7 +372,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpSyncDefaultValue">ERP Sync Default Value</param>
         /// <returns>Saved ERP Sync Default Value</returns>
-        public ZenreTix.Services84.ErpSyncDefaultValue SaveDefaultValueInfo(ZenreTix.Services84.ErpSyncDefaultValue erpSyncDefaultValue)
+        public ZenreTix.CRM.Services.ErpSyncDefaultValue SaveDefaultValueInfo(ZenreTix.CRM.Services.ErpSyncDefaultValue erpSyncDefaultValue)
         {
             // The default value is converted before sending; callers should use the returned
             // value, which is the service's saved form.
@@ -391,7 +391,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         /// <param name="erpFieldId">ERP Field Id</param>
         /// <returns>ERP Sync Default Value</returns>
-        public ZenreTix.Services84.ErpSyncDefaultValue GetDefaultValueInfo(int erpFieldId)
+        public ZenreTix.CRM.Services.ErpSyncDefaultValue GetDefaultValueInfo(int erpFieldId)
         {
             // Default values are looked up by ERP field id alone.
             var request = new S84.Wcf.WcfErpSyncService.GetDefaultValueInfoRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpFieldId = erpFieldId };
@@ -454,7 +454,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Fetches one connection by id.
         /// </summary>
-        public ZenreTix.Services84.ErpConnection GetConnection(int erpConnectionId)
+        public ZenreTix.CRM.Services.ErpConnection GetConnection(int erpConnectionId)
         {
             var request = new S84.Wcf.WcfErpSyncService.GetConnectionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpConnectionId = erpConnectionId };
             var response = this.TryMethodWithReauthentication<S84.Wcf.WcfErpSyncService.GetConnectionRequest, S84.Wcf.WcfErpSyncService.GetConnectionResponse>(
@@ -469,7 +469,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Saves a connection and returns the service's saved form.
         /// </summary>
-        public ZenreTix.Services84.ErpConnection SaveConnection(ZenreTix.Services84.ErpConnection connection)
+        public ZenreTix.CRM.Services.ErpConnection SaveConnection(ZenreTix.CRM.Services.ErpConnection connection)
         {
             // The connection is converted before sending.
             var request = new S84.Wcf.WcfErpSyncService.SaveConnectionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Connection = S84.Converters.ErpConnectionConverter.ToServices84(connection) };
@@ -517,7 +517,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Returns the stored configuration values of one connection as name/value pairs.
         /// </summary>
-        public System.Collections.Specialized.StringDictionary GetErpConnectionConfigFields(int erpConnectionId)
+        public StringDictionary GetErpConnectionConfigFields(int erpConnectionId)
         {
             var request = new S84.Wcf.WcfErpSyncService.GetErpConnectionConfigFieldsRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, ErpConnectionId = erpConnectionId };
             var response = this.TryMethodWithReauthentication<S84.Wcf.WcfErpSyncService.GetErpConnectionConfigFieldsRequest, S84.Wcf.WcfErpSyncService.GetErpConnectionConfigFieldsResponse>(
@@ -562,7 +562,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Tests a connection using the given configuration values instead of the stored ones.
         /// </summary>
-        public bool TestConnectionByConfig(int erpConnectionId, System.Collections.Specialized.StringDictionary configFields)
+        public bool TestConnectionByConfig(int erpConnectionId, StringDictionary configFields)
         {
             // The configuration values are converted to the service's dictionary shape before
             // sending.
@@ -666,7 +666,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// <summary>
         /// Asks the service to sync everything and returns the plugin response.
         /// </summary>
-        public ZenreTix.Services84.PluginResponse SyncAll()
+        public ZenreTix.CRM.Services.PluginResponse SyncAll()
         {
             var request = new S84.Wcf.WcfErpSyncService.SyncAllRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
             var response = TryMethodWithReauthentication<S84.Wcf.WcfErpSyncService.SyncAllRequest, S84.Wcf.WcfErpSyncService.SyncAllResponse>(
@@ -1663,37 +1663,37 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public PluginResponse ForceResync(int erpConnectionId, int[] internalKeyIds)
         {
             // The Services84 contract has no ForceResync operation.
-            throw new System.NotSupportedException("ForceResync is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void ForceResyncBatchTask(int erpConnectionId, int[] internalKeyIds)
         {
             // The Services84 contract has no ForceResyncBatchTask operation.
-            throw new System.NotSupportedException("ForceResyncBatchTask is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public PluginResponse ForceResyncExternal(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType, string[] externalKeys)
         {
             // The Services84 contract has no ForceResyncExternal operation.
-            throw new System.NotSupportedException("ForceResyncExternal is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public PluginResponse ForceSyncAll()
         {
             // The Services84 contract has no ForceSyncAll operation.
-            throw new System.NotSupportedException("ForceSyncAll is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ErpConnectionListMappingContainer GetConnectionListMappings(int erpConnectionId)
         {
             // The Services84 contract has no GetConnectionListMappings operation.
-            throw new System.NotSupportedException("GetConnectionListMappings is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ErpConnectionListMappingContainer SaveConnectionListMappings(ErpConnectionListMappingContainer listMapping)
         {
             // The Services84 contract has no SaveConnectionListMappings operation.
-            throw new System.NotSupportedException("SaveConnectionListMappings is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

@@ -2,7 +2,7 @@
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
-    internal partial class ListAgentWcfProxy : global::SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.CRM.Services.IListAgent
+    internal partial class ListAgentWcfProxy : SoWcfClientAsync<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.CRM.Services.IListAgent
     {
         protected partial class ListAgentWcfClientChannel : global::System.ServiceModel.ClientBase<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>.ChannelBase<global::ZenreTix.Services84.Wcf.IWcfListServiceAsync>, global::ZenreTix.Services84.Wcf.IWcfListServiceAsync
         {
@@ -691,193 +691,193 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public ZenreTix.CRM.Services.TicketCategoryEntity CreateDefaultTicketCategoryEntity()
         {
             // The Services84 contract has no CreateDefaultTicketCategoryEntity operation.
-            throw new System.NotSupportedException("CreateDefaultTicketCategoryEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketPriorityEntity CreateDefaultTicketPriorityEntity()
         {
             // The Services84 contract has no CreateDefaultTicketPriorityEntity operation.
-            throw new System.NotSupportedException("CreateDefaultTicketPriorityEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketStatusEntity CreateDefaultTicketStatusEntity()
         {
             // The Services84 contract has no CreateDefaultTicketStatusEntity operation.
-            throw new System.NotSupportedException("CreateDefaultTicketStatusEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void DeleteTicketCategoryEntity(int ticketCategoryEntityId)
         {
             // The Services84 contract has no DeleteTicketCategoryEntity operation.
-            throw new System.NotSupportedException("DeleteTicketCategoryEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void DeleteTicketPriorityEntity(int ticketPriorityEntityId)
         {
             // The Services84 contract has no DeleteTicketPriorityEntity operation.
-            throw new System.NotSupportedException("DeleteTicketPriorityEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void DeleteTicketStatusEntity(int ticketStatusEntityId)
         {
             // The Services84 contract has no DeleteTicketStatusEntity operation.
-            throw new System.NotSupportedException("DeleteTicketStatusEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.SaleTypeEntity[] GetAllSaleTypeEntities(bool includeDeleted)
         {
             // The Services84 contract has no GetAllSaleTypeEntities operation.
-            throw new System.NotSupportedException("GetAllSaleTypeEntities is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketPriorityEntity[] GetAllTicketPriorities(bool includeDeleted)
         {
             // The Services84 contract has no GetAllTicketPriorities operation.
-            throw new System.NotSupportedException("GetAllTicketPriorities is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public bool GetEmarketingStrictMode()
         {
             // The Services84 contract has no GetEmarketingStrictMode operation.
-            throw new System.NotSupportedException("GetEmarketingStrictMode is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.SelectableMDOListItem[] GetListItemsForHeading(int udListDefinitionId, int headingId)
         {
             // The Services84 contract has no GetListItemsForHeading operation.
-            throw new System.NotSupportedException("GetListItemsForHeading is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.SelectableMDOListItem[] GetListItemsForHeadingFromListName(string udListDefinitionName, int headingId)
         {
             // The Services84 contract has no GetListItemsForHeadingFromListName operation.
-            throw new System.NotSupportedException("GetListItemsForHeadingFromListName is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.SelectableMDOListItem[] GetListItemsForUserGroup(int udListDefinitionId, int groupId)
         {
             // The Services84 contract has no GetListItemsForUserGroup operation.
-            throw new System.NotSupportedException("GetListItemsForUserGroup is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.SelectableMDOListItem[] GetListItemsForUserGroupFromListName(string udListDefinitionName, int groupId)
         {
             // The Services84 contract has no GetListItemsForUserGroupFromListName operation.
-            throw new System.NotSupportedException("GetListItemsForUserGroupFromListName is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketCategoryEntity[] GetTicketCategories()
         {
             // The Services84 contract has no GetTicketCategories operation.
-            throw new System.NotSupportedException("GetTicketCategories is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.MDOListItem[] GetTicketCategoriesForUserGroups(int[] userGroupIds)
         {
             // The Services84 contract has no GetTicketCategoriesForUserGroups operation.
-            throw new System.NotSupportedException("GetTicketCategoriesForUserGroups is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketCategoryEntity GetTicketCategoryEntity(int ticketCategoryEntityId)
         {
             // The Services84 contract has no GetTicketCategoryEntity operation.
-            throw new System.NotSupportedException("GetTicketCategoryEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketCategoryEntity[] GetTicketCategoryList(int[] ticketCategoryEntityIds)
         {
             // The Services84 contract has no GetTicketCategoryList operation.
-            throw new System.NotSupportedException("GetTicketCategoryList is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketPriorityEntity GetTicketPriorityEntity(int ticketPriorityEntityId)
         {
             // The Services84 contract has no GetTicketPriorityEntity operation.
-            throw new System.NotSupportedException("GetTicketPriorityEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketStatusEntity GetTicketStatusEntity(int ticketStatusEntityId)
         {
             // The Services84 contract has no GetTicketStatusEntity operation.
-            throw new System.NotSupportedException("GetTicketStatusEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketStatusEntity[] GetTicketStatusList(int[] ticketStatusEntityIds)
         {
             // The Services84 contract has no GetTicketStatusList operation.
-            throw new System.NotSupportedException("GetTicketStatusList is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketStatusEntity[] GetTicketStatuses()
         {
             // The Services84 contract has no GetTicketStatuses operation.
-            throw new System.NotSupportedException("GetTicketStatuses is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void GlobalChangeTicketStatus(int fromTicketStatusId, int toTicketStatusId)
         {
             // The Services84 contract has no GlobalChangeTicketStatus operation.
-            throw new System.NotSupportedException("GlobalChangeTicketStatus is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void MoveAllTickets(int fromTicketCategoryId, int toTicketCategoryId)
         {
             // The Services84 contract has no MoveAllTickets operation.
-            throw new System.NotSupportedException("MoveAllTickets is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void RebuildFullnames()
         {
             // The Services84 contract has no RebuildFullnames operation.
-            throw new System.NotSupportedException("RebuildFullnames is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketCategoryEntity SaveTicketCategoryEntity(ZenreTix.CRM.Services.TicketCategoryEntity ticketCategoryEntity)
         {
             // The Services84 contract has no SaveTicketCategoryEntity operation.
-            throw new System.NotSupportedException("SaveTicketCategoryEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketPriorityEntity SaveTicketPriorityEntity(ZenreTix.CRM.Services.TicketPriorityEntity ticketPriorityEntity)
         {
             // The Services84 contract has no SaveTicketPriorityEntity operation.
-            throw new System.NotSupportedException("SaveTicketPriorityEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public ZenreTix.CRM.Services.TicketStatusEntity SaveTicketStatusEntity(ZenreTix.CRM.Services.TicketStatusEntity ticketStatusEntity)
         {
             // The Services84 contract has no SaveTicketStatusEntity operation.
-            throw new System.NotSupportedException("SaveTicketStatusEntity is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void SetEmarketingStrictMode(bool enable)
         {
             // The Services84 contract has no SetEmarketingStrictMode operation.
-            throw new System.NotSupportedException("SetEmarketingStrictMode is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void SetListItemsForHeading(int udListDefinitionId, int headingId, int[] listItemIds, bool enable)
         {
             // The Services84 contract has no SetListItemsForHeading operation.
-            throw new System.NotSupportedException("SetListItemsForHeading is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void SetListItemsForHeadingFromListName(string udListDefinitionName, int headingId, int[] listItemIds, bool enable)
         {
             // The Services84 contract has no SetListItemsForHeadingFromListName operation.
-            throw new System.NotSupportedException("SetListItemsForHeadingFromListName is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void SetListItemsForUserGroup(int udListDefinitionId, int usergroupId, int[] listItemIds, bool enable)
         {
             // The Services84 contract has no SetListItemsForUserGroup operation.
-            throw new System.NotSupportedException("SetListItemsForUserGroup is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public void SetListItemsForUserGroupFromListName(string udListDefinitionName, int usergroupId, int[] listItemsID, bool enable)
         {
             // The Services84 contract has no SetListItemsForUserGroupFromListName operation.
-            throw new System.NotSupportedException("SetListItemsForUserGroupFromListName is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

@@ -16,7 +16,6 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84 {
     /// <summary>
     ///     <para>A set of methods that are used to access standard lists.</para>
     /// </summary>
-    [AgentRemoteAttribute(typeof(IListAgent), ServiceAgentVersion.Services84)]
     internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent, IAgent {
         
         protected partial class ListAgentWcfClientChannel : System.ServiceModel.ClientBase<IWcfListServiceAsync>.ChannelBase<IWcfListServiceAsync>, IWcfListServiceAsync {

@@ -2,6 +2,7 @@
 using ZenreTix.Services84.Converters;
 using ZenreTix.Services84.Wcf;
 using System;
+using WcfListService = ZenreTix.Services84.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

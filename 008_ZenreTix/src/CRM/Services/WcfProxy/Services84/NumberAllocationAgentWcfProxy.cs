@@ -4,6 +4,7 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services84.Converters;
+using WcfNumberAllocationService = ZenreTix.Services84.Wcf.WcfNumberAllocationService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {

@@ -1360,7 +1360,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             throw new NotImplementedException();
         }
 
-        public StringDictionary ValidatePersonEntity(PersonEntity personEntity)
+        public ZenreTix.CRM.Services.StringDictionary ValidatePersonEntity(PersonEntity personEntity)
         {
             throw new NotImplementedException();
         }

@@ -277,7 +277,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public void RunAppointmentAlarmBroker()
         {
             // The Services84 contract has no RunAppointmentAlarmBroker operation.
-            throw new System.NotSupportedException("RunAppointmentAlarmBroker is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

@@ -38,13 +38,13 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
       var request = new WcfPreferenceService.CreateDefaultPreferenceRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
       // The Begin and End delegates must belong to the same operation as the request type.
       // Otherwise the generic helper cannot bind them together.
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginCreateDefaultPreference, this.Channel.EndCreateDefaultPreference).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginCreateDefaultPreference, this.Channel.EndCreateDefaultPreference).Response).FromServices84();
    }
 
    public PreferenceDescription CreateDefaultPreferenceDescription()
    {
       var request = new WcfPreferenceService.CreateDefaultPreferenceDescriptionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginCreateDefaultPreferenceDescription, this.Channel.EndCreateDefaultPreferenceDescription).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginCreateDefaultPreferenceDescription, this.Channel.EndCreateDefaultPreferenceDescription).Response).FromServices84();
    }
 
    public PreferenceDescription SavePreferenceDescription(PreferenceDescription preferenceDescription)
@@ -52,8 +52,8 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
       // ToServices84 converts the local description into the wire shape before sending. The
       // server's saved copy is converted back and returned. Callers should use the returned
       // instance rather than the one they passed in.
-      var request = new WcfPreferenceService.SavePreferenceDescriptionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, PreferenceDescription = ToServices84(preferenceDescription) };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginSavePreferenceDescription, this.Channel.EndSavePreferenceDescription).Response);
+      var request = new WcfPreferenceService.SavePreferenceDescriptionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, PreferenceDescription = (preferenceDescription).ToServices84() };
+      return (TryMethodWithReauthentication(request, this.Channel.BeginSavePreferenceDescription, this.Channel.EndSavePreferenceDescription).Response).FromServices84();
    }
 
    public void DeletePreferenceDescription(int preferenceDescriptionId)
@@ -67,21 +67,21 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
    public PreferenceDescriptionLine CreateDefaultPreferenceDescriptionLine()
    {
       var request = new WcfPreferenceService.CreateDefaultPreferenceDescriptionLineRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginCreateDefaultPreferenceDescriptionLine, this.Channel.EndCreateDefaultPreferenceDescriptionLine).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginCreateDefaultPreferenceDescriptionLine, this.Channel.EndCreateDefaultPreferenceDescriptionLine).Response).FromServices84();
    }
 
    public void SavePreference(Preference preference)
    {
       // Unlike SavePreferenceEntity, this save returns nothing. Any values the server assigns
       // while saving are not reflected back to the caller.
-      var request = new WcfPreferenceService.SavePreferenceRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Preference = ToServices84(preference) };
+      var request = new WcfPreferenceService.SavePreferenceRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Preference = (preference).ToServices84() };
       _ = TryMethodWithReauthentication(request, this.Channel.BeginSavePreference, this.Channel.EndSavePreference);
    }
 
    public void SaveTabOrder(TabOrder tabOrder)
    {
       // The local TabOrder is converted to its wire form before sending. No result comes back.
-      var request = new WcfPreferenceService.SaveTabOrderRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, TabOrder = ToServices84(tabOrder) };
+      var request = new WcfPreferenceService.SaveTabOrderRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, TabOrder = (tabOrder).ToServices84() };
       _ = TryMethodWithReauthentication(request, this.Channel.BeginSaveTabOrder, this.Channel.EndSaveTabOrder);
    }
 
@@ -90,22 +90,22 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
       // The tab name is sent as given. Whatever the server returns, including no match, is passed
       // through FromServices84 unchanged.
       var request = new WcfPreferenceService.GetTabOrderRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, TabName = tabName };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetTabOrder, this.Channel.EndGetTabOrder).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetTabOrder, this.Channel.EndGetTabOrder).Response).FromServices84();
    }
 
    public Preference GetPreference(int id)
    {
       // The id is sent unchecked. Zero or negative ids are left for the server to judge.
       var request = new WcfPreferenceService.GetPreferenceRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Id = id };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetPreference, this.Channel.EndGetPreference).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetPreference, this.Channel.EndGetPreference).Response).FromServices84();
    }
 
    public Preference SavePreferenceEntity(Preference preference, bool removeLowerLevels)
    {
       // RemoveLowerLevels travels to the server alongside the preference. This proxy does not
       // interpret it. The saved entity is converted back and returned.
-      var request = new WcfPreferenceService.SavePreferenceEntityRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Preference = ToServices84(preference), RemoveLowerLevels = removeLowerLevels };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginSavePreferenceEntity, this.Channel.EndSavePreferenceEntity).Response);
+      var request = new WcfPreferenceService.SavePreferenceEntityRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Preference = (preference).ToServices84(), RemoveLowerLevels = removeLowerLevels };
+      return (TryMethodWithReauthentication(request, this.Channel.BeginSavePreferenceEntity, this.Channel.EndSavePreferenceEntity).Response).FromServices84();
    }
 
    public void DeletePreference(int id)
@@ -137,7 +137,7 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
          PrefKey = prefKey,
          PrefLevel = PreferenceLevelConverter.ToServices84(prefLevel)
       };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceByName, this.Channel.EndGetPreferenceByName).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceByName, this.Channel.EndGetPreferenceByName).Response).FromServices84();
    }
 
    public string GetNetServicesStatusUrl()
@@ -158,14 +158,14 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
    public PreferenceDescription GetPreferenceDescription(int preferenceDescriptionId)
    {
       var request = new WcfPreferenceService.GetPreferenceDescriptionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, PreferenceDescriptionId = preferenceDescriptionId };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceDescription, this.Channel.EndGetPreferenceDescription).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceDescription, this.Channel.EndGetPreferenceDescription).Response).FromServices84();
    }
 
    public PreferenceDescription GetFromSectionAndKey(string section, string key)
    {
       // Section and key are forwarded as given. Their case and emptiness are left to the server.
       var request = new WcfPreferenceService.GetFromSectionAndKeyRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Section= section, Key = key };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetFromSectionAndKey, this.Channel.EndGetFromSectionAndKey).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetFromSectionAndKey, this.Channel.EndGetFromSectionAndKey).Response).FromServices84();
    }
 
    public PreferenceDescription[] GetAll()
@@ -173,22 +173,22 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
       var request = new WcfPreferenceService.GetAllRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
       // The whole description array is converted by the array overload of FromServices84. Its
       // handling of a null or empty response decides what callers receive.
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetAll, this.Channel.EndGetAll).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetAll, this.Channel.EndGetAll).Response).FromServices84();
    }
 
    public PreferenceDescription[] GetAllFromSection(string section)
    {
       var request = new WcfPreferenceService.GetAllFromSectionRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Section= section };
       // Only the section filter is sent. The key is not part of this request.
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetAllFromSection, this.Channel.EndGetAllFromSection).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetAllFromSection, this.Channel.EndGetAllFromSection).Response).FromServices84();
    }
 
    public PreferenceDescription SaveFromSectionAndKey(string section, string key, PreferenceDescription preferenceDescription)
    {
       // Section and key travel separately from the description object. The server receives both,
       // and this proxy does not reconcile them with any fields inside the description.
-      var request = new WcfPreferenceService.SaveFromSectionAndKeyRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Section = section, Key = key, PreferenceDescription = ToServices84(preferenceDescription) };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginSaveFromSectionAndKey, this.Channel.EndSaveFromSectionAndKey).Response);
+      var request = new WcfPreferenceService.SaveFromSectionAndKeyRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Section = section, Key = key, PreferenceDescription = (preferenceDescription).ToServices84() };
+      return (TryMethodWithReauthentication(request, this.Channel.BeginSaveFromSectionAndKey, this.Channel.EndSaveFromSectionAndKey).Response).FromServices84();
    }
 
    public void DeleteFromSectionAndKey(string section, string key)
@@ -201,7 +201,7 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
    {
       // The line id is sent unchecked and the single result is converted back.
       var request = new WcfPreferenceService.GetPreferenceDescriptionLineRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, PreferenceDescriptionLineId = preferenceDescriptionLineId };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceDescriptionLine, this.Channel.EndGetPreferenceDescriptionLine).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceDescriptionLine, this.Channel.EndGetPreferenceDescriptionLine).Response).FromServices84();
    }
 
    public PreferenceDescriptionLine GetPreferenceDescriptionLineFromIdAndValue(int prefDescId, string prefValue)
@@ -209,22 +209,22 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
       // The lookup is by parent description id plus the stored value string. The string is passed
       // exactly as given.
       var request = new WcfPreferenceService.GetPreferenceDescriptionLineFromIdAndValueRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, PrefDescId = prefDescId, PrefValue = prefValue };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceDescriptionLineFromIdAndValue, this.Channel.EndGetPreferenceDescriptionLineFromIdAndValue).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetPreferenceDescriptionLineFromIdAndValue, this.Channel.EndGetPreferenceDescriptionLineFromIdAndValue).Response).FromServices84();
    }
 
    public Preference[] GetPreferences(PreferenceSpec[] specifications)
    {
       // The specification array is converted element-wise by the PreferenceSpec overload before
       // sending. The results come back as an array converted by the Preference overload.
-      var request = new WcfPreferenceService.GetPreferencesRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Specifications = ToServices84(specifications) };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetPreferences, this.Channel.EndGetPreferences).Response);
+      var request = new WcfPreferenceService.GetPreferencesRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Specifications = (specifications).ToServices84() };
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetPreferences, this.Channel.EndGetPreferences).Response).FromServices84();
    }
 
    public void SavePreferences(Preference[] preferences)
    {
       // The preferences are converted as a whole array, so one request carries all of them. No
       // per-item results are returned.
-      var request = new WcfPreferenceService.SavePreferencesRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Preferences = ToServices84(preferences) };
+      var request = new WcfPreferenceService.SavePreferencesRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Preferences = (preferences).ToServices84() };
       _ = TryMethodWithReauthentication(request, this.Channel.BeginSavePreferences, this.Channel.EndSavePreferences);
    }
 
@@ -232,22 +232,22 @@ internal class PreferenceAgentWcfProxy : SoWcfClientAsync<IWcfPreferenceServiceA
    {
       // This request has the same shape as GetPreferences and differs only in the operation
       // invoked. Keep the two in step when changing the specification conversion.
-      var request = new WcfPreferenceService.GetPreferencesWithDisplayValuesRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Specifications = ToServices84(specifications) };
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetPreferencesWithDisplayValues, this.Channel.EndGetPreferencesWithDisplayValues).Response);
+      var request = new WcfPreferenceService.GetPreferencesWithDisplayValuesRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, Specifications = (specifications).ToServices84() };
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetPreferencesWithDisplayValues, this.Channel.EndGetPreferencesWithDisplayValues).Response).FromServices84();
    }
 
    public TabOrder[] GetTabOrders()
    {
       var request = new WcfPreferenceService.GetTabOrdersRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken };
       // All tab orders are fetched in one call and converted with the array overload.
-      return FromServices84(TryMethodWithReauthentication(request, this.Channel.BeginGetTabOrders, this.Channel.EndGetTabOrders).Response);
+      return (TryMethodWithReauthentication(request, this.Channel.BeginGetTabOrders, this.Channel.EndGetTabOrders).Response).FromServices84();
    }
 
    public void SaveTabOrders(TabOrder[] tabOrders)
    {
       // This sends the full array in a single request. Nothing comes back to confirm individual
       // entries.
-      var request = new WcfPreferenceService.SaveTabOrdersRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, TabOrders= ToServices84(tabOrders) };
+      var request = new WcfPreferenceService.SaveTabOrdersRequest(this.SoCredentials, this.TimeZone) { ApplicationToken = this.ApplicationToken, TabOrders= (tabOrders).ToServices84() };
       _ = TryMethodWithReauthentication(request, this.Channel.BeginSaveTabOrders, this.Channel.EndSaveTabOrders);
    }
 

@@ -1279,7 +1279,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 	    public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
 	    {
 	        // The Services84 contract has no ValidateProjectEntity operation.
-	        throw new System.NotSupportedException("ValidateProjectEntity is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 	}
 }

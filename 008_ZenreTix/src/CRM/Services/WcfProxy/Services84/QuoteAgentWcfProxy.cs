@@ -9,6 +9,7 @@ using ZenreTix.Services84.Wcf;
 using Services84Quote = ZenreTix.Services84.Wcf.WcfQuoteService;
 
 using System.ServiceModel.Channels;
+using WcfQuoteService = ZenreTix.Services84.Wcf.WcfQuoteService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
@@ -2041,13 +2042,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 	    public void DeleteQuoteLines(int[] quoteLineIds)
 	    {
 	        // The Services84 contract has no DeleteQuoteLines operation.
-	        throw new System.NotSupportedException("DeleteQuoteLines is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 
 	    public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
 	    {
 	        // The Services84 contract has no SaveQuoteLines operation.
-	        throw new System.NotSupportedException("SaveQuoteLines is not available in Services84");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
 	    }
 	}
 }

@@ -13,10 +13,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
     /// class can stay internal.
     /// </summary>
     [AgentRemote(typeof(IReportAgent), ServiceAgentVersion.Services84)]
-    internal class ReportAgentWcfProxy : SoWcfClientAsync<Services84.Wcf.IWcfReportServiceAsync>, IReportAgent
+    internal class ReportAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services84.Wcf.IWcfReportServiceAsync>, IReportAgent
     {
         public ReportAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId)
-            : base(serviceURL, applicationToken, new Services84.Wcf.SoCredentialsHeader(ticket), new Services84.Wcf.SoTimeZoneHeader(timeZoneId, string.Empty))
+            : base(serviceURL, applicationToken, new ZenreTix.Services84.Wcf.SoCredentialsHeader(ticket), new ZenreTix.Services84.Wcf.SoTimeZoneHeader(timeZoneId, string.Empty))
         {
         }
 
@@ -39,7 +39,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             // The entity is converted to the Services84 type before it is sent. The caller's
             // object is not the one sent, so the saved state is only in the returned, reconverted
             // entity.
-            var request = new WcfReportService.SaveReportEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportEntity = Services84.Converters.ReportEntityConverter.ToServices84(reportEntity), };
+            var request = new WcfReportService.SaveReportEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportEntity = ZenreTix.Services84.Converters.ReportEntityConverter.ToServices84(reportEntity), };
 
             var response = this.TryMethodWithReauthentication<WcfReportService.SaveReportEntityRequest, WcfReportService.SaveReportEntityResponse>(request, Channel.BeginSaveReportEntity, Channel.EndSaveReportEntity);
             // The returned entity is the server's version after the save, converted back to the
@@ -57,7 +57,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 
         public ReportLabelLayoutEntity SaveReportLabelLayoutEntity(ReportLabelLayoutEntity reportLabelLayoutEntity)
         {
-            var request = new WcfReportService.SaveReportLabelLayoutEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportLabelLayoutEntity = Services84.Converters.ReportLabelLayoutEntityConverter.ToServices84(reportLabelLayoutEntity), };
+            var request = new WcfReportService.SaveReportLabelLayoutEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportLabelLayoutEntity = ZenreTix.Services84.Converters.ReportLabelLayoutEntityConverter.ToServices84(reportLabelLayoutEntity), };
 
             var response = this.TryMethodWithReauthentication<WcfReportService.SaveReportLabelLayoutEntityRequest, WcfReportService.SaveReportLabelLayoutEntityResponse>(request, Channel.BeginSaveReportLabelLayoutEntity, Channel.EndSaveReportLabelLayoutEntity);
             return ZenreTix.Services84.Converters.ReportLabelLayoutEntityConverter.FromServices84(response.Response);
@@ -103,7 +103,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         {
             // The whole entity is sent, so the server receives every field as this converter
             // produces it, not just the changed ones.
-            var request = new WcfReportService.UpdateFavoriteRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportEntity = Services84.Converters.ReportEntityConverter.ToServices84(reportEntity), };
+            var request = new WcfReportService.UpdateFavoriteRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportEntity = ZenreTix.Services84.Converters.ReportEntityConverter.ToServices84(reportEntity), };
 
             var response = this.TryMethodWithReauthentication<WcfReportService.UpdateFavoriteRequest, WcfReportService.UpdateFavoriteResponse>(request, Channel.BeginUpdateFavorite, Channel.EndUpdateFavorite);
             return ZenreTix.Services84.Converters.ReportEntityConverter.FromServices84(response.Response);
@@ -113,7 +113,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         {
             // The restrictions array is converted with ArchiveRestrictionInfoConverter before
             // sending. The other values go to the service unchanged.
-            var request = new WcfReportService.GenerateReportRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportId = reportId, LabelLayoutId = labelLayoutId, Filename = filename, Language = language, FileType = fileType, Restrictions = Services84.Converters.ArchiveRestrictionInfoConverter.ToServices84(restrictions), };
+            var request = new WcfReportService.GenerateReportRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ReportId = reportId, LabelLayoutId = labelLayoutId, Filename = filename, Language = language, FileType = fileType, Restrictions = ZenreTix.Services84.Converters.ArchiveRestrictionInfoConverter.ToServices84(restrictions), };
 
             var response = this.TryMethodWithReauthentication<WcfReportService.GenerateReportRequest, WcfReportService.GenerateReportResponse>(request, Channel.BeginGenerateReport, Channel.EndGenerateReport);
             // The service's string is returned as it arrives, without conversion.
@@ -147,7 +147,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             return ZenreTix.Services84.Converters.ReportLabelLayoutEntityConverter.FromServices84(response.Response);
         }
 
-        protected override Services84.Wcf.IWcfReportServiceAsync CreateChannel()
+        protected override ZenreTix.Services84.Wcf.IWcfReportServiceAsync CreateChannel()
         {
             // The base client asks for its channel here, so every Channel.BeginX and Channel.EndX
             // call in this class goes through the hand-written ReportAgentWcfClientChannel below.
@@ -160,14 +160,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// EndInvoke of the WCF ChannelBase. When an operation is added to the contract, it needs a
         /// pair here and a caller in the proxy above.
         /// </summary>
-        protected class ReportAgentWcfClientChannel : global::System.ServiceModel.ClientBase<Services84.Wcf.IWcfReportServiceAsync>.ChannelBase<Services84.Wcf.IWcfReportServiceAsync>,
-            Services84.Wcf.IWcfReportServiceAsync
+        protected class ReportAgentWcfClientChannel : global::System.ServiceModel.ClientBase<ZenreTix.Services84.Wcf.IWcfReportServiceAsync>.ChannelBase<ZenreTix.Services84.Wcf.IWcfReportServiceAsync>,
+            ZenreTix.Services84.Wcf.IWcfReportServiceAsync
         {
-            public ReportAgentWcfClientChannel(global::System.ServiceModel.ClientBase<Services84.Wcf.IWcfReportServiceAsync> client) : base(client)
+            public ReportAgentWcfClientChannel(global::System.ServiceModel.ClientBase<ZenreTix.Services84.Wcf.IWcfReportServiceAsync> client) : base(client)
             {
             }
 
-            public global::System.IAsyncResult BeginCreateDefaultReportEntity(Services84.Wcf.WcfReportService.CreateDefaultReportEntityRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginCreateDefaultReportEntity(ZenreTix.Services84.Wcf.WcfReportService.CreateDefaultReportEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 // The string given to BeginInvoke is matched against the operation names of
                 // IWcfReportServiceAsync, so it must stay identical to the contract's operation
@@ -175,7 +175,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
                 return base.BeginInvoke("CreateDefaultReportEntity", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.CreateDefaultReportEntityResponse EndCreateDefaultReportEntity(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.CreateDefaultReportEntityResponse EndCreateDefaultReportEntity(global::System.IAsyncResult result)
             {
                 // The empty array is passed because these operations have no out or ref parameters
                 // for EndInvoke to fill in. If an operation ever gains one, this array needs a
@@ -185,153 +185,153 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
                 // The cast expects the response type that the contract declares for this
                 // operation. Begin and End of one pair must name the same operation, or the wrong
                 // message type is returned and this cast throws.
-                return (Services84.Wcf.WcfReportService.CreateDefaultReportEntityResponse)base.EndInvoke("CreateDefaultReportEntity", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.CreateDefaultReportEntityResponse)base.EndInvoke("CreateDefaultReportEntity", _args, result);
             }
 
-            public global::System.IAsyncResult BeginSaveReportEntity(Services84.Wcf.WcfReportService.SaveReportEntityRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginSaveReportEntity(ZenreTix.Services84.Wcf.WcfReportService.SaveReportEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("SaveReportEntity", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.SaveReportEntityResponse EndSaveReportEntity(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.SaveReportEntityResponse EndSaveReportEntity(global::System.IAsyncResult result)
             {
                 // Same as the other End methods: there are no out or ref parameters, so the array
                 // is empty.
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.SaveReportEntityResponse)base.EndInvoke("SaveReportEntity", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.SaveReportEntityResponse)base.EndInvoke("SaveReportEntity", _args, result);
             }
 
-            public global::System.IAsyncResult BeginCreateDefaultReportLabelLayoutEntity(Services84.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginCreateDefaultReportLabelLayoutEntity(ZenreTix.Services84.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("CreateDefaultReportLabelLayoutEntity", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityResponse EndCreateDefaultReportLabelLayoutEntity(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityResponse EndCreateDefaultReportLabelLayoutEntity(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityResponse)base.EndInvoke("CreateDefaultReportLabelLayoutEntity", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.CreateDefaultReportLabelLayoutEntityResponse)base.EndInvoke("CreateDefaultReportLabelLayoutEntity", _args, result);
             }
 
-            public global::System.IAsyncResult BeginSaveReportLabelLayoutEntity(Services84.Wcf.WcfReportService.SaveReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginSaveReportLabelLayoutEntity(ZenreTix.Services84.Wcf.WcfReportService.SaveReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("SaveReportLabelLayoutEntity", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.SaveReportLabelLayoutEntityResponse EndSaveReportLabelLayoutEntity(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.SaveReportLabelLayoutEntityResponse EndSaveReportLabelLayoutEntity(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.SaveReportLabelLayoutEntityResponse)base.EndInvoke("SaveReportLabelLayoutEntity", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.SaveReportLabelLayoutEntityResponse)base.EndInvoke("SaveReportLabelLayoutEntity", _args, result);
             }
 
-            public global::System.IAsyncResult BeginDeleteReportLabelLayoutEntity(Services84.Wcf.WcfReportService.DeleteReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginDeleteReportLabelLayoutEntity(ZenreTix.Services84.Wcf.WcfReportService.DeleteReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("DeleteReportLabelLayoutEntity", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.DeleteReportLabelLayoutEntityResponse EndDeleteReportLabelLayoutEntity(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.DeleteReportLabelLayoutEntityResponse EndDeleteReportLabelLayoutEntity(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.DeleteReportLabelLayoutEntityResponse)base.EndInvoke("DeleteReportLabelLayoutEntity", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.DeleteReportLabelLayoutEntityResponse)base.EndInvoke("DeleteReportLabelLayoutEntity", _args, result);
             }
 
-            public global::System.IAsyncResult BeginGetReportEntity(Services84.Wcf.WcfReportService.GetReportEntityRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginGetReportEntity(ZenreTix.Services84.Wcf.WcfReportService.GetReportEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("GetReportEntity", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.GetReportEntityResponse EndGetReportEntity(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.GetReportEntityResponse EndGetReportEntity(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.GetReportEntityResponse)base.EndInvoke("GetReportEntity", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.GetReportEntityResponse)base.EndInvoke("GetReportEntity", _args, result);
             }
 
-            public global::System.IAsyncResult BeginCreateFavorite(Services84.Wcf.WcfReportService.CreateFavoriteRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginCreateFavorite(ZenreTix.Services84.Wcf.WcfReportService.CreateFavoriteRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("CreateFavorite", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.CreateFavoriteResponse EndCreateFavorite(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.CreateFavoriteResponse EndCreateFavorite(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.CreateFavoriteResponse)base.EndInvoke("CreateFavorite", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.CreateFavoriteResponse)base.EndInvoke("CreateFavorite", _args, result);
             }
 
-            public global::System.IAsyncResult BeginDeleteFavorite(Services84.Wcf.WcfReportService.DeleteFavoriteRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginDeleteFavorite(ZenreTix.Services84.Wcf.WcfReportService.DeleteFavoriteRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("DeleteFavorite", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.DeleteFavoriteResponse EndDeleteFavorite(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.DeleteFavoriteResponse EndDeleteFavorite(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.DeleteFavoriteResponse)base.EndInvoke("DeleteFavorite", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.DeleteFavoriteResponse)base.EndInvoke("DeleteFavorite", _args, result);
             }
 
-            public global::System.IAsyncResult BeginUpdateFavorite(Services84.Wcf.WcfReportService.UpdateFavoriteRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginUpdateFavorite(ZenreTix.Services84.Wcf.WcfReportService.UpdateFavoriteRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("UpdateFavorite", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.UpdateFavoriteResponse EndUpdateFavorite(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.UpdateFavoriteResponse EndUpdateFavorite(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.UpdateFavoriteResponse)base.EndInvoke("UpdateFavorite", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.UpdateFavoriteResponse)base.EndInvoke("UpdateFavorite", _args, result);
             }
 
-            public global::System.IAsyncResult BeginGenerateReport(Services84.Wcf.WcfReportService.GenerateReportRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginGenerateReport(ZenreTix.Services84.Wcf.WcfReportService.GenerateReportRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("GenerateReport", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.GenerateReportResponse EndGenerateReport(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.GenerateReportResponse EndGenerateReport(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.GenerateReportResponse)base.EndInvoke("GenerateReport", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.GenerateReportResponse)base.EndInvoke("GenerateReport", _args, result);
             }
 
-            public global::System.IAsyncResult BeginImportReport(Services84.Wcf.WcfReportService.ImportReportRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginImportReport(ZenreTix.Services84.Wcf.WcfReportService.ImportReportRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("ImportReport", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.ImportReportResponse EndImportReport(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.ImportReportResponse EndImportReport(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.ImportReportResponse)base.EndInvoke("ImportReport", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.ImportReportResponse)base.EndInvoke("ImportReport", _args, result);
             }
 
-            public global::System.IAsyncResult BeginDeleteReport(Services84.Wcf.WcfReportService.DeleteReportRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginDeleteReport(ZenreTix.Services84.Wcf.WcfReportService.DeleteReportRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("DeleteReport", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.DeleteReportResponse EndDeleteReport(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.DeleteReportResponse EndDeleteReport(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.DeleteReportResponse)base.EndInvoke("DeleteReport", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.DeleteReportResponse)base.EndInvoke("DeleteReport", _args, result);
             }
 
-            public global::System.IAsyncResult BeginGetReportLabelLayoutEntity(Services84.Wcf.WcfReportService.GetReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
+            public global::System.IAsyncResult BeginGetReportLabelLayoutEntity(ZenreTix.Services84.Wcf.WcfReportService.GetReportLabelLayoutEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return base.BeginInvoke("GetReportLabelLayoutEntity", new object[] { request }, callback, asyncState);
             }
 
-            public Services84.Wcf.WcfReportService.GetReportLabelLayoutEntityResponse EndGetReportLabelLayoutEntity(global::System.IAsyncResult result)
+            public ZenreTix.Services84.Wcf.WcfReportService.GetReportLabelLayoutEntityResponse EndGetReportLabelLayoutEntity(global::System.IAsyncResult result)
             {
                 object[] _args = new object[] {  };
 
-                return (Services84.Wcf.WcfReportService.GetReportLabelLayoutEntityResponse)base.EndInvoke("GetReportLabelLayoutEntity", _args, result);
+                return (ZenreTix.Services84.Wcf.WcfReportService.GetReportLabelLayoutEntityResponse)base.EndInvoke("GetReportLabelLayoutEntity", _args, result);
             }
         }
     }

@@ -372,19 +372,19 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
       public SaintConfiguration CreateDefaultSaintConfiguration()
       {
           // The Services84 contract has no CreateDefaultSaintConfiguration operation.
-          throw new System.NotSupportedException("CreateDefaultSaintConfiguration is not available in Services84");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
       }
 
       public SaintConfiguration[] GetSaintConfigurations()
       {
           // The Services84 contract has no GetSaintConfigurations operation.
-          throw new System.NotSupportedException("GetSaintConfigurations is not available in Services84");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
       }
 
       public SaintConfiguration SaveSaintConfiguration(SaintConfiguration saintConfiguration)
       {
           // The Services84 contract has no SaveSaintConfiguration operation.
-          throw new System.NotSupportedException("SaveSaintConfiguration is not available in Services84");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
       }
   }
 }

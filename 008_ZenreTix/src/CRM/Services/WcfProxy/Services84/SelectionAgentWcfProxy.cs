@@ -1431,13 +1431,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public void DeletePersons(int selectionId)
         {
             // The Services84 contract has no DeletePersons operation.
-            throw new System.NotSupportedException("DeletePersons is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public byte[] ExportSelectionMembersWithOrderBy(int selectionId, string templateName, bool useContacts, string orderBy)
         {
             // The Services84 contract has no ExportSelectionMembersWithOrderBy operation.
-            throw new System.NotSupportedException("ExportSelectionMembersWithOrderBy is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

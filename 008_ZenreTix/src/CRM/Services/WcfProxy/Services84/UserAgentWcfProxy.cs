@@ -10,6 +10,7 @@ using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Wcf.WcfUserService;
 using ZenreTix.Services84.Converters;
 using Credential = ZenreTix.CRM.Services.Credential;
+using WcfUserService = ZenreTix.Services84.Wcf.WcfUserService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
 {
@@ -1941,55 +1942,55 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         public bool CanChangePassword(int associateId)
         {
             // The Services84 contract has no CanChangePassword operation.
-            throw new System.NotSupportedException("CanChangePassword is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public CommandResult ExecuteUserCommand(string commandName, ZenreTix.Data.CommandActionResult actionResult, User user)
         {
             // The Services84 contract has no ExecuteUserCommand operation.
-            throw new System.NotSupportedException("ExecuteUserCommand is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public string GetAccessToken(string app_token, bool includeCsSession)
         {
             // The Services84 contract has no GetAccessToken operation.
-            throw new System.NotSupportedException("GetAccessToken is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public CredentialType[] GetCredentialTypesForUserType(ZenreTix.License.UserType userType)
         {
             // The Services84 contract has no GetCredentialTypesForUserType operation.
-            throw new System.NotSupportedException("GetCredentialTypesForUserType is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public string GetDefaultAssociateUserName(User user)
         {
             // The Services84 contract has no GetDefaultAssociateUserName operation.
-            throw new System.NotSupportedException("GetDefaultAssociateUserName is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public CustomCommand[] GetUserCommands(User user)
         {
             // The Services84 contract has no GetUserCommands operation.
-            throw new System.NotSupportedException("GetUserCommands is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public string GetValidUserNameForNewUser(User user)
         {
             // The Services84 contract has no GetValidUserNameForNewUser operation.
-            throw new System.NotSupportedException("GetValidUserNameForNewUser is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public bool IsNickNameUnique(int associateId, string nickName)
         {
             // The Services84 contract has no IsNickNameUnique operation.
-            throw new System.NotSupportedException("IsNickNameUnique is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
 
         public StringDictionary ValidateUser(User user)
         {
             // The Services84 contract has no ValidateUser operation.
-            throw new System.NotSupportedException("ValidateUser is not available in Services84");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84);
         }
     }
 }

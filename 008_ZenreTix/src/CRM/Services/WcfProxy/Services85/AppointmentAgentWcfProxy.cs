@@ -1983,73 +1983,73 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public void AcceptWithEmailConfirmation(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services85 contract has no AcceptWithEmailConfirmation operation.
-            throw new System.NotSupportedException("AcceptWithEmailConfirmation is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void CreateAndAccept(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services85 contract has no CreateAndAccept operation.
-            throw new System.NotSupportedException("CreateAndAccept is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void CreateAndAcceptWithEmailConfirmation(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services85 contract has no CreateAndAcceptWithEmailConfirmation operation.
-            throw new System.NotSupportedException("CreateAndAcceptWithEmailConfirmation is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public AppointmentEntity CreateAppointmentForUID(AppointmentEntity appointmentEntity, string uID)
         {
             // The Services85 contract has no CreateAppointmentForUID operation.
-            throw new System.NotSupportedException("CreateAppointmentForUID is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void DeclineInvitationFromEmailItem(int emailItemId, string rejectReason)
         {
             // The Services85 contract has no DeclineInvitationFromEmailItem operation.
-            throw new System.NotSupportedException("DeclineInvitationFromEmailItem is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public AppointmentEntity GetAppointmentFromUID(string uID)
         {
             // The Services85 contract has no GetAppointmentFromUID operation.
-            throw new System.NotSupportedException("GetAppointmentFromUID is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public string GetOrganizerName(int motherAppointmentId)
         {
             // The Services85 contract has no GetOrganizerName operation.
-            throw new System.NotSupportedException("GetOrganizerName is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public string GetUIDFromAppointmentId(int appointmentId, bool useMotherId)
         {
             // The Services85 contract has no GetUIDFromAppointmentId operation.
-            throw new System.NotSupportedException("GetUIDFromAppointmentId is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void RejectWithEmailConfirmation(int appointmentId, string rejectReason, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services85 contract has no RejectWithEmailConfirmation operation.
-            throw new System.NotSupportedException("RejectWithEmailConfirmation is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public bool UpdateAppointmentFromIcsResponse(string emailAddress, System.IO.Stream icsData)
         {
             // The Services85 contract has no UpdateAppointmentFromIcsResponse operation.
-            throw new System.NotSupportedException("UpdateAppointmentFromIcsResponse is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public StringDictionary ValidateAppointmentEntity(AppointmentEntity appointmentEntity)
         {
             // The Services85 contract has no ValidateAppointmentEntity operation.
-            throw new System.NotSupportedException("ValidateAppointmentEntity is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public bool WillSendEmail(AppointmentEntity appointment)
         {
             // The Services85 contract has no WillSendEmail operation.
-            throw new System.NotSupportedException("WillSendEmail is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

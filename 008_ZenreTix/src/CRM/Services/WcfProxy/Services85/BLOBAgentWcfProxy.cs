@@ -773,31 +773,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 	    public void ChangeContactImage(int contactId, int blobId)
 	    {
 	        // The Services85 contract has no ChangeContactImage operation.
-	        throw new System.NotSupportedException("ChangeContactImage is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public BlobEntity GetBlobEntityOnContact(int contactId)
 	    {
 	        // The Services85 contract has no GetBlobEntityOnContact operation.
-	        throw new System.NotSupportedException("GetBlobEntityOnContact is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public Image GetContactImage(int contactId)
 	    {
 	        // The Services85 contract has no GetContactImage operation.
-	        throw new System.NotSupportedException("GetContactImage is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public Image GetContactImageWithSize(int contactId, int width, int height)
 	    {
 	        // The Services85 contract has no GetContactImageWithSize operation.
-	        throw new System.NotSupportedException("GetContactImageWithSize is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public void SetContactImage(int contactId, Image image)
 	    {
 	        // The Services85 contract has no SetContactImage operation.
-	        throw new System.NotSupportedException("SetContactImage is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 	}
 }

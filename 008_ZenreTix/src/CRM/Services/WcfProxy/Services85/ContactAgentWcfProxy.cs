@@ -896,19 +896,19 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public void DeleteExpired()
         {
             // The Services85 contract has no DeleteExpired operation.
-            throw new System.NotSupportedException("DeleteExpired is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public ContactSummary GetContactSummary(int contactId, int limit)
         {
             // The Services85 contract has no GetContactSummary operation.
-            throw new System.NotSupportedException("GetContactSummary is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public StringDictionary ValidateContactEntity(ContactEntity contactEntity)
         {
             // The Services85 contract has no ValidateContactEntity operation.
-            throw new System.NotSupportedException("ValidateContactEntity is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

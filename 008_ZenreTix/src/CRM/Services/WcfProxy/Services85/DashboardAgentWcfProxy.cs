@@ -40,7 +40,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return DashboardConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.CRM.Services.Dashboard SaveDashboard(ZenreTix.Services85.Dashboard dashboard)
+        public ZenreTix.CRM.Services.Dashboard SaveDashboard(ZenreTix.CRM.Services.Dashboard dashboard)
         {
             // The dashboard is converted to the Services85 shape before sending, and the server's
             // reply is returned instead of the argument, so callers should use the returned
@@ -65,7 +65,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             return DashboardTileConverter.FromServices85(response.Response);
         }
 
-        public ZenreTix.CRM.Services.DashboardTile SaveDashboardTile(ZenreTix.Services85.DashboardTile dashboardTile)
+        public ZenreTix.CRM.Services.DashboardTile SaveDashboardTile(ZenreTix.CRM.Services.DashboardTile dashboardTile)
         {
             // The tile goes out in the Services85 shape, and the saved tile comes back from the
             // server's reply rather than from the argument.

@@ -320,7 +320,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 		/// This variant takes the tags as one StringDictionary, which CustomConverters turns into
 		/// the wire form, so the pairing cannot drift apart as it can with two arrays.
 		/// </summary>
-		public DocumentEntity CreateNewPhysicalDocumentFromTemplateWithCustomTags2(int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, global::System.Collections.Specialized.StringDictionary customTags, string uiCulture)
+		public DocumentEntity CreateNewPhysicalDocumentFromTemplateWithCustomTags2(int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, StringDictionary customTags, string uiCulture)
 		{
 			var request = new WcfDocumentService.CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request(base.SoCredentials, base.TimeZone);
 			request.ApplicationToken = base.ApplicationToken;
@@ -399,7 +399,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 			return convertedRetval;
 		}
 		
-		public string SubstituteTemplateVariablesWithCustomTags2(global::System.String source, GeneratorEncoding generatorEncoding, global::System.Collections.Specialized.StringDictionary customTags, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName)
+		public string SubstituteTemplateVariablesWithCustomTags2(global::System.String source, GeneratorEncoding generatorEncoding, StringDictionary customTags, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName)
 		{
 			var request = new WcfDocumentService.SubstituteTemplateVariablesWithCustomTags2Request(base.SoCredentials, base.TimeZone);
 			request.ApplicationToken = base.ApplicationToken;
@@ -2405,31 +2405,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 	    public Stream GetSanitizedDocumentStream(int documentId)
 	    {
 	        // The Services85 contract has no GetSanitizedDocumentStream operation.
-	        throw new System.NotSupportedException("GetSanitizedDocumentStream is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public Stream GetSanitizedTemplateStream(string templateName, bool allowPersonal, string uiCulture)
 	    {
 	        // The Services85 contract has no GetSanitizedTemplateStream operation.
-	        throw new System.NotSupportedException("GetSanitizedTemplateStream is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public Stream GetSanitizedTemplateStreamFromId(int templateId, string uiCulture)
 	    {
 	        // The Services85 contract has no GetSanitizedTemplateStreamFromId operation.
-	        throw new System.NotSupportedException("GetSanitizedTemplateStreamFromId is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public int SavePrivacyReport(string htmlReport, string title, int personId)
 	    {
 	        // The Services85 contract has no SavePrivacyReport operation.
-	        throw new System.NotSupportedException("SavePrivacyReport is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public StringDictionary ValidateDocumentEntity(DocumentEntity documentEntity)
 	    {
 	        // The Services85 contract has no ValidateDocumentEntity operation.
-	        throw new System.NotSupportedException("ValidateDocumentEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 	}
 }

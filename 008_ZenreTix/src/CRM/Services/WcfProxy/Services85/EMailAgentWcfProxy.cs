@@ -2059,73 +2059,73 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public EMailAppointment CreateDefaultEMailAppointment()
         {
             // The Services85 contract has no CreateDefaultEMailAppointment operation.
-            throw new System.NotSupportedException("CreateDefaultEMailAppointment is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public ContactOrPersonFromEmail[] FindContactOrPersonByEmailNameWithLimit(string name, string emailAddress, int numberOfContacts, int numberOfPersons)
         {
             // The Services85 contract has no FindContactOrPersonByEmailNameWithLimit operation.
-            throw new System.NotSupportedException("FindContactOrPersonByEmailNameWithLimit is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public EMailEntity GetEMailFromAttachmentId(int emailId, string[] attachmentIds, bool includeAttachments)
         {
             // The Services85 contract has no GetEMailFromAttachmentId operation.
-            throw new System.NotSupportedException("GetEMailFromAttachmentId is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public EMailEntity GetEMailFromDocumentAttachmentId(int docId, string[] attachmentIds, bool includeAttachments)
         {
             // The Services85 contract has no GetEMailFromDocumentAttachmentId operation.
-            throw new System.NotSupportedException("GetEMailFromDocumentAttachmentId is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public EMailAppointment GetEmailAppointment(int mailItemId)
         {
             // The Services85 contract has no GetEmailAppointment operation.
-            throw new System.NotSupportedException("GetEmailAppointment is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public RecurrenceInfo GetEmailAppointmentRecurrence(int mailItemId)
         {
             // The Services85 contract has no GetEmailAppointmentRecurrence operation.
-            throw new System.NotSupportedException("GetEmailAppointmentRecurrence is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public Stream GetEmailDocumentAsMimeStream(int documentId)
         {
             // The Services85 contract has no GetEmailDocumentAsMimeStream operation.
-            throw new System.NotSupportedException("GetEmailDocumentAsMimeStream is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId)
         {
             // The Services85 contract has no GetParticipantInfoFromEmailAddress operation.
-            throw new System.NotSupportedException("GetParticipantInfoFromEmailAddress is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public Person[] GetPersonsFromEmailAddress(string emailAddress)
         {
             // The Services85 contract has no GetPersonsFromEmailAddress operation.
-            throw new System.NotSupportedException("GetPersonsFromEmailAddress is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public EMailAttachment GetPreviewAttachmentFromDocId(int docId, string attachmentId)
         {
             // The Services85 contract has no GetPreviewAttachmentFromDocId operation.
-            throw new System.NotSupportedException("GetPreviewAttachmentFromDocId is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public EMailAttachment GetPreviewAttachmentFromId(int mailItemId, string attachmentId, string attachmentType, string attachmentFilename)
         {
             // The Services85 contract has no GetPreviewAttachmentFromId operation.
-            throw new System.NotSupportedException("GetPreviewAttachmentFromId is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public bool HasMXRecord(string mailDomain)
         {
             // The Services85 contract has no HasMXRecord operation.
-            throw new System.NotSupportedException("HasMXRecord is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

@@ -882,37 +882,37 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup CreateRestrictionGroup(string storageType, string providerName, string storageKey, string context)
         {
             // The Services85 contract has no CreateRestrictionGroup operation.
-            throw new System.NotSupportedException("CreateRestrictionGroup is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void DeleteRestrictionGroup(string storageType, string providerName, string storageKey, int rank, string context)
         {
             // The Services85 contract has no DeleteRestrictionGroup operation.
-            throw new System.NotSupportedException("DeleteRestrictionGroup is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup GetRestrictionGroup(string storageType, string providerName, string storageKey, int rank, string context)
         {
             // The Services85 contract has no GetRestrictionGroup operation.
-            throw new System.NotSupportedException("GetRestrictionGroup is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup[] GetRestrictionGroups(string storageType, string providerName, string storageKey, string context)
         {
             // The Services85 contract has no GetRestrictionGroups operation.
-            throw new System.NotSupportedException("GetRestrictionGroups is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void SaveRestrictionGroup(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup restrictionGroup, string context)
         {
             // The Services85 contract has no SaveRestrictionGroup operation.
-            throw new System.NotSupportedException("SaveRestrictionGroup is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup[] SaveRestrictionGroups(string storageType, string providerName, string storageKey, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionGroup[] restrictionGroups, string context)
         {
             // The Services85 contract has no SaveRestrictionGroups operation.
-            throw new System.NotSupportedException("SaveRestrictionGroups is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

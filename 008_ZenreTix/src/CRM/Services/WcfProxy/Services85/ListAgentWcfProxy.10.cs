@@ -246,133 +246,133 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 	    public ZenreTix.CRM.Services.TicketCategoryEntity CreateDefaultTicketCategoryEntity()
 	    {
 	        // The Services85 contract has no CreateDefaultTicketCategoryEntity operation.
-	        throw new System.NotSupportedException("CreateDefaultTicketCategoryEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketPriorityEntity CreateDefaultTicketPriorityEntity()
 	    {
 	        // The Services85 contract has no CreateDefaultTicketPriorityEntity operation.
-	        throw new System.NotSupportedException("CreateDefaultTicketPriorityEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketStatusEntity CreateDefaultTicketStatusEntity()
 	    {
 	        // The Services85 contract has no CreateDefaultTicketStatusEntity operation.
-	        throw new System.NotSupportedException("CreateDefaultTicketStatusEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public void DeleteTicketCategoryEntity(int ticketCategoryEntityId)
 	    {
 	        // The Services85 contract has no DeleteTicketCategoryEntity operation.
-	        throw new System.NotSupportedException("DeleteTicketCategoryEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public void DeleteTicketPriorityEntity(int ticketPriorityEntityId)
 	    {
 	        // The Services85 contract has no DeleteTicketPriorityEntity operation.
-	        throw new System.NotSupportedException("DeleteTicketPriorityEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public void DeleteTicketStatusEntity(int ticketStatusEntityId)
 	    {
 	        // The Services85 contract has no DeleteTicketStatusEntity operation.
-	        throw new System.NotSupportedException("DeleteTicketStatusEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.SaleTypeEntity[] GetAllSaleTypeEntities(bool includeDeleted)
 	    {
 	        // The Services85 contract has no GetAllSaleTypeEntities operation.
-	        throw new System.NotSupportedException("GetAllSaleTypeEntities is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketPriorityEntity[] GetAllTicketPriorities(bool includeDeleted)
 	    {
 	        // The Services85 contract has no GetAllTicketPriorities operation.
-	        throw new System.NotSupportedException("GetAllTicketPriorities is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketCategoryEntity[] GetTicketCategories()
 	    {
 	        // The Services85 contract has no GetTicketCategories operation.
-	        throw new System.NotSupportedException("GetTicketCategories is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.MDOListItem[] GetTicketCategoriesForUserGroups(int[] userGroupIds)
 	    {
 	        // The Services85 contract has no GetTicketCategoriesForUserGroups operation.
-	        throw new System.NotSupportedException("GetTicketCategoriesForUserGroups is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketCategoryEntity GetTicketCategoryEntity(int ticketCategoryEntityId)
 	    {
 	        // The Services85 contract has no GetTicketCategoryEntity operation.
-	        throw new System.NotSupportedException("GetTicketCategoryEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketCategoryEntity[] GetTicketCategoryList(int[] ticketCategoryEntityIds)
 	    {
 	        // The Services85 contract has no GetTicketCategoryList operation.
-	        throw new System.NotSupportedException("GetTicketCategoryList is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketPriorityEntity GetTicketPriorityEntity(int ticketPriorityEntityId)
 	    {
 	        // The Services85 contract has no GetTicketPriorityEntity operation.
-	        throw new System.NotSupportedException("GetTicketPriorityEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketStatusEntity GetTicketStatusEntity(int ticketStatusEntityId)
 	    {
 	        // The Services85 contract has no GetTicketStatusEntity operation.
-	        throw new System.NotSupportedException("GetTicketStatusEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketStatusEntity[] GetTicketStatusList(int[] ticketStatusEntityIds)
 	    {
 	        // The Services85 contract has no GetTicketStatusList operation.
-	        throw new System.NotSupportedException("GetTicketStatusList is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketStatusEntity[] GetTicketStatuses()
 	    {
 	        // The Services85 contract has no GetTicketStatuses operation.
-	        throw new System.NotSupportedException("GetTicketStatuses is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public void GlobalChangeTicketStatus(int fromTicketStatusId, int toTicketStatusId)
 	    {
 	        // The Services85 contract has no GlobalChangeTicketStatus operation.
-	        throw new System.NotSupportedException("GlobalChangeTicketStatus is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public void MoveAllTickets(int fromTicketCategoryId, int toTicketCategoryId)
 	    {
 	        // The Services85 contract has no MoveAllTickets operation.
-	        throw new System.NotSupportedException("MoveAllTickets is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public void RebuildFullnames()
 	    {
 	        // The Services85 contract has no RebuildFullnames operation.
-	        throw new System.NotSupportedException("RebuildFullnames is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketCategoryEntity SaveTicketCategoryEntity(ZenreTix.CRM.Services.TicketCategoryEntity ticketCategoryEntity)
 	    {
 	        // The Services85 contract has no SaveTicketCategoryEntity operation.
-	        throw new System.NotSupportedException("SaveTicketCategoryEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketPriorityEntity SaveTicketPriorityEntity(ZenreTix.CRM.Services.TicketPriorityEntity ticketPriorityEntity)
 	    {
 	        // The Services85 contract has no SaveTicketPriorityEntity operation.
-	        throw new System.NotSupportedException("SaveTicketPriorityEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 
 	    public ZenreTix.CRM.Services.TicketStatusEntity SaveTicketStatusEntity(ZenreTix.CRM.Services.TicketStatusEntity ticketStatusEntity)
 	    {
 	        // The Services85 contract has no SaveTicketStatusEntity operation.
-	        throw new System.NotSupportedException("SaveTicketStatusEntity is not available in Services85");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
 	    }
 	}
 }

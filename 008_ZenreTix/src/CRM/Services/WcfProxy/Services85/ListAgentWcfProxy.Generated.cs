@@ -3,7 +3,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85 {
 	#region proxy class
 	
 	internal partial class ListAgentWcfProxy : 
-			ZenreTix.Proxy.SoWcfClientAsync<
+			SoWcfClientAsync<
 				ZenreTix.Services85.Wcf.IWcfListServiceAsync>, 
 			ZenreTix.CRM.Services.IListAgent {
 

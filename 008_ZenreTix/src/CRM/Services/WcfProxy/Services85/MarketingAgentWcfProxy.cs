@@ -3,6 +3,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Wcf;
 using ZenreTix.Services85;
 using System;
+using WcfMarketingService = ZenreTix.Services85.Wcf.WcfMarketingService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

@@ -1168,37 +1168,37 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public void AddBounce(string emailAddress)
         {
             // The Services85 contract has no AddBounce operation.
-            throw new System.NotSupportedException("AddBounce is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void AddBounceWithCount(string emailAddress, int counts)
         {
             // The Services85 contract has no AddBounceWithCount operation.
-            throw new System.NotSupportedException("AddBounceWithCount is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void DeleteExpired()
         {
             // The Services85 contract has no DeleteExpired operation.
-            throw new System.NotSupportedException("DeleteExpired is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public void DeleteTemporaryKeysOfDomain(Data.TemporaryKeyDomain domain, int personId)
         {
             // The Services85 contract has no DeleteTemporaryKeysOfDomain operation.
-            throw new System.NotSupportedException("DeleteTemporaryKeysOfDomain is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public PersonSummary GetPersonSummary(int personId, int limit)
         {
             // The Services85 contract has no GetPersonSummary operation.
-            throw new System.NotSupportedException("GetPersonSummary is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public StringDictionary ValidatePersonEntity(PersonEntity personEntity)
         {
             // The Services85 contract has no ValidatePersonEntity operation.
-            throw new System.NotSupportedException("ValidatePersonEntity is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

@@ -228,7 +228,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public void RunAppointmentAlarmBroker()
         {
             // The Services85 contract has no RunAppointmentAlarmBroker operation.
-            throw new System.NotSupportedException("RunAppointmentAlarmBroker is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

@@ -985,7 +985,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
         {
             // The Services85 contract has no ValidateProjectEntity operation.
-            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

@@ -2683,13 +2683,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public void DeleteQuoteLines(int[] quoteLineIds)
         {
             // The Services85 contract has no DeleteQuoteLines operation.
-            throw new System.NotSupportedException("DeleteQuoteLines is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
         {
             // The Services85 contract has no SaveQuoteLines operation.
-            throw new System.NotSupportedException("SaveQuoteLines is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

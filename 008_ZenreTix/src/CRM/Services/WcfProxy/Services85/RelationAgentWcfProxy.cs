@@ -2,6 +2,7 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services85.Converters;
 using ZenreTix.Services85.Wcf;
+using ZenreTix.Services85.Wcf.WcfRelationService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services85
 {

@@ -880,7 +880,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
         {
             // The Services85 contract has no ValidateSaleEntity operation.
-            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
     /// version.
     /// </summary>
     [AgentRemote(typeof(ISelectionAgent), ServiceAgentVersion.Services85)]
-    internal class SelectionAgentWcfProxy : SoWcfClientAsync<Services85.Wcf.IWcfSelectionServiceAsync>, ISelectionAgent
+    internal class SelectionAgentWcfProxy : SoWcfClientAsync<ZenreTix.Services85.Wcf.IWcfSelectionServiceAsync>, ISelectionAgent
     {
         /// <summary>
         /// The ticket goes into the credentials header and the time-zone id into the time-zone
@@ -24,7 +24,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// reused for every request this instance sends.
         /// </summary>
         public SelectionAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId) :
-            base(serviceURL, applicationToken, new Services85.Wcf.SoCredentialsHeader(ticket), new Services85.Wcf.SoTimeZoneHeader(timeZoneId, string.Empty))
+            base(serviceURL, applicationToken, new ZenreTix.Services85.Wcf.SoCredentialsHeader(ticket), new ZenreTix.Services85.Wcf.SoTimeZoneHeader(timeZoneId, string.Empty))
         {
         }
 
@@ -33,14 +33,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             // Each request is built once and the same object is handed to every attempt
             // TryMethodWithReauthentication makes. Anything set on it before the call is therefore
             // seen by every retry.
-            Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsRequest request = new Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsRequest(SoCredentials, TimeZone);
             // The token is copied onto each request separately from the headers. A request created
             // without this line carries no application token.
             request.ApplicationToken = this.ApplicationToken;
 
             // The reply comes back as a Services85 type and must pass through the converter before
             // it leaves this class. Callers only ever see ZenreTix.CRM.Services types.
-            return Services85.Converters.MailMergeSettingsConverter.FromServices85(
+            return ZenreTix.Services85.Converters.MailMergeSettingsConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateDefaultMailMergeSettings(req, cb, asyncState),
                    (res) => Channel.EndCreateDefaultMailMergeSettings(res)
@@ -50,10 +50,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.MailMergeTask CreateDefaultMailMergeTask()
         {
-            Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest request = new Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
 
-            return Services85.Converters.MailMergeTaskConverter.FromServices85(
+            return ZenreTix.Services85.Converters.MailMergeTaskConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateDefaultMailMergeTask(req, cb, asyncState),
                    (res) => Channel.EndCreateDefaultMailMergeTask(res)
@@ -63,10 +63,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity CreateDefaultSelectionEntity()
         {
-            Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityRequest request = new Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateDefaultSelectionEntity(req, cb, asyncState),
                    (res) => Channel.EndCreateDefaultSelectionEntity(res)
@@ -76,13 +76,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity SaveSelectionEntity(ZenreTix.CRM.Services.SelectionEntity selectionEntity)
         {
-            Services85.Wcf.WcfSelectionService.SaveSelectionEntityRequest request = new Services85.Wcf.WcfSelectionService.SaveSelectionEntityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.SaveSelectionEntityRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.SaveSelectionEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             // The entity is converted to the Services85 shape before sending. The caller gets back
             // the server's version of the entity, not the object it passed in.
-            request.SelectionEntity = Services85.Converters.SelectionEntityConverter.ToServices85(selectionEntity);
+            request.SelectionEntity = ZenreTix.Services85.Converters.SelectionEntityConverter.ToServices85(selectionEntity);
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginSaveSelectionEntity(req, cb, asyncState),
                    (res) => Channel.EndSaveSelectionEntity(res)
@@ -96,7 +96,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public void DeleteSelectionEntity(int selectionEntityId)
         {
-            Services85.Wcf.WcfSelectionService.DeleteSelectionEntityRequest request = new Services85.Wcf.WcfSelectionService.DeleteSelectionEntityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.DeleteSelectionEntityRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.DeleteSelectionEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionEntityId = selectionEntityId;
 
@@ -108,11 +108,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity GetSelectionEntity(int selectionEntityId)
         {
-            Services85.Wcf.WcfSelectionService.GetSelectionEntityRequest request = new Services85.Wcf.WcfSelectionService.GetSelectionEntityRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionEntityRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionEntityId = selectionEntityId;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetSelectionEntity(req, cb, asyncState),
                    (res) => Channel.EndGetSelectionEntity(res)
@@ -126,14 +126,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public ZenreTix.CRM.Services.SelectionEntity CreateContactSelectionFromSelection(int selectionId, string name, ZenreTix.Data.SelectionType targetSelectionType, bool copyMembers)
         {
-            Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionRequest request = new Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Name = name;
-            request.TargetSelectionType = Services85.Converters.SelectionTypeConverter.ToServices85(targetSelectionType);
+            request.TargetSelectionType = ZenreTix.Services85.Converters.SelectionTypeConverter.ToServices85(targetSelectionType);
             request.CopyMembers = copyMembers;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateContactSelectionFromSelection(req, cb, asyncState),
                    (res) => Channel.EndCreateContactSelectionFromSelection(res)
@@ -143,14 +143,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity CreateTemporaryContactSelectionFromContactPersonIds(ZenreTix.CRM.Services.ContactPersonId[] contactPersonIds)
         {
-            Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsRequest request = new Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             // Contact person ids are converted element by element through
             // ContactPersonIdConverter. The plain int arrays used elsewhere in this class are sent
             // unchanged.
-            request.ContactPersonIds = Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
+            request.ContactPersonIds = ZenreTix.Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateTemporaryContactSelectionFromContactPersonIds(req, cb, asyncState),
                    (res) => Channel.EndCreateTemporaryContactSelectionFromContactPersonIds(res)
@@ -160,11 +160,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity CreateTemporaryContactSelectionFromProjectMembers(int projectId)
         {
-            Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersRequest request = new Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.ProjectId = projectId;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateTemporaryContactSelectionFromProjectMembers(req, cb, asyncState),
                    (res) => Channel.EndCreateTemporaryContactSelectionFromProjectMembers(res)
@@ -174,7 +174,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void CopyContactSelectionMembers(int fromSelectionId, int toSelectionId)
         {
-            Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersRequest request = new Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.FromSelectionId = fromSelectionId;
             request.ToSelectionId = toSelectionId;
@@ -187,11 +187,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.RecipientStatistics GetRecipientStatistics(int selectionId)
         {
-            Services85.Wcf.WcfSelectionService.GetRecipientStatisticsRequest request = new Services85.Wcf.WcfSelectionService.GetRecipientStatisticsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
 
-            return Services85.Converters.RecipientStatisticsConverter.FromServices85(
+            return ZenreTix.Services85.Converters.RecipientStatisticsConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetRecipientStatistics(req, cb, asyncState),
                    (res) => Channel.EndGetRecipientStatistics(res)
@@ -201,11 +201,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.RecipientStatistics GetRecipientStatisticsFromProjectMembers(int projectId)
         {
-            Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersRequest request = new Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.ProjectId = projectId;
 
-            return Services85.Converters.RecipientStatisticsConverter.FromServices85(
+            return ZenreTix.Services85.Converters.RecipientStatisticsConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetRecipientStatisticsFromProjectMembers(req, cb, asyncState),
                    (res) => Channel.EndGetRecipientStatisticsFromProjectMembers(res)
@@ -215,11 +215,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.RecipientStatistics GetRecipientStatisticsFromContactPersonIds(ZenreTix.CRM.Services.ContactPersonId[] contactPersonIds)
         {
-            Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsRequest request = new Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
-            request.ContactPersonIds = Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
+            request.ContactPersonIds = ZenreTix.Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
 
-            return Services85.Converters.RecipientStatisticsConverter.FromServices85(
+            return ZenreTix.Services85.Converters.RecipientStatisticsConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetRecipientStatisticsFromContactPersonIds(req, cb, asyncState),
                    (res) => Channel.EndGetRecipientStatisticsFromContactPersonIds(res)
@@ -229,10 +229,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void AddContactSelectionMembers(int selectionId, ZenreTix.CRM.Services.ContactPersonId[] contactPersonIds)
         {
-            Services85.Wcf.WcfSelectionService.AddContactSelectionMembersRequest request = new Services85.Wcf.WcfSelectionService.AddContactSelectionMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
-            request.ContactPersonIds = Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
+            request.ContactPersonIds = ZenreTix.Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
 
             TryMethodWithReauthentication(request,
                (req, cb, asyncState) => Channel.BeginAddContactSelectionMembers(req, cb, asyncState),
@@ -242,10 +242,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void RemoveContactSelectionMembers(int selectionId, ZenreTix.CRM.Services.ContactPersonId[] contactPersonIds)
         {
-            Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersRequest request = new Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
-            request.ContactPersonIds = Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
+            request.ContactPersonIds = ZenreTix.Services85.Converters.ContactPersonIdConverter.ToServices85(contactPersonIds);
 
             TryMethodWithReauthentication(request,
                (req, cb, asyncState) => Channel.BeginRemoveContactSelectionMembers(req, cb, asyncState),
@@ -255,7 +255,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void RemoveContactSelectionMembersFromIds(int selectionId, int[] selectionMembersIds)
         {
-            Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsRequest request = new Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             // The int array is assigned directly, so the request holds the caller's array
@@ -273,7 +273,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public int AddContactSelectionMembersFromSearch(int selectionId, string storageKey)
         {
-            Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchRequest request = new Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             // storageKey is passed through as given, and this class does not interpret it.
@@ -287,7 +287,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public int RemoveContactSelectionMembersFromSearch(int selectionId, string storageKey)
         {
-            Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchRequest request = new Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.StorageKey = storageKey;
@@ -300,10 +300,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity CreateTemporaryContactSelection()
         {
-            Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionRequest request = new Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateTemporaryContactSelection(req, cb, asyncState),
                    (res) => Channel.EndCreateTemporaryContactSelection(res)
@@ -313,12 +313,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity CreateTemporaryContactSelectionFromSelectionMemberIds(int selectionId, int[] selectionMemberIds)
         {
-            Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsRequest request = new Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.SelectionMemberIds = selectionMemberIds;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateTemporaryContactSelectionFromSelectionMemberIds(req, cb, asyncState),
                    (res) => Channel.EndCreateTemporaryContactSelectionFromSelectionMemberIds(res)
@@ -332,7 +332,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public void AddRemoveContactSelectionMemberInterests(int selectionId, int[] addCompanyInterests, int[] removeCompanyInterests, int[] addContactInterests, int[] removeContactInterests)
         {
-            Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsRequest request = new Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.AddCompanyInterests = addCompanyInterests;
@@ -348,10 +348,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void EditContactSelectionMemberDetails(int selectionId, ZenreTix.CRM.Services.SelectionMemberEditValues selectionMemberEditValues)
         {
-            Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsRequest request = new Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
-            request.SelectionMemberEditValues = Services85.Converters.SelectionMemberEditValuesConverter.ToServices85(selectionMemberEditValues);
+            request.SelectionMemberEditValues = ZenreTix.Services85.Converters.SelectionMemberEditValuesConverter.ToServices85(selectionMemberEditValues);
 
             TryMethodWithReauthentication(request,
                (req, cb, asyncState) => Channel.BeginEditContactSelectionMemberDetails(req, cb, asyncState),
@@ -365,10 +365,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public void GenerateFollowUps(int selectionId, ZenreTix.CRM.Services.AppointmentEntity appointmentEntity, int associateId, bool saveOnContactOwner, bool uniqueContact)
         {
-            Services85.Wcf.WcfSelectionService.GenerateFollowUpsRequest request = new Services85.Wcf.WcfSelectionService.GenerateFollowUpsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GenerateFollowUpsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GenerateFollowUpsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
-            request.AppointmentEntity = Services85.Converters.AppointmentEntityConverter.ToServices85(appointmentEntity);
+            request.AppointmentEntity = ZenreTix.Services85.Converters.AppointmentEntityConverter.ToServices85(appointmentEntity);
             request.AssociateId = associateId;
             request.SaveOnContactOwner = saveOnContactOwner;
             request.UniqueContact = uniqueContact;
@@ -384,7 +384,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public byte[] ExportSelectionMembers(int selectionId, string templateName, bool useContacts)
         {
-            Services85.Wcf.WcfSelectionService.ExportSelectionMembersRequest request = new Services85.Wcf.WcfSelectionService.ExportSelectionMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.TemplateName = templateName;
@@ -401,7 +401,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public byte[] ExportSelectionMembersWithOrderBy(int selectionId, string templateName, bool useContacts, string orderBy)
         {
-            Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByRequest request = new Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.TemplateName = templateName;
@@ -416,9 +416,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void StartMailMerge(ZenreTix.CRM.Services.MailMergeSettings settings)
         {
-            Services85.Wcf.WcfSelectionService.StartMailMergeRequest request = new Services85.Wcf.WcfSelectionService.StartMailMergeRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.StartMailMergeRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.StartMailMergeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
-            request.Settings = Services85.Converters.MailMergeSettingsConverter.ToServices85(settings);
+            request.Settings = ZenreTix.Services85.Converters.MailMergeSettingsConverter.ToServices85(settings);
 
             TryMethodWithReauthentication(request,
                (req, cb, asyncState) => Channel.BeginStartMailMerge(req, cb, asyncState),
@@ -428,9 +428,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void SetDuplicateRulesStatus(ZenreTix.CRM.Services.DuplicateRule[] rules)
         {
-            Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusRequest request = new Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
-            request.Rules = Services85.Converters.DuplicateRuleConverter.ToServices85(rules);
+            request.Rules = ZenreTix.Services85.Converters.DuplicateRuleConverter.ToServices85(rules);
 
             TryMethodWithReauthentication(request,
                (req, cb, asyncState) => Channel.BeginSetDuplicateRulesStatus(req, cb, asyncState),
@@ -440,11 +440,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.DuplicateEntry[] GetDuplicates(string name)
         {
-            Services85.Wcf.WcfSelectionService.GetDuplicatesRequest request = new Services85.Wcf.WcfSelectionService.GetDuplicatesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicatesRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicatesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.Name = name;
 
-            return Services85.Converters.DuplicateEntryConverter.FromServices85(
+            return ZenreTix.Services85.Converters.DuplicateEntryConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetDuplicates(req, cb, asyncState),
                    (res) => Channel.EndGetDuplicates(res)
@@ -454,10 +454,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.DuplicateRule[] GetDuplicateRules()
         {
-            Services85.Wcf.WcfSelectionService.GetDuplicateRulesRequest request = new Services85.Wcf.WcfSelectionService.GetDuplicateRulesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicateRulesRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicateRulesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
 
-            return Services85.Converters.DuplicateRuleConverter.FromServices85(
+            return ZenreTix.Services85.Converters.DuplicateRuleConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetDuplicateRules(req, cb, asyncState),
                    (res) => Channel.EndGetDuplicateRules(res)
@@ -467,9 +467,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public int CreateNewEntry(ZenreTix.CRM.Services.DuplicateEntry duplicate)
         {
-            Services85.Wcf.WcfSelectionService.CreateNewEntryRequest request = new Services85.Wcf.WcfSelectionService.CreateNewEntryRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateNewEntryRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateNewEntryRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
-            request.Duplicate = Services85.Converters.DuplicateEntryConverter.ToServices85(duplicate);
+            request.Duplicate = ZenreTix.Services85.Converters.DuplicateEntryConverter.ToServices85(duplicate);
 
             return TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateNewEntry(req, cb, asyncState),
@@ -479,7 +479,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void DeleteContacts(int selectionId)
         {
-            Services85.Wcf.WcfSelectionService.DeleteContactsRequest request = new Services85.Wcf.WcfSelectionService.DeleteContactsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.DeleteContactsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.DeleteContactsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
 
@@ -494,7 +494,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public int AddSelectionMembers(int selectionId, int[] ids)
         {
-            Services85.Wcf.WcfSelectionService.AddSelectionMembersRequest request = new Services85.Wcf.WcfSelectionService.AddSelectionMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Ids = ids;
@@ -511,7 +511,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public void RemoveSelectionMembers(int selectionId, int[] selectionMemberIds)
         {
-            Services85.Wcf.WcfSelectionService.RemoveSelectionMembersRequest request = new Services85.Wcf.WcfSelectionService.RemoveSelectionMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.SelectionMemberIds = selectionMemberIds;
@@ -524,7 +524,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void RemoveSelectionMembersById(int selectionId, int[] ids)
         {
-            Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdRequest request = new Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Ids = ids;
@@ -537,7 +537,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public int AddSelectionMembersFromSearch(int selectionId, string storageKey)
         {
-            Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchRequest request = new Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.StorageKey = storageKey;
@@ -550,7 +550,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public int RemoveSelectionMembersFromSearch(int selectionId, string storageKey)
         {
-            Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchRequest request = new Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.StorageKey = storageKey;
@@ -563,7 +563,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void CopySelectionMembers(int fromSelectionId, int toSelectionId)
         {
-            Services85.Wcf.WcfSelectionService.CopySelectionMembersRequest request = new Services85.Wcf.WcfSelectionService.CopySelectionMembersRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CopySelectionMembersRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CopySelectionMembersRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.FromSelectionId = fromSelectionId;
             request.ToSelectionId = toSelectionId;
@@ -579,12 +579,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public ZenreTix.CRM.Services.SelectionEntity CreateTemporarySelectionFromIds(int[] ids, int targetTableNumber)
         {
-            Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsRequest request = new Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.Ids = ids;
             request.TargetTableNumber = targetTableNumber;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateTemporarySelectionFromIds(req, cb, asyncState),
                    (res) => Channel.EndCreateTemporarySelectionFromIds(res)
@@ -594,14 +594,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity CreateSelectionFromSelection(int selectionId, string name, ZenreTix.Data.SelectionType targetSelectionType, bool copyMembers)
         {
-            Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionRequest request = new Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Name = name;
-            request.TargetSelectionType = Services85.Converters.SelectionTypeConverter.ToServices85(targetSelectionType);
+            request.TargetSelectionType = ZenreTix.Services85.Converters.SelectionTypeConverter.ToServices85(targetSelectionType);
             request.CopyMembers = copyMembers;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateSelectionFromSelection(req, cb, asyncState),
                    (res) => Channel.EndCreateSelectionFromSelection(res)
@@ -611,12 +611,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.SelectionEntity CreateContactSelectionFromShadowSelection(int selectionId, string name)
         {
-            Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionRequest request = new Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Name = name;
 
-            return Services85.Converters.SelectionEntityConverter.FromServices85(
+            return ZenreTix.Services85.Converters.SelectionEntityConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginCreateContactSelectionFromShadowSelection(req, cb, asyncState),
                    (res) => Channel.EndCreateContactSelectionFromShadowSelection(res)
@@ -626,7 +626,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void DeleteEntities(int selectionId)
         {
-            Services85.Wcf.WcfSelectionService.DeleteEntitiesRequest request = new Services85.Wcf.WcfSelectionService.DeleteEntitiesRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.DeleteEntitiesRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.DeleteEntitiesRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
 
@@ -641,7 +641,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public int[] GetParentCombinedSelections(int selectionId)
         {
-            Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsRequest request = new Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
 
@@ -653,12 +653,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.ArchiveListItem[] GetSelectionMembersArchiveRows(int selectionId, string select)
         {
-            Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsRequest request = new Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Select = select;
 
-            return Services85.Converters.ArchiveListItemConverter.FromServices85(
+            return ZenreTix.Services85.Converters.ArchiveListItemConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetSelectionMembersArchiveRows(req, cb, asyncState),
                    (res) => Channel.EndGetSelectionMembersArchiveRows(res)
@@ -668,12 +668,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.Services.ArchiveListItem[] GetSelectionShadowMembersArchiveRows(int selectionId, string select)
         {
-            Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsRequest request = new Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Select = select;
 
-            return Services85.Converters.ArchiveListItemConverter.FromServices85(
+            return ZenreTix.Services85.Converters.ArchiveListItemConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetSelectionShadowMembersArchiveRows(req, cb, asyncState),
                    (res) => Channel.EndGetSelectionShadowMembersArchiveRows(res)
@@ -683,11 +683,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] GetDynamicSelectionCriteria(int selectionId)
         {
-            Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaRequest request = new Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
 
-            return Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
+            return ZenreTix.Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginGetDynamicSelectionCriteria(req, cb, asyncState),
                    (res) => Channel.EndGetDynamicSelectionCriteria(res)
@@ -701,12 +701,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] SetDynamicSelectionCriteria(int selectionId, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] criteria)
         {
-            Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaRequest request = new Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
-            request.Criteria = Services85.Converters.ArchiveRestrictionInfoConverter.ToServices85(criteria);
+            request.Criteria = ZenreTix.Services85.Converters.ArchiveRestrictionInfoConverter.ToServices85(criteria);
 
-            return Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
+            return ZenreTix.Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginSetDynamicSelectionCriteria(req, cb, asyncState),
                    (res) => Channel.EndSetDynamicSelectionCriteria(res)
@@ -719,12 +719,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] SetDynamicSelectionCriteria2(int selectionId, string filter)
         {
-            Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Request request = new Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Request(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Request request = new ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Request(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
             request.Filter = filter;
 
-            return Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
+            return ZenreTix.Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginSetDynamicSelectionCriteria2(req, cb, asyncState),
                    (res) => Channel.EndSetDynamicSelectionCriteria2(res)
@@ -737,13 +737,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// </summary>
         public ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] SetDynamicSelectionCriteria3(int selectionId, ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo[] criteria, string filter)
         {
-            Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Request request = new Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Request(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Request request = new ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Request(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
-            request.Criteria = Services85.Converters.ArchiveRestrictionInfoConverter.ToServices85(criteria);
+            request.Criteria = ZenreTix.Services85.Converters.ArchiveRestrictionInfoConverter.ToServices85(criteria);
             request.Filter = filter;
 
-            return Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
+            return ZenreTix.Services85.Converters.ArchiveRestrictionInfoConverter.FromServices85(
                 TryMethodWithReauthentication(request,
                    (req, cb, asyncState) => Channel.BeginSetDynamicSelectionCriteria3(req, cb, asyncState),
                    (res) => Channel.EndSetDynamicSelectionCriteria3(res)
@@ -753,7 +753,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
         public void DeletePersons(int selectionId)
         {
-            Services85.Wcf.WcfSelectionService.DeletePersonsRequest request = new Services85.Wcf.WcfSelectionService.DeletePersonsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services85.Wcf.WcfSelectionService.DeletePersonsRequest request = new ZenreTix.Services85.Wcf.WcfSelectionService.DeletePersonsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = this.ApplicationToken;
             request.SelectionId = selectionId;
 
@@ -767,7 +767,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// Supplies the hand-written channel below, so that every contract call goes through
         /// ChannelBase.BeginInvoke/EndInvoke by operation name.
         /// </summary>
-        protected override Services85.Wcf.IWcfSelectionServiceAsync CreateChannel()
+        protected override ZenreTix.Services85.Wcf.IWcfSelectionServiceAsync CreateChannel()
         {
             return new SelectionAgentWcfClientChannel(this);
         }
@@ -777,16 +777,16 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         /// operation name. The name string in each method must match the contract operation, or the
         /// call is dispatched to the wrong operation.
         /// </summary>
-        protected class SelectionAgentWcfClientChannel : ChannelBase<Services85.Wcf.IWcfSelectionServiceAsync>, Services85.Wcf.IWcfSelectionServiceAsync
+        protected class SelectionAgentWcfClientChannel : ChannelBase<ZenreTix.Services85.Wcf.IWcfSelectionServiceAsync>, ZenreTix.Services85.Wcf.IWcfSelectionServiceAsync
         {
             /// <summary>
             /// The channel is bound to the owning client, which is this proxy as passed in from
             /// CreateChannel.
             /// </summary>
-            public SelectionAgentWcfClientChannel(ClientBase<Services85.Wcf.IWcfSelectionServiceAsync> client) : base(client)
+            public SelectionAgentWcfClientChannel(ClientBase<ZenreTix.Services85.Wcf.IWcfSelectionServiceAsync> client) : base(client)
             {
             }
-            public System.IAsyncResult BeginCreateDefaultMailMergeSettings(Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateDefaultMailMergeSettings(ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 // The one argument slot holds the request message, which carries all parameters
                 // and headers.
@@ -795,637 +795,637 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
                 return base.BeginInvoke("CreateDefaultMailMergeSettings", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsResponse EndCreateDefaultMailMergeSettings(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsResponse EndCreateDefaultMailMergeSettings(System.IAsyncResult result)
             {
                 // The args array is empty because these operations have no out parameters. The
                 // result is cast to the matching response type, so a name mismatch shows up as a
                 // cast failure.
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsResponse)(base.EndInvoke("CreateDefaultMailMergeSettings", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeSettingsResponse)(base.EndInvoke("CreateDefaultMailMergeSettings", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateDefaultMailMergeTask(Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateDefaultMailMergeTask(ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateDefaultMailMergeTask", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskResponse EndCreateDefaultMailMergeTask(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskResponse EndCreateDefaultMailMergeTask(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskResponse)(base.EndInvoke("CreateDefaultMailMergeTask", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultMailMergeTaskResponse)(base.EndInvoke("CreateDefaultMailMergeTask", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateDefaultSelectionEntity(Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateDefaultSelectionEntity(ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateDefaultSelectionEntity", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityResponse EndCreateDefaultSelectionEntity(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityResponse EndCreateDefaultSelectionEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityResponse)(base.EndInvoke("CreateDefaultSelectionEntity", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateDefaultSelectionEntityResponse)(base.EndInvoke("CreateDefaultSelectionEntity", _args, result)));
             }
 
-            public System.IAsyncResult BeginSaveSelectionEntity(Services85.Wcf.WcfSelectionService.SaveSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSaveSelectionEntity(ZenreTix.Services85.Wcf.WcfSelectionService.SaveSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("SaveSelectionEntity", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.SaveSelectionEntityResponse EndSaveSelectionEntity(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.SaveSelectionEntityResponse EndSaveSelectionEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.SaveSelectionEntityResponse)(base.EndInvoke("SaveSelectionEntity", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.SaveSelectionEntityResponse)(base.EndInvoke("SaveSelectionEntity", _args, result)));
             }
 
-            public System.IAsyncResult BeginDeleteSelectionEntity(Services85.Wcf.WcfSelectionService.DeleteSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginDeleteSelectionEntity(ZenreTix.Services85.Wcf.WcfSelectionService.DeleteSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("DeleteSelectionEntity", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.DeleteSelectionEntityResponse EndDeleteSelectionEntity(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.DeleteSelectionEntityResponse EndDeleteSelectionEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.DeleteSelectionEntityResponse)(base.EndInvoke("DeleteSelectionEntity", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.DeleteSelectionEntityResponse)(base.EndInvoke("DeleteSelectionEntity", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetSelectionEntity(Services85.Wcf.WcfSelectionService.GetSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetSelectionEntity(ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionEntityRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetSelectionEntity", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetSelectionEntityResponse EndGetSelectionEntity(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionEntityResponse EndGetSelectionEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetSelectionEntityResponse)(base.EndInvoke("GetSelectionEntity", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionEntityResponse)(base.EndInvoke("GetSelectionEntity", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateContactSelectionFromSelection(Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateContactSelectionFromSelection(ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateContactSelectionFromSelection", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionResponse EndCreateContactSelectionFromSelection(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionResponse EndCreateContactSelectionFromSelection(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionResponse)(base.EndInvoke("CreateContactSelectionFromSelection", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromSelectionResponse)(base.EndInvoke("CreateContactSelectionFromSelection", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateTemporaryContactSelectionFromContactPersonIds(Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateTemporaryContactSelectionFromContactPersonIds(ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateTemporaryContactSelectionFromContactPersonIds", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsResponse EndCreateTemporaryContactSelectionFromContactPersonIds(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsResponse EndCreateTemporaryContactSelectionFromContactPersonIds(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsResponse)(base.EndInvoke("CreateTemporaryContactSelectionFromContactPersonIds", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromContactPersonIdsResponse)(base.EndInvoke("CreateTemporaryContactSelectionFromContactPersonIds", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateTemporaryContactSelectionFromProjectMembers(Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateTemporaryContactSelectionFromProjectMembers(ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateTemporaryContactSelectionFromProjectMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersResponse EndCreateTemporaryContactSelectionFromProjectMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersResponse EndCreateTemporaryContactSelectionFromProjectMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersResponse)(base.EndInvoke("CreateTemporaryContactSelectionFromProjectMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromProjectMembersResponse)(base.EndInvoke("CreateTemporaryContactSelectionFromProjectMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginCopyContactSelectionMembers(Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCopyContactSelectionMembers(ZenreTix.Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CopyContactSelectionMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersResponse EndCopyContactSelectionMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersResponse EndCopyContactSelectionMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersResponse)(base.EndInvoke("CopyContactSelectionMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CopyContactSelectionMembersResponse)(base.EndInvoke("CopyContactSelectionMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetRecipientStatistics(Services85.Wcf.WcfSelectionService.GetRecipientStatisticsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetRecipientStatistics(ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetRecipientStatistics", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetRecipientStatisticsResponse EndGetRecipientStatistics(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsResponse EndGetRecipientStatistics(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetRecipientStatisticsResponse)(base.EndInvoke("GetRecipientStatistics", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsResponse)(base.EndInvoke("GetRecipientStatistics", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetRecipientStatisticsFromProjectMembers(Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetRecipientStatisticsFromProjectMembers(ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetRecipientStatisticsFromProjectMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersResponse EndGetRecipientStatisticsFromProjectMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersResponse EndGetRecipientStatisticsFromProjectMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersResponse)(base.EndInvoke("GetRecipientStatisticsFromProjectMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromProjectMembersResponse)(base.EndInvoke("GetRecipientStatisticsFromProjectMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetRecipientStatisticsFromContactPersonIds(Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetRecipientStatisticsFromContactPersonIds(ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetRecipientStatisticsFromContactPersonIds", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsResponse EndGetRecipientStatisticsFromContactPersonIds(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsResponse EndGetRecipientStatisticsFromContactPersonIds(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsResponse)(base.EndInvoke("GetRecipientStatisticsFromContactPersonIds", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetRecipientStatisticsFromContactPersonIdsResponse)(base.EndInvoke("GetRecipientStatisticsFromContactPersonIds", _args, result)));
             }
 
-            public System.IAsyncResult BeginAddContactSelectionMembers(Services85.Wcf.WcfSelectionService.AddContactSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginAddContactSelectionMembers(ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("AddContactSelectionMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.AddContactSelectionMembersResponse EndAddContactSelectionMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersResponse EndAddContactSelectionMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.AddContactSelectionMembersResponse)(base.EndInvoke("AddContactSelectionMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersResponse)(base.EndInvoke("AddContactSelectionMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginRemoveContactSelectionMembers(Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginRemoveContactSelectionMembers(ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("RemoveContactSelectionMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersResponse EndRemoveContactSelectionMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersResponse EndRemoveContactSelectionMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersResponse)(base.EndInvoke("RemoveContactSelectionMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersResponse)(base.EndInvoke("RemoveContactSelectionMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginRemoveContactSelectionMembersFromIds(Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginRemoveContactSelectionMembersFromIds(ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("RemoveContactSelectionMembersFromIds", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsResponse EndRemoveContactSelectionMembersFromIds(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsResponse EndRemoveContactSelectionMembersFromIds(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsResponse)(base.EndInvoke("RemoveContactSelectionMembersFromIds", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromIdsResponse)(base.EndInvoke("RemoveContactSelectionMembersFromIds", _args, result)));
             }
 
-            public System.IAsyncResult BeginAddContactSelectionMembersFromSearch(Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginAddContactSelectionMembersFromSearch(ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("AddContactSelectionMembersFromSearch", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchResponse EndAddContactSelectionMembersFromSearch(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchResponse EndAddContactSelectionMembersFromSearch(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchResponse)(base.EndInvoke("AddContactSelectionMembersFromSearch", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.AddContactSelectionMembersFromSearchResponse)(base.EndInvoke("AddContactSelectionMembersFromSearch", _args, result)));
             }
 
-            public System.IAsyncResult BeginRemoveContactSelectionMembersFromSearch(Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginRemoveContactSelectionMembersFromSearch(ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("RemoveContactSelectionMembersFromSearch", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchResponse EndRemoveContactSelectionMembersFromSearch(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchResponse EndRemoveContactSelectionMembersFromSearch(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchResponse)(base.EndInvoke("RemoveContactSelectionMembersFromSearch", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.RemoveContactSelectionMembersFromSearchResponse)(base.EndInvoke("RemoveContactSelectionMembersFromSearch", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateTemporaryContactSelection(Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateTemporaryContactSelection(ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateTemporaryContactSelection", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionResponse EndCreateTemporaryContactSelection(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionResponse EndCreateTemporaryContactSelection(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionResponse)(base.EndInvoke("CreateTemporaryContactSelection", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionResponse)(base.EndInvoke("CreateTemporaryContactSelection", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateTemporaryContactSelectionFromSelectionMemberIds(Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateTemporaryContactSelectionFromSelectionMemberIds(ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateTemporaryContactSelectionFromSelectionMemberIds", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsResponse EndCreateTemporaryContactSelectionFromSelectionMemberIds(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsResponse EndCreateTemporaryContactSelectionFromSelectionMemberIds(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsResponse)(base.EndInvoke("CreateTemporaryContactSelectionFromSelectionMemberIds", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporaryContactSelectionFromSelectionMemberIdsResponse)(base.EndInvoke("CreateTemporaryContactSelectionFromSelectionMemberIds", _args, result)));
             }
 
-            public System.IAsyncResult BeginAddRemoveContactSelectionMemberInterests(Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginAddRemoveContactSelectionMemberInterests(ZenreTix.Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("AddRemoveContactSelectionMemberInterests", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsResponse EndAddRemoveContactSelectionMemberInterests(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsResponse EndAddRemoveContactSelectionMemberInterests(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsResponse)(base.EndInvoke("AddRemoveContactSelectionMemberInterests", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.AddRemoveContactSelectionMemberInterestsResponse)(base.EndInvoke("AddRemoveContactSelectionMemberInterests", _args, result)));
             }
 
-            public System.IAsyncResult BeginEditContactSelectionMemberDetails(Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginEditContactSelectionMemberDetails(ZenreTix.Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("EditContactSelectionMemberDetails", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsResponse EndEditContactSelectionMemberDetails(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsResponse EndEditContactSelectionMemberDetails(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsResponse)(base.EndInvoke("EditContactSelectionMemberDetails", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.EditContactSelectionMemberDetailsResponse)(base.EndInvoke("EditContactSelectionMemberDetails", _args, result)));
             }
 
-            public System.IAsyncResult BeginGenerateFollowUps(Services85.Wcf.WcfSelectionService.GenerateFollowUpsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGenerateFollowUps(ZenreTix.Services85.Wcf.WcfSelectionService.GenerateFollowUpsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GenerateFollowUps", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GenerateFollowUpsResponse EndGenerateFollowUps(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GenerateFollowUpsResponse EndGenerateFollowUps(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GenerateFollowUpsResponse)(base.EndInvoke("GenerateFollowUps", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GenerateFollowUpsResponse)(base.EndInvoke("GenerateFollowUps", _args, result)));
             }
 
-            public System.IAsyncResult BeginExportSelectionMembers(Services85.Wcf.WcfSelectionService.ExportSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginExportSelectionMembers(ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("ExportSelectionMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.ExportSelectionMembersResponse EndExportSelectionMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersResponse EndExportSelectionMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.ExportSelectionMembersResponse)(base.EndInvoke("ExportSelectionMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersResponse)(base.EndInvoke("ExportSelectionMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginExportSelectionMembersWithOrderBy(Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginExportSelectionMembersWithOrderBy(ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("ExportSelectionMembersWithOrderBy", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByResponse EndExportSelectionMembersWithOrderBy(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByResponse EndExportSelectionMembersWithOrderBy(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByResponse)(base.EndInvoke("ExportSelectionMembersWithOrderBy", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.ExportSelectionMembersWithOrderByResponse)(base.EndInvoke("ExportSelectionMembersWithOrderBy", _args, result)));
             }
 
-            public System.IAsyncResult BeginStartMailMerge(Services85.Wcf.WcfSelectionService.StartMailMergeRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginStartMailMerge(ZenreTix.Services85.Wcf.WcfSelectionService.StartMailMergeRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("StartMailMerge", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.StartMailMergeResponse EndStartMailMerge(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.StartMailMergeResponse EndStartMailMerge(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.StartMailMergeResponse)(base.EndInvoke("StartMailMerge", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.StartMailMergeResponse)(base.EndInvoke("StartMailMerge", _args, result)));
             }
 
-            public System.IAsyncResult BeginSetDuplicateRulesStatus(Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSetDuplicateRulesStatus(ZenreTix.Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("SetDuplicateRulesStatus", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusResponse EndSetDuplicateRulesStatus(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusResponse EndSetDuplicateRulesStatus(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusResponse)(base.EndInvoke("SetDuplicateRulesStatus", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.SetDuplicateRulesStatusResponse)(base.EndInvoke("SetDuplicateRulesStatus", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetDuplicates(Services85.Wcf.WcfSelectionService.GetDuplicatesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDuplicates(ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicatesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetDuplicates", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetDuplicatesResponse EndGetDuplicates(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicatesResponse EndGetDuplicates(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetDuplicatesResponse)(base.EndInvoke("GetDuplicates", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicatesResponse)(base.EndInvoke("GetDuplicates", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetDuplicateRules(Services85.Wcf.WcfSelectionService.GetDuplicateRulesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDuplicateRules(ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicateRulesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetDuplicateRules", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetDuplicateRulesResponse EndGetDuplicateRules(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicateRulesResponse EndGetDuplicateRules(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetDuplicateRulesResponse)(base.EndInvoke("GetDuplicateRules", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetDuplicateRulesResponse)(base.EndInvoke("GetDuplicateRules", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateNewEntry(Services85.Wcf.WcfSelectionService.CreateNewEntryRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateNewEntry(ZenreTix.Services85.Wcf.WcfSelectionService.CreateNewEntryRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateNewEntry", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateNewEntryResponse EndCreateNewEntry(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateNewEntryResponse EndCreateNewEntry(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateNewEntryResponse)(base.EndInvoke("CreateNewEntry", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateNewEntryResponse)(base.EndInvoke("CreateNewEntry", _args, result)));
             }
 
-            public System.IAsyncResult BeginDeleteContacts(Services85.Wcf.WcfSelectionService.DeleteContactsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginDeleteContacts(ZenreTix.Services85.Wcf.WcfSelectionService.DeleteContactsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("DeleteContacts", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.DeleteContactsResponse EndDeleteContacts(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.DeleteContactsResponse EndDeleteContacts(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.DeleteContactsResponse)(base.EndInvoke("DeleteContacts", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.DeleteContactsResponse)(base.EndInvoke("DeleteContacts", _args, result)));
             }
 
-            public System.IAsyncResult BeginAddSelectionMembers(Services85.Wcf.WcfSelectionService.AddSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginAddSelectionMembers(ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("AddSelectionMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.AddSelectionMembersResponse EndAddSelectionMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersResponse EndAddSelectionMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.AddSelectionMembersResponse)(base.EndInvoke("AddSelectionMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersResponse)(base.EndInvoke("AddSelectionMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginRemoveSelectionMembers(Services85.Wcf.WcfSelectionService.RemoveSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginRemoveSelectionMembers(ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("RemoveSelectionMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.RemoveSelectionMembersResponse EndRemoveSelectionMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersResponse EndRemoveSelectionMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.RemoveSelectionMembersResponse)(base.EndInvoke("RemoveSelectionMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersResponse)(base.EndInvoke("RemoveSelectionMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginRemoveSelectionMembersById(Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginRemoveSelectionMembersById(ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("RemoveSelectionMembersById", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdResponse EndRemoveSelectionMembersById(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdResponse EndRemoveSelectionMembersById(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdResponse)(base.EndInvoke("RemoveSelectionMembersById", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersByIdResponse)(base.EndInvoke("RemoveSelectionMembersById", _args, result)));
             }
 
-            public System.IAsyncResult BeginAddSelectionMembersFromSearch(Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginAddSelectionMembersFromSearch(ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("AddSelectionMembersFromSearch", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchResponse EndAddSelectionMembersFromSearch(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchResponse EndAddSelectionMembersFromSearch(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchResponse)(base.EndInvoke("AddSelectionMembersFromSearch", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.AddSelectionMembersFromSearchResponse)(base.EndInvoke("AddSelectionMembersFromSearch", _args, result)));
             }
 
-            public System.IAsyncResult BeginRemoveSelectionMembersFromSearch(Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginRemoveSelectionMembersFromSearch(ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("RemoveSelectionMembersFromSearch", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchResponse EndRemoveSelectionMembersFromSearch(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchResponse EndRemoveSelectionMembersFromSearch(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchResponse)(base.EndInvoke("RemoveSelectionMembersFromSearch", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.RemoveSelectionMembersFromSearchResponse)(base.EndInvoke("RemoveSelectionMembersFromSearch", _args, result)));
             }
 
-            public System.IAsyncResult BeginCopySelectionMembers(Services85.Wcf.WcfSelectionService.CopySelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCopySelectionMembers(ZenreTix.Services85.Wcf.WcfSelectionService.CopySelectionMembersRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CopySelectionMembers", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CopySelectionMembersResponse EndCopySelectionMembers(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CopySelectionMembersResponse EndCopySelectionMembers(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CopySelectionMembersResponse)(base.EndInvoke("CopySelectionMembers", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CopySelectionMembersResponse)(base.EndInvoke("CopySelectionMembers", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateTemporarySelectionFromIds(Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateTemporarySelectionFromIds(ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateTemporarySelectionFromIds", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsResponse EndCreateTemporarySelectionFromIds(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsResponse EndCreateTemporarySelectionFromIds(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsResponse)(base.EndInvoke("CreateTemporarySelectionFromIds", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateTemporarySelectionFromIdsResponse)(base.EndInvoke("CreateTemporarySelectionFromIds", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateSelectionFromSelection(Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateSelectionFromSelection(ZenreTix.Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateSelectionFromSelection", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionResponse EndCreateSelectionFromSelection(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionResponse EndCreateSelectionFromSelection(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionResponse)(base.EndInvoke("CreateSelectionFromSelection", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateSelectionFromSelectionResponse)(base.EndInvoke("CreateSelectionFromSelection", _args, result)));
             }
 
-            public System.IAsyncResult BeginCreateContactSelectionFromShadowSelection(Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginCreateContactSelectionFromShadowSelection(ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("CreateContactSelectionFromShadowSelection", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionResponse EndCreateContactSelectionFromShadowSelection(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionResponse EndCreateContactSelectionFromShadowSelection(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionResponse)(base.EndInvoke("CreateContactSelectionFromShadowSelection", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.CreateContactSelectionFromShadowSelectionResponse)(base.EndInvoke("CreateContactSelectionFromShadowSelection", _args, result)));
             }
 
-            public System.IAsyncResult BeginDeleteEntities(Services85.Wcf.WcfSelectionService.DeleteEntitiesRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginDeleteEntities(ZenreTix.Services85.Wcf.WcfSelectionService.DeleteEntitiesRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("DeleteEntities", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.DeleteEntitiesResponse EndDeleteEntities(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.DeleteEntitiesResponse EndDeleteEntities(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.DeleteEntitiesResponse)(base.EndInvoke("DeleteEntities", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.DeleteEntitiesResponse)(base.EndInvoke("DeleteEntities", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetParentCombinedSelections(Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetParentCombinedSelections(ZenreTix.Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetParentCombinedSelections", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsResponse EndGetParentCombinedSelections(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsResponse EndGetParentCombinedSelections(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsResponse)(base.EndInvoke("GetParentCombinedSelections", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetParentCombinedSelectionsResponse)(base.EndInvoke("GetParentCombinedSelections", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetSelectionMembersArchiveRows(Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetSelectionMembersArchiveRows(ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetSelectionMembersArchiveRows", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsResponse EndGetSelectionMembersArchiveRows(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsResponse EndGetSelectionMembersArchiveRows(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsResponse)(base.EndInvoke("GetSelectionMembersArchiveRows", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionMembersArchiveRowsResponse)(base.EndInvoke("GetSelectionMembersArchiveRows", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetSelectionShadowMembersArchiveRows(Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetSelectionShadowMembersArchiveRows(ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetSelectionShadowMembersArchiveRows", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsResponse EndGetSelectionShadowMembersArchiveRows(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsResponse EndGetSelectionShadowMembersArchiveRows(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsResponse)(base.EndInvoke("GetSelectionShadowMembersArchiveRows", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetSelectionShadowMembersArchiveRowsResponse)(base.EndInvoke("GetSelectionShadowMembersArchiveRows", _args, result)));
             }
 
-            public System.IAsyncResult BeginGetDynamicSelectionCriteria(Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginGetDynamicSelectionCriteria(ZenreTix.Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("GetDynamicSelectionCriteria", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaResponse EndGetDynamicSelectionCriteria(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaResponse EndGetDynamicSelectionCriteria(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaResponse)(base.EndInvoke("GetDynamicSelectionCriteria", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.GetDynamicSelectionCriteriaResponse)(base.EndInvoke("GetDynamicSelectionCriteria", _args, result)));
             }
 
-            public System.IAsyncResult BeginSetDynamicSelectionCriteria(Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSetDynamicSelectionCriteria(ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("SetDynamicSelectionCriteria", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaResponse EndSetDynamicSelectionCriteria(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaResponse EndSetDynamicSelectionCriteria(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaResponse)(base.EndInvoke("SetDynamicSelectionCriteria", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteriaResponse)(base.EndInvoke("SetDynamicSelectionCriteria", _args, result)));
             }
 
-            public System.IAsyncResult BeginSetDynamicSelectionCriteria2(Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Request request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSetDynamicSelectionCriteria2(ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Request request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("SetDynamicSelectionCriteria2", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Response EndSetDynamicSelectionCriteria2(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Response EndSetDynamicSelectionCriteria2(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Response)(base.EndInvoke("SetDynamicSelectionCriteria2", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria2Response)(base.EndInvoke("SetDynamicSelectionCriteria2", _args, result)));
             }
 
-            public System.IAsyncResult BeginSetDynamicSelectionCriteria3(Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Request request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginSetDynamicSelectionCriteria3(ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Request request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("SetDynamicSelectionCriteria3", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Response EndSetDynamicSelectionCriteria3(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Response EndSetDynamicSelectionCriteria3(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Response)(base.EndInvoke("SetDynamicSelectionCriteria3", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.SetDynamicSelectionCriteria3Response)(base.EndInvoke("SetDynamicSelectionCriteria3", _args, result)));
             }
 
-            public System.IAsyncResult BeginDeletePersons(Services85.Wcf.WcfSelectionService.DeletePersonsRequest request, System.AsyncCallback callback, object asyncState)
+            public System.IAsyncResult BeginDeletePersons(ZenreTix.Services85.Wcf.WcfSelectionService.DeletePersonsRequest request, System.AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return base.BeginInvoke("DeletePersons", _args, callback, asyncState);
             }
 
-            public Services85.Wcf.WcfSelectionService.DeletePersonsResponse EndDeletePersons(System.IAsyncResult result)
+            public ZenreTix.Services85.Wcf.WcfSelectionService.DeletePersonsResponse EndDeletePersons(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Services85.Wcf.WcfSelectionService.DeletePersonsResponse)(base.EndInvoke("DeletePersons", _args, result)));
+                return ((ZenreTix.Services85.Wcf.WcfSelectionService.DeletePersonsResponse)(base.EndInvoke("DeletePersons", _args, result)));
             }
         }
     }

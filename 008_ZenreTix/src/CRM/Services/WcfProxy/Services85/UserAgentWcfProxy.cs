@@ -2276,37 +2276,37 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         public string GetAccessToken(string app_token, bool includeCsSession)
         {
             // The Services85 contract has no GetAccessToken operation.
-            throw new System.NotSupportedException("GetAccessToken is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public CredentialType[] GetCredentialTypesForUserType(ZenreTix.License.UserType userType)
         {
             // The Services85 contract has no GetCredentialTypesForUserType operation.
-            throw new System.NotSupportedException("GetCredentialTypesForUserType is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public string GetDefaultAssociateUserName(User user)
         {
             // The Services85 contract has no GetDefaultAssociateUserName operation.
-            throw new System.NotSupportedException("GetDefaultAssociateUserName is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public string GetValidUserNameForNewUser(User user)
         {
             // The Services85 contract has no GetValidUserNameForNewUser operation.
-            throw new System.NotSupportedException("GetValidUserNameForNewUser is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public bool IsNickNameUnique(int associateId, string nickName)
         {
             // The Services85 contract has no IsNickNameUnique operation.
-            throw new System.NotSupportedException("IsNickNameUnique is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
 
         public StringDictionary ValidateUser(User user)
         {
             // The Services85 contract has no ValidateUser operation.
-            throw new System.NotSupportedException("ValidateUser is not available in Services85");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
         }
     }
 }

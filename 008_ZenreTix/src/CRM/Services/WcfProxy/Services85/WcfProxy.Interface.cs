@@ -791,5 +791,17 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85 {
                 return _result;
             }
         }
+
+        public FieldInfoBase GetCustomFieldInfo(string tableName, string fieldName)
+        {
+            // The Services85 contract has no GetCustomFieldInfo operation.
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
+        }
+
+        public FieldInfoBase[] GetCustomFieldInfoList(string tableName, bool includeStandard)
+        {
+            // The Services85 contract has no GetCustomFieldInfoList operation.
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85);
+        }
     }
 }

@@ -1697,73 +1697,73 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public void AcceptWithEmailConfirmation(int appointmentId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services86 contract has no AcceptWithEmailConfirmation operation.
-            throw new System.NotSupportedException("AcceptWithEmailConfirmation is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public void CreateAndAccept(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services86 contract has no CreateAndAccept operation.
-            throw new System.NotSupportedException("CreateAndAccept is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public void CreateAndAcceptWithEmailConfirmation(int emailItemId, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services86 contract has no CreateAndAcceptWithEmailConfirmation operation.
-            throw new System.NotSupportedException("CreateAndAcceptWithEmailConfirmation is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public AppointmentEntity CreateAppointmentForUID(AppointmentEntity appointmentEntity, string uID)
         {
             // The Services86 contract has no CreateAppointmentForUID operation.
-            throw new System.NotSupportedException("CreateAppointmentForUID is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public void DeclineInvitationFromEmailItem(int emailItemId, string rejectReason)
         {
             // The Services86 contract has no DeclineInvitationFromEmailItem operation.
-            throw new System.NotSupportedException("DeclineInvitationFromEmailItem is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public AppointmentEntity GetAppointmentFromUID(string uID)
         {
             // The Services86 contract has no GetAppointmentFromUID operation.
-            throw new System.NotSupportedException("GetAppointmentFromUID is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public string GetOrganizerName(int motherAppointmentId)
         {
             // The Services86 contract has no GetOrganizerName operation.
-            throw new System.NotSupportedException("GetOrganizerName is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public string GetUIDFromAppointmentId(int appointmentId, bool useMotherId)
         {
             // The Services86 contract has no GetUIDFromAppointmentId operation.
-            throw new System.NotSupportedException("GetUIDFromAppointmentId is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public void RejectWithEmailConfirmation(int appointmentId, string rejectReason, ZenreTix.Data.RecurrenceUpdateMode updateMode)
         {
             // The Services86 contract has no RejectWithEmailConfirmation operation.
-            throw new System.NotSupportedException("RejectWithEmailConfirmation is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public bool UpdateAppointmentFromIcsResponse(string emailAddress, System.IO.Stream icsData)
         {
             // The Services86 contract has no UpdateAppointmentFromIcsResponse operation.
-            throw new System.NotSupportedException("UpdateAppointmentFromIcsResponse is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public StringDictionary ValidateAppointmentEntity(AppointmentEntity appointmentEntity)
         {
             // The Services86 contract has no ValidateAppointmentEntity operation.
-            throw new System.NotSupportedException("ValidateAppointmentEntity is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public bool WillSendEmail(AppointmentEntity appointment)
         {
             // The Services86 contract has no WillSendEmail operation.
-            throw new System.NotSupportedException("WillSendEmail is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

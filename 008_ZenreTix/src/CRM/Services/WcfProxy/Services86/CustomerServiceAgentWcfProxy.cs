@@ -425,63 +425,63 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 	    public bool CheckIfCustomizedTemplates()
 	    {
 	        // The Services86 contract has no CheckIfCustomizedTemplates operation.
-	        throw new System.NotSupportedException("CheckIfCustomizedTemplates is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 	    public CustomerCenterConfig CreateDefaultCustomerCenterConfig()
 	    {
 	        // The Services86 contract has no CreateDefaultCustomerCenterConfig operation.
-	        throw new System.NotSupportedException("CreateDefaultCustomerCenterConfig is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 	    public void DeleteCustomerCenterConfig(int customerCenterConfigId)
 	    {
 	        // The Services86 contract has no DeleteCustomerCenterConfig operation.
-	        throw new System.NotSupportedException("DeleteCustomerCenterConfig is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 	    public EventData ExecuteEventHandlers(EventData eventData)
 	    {
 	        // The Services86 contract has no ExecuteEventHandlers operation.
-	        throw new System.NotSupportedException("ExecuteEventHandlers is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 
         public CustomerCenterConfig[] GetAllCustomerCenterConfigs()
 	    {
 	        // The Services86 contract has no GetAllCustomerCenterConfigs operation.
-	        throw new System.NotSupportedException("GetAllCustomerCenterConfigs is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 
         public CustomerCenterConfig GetCustomerCenterConfig(int customerCenterConfigId)
 	    {
 	        // The Services86 contract has no GetCustomerCenterConfig operation.
-	        throw new System.NotSupportedException("GetCustomerCenterConfig is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 	    public CustomerServiceStartup GetCustomerServiceStartup()
 	    {
 	        // The Services86 contract has no GetCustomerServiceStartup operation.
-	        throw new System.NotSupportedException("GetCustomerServiceStartup is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 	    public void SaveAllCustomerCenterConfigs(CustomerCenterConfig[] custConfigs)
 	    {
 	        // The Services86 contract has no SaveAllCustomerCenterConfigs operation.
-	        throw new System.NotSupportedException("SaveAllCustomerCenterConfigs is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 	    public CustomerCenterConfig SaveCustomerCenterConfig(CustomerCenterConfig customerCenterConfig)
 	    {
 	        // The Services86 contract has no SaveCustomerCenterConfig operation.
-	        throw new System.NotSupportedException("SaveCustomerCenterConfig is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 
 	    public SmtpTestResult TestSmtpServer(string smtpUri, string from, bool useStoredPassword)
 	    {
 	        // The Services86 contract has no TestSmtpServer operation.
-	        throw new System.NotSupportedException("TestSmtpServer is not available in Services86");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
 	    }
 	}
 

@@ -350,13 +350,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
       public WebAppUsage[] GetWebAppUsagesForPeriod(System.DateTime fromDate, System.DateTime toDate, string searchTerm)
       {
           // The Services86 contract has no GetWebAppUsagesForPeriod operation.
-          throw new System.NotSupportedException("GetWebAppUsagesForPeriod is not available in Services86");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
       }
 
       public bool WebAppUsageExistsInPeriod(int associateId, string viewState, System.DateTime fromDate)
       {
           // The Services86 contract has no WebAppUsageExistsInPeriod operation.
-          throw new System.NotSupportedException("WebAppUsageExistsInPeriod is not available in Services86");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
       }
   }
 }

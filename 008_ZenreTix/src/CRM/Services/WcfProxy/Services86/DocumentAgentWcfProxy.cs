@@ -2447,25 +2447,25 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public Stream GetSanitizedDocumentStream(int documentId)
         {
             // The Services86 contract has no GetSanitizedDocumentStream operation.
-            throw new System.NotSupportedException("GetSanitizedDocumentStream is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public Stream GetSanitizedTemplateStream(string templateName, bool allowPersonal, string uiCulture)
         {
             // The Services86 contract has no GetSanitizedTemplateStream operation.
-            throw new System.NotSupportedException("GetSanitizedTemplateStream is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public Stream GetSanitizedTemplateStreamFromId(int templateId, string uiCulture)
         {
             // The Services86 contract has no GetSanitizedTemplateStreamFromId operation.
-            throw new System.NotSupportedException("GetSanitizedTemplateStreamFromId is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public StringDictionary ValidateDocumentEntity(DocumentEntity documentEntity)
         {
             // The Services86 contract has no ValidateDocumentEntity operation.
-            throw new System.NotSupportedException("ValidateDocumentEntity is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

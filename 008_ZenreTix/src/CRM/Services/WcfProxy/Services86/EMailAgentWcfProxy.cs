@@ -2829,61 +2829,61 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public EMailAppointment CreateDefaultEMailAppointment()
         {
             // The Services86 contract has no CreateDefaultEMailAppointment operation.
-            throw new System.NotSupportedException("CreateDefaultEMailAppointment is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public ContactOrPersonFromEmail[] FindContactOrPersonByEmailNameWithLimit(string name, string emailAddress, int numberOfContacts, int numberOfPersons)
         {
             // The Services86 contract has no FindContactOrPersonByEmailNameWithLimit operation.
-            throw new System.NotSupportedException("FindContactOrPersonByEmailNameWithLimit is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public EMailAppointment GetEmailAppointment(int mailItemId)
         {
             // The Services86 contract has no GetEmailAppointment operation.
-            throw new System.NotSupportedException("GetEmailAppointment is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public RecurrenceInfo GetEmailAppointmentRecurrence(int mailItemId)
         {
             // The Services86 contract has no GetEmailAppointmentRecurrence operation.
-            throw new System.NotSupportedException("GetEmailAppointmentRecurrence is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public System.IO.Stream GetEmailDocumentAsMimeStream(int documentId)
         {
             // The Services86 contract has no GetEmailDocumentAsMimeStream operation.
-            throw new System.NotSupportedException("GetEmailDocumentAsMimeStream is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public Person GetParticipantInfoFromEmailAddress(string emailAddress, int appointmentId)
         {
             // The Services86 contract has no GetParticipantInfoFromEmailAddress operation.
-            throw new System.NotSupportedException("GetParticipantInfoFromEmailAddress is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public Person[] GetPersonsFromEmailAddress(string emailAddress)
         {
             // The Services86 contract has no GetPersonsFromEmailAddress operation.
-            throw new System.NotSupportedException("GetPersonsFromEmailAddress is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public EMailAttachment GetPreviewAttachmentFromDocId(int docId, string attachmentId)
         {
             // The Services86 contract has no GetPreviewAttachmentFromDocId operation.
-            throw new System.NotSupportedException("GetPreviewAttachmentFromDocId is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public EMailAttachment GetPreviewAttachmentFromId(int mailItemId, string attachmentId, string attachmentType, string attachmentFilename)
         {
             // The Services86 contract has no GetPreviewAttachmentFromId operation.
-            throw new System.NotSupportedException("GetPreviewAttachmentFromId is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public bool HasMXRecord(string mailDomain)
         {
             // The Services86 contract has no HasMXRecord operation.
-            throw new System.NotSupportedException("HasMXRecord is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

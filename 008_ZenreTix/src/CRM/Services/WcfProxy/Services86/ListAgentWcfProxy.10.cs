@@ -500,7 +500,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public ZenreTix.CRM.Services.MDOListItem[] GetTicketCategoriesForUserGroups(int[] userGroupIds)
         {
             // The Services86 contract has no GetTicketCategoriesForUserGroups operation.
-            throw new System.NotSupportedException("GetTicketCategoriesForUserGroups is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

@@ -5,7 +5,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
     using Converters = ZenreTix.Services86.Converters;
 
     /// <summary>
-    /// Proxy class for Services86.Wcf.WcfListService.ListService
+    /// Proxy class for ZenreTix.Services86.Wcf.WcfListService.ListService
     /// </summary>
     internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent, IAgent
     {

@@ -1,7 +1,6 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
 	using ZenreTix.CRM.Services.Reflection;
-	using ZenreTix.Services86;
 	using ZenreTix.Services86.Wcf;
 	using Converters = ZenreTix.Services86.Converters;
 	using WcfMDOService = ZenreTix.Services86.Wcf.WcfMDOService;

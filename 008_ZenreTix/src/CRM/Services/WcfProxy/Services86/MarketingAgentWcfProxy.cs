@@ -293,7 +293,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public bool VerifyGoogleRecaptcha(string token, string optionalSecretKey)
         {
             // The Services86 contract has no VerifyGoogleRecaptcha operation.
-            throw new System.NotSupportedException("VerifyGoogleRecaptcha is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

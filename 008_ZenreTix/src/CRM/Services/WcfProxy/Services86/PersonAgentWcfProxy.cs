@@ -1353,31 +1353,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public void AddBounce(string emailAddress)
         {
             // The Services86 contract has no AddBounce operation.
-            throw new System.NotSupportedException("AddBounce is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public void AddBounceWithCount(string emailAddress, int counts)
         {
             // The Services86 contract has no AddBounceWithCount operation.
-            throw new System.NotSupportedException("AddBounceWithCount is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public void DeleteTemporaryKeysOfDomain(Data.TemporaryKeyDomain domain, int personId)
         {
             // The Services86 contract has no DeleteTemporaryKeysOfDomain operation.
-            throw new System.NotSupportedException("DeleteTemporaryKeysOfDomain is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public PersonSummary GetPersonSummary(int personId, int limit)
         {
             // The Services86 contract has no GetPersonSummary operation.
-            throw new System.NotSupportedException("GetPersonSummary is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public StringDictionary ValidatePersonEntity(PersonEntity personEntity)
         {
             // The Services86 contract has no ValidatePersonEntity operation.
-            throw new System.NotSupportedException("ValidatePersonEntity is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

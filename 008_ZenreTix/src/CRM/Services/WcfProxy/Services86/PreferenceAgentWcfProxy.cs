@@ -764,13 +764,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public Preference GetPreferenceByNameAndId(string prefSection, string prefKey, Data.PreferenceLevel prefLevel, int ownerId)
         {
             // The Services86 contract has no GetPreferenceByNameAndId operation.
-            throw new System.NotSupportedException("GetPreferenceByNameAndId is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public void SavePreferenceEntities(Preference[] preferences, bool removeLowerLevels)
         {
             // The Services86 contract has no SavePreferenceEntities operation.
-            throw new System.NotSupportedException("SavePreferenceEntities is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

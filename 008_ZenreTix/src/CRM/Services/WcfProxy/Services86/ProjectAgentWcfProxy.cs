@@ -1447,7 +1447,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
         {
             // The Services86 contract has no ValidateProjectEntity operation.
-            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

@@ -2192,13 +2192,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public void DeleteQuoteLines(int[] quoteLineIds)
         {
             // The Services86 contract has no DeleteQuoteLines operation.
-            throw new System.NotSupportedException("DeleteQuoteLines is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public QuoteLine[] SaveQuoteLines(QuoteLine[] quoteLines)
         {
             // The Services86 contract has no SaveQuoteLines operation.
-            throw new System.NotSupportedException("SaveQuoteLines is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

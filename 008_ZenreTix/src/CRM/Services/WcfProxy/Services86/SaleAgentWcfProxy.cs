@@ -944,7 +944,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
         {
             // The Services86 contract has no ValidateSaleEntity operation.
-            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

@@ -327,13 +327,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public string Html2Text(string content)
         {
             // The Services86 contract has no Html2Text operation.
-            throw new System.NotSupportedException("Html2Text is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public string[] SanitizeMailContents(string[] contents)
         {
             // The Services86 contract has no SanitizeMailContents operation.
-            throw new System.NotSupportedException("SanitizeMailContents is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

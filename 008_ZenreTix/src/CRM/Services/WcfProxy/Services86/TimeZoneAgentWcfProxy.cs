@@ -24,7 +24,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
         public TimeZoneData[] InitializeTimeZoneData()
         {
-            CRM.Services.TimeZoneData[] timeZoneDataArray;
+            CRM.TimeZoneData[] timeZoneDataArray;
             // Every request carries the credentials, time zone header and application token;
             // leaving out ApplicationToken sends the call without it.
             InitializeTimeZoneDataRequest request = new(SoCredentials, TimeZone)

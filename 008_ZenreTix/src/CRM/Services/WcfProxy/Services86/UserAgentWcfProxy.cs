@@ -1446,31 +1446,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         public string GetAccessToken(string app_token, bool includeCsSession)
         {
             // The Services86 contract has no GetAccessToken operation.
-            throw new System.NotSupportedException("GetAccessToken is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public string GetDefaultAssociateUserName(User user)
         {
             // The Services86 contract has no GetDefaultAssociateUserName operation.
-            throw new System.NotSupportedException("GetDefaultAssociateUserName is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public string GetValidUserNameForNewUser(User user)
         {
             // The Services86 contract has no GetValidUserNameForNewUser operation.
-            throw new System.NotSupportedException("GetValidUserNameForNewUser is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public bool IsNickNameUnique(int associateId, string nickName)
         {
             // The Services86 contract has no IsNickNameUnique operation.
-            throw new System.NotSupportedException("IsNickNameUnique is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public StringDictionary ValidateUser(User user)
         {
             // The Services86 contract has no ValidateUser operation.
-            throw new System.NotSupportedException("ValidateUser is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

@@ -854,13 +854,13 @@ this.TryMethodWithReauthentication(request, Channel.BeginSetPublishStartSystemEv
         public FieldInfoBase GetCustomFieldInfo(string tableName, string fieldName)
         {
             // The Services86 contract has no GetCustomFieldInfo operation.
-            throw new System.NotSupportedException("GetCustomFieldInfo is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
 
         public FieldInfoBase[] GetCustomFieldInfoList(string tableName, bool includeStandard)
         {
             // The Services86 contract has no GetCustomFieldInfoList operation.
-            throw new System.NotSupportedException("GetCustomFieldInfoList is not available in Services86");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86);
         }
     }
 }

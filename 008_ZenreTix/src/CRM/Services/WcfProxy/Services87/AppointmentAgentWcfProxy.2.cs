@@ -1,4 +1,5 @@
 using ZenreTix.Services87.Wcf;
+using WcfAppointmentService = ZenreTix.Services87.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 	internal partial class AppointmentAgentWcfProxy : SoWcfClientAsync<IWcfAppointmentServiceAsync>, IAppointmentAgent, IAgent
@@ -490,13 +491,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
 	    public StringDictionary ValidateAppointmentEntity(AppointmentEntity appointmentEntity)
 	    {
 	        // The Services87 contract has no ValidateAppointmentEntity operation.
-	        throw new System.NotSupportedException("ValidateAppointmentEntity is not available in Services87");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
 	    }
 
 	    public bool WillSendEmail(AppointmentEntity appointment)
 	    {
 	        // The Services87 contract has no WillSendEmail operation.
-	        throw new System.NotSupportedException("WillSendEmail is not available in Services87");
+	        throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
 	    }
 	}
 }

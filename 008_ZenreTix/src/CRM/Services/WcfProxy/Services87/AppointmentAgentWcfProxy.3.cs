@@ -6,7 +6,6 @@ using ZenreTix.Services87.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
-    [AgentRemote(typeof(IAppointmentAgent),ServiceAgentVersion.Services87)]
     partial class AppointmentAgentWcfProxy : SoWcfClientAsync<IWcfAppointmentServiceAsync>, IAppointmentAgent
     {
         #region Auto-generated Code: do not modify...

@@ -9,6 +9,7 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using WcfAppointmentService = ZenreTix.Services87.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
@@ -398,25 +399,25 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 			/// SaveAppointmentEntity and DeleteAppointmentEntity above. Passing the wrong string
 			/// would dispatch to the other operation or fail the lookup.
 			/// </summary>
-			public IAsyncResult BeginSave(ZenreTix.Services87.Wcf.WcfEMailService.SaveRequest request, AsyncCallback callback, object asyncState)
+			public IAsyncResult BeginSave(ZenreTix.Services87.Wcf.WcfAppointmentService.SaveRequest request, AsyncCallback callback, object asyncState)
 			{
 				object[] _args = new object[] { request };
 				return base.BeginInvoke("Save", _args, callback, asyncState);
 			}
 
-			public ZenreTix.Services87.Wcf.WcfEMailService.SaveResponse EndSave(IAsyncResult result)
+			public ZenreTix.Services87.Wcf.WcfAppointmentService.SaveResponse EndSave(IAsyncResult result)
 			{
 				object[] _args = new object[0];
 				return ((WcfAppointmentService.SaveResponse)(base.EndInvoke("Save", _args, result)));
 			}
 		
-			public IAsyncResult BeginDelete(ZenreTix.Services87.Wcf.WcfEMailService.DeleteRequest request, AsyncCallback callback, object asyncState)
+			public IAsyncResult BeginDelete(ZenreTix.Services87.Wcf.WcfAppointmentService.DeleteRequest request, AsyncCallback callback, object asyncState)
 			{
 				object[] _args = new object[] { request };
 				return base.BeginInvoke("Delete", _args, callback, asyncState);
 			}
 
-			public ZenreTix.Services87.Wcf.WcfEMailService.DeleteResponse EndDelete(IAsyncResult result)
+			public ZenreTix.Services87.Wcf.WcfAppointmentService.DeleteResponse EndDelete(IAsyncResult result)
 			{
 				object[] _args = new object[0];
 				return ((WcfAppointmentService.DeleteResponse)(base.EndInvoke("Delete", _args, result)));
@@ -497,13 +498,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 			/// <summary>
 			/// Move is sent as one call. Any start or end times it needs are inside MoveRequest.
 			/// </summary>
-			public IAsyncResult BeginMove(ZenreTix.Services87.Wcf.WcfPersonService.MoveRequest request, AsyncCallback callback, object asyncState)
+			public IAsyncResult BeginMove(ZenreTix.Services87.Wcf.WcfAppointmentService.MoveRequest request, AsyncCallback callback, object asyncState)
 			{
 				object[] _args = new object[] { request };
 				return base.BeginInvoke("Move", _args, callback, asyncState);
 			}
 
-			public ZenreTix.Services87.Wcf.WcfPersonService.MoveResponse EndMove(IAsyncResult result)
+			public ZenreTix.Services87.Wcf.WcfAppointmentService.MoveResponse EndMove(IAsyncResult result)
 			{
 				object[] _args = new object[0];
 				return ((WcfAppointmentService.MoveResponse)(base.EndInvoke("Move", _args, result)));

@@ -3,6 +3,7 @@ using System.ServiceModel;
 
 using ZenreTix.Services87.Wcf;
 using ZenreTix.CRM.Services.Reflection;
+using WcfAppointmentService = ZenreTix.Services87.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -7,6 +7,7 @@ using ZenreTix.Services87.Wcf;
 using System.ServiceModel;
 using ssslith = ZenreTix.Services87;
 using wcf = ZenreTix.Services87.Wcf;
+using WcfAppointmentService = ZenreTix.Services87.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {

@@ -832,31 +832,31 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         public void ChangeContactImage(int contactId, int blobId)
         {
             // The Services87 contract has no ChangeContactImage operation.
-            throw new System.NotSupportedException("ChangeContactImage is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
 
         public BlobEntity GetBlobEntityOnContact(int contactId)
         {
             // The Services87 contract has no GetBlobEntityOnContact operation.
-            throw new System.NotSupportedException("GetBlobEntityOnContact is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
 
         public Image GetContactImage(int contactId)
         {
             // The Services87 contract has no GetContactImage operation.
-            throw new System.NotSupportedException("GetContactImage is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
 
         public Image GetContactImageWithSize(int contactId, int width, int height)
         {
             // The Services87 contract has no GetContactImageWithSize operation.
-            throw new System.NotSupportedException("GetContactImageWithSize is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
 
         public void SetContactImage(int contactId, Image image)
         {
             // The Services87 contract has no SetContactImage operation.
-            throw new System.NotSupportedException("SetContactImage is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

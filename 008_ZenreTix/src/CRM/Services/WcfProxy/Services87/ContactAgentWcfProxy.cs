@@ -908,7 +908,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         public StringDictionary ValidateContactEntity(ContactEntity contactEntity)
         {
             // The Services87 contract has no ValidateContactEntity operation.
-            throw new System.NotSupportedException("ValidateContactEntity is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// Credentials and time zone are fixed for the proxy's lifetime, as with the ticket proxy.
         /// </summary>
         public DatabaseTableAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId)
-            : base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId))
+            : base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId, string.Empty))
         {
         }
 

@@ -1,7 +1,7 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     [global::ZenreTix.CRM.Services.Reflection.AgentRemote(typeof(global::ZenreTix.CRM.Services.IImportAgent), global::ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87)]
-    internal class ImportAgentWcfProxy : global::SoWcfClientAsync<global::ZenreTix.Services87.Wcf.IWcfImportServiceAsync>, global::ZenreTix.CRM.Services.IImportAgent
+    internal class ImportAgentWcfProxy : SoWcfClientAsync<global::ZenreTix.Services87.Wcf.IWcfImportServiceAsync>, global::ZenreTix.CRM.Services.IImportAgent
     {
         public ImportAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId)
             : base(serviceURL, applicationToken, new global::ZenreTix.Services87.Wcf.SoCredentialsHeader(ticket), new global::ZenreTix.Services87.Wcf.SoTimeZoneHeader(timeZoneId, string.Empty))

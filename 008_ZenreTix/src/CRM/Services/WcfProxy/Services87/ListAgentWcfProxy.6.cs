@@ -1,3 +1,4 @@
+using WcfListService = ZenreTix.Services87.Wcf.WcfListService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     using ZenreTix.CRM.Services;

@@ -974,13 +974,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87 {
         public void AddBounceWithCount(string emailAddress, int counts)
         {
             // The Services87 contract has no AddBounceWithCount operation.
-            throw new System.NotSupportedException("AddBounceWithCount is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
 
         public StringDictionary ValidatePersonEntity(PersonEntity personEntity)
         {
             // The Services87 contract has no ValidatePersonEntity operation.
-            throw new System.NotSupportedException("ValidatePersonEntity is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

@@ -2182,7 +2182,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         public StringDictionary ValidateProjectEntity(ProjectEntity projectEntity)
         {
             // The Services87 contract has no ValidateProjectEntity operation.
-            throw new System.NotSupportedException("ValidateProjectEntity is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

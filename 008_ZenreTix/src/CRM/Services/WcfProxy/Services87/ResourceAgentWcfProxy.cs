@@ -23,7 +23,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// from those same SoCredentials and TimeZone values.
         /// </summary>
         public ResourceAgentWcfProxy(String serviceURL, String applicationToken, String ticket, Int32 timeZoneId)
-            : base(serviceURL, applicationToken, new Services87.SoCredentialsHeader(ticket), new Services87.SoTimeZoneHeader(timeZoneId, String.Empty))
+            : base(serviceURL, applicationToken, new ZenreTix.Services87.Wcf.SoCredentialsHeader(ticket), new ZenreTix.Services87.Wcf.SoTimeZoneHeader(timeZoneId, String.Empty))
         { ; }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             // The request must be constructed with the credentials and time zone before the call,
             // and the application token is set separately because the constructor does not take
             // it.
-            Services87.WcfResourceService.SetResourceSubstitutionRequest request = new Services87.WcfResourceService.SetResourceSubstitutionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services87.Wcf.WcfResourceService.SetResourceSubstitutionRequest request = new ZenreTix.Services87.Wcf.WcfResourceService.SetResourceSubstitutionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             request.ResourceName = resourceName;
@@ -55,7 +55,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </summary>
         public void DeleteResourceSubstitution(String resourceName, String culture)
         {
-            Services87.WcfResourceService.DeleteResourceSubstitutionRequest request = new Services87.WcfResourceService.DeleteResourceSubstitutionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services87.Wcf.WcfResourceService.DeleteResourceSubstitutionRequest request = new ZenreTix.Services87.Wcf.WcfResourceService.DeleteResourceSubstitutionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             request.ResourceName = resourceName;
@@ -71,7 +71,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </summary>
         public void ActivateResourceSubstitution(String resourceName, String culture, Boolean isActive)
         {
-            Services87.WcfResourceService.ActivateResourceSubstitutionRequest request = new Services87.WcfResourceService.ActivateResourceSubstitutionRequest(SoCredentials, TimeZone);
+            ZenreTix.Services87.Wcf.WcfResourceService.ActivateResourceSubstitutionRequest request = new ZenreTix.Services87.Wcf.WcfResourceService.ActivateResourceSubstitutionRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             request.ResourceName = resourceName;
@@ -89,7 +89,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </summary>
         public ResourceOverride[] GetResourceSubstitutions(String[] resourceNames, String culture, Boolean activeOnly)
         {
-            Services87.WcfResourceService.GetResourceSubstitutionsRequest request = new Services87.WcfResourceService.GetResourceSubstitutionsRequest(SoCredentials, TimeZone);
+            ZenreTix.Services87.Wcf.WcfResourceService.GetResourceSubstitutionsRequest request = new ZenreTix.Services87.Wcf.WcfResourceService.GetResourceSubstitutionsRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             request.ResourceNames = resourceNames;
@@ -110,7 +110,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </summary>
         public ResourceOverride[] IsResourceSubstitutionActive(String[] resourceNames, String culture)
         {
-            Services87.WcfResourceService.IsResourceSubstitutionActiveRequest request = new Services87.WcfResourceService.IsResourceSubstitutionActiveRequest(SoCredentials, TimeZone);
+            ZenreTix.Services87.Wcf.WcfResourceService.IsResourceSubstitutionActiveRequest request = new ZenreTix.Services87.Wcf.WcfResourceService.IsResourceSubstitutionActiveRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
 
             request.ResourceNames = resourceNames;
@@ -148,7 +148,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             {
                 // EndInvoke takes an empty out-argument array because the operations return their
                 // whole result in the response message and have no out parameters.
-                return (Services87.WcfResourceService.SetResourceSubstitutionResponse)EndInvoke("SetResourceSubstitution", new Object[0], result);
+                return (ZenreTix.Services87.Wcf.WcfResourceService.SetResourceSubstitutionResponse)EndInvoke("SetResourceSubstitution", new Object[0], result);
             }
 
             public IAsyncResult BeginDeleteResourceSubstitution(ZenreTix.Services87.Wcf.WcfResourceService.DeleteResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
@@ -157,7 +157,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             }
             public ZenreTix.Services87.Wcf.WcfResourceService.DeleteResourceSubstitutionResponse EndDeleteResourceSubstitution(IAsyncResult result)
             {
-                return (Services87.WcfResourceService.DeleteResourceSubstitutionResponse)EndInvoke("DeleteResourceSubstitution", new Object[0], result);
+                return (ZenreTix.Services87.Wcf.WcfResourceService.DeleteResourceSubstitutionResponse)EndInvoke("DeleteResourceSubstitution", new Object[0], result);
             }
 
             public IAsyncResult BeginActivateResourceSubstitution(ZenreTix.Services87.Wcf.WcfResourceService.ActivateResourceSubstitutionRequest request, AsyncCallback callback, Object asyncState)
@@ -166,7 +166,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             }
             public ZenreTix.Services87.Wcf.WcfResourceService.ActivateResourceSubstitutionResponse EndActivateResourceSubstitution(IAsyncResult result)
             {
-                return (Services87.WcfResourceService.ActivateResourceSubstitutionResponse)EndInvoke("ActivateResourceSubstitution", new Object[0], result);
+                return (ZenreTix.Services87.Wcf.WcfResourceService.ActivateResourceSubstitutionResponse)EndInvoke("ActivateResourceSubstitution", new Object[0], result);
             }
 
             public IAsyncResult BeginGetResourceSubstitutions(ZenreTix.Services87.Wcf.WcfResourceService.GetResourceSubstitutionsRequest request, AsyncCallback callback, Object asyncState)
@@ -175,7 +175,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             }
             public ZenreTix.Services87.Wcf.WcfResourceService.GetResourceSubstitutionsResponse EndGetResourceSubstitutions(IAsyncResult result)
             {
-                return (Services87.WcfResourceService.GetResourceSubstitutionsResponse)EndInvoke("GetResourceSubstitutions", new Object[0], result);
+                return (ZenreTix.Services87.Wcf.WcfResourceService.GetResourceSubstitutionsResponse)EndInvoke("GetResourceSubstitutions", new Object[0], result);
             }
 
             public IAsyncResult BeginIsResourceSubstitutionActive(ZenreTix.Services87.Wcf.WcfResourceService.IsResourceSubstitutionActiveRequest request, AsyncCallback callback, Object asyncState)
@@ -184,7 +184,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             }
             public ZenreTix.Services87.Wcf.WcfResourceService.IsResourceSubstitutionActiveResponse EndIsResourceSubstitutionActive(IAsyncResult result)
             {
-                return (Services87.WcfResourceService.IsResourceSubstitutionActiveResponse)EndInvoke("IsResourceSubstitutionActive", new Object[0], result);
+                return (ZenreTix.Services87.Wcf.WcfResourceService.IsResourceSubstitutionActiveResponse)EndInvoke("IsResourceSubstitutionActive", new Object[0], result);
             }
 
         }

@@ -845,7 +845,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
         {
             // The Services87 contract has no ValidateSaleEntity operation.
-            throw new System.NotSupportedException("ValidateSaleEntity is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// same session and time zone that were given here.
         /// </summary>
         public SelectionAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId) 
-			: base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId)) {}		
+			: base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId, string.Empty)) {}		
 		
 		public MailMergeSettings CreateDefaultMailMergeSettings() 
 		{

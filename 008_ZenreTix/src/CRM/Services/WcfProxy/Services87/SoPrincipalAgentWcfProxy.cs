@@ -152,7 +152,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         public PrincipalServiceAuthenticateResponse AuthenticateImplicit()
         {
             // The Services87 contract has no AuthenticateImplicit operation.
-            throw new System.NotSupportedException("AuthenticateImplicit is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

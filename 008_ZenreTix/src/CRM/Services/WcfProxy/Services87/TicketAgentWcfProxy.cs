@@ -21,7 +21,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// request built afterwards reuses them through SoCredentials and TimeZone.
         /// </summary>
         public TicketAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId)
-            : base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId))
+            : base(serviceURL, applicationToken, new SoCredentialsHeader(ticket), new SoTimeZoneHeader(timeZoneId, string.Empty))
         {
         }
 
@@ -374,7 +374,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         public string Html2Text(string content)
         {
             // The Services87 contract has no Html2Text operation.
-            throw new System.NotSupportedException("Html2Text is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
     [global::ZenreTix.CRM.Services.Reflection.AgentRemote(typeof(global::ZenreTix.CRM.Services.ITimeZoneAgent), global::ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87)]
-    internal class TimeZoneAgentWcfProxy : global::SoWcfClientAsync<global::ZenreTix.Services87.Wcf.IWcfTimeZoneServiceAsync>, global::ZenreTix.CRM.Services.ITimeZoneAgent
+    internal class TimeZoneAgentWcfProxy : SoWcfClientAsync<global::ZenreTix.Services87.Wcf.IWcfTimeZoneServiceAsync>, global::ZenreTix.CRM.Services.ITimeZoneAgent
     {
         public TimeZoneAgentWcfProxy(string serviceURL, string applicationToken, string ticket, int timeZoneId)
             : base(serviceURL, applicationToken, new global::ZenreTix.Services87.Wcf.SoCredentialsHeader(ticket), new global::ZenreTix.Services87.Wcf.SoTimeZoneHeader(timeZoneId, string.Empty))

@@ -354,7 +354,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 		/// The wire response is turned into a StringDictionary by CustomConverters rather than a
 		/// type-specific converter.
 		/// </summary>
-		public System.Collections.Specialized.StringDictionary GetDataRights(int roleId, string tableName)
+		public StringDictionary GetDataRights(int roleId, string tableName)
         {
             var request = new WcfUserService.GetDataRightsRequest(SoCredentials, TimeZone)
 			{
@@ -2200,7 +2200,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
       public StringDictionary ValidateUser(User user)
       {
           // The Services87 contract has no ValidateUser operation.
-          throw new System.NotSupportedException("ValidateUser is not available in Services87");
+          throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
       }
   }
 }

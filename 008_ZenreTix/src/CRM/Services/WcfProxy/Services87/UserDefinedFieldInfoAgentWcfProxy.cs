@@ -6,6 +6,7 @@ using System.Net.Http;
 using ZenreTix.Services87.Wcf;
 using ZenreTix.Services87.Converters;
 using Reflection = ZenreTix.CRM.Services.Reflection;
+using WcfUserDefinedFieldInfoService = ZenreTix.Services87.Wcf.WcfUserDefinedFieldInfoService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87 
 { 
@@ -16,7 +17,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
     /// naming it. The class is internal for that reason.
     /// </summary>
     [Reflection.AgentRemote(typeof(IUserDefinedFieldInfoAgent), Reflection.ServiceAgentVersion.Services87)]
-    internal class UserDefinedFieldInfoAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.Services87.SoWcfClientAsync<IWcfUserDefinedFieldInfoServiceAsync>, ZenreTix.Services87.IUserDefinedFieldInfoAgent
+    internal class UserDefinedFieldInfoAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.Services87.SoWcfClientAsync<IWcfUserDefinedFieldInfoServiceAsync>, IUserDefinedFieldInfoAgent
     {
         /// <summary>
         /// The ticket and time zone are fixed when the proxy is built and wrapped into headers that

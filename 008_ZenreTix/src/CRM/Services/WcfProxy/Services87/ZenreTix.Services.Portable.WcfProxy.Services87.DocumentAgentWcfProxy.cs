@@ -311,7 +311,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// cannot get out of step. The dictionary is converted by CustomConverters before it is
         /// sent.
         /// </summary>
-        public DocumentEntity CreateNewPhysicalDocumentFromTemplateWithCustomTags2(int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, System.Collections.Specialized.StringDictionary customTags, string uiCulture)
+        public DocumentEntity CreateNewPhysicalDocumentFromTemplateWithCustomTags2(int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, StringDictionary customTags, string uiCulture)
         {
             WcfDocumentService.CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request request = new WcfDocumentService.CreateNewPhysicalDocumentFromTemplateWithCustomTags2Request(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -385,7 +385,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// The StringDictionary form of SubstituteTemplateVariablesWithCustomTags. It returns the
         /// substituted text as a string.
         /// </summary>
-        public string SubstituteTemplateVariablesWithCustomTags2(string source, Data.GeneratorEncoding generatorEncoding, System.Collections.Specialized.StringDictionary customTags, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName)
+        public string SubstituteTemplateVariablesWithCustomTags2(string source, Data.GeneratorEncoding generatorEncoding, StringDictionary customTags, int contactId, int personId, int appointmentId, int documentId, int saleId, int selectionId, int projectId, string cultureName)
         {
             WcfDocumentService.SubstituteTemplateVariablesWithCustomTags2Request request = new WcfDocumentService.SubstituteTemplateVariablesWithCustomTags2Request(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -495,7 +495,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// <summary>
         /// The StringDictionary form of SubstituteMergeDocumentTemplateVariables.
         /// </summary>
-        public System.IO.Stream SubstituteMergeDocumentTemplateVariables2(int documentId, int associateId, System.Collections.Specialized.StringDictionary customTags)
+        public System.IO.Stream SubstituteMergeDocumentTemplateVariables2(int documentId, int associateId, StringDictionary customTags)
         {
             WcfDocumentService.SubstituteMergeDocumentTemplateVariables2Request request = new WcfDocumentService.SubstituteMergeDocumentTemplateVariables2Request(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -560,7 +560,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// The StringDictionary form of SubstituteMergeDocumentTemplateVariablesEx, with the same
         /// id order.
         /// </summary>
-        public System.IO.Stream SubstituteMergeDocumentTemplateVariablesEx2(int mergeDocumentId, int contactId, int personId, int projectId, int selectionId, int appointmentId, int documentId, int saleId, System.Collections.Specialized.StringDictionary customTags)
+        public System.IO.Stream SubstituteMergeDocumentTemplateVariablesEx2(int mergeDocumentId, int contactId, int personId, int projectId, int selectionId, int appointmentId, int documentId, int saleId, StringDictionary customTags)
         {
             WcfDocumentService.SubstituteMergeDocumentTemplateVariablesEx2Request request = new WcfDocumentService.SubstituteMergeDocumentTemplateVariablesEx2Request(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -686,7 +686,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// The plugin list comes back as the wire dictionary type. CustomConverters turns it into a
         /// StringDictionary.
         /// </summary>
-        public System.Collections.Specialized.StringDictionary GetPluginList()
+        public StringDictionary GetPluginList()
         {
             WcfDocumentService.GetPluginListRequest request = new WcfDocumentService.GetPluginListRequest(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -694,7 +694,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             return CustomConverters.FromServices87(this.TryMethodWithReauthentication<WcfDocumentService.GetPluginListRequest, WcfDocumentService.GetPluginListResponse>(request, this.Channel.BeginGetPluginList, this.Channel.EndGetPluginList).Response);
         }
 
-        public System.Collections.Specialized.StringDictionary GetPluginCapabilities(int pluginId)
+        public StringDictionary GetPluginCapabilities(int pluginId)
         {
             WcfDocumentService.GetPluginCapabilitiesRequest request = new WcfDocumentService.GetPluginCapabilitiesRequest(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -707,7 +707,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// Only the properties named in requestedProperties are asked for. The result is a
         /// StringDictionary built from the response.
         /// </summary>
-        public System.Collections.Specialized.StringDictionary GetDocumentProperties(int documentId, string[] requestedProperties)
+        public StringDictionary GetDocumentProperties(int documentId, string[] requestedProperties)
         {
             WcfDocumentService.GetDocumentPropertiesRequest request = new WcfDocumentService.GetDocumentPropertiesRequest(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = this.ApplicationToken;
@@ -2355,7 +2355,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         public StringDictionary ValidateDocumentEntity(DocumentEntity documentEntity)
         {
             // The Services87 contract has no ValidateDocumentEntity operation.
-            throw new System.NotSupportedException("ValidateDocumentEntity is not available in Services87");
+            throw new AgentMissingMethodException(this.GetType(), ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87);
         }
     }
 }

@@ -3,6 +3,7 @@ using ZenreTix.CRM.Services.Util;
 using ZenreTix.Data;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
+using WcfAppointmentService = ZenreTix.Services88.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

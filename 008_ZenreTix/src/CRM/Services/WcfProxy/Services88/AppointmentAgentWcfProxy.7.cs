@@ -1,7 +1,6 @@
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {
     using ZenreTix.CRM.Services.Reflection;
-    using ZenreTix.Services88;
     using ZenreTix.Services88.Wcf;
     using System;
     using System.ServiceModel;

@@ -34,7 +34,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
 		/// The values are converted to the wire shape before sending. The int returned is the
 		/// service's Response, passed through unchanged.
 		/// </summary>
-		public int InsertRow( string tableName, System.Collections.Specialized.StringDictionary values ) {
+		public int InsertRow( string tableName, StringDictionary values ) {
 			return TryMethodWithReauthentication( new wcfDTS.InsertRowRequest( SoCredentials, TimeZone ) { ApplicationToken = ApplicationToken, TableName = tableName, Values = values.ToServices88() },
 																					   Channel.BeginInsertRow,
 																					   Channel.EndInsertRow ).Response;
@@ -44,7 +44,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88 {
 		/// Both the row id and the converted values go out. The response is ended but not used, so
 		/// only failures reach the caller.
 		/// </summary>
-		public void UpdateRow( string tableName, int id, System.Collections.Specialized.StringDictionary values ) {
+		public void UpdateRow( string tableName, int id, StringDictionary values ) {
 			 TryMethodWithReauthentication( new wcfDTS.UpdateRowRequest( SoCredentials, TimeZone ) { ApplicationToken = ApplicationToken, TableName = tableName, Id = id, Values = values.ToServices88() },
 																					   Channel.BeginUpdateRow,
 																					   Channel.EndUpdateRow );

@@ -92,6 +92,7 @@ using G9 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionListMappingsRe
 using G9x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionListMappingsResponse;
 using S8 = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionListMappingsRequest;
 using S8x = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionListMappingsResponse;
+using Converters = ZenreTix.Services88.Converters;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {
@@ -205,7 +206,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// type is not StringDictionary.
         /// </summary>
         public bool CreateErpActorFromCrm(int connectionId, int crmEntityId, ZenreTix.Data.ErpActorType erpActorType, ZenreTix.Data.CrmActorType crmActorType,
-                                          System.Collections.Specialized.StringDictionary erpFieldKeyValues)
+                                          StringDictionary erpFieldKeyValues)
         {
             var request = new E(SoCredentials, TimeZone)
             {
@@ -430,7 +431,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// <summary>
         /// The wire response is converted back into a StringDictionary by CustomConverters.
         /// </summary>
-        public System.Collections.Specialized.StringDictionary GetErpConnectionConfigFields(int erpConnectionId)
+        public StringDictionary GetErpConnectionConfigFields(int erpConnectionId)
         {
             var request = new G6(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             return CustomConverters.FromServices88(
@@ -455,7 +456,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// <summary>
         /// The configuration is tested as supplied in configFields, alongside the connection id.
         /// </summary>
-        public bool TestConnectionByConfig(int erpConnectionId, System.Collections.Specialized.StringDictionary configFields)
+        public bool TestConnectionByConfig(int erpConnectionId, StringDictionary configFields)
         {
             var request = new T4(SoCredentials, TimeZone)
                           {

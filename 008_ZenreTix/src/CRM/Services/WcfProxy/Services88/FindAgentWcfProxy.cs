@@ -46,9 +46,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // again. Any request field that must change on a retry has to be handled there, not
             // here.
             GetCriteriaInformationResponse response = TryMethodWithReauthentication<GetCriteriaInformationRequest, GetCriteriaInformationResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetCriteriaInformation,
-                end: Channel.EndGetCriteriaInformation);
+                request,
+                Channel.BeginGetCriteriaInformation,
+                Channel.EndGetCriteriaInformation);
 
             // The reply is converted into the application's own type here. Callers never see the
             // Services88 wire types.
@@ -72,9 +72,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             GetCriteriaInformationWithContextResponse response = TryMethodWithReauthentication<GetCriteriaInformationWithContextRequest, GetCriteriaInformationWithContextResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetCriteriaInformationWithContext,
-                end: Channel.EndGetCriteriaInformationWithContext);
+                request,
+                Channel.BeginGetCriteriaInformationWithContext,
+                Channel.EndGetCriteriaInformationWithContext);
 
             return CriteriaInformationConverter.FromServices88(response.Response);
         }
@@ -98,9 +98,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // call still goes through the reauthenticating helper, so any fault it raises reaches
             // the caller.
             _ = TryMethodWithReauthentication<SaveRestrictionsRequest, SaveRestrictionsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictions,
-                end: Channel.EndSaveRestrictions);
+                request,
+                Channel.BeginSaveRestrictions,
+                Channel.EndSaveRestrictions);
         }
 
         /// <inheritdoc />
@@ -119,9 +119,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             _ = TryMethodWithReauthentication<SaveRestrictionsWithContextRequest, SaveRestrictionsWithContextResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictionsWithContext,
-                end: Channel.EndSaveRestrictionsWithContext);
+                request,
+                Channel.BeginSaveRestrictionsWithContext,
+                Channel.EndSaveRestrictionsWithContext);
         }
 
         /// <inheritdoc />
@@ -141,9 +141,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             _ = TryMethodWithReauthentication<SaveRestrictionGroupRequest, SaveRestrictionGroupResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictionGroup,
-                end: Channel.EndSaveRestrictionGroup);
+                request,
+                Channel.BeginSaveRestrictionGroup,
+                Channel.EndSaveRestrictionGroup);
         }
 
         /// <inheritdoc />
@@ -162,9 +162,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             SaveRestrictionGroupsResponse response = TryMethodWithReauthentication<SaveRestrictionGroupsRequest, SaveRestrictionGroupsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictionGroups,
-                end: Channel.EndSaveRestrictionGroups);
+                request,
+                Channel.BeginSaveRestrictionGroups,
+                Channel.EndSaveRestrictionGroups);
 
             // The saved groups are returned as the service sends them back, converted to
             // application types. Callers should use these instead of the array they passed in.
@@ -186,9 +186,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             GetRestrictionGroupsResponse response = TryMethodWithReauthentication<GetRestrictionGroupsRequest, GetRestrictionGroupsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetRestrictionGroups,
-                end: Channel.EndGetRestrictionGroups);
+                request,
+                Channel.BeginGetRestrictionGroups,
+                Channel.EndGetRestrictionGroups);
 
             return ArchiveRestrictionGroupConverter.FromServices88(response.Response);
         }
@@ -210,9 +210,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             GetRestrictionGroupResponse response = TryMethodWithReauthentication<GetRestrictionGroupRequest, GetRestrictionGroupResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetRestrictionGroup,
-                end: Channel.EndGetRestrictionGroup);
+                request,
+                Channel.BeginGetRestrictionGroup,
+                Channel.EndGetRestrictionGroup);
 
             return ArchiveRestrictionGroupConverter.FromServices88(response.Response);
         }
@@ -233,9 +233,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             CreateRestrictionGroupResponse response = TryMethodWithReauthentication<CreateRestrictionGroupRequest, CreateRestrictionGroupResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginCreateRestrictionGroup,
-                end: Channel.EndCreateRestrictionGroup);
+                request,
+                Channel.BeginCreateRestrictionGroup,
+                Channel.EndCreateRestrictionGroup);
 
             return ArchiveRestrictionGroupConverter.FromServices88(response.Response);
         }
@@ -256,9 +256,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             _ = TryMethodWithReauthentication<DeleteRestrictionGroupRequest, DeleteRestrictionGroupResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginDeleteRestrictionGroup,
-                end: Channel.EndDeleteRestrictionGroup);
+                request,
+                Channel.BeginDeleteRestrictionGroup,
+                Channel.EndDeleteRestrictionGroup);
         }
 
         /// <inheritdoc />
@@ -280,9 +280,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             SaveRestrictionsAndGetCriteriaInformationResponse response = TryMethodWithReauthentication<
                 SaveRestrictionsAndGetCriteriaInformationRequest,
                 SaveRestrictionsAndGetCriteriaInformationResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictionsAndGetCriteriaInformation,
-                end: Channel.EndSaveRestrictionsAndGetCriteriaInformation);
+                request,
+                Channel.BeginSaveRestrictionsAndGetCriteriaInformation,
+                Channel.EndSaveRestrictionsAndGetCriteriaInformation);
 
             return CriteriaInformationConverter.FromServices88(response.Response);
         }
@@ -304,9 +304,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindResponse response = TryMethodWithReauthentication<FindRequest, FindResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginFind,
-                end: Channel.EndFind);
+                request,
+                Channel.BeginFind,
+                Channel.EndFind);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -327,9 +327,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindFromRestrictionsResponse response = TryMethodWithReauthentication<FindFromRestrictionsRequest, FindFromRestrictionsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginFindFromRestrictions,
-                end: Channel.EndFindFromRestrictions);
+                request,
+                Channel.BeginFindFromRestrictions,
+                Channel.EndFindFromRestrictions);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -351,9 +351,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindFromRestrictionsColumnsResponse response = TryMethodWithReauthentication<FindFromRestrictionsColumnsRequest, FindFromRestrictionsColumnsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginFindFromRestrictionsColumns,
-                end: Channel.EndFindFromRestrictionsColumns);
+                request,
+                Channel.BeginFindFromRestrictionsColumns,
+                Channel.EndFindFromRestrictionsColumns);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -372,9 +372,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             GetAvailableRestrictionColumnsResponse response = TryMethodWithReauthentication<
                 GetAvailableRestrictionColumnsRequest,
                 GetAvailableRestrictionColumnsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetAvailableRestrictionColumns,
-                end: Channel.EndGetAvailableRestrictionColumns);
+                request,
+                Channel.BeginGetAvailableRestrictionColumns,
+                Channel.EndGetAvailableRestrictionColumns);
 
             // The column names are returned as the service sends them. This is the only method
             // with no converter step.
@@ -401,9 +401,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             GetSpecifiedCriteriaInformationWithDefaultsResponse response = TryMethodWithReauthentication<
                 GetSpecifiedCriteriaInformationWithDefaultsRequest,
                 GetSpecifiedCriteriaInformationWithDefaultsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetSpecifiedCriteriaInformationWithDefaults,
-                end: Channel.EndGetSpecifiedCriteriaInformationWithDefaults);
+                request,
+                Channel.BeginGetSpecifiedCriteriaInformationWithDefaults,
+                Channel.EndGetSpecifiedCriteriaInformationWithDefaults);
 
             return CriteriaInformationConverter.FromServices88(response.Response);
         }
@@ -429,9 +429,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             GetSpecifiedCriteriaInformationWithDefaultsWithContextResponse response = TryMethodWithReauthentication<
                 GetSpecifiedCriteriaInformationWithDefaultsWithContextRequest,
                 GetSpecifiedCriteriaInformationWithDefaultsWithContextResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetSpecifiedCriteriaInformationWithDefaultsWithContext,
-                end: Channel.EndGetSpecifiedCriteriaInformationWithDefaultsWithContext);
+                request,
+                Channel.BeginGetSpecifiedCriteriaInformationWithDefaultsWithContext,
+                Channel.EndGetSpecifiedCriteriaInformationWithDefaultsWithContext);
 
             return CriteriaInformationConverter.FromServices88(response.Response);
         }
@@ -457,9 +457,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             FindFromRestrictionsColumnsOrderByResponse response = TryMethodWithReauthentication<
                 FindFromRestrictionsColumnsOrderByRequest,
                 FindFromRestrictionsColumnsOrderByResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginFindFromRestrictionsColumnsOrderBy,
-                end: Channel.EndFindFromRestrictionsColumnsOrderBy);
+                request,
+                Channel.BeginFindFromRestrictionsColumnsOrderBy,
+                Channel.EndFindFromRestrictionsColumnsOrderBy);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -480,9 +480,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             GetDefaultDesiredColumnsResponse response = TryMethodWithReauthentication<
                 GetDefaultDesiredColumnsRequest,
                 GetDefaultDesiredColumnsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetDefaultDesiredColumns,
-                end: Channel.EndGetDefaultDesiredColumns);
+                request,
+                Channel.BeginGetDefaultDesiredColumns,
+                Channel.EndGetDefaultDesiredColumns);
 
             return ArchiveColumnInfoConverter.FromServices88(response.Response);
         }
@@ -503,9 +503,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             GetDefaultOrderByResponse response = TryMethodWithReauthentication<
                 GetDefaultOrderByRequest,
                 GetDefaultOrderByResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetDefaultOrderBy,
-                end: Channel.EndGetDefaultOrderBy);
+                request,
+                Channel.BeginGetDefaultOrderBy,
+                Channel.EndGetDefaultOrderBy);
 
             return ArchiveOrderByInfoConverter.FromServices88(response.Response);
         }
@@ -524,9 +524,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             PopulateRestrictionsResponse response = TryMethodWithReauthentication<PopulateRestrictionsRequest, PopulateRestrictionsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginPopulateRestrictions,
-                end: Channel.EndPopulateRestrictions);
+                request,
+                Channel.BeginPopulateRestrictions,
+                Channel.EndPopulateRestrictions);
 
             return ArchiveRestrictionInfoConverter.FromServices88(response.Response);
         }
@@ -545,9 +545,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             GetDefaultDesiredColumnsFromRestrictionsResponse response = TryMethodWithReauthentication<GetDefaultDesiredColumnsFromRestrictionsRequest, GetDefaultDesiredColumnsFromRestrictionsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetDefaultDesiredColumnsFromRestrictions,
-                end: Channel.EndGetDefaultDesiredColumnsFromRestrictions);
+                request,
+                Channel.BeginGetDefaultDesiredColumnsFromRestrictions,
+                Channel.EndGetDefaultDesiredColumnsFromRestrictions);
 
             return ArchiveColumnInfoConverter.FromServices88(response.Response);
         }
@@ -565,9 +565,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             GetDefaultOrderByFromDesiredColumnsResponse response = TryMethodWithReauthentication<GetDefaultOrderByFromDesiredColumnsRequest, GetDefaultOrderByFromDesiredColumnsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginGetDefaultOrderByFromDesiredColumns,
-                end: Channel.EndGetDefaultOrderByFromDesiredColumns);
+                request,
+                Channel.BeginGetDefaultOrderByFromDesiredColumns,
+                Channel.EndGetDefaultOrderByFromDesiredColumns);
 
             return ArchiveOrderByInfoConverter.FromServices88(response.Response);
         }
@@ -589,9 +589,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindOrderByResponse response = TryMethodWithReauthentication<FindOrderByRequest, FindOrderByResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginFindOrderBy,
-                end: Channel.EndFindOrderBy);
+                request,
+                Channel.BeginFindOrderBy,
+                Channel.EndFindOrderBy);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -617,9 +617,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindWithExtraRestrictionsResponse response = TryMethodWithReauthentication<FindWithExtraRestrictionsRequest, FindWithExtraRestrictionsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginFindWithExtraRestrictions,
-                end: Channel.EndFindWithExtraRestrictions);
+                request,
+                Channel.BeginFindWithExtraRestrictions,
+                Channel.EndFindWithExtraRestrictions);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -642,9 +642,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindWithColumnsResponse response = TryMethodWithReauthentication<FindWithColumnsRequest, FindWithColumnsResponse>(
-                wcfRequest: request,
-                begin: Channel.BeginFindWithColumns,
-                end: Channel.EndFindWithColumns);
+                request,
+                Channel.BeginFindWithColumns,
+                Channel.EndFindWithColumns);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -665,9 +665,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             _ = TryMethodWithReauthentication<SaveRestrictions2Request, SaveRestrictions2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictions2,
-                end: Channel.EndSaveRestrictions2);
+                request,
+                Channel.BeginSaveRestrictions2,
+                Channel.EndSaveRestrictions2);
         }
 
         /// <inheritdoc />
@@ -686,9 +686,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             _ = TryMethodWithReauthentication<SaveRestrictionsWithContext2Request, SaveRestrictionsWithContext2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictionsWithContext2,
-                end: Channel.EndSaveRestrictionsWithContext2);
+                request,
+                Channel.BeginSaveRestrictionsWithContext2,
+                Channel.EndSaveRestrictionsWithContext2);
         }
 
         /// <inheritdoc />
@@ -709,9 +709,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             SaveRestrictionsAndGetCriteriaInformation2Response response = TryMethodWithReauthentication<
                 SaveRestrictionsAndGetCriteriaInformation2Request,
                 SaveRestrictionsAndGetCriteriaInformation2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginSaveRestrictionsAndGetCriteriaInformation2,
-                end: Channel.EndSaveRestrictionsAndGetCriteriaInformation2);
+                request,
+                Channel.BeginSaveRestrictionsAndGetCriteriaInformation2,
+                Channel.EndSaveRestrictionsAndGetCriteriaInformation2);
 
             return CriteriaInformationConverter.FromServices88(response.Response);
         }
@@ -732,9 +732,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindFromRestrictions2Response response = TryMethodWithReauthentication<FindFromRestrictions2Request, FindFromRestrictions2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginFindFromRestrictions2,
-                end: Channel.EndFindFromRestrictions2);
+                request,
+                Channel.BeginFindFromRestrictions2,
+                Channel.EndFindFromRestrictions2);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -755,9 +755,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindFromRestrictionsColumns2Response response = TryMethodWithReauthentication<FindFromRestrictionsColumns2Request, FindFromRestrictionsColumns2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginFindFromRestrictionsColumns2,
-                end: Channel.EndFindFromRestrictionsColumns2);
+                request,
+                Channel.BeginFindFromRestrictionsColumns2,
+                Channel.EndFindFromRestrictionsColumns2);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -781,9 +781,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             FindFromRestrictionsColumnsOrderBy2Response response = TryMethodWithReauthentication<
                 FindFromRestrictionsColumnsOrderBy2Request,
                 FindFromRestrictionsColumnsOrderBy2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginFindFromRestrictionsColumnsOrderBy2,
-                end: Channel.EndFindFromRestrictionsColumnsOrderBy2);
+                request,
+                Channel.BeginFindFromRestrictionsColumnsOrderBy2,
+                Channel.EndFindFromRestrictionsColumnsOrderBy2);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -804,9 +804,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             GetDefaultDesiredColumnsFromRestrictions2Response response = TryMethodWithReauthentication<
                 GetDefaultDesiredColumnsFromRestrictions2Request,
                 GetDefaultDesiredColumnsFromRestrictions2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginGetDefaultDesiredColumnsFromRestrictions2,
-                end: Channel.EndGetDefaultDesiredColumnsFromRestrictions2);
+                request,
+                Channel.BeginGetDefaultDesiredColumnsFromRestrictions2,
+                Channel.EndGetDefaultDesiredColumnsFromRestrictions2);
 
             return ArchiveColumnInfoConverter.FromServices88(response.Response);
         }
@@ -828,9 +828,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindOrderBy2Response response = TryMethodWithReauthentication<FindOrderBy2Request, FindOrderBy2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginFindOrderBy2,
-                end: Channel.EndFindOrderBy2);
+                request,
+                Channel.BeginFindOrderBy2,
+                Channel.EndFindOrderBy2);
 
             return FindResultsConverter.FromServices88(response.Response);
         }
@@ -855,9 +855,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 
             FindWithExtraRestrictions2Response response = TryMethodWithReauthentication<FindWithExtraRestrictions2Request, FindWithExtraRestrictions2Response>(
-                wcfRequest: request,
-                begin: Channel.BeginFindWithExtraRestrictions2,
-                end: Channel.EndFindWithExtraRestrictions2);
+                request,
+                Channel.BeginFindWithExtraRestrictions2,
+                Channel.EndFindWithExtraRestrictions2);
 
             return FindResultsConverter.FromServices88(response.Response);
         }

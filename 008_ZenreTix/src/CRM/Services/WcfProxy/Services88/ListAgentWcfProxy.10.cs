@@ -25,7 +25,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 // A fault or communication error raised by the service surfaces here, when the
                 // call is completed, not when it began. The cast assumes the channel returns this
                 // exact response type; any other type throws InvalidCastException.
-                var _result = ((Services88.Wcf.WcfListService.CreateDefaultCountryResponse)(base.EndInvoke("CreateDefaultCountry", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.CreateDefaultCountryResponse)(base.EndInvoke("CreateDefaultCountry", _args, result)));
                 return _result;
             }
 
@@ -52,7 +52,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCountryListResponse EndGetCountryList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCountryListResponse)(base.EndInvoke("GetCountryList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCountryListResponse)(base.EndInvoke("GetCountryList", _args, result)));
                 return _result;
             }
 
@@ -72,7 +72,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCountriesResponse EndGetCountries(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCountriesResponse)(base.EndInvoke("GetCountries", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCountriesResponse)(base.EndInvoke("GetCountries", _args, result)));
                 return _result;
             }
 
@@ -87,7 +87,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetAllCountriesResponse EndGetAllCountries(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetAllCountriesResponse)(base.EndInvoke("GetAllCountries", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetAllCountriesResponse)(base.EndInvoke("GetAllCountries", _args, result)));
                 return _result;
             }
 
@@ -106,7 +106,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCreditedResponse EndGetCredited(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCreditedResponse)(base.EndInvoke("GetCredited", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCreditedResponse)(base.EndInvoke("GetCredited", _args, result)));
                 return _result;
             }
 
@@ -121,7 +121,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCreditedListResponse EndGetCreditedList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCreditedListResponse)(base.EndInvoke("GetCreditedList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCreditedListResponse)(base.EndInvoke("GetCreditedList", _args, result)));
                 return _result;
             }
 
@@ -136,7 +136,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCreditedsResponse EndGetCrediteds(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCreditedsResponse)(base.EndInvoke("GetCrediteds", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCreditedsResponse)(base.EndInvoke("GetCrediteds", _args, result)));
                 return _result;
             }
 
@@ -151,7 +151,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCurrencyResponse EndGetCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCurrencyResponse)(base.EndInvoke("GetCurrency", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCurrencyResponse)(base.EndInvoke("GetCurrency", _args, result)));
                 return _result;
             }
 
@@ -166,7 +166,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetOurCurrencyResponse EndGetOurCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetOurCurrencyResponse)(base.EndInvoke("GetOurCurrency", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetOurCurrencyResponse)(base.EndInvoke("GetOurCurrency", _args, result)));
                 return _result;
             }
 
@@ -186,7 +186,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.ChangeCurrencyResponse EndChangeCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.ChangeCurrencyResponse)(base.EndInvoke("ChangeCurrency", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.ChangeCurrencyResponse)(base.EndInvoke("ChangeCurrency", _args, result)));
                 return _result;
             }
 
@@ -205,7 +205,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyResponse EndGetOwnerCompanysCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyResponse)(base.EndInvoke("GetOwnerCompanysCurrency", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetOwnerCompanysCurrencyResponse)(base.EndInvoke("GetOwnerCompanysCurrency", _args, result)));
                 return _result;
             }
 
@@ -220,7 +220,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCurrencyEntityResponse EndGetCurrencyEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCurrencyEntityResponse)(base.EndInvoke("GetCurrencyEntity", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCurrencyEntityResponse)(base.EndInvoke("GetCurrencyEntity", _args, result)));
                 return _result;
             }
 
@@ -235,7 +235,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetBaseCurrencyResponse EndGetBaseCurrency(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetBaseCurrencyResponse)(base.EndInvoke("GetBaseCurrency", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetBaseCurrencyResponse)(base.EndInvoke("GetBaseCurrency", _args, result)));
                 return _result;
             }
 
@@ -250,7 +250,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetAmountClassEntityResponse EndGetAmountClassEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetAmountClassEntityResponse)(base.EndInvoke("GetAmountClassEntity", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetAmountClassEntityResponse)(base.EndInvoke("GetAmountClassEntity", _args, result)));
                 return _result;
             }
 
@@ -265,7 +265,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCurrencyListResponse EndGetCurrencyList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCurrencyListResponse)(base.EndInvoke("GetCurrencyList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCurrencyListResponse)(base.EndInvoke("GetCurrencyList", _args, result)));
                 return _result;
             }
 
@@ -280,7 +280,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCurrenciesResponse EndGetCurrencies(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCurrenciesResponse)(base.EndInvoke("GetCurrencies", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCurrenciesResponse)(base.EndInvoke("GetCurrencies", _args, result)));
                 return _result;
             }
 
@@ -295,7 +295,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetAllCurrenciesResponse EndGetAllCurrencies(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetAllCurrenciesResponse)(base.EndInvoke("GetAllCurrencies", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetAllCurrenciesResponse)(base.EndInvoke("GetAllCurrencies", _args, result)));
                 return _result;
             }
 
@@ -310,7 +310,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageResponse EndGetCustomerLanguage(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCustomerLanguageResponse)(base.EndInvoke("GetCustomerLanguage", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageResponse)(base.EndInvoke("GetCustomerLanguage", _args, result)));
                 return _result;
             }
 
@@ -325,7 +325,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageListResponse EndGetCustomerLanguageList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCustomerLanguageListResponse)(base.EndInvoke("GetCustomerLanguageList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguageListResponse)(base.EndInvoke("GetCustomerLanguageList", _args, result)));
                 return _result;
             }
 
@@ -340,7 +340,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguagesResponse EndGetCustomerLanguages(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetCustomerLanguagesResponse)(base.EndInvoke("GetCustomerLanguages", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetCustomerLanguagesResponse)(base.EndInvoke("GetCustomerLanguages", _args, result)));
                 return _result;
             }
 
@@ -355,7 +355,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermResponse EndGetDeliveryTerm(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDeliveryTermResponse)(base.EndInvoke("GetDeliveryTerm", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermResponse)(base.EndInvoke("GetDeliveryTerm", _args, result)));
                 return _result;
             }
 
@@ -370,7 +370,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermsResponse EndGetDeliveryTerms(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDeliveryTermsResponse)(base.EndInvoke("GetDeliveryTerms", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTermsResponse)(base.EndInvoke("GetDeliveryTerms", _args, result)));
                 return _result;
             }
 
@@ -385,7 +385,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypeResponse EndGetDeliveryType(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDeliveryTypeResponse)(base.EndInvoke("GetDeliveryType", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypeResponse)(base.EndInvoke("GetDeliveryType", _args, result)));
                 return _result;
             }
 
@@ -400,7 +400,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypesResponse EndGetDeliveryTypes(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDeliveryTypesResponse)(base.EndInvoke("GetDeliveryTypes", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDeliveryTypesResponse)(base.EndInvoke("GetDeliveryTypes", _args, result)));
                 return _result;
             }
 
@@ -415,7 +415,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermResponse EndGetPaymentTerm(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetPaymentTermResponse)(base.EndInvoke("GetPaymentTerm", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermResponse)(base.EndInvoke("GetPaymentTerm", _args, result)));
                 return _result;
             }
 
@@ -430,7 +430,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermsResponse EndGetPaymentTerms(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetPaymentTermsResponse)(base.EndInvoke("GetPaymentTerms", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetPaymentTermsResponse)(base.EndInvoke("GetPaymentTerms", _args, result)));
                 return _result;
             }
 
@@ -445,7 +445,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypeResponse EndGetPaymentType(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetPaymentTypeResponse)(base.EndInvoke("GetPaymentType", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypeResponse)(base.EndInvoke("GetPaymentType", _args, result)));
                 return _result;
             }
 
@@ -460,7 +460,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypesResponse EndGetPaymentTypes(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetPaymentTypesResponse)(base.EndInvoke("GetPaymentTypes", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetPaymentTypesResponse)(base.EndInvoke("GetPaymentTypes", _args, result)));
                 return _result;
             }
 
@@ -475,7 +475,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDepartmentResponse EndGetDepartment(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDepartmentResponse)(base.EndInvoke("GetDepartment", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDepartmentResponse)(base.EndInvoke("GetDepartment", _args, result)));
                 return _result;
             }
 
@@ -490,7 +490,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDepartmentListResponse EndGetDepartmentList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDepartmentListResponse)(base.EndInvoke("GetDepartmentList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDepartmentListResponse)(base.EndInvoke("GetDepartmentList", _args, result)));
                 return _result;
             }
 
@@ -505,7 +505,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDepartmentsResponse EndGetDepartments(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDepartmentsResponse)(base.EndInvoke("GetDepartments", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDepartmentsResponse)(base.EndInvoke("GetDepartments", _args, result)));
                 return _result;
             }
 
@@ -520,7 +520,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateResponse EndGetDocumentTemplate(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDocumentTemplateResponse)(base.EndInvoke("GetDocumentTemplate", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateResponse)(base.EndInvoke("GetDocumentTemplate", _args, result)));
                 return _result;
             }
 
@@ -535,7 +535,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateListResponse EndGetDocumentTemplateList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDocumentTemplateListResponse)(base.EndInvoke("GetDocumentTemplateList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateListResponse)(base.EndInvoke("GetDocumentTemplateList", _args, result)));
                 return _result;
             }
 
@@ -550,7 +550,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplatesResponse EndGetDocumentTemplates(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetDocumentTemplatesResponse)(base.EndInvoke("GetDocumentTemplates", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplatesResponse)(base.EndInvoke("GetDocumentTemplates", _args, result)));
                 return _result;
             }
 
@@ -565,7 +565,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetAllDocumentTemplatesResponse EndGetAllDocumentTemplates(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetAllDocumentTemplatesResponse)(base.EndInvoke("GetAllDocumentTemplates", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetAllDocumentTemplatesResponse)(base.EndInvoke("GetAllDocumentTemplates", _args, result)));
                 return _result;
             }
 
@@ -580,7 +580,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetHeadingEntityResponse EndGetHeadingEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetHeadingEntityResponse)(base.EndInvoke("GetHeadingEntity", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetHeadingEntityResponse)(base.EndInvoke("GetHeadingEntity", _args, result)));
                 return _result;
             }
 
@@ -599,7 +599,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionResponse EndCreateDefaultHeadingFromListDefinition(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionResponse)(base.EndInvoke("CreateDefaultHeadingFromListDefinition", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.CreateDefaultHeadingFromListDefinitionResponse)(base.EndInvoke("CreateDefaultHeadingFromListDefinition", _args, result)));
                 return _result;
             }
 
@@ -614,7 +614,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoResponse EndGetLanguageInfo(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetLanguageInfoResponse)(base.EndInvoke("GetLanguageInfo", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoResponse)(base.EndInvoke("GetLanguageInfo", _args, result)));
                 return _result;
             }
 
@@ -629,7 +629,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoListResponse EndGetLanguageInfoList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetLanguageInfoListResponse)(base.EndInvoke("GetLanguageInfoList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetLanguageInfoListResponse)(base.EndInvoke("GetLanguageInfoList", _args, result)));
                 return _result;
             }
 
@@ -644,7 +644,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetInstalledLanguagesResponse EndGetInstalledLanguages(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetInstalledLanguagesResponse)(base.EndInvoke("GetInstalledLanguages", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetInstalledLanguagesResponse)(base.EndInvoke("GetInstalledLanguages", _args, result)));
                 return _result;
             }
 
@@ -659,7 +659,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetLinkResponse EndGetLink(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetLinkResponse)(base.EndInvoke("GetLink", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetLinkResponse)(base.EndInvoke("GetLink", _args, result)));
                 return _result;
             }
 
@@ -674,7 +674,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetLinkListResponse EndGetLinkList(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetLinkListResponse)(base.EndInvoke("GetLinkList", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetLinkListResponse)(base.EndInvoke("GetLinkList", _args, result)));
                 return _result;
             }
 
@@ -689,7 +689,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetListEntityResponse EndGetListEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetListEntityResponse)(base.EndInvoke("GetListEntity", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetListEntityResponse)(base.EndInvoke("GetListEntity", _args, result)));
                 return _result;
             }
 
@@ -704,7 +704,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetListDefinitionsResponse EndGetListDefinitions(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetListDefinitionsResponse)(base.EndInvoke("GetListDefinitions", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetListDefinitionsResponse)(base.EndInvoke("GetListDefinitions", _args, result)));
                 return _result;
             }
 
@@ -719,7 +719,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.GetListEntityByNameResponse EndGetListEntityByName(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.GetListEntityByNameResponse)(base.EndInvoke("GetListEntityByName", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.GetListEntityByNameResponse)(base.EndInvoke("GetListEntityByName", _args, result)));
                 return _result;
             }
 
@@ -739,7 +739,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.SaveListEntityByNameResponse EndSaveListEntityByName(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.SaveListEntityByNameResponse)(base.EndInvoke("SaveListEntityByName", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveListEntityByNameResponse)(base.EndInvoke("SaveListEntityByName", _args, result)));
                 return _result;
             }
 
@@ -758,7 +758,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.DeleteListEntityByNameResponse EndDeleteListEntityByName(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.DeleteListEntityByNameResponse)(base.EndInvoke("DeleteListEntityByName", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.DeleteListEntityByNameResponse)(base.EndInvoke("DeleteListEntityByName", _args, result)));
                 return _result;
             }
 
@@ -773,7 +773,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             public ZenreTix.Services88.Wcf.WcfListService.SaveListItemEntityResponse EndSaveListItemEntity(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                var _result = ((Services88.Wcf.WcfListService.SaveListItemEntityResponse)(base.EndInvoke("SaveListItemEntity", _args, result)));
+                var _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveListItemEntityResponse)(base.EndInvoke("SaveListItemEntity", _args, result)));
                 return _result;
             }
 

@@ -25,7 +25,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			// The operation name passed to EndInvoke must be the same string that
 			// BeginSortListItems passed to BeginInvoke; the channel uses it to find the operation,
 			// and a mismatch fails at run time rather than at compile time.
-			Services88.Wcf.WcfListService.SortListItemsResponse _result = ((Services88.Wcf.WcfListService.SortListItemsResponse)(base.EndInvoke("SortListItems", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SortListItemsResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SortListItemsResponse)(base.EndInvoke("SortListItems", _args, result)));
 			return _result;
 		}
 
@@ -53,7 +53,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			object[] _args = new object[0];
 			// Each End method should be called once per Begin call, even when the caller no longer
 			// needs the reply, so the channel can release the pending call and report its error.
-			Services88.Wcf.WcfListService.MoveListItemResponse _result = ((Services88.Wcf.WcfListService.MoveListItemResponse)(base.EndInvoke("MoveListItem", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.MoveListItemResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.MoveListItemResponse)(base.EndInvoke("MoveListItem", _args, result)));
 			return _result;
 		}
 
@@ -73,7 +73,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			object[] _args = new object[0];
 			// A null or empty group list in the reply is whatever the service sent; this wrapper
 			// passes it through unchanged and adds no default.
-			Services88.Wcf.WcfListService.GetVisibleForUserGroupsResponse _result = ((Services88.Wcf.WcfListService.GetVisibleForUserGroupsResponse)(base.EndInvoke("GetVisibleForUserGroups", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetVisibleForUserGroupsResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetVisibleForUserGroupsResponse)(base.EndInvoke("GetVisibleForUserGroups", _args, result)));
 			return _result;
 		}
 
@@ -91,7 +91,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetVisibleForUserGroupsFromListNameResponse EndGetVisibleForUserGroupsFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetVisibleForUserGroupsFromListNameResponse _result = ((Services88.Wcf.WcfListService.GetVisibleForUserGroupsFromListNameResponse)(base.EndInvoke("GetVisibleForUserGroupsFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetVisibleForUserGroupsFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetVisibleForUserGroupsFromListNameResponse)(base.EndInvoke("GetVisibleForUserGroupsFromListName", _args, result)));
 			return _result;
 		}
 
@@ -108,7 +108,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupsResponse EndSetVisibleForUserGroups(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetVisibleForUserGroupsResponse _result = ((Services88.Wcf.WcfListService.SetVisibleForUserGroupsResponse)(base.EndInvoke("SetVisibleForUserGroups", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupsResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupsResponse)(base.EndInvoke("SetVisibleForUserGroups", _args, result)));
 			return _result;
 		}
 
@@ -125,7 +125,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupsFromListNameResponse EndSetVisibleForUserGroupsFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetVisibleForUserGroupsFromListNameResponse _result = ((Services88.Wcf.WcfListService.SetVisibleForUserGroupsFromListNameResponse)(base.EndInvoke("SetVisibleForUserGroupsFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupsFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupsFromListNameResponse)(base.EndInvoke("SetVisibleForUserGroupsFromListName", _args, result)));
 			return _result;
 		}
 
@@ -142,7 +142,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupResponse EndSetVisibleForUserGroup(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetVisibleForUserGroupResponse _result = ((Services88.Wcf.WcfListService.SetVisibleForUserGroupResponse)(base.EndInvoke("SetVisibleForUserGroup", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetVisibleForUserGroupResponse)(base.EndInvoke("SetVisibleForUserGroup", _args, result)));
 			return _result;
 		}
 
@@ -159,7 +159,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetListItemsForUserGroupResponse EndGetListItemsForUserGroup(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetListItemsForUserGroupResponse _result = ((Services88.Wcf.WcfListService.GetListItemsForUserGroupResponse)(base.EndInvoke("GetListItemsForUserGroup", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetListItemsForUserGroupResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetListItemsForUserGroupResponse)(base.EndInvoke("GetListItemsForUserGroup", _args, result)));
 			return _result;
 		}
 
@@ -172,7 +172,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetListItemsForUserGroupFromListNameResponse EndGetListItemsForUserGroupFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetListItemsForUserGroupFromListNameResponse _result = ((Services88.Wcf.WcfListService.GetListItemsForUserGroupFromListNameResponse)(base.EndInvoke("GetListItemsForUserGroupFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetListItemsForUserGroupFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetListItemsForUserGroupFromListNameResponse)(base.EndInvoke("GetListItemsForUserGroupFromListName", _args, result)));
 			return _result;
 		}
 
@@ -190,7 +190,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetListItemsForUserGroupResponse EndSetListItemsForUserGroup(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetListItemsForUserGroupResponse _result = ((Services88.Wcf.WcfListService.SetListItemsForUserGroupResponse)(base.EndInvoke("SetListItemsForUserGroup", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetListItemsForUserGroupResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetListItemsForUserGroupResponse)(base.EndInvoke("SetListItemsForUserGroup", _args, result)));
 			return _result;
 		}
 
@@ -203,7 +203,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetListItemsForUserGroupFromListNameResponse EndSetListItemsForUserGroupFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetListItemsForUserGroupFromListNameResponse _result = ((Services88.Wcf.WcfListService.SetListItemsForUserGroupFromListNameResponse)(base.EndInvoke("SetListItemsForUserGroupFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetListItemsForUserGroupFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetListItemsForUserGroupFromListNameResponse)(base.EndInvoke("SetListItemsForUserGroupFromListName", _args, result)));
 			return _result;
 		}
 
@@ -221,7 +221,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetHeadingsResponse EndGetHeadings(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetHeadingsResponse _result = ((Services88.Wcf.WcfListService.GetHeadingsResponse)(base.EndInvoke("GetHeadings", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetHeadingsResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetHeadingsResponse)(base.EndInvoke("GetHeadings", _args, result)));
 			return _result;
 		}
 
@@ -234,7 +234,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetHeadingsForListItemFromListNameResponse EndGetHeadingsForListItemFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetHeadingsForListItemFromListNameResponse _result = ((Services88.Wcf.WcfListService.GetHeadingsForListItemFromListNameResponse)(base.EndInvoke("GetHeadingsForListItemFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetHeadingsForListItemFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetHeadingsForListItemFromListNameResponse)(base.EndInvoke("GetHeadingsForListItemFromListName", _args, result)));
 			return _result;
 		}
 
@@ -251,7 +251,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListDefinitionResponse EndSaveHeadingsForListItemFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListDefinitionResponse)(base.EndInvoke("SaveHeadingsForListItemFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListDefinitionResponse)(base.EndInvoke("SaveHeadingsForListItemFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -264,7 +264,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListNameResponse EndSaveHeadingsForListItemFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListNameResponse _result = ((Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListNameResponse)(base.EndInvoke("SaveHeadingsForListItemFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsForListItemFromListNameResponse)(base.EndInvoke("SaveHeadingsForListItemFromListName", _args, result)));
 			return _result;
 		}
 
@@ -281,7 +281,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetListItemsForHeadingResponse EndGetListItemsForHeading(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetListItemsForHeadingResponse _result = ((Services88.Wcf.WcfListService.GetListItemsForHeadingResponse)(base.EndInvoke("GetListItemsForHeading", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetListItemsForHeadingResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetListItemsForHeadingResponse)(base.EndInvoke("GetListItemsForHeading", _args, result)));
 			return _result;
 		}
 
@@ -294,7 +294,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetListItemsForHeadingFromListNameResponse EndGetListItemsForHeadingFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetListItemsForHeadingFromListNameResponse _result = ((Services88.Wcf.WcfListService.GetListItemsForHeadingFromListNameResponse)(base.EndInvoke("GetListItemsForHeadingFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetListItemsForHeadingFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetListItemsForHeadingFromListNameResponse)(base.EndInvoke("GetListItemsForHeadingFromListName", _args, result)));
 			return _result;
 		}
 
@@ -307,7 +307,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetListItemsForHeadingResponse EndSetListItemsForHeading(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetListItemsForHeadingResponse _result = ((Services88.Wcf.WcfListService.SetListItemsForHeadingResponse)(base.EndInvoke("SetListItemsForHeading", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetListItemsForHeadingResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetListItemsForHeadingResponse)(base.EndInvoke("SetListItemsForHeading", _args, result)));
 			return _result;
 		}
 
@@ -320,7 +320,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetListItemsForHeadingFromListNameResponse EndSetListItemsForHeadingFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetListItemsForHeadingFromListNameResponse _result = ((Services88.Wcf.WcfListService.SetListItemsForHeadingFromListNameResponse)(base.EndInvoke("SetListItemsForHeadingFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetListItemsForHeadingFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetListItemsForHeadingFromListNameResponse)(base.EndInvoke("SetListItemsForHeadingFromListName", _args, result)));
 			return _result;
 		}
 
@@ -337,7 +337,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetHeadingsForListItemResponse EndSetHeadingsForListItem(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetHeadingsForListItemResponse _result = ((Services88.Wcf.WcfListService.SetHeadingsForListItemResponse)(base.EndInvoke("SetHeadingsForListItem", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetHeadingsForListItemResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetHeadingsForListItemResponse)(base.EndInvoke("SetHeadingsForListItem", _args, result)));
 			return _result;
 		}
 
@@ -354,7 +354,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetRankOnHeadingsResponse EndSetRankOnHeadings(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetRankOnHeadingsResponse _result = ((Services88.Wcf.WcfListService.SetRankOnHeadingsResponse)(base.EndInvoke("SetRankOnHeadings", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetRankOnHeadingsResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetRankOnHeadingsResponse)(base.EndInvoke("SetRankOnHeadings", _args, result)));
 			return _result;
 		}
 
@@ -371,7 +371,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetRankOnSaleActivityResponse EndSetRankOnSaleActivity(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetRankOnSaleActivityResponse _result = ((Services88.Wcf.WcfListService.SetRankOnSaleActivityResponse)(base.EndInvoke("SetRankOnSaleActivity", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetRankOnSaleActivityResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetRankOnSaleActivityResponse)(base.EndInvoke("SetRankOnSaleActivity", _args, result)));
 			return _result;
 		}
 
@@ -384,7 +384,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetRankOnSaleDocumentResponse EndSetRankOnSaleDocument(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetRankOnSaleDocumentResponse _result = ((Services88.Wcf.WcfListService.SetRankOnSaleDocumentResponse)(base.EndInvoke("SetRankOnSaleDocument", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetRankOnSaleDocumentResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetRankOnSaleDocumentResponse)(base.EndInvoke("SetRankOnSaleDocument", _args, result)));
 			return _result;
 		}
 
@@ -397,7 +397,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetRankOnProjectActivityResponse EndSetRankOnProjectActivity(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetRankOnProjectActivityResponse _result = ((Services88.Wcf.WcfListService.SetRankOnProjectActivityResponse)(base.EndInvoke("SetRankOnProjectActivity", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetRankOnProjectActivityResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetRankOnProjectActivityResponse)(base.EndInvoke("SetRankOnProjectActivity", _args, result)));
 			return _result;
 		}
 
@@ -410,7 +410,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SetRankOnProjectDocumentResponse EndSetRankOnProjectDocument(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SetRankOnProjectDocumentResponse _result = ((Services88.Wcf.WcfListService.SetRankOnProjectDocumentResponse)(base.EndInvoke("SetRankOnProjectDocument", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SetRankOnProjectDocumentResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SetRankOnProjectDocumentResponse)(base.EndInvoke("SetRankOnProjectDocument", _args, result)));
 			return _result;
 		}
 
@@ -428,7 +428,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetAllFromListDefinitionResponse EndGetAllFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetAllFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.GetAllFromListDefinitionResponse)(base.EndInvoke("GetAllFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetAllFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetAllFromListDefinitionResponse)(base.EndInvoke("GetAllFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -441,7 +441,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetAllFromListNameResponse EndGetAllFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetAllFromListNameResponse _result = ((Services88.Wcf.WcfListService.GetAllFromListNameResponse)(base.EndInvoke("GetAllFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetAllFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetAllFromListNameResponse)(base.EndInvoke("GetAllFromListName", _args, result)));
 			return _result;
 		}
 
@@ -458,7 +458,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveAllFromListDefinitionResponse EndSaveAllFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveAllFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.SaveAllFromListDefinitionResponse)(base.EndInvoke("SaveAllFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveAllFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveAllFromListDefinitionResponse)(base.EndInvoke("SaveAllFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -471,7 +471,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveAllFromListNameResponse EndSaveAllFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveAllFromListNameResponse _result = ((Services88.Wcf.WcfListService.SaveAllFromListNameResponse)(base.EndInvoke("SaveAllFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveAllFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveAllFromListNameResponse)(base.EndInvoke("SaveAllFromListName", _args, result)));
 			return _result;
 		}
 
@@ -489,7 +489,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.AddFromListDefinitionResponse EndAddFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.AddFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.AddFromListDefinitionResponse)(base.EndInvoke("AddFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.AddFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.AddFromListDefinitionResponse)(base.EndInvoke("AddFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -502,7 +502,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.AddFromListNameResponse EndAddFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.AddFromListNameResponse _result = ((Services88.Wcf.WcfListService.AddFromListNameResponse)(base.EndInvoke("AddFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.AddFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.AddFromListNameResponse)(base.EndInvoke("AddFromListName", _args, result)));
 			return _result;
 		}
 
@@ -519,7 +519,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.DeleteAllFromListDefinitionResponse EndDeleteAllFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.DeleteAllFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.DeleteAllFromListDefinitionResponse)(base.EndInvoke("DeleteAllFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.DeleteAllFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.DeleteAllFromListDefinitionResponse)(base.EndInvoke("DeleteAllFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -532,7 +532,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.DeleteAllFromListNameResponse EndDeleteAllFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.DeleteAllFromListNameResponse _result = ((Services88.Wcf.WcfListService.DeleteAllFromListNameResponse)(base.EndInvoke("DeleteAllFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.DeleteAllFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.DeleteAllFromListNameResponse)(base.EndInvoke("DeleteAllFromListName", _args, result)));
 			return _result;
 		}
 
@@ -545,7 +545,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetFromListDefinitionResponse EndGetFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.GetFromListDefinitionResponse)(base.EndInvoke("GetFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetFromListDefinitionResponse)(base.EndInvoke("GetFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -558,7 +558,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetFromListNameResponse EndGetFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetFromListNameResponse _result = ((Services88.Wcf.WcfListService.GetFromListNameResponse)(base.EndInvoke("GetFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetFromListNameResponse)(base.EndInvoke("GetFromListName", _args, result)));
 			return _result;
 		}
 
@@ -571,7 +571,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveFromListDefinitionResponse EndSaveFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.SaveFromListDefinitionResponse)(base.EndInvoke("SaveFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveFromListDefinitionResponse)(base.EndInvoke("SaveFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -584,7 +584,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveFromListNameResponse EndSaveFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveFromListNameResponse _result = ((Services88.Wcf.WcfListService.SaveFromListNameResponse)(base.EndInvoke("SaveFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveFromListNameResponse)(base.EndInvoke("SaveFromListName", _args, result)));
 			return _result;
 		}
 
@@ -601,7 +601,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.DeleteFromListDefinitionResponse EndDeleteFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.DeleteFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.DeleteFromListDefinitionResponse)(base.EndInvoke("DeleteFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.DeleteFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.DeleteFromListDefinitionResponse)(base.EndInvoke("DeleteFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -614,7 +614,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.DeleteFromListNameResponse EndDeleteFromListName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.DeleteFromListNameResponse _result = ((Services88.Wcf.WcfListService.DeleteFromListNameResponse)(base.EndInvoke("DeleteFromListName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.DeleteFromListNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.DeleteFromListNameResponse)(base.EndInvoke("DeleteFromListName", _args, result)));
 			return _result;
 		}
 
@@ -631,7 +631,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetHeadingsFromNameResponse EndGetHeadingsFromName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetHeadingsFromNameResponse _result = ((Services88.Wcf.WcfListService.GetHeadingsFromNameResponse)(base.EndInvoke("GetHeadingsFromName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetHeadingsFromNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetHeadingsFromNameResponse)(base.EndInvoke("GetHeadingsFromName", _args, result)));
 			return _result;
 		}
 
@@ -644,7 +644,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.GetHeadingsFromListDefinitionResponse EndGetHeadingsFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.GetHeadingsFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.GetHeadingsFromListDefinitionResponse)(base.EndInvoke("GetHeadingsFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.GetHeadingsFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.GetHeadingsFromListDefinitionResponse)(base.EndInvoke("GetHeadingsFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -657,7 +657,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsFromNameResponse EndSaveHeadingsFromName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveHeadingsFromNameResponse _result = ((Services88.Wcf.WcfListService.SaveHeadingsFromNameResponse)(base.EndInvoke("SaveHeadingsFromName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsFromNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsFromNameResponse)(base.EndInvoke("SaveHeadingsFromName", _args, result)));
 			return _result;
 		}
 
@@ -670,7 +670,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsFromListDefinitionResponse EndSaveHeadingsFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveHeadingsFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.SaveHeadingsFromListDefinitionResponse)(base.EndInvoke("SaveHeadingsFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveHeadingsFromListDefinitionResponse)(base.EndInvoke("SaveHeadingsFromListDefinition", _args, result)));
 			return _result;
 		}
 
@@ -687,7 +687,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveHeadingFromNameResponse EndSaveHeadingFromName(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveHeadingFromNameResponse _result = ((Services88.Wcf.WcfListService.SaveHeadingFromNameResponse)(base.EndInvoke("SaveHeadingFromName", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveHeadingFromNameResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveHeadingFromNameResponse)(base.EndInvoke("SaveHeadingFromName", _args, result)));
 			return _result;
 		}
 
@@ -700,7 +700,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
 		public ZenreTix.Services88.Wcf.WcfListService.SaveHeadingFromListDefinitionResponse EndSaveHeadingFromListDefinition(System.IAsyncResult result) {
 			object[] _args = new object[0];
-			Services88.Wcf.WcfListService.SaveHeadingFromListDefinitionResponse _result = ((Services88.Wcf.WcfListService.SaveHeadingFromListDefinitionResponse)(base.EndInvoke("SaveHeadingFromListDefinition", _args, result)));
+			ZenreTix.Services88.Wcf.WcfListService.SaveHeadingFromListDefinitionResponse _result = ((ZenreTix.Services88.Wcf.WcfListService.SaveHeadingFromListDefinitionResponse)(base.EndInvoke("SaveHeadingFromListDefinition", _args, result)));
 			return _result;
 		}
 		}

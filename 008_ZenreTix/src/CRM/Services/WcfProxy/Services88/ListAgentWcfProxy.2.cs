@@ -1,6 +1,7 @@
 using System;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
+using WcfListService = ZenreTix.Services88.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

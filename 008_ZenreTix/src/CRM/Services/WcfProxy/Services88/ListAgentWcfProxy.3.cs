@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using ZenreTix.Services88;
 using ZenreTix.Services88.Wcf;
+using WcfListService = ZenreTix.Services88.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

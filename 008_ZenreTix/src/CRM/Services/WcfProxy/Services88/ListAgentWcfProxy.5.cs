@@ -3,6 +3,7 @@ using System.ServiceModel;
 using ZenreTix.Services88.Wcf;
 using ZenreTix.Services88;
 using ZenreTix.Services88.Converters;
+using WcfListService = ZenreTix.Services88.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

@@ -24,11 +24,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // The application token is set on every request next to the credentials and time zone;
             // a new request type that leaves it out is sent without the token.
-            var request = new Wcf.WcfListService.GetTicketPrioritiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetTicketPrioritiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             // The generic arguments must name the matching request and response types, and the
             // Begin/End pair must belong to the same operation, or the wrapper cannot join the
             // asynchronous halves into one blocking call.
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetTicketPrioritiesRequest, GetTicketPrioritiesResponse>(request, Channel.BeginGetTicketPriorities, Channel.EndGetTicketPriorities);
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetTicketPrioritiesRequest, GetTicketPrioritiesResponse>(request, Channel.BeginGetTicketPriorities, Channel.EndGetTicketPriorities);
             return TicketPriorityConverter.FromServices88(response.Response);
         }
 
@@ -38,15 +38,15 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public TicketPriorityEntity[] GetAllTicketPriorities(bool includeDeleted)
         {
-            var request = new Wcf.WcfListService.GetAllTicketPrioritiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, IncludeDeleted = includeDeleted };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetAllTicketPrioritiesRequest, GetAllTicketPrioritiesResponse>(request, Channel.BeginGetAllTicketPriorities, Channel.EndGetAllTicketPriorities);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetAllTicketPrioritiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, IncludeDeleted = includeDeleted };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetAllTicketPrioritiesRequest, GetAllTicketPrioritiesResponse>(request, Channel.BeginGetAllTicketPriorities, Channel.EndGetAllTicketPriorities);
             return TicketPriorityEntityConverter.FromServices88(response.Response);
         }
 
         public WebPanelEntity GetWebPanelEntity(int webPanelEntityId)
         {
-            var request = new Wcf.WcfListService.GetWebPanelEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, WebPanelEntityId = webPanelEntityId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetWebPanelEntityRequest, GetWebPanelEntityResponse>(request, Channel.BeginGetWebPanelEntity, Channel.EndGetWebPanelEntity);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetWebPanelEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, WebPanelEntityId = webPanelEntityId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetWebPanelEntityRequest, GetWebPanelEntityResponse>(request, Channel.BeginGetWebPanelEntity, Channel.EndGetWebPanelEntity);
             return WebPanelEntityConverter.FromServices88(response.Response);
         }
 
@@ -56,15 +56,15 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public string GenerateNavigationUrl(ZenreTix.Data.Navigation visibleIn, string windowName)
         {
-            var request = new Wcf.WcfListService.GenerateNavigationUrlRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, VisibleIn = NavigationConverter.ToServices88(visibleIn), WindowName = windowName };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GenerateNavigationUrlRequest, GenerateNavigationUrlResponse>(request, Channel.BeginGenerateNavigationUrl, Channel.EndGenerateNavigationUrl);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GenerateNavigationUrlRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, VisibleIn = NavigationConverter.ToServices88(visibleIn), WindowName = windowName };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GenerateNavigationUrlRequest, GenerateNavigationUrlResponse>(request, Channel.BeginGenerateNavigationUrl, Channel.EndGenerateNavigationUrl);
             return response.Response;
         }
 
         public WebPanelEntity[] GetWebPanelList()
         {
-            var request = new Wcf.WcfListService.GetWebPanelListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetWebPanelListRequest, GetWebPanelListResponse>(request, Channel.BeginGetWebPanelList, Channel.EndGetWebPanelList);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetWebPanelListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetWebPanelListRequest, GetWebPanelListResponse>(request, Channel.BeginGetWebPanelList, Channel.EndGetWebPanelList);
             return WebPanelEntityConverter.FromServices88(response.Response);
         }
 
@@ -74,14 +74,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void DeleteWebPanel(int id)
         {
-            var request = new Wcf.WcfListService.DeleteWebPanelRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Id = id };
-            TryMethodWithReauthentication<Wcf.WcfListService.DeleteWebPanelRequest, DeleteWebPanelResponse>(request, Channel.BeginDeleteWebPanel, Channel.EndDeleteWebPanel);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.DeleteWebPanelRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Id = id };
+            TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.DeleteWebPanelRequest, DeleteWebPanelResponse>(request, Channel.BeginDeleteWebPanel, Channel.EndDeleteWebPanel);
         }
 
         public WebPanelEntity[] GetAppWebPanels()
         {
-            var request = new Wcf.WcfListService.GetAppWebPanelsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetAppWebPanelsRequest, GetAppWebPanelsResponse>(request, Channel.BeginGetAppWebPanels, Channel.EndGetAppWebPanels);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetAppWebPanelsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetAppWebPanelsRequest, GetAppWebPanelsResponse>(request, Channel.BeginGetAppWebPanels, Channel.EndGetAppWebPanels);
             return WebPanelEntityConverter.FromServices88(response.Response);
         }
 
@@ -91,29 +91,29 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void DeleteAppWebPanels()
         {
-            var request = new Wcf.WcfListService.DeleteAppWebPanelsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
-            TryMethodWithReauthentication<Wcf.WcfListService.DeleteAppWebPanelsRequest, DeleteAppWebPanelsResponse>(request, Channel.BeginDeleteAppWebPanels, Channel.EndDeleteAppWebPanels);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.DeleteAppWebPanelsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.DeleteAppWebPanelsRequest, DeleteAppWebPanelsResponse>(request, Channel.BeginDeleteAppWebPanels, Channel.EndDeleteAppWebPanels);
         }
 
         public WebPanelEntity GetWebPanelByProgId(string progId)
         {
-            var request = new Wcf.WcfListService.GetWebPanelByProgIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgId = progId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetWebPanelByProgIdRequest, GetWebPanelByProgIdResponse>(request, Channel.BeginGetWebPanelByProgId, Channel.EndGetWebPanelByProgId);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetWebPanelByProgIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ProgId = progId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetWebPanelByProgIdRequest, GetWebPanelByProgIdResponse>(request, Channel.BeginGetWebPanelByProgId, Channel.EndGetWebPanelByProgId);
             return WebPanelEntityConverter.FromServices88(response.Response);
         }
 
 
         public ExtAppEntity GetExtAppEntity(int extAppEntityId)
         {
-            var request = new Wcf.WcfListService.GetExtAppEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ExtAppEntityId = extAppEntityId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetExtAppEntityRequest, GetExtAppEntityResponse>(request, Channel.BeginGetExtAppEntity, Channel.EndGetExtAppEntity);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetExtAppEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ExtAppEntityId = extAppEntityId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetExtAppEntityRequest, GetExtAppEntityResponse>(request, Channel.BeginGetExtAppEntity, Channel.EndGetExtAppEntity);
             return ExtAppEntityConverter.FromServices88(response.Response);
         }
 
         public DocumentTemplateEntity GetDocumentTemplateEntity(int documentTemplateEntityId)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplateEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateEntityId = documentTemplateEntityId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplateEntityRequest, GetDocumentTemplateEntityResponse>(request, Channel.BeginGetDocumentTemplateEntity, Channel.EndGetDocumentTemplateEntity);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateEntityId = documentTemplateEntityId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateEntityRequest, GetDocumentTemplateEntityResponse>(request, Channel.BeginGetDocumentTemplateEntity, Channel.EndGetDocumentTemplateEntity);
             return DocumentTemplateEntityConverter.FromServices88(response.Response);
         }
 
@@ -126,32 +126,32 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // The entity is converted before the request is built, so a conversion error is raised
             // before anything goes over the wire.
-            var request = new Wcf.WcfListService.SetDocumentTemplateStreamRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateEntity = DocumentTemplateEntityConverter.ToServices88(documentTemplateEntity), Stream = TypeConversion.ConvertToBase64String(stream), LanguageCode = languageCode, PluginId = pluginId };
+            var request = new ZenreTix.Services88.Wcf.WcfListService.SetDocumentTemplateStreamRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateEntity = DocumentTemplateEntityConverter.ToServices88(documentTemplateEntity), Stream = TypeConversion.ConvertToBase64String(stream), LanguageCode = languageCode, PluginId = pluginId };
             // A retry after re-authentication reuses this same request object, so the content
             // string is encoded once and not read again from the stream.
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.SetDocumentTemplateStreamRequest, SetDocumentTemplateStreamResponse>(request, Channel.BeginSetDocumentTemplateStream, Channel.EndSetDocumentTemplateStream);
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.SetDocumentTemplateStreamRequest, SetDocumentTemplateStreamResponse>(request, Channel.BeginSetDocumentTemplateStream, Channel.EndSetDocumentTemplateStream);
             return DocumentTemplateEntityConverter.FromServices88(response.Response);
         }
 
 
         public string[] GetDocumentTemplateUsedInSalesStage(int documentTemplateId)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplateUsedInSalesStageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplateUsedInSalesStageRequest, GetDocumentTemplateUsedInSalesStageResponse>(request, Channel.BeginGetDocumentTemplateUsedInSalesStage, Channel.EndGetDocumentTemplateUsedInSalesStage);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateUsedInSalesStageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateUsedInSalesStageRequest, GetDocumentTemplateUsedInSalesStageResponse>(request, Channel.BeginGetDocumentTemplateUsedInSalesStage, Channel.EndGetDocumentTemplateUsedInSalesStage);
             return response.Response;
         }
 
         public string[] GetDocumentTemplateUsedInProjectStage(int documentTemplateId)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplateUsedInProjectStageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplateUsedInProjectStageRequest, GetDocumentTemplateUsedInProjectStageResponse>(request, Channel.BeginGetDocumentTemplateUsedInProjectStage, Channel.EndGetDocumentTemplateUsedInProjectStage);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateUsedInProjectStageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateUsedInProjectStageRequest, GetDocumentTemplateUsedInProjectStageResponse>(request, Channel.BeginGetDocumentTemplateUsedInProjectStage, Channel.EndGetDocumentTemplateUsedInProjectStage);
             return response.Response;
         }
 
         public string GetDocumentTemplateUrl(int documentTemplateId, bool writableUrl, string languageCode)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplateUrlRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, WritableUrl = writableUrl, LanguageCode = languageCode };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplateUrlRequest, GetDocumentTemplateUrlResponse>(request, Channel.BeginGetDocumentTemplateUrl, Channel.EndGetDocumentTemplateUrl);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateUrlRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, WritableUrl = writableUrl, LanguageCode = languageCode };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateUrlRequest, GetDocumentTemplateUrlResponse>(request, Channel.BeginGetDocumentTemplateUrl, Channel.EndGetDocumentTemplateUrl);
             return response.Response;
         }
 
@@ -161,15 +161,15 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public StringDictionary GetDocumentTemplateProperties(int documentTemplateId, string[] requestedProperties)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplatePropertiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, RequestedProperties = requestedProperties };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplatePropertiesRequest, GetDocumentTemplatePropertiesResponse>(request, Channel.BeginGetDocumentTemplateProperties, Channel.EndGetDocumentTemplateProperties);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplatePropertiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, RequestedProperties = requestedProperties };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplatePropertiesRequest, GetDocumentTemplatePropertiesResponse>(request, Channel.BeginGetDocumentTemplateProperties, Channel.EndGetDocumentTemplateProperties);
             return CustomConverters.FromServices88(response.Response);
         }
 
         public string[] GetDocumentTemplateLanguages(int documentTemplateId)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplateLanguagesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplateLanguagesRequest, GetDocumentTemplateLanguagesResponse>(request, Channel.BeginGetDocumentTemplateLanguages, Channel.EndGetDocumentTemplateLanguages);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateLanguagesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateLanguagesRequest, GetDocumentTemplateLanguagesResponse>(request, Channel.BeginGetDocumentTemplateLanguages, Channel.EndGetDocumentTemplateLanguages);
             return response.Response;
         }
 
@@ -178,20 +178,20 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void CreateDefaultDocumentTemplateLanguage(int documentTemplateId, string languageCode)
         {
-            var request = new Wcf.WcfListService.CreateDefaultDocumentTemplateLanguageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, LanguageCode = languageCode };
-            TryMethodWithReauthentication<Wcf.WcfListService.CreateDefaultDocumentTemplateLanguageRequest, CreateDefaultDocumentTemplateLanguageResponse>(request, Channel.BeginCreateDefaultDocumentTemplateLanguage, Channel.EndCreateDefaultDocumentTemplateLanguage);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.CreateDefaultDocumentTemplateLanguageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, LanguageCode = languageCode };
+            TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.CreateDefaultDocumentTemplateLanguageRequest, CreateDefaultDocumentTemplateLanguageResponse>(request, Channel.BeginCreateDefaultDocumentTemplateLanguage, Channel.EndCreateDefaultDocumentTemplateLanguage);
         }
 
         public void DeleteDocumentTemplateLanguage(int documentTemplateId, string languageCode)
         {
-            var request = new Wcf.WcfListService.DeleteDocumentTemplateLanguageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, LanguageCode = languageCode };
-            TryMethodWithReauthentication<Wcf.WcfListService.DeleteDocumentTemplateLanguageRequest, DeleteDocumentTemplateLanguageResponse>(request, Channel.BeginDeleteDocumentTemplateLanguage, Channel.EndDeleteDocumentTemplateLanguage);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.DeleteDocumentTemplateLanguageRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, LanguageCode = languageCode };
+            TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.DeleteDocumentTemplateLanguageRequest, DeleteDocumentTemplateLanguageResponse>(request, Channel.BeginDeleteDocumentTemplateLanguage, Channel.EndDeleteDocumentTemplateLanguage);
         }
 
         public string GetDocumentTemplateExtension(int documentTemplateId)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplateExtensionRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplateExtensionRequest, GetDocumentTemplateExtensionResponse>(request, Channel.BeginGetDocumentTemplateExtension, Channel.EndGetDocumentTemplateExtension);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateExtensionRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateExtensionRequest, GetDocumentTemplateExtensionResponse>(request, Channel.BeginGetDocumentTemplateExtension, Channel.EndGetDocumentTemplateExtension);
             return response.Response;
         }
 
@@ -201,8 +201,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public DocumentTemplateEntity SetDocumentTemplateFromDocumentTemplate(int sourceDocumentTemplateId, DocumentTemplateEntity documentTemplateEntity)
         {
-            var request = new Wcf.WcfListService.SetDocumentTemplateFromDocumentTemplateRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, SourceDocumentTemplateId = sourceDocumentTemplateId, DocumentTemplateEntity = DocumentTemplateEntityConverter.ToServices88(documentTemplateEntity) };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.SetDocumentTemplateFromDocumentTemplateRequest, SetDocumentTemplateFromDocumentTemplateResponse>(request, Channel.BeginSetDocumentTemplateFromDocumentTemplate, Channel.EndSetDocumentTemplateFromDocumentTemplate);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.SetDocumentTemplateFromDocumentTemplateRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, SourceDocumentTemplateId = sourceDocumentTemplateId, DocumentTemplateEntity = DocumentTemplateEntityConverter.ToServices88(documentTemplateEntity) };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.SetDocumentTemplateFromDocumentTemplateRequest, SetDocumentTemplateFromDocumentTemplateResponse>(request, Channel.BeginSetDocumentTemplateFromDocumentTemplate, Channel.EndSetDocumentTemplateFromDocumentTemplate);
             return DocumentTemplateEntityConverter.FromServices88(response.Response);
         }
 
@@ -212,8 +212,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public Stream GetDocumentTemplateStreamFromId(int documentTemplateId, string languageCode)
         {
-            var request = new Wcf.WcfListService.GetDocumentTemplateStreamFromIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, LanguageCode = languageCode };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTemplateStreamFromIdRequest, GetDocumentTemplateStreamFromIdResponse>(request, Channel.BeginGetDocumentTemplateStreamFromId, Channel.EndGetDocumentTemplateStreamFromId);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateStreamFromIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, LanguageCode = languageCode };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTemplateStreamFromIdRequest, GetDocumentTemplateStreamFromIdResponse>(request, Channel.BeginGetDocumentTemplateStreamFromId, Channel.EndGetDocumentTemplateStreamFromId);
             return TypeConversion.ConvertToStream(response.Response);
         }
 
@@ -223,8 +223,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ZenreTix.CRM.Documents.TemplateInfo SaveDocumentTemplateStream(int documentTemplateId, Stream content, string languageCode, int pluginId)
         {
-            var request = new Wcf.WcfListService.SaveDocumentTemplateStreamRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, Content = TypeConversion.ConvertToBase64String(content), LanguageCode = languageCode, PluginId = pluginId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.SaveDocumentTemplateStreamRequest, SaveDocumentTemplateStreamResponse>(request, Channel.BeginSaveDocumentTemplateStream, Channel.EndSaveDocumentTemplateStream);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.SaveDocumentTemplateStreamRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, DocumentTemplateId = documentTemplateId, Content = TypeConversion.ConvertToBase64String(content), LanguageCode = languageCode, PluginId = pluginId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.SaveDocumentTemplateStreamRequest, SaveDocumentTemplateStreamResponse>(request, Channel.BeginSaveDocumentTemplateStream, Channel.EndSaveDocumentTemplateStream);
             return TemplateInfoConverter.FromServices88(response.Response);
         }
 
@@ -237,15 +237,15 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public StringDictionary GetPluginList()
         {
-            var request = new Wcf.WcfListService.GetPluginListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetPluginListRequest, GetPluginListResponse>(request, Channel.BeginGetPluginList, Channel.EndGetPluginList);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetPluginListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetPluginListRequest, GetPluginListResponse>(request, Channel.BeginGetPluginList, Channel.EndGetPluginList);
             return CustomConverters.FromServices88(response.Response);
         }
 
         public StringDictionary GetPluginCapabilities(int pluginId)
         {
-            var request = new Wcf.WcfListService.GetPluginCapabilitiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, PluginId = pluginId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetPluginCapabilitiesRequest, GetPluginCapabilitiesResponse>(request, Channel.BeginGetPluginCapabilities, Channel.EndGetPluginCapabilities);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetPluginCapabilitiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, PluginId = pluginId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetPluginCapabilitiesRequest, GetPluginCapabilitiesResponse>(request, Channel.BeginGetPluginCapabilities, Channel.EndGetPluginCapabilities);
             return CustomConverters.FromServices88(response.Response);
         }
 
@@ -255,16 +255,16 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public IntStringDictionary GetDocumentTypesForPlugin(int pluginId)
         {
-            var request = new Wcf.WcfListService.GetDocumentTypesForPluginRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, PluginId = pluginId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetDocumentTypesForPluginRequest, GetDocumentTypesForPluginResponse>(request, Channel.BeginGetDocumentTypesForPlugin, Channel.EndGetDocumentTypesForPlugin);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetDocumentTypesForPluginRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, PluginId = pluginId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetDocumentTypesForPluginRequest, GetDocumentTypesForPluginResponse>(request, Channel.BeginGetDocumentTypesForPlugin, Channel.EndGetDocumentTypesForPlugin);
             return CustomConverters.FromServices88(response.Response);
         }
 
 
         public RelationDefinitionEntity GetRelationDefinitionEntity(int relationDefinitionEntityId)
         {
-            var request = new Wcf.WcfListService.GetRelationDefinitionEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RelationDefinitionEntityId = relationDefinitionEntityId };
-            var response = TryMethodWithReauthentication<Wcf.WcfListService.GetRelationDefinitionEntityRequest, GetRelationDefinitionEntityResponse>(request, Channel.BeginGetRelationDefinitionEntity, Channel.EndGetRelationDefinitionEntity);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.GetRelationDefinitionEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RelationDefinitionEntityId = relationDefinitionEntityId };
+            var response = TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.GetRelationDefinitionEntityRequest, GetRelationDefinitionEntityResponse>(request, Channel.BeginGetRelationDefinitionEntity, Channel.EndGetRelationDefinitionEntity);
             return RelationDefinitionEntityConverter.FromServices88(response.Response);
         }
 
@@ -273,8 +273,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void SaveQuickReplies(QuickReply[] quickReplies)
         {
-            var request = new Wcf.WcfListService.SaveQuickRepliesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, QuickReplies = QuickReplyConverter.ToServices88(quickReplies) };
-            TryMethodWithReauthentication<Wcf.WcfListService.SaveQuickRepliesRequest, SaveQuickRepliesResponse>(request, Channel.BeginSaveQuickReplies, Channel.EndSaveQuickReplies);
+            var request = new ZenreTix.Services88.Wcf.WcfListService.SaveQuickRepliesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, QuickReplies = QuickReplyConverter.ToServices88(quickReplies) };
+            TryMethodWithReauthentication<ZenreTix.Services88.Wcf.WcfListService.SaveQuickRepliesRequest, SaveQuickRepliesResponse>(request, Channel.BeginSaveQuickReplies, Channel.EndSaveQuickReplies);
         }
     }
 }

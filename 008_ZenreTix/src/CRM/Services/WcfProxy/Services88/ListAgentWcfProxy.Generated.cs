@@ -1,10 +1,11 @@
+using WcfListService = ZenreTix.Services88.Wcf.WcfListService;
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {
     using ZenreTix.Services88.Wcf;
 
     internal partial class ListAgentWcfProxy : ZenreTix.CRM.Services.WcfProxy.Services88.SoWcfClientAsync<IWcfListServiceAsync>, ZenreTix.CRM.Services.IListAgent
     {
-		public ZenreTix.Services88.QuickReply[] GetQuickReplies()
+		public ZenreTix.CRM.Services.QuickReply[] GetQuickReplies()
 		{
 			// The request is built fresh on each call. Credentials, time zone and application
 			// token are therefore read at call time, so a new sign-in takes effect on the next
@@ -20,7 +21,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			return ZenreTix.Services88.Converters.QuickReplyConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.ConsentPurpose GetConsentPurpose(System.Int32 consentPurposeId)
+		public ZenreTix.CRM.Services.ConsentPurpose GetConsentPurpose(System.Int32 consentPurposeId)
 		{
 			// The id is sent as given; this method adds no range check.
 			var request = new WcfListService.GetConsentPurposeRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ConsentPurposeId = consentPurposeId, };
@@ -28,7 +29,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			return ZenreTix.Services88.Converters.ConsentPurposeConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.ConsentPurpose SaveConsentPurpose(ZenreTix.Services88.ConsentPurpose consentPurpose)
+		public ZenreTix.CRM.Services.ConsentPurpose SaveConsentPurpose(ZenreTix.CRM.Services.ConsentPurpose consentPurpose)
 		{
 			// The argument is converted to the service type before it is sent. The method returns
 			// the converted object the service sent back, not the caller's instance, so callers
@@ -54,7 +55,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			return responseMessage.Response;
 		}
 
-		public ZenreTix.Services88.ConsentPurpose[] GetConsentPurposeList(System.Int32[] consentPurposeIds)
+		public ZenreTix.CRM.Services.ConsentPurpose[] GetConsentPurposeList(System.Int32[] consentPurposeIds)
 		{
 			// The id array is placed on the request as given, without filtering, sorting or
 			// removing duplicates.
@@ -63,21 +64,21 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			return ZenreTix.Services88.Converters.ConsentPurposeConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.ConsentPurpose[] GetConsentPurposes()
+		public ZenreTix.CRM.Services.ConsentPurpose[] GetConsentPurposes()
 		{
 			var request = new WcfListService.GetConsentPurposesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetConsentPurposesRequest, WcfListService.GetConsentPurposesResponse>(request, Channel.BeginGetConsentPurposes, Channel.EndGetConsentPurposes);
 			return ZenreTix.Services88.Converters.ConsentPurposeConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.ConsentSource GetConsentSource(System.Int32 consentSourceId)
+		public ZenreTix.CRM.Services.ConsentSource GetConsentSource(System.Int32 consentSourceId)
 		{
 			var request = new WcfListService.GetConsentSourceRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ConsentSourceId = consentSourceId, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetConsentSourceRequest, WcfListService.GetConsentSourceResponse>(request, Channel.BeginGetConsentSource, Channel.EndGetConsentSource);
 			return ZenreTix.Services88.Converters.ConsentSourceConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.ConsentSource SaveConsentSource(ZenreTix.Services88.ConsentSource consentSource)
+		public ZenreTix.CRM.Services.ConsentSource SaveConsentSource(ZenreTix.CRM.Services.ConsentSource consentSource)
 		{
 			// As with the other save methods, callers get the service's copy of the consent source
 			// back, not the object they passed in.
@@ -90,14 +91,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 		/// GetAllConsentSource and GetConsentSources are separate service operations. Each maps to
 		/// its own request type and must not be merged without checking what each returns.
 		/// </summary>
-		public ZenreTix.Services88.ConsentSource[] GetAllConsentSource()
+		public ZenreTix.CRM.Services.ConsentSource[] GetAllConsentSource()
 		{
 			var request = new WcfListService.GetAllConsentSourceRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetAllConsentSourceRequest, WcfListService.GetAllConsentSourceResponse>(request, Channel.BeginGetAllConsentSource, Channel.EndGetAllConsentSource);
 			return ZenreTix.Services88.Converters.ConsentSourceConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.ConsentSource[] GetConsentSourceList(System.Int32[] consentSourceIds)
+		public ZenreTix.CRM.Services.ConsentSource[] GetConsentSourceList(System.Int32[] consentSourceIds)
 		{
 			// The ids are forwarded unchanged, just as in the other list lookups.
 			var request = new WcfListService.GetConsentSourceListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ConsentSourceIds = consentSourceIds, };
@@ -105,21 +106,21 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			return ZenreTix.Services88.Converters.ConsentSourceConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.ConsentSource[] GetConsentSources()
+		public ZenreTix.CRM.Services.ConsentSource[] GetConsentSources()
 		{
 			var request = new WcfListService.GetConsentSourcesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetConsentSourcesRequest, WcfListService.GetConsentSourcesResponse>(request, Channel.BeginGetConsentSources, Channel.EndGetConsentSources);
 			return ZenreTix.Services88.Converters.ConsentSourceConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.LegalBase GetLegalBase(System.Int32 legalBaseId)
+		public ZenreTix.CRM.Services.LegalBase GetLegalBase(System.Int32 legalBaseId)
 		{
 			var request = new WcfListService.GetLegalBaseRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, LegalBaseId = legalBaseId, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetLegalBaseRequest, WcfListService.GetLegalBaseResponse>(request, Channel.BeginGetLegalBase, Channel.EndGetLegalBase);
 			return ZenreTix.Services88.Converters.LegalBaseConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.LegalBase SaveLegalBase(ZenreTix.Services88.LegalBase legalBase)
+		public ZenreTix.CRM.Services.LegalBase SaveLegalBase(ZenreTix.CRM.Services.LegalBase legalBase)
 		{
 			// The legal base is converted out and back in. The result comes from the service
 			// response, not from the argument.
@@ -132,28 +133,28 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 		/// GetAllLegalBase and GetLegalBases call different operations even though both return
 		/// LegalBase arrays.
 		/// </summary>
-		public ZenreTix.Services88.LegalBase[] GetAllLegalBase()
+		public ZenreTix.CRM.Services.LegalBase[] GetAllLegalBase()
 		{
 			var request = new WcfListService.GetAllLegalBaseRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetAllLegalBaseRequest, WcfListService.GetAllLegalBaseResponse>(request, Channel.BeginGetAllLegalBase, Channel.EndGetAllLegalBase);
 			return ZenreTix.Services88.Converters.LegalBaseConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.LegalBase[] GetLegalBaseList(System.Int32[] legalBaseIds)
+		public ZenreTix.CRM.Services.LegalBase[] GetLegalBaseList(System.Int32[] legalBaseIds)
 		{
 			var request = new WcfListService.GetLegalBaseListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, LegalBaseIds = legalBaseIds, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetLegalBaseListRequest, WcfListService.GetLegalBaseListResponse>(request, Channel.BeginGetLegalBaseList, Channel.EndGetLegalBaseList);
 			return ZenreTix.Services88.Converters.LegalBaseConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.LegalBase[] GetLegalBases()
+		public ZenreTix.CRM.Services.LegalBase[] GetLegalBases()
 		{
 			var request = new WcfListService.GetLegalBasesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetLegalBasesRequest, WcfListService.GetLegalBasesResponse>(request, Channel.BeginGetLegalBases, Channel.EndGetLegalBases);
 			return ZenreTix.Services88.Converters.LegalBaseConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.TicketCategoryEntity GetTicketCategoryEntity(System.Int32 ticketCategoryEntityId)
+		public ZenreTix.CRM.Services.TicketCategoryEntity GetTicketCategoryEntity(System.Int32 ticketCategoryEntityId)
 		{
 			// The entity id goes straight into the request, and the service response is converted
 			// to the client entity.
@@ -179,14 +180,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			TryMethodWithReauthentication<WcfListService.RebuildFullnamesRequest, WcfListService.RebuildFullnamesResponse>(request, Channel.BeginRebuildFullnames, Channel.EndRebuildFullnames);
 		}
 
-		public ZenreTix.Services88.TicketPriorityEntity GetTicketPriorityEntity(System.Int32 ticketPriorityEntityId)
+		public ZenreTix.CRM.Services.TicketPriorityEntity GetTicketPriorityEntity(System.Int32 ticketPriorityEntityId)
 		{
 			var request = new WcfListService.GetTicketPriorityEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, TicketPriorityEntityId = ticketPriorityEntityId, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetTicketPriorityEntityRequest, WcfListService.GetTicketPriorityEntityResponse>(request, Channel.BeginGetTicketPriorityEntity, Channel.EndGetTicketPriorityEntity);
 			return ZenreTix.Services88.Converters.TicketPriorityEntityConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.TicketStatusEntity GetTicketStatusEntity(System.Int32 ticketStatusEntityId)
+		public ZenreTix.CRM.Services.TicketStatusEntity GetTicketStatusEntity(System.Int32 ticketStatusEntityId)
 		{
 			var request = new WcfListService.GetTicketStatusEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, TicketStatusEntityId = ticketStatusEntityId, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetTicketStatusEntityRequest, WcfListService.GetTicketStatusEntityResponse>(request, Channel.BeginGetTicketStatusEntity, Channel.EndGetTicketStatusEntity);
@@ -201,7 +202,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			TryMethodWithReauthentication<WcfListService.GlobalChangeTicketStatusRequest, WcfListService.GlobalChangeTicketStatusResponse>(request, Channel.BeginGlobalChangeTicketStatus, Channel.EndGlobalChangeTicketStatus);
 		}
 
-		public ZenreTix.Services88.TicketStatusEntity[] GetTicketStatusList(System.Int32[] ticketStatusEntityIds)
+		public ZenreTix.CRM.Services.TicketStatusEntity[] GetTicketStatusList(System.Int32[] ticketStatusEntityIds)
 		{
 			// Ticket statuses by id share the converter used for a single status.
 			var request = new WcfListService.GetTicketStatusListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, TicketStatusEntityIds = ticketStatusEntityIds, };
@@ -209,21 +210,21 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 			return ZenreTix.Services88.Converters.TicketStatusEntityConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.TicketStatusEntity[] GetTicketStatuses()
+		public ZenreTix.CRM.Services.TicketStatusEntity[] GetTicketStatuses()
 		{
 			var request = new WcfListService.GetTicketStatusesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetTicketStatusesRequest, WcfListService.GetTicketStatusesResponse>(request, Channel.BeginGetTicketStatuses, Channel.EndGetTicketStatuses);
 			return ZenreTix.Services88.Converters.TicketStatusEntityConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.TicketCategoryEntity[] GetTicketCategoryList(System.Int32[] ticketCategoryEntityIds)
+		public ZenreTix.CRM.Services.TicketCategoryEntity[] GetTicketCategoryList(System.Int32[] ticketCategoryEntityIds)
 		{
 			var request = new WcfListService.GetTicketCategoryListRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, TicketCategoryEntityIds = ticketCategoryEntityIds, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetTicketCategoryListRequest, WcfListService.GetTicketCategoryListResponse>(request, Channel.BeginGetTicketCategoryList, Channel.EndGetTicketCategoryList);
 			return ZenreTix.Services88.Converters.TicketCategoryEntityConverter.FromServices88(responseMessage.Response);
 		}
 
-		public ZenreTix.Services88.TicketCategoryEntity[] GetTicketCategories()
+		public ZenreTix.CRM.Services.TicketCategoryEntity[] GetTicketCategories()
 		{
 			var request = new WcfListService.GetTicketCategoriesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetTicketCategoriesRequest, WcfListService.GetTicketCategoriesResponse>(request, Channel.BeginGetTicketCategories, Channel.EndGetTicketCategories);
@@ -234,7 +235,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 		/// Unlike GetTicketCategories, this returns MDOListItem entries through a different
 		/// converter rather than TicketCategoryEntity objects.
 		/// </summary>
-		public ZenreTix.Services88.MDOListItem[] GetTicketCategoriesForUserGroups(System.Int32[] userGroupIds)
+		public ZenreTix.CRM.Services.MDOListItem[] GetTicketCategoriesForUserGroups(System.Int32[] userGroupIds)
 		{
 			var request = new WcfListService.GetTicketCategoriesForUserGroupsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UserGroupIds = userGroupIds, };
 			var responseMessage = TryMethodWithReauthentication<WcfListService.GetTicketCategoriesForUserGroupsRequest, WcfListService.GetTicketCategoriesForUserGroupsResponse>(request, Channel.BeginGetTicketCategoriesForUserGroups, Channel.EndGetTicketCategoriesForUserGroups);

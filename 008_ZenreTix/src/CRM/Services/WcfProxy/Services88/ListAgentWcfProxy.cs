@@ -5,6 +5,7 @@ using ZenreTix.CRM.Services.WcfProxy.Services88;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Util;
+using WcfListService = ZenreTix.Services88.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {

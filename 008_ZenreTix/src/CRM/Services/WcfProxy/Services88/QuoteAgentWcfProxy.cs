@@ -157,7 +157,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// The connector name and connection id are sent as given, with no check here that they
         /// match.
         /// </summary>
-        public ZenreTix.Services88.FieldMetadataDictionary GetConfigurationFields(int connectionId, string connectorName)
+        public ZenreTix.CRM.Services.FieldMetadataDictionary GetConfigurationFields(int connectionId, string connectorName)
         {
             GetConfigurationFieldsRequest request = new GetConfigurationFieldsRequest(this.SoCredentials, this.TimeZone)
                                                         {

@@ -228,7 +228,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             return TryMethodWithReauthentication<HasStakeholderSettingRequest, HasStakeholderSettingResponse>(request, Channel.BeginHasStakeholderSetting, Channel.EndHasStakeholderSetting).Response;
         }
 
-        public System.Collections.Specialized.StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
+        public StringDictionary ValidateSaleEntity(SaleEntity saleEntity)
         {
             ValidateSaleEntityRequest request = new ValidateSaleEntityRequest(this.SoCredentials, this.TimeZone);
             request.ApplicationToken = ApplicationToken;

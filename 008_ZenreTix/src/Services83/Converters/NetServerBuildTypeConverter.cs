@@ -1,0 +1,45 @@
+using System.CodeDom.Compiler;
+
+namespace ZenreTix.Services83.Converters
+{
+    /// <summary>
+    /// Converts NetServerBuildType between the root namespace enum and the Services83 client enum.
+    /// </summary>
+    public static class NetServerBuildTypeConverter
+    {
+        public static ZenreTix.Services83.NetServerBuildType ToServices83(this ZenreTix.NetServerBuildType source)
+        {
+            // Only the underlying value is carried. A build type number absent from the client
+            // enum is kept as is and is not rejected.
+            return (ZenreTix.Services83.NetServerBuildType)source;
+        }
+        public static ZenreTix.NetServerBuildType FromServices83(this ZenreTix.Services83.NetServerBuildType source)
+        {
+            return (ZenreTix.NetServerBuildType)source;
+        }
+
+        public static ZenreTix.Services83.NetServerBuildType[] ToServices83(this ZenreTix.NetServerBuildType[] source)
+        {
+            // Each element is converted in place order into a new array. A null input throws, and
+            // an empty input gives an empty array.
+            var target = new ZenreTix.Services83.NetServerBuildType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].ToServices83();
+            }
+
+            return target;
+        }
+
+        public static ZenreTix.NetServerBuildType[] FromServices83(this ZenreTix.Services83.NetServerBuildType[] source)
+        {
+            var target = new ZenreTix.NetServerBuildType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].FromServices83();
+            }
+
+            return target;
+        }
+    }
+}

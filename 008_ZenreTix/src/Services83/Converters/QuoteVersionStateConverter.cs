@@ -1,0 +1,45 @@
+using System.CodeDom.Compiler;
+using ZenreTix.Data;
+
+namespace ZenreTix.Services83.Converters
+{
+    /// <summary>
+    /// Converts QuoteVersionState between the data layer and the Services83 client by numeric cast.
+    /// </summary>
+    public static class QuoteVersionStateConverter
+    {
+        public static ZenreTix.Services83.QuoteVersionState ToServices83(this ZenreTix.Data.QuoteVersionState source)
+        {
+            // No check against defined states is made. A state number the target lacks is kept raw
+            // and does not fail here.
+            return (ZenreTix.Services83.QuoteVersionState)source;
+        }
+        public static ZenreTix.Data.QuoteVersionState FromServices83(this ZenreTix.Services83.QuoteVersionState source)
+        {
+            return (ZenreTix.Data.QuoteVersionState)source;
+        }
+
+        public static ZenreTix.Services83.QuoteVersionState[] ToServices83(this ZenreTix.Data.QuoteVersionState[] source)
+        {
+            // Order and length carry over into a fresh array. A null array throws at Length.
+            var target = new ZenreTix.Services83.QuoteVersionState[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].ToServices83();
+            }
+
+            return target;
+        }
+
+        public static ZenreTix.Data.QuoteVersionState[] FromServices83(this ZenreTix.Services83.QuoteVersionState[] source)
+        {
+            var target = new ZenreTix.Data.QuoteVersionState[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].FromServices83();
+            }
+
+            return target;
+        }
+    }
+}

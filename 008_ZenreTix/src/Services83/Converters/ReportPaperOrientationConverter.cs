@@ -1,0 +1,38 @@
+using System;
+
+namespace ZenreTix.Services83.Converters
+{
+    /// <summary>
+    /// Int16-narrowed mapping for ReportPaperOrientation. Matching is by number only.
+    /// </summary>
+    public static class ReportPaperOrientationConverter
+    {
+        public static ReportPaperOrientation ToServices83(this ZenreTix.Data.ReportPaperOrientation source)
+        {
+            return (ReportPaperOrientation)(Int16)source;
+        }
+        public static ZenreTix.Data.ReportPaperOrientation FromServices83(this ReportPaperOrientation source)
+        {
+            return (ZenreTix.Data.ReportPaperOrientation)(Int16)source;
+        }
+        public static ReportPaperOrientation[] ToServices83(this ZenreTix.Data.ReportPaperOrientation[] source)
+        {
+            ReportPaperOrientation[] result = new ReportPaperOrientation[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices83();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.ReportPaperOrientation[] FromServices83(this ReportPaperOrientation[] source)
+        {
+            ZenreTix.Data.ReportPaperOrientation[] result = new ZenreTix.Data.ReportPaperOrientation[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices83();
+            }
+            return result;
+        }
+
+    } // static class ReportPaperOrientationConverter
+}

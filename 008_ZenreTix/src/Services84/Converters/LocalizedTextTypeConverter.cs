@@ -1,0 +1,47 @@
+using System.CodeDom.Compiler;
+using ZenreTix.Data;
+
+namespace ZenreTix.Services84.Converters
+{
+    /// <summary>
+    /// Converts LocalizedTextType between the data layer and Services84 for single values and
+    /// arrays.
+    /// </summary>
+    public static class LocalizedTextTypeConverter
+    {
+        public static ZenreTix.Services84.LocalizedTextType ToServices84(this ZenreTix.Data.LocalizedTextType source)
+        {
+            // The conversion works by number, not name. A value missing from the target enum stays
+            // as its raw number rather than throwing.
+            return (ZenreTix.Services84.LocalizedTextType)source;
+        }
+        public static ZenreTix.Data.LocalizedTextType FromServices84(this ZenreTix.Services84.LocalizedTextType source)
+        {
+            return (ZenreTix.Data.LocalizedTextType)source;
+        }
+
+        public static ZenreTix.Services84.LocalizedTextType[] ToServices84(this ZenreTix.Data.LocalizedTextType[] source)
+        {
+            // A fresh array is filled in the same order as the source. Empty gives empty, and null
+            // throws.
+            var target = new ZenreTix.Services84.LocalizedTextType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].ToServices84();
+            }
+
+            return target;
+        }
+
+        public static ZenreTix.Data.LocalizedTextType[] FromServices84(this ZenreTix.Services84.LocalizedTextType[] source)
+        {
+            var target = new ZenreTix.Data.LocalizedTextType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].FromServices84();
+            }
+
+            return target;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.CodeDom.Compiler;
+using ZenreTix.Data;
+
+namespace ZenreTix.Services84.Converters
+{
+    /// <summary>
+    /// Converts PrefDescAccessFlags between the data layer and the Services84 client enum by
+    /// numeric value.
+    /// </summary>
+    public static class PrefDescAccessFlagsConverter
+    {
+        public static ZenreTix.Services84.PrefDescAccessFlags ToServices84(this ZenreTix.Data.PrefDescAccessFlags source)
+        {
+            // Because the cast copies the whole number, combined bit values carry over intact.
+            // This holds only while each bit means the same on both sides.
+            return (ZenreTix.Services84.PrefDescAccessFlags)source;
+        }
+        public static ZenreTix.Data.PrefDescAccessFlags FromServices84(this ZenreTix.Services84.PrefDescAccessFlags source)
+        {
+            return (ZenreTix.Data.PrefDescAccessFlags)source;
+        }
+
+        public static ZenreTix.Services84.PrefDescAccessFlags[] ToServices84(this ZenreTix.Data.PrefDescAccessFlags[] source)
+        {
+            // The result is a separate array of equal length, element for element. Null input
+            // throws.
+            var target = new ZenreTix.Services84.PrefDescAccessFlags[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].ToServices84();
+            }
+
+            return target;
+        }
+
+        public static ZenreTix.Data.PrefDescAccessFlags[] FromServices84(this ZenreTix.Services84.PrefDescAccessFlags[] source)
+        {
+            var target = new ZenreTix.Data.PrefDescAccessFlags[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].FromServices84();
+            }
+
+            return target;
+        }
+    }
+}

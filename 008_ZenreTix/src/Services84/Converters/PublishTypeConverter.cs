@@ -1,0 +1,45 @@
+using System.CodeDom.Compiler;
+using ZenreTix.Data;
+
+namespace ZenreTix.Services84.Converters
+{
+    /// <summary>
+    /// Converts PublishType between the data layer and the Services84 client by numeric cast.
+    /// </summary>
+    public static class PublishTypeConverter
+    {
+        public static ZenreTix.Services84.PublishType ToServices84(this ZenreTix.Data.PublishType source)
+        {
+            // Names play no part in the mapping. An undefined number is carried through instead of
+            // raising an error.
+            return (ZenreTix.Services84.PublishType)source;
+        }
+        public static ZenreTix.Data.PublishType FromServices84(this ZenreTix.Services84.PublishType source)
+        {
+            return (ZenreTix.Data.PublishType)source;
+        }
+
+        public static ZenreTix.Services84.PublishType[] ToServices84(this ZenreTix.Data.PublishType[] source)
+        {
+            // The output has equal length and order, and the source is untouched. Null throws.
+            var target = new ZenreTix.Services84.PublishType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].ToServices84();
+            }
+
+            return target;
+        }
+
+        public static ZenreTix.Data.PublishType[] FromServices84(this ZenreTix.Services84.PublishType[] source)
+        {
+            var target = new ZenreTix.Data.PublishType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                target[i] = source[i].FromServices84();
+            }
+
+            return target;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+
+namespace ZenreTix.Services85.Converters
+{
+    /// <summary>
+    /// Int16-narrowed mapping for UDefType.
+    /// </summary>
+    public static class UDefTypeConverter
+    {
+        public static UDefType ToServices85(this ZenreTix.Data.UDefType source)
+        {
+            return (UDefType)(Int16)source;
+        }
+        public static ZenreTix.Data.UDefType FromServices85(this UDefType source)
+        {
+            return (ZenreTix.Data.UDefType)(Int16)source;
+        }
+        public static UDefType[] ToServices85(this ZenreTix.Data.UDefType[] source)
+        {
+            UDefType[] result = new UDefType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices85();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.UDefType[] FromServices85(this UDefType[] source)
+        {
+            ZenreTix.Data.UDefType[] result = new ZenreTix.Data.UDefType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices85();
+            }
+            return result;
+        }
+
+    } // static class UDefTypeConverter
+}

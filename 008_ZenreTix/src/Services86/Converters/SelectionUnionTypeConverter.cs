@@ -1,0 +1,38 @@
+using System;
+
+namespace ZenreTix.Services86.Converters
+{
+    /// <summary>
+    /// Direct numeric cast between the SelectionUnionType enums.
+    /// </summary>
+    public static class SelectionUnionTypeConverter
+    {
+        public static SelectionUnionType ToServices86(this ZenreTix.Data.SelectionUnionType source)
+        {
+            return (SelectionUnionType)source;
+        }
+        public static ZenreTix.Data.SelectionUnionType FromServices86(this SelectionUnionType source)
+        {
+            return (ZenreTix.Data.SelectionUnionType)source;
+        }
+        public static SelectionUnionType[] ToServices86(this ZenreTix.Data.SelectionUnionType[] source)
+        {
+            SelectionUnionType[] result = new SelectionUnionType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices86();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.SelectionUnionType[] FromServices86(this SelectionUnionType[] source)
+        {
+            ZenreTix.Data.SelectionUnionType[] result = new ZenreTix.Data.SelectionUnionType[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices86();
+            }
+            return result;
+        }
+
+    } // static class SelectionUnionTypeConverter
+}

@@ -1,0 +1,38 @@
+using System;
+
+namespace ZenreTix.Services86.Converters
+{
+    /// <summary>
+    /// Int16-narrowed mapping for UrlEncoding.
+    /// </summary>
+    public static class UrlEncodingConverter
+    {
+        public static UrlEncoding ToServices86(this ZenreTix.Data.UrlEncoding source)
+        {
+            return (UrlEncoding)(Int16)source;
+        }
+        public static ZenreTix.Data.UrlEncoding FromServices86(this UrlEncoding source)
+        {
+            return (ZenreTix.Data.UrlEncoding)(Int16)source;
+        }
+        public static UrlEncoding[] ToServices86(this ZenreTix.Data.UrlEncoding[] source)
+        {
+            UrlEncoding[] result = new UrlEncoding[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices86();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.UrlEncoding[] FromServices86(this UrlEncoding[] source)
+        {
+            ZenreTix.Data.UrlEncoding[] result = new ZenreTix.Data.UrlEncoding[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices86();
+            }
+            return result;
+        }
+
+    } // static class UrlEncodingConverter
+}

@@ -1,0 +1,39 @@
+using System;
+
+namespace ZenreTix.Services87.Converters
+{
+    /// <summary>
+    /// Direct numeric cast between the two SaleStatus enums. Adding a member on one side only
+    /// produces an unnamed value on the other.
+    /// </summary>
+    public static class SaleStatusConverter
+    {
+        public static SaleStatus ToServices87(this ZenreTix.Data.SaleStatus source)
+        {
+            return (SaleStatus)source;
+        }
+        public static ZenreTix.Data.SaleStatus FromServices87(this SaleStatus source)
+        {
+            return (ZenreTix.Data.SaleStatus)source;
+        }
+        public static SaleStatus[] ToServices87(this ZenreTix.Data.SaleStatus[] source)
+        {
+            SaleStatus[] result = new SaleStatus[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices87();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.SaleStatus[] FromServices87(this SaleStatus[] source)
+        {
+            ZenreTix.Data.SaleStatus[] result = new ZenreTix.Data.SaleStatus[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices87();
+            }
+            return result;
+        }
+
+    } // static class SaleStatusConverter
+}

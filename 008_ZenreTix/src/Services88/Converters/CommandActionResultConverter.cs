@@ -1,0 +1,47 @@
+using ZenreTix.Data;
+
+namespace ZenreTix.Services88.Converters
+{
+    public static class CommandActionResultConverter
+    {
+        /// <summary>
+        /// The result code keeps its number through short. Names are not matched.
+        /// </summary>
+        public static CommandActionResult ToServices88(this ZenreTix.Data.CommandActionResult source)
+        {
+            return (CommandActionResult)(short)source;
+        }
+
+        public static ZenreTix.Data.CommandActionResult FromServices88(this CommandActionResult source)
+        {
+            return (ZenreTix.Data.CommandActionResult)(short)source;
+        }
+
+        /// <summary>
+        /// There is no null check, so a null array throws rather than returning null.
+        /// </summary>
+        public static CommandActionResult[] ToServices88(this ZenreTix.Data.CommandActionResult[] source)
+        {
+            CommandActionResult[] output = new CommandActionResult[source.Length];
+
+            for (int i = 0; i < source.Length; i++)
+            {
+                output[i] = source[i].ToServices88();
+            }
+
+            return output;
+        }
+
+        public static ZenreTix.Data.CommandActionResult[] FromServices88(this CommandActionResult[] source)
+        {
+            ZenreTix.Data.CommandActionResult[] output = new ZenreTix.Data.CommandActionResult[source.Length];
+
+            for (int i = 0; i < source.Length; i++)
+            {
+                output[i] = source[i].FromServices88();
+            }
+
+            return output;
+        }
+    }
+}

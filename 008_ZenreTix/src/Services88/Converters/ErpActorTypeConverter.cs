@@ -1,0 +1,43 @@
+using ZenreTix.Data;
+
+namespace ZenreTix.Services88.Converters
+{
+	/// <summary>
+	/// ERP actor types cross by a direct numeric cast. Only matching values keep their meaning, and
+	/// names are not compared.
+	/// </summary>
+	public static class ErpActorTypeConverter
+	{
+		public static ErpActorType ToServices88 (this ZenreTix.Data.ErpActorType source)
+		{
+			return (ErpActorType)source;
+		}
+
+		public static ZenreTix.Data.ErpActorType FromServices88 (this ErpActorType source)
+		{
+			return (ZenreTix.Data.ErpActorType)source;
+		}
+
+		/// <summary>
+		/// One output per input element, in order. Null throws, and an empty array yields an empty
+		/// array.
+		/// </summary>
+		public static ErpActorType[] ToServices88 (this ZenreTix.Data.ErpActorType[] source)
+		{
+			ErpActorType[] converted = new ErpActorType[source.Length];
+			for (int i = 0; i < source.Length; i++) {
+				converted[i] = source[i].ToServices88();
+			}
+			return converted;
+		}
+
+		public static ZenreTix.Data.ErpActorType[] FromServices88 (this ErpActorType[] source)
+		{
+			ZenreTix.Data.ErpActorType[] converted = new ZenreTix.Data.ErpActorType[source.Length];
+			for (int i = 0; i < source.Length; i++) {
+				converted[i] = source[i].FromServices88();
+			}
+			return converted;
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+
+namespace ZenreTix.Services88.Converters
+{
+    /// <summary>
+    /// Direct numeric cast between the two SaleStatus enums. Adding a member on one side only
+    /// produces an unnamed value on the other.
+    /// </summary>
+    public static class SaleStatusConverter
+    {
+        public static SaleStatus ToServices88(this ZenreTix.Data.SaleStatus source)
+        {
+            return (SaleStatus)source;
+        }
+        public static ZenreTix.Data.SaleStatus FromServices88(this SaleStatus source)
+        {
+            return (ZenreTix.Data.SaleStatus)source;
+        }
+        public static SaleStatus[] ToServices88(this ZenreTix.Data.SaleStatus[] source)
+        {
+            SaleStatus[] result = new SaleStatus[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices88();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.SaleStatus[] FromServices88(this SaleStatus[] source)
+        {
+            ZenreTix.Data.SaleStatus[] result = new ZenreTix.Data.SaleStatus[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices88();
+            }
+            return result;
+        }
+
+    } // static class SaleStatusConverter
+}

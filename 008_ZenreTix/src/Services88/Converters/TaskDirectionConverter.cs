@@ -1,0 +1,38 @@
+using System;
+
+namespace ZenreTix.Services88.Converters
+{
+    /// <summary>
+    /// Direct numeric cast between the TaskDirection enums.
+    /// </summary>
+    public static class TaskDirectionConverter
+    {
+        public static TaskDirection ToServices88(this ZenreTix.Data.TaskDirection source)
+        {
+            return (TaskDirection)source;
+        }
+        public static ZenreTix.Data.TaskDirection FromServices88(this TaskDirection source)
+        {
+            return (ZenreTix.Data.TaskDirection)source;
+        }
+        public static TaskDirection[] ToServices88(this ZenreTix.Data.TaskDirection[] source)
+        {
+            TaskDirection[] result = new TaskDirection[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices88();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.TaskDirection[] FromServices88(this TaskDirection[] source)
+        {
+            ZenreTix.Data.TaskDirection[] result = new ZenreTix.Data.TaskDirection[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices88();
+            }
+            return result;
+        }
+
+    } // static class TaskDirectionConverter
+}

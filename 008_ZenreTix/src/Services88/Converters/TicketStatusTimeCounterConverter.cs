@@ -1,0 +1,38 @@
+using System;
+
+namespace ZenreTix.Services88.Converters
+{
+    /// <summary>
+    /// Numeric mapping for TicketStatusTimeCounter. The numbering must agree on both sides.
+    /// </summary>
+    public static class TicketStatusTimeCounterConverter
+    {
+        public static TicketStatusTimeCounter ToServices88(this ZenreTix.Data.TicketStatusTimeCounter source)
+        {
+            return (TicketStatusTimeCounter)(Int16)source;
+        }
+        public static ZenreTix.Data.TicketStatusTimeCounter FromServices88(this TicketStatusTimeCounter source)
+        {
+            return (ZenreTix.Data.TicketStatusTimeCounter)(Int16)source;
+        }
+        public static TicketStatusTimeCounter[] ToServices88(this ZenreTix.Data.TicketStatusTimeCounter[] source)
+        {
+            TicketStatusTimeCounter[] result = new TicketStatusTimeCounter[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].ToServices88();
+            }
+            return result;
+        }
+        public static ZenreTix.Data.TicketStatusTimeCounter[] FromServices88(this TicketStatusTimeCounter[] source)
+        {
+            ZenreTix.Data.TicketStatusTimeCounter[] result = new ZenreTix.Data.TicketStatusTimeCounter[source.Length];
+            for (int i = 0; i < source.Length; i++)
+            {
+                result[i] = source[i].FromServices88();
+            }
+            return result;
+        }
+
+    } // static class TicketStatusTimeCounterConverter
+}

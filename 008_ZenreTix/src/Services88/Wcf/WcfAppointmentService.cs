@@ -1,0 +1,15 @@
+namespace ZenreTix.Services88.Wcf
+{
+	public partial class WcfAppointmentService
+	{
+		/// <summary>
+		/// Service invocation, use this method to omit passing empty request
+		/// </summary>
+
+		public GetPublishedAppointmentsResponse GetPublishedAppointments()
+		{
+			// Sends a default request, so the array of appointment ids is not set.
+			return GetPublishedAppointments(new GetPublishedAppointmentsRequest());
+		}
+	}
+}
