@@ -72,7 +72,7 @@ namespace PocketNetserver.Converters.Services80
         /// rows of length 2 and 0 give target rows of length 2 and 0. Only a null outer array gives
         /// null; a null row has no Length to read.
         /// </summary>
-        public static TTarget[][] Convert<TTarget, TSource>(TSource[][] source, Func<TSource, TTarget> convert)
+        public static TTarget[][] Convert<TTarget, TSource>(this TSource[][] source, Func<TSource, TTarget> convert)
         {
             if (source == null) return null;
             var target = new TTarget[source.Length][];

@@ -290,7 +290,7 @@ namespace PocketNetserver.Converters.Services82
         /// <returns></returns>
         public static TTarget [] [] Convert<TTarget, TSource>
         (
-            TSource [] [] source, Func<TSource, TTarget> convert
+            this TSource [] [] source, Func<TSource, TTarget> convert
         )
         {
             // A null outer array gives null; a null inner row is not checked and throws when its

@@ -54,19 +54,19 @@ namespace Netserver.Soap.Services80.Appointment {
         
         public AddressType AddressType;
         
-        public System.String Address1;
+        public string Address1;
         
-        public System.String Address2;
+        public string Address2;
         
-        public System.String Address3;
+        public string Address3;
         
-        public System.String City;
+        public string City;
         
-        public System.String County;
+        public string County;
         
-        public System.String ZipCode;
+        public string ZipCode;
         
-        public System.String State;
+        public string State;
         
         public double Latitude;
         
@@ -81,6 +81,12 @@ namespace Netserver.Soap.Services80.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class DayInformationListItem : Carrier {
+        
+        public ActivitySummary ActivityInformation;
+        
+        public RedLetterSummary RedLetterInformation;
+        
+        public System.DateTime Date;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -156,6 +162,12 @@ namespace Netserver.Soap.Services80.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class MultiAlarmData : Carrier {
+        
+        public AlarmData[] Alarms;
+        
+        public int PollingInterval;
+        
+        public int SilentAfter;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -164,6 +176,72 @@ namespace Netserver.Soap.Services80.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class ParticipantSyncData : Carrier {
+        
+        public int PersonId;
+        
+        public string PersonFirstName;
+        
+        public string PersonMiddleName;
+        
+        public string PersonLastname;
+        
+        public string PersonMrmrs;
+        
+        public string PersonTitle;
+        
+        public string PersonPosition;
+        
+        public string PersonAcademicTitle;
+        
+        public string PersonFormalName;
+        
+        public string PersonFullName;
+        
+        public int ContactId;
+        
+        public string ContactName;
+        
+        public string ContactDepartment;
+        
+        public string ContactBusiness;
+        
+        public string ContactCountry;
+        
+        public string ContactCategory;
+        
+        public string ContactFullName;
+        
+        public string[] EMail;
+        
+        public string[] PhonePrivate;
+        
+        public string[] PhoneFax;
+        
+        public string[] PhoneMobile;
+        
+        public string[] PhoneDirect;
+        
+        public string[] PhoneContact;
+        
+        public string[] Messenger;
+        
+        public string[] Voip;
+        
+        public string[] ContactUrl;
+        
+        public string[] Url;
+        
+        public AddressSyncData StreetAddress;
+        
+        public AddressSyncData PostalAddress;
+        
+        public string Country;
+        
+        public AddressSyncData PersonAddress;
+        
+        public string PersonCountry;
+        
+        public AppointmentStatus ParticipantStatus;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -210,6 +288,10 @@ namespace Netserver.Soap.Services80.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class RedLetterDetails : Carrier {
+        
+        public string[] OwnCountryDayTexts;
+        
+        public string[] OtherCountryDayTexts;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -218,6 +300,12 @@ namespace Netserver.Soap.Services80.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class RedLetterInformationListItem : Carrier {
+        
+        public System.DateTime Date;
+        
+        public RedLetterSummary RedLetterInformation;
+        
+        public RedLetterDetails RedLetterDetails;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -226,6 +314,10 @@ namespace Netserver.Soap.Services80.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class RedLetterSummary : Carrier {
+        
+        public bool IsOwnCountryHoliday;
+        
+        public bool IsOtherCountryHoliday;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -281,7 +373,7 @@ namespace Netserver.Soap.Services80.Appointment {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

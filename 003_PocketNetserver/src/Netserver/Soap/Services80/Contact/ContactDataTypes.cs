@@ -214,7 +214,7 @@ namespace Netserver.Soap.Services80.Contact {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

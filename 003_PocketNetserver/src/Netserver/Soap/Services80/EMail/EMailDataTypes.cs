@@ -48,14 +48,6 @@ namespace Netserver.Soap.Services80.EMail {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public class CustomConverters {
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class EMailAddress : Carrier {
         
         public int ContactId;
@@ -123,7 +115,7 @@ namespace Netserver.Soap.Services80.EMail {
         public bool UseSSL;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseSSLSpecified;
+        public bool UseSSLSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -263,7 +255,7 @@ namespace Netserver.Soap.Services80.EMail {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

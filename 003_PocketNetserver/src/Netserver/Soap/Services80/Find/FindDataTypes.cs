@@ -79,6 +79,8 @@ namespace Netserver.Soap.Services80.Find {
         public ArchiveColumnInfo[] CriteriaArchiveColumns;
         
         public ArchiveListItem[] CriteriaArchiveRows;
+        
+        public ArchiveRestrictionGroup[] RestrictionGroups;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -160,7 +162,7 @@ namespace Netserver.Soap.Services80.Find {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -392,6 +392,40 @@ namespace Netserver.Soap.Services80.List {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public enum Navigation : short {
+        
+        Activity,
+        
+        Agent,
+        
+        Appointment,
+        
+        AppointmentSeriesDetails,
+        
+        Archive,
+        
+        ArchiveSeriesDetails,
+        
+        Case,
+        
+        CaseSeriesDetails,
+        
+        Company,
+        
+        OpenCompany,
+        
+        Contact,
+        
+        OpenContact,
+        
+        CreateContact,
+        
+        Documents,
+        
+        Project,
+        
+        Sale,
+        
+        Selection,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -467,7 +501,7 @@ namespace Netserver.Soap.Services80.List {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Tooltip;
         
-        public short Rank;
+        public int Rank;
         
         public DurationUnit DurationUnit;
         
@@ -556,7 +590,7 @@ namespace Netserver.Soap.Services80.List {
         
         public bool Deleted;
         
-        public short Rank;
+        public int Rank;
         
         public RelationTarget Source;
         
@@ -620,25 +654,25 @@ namespace Netserver.Soap.Services80.List {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -691,9 +725,9 @@ namespace Netserver.Soap.Services80.List {
         
         public int Id;
         
-        public string Value;
+        public System.String Value;
         
-        public string Tooltip;
+        public System.String Tooltip;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -719,7 +753,7 @@ namespace Netserver.Soap.Services80.List {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -80,7 +80,7 @@ namespace Netserver.Soap.Services80.MDO {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

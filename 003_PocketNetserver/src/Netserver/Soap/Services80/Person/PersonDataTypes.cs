@@ -207,7 +207,7 @@ namespace Netserver.Soap.Services80.Person {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

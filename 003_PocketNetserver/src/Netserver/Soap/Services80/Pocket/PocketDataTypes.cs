@@ -61,6 +61,40 @@ namespace Netserver.Soap.Services80.Pocket {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public enum Navigation : short {
+        
+        Activity,
+        
+        Agent,
+        
+        Appointment,
+        
+        AppointmentSeriesDetails,
+        
+        Archive,
+        
+        ArchiveSeriesDetails,
+        
+        Case,
+        
+        CaseSeriesDetails,
+        
+        Company,
+        
+        OpenCompany,
+        
+        Contact,
+        
+        OpenContact,
+        
+        CreateContact,
+        
+        Documents,
+        
+        Project,
+        
+        Sale,
+        
+        Selection,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -85,6 +119,8 @@ namespace Netserver.Soap.Services80.Pocket {
         public Preference[] PocketPreferences;
         
         public bool IsPushNotificationEnabled;
+        
+        public string CustomData;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -123,19 +159,19 @@ namespace Netserver.Soap.Services80.Pocket {
         public int UserPreferenceId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LevelSpecified;
+        public bool LevelSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DisplayTypeSpecified;
+        public bool DisplayTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TargetIdSpecified;
+        public bool TargetIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrefDescIdSpecified;
+        public bool PrefDescIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserPreferenceIdSpecified;
+        public bool UserPreferenceIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -220,7 +256,7 @@ namespace Netserver.Soap.Services80.Pocket {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;
@@ -243,9 +279,13 @@ namespace Netserver.Soap.Services80.Pocket {
         
         public int IsoNumber;
         
-        public TimeZoneRuleDictionary TimeZoneSTDRules;
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("TimeZoneRuleDictionaryKeyValuePair", IsNullable=false)]
+        public TimeZoneRuleDictionaryTimeZoneRuleKeyValuePair[] TimeZoneSTDRules;
         
-        public TimeZoneRuleDictionary TimeZoneDSTRules;
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("TimeZoneRuleDictionaryKeyValuePair", IsNullable=false)]
+        public TimeZoneRuleDictionaryTimeZoneRuleKeyValuePair[] TimeZoneDSTRules;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -258,7 +298,7 @@ namespace Netserver.Soap.Services80.Pocket {
         public int TZOffset;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TZOffsetSpecified;
+        public bool TZOffsetSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string StartRulePattern;
@@ -269,30 +309,22 @@ namespace Netserver.Soap.Services80.Pocket {
         public int StartDay;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDaySpecified;
+        public bool StartDaySpecified = true;
         
         public int StartMonth;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartMonthSpecified;
+        public bool StartMonthSpecified = true;
         
         public int EndDay;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDaySpecified;
+        public bool EndDaySpecified = true;
         
         public int EndMonth;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndMonthSpecified;
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public class TimeZoneRuleDictionary {
+        public bool EndMonthSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

@@ -10,22 +10,22 @@ namespace Netserver.Soap.Services80.Project {
         public int AppointmentId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentIdSpecified;
+        public bool AppointmentIdSpecified = true;
         
         public System.DateTime StartDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified;
+        public bool StartDateSpecified = true;
         
         public System.DateTime EndDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified;
+        public bool EndDateSpecified = true;
         
         public AppointmentType Type;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Task;
@@ -45,17 +45,17 @@ namespace Netserver.Soap.Services80.Project {
         public int PersonId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         public int ContactId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         public int ProjectId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ProjectName;
@@ -63,42 +63,42 @@ namespace Netserver.Soap.Services80.Project {
         public bool IsPublished;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         public int AssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         public short ColorIndex;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorIndexSpecified;
+        public bool ColorIndexSpecified = true;
         
         public bool IsFree;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsFreeSpecified;
+        public bool IsFreeSpecified = true;
         
         public bool HasAlarm;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasAlarmSpecified;
+        public bool HasAlarmSpecified = true;
         
         public bool IsAlldayEvent;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAlldayEventSpecified;
+        public bool IsAlldayEventSpecified = true;
         
         public AppointmentPrivate Private;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrivateSpecified;
+        public bool PrivateSpecified = true;
         
         public int PriorityId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorityIdSpecified;
+        public bool PriorityIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string PriorityName;
@@ -106,72 +106,72 @@ namespace Netserver.Soap.Services80.Project {
         public TaskType TaskType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TaskTypeSpecified;
+        public bool TaskTypeSpecified = true;
         
         public bool IsBookingMain;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBookingMainSpecified;
+        public bool IsBookingMainSpecified = true;
         
         public bool IsRecurrence;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsRecurrenceSpecified;
+        public bool IsRecurrenceSpecified = true;
         
         public bool IsBooking;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBookingSpecified;
+        public bool IsBookingSpecified = true;
         
         public System.DateTime ActiveDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveDateSpecified;
+        public bool ActiveDateSpecified = true;
         
         public AssignmentStatus AssignmentStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssignmentStatusSpecified;
+        public bool AssignmentStatusSpecified = true;
         
         public InvitationStatus InvitationStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InvitationStatusSpecified;
+        public bool InvitationStatusSpecified = true;
         
         public BookingType BookingType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BookingTypeSpecified;
+        public bool BookingTypeSpecified = true;
         
         public ActivityStatus Completed;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompletedSpecified;
+        public bool CompletedSpecified = true;
         
         public RecurrencePattern RecurringPattern;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecurringPatternSpecified;
+        public bool RecurringPatternSpecified = true;
         
         public System.DateTime RecurringStartDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecurringStartDateSpecified;
+        public bool RecurringStartDateSpecified = true;
         
         public System.DateTime RecurringEndDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecurringEndDateSpecified;
+        public bool RecurringEndDateSpecified = true;
         
         public int MotherId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MotherIdSpecified;
+        public bool MotherIdSpecified = true;
         
         public int AssignedBy;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssignedBySpecified;
+        public bool AssignedBySpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string AssignedByFullName;
@@ -188,7 +188,7 @@ namespace Netserver.Soap.Services80.Project {
         public int SaleId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string SaleName;
@@ -199,7 +199,7 @@ namespace Netserver.Soap.Services80.Project {
         public System.DateTime CreatedDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedDateSpecified;
+        public bool CreatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CreatedBy;
@@ -210,7 +210,7 @@ namespace Netserver.Soap.Services80.Project {
         public int CreatedByAssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedByAssociateIdSpecified;
+        public bool CreatedByAssociateIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -287,7 +287,7 @@ namespace Netserver.Soap.Services80.Project {
         public string RuleDisplayName;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SoPrimaryKeySpecified;
+        public bool SoPrimaryKeySpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -389,10 +389,10 @@ namespace Netserver.Soap.Services80.Project {
         public int LinkId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LinkIdSpecified;
+        public bool LinkIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -432,16 +432,16 @@ namespace Netserver.Soap.Services80.Project {
         public string StyleHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -496,34 +496,34 @@ namespace Netserver.Soap.Services80.Project {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeIdSpecified;
+        public bool TypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedSpecified;
+        public bool UpdatedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StatusIdSpecified;
+        public bool StatusIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TextIdSpecified;
+        public bool TextIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishToSpecified;
+        public bool PublishToSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishFromSpecified;
+        public bool PublishFromSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -618,49 +618,49 @@ namespace Netserver.Soap.Services80.Project {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class ProjectEvent : Carrier {
         
-        public System.String AssociateFullName;
+        public string AssociateFullName;
         
-        public System.String Description;
+        public string Description;
         
-        public System.Int32 ProjectId;
+        public int ProjectId;
         
-        public System.String EventName;
+        public string EventName;
         
-        public System.Int32 AssociateId;
+        public int AssociateId;
         
-        public System.Boolean IsSignedOn;
+        public bool IsSignedOn;
         
-        public System.String SignOffConfirmationText;
+        public string SignOffConfirmationText;
         
-        public System.String SignOffText;
+        public string SignOffText;
         
-        public System.String SignOnConfirmationText;
+        public string SignOnConfirmationText;
         
-        public System.String SignOnText;
+        public string SignOnText;
         
         public System.DateTime EventDate;
         
-        public System.Boolean Enabled;
+        public bool Enabled;
         
-        public System.Boolean SignOff;
+        public bool SignOff;
         
-        public System.Boolean SignOffTaskEnable;
+        public bool SignOffTaskEnable;
         
-        public System.Boolean SignOnTaskEnable;
+        public bool SignOnTaskEnable;
         
-        public System.Boolean SignOn;
+        public bool SignOn;
         
-        public System.Int32 SignOffTaskId;
+        public int SignOffTaskId;
         
-        public System.Int32 SignOnTaskId;
+        public int SignOnTaskId;
         
-        public System.Boolean SignOffTriggersAssign;
+        public bool SignOffTriggersAssign;
         
-        public System.Boolean SignOnTriggersAssign;
+        public bool SignOnTriggersAssign;
         
-        public System.Int32 SignOnPersonId;
+        public int SignOnPersonId;
         
-        public System.Int32 SignOffPersonId;
+        public int SignOffPersonId;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -891,7 +891,7 @@ namespace Netserver.Soap.Services80.Project {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -373,9 +373,9 @@ namespace Netserver.Soap.Services80.Sale {
         
         public int Id;
         
-        public string Value;
+        public System.String Value;
         
-        public string Tooltip;
+        public System.String Tooltip;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

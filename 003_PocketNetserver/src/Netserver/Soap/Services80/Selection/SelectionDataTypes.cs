@@ -188,13 +188,13 @@ namespace Netserver.Soap.Services80.Selection {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum SelectionType : int {
+    public enum SelectionType {
         
-        Static = 0,
+        Static,
         
-        Dynamic = 1,
+        Dynamic,
         
-        Combined = 2,
+        Combined,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -251,7 +251,7 @@ namespace Netserver.Soap.Services80.Selection {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

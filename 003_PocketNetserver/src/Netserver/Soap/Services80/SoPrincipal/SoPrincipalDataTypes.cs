@@ -153,19 +153,19 @@ namespace Netserver.Soap.Services80.SoPrincipal {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum NetServerBuildType : int {
+    public enum NetServerBuildType {
         
-        Feature = 0,
+        Feature,
         
-        Stable = 1,
+        Stable,
         
-        Alpha = 2,
+        Alpha,
         
-        Beta = 3,
+        Beta,
         
-        ReleaseCandidate = 4,
+        ReleaseCandidate,
         
-        Release = 5,
+        Release,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -211,7 +211,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
         
         public System.DateTime ExpiryDate;
         
-        public System.Security.Cryptography.DSAParameters Key;
+        public DSAParameters Key;
         
         public string Signature;
     }
@@ -239,7 +239,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

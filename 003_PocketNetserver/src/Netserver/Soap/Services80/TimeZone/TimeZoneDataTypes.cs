@@ -30,17 +30,13 @@ namespace Netserver.Soap.Services80.TimeZone {
         
         public int IsoNumber;
         
-        public TimeZoneRuleDictionary TimeZoneSTDRules;
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("TimeZoneRuleDictionaryKeyValuePair", IsNullable=false)]
+        public TimeZoneRuleDictionaryTimeZoneRuleKeyValuePair[] TimeZoneSTDRules;
         
-        public TimeZoneRuleDictionary TimeZoneDSTRules;
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public class TimeZoneRuleDictionary {
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("TimeZoneRuleDictionaryKeyValuePair", IsNullable=false)]
+        public TimeZoneRuleDictionaryTimeZoneRuleKeyValuePair[] TimeZoneDSTRules;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

@@ -34,25 +34,25 @@ namespace Netserver.Soap.Services80.User {
         public int EjUserId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupIdxSpecified;
+        public bool GroupIdxSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -81,15 +81,15 @@ namespace Netserver.Soap.Services80.User {
         
         public CredentialType Type;
         
-        public string Value;
+        public System.String Value;
         
-        public string DisplayValue;
+        public System.String DisplayValue;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
-    public enum CredentialControlType : int {
+    public enum CredentialControlType {
         
         Static = 0,
         
@@ -98,6 +98,8 @@ namespace Netserver.Soap.Services80.User {
         Password = 2,
         
         Link = 3,
+        
+        Hidden = 4,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -141,9 +143,9 @@ namespace Netserver.Soap.Services80.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class CredentialsGroup : Carrier {
         
-        public string Name;
+        public System.String Name;
         
-        public string DisplayName;
+        public System.String DisplayName;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -153,7 +155,7 @@ namespace Netserver.Soap.Services80.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class CredentialsGroupUsers : Carrier {
         
-        public string[] Headings;
+        public System.String[] Headings;
         
         public CredentialUser[] Users;
     }
@@ -453,34 +455,34 @@ namespace Netserver.Soap.Services80.User {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactCountryIdSpecified;
+        public bool ContactCountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -634,25 +636,25 @@ namespace Netserver.Soap.Services80.User {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -709,7 +711,7 @@ namespace Netserver.Soap.Services80.User {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;
@@ -775,6 +777,26 @@ namespace Netserver.Soap.Services80.User {
         public bool IsOnTravel;
         
         public Credential[] Credentials;
+        
+        public string UserName;
+        
+        public CustomCommand[] PostSaveCommands;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
+        public StringDictionaryStringKeyValuePair[] CustomFields;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
+        public StringDictionaryStringKeyValuePair[] ExtraFields;
+        
+        public string NickName;
+        
+        public string RequestSignature;
+        
+        public MDOListItem[] TicketCategories;
+        
+        public bool WaitingForApproval;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -841,28 +863,28 @@ namespace Netserver.Soap.Services80.User {
         public string UserGroupTooltip;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserInfoIdSpecified;
+        public bool UserInfoIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserGroupIdSpecified;
+        public bool UserGroupIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserTypeSpecified;
+        public bool UserTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CanLogonSpecified;
+        public bool CanLogonSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

@@ -384,7 +384,7 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetActivityInformationListByDatesAndAssociateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetAlarmsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetAlarmsCompletedEventHandler(object sender, GetAlarmsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -669,7 +669,7 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetContactAppointmentsCompletedEventHandler(object sender, GetContactAppointmentsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
-    public delegate void GetDayInformationListByDatesAndAssociateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void GetDayInformationListByDatesAndAssociateCompletedEventHandler(object sender, GetDayInformationListByDatesAndAssociateCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

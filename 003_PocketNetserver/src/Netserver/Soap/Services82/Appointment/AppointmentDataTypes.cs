@@ -68,19 +68,19 @@ namespace Netserver.Soap.Services82.Appointment {
         
         public AddressType AddressType;
         
-        public System.String Address1;
+        public string Address1;
         
-        public System.String Address2;
+        public string Address2;
         
-        public System.String Address3;
+        public string Address3;
         
-        public System.String City;
+        public string City;
         
-        public System.String County;
+        public string County;
         
-        public System.String ZipCode;
+        public string ZipCode;
         
-        public System.String State;
+        public string State;
         
         public double Latitude;
         
@@ -115,27 +115,27 @@ namespace Netserver.Soap.Services82.Appointment {
     public class AlarmData : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentIdSpecified;
+        public bool AppointmentIdSpecified = true;
         
         public int AppointmentId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartTimeSpecified;
+        public bool StartTimeSpecified = true;
         
         public System.DateTime StartTime;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified;
+        public bool EndDateSpecified = true;
         
         public System.DateTime EndDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AlarmTimeSpecified;
+        public bool AlarmTimeSpecified = true;
         
         public System.DateTime AlarmTime;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         public int PersonId;
         
@@ -146,7 +146,7 @@ namespace Netserver.Soap.Services82.Appointment {
         public string ContactName;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         public int ProjectId;
         
@@ -157,7 +157,7 @@ namespace Netserver.Soap.Services82.Appointment {
         public string AppointmentText;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         public int SaleId;
         
@@ -168,27 +168,27 @@ namespace Netserver.Soap.Services82.Appointment {
         public string Location;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentTypeSpecified;
+        public bool AppointmentTypeSpecified = true;
         
         public AppointmentType AppointmentType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         public int ContactId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssignmentStatusSpecified;
+        public bool AssignmentStatusSpecified = true;
         
         public AssignmentStatus AssignmentStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InvitationStatusSpecified;
+        public bool InvitationStatusSpecified = true;
         
         public InvitationStatus InvitationStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BookingTypeSpecified;
+        public bool BookingTypeSpecified = true;
         
         public BookingType BookingType;
         
@@ -322,100 +322,100 @@ namespace Netserver.Soap.Services82.Appointment {
         public int CreatedByAssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentIdSpecified;
+        public bool AppointmentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified;
+        public bool StartDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified;
+        public bool EndDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorIndexSpecified;
+        public bool ColorIndexSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsFreeSpecified;
+        public bool IsFreeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasAlarmSpecified;
+        public bool HasAlarmSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAlldayEventSpecified;
+        public bool IsAlldayEventSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrivateSpecified;
+        public bool PrivateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorityIdSpecified;
+        public bool PriorityIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TaskTypeSpecified;
+        public bool TaskTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBookingMainSpecified;
+        public bool IsBookingMainSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsRecurrenceSpecified;
+        public bool IsRecurrenceSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBookingSpecified;
+        public bool IsBookingSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveDateSpecified;
+        public bool ActiveDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssignmentStatusSpecified;
+        public bool AssignmentStatusSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InvitationStatusSpecified;
+        public bool InvitationStatusSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BookingTypeSpecified;
+        public bool BookingTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompletedSpecified;
+        public bool CompletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecurringPatternSpecified;
+        public bool RecurringPatternSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecurringStartDateSpecified;
+        public bool RecurringStartDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecurringEndDateSpecified;
+        public bool RecurringEndDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MotherIdSpecified;
+        public bool MotherIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssignedBySpecified;
+        public bool AssignedBySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedDateSpecified;
+        public bool CreatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedByAssociateIdSpecified;
+        public bool CreatedByAssociateIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -535,49 +535,49 @@ namespace Netserver.Soap.Services82.Appointment {
         public string TaskName;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AlarmTimeSpecified;
+        public bool AlarmTimeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentIdSpecified;
+        public bool AppointmentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified;
+        public bool EndDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasAlarmSpecified;
+        public bool HasAlarmSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAllDaySpecified;
+        public bool IsAllDaySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAssignmentSpecified;
+        public bool IsAssignmentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBusySpecified;
+        public bool IsBusySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsCompletedSpecified;
+        public bool IsCompletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsInvitationSpecified;
+        public bool IsInvitationSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTentativeSpecified;
+        public bool IsTentativeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified;
+        public bool StartDateSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -656,25 +656,25 @@ namespace Netserver.Soap.Services82.Appointment {
         public int EjUserId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupIdxSpecified;
+        public bool GroupIdxSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -786,19 +786,19 @@ namespace Netserver.Soap.Services82.Appointment {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsOwnerContactSpecified;
+        public bool IsOwnerContactSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -807,6 +807,12 @@ namespace Netserver.Soap.Services82.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class DayInformationListItem : Carrier {
+        
+        public ActivitySummary ActivityInformation;
+        
+        public RedLetterSummary RedLetterInformation;
+        
+        public System.DateTime Date;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -854,7 +860,7 @@ namespace Netserver.Soap.Services82.Appointment {
         public bool UseSSL;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseSSLSpecified;
+        public bool UseSSLSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -953,10 +959,10 @@ namespace Netserver.Soap.Services82.Appointment {
         public int LinkId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LinkIdSpecified;
+        public bool LinkIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -990,6 +996,12 @@ namespace Netserver.Soap.Services82.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class MultiAlarmData : Carrier {
+        
+        public AlarmData[] Alarms;
+        
+        public int PollingInterval;
+        
+        public int SilentAfter;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -998,6 +1010,72 @@ namespace Netserver.Soap.Services82.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class ParticipantSyncData : Carrier {
+        
+        public int PersonId;
+        
+        public string PersonFirstName;
+        
+        public string PersonMiddleName;
+        
+        public string PersonLastname;
+        
+        public string PersonMrmrs;
+        
+        public string PersonTitle;
+        
+        public string PersonPosition;
+        
+        public string PersonAcademicTitle;
+        
+        public string PersonFormalName;
+        
+        public string PersonFullName;
+        
+        public int ContactId;
+        
+        public string ContactName;
+        
+        public string ContactDepartment;
+        
+        public string ContactBusiness;
+        
+        public string ContactCountry;
+        
+        public string ContactCategory;
+        
+        public string ContactFullName;
+        
+        public string[] EMail;
+        
+        public string[] PhonePrivate;
+        
+        public string[] PhoneFax;
+        
+        public string[] PhoneMobile;
+        
+        public string[] PhoneDirect;
+        
+        public string[] PhoneContact;
+        
+        public string[] Messenger;
+        
+        public string[] Voip;
+        
+        public string[] ContactUrl;
+        
+        public string[] Url;
+        
+        public AddressSyncData StreetAddress;
+        
+        public AddressSyncData PostalAddress;
+        
+        public string Country;
+        
+        public AddressSyncData PersonAddress;
+        
+        public string PersonCountry;
+        
+        public AppointmentStatus ParticipantStatus;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1106,34 +1184,34 @@ namespace Netserver.Soap.Services82.Appointment {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactCountryIdSpecified;
+        public bool ContactCountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1172,12 +1250,12 @@ namespace Netserver.Soap.Services82.Appointment {
     public class RecurrenceDate {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateSpecified;
+        public bool DateSpecified = true;
         
         public System.DateTime Date;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsConflictSpecified;
+        public bool IsConflictSpecified = true;
         
         public bool IsConflict;
         
@@ -1289,6 +1367,10 @@ namespace Netserver.Soap.Services82.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class RedLetterDetails : Carrier {
+        
+        public string[] OwnCountryDayTexts;
+        
+        public string[] OtherCountryDayTexts;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1297,6 +1379,12 @@ namespace Netserver.Soap.Services82.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class RedLetterInformationListItem : Carrier {
+        
+        public System.DateTime Date;
+        
+        public RedLetterSummary RedLetterInformation;
+        
+        public RedLetterDetails RedLetterDetails;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1305,6 +1393,10 @@ namespace Netserver.Soap.Services82.Appointment {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class RedLetterSummary : Carrier {
+        
+        public bool IsOwnCountryHoliday;
+        
+        public bool IsOtherCountryHoliday;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1422,34 +1514,34 @@ namespace Netserver.Soap.Services82.Appointment {
         public Associate Associate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutoSuggestSpecified;
+        public bool AutoSuggestSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DaysFutureSpecified;
+        public bool DaysFutureSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TaskIdSpecified;
+        public bool TaskIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SuggestedAppointmentIdSpecified;
+        public bool SuggestedAppointmentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleTypeStageLinkIdSpecified;
+        public bool SaleTypeStageLinkIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RegisteredAssociateIdSpecified;
+        public bool RegisteredAssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectTypeStatusLinkIdSpecified;
+        public bool ProjectTypeStatusLinkIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DurationSpecified;
+        public bool DurationSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1462,7 +1554,7 @@ namespace Netserver.Soap.Services82.Appointment {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

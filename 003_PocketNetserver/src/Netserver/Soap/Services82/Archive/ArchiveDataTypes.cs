@@ -21,10 +21,10 @@ namespace Netserver.Soap.Services82.Archive {
         public MDOListItem[] FutureDateList;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FromDateSpecified;
+        public bool FromDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ToDateSpecified;
+        public bool ToDateSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -82,13 +82,13 @@ namespace Netserver.Soap.Services82.Archive {
         public string HeadingIconHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CanOrderBySpecified;
+        public bool CanOrderBySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CanRestrictBySpecified;
+        public bool CanRestrictBySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsVisibleSpecified;
+        public bool IsVisibleSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -128,7 +128,7 @@ namespace Netserver.Soap.Services82.Archive {
         public string StyleHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrimaryKeySpecified;
+        public bool PrimaryKeySpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -354,16 +354,16 @@ namespace Netserver.Soap.Services82.Archive {
         public string StyleHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -419,25 +419,25 @@ namespace Netserver.Soap.Services82.Archive {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -494,7 +494,7 @@ namespace Netserver.Soap.Services82.Archive {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

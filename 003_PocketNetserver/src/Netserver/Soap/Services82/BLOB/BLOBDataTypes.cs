@@ -34,25 +34,25 @@ namespace Netserver.Soap.Services82.BLOB {
         public int EjUserId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupIdxSpecified;
+        public bool GroupIdxSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -95,25 +95,25 @@ namespace Netserver.Soap.Services82.BLOB {
         public string ConceptualType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BlobIdSpecified;
+        public bool BlobIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BlobSizeSpecified;
+        public bool BlobSizeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsEncryptedSpecified;
+        public bool IsEncryptedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsZippedSpecified;
+        public bool IsZippedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalSizeSpecified;
+        public bool OriginalSizeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedDateSpecified;
+        public bool CreatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedDateSpecified;
+        public bool UpdatedDateSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -304,7 +304,7 @@ namespace Netserver.Soap.Services82.BLOB {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -166,19 +166,19 @@ namespace Netserver.Soap.Services82.Contact {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsOwnerContactSpecified;
+        public bool IsOwnerContactSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -245,25 +245,25 @@ namespace Netserver.Soap.Services82.Contact {
         public int AssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActionSpecified;
+        public bool ActionSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActionTimeSpecified;
+        public bool ActionTimeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActionIdSpecified;
+        public bool ActionIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActivityPersonIdSpecified;
+        public bool ActivityPersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -334,25 +334,25 @@ namespace Netserver.Soap.Services82.Contact {
         public bool Deleted;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrencyIdSpecified;
+        public bool CurrencyIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AddressLayoutIdSpecified;
+        public bool AddressLayoutIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DomesticAddressLayoutIdSpecified;
+        public bool DomesticAddressLayoutIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ForeignAddressLayoutIdSpecified;
+        public bool ForeignAddressLayoutIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -391,7 +391,7 @@ namespace Netserver.Soap.Services82.Contact {
         public string RuleDisplayName;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SoPrimaryKeySpecified;
+        public bool SoPrimaryKeySpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -632,34 +632,34 @@ namespace Netserver.Soap.Services82.Contact {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactCountryIdSpecified;
+        public bool ContactCountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -705,25 +705,25 @@ namespace Netserver.Soap.Services82.Contact {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -762,7 +762,7 @@ namespace Netserver.Soap.Services82.Contact {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -157,7 +157,7 @@ namespace Netserver.Soap.Services82.Diagnostics {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;
@@ -186,21 +186,21 @@ namespace Netserver.Soap.Services82.Diagnostics {
         public uint Version;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool WebAppUsageIdSpecified;
+        public bool WebAppUsageIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssocIdSpecified;
+        public bool AssocIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimestampSpecified;
+        public bool TimestampSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AggregateCountSpecified;
+        public bool AggregateCountSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AggregateBinSpecified;
+        public bool AggregateBinSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool VersionSpecified;
+        public bool VersionSpecified = true;
     }
 }

@@ -65,25 +65,25 @@ namespace Netserver.Soap.Services82.Document {
     public class Associate : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupIdxSpecified;
+        public bool GroupIdxSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
         
         public int AssociateId;
         
@@ -179,19 +179,19 @@ namespace Netserver.Soap.Services82.Document {
     public class Contact : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsOwnerContactSpecified;
+        public bool IsOwnerContactSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
         
         public int ContactId;
         
@@ -366,22 +366,22 @@ namespace Netserver.Soap.Services82.Document {
         public int AssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DocumentIdSpecified;
+        public bool DocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -392,43 +392,43 @@ namespace Netserver.Soap.Services82.Document {
     public class DocumentEntity : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DocumentIdSpecified;
+        public bool DocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedDateSpecified;
+        public bool CreatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedDateSpecified;
+        public bool UpdatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateSpecified;
+        public bool DateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompletedSpecified;
+        public bool CompletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveLinksSpecified;
+        public bool ActiveLinksSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LockSemanticsSpecified;
+        public bool LockSemanticsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SuggestedDocumentIdSpecified;
+        public bool SuggestedDocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishEventDateSpecified;
+        public bool PublishEventDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishToSpecified;
+        public bool PublishToSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishFromSpecified;
+        public bool PublishFromSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         public int DocumentId;
         
@@ -536,25 +536,25 @@ namespace Netserver.Soap.Services82.Document {
     public class DocumentTemplate : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DocumentTemplateIdSpecified;
+        public bool DocumentTemplateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaveInDbSpecified;
+        public bool SaveInDbSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecordTypeSpecified;
+        public bool RecordTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DirectionSpecified;
+        public bool DirectionSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutoeventIdSpecified;
+        public bool AutoeventIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool QuoteDocTypeSpecified;
+        public bool QuoteDocTypeSpecified = true;
         
         public int DocumentTemplateId;
         
@@ -709,10 +709,10 @@ namespace Netserver.Soap.Services82.Document {
     public class Link : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LinkIdSpecified;
+        public bool LinkIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string EntityName;
@@ -761,34 +761,34 @@ namespace Netserver.Soap.Services82.Document {
     public class Person : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactCountryIdSpecified;
+        public bool ContactCountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Position;
@@ -897,34 +897,34 @@ namespace Netserver.Soap.Services82.Document {
     public class Project : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeIdSpecified;
+        public bool TypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedSpecified;
+        public bool UpdatedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StatusIdSpecified;
+        public bool StatusIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TextIdSpecified;
+        public bool TextIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishToSpecified;
+        public bool PublishToSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishFromSpecified;
+        public bool PublishFromSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
         
         public int ProjectId;
         
@@ -997,13 +997,13 @@ namespace Netserver.Soap.Services82.Document {
         public string ProjStatusTooltip;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectTypeStatusLinkIdSpecified;
+        public bool ProjectTypeStatusLinkIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjTypeIdSpecified;
+        public bool ProjTypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjStatusIdSpecified;
+        public bool ProjStatusIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1030,10 +1030,10 @@ namespace Netserver.Soap.Services82.Document {
         public string AdditionalInfo;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SuccessSpecified;
+        public bool SuccessSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1060,52 +1060,52 @@ namespace Netserver.Soap.Services82.Document {
     public class Sale : Carrier {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleDateSpecified;
+        public bool SaleDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProbabilitySpecified;
+        public bool ProbabilitySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified;
+        public bool AmountSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StatusSpecified;
+        public bool StatusSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool WeightedAmountSpecified;
+        public bool WeightedAmountSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EarningPercentSpecified;
+        public bool EarningPercentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EarningSpecified;
+        public bool EarningSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleTypeIdSpecified;
+        public bool SaleTypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompletedSpecified;
+        public bool CompletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NextDueDateSpecified;
+        public bool NextDueDateSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ContactName;
@@ -1210,16 +1210,16 @@ namespace Netserver.Soap.Services82.Document {
         public short Probability;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleTypeStageLinkIdSpecified;
+        public bool SaleTypeStageLinkIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleTypeIdSpecified;
+        public bool SaleTypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProbIdSpecified;
+        public bool ProbIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProbabilitySpecified;
+        public bool ProbabilitySpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1316,16 +1316,16 @@ namespace Netserver.Soap.Services82.Document {
         public SaleTypeStageLink SaleTypeStageLink;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SuggestedDocumentIdSpecified;
+        public bool SuggestedDocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DoctmplIdSpecified;
+        public bool DoctmplIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1338,7 +1338,7 @@ namespace Netserver.Soap.Services82.Document {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;
@@ -1405,34 +1405,34 @@ namespace Netserver.Soap.Services82.Document {
         public DocumentEntity DocumentEntity;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EncodingSpecified;
+        public bool EncodingSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectionIdSpecified;
+        public bool SelectionIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentIdSpecified;
+        public bool AppointmentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DocumentIdSpecified;
+        public bool DocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool QuoteLineIdSpecified;
+        public bool QuoteLineIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool QuoteAlternativeIdSpecified;
+        public bool QuoteAlternativeIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -91,25 +91,25 @@ namespace Netserver.Soap.Services82.EMail {
         public int EjUserId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupIdxSpecified;
+        public bool GroupIdxSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -205,19 +205,19 @@ namespace Netserver.Soap.Services82.EMail {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsOwnerContactSpecified;
+        public bool IsOwnerContactSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -371,43 +371,43 @@ namespace Netserver.Soap.Services82.EMail {
         public VisibleFor[] VisibleFor;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DocumentIdSpecified;
+        public bool DocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedDateSpecified;
+        public bool CreatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedDateSpecified;
+        public bool UpdatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateSpecified;
+        public bool DateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompletedSpecified;
+        public bool CompletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveLinksSpecified;
+        public bool ActiveLinksSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LockSemanticsSpecified;
+        public bool LockSemanticsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SuggestedDocumentIdSpecified;
+        public bool SuggestedDocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishEventDateSpecified;
+        public bool PublishEventDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishToSpecified;
+        public bool PublishToSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishFromSpecified;
+        public bool PublishFromSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -456,25 +456,25 @@ namespace Netserver.Soap.Services82.EMail {
         public DocTmplQuoteType QuoteDocType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DocumentTemplateIdSpecified;
+        public bool DocumentTemplateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaveInDbSpecified;
+        public bool SaveInDbSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecordTypeSpecified;
+        public bool RecordTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DirectionSpecified;
+        public bool DirectionSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutoeventIdSpecified;
+        public bool AutoeventIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool QuoteDocTypeSpecified;
+        public bool QuoteDocTypeSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -572,7 +572,7 @@ namespace Netserver.Soap.Services82.EMail {
         public bool UseSSL;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseSSLSpecified;
+        public bool UseSSLSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -665,22 +665,22 @@ namespace Netserver.Soap.Services82.EMail {
         public string FolderName;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SentSpecified;
+        public bool SentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SizeSpecified;
+        public bool SizeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrioritySpecified;
+        public bool PrioritySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FlagsSpecified;
+        public bool FlagsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsSentSpecified;
+        public bool IsSentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ServerIdSpecified;
+        public bool ServerIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -716,19 +716,19 @@ namespace Netserver.Soap.Services82.EMail {
         public EMailSOInfo EMailSOInfo;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ServerIdSpecified;
+        public bool ServerIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SentSpecified;
+        public bool SentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrioritySpecified;
+        public bool PrioritySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FlagsSpecified;
+        public bool FlagsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SizeSpecified;
+        public bool SizeSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -773,13 +773,13 @@ namespace Netserver.Soap.Services82.EMail {
         public bool Subscribed;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalItemsSpecified;
+        public bool TotalItemsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UnreadItemsSpecified;
+        public bool UnreadItemsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SubscribedSpecified;
+        public bool SubscribedSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -818,19 +818,19 @@ namespace Netserver.Soap.Services82.EMail {
         public bool Archived;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DocumentIdSpecified;
+        public bool DocumentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentIdSpecified;
+        public bool AppointmentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ArchivedSpecified;
+        public bool ArchivedSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -919,10 +919,10 @@ namespace Netserver.Soap.Services82.EMail {
         public int LinkId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LinkIdSpecified;
+        public bool LinkIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1056,34 +1056,34 @@ namespace Netserver.Soap.Services82.EMail {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactCountryIdSpecified;
+        public bool ContactCountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1138,34 +1138,34 @@ namespace Netserver.Soap.Services82.EMail {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeIdSpecified;
+        public bool TypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedSpecified;
+        public bool UpdatedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StatusIdSpecified;
+        public bool StatusIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TextIdSpecified;
+        public bool TextIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishToSpecified;
+        public bool PublishToSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishFromSpecified;
+        public bool PublishFromSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1232,52 +1232,52 @@ namespace Netserver.Soap.Services82.EMail {
         public System.DateTime NextDueDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleDateSpecified;
+        public bool SaleDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleIdSpecified;
+        public bool SaleIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProbabilitySpecified;
+        public bool ProbabilitySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified;
+        public bool AmountSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StatusSpecified;
+        public bool StatusSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool WeightedAmountSpecified;
+        public bool WeightedAmountSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EarningPercentSpecified;
+        public bool EarningPercentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EarningSpecified;
+        public bool EarningSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleTypeIdSpecified;
+        public bool SaleTypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompletedSpecified;
+        public bool CompletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NextDueDateSpecified;
+        public bool NextDueDateSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1365,7 +1365,7 @@ namespace Netserver.Soap.Services82.EMail {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -75,6 +75,8 @@ namespace Netserver.Soap.Services82.Favourite {
         public int AssociateId;
         
         public string ExtraInfo;
+        
+        public int Rank;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -144,7 +146,7 @@ namespace Netserver.Soap.Services82.Favourite {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

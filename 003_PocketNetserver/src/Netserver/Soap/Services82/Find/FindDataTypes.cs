@@ -55,13 +55,13 @@ namespace Netserver.Soap.Services82.Find {
         public string HeadingIconHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CanOrderBySpecified;
+        public bool CanOrderBySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CanRestrictBySpecified;
+        public bool CanRestrictBySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsVisibleSpecified;
+        public bool IsVisibleSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -87,7 +87,7 @@ namespace Netserver.Soap.Services82.Find {
         public string StyleHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrimaryKeySpecified;
+        public bool PrimaryKeySpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -173,6 +173,8 @@ namespace Netserver.Soap.Services82.Find {
         public ArchiveColumnInfo[] CriteriaArchiveColumns;
         
         public ArchiveListItem[] CriteriaArchiveRows;
+        
+        public ArchiveRestrictionGroup[] RestrictionGroups;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -353,7 +355,7 @@ namespace Netserver.Soap.Services82.Find {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

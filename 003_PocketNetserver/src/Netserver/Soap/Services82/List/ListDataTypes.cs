@@ -509,10 +509,10 @@ namespace Netserver.Soap.Services82.List {
         public int LinkId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LinkIdSpecified;
+        public bool LinkIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -621,6 +621,40 @@ namespace Netserver.Soap.Services82.List {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public enum Navigation : short {
+        
+        Activity,
+        
+        Agent,
+        
+        Appointment,
+        
+        AppointmentSeriesDetails,
+        
+        Archive,
+        
+        ArchiveSeriesDetails,
+        
+        Case,
+        
+        CaseSeriesDetails,
+        
+        Company,
+        
+        OpenCompany,
+        
+        Contact,
+        
+        OpenContact,
+        
+        CreateContact,
+        
+        Documents,
+        
+        Project,
+        
+        Sale,
+        
+        Selection,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -870,16 +904,16 @@ namespace Netserver.Soap.Services82.List {
         public string LocationAddress;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResourceIdSpecified;
+        public bool ResourceIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsLocationSpecified;
+        public bool IsLocationSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -904,16 +938,16 @@ namespace Netserver.Soap.Services82.List {
         public short Rank;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleStageIdSpecified;
+        public bool SaleStageIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProbabilitySpecified;
+        public bool ProbabilitySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -985,61 +1019,61 @@ namespace Netserver.Soap.Services82.List {
         public SelectableMDOListItem[] Stages;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleTypeIdSpecified;
+        public bool SaleTypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DurationUnitSpecified;
+        public bool DurationUnitSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleDurationSpecified;
+        public bool SaleDurationSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaleTypeCatIdSpecified;
+        public bool SaleTypeCatIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasGuideSpecified;
+        public bool HasGuideSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasStakeholdersSpecified;
+        public bool HasStakeholdersSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAutoAdvanceSpecified;
+        public bool IsAutoAdvanceSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowQuoteAlternativesSpecified;
+        public bool AllowQuoteAlternativesSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DefaultQuoteValiditySpecified;
+        public bool DefaultQuoteValiditySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool QuoteLinesTemplateSpecified;
+        public bool QuoteLinesTemplateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ConfirmationLinesTemplateSpecified;
+        public bool ConfirmationLinesTemplateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaxDiscountPercentSetSpecified;
+        public bool MaxDiscountPercentSetSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MinEarningPercentSetSpecified;
+        public bool MinEarningPercentSetSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaxDiscountPercentSpecified;
+        public bool MaxDiscountPercentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MinEarningPercentSpecified;
+        public bool MinEarningPercentSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupQuoteLinesBySpecified;
+        public bool GroupQuoteLinesBySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SortGroupLinesBySpecified;
+        public bool SortGroupLinesBySpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1085,25 +1119,25 @@ namespace Netserver.Soap.Services82.List {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1187,9 +1221,9 @@ namespace Netserver.Soap.Services82.List {
         
         public int Id;
         
-        public string Value;
+        public System.String Value;
         
-        public string Tooltip;
+        public System.String Tooltip;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1215,7 +1249,7 @@ namespace Netserver.Soap.Services82.List {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -94,16 +94,16 @@ namespace Netserver.Soap.Services82.MDO {
         public string StyleHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -149,25 +149,25 @@ namespace Netserver.Soap.Services82.MDO {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -224,7 +224,7 @@ namespace Netserver.Soap.Services82.MDO {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -27,7 +27,7 @@ namespace Netserver.Soap.Services82.Person {
         public int AssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name;
@@ -35,12 +35,12 @@ namespace Netserver.Soap.Services82.Person {
         public int PersonId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         public short Rank;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Tooltip;
@@ -48,12 +48,12 @@ namespace Netserver.Soap.Services82.Person {
         public UserType Type;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         public int GroupIdx;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupIdxSpecified;
+        public bool GroupIdxSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string FullName;
@@ -64,12 +64,12 @@ namespace Netserver.Soap.Services82.Person {
         public bool Deleted;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         public int EjUserId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -141,7 +141,7 @@ namespace Netserver.Soap.Services82.Person {
         public int ContactId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name;
@@ -164,12 +164,12 @@ namespace Netserver.Soap.Services82.Person {
         public int AssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         public int CountryId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string EmailAddress;
@@ -207,12 +207,12 @@ namespace Netserver.Soap.Services82.Person {
         public bool IsOwnerContact;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsOwnerContactSpecified;
+        public bool IsOwnerContactSpecified = true;
         
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -225,7 +225,7 @@ namespace Netserver.Soap.Services82.Person {
         public int CountryId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name;
@@ -233,7 +233,7 @@ namespace Netserver.Soap.Services82.Person {
         public int CurrencyId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrencyIdSpecified;
+        public bool CurrencyIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string EnglishName;
@@ -265,22 +265,22 @@ namespace Netserver.Soap.Services82.Person {
         public int AddressLayoutId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AddressLayoutIdSpecified;
+        public bool AddressLayoutIdSpecified = true;
         
         public int DomesticAddressLayoutId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DomesticAddressLayoutIdSpecified;
+        public bool DomesticAddressLayoutIdSpecified = true;
         
         public int ForeignAddressLayoutId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ForeignAddressLayoutIdSpecified;
+        public bool ForeignAddressLayoutIdSpecified = true;
         
         public short Rank;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Tooltip;
@@ -288,7 +288,7 @@ namespace Netserver.Soap.Services82.Person {
         public bool Deleted;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -495,34 +495,34 @@ namespace Netserver.Soap.Services82.Person {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactCountryIdSpecified;
+        public bool ContactCountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -535,7 +535,7 @@ namespace Netserver.Soap.Services82.Person {
         public int PersonId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Firstname;
@@ -555,17 +555,17 @@ namespace Netserver.Soap.Services82.Person {
         public System.DateTime UpdatedDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedDateSpecified;
+        public bool UpdatedDateSpecified = true;
         
         public System.DateTime CreatedDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedDateSpecified;
+        public bool CreatedDateSpecified = true;
         
         public System.DateTime BirthDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BirthDateSpecified;
+        public bool BirthDateSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public Associate CreatedBy;
@@ -579,7 +579,7 @@ namespace Netserver.Soap.Services82.Person {
         public bool IsAssociate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAssociateSpecified;
+        public bool IsAssociateSpecified = true;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public EntityElement[] PrivatePhones;
@@ -620,17 +620,17 @@ namespace Netserver.Soap.Services82.Person {
         public bool NoMailing;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NoMailingSpecified;
+        public bool NoMailingSpecified = true;
         
         public bool UsePersonAddress;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         public bool Retired;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public EntityElement[] Urls;
@@ -674,7 +674,7 @@ namespace Netserver.Soap.Services82.Person {
         public int ActiveInterests;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public Associate SupportAssociate;
@@ -688,7 +688,7 @@ namespace Netserver.Soap.Services82.Person {
         public int DbiAgentId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DbiAgentIdSpecified;
+        public bool DbiAgentIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string DbiKey;
@@ -696,22 +696,22 @@ namespace Netserver.Soap.Services82.Person {
         public System.DateTime DbiLastModified;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DbiLastModifiedSpecified;
+        public bool DbiLastModifiedSpecified = true;
         
         public System.DateTime DbiLastSyncronized;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DbiLastSyncronizedSpecified;
+        public bool DbiLastSyncronizedSpecified = true;
         
         public short SentInfo;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SentInfoSpecified;
+        public bool SentInfoSpecified = true;
         
         public short ShowContactTickets;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowContactTicketsSpecified;
+        public bool ShowContactTicketsSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public UserInfo UserInfo;
@@ -725,12 +725,12 @@ namespace Netserver.Soap.Services82.Person {
         public short Source;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SourceSpecified;
+        public bool SourceSpecified = true;
         
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute("StringKeyValuePair", IsNullable=false)]
@@ -779,7 +779,7 @@ namespace Netserver.Soap.Services82.Person {
         public int Id;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name;
@@ -790,12 +790,12 @@ namespace Netserver.Soap.Services82.Person {
         public bool Deleted;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         public int Rank;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Type;
@@ -803,7 +803,7 @@ namespace Netserver.Soap.Services82.Person {
         public int ColorBlock;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string IconHint;
@@ -811,12 +811,12 @@ namespace Netserver.Soap.Services82.Person {
         public bool Selected;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         public System.DateTime LastChanged;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public SelectableMDOListItem[] ChildItems;
@@ -830,7 +830,7 @@ namespace Netserver.Soap.Services82.Person {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -900,7 +900,7 @@ namespace Netserver.Soap.Services82.Person {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;
@@ -930,12 +930,12 @@ namespace Netserver.Soap.Services82.Person {
         public bool Deleted;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         public int UserInfoId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserInfoIdSpecified;
+        public bool UserInfoIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string UserName;
@@ -943,12 +943,12 @@ namespace Netserver.Soap.Services82.Person {
         public int PersonId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         public short Rank;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Tooltip;
@@ -956,17 +956,17 @@ namespace Netserver.Soap.Services82.Person {
         public int UserGroupId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserGroupIdSpecified;
+        public bool UserGroupIdSpecified = true;
         
         public int EjUserId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
         
         public UserType UserType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserTypeSpecified;
+        public bool UserTypeSpecified = true;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
@@ -975,7 +975,7 @@ namespace Netserver.Soap.Services82.Person {
         public bool CanLogon;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CanLogonSpecified;
+        public bool CanLogonSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string RoleName;

@@ -98,19 +98,19 @@ namespace Netserver.Soap.Services82.Preference {
         public int UserPreferenceId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LevelSpecified;
+        public bool LevelSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DisplayTypeSpecified;
+        public bool DisplayTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TargetIdSpecified;
+        public bool TargetIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrefDescIdSpecified;
+        public bool PrefDescIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserPreferenceIdSpecified;
+        public bool UserPreferenceIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -148,22 +148,24 @@ namespace Netserver.Soap.Services82.Preference {
         public string TableName;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrefDescIdSpecified;
+        public bool PrefDescIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ValueTypeSpecified;
+        public bool ValueTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaxLevelSpecified;
+        public bool MaxLevelSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SysMaxLevelSpecified;
+        public bool SysMaxLevelSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AccessFlagsSpecified;
+        public bool AccessFlagsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBuiltinSpecified;
+        public bool IsBuiltinSpecified = true;
+        
+        public int UserDefinedListId;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -189,13 +191,13 @@ namespace Netserver.Soap.Services82.Preference {
         public bool IsBuiltin;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrefDescLineIdSpecified;
+        public bool PrefDescLineIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrefDescIdSpecified;
+        public bool PrefDescIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBuiltinSpecified;
+        public bool IsBuiltinSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -280,7 +282,7 @@ namespace Netserver.Soap.Services82.Preference {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

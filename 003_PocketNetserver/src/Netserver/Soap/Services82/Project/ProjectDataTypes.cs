@@ -395,10 +395,10 @@ namespace Netserver.Soap.Services82.Project {
         public int LinkId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LinkIdSpecified;
+        public bool LinkIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -438,16 +438,16 @@ namespace Netserver.Soap.Services82.Project {
         public string StyleHint;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -509,49 +509,49 @@ namespace Netserver.Soap.Services82.Project {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class ProjectEvent : Carrier {
         
-        public System.String AssociateFullName;
+        public string AssociateFullName;
         
-        public System.String Description;
+        public string Description;
         
-        public System.Int32 ProjectId;
+        public int ProjectId;
         
-        public System.String EventName;
+        public string EventName;
         
-        public System.Int32 AssociateId;
+        public int AssociateId;
         
-        public System.Boolean IsSignedOn;
+        public bool IsSignedOn;
         
-        public System.String SignOffConfirmationText;
+        public string SignOffConfirmationText;
         
-        public System.String SignOffText;
+        public string SignOffText;
         
-        public System.String SignOnConfirmationText;
+        public string SignOnConfirmationText;
         
-        public System.String SignOnText;
+        public string SignOnText;
         
         public System.DateTime EventDate;
         
-        public System.Boolean Enabled;
+        public bool Enabled;
         
-        public System.Boolean SignOff;
+        public bool SignOff;
         
-        public System.Boolean SignOffTaskEnable;
+        public bool SignOffTaskEnable;
         
-        public System.Boolean SignOnTaskEnable;
+        public bool SignOnTaskEnable;
         
-        public System.Boolean SignOn;
+        public bool SignOn;
         
-        public System.Int32 SignOffTaskId;
+        public int SignOffTaskId;
         
-        public System.Int32 SignOnTaskId;
+        public int SignOnTaskId;
         
-        public System.Boolean SignOffTriggersAssign;
+        public bool SignOffTriggersAssign;
         
-        public System.Boolean SignOnTriggersAssign;
+        public bool SignOnTriggersAssign;
         
-        public System.Int32 SignOnPersonId;
+        public int SignOnPersonId;
         
-        public System.Int32 SignOffPersonId;
+        public int SignOffPersonId;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -646,7 +646,7 @@ namespace Netserver.Soap.Services82.Project {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -167,85 +167,85 @@ namespace Netserver.Soap.Services82.Selection {
         public VisibleFor[] VisibleFor;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreatedDateSpecified;
+        public bool CreatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppointmentIdSpecified;
+        public bool AppointmentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified;
+        public bool StartDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified;
+        public bool EndDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MotherIdSpecified;
+        public bool MotherIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrivateSpecified;
+        public bool PrivateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeSpecified;
+        public bool TypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedDateSpecified;
+        public bool UpdatedDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompletedSpecified;
+        public bool CompletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveLinksSpecified;
+        public bool ActiveLinksSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasAlarmSpecified;
+        public bool HasAlarmSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorIndexSpecified;
+        public bool ColorIndexSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsFreeSpecified;
+        public bool IsFreeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAlldayEventSpecified;
+        public bool IsAlldayEventSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RejectCounterSpecified;
+        public bool RejectCounterSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssignmentStatusSpecified;
+        public bool AssignmentStatusSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InvitationStatusSpecified;
+        public bool InvitationStatusSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BookingTypeSpecified;
+        public bool BookingTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveDateSpecified;
+        public bool ActiveDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasConflictSpecified;
+        public bool HasConflictSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreferredTZLocationSpecified;
+        public bool PreferredTZLocationSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SuggestedAppointmentIdSpecified;
+        public bool SuggestedAppointmentIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsMileStoneSpecified;
+        public bool IsMileStoneSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishEventDateSpecified;
+        public bool PublishEventDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishToSpecified;
+        public bool PublishToSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishFromSpecified;
+        public bool PublishFromSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -411,19 +411,19 @@ namespace Netserver.Soap.Services82.Selection {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsOwnerContactSpecified;
+        public bool IsOwnerContactSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -577,10 +577,10 @@ namespace Netserver.Soap.Services82.Selection {
         public int LinkId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LinkIdSpecified;
+        public bool LinkIdSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -714,34 +714,34 @@ namespace Netserver.Soap.Services82.Selection {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetiredSpecified;
+        public bool RetiredSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveInterestsSpecified;
+        public bool ActiveInterestsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactCountryIdSpecified;
+        public bool ContactCountryIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsePersonAddressSpecified;
+        public bool UsePersonAddressSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -810,34 +810,34 @@ namespace Netserver.Soap.Services82.Selection {
         public int ActiveErpLinks;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ProjectIdSpecified;
+        public bool ProjectIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TypeIdSpecified;
+        public bool TypeIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdatedSpecified;
+        public bool UpdatedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StatusIdSpecified;
+        public bool StatusIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TextIdSpecified;
+        public bool TextIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishToSpecified;
+        public bool PublishToSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PublishFromSpecified;
+        public bool PublishFromSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPublishedSpecified;
+        public bool IsPublishedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActiveErpLinksSpecified;
+        public bool ActiveErpLinksSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -875,10 +875,10 @@ namespace Netserver.Soap.Services82.Selection {
         public string Tooltip;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateSpecified;
+        public bool DateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsConflictSpecified;
+        public bool IsConflictSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -994,13 +994,13 @@ namespace Netserver.Soap.Services82.Selection {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum SelectionType : int {
+    public enum SelectionType {
         
-        Static = 0,
+        Static,
         
-        Dynamic = 1,
+        Dynamic,
         
-        Combined = 2,
+        Combined,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -1057,7 +1057,7 @@ namespace Netserver.Soap.Services82.Selection {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

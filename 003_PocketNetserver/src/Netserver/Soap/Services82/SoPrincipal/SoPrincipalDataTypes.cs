@@ -146,7 +146,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public int OwnerId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OwnerIdSpecified;
+        public bool OwnerIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string OwnerName;
@@ -157,7 +157,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public int ModuleId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ModuleIdSpecified;
+        public bool ModuleIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name;
@@ -171,37 +171,37 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public LicenseType LicenseType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LicenseTypeSpecified;
+        public bool LicenseTypeSpecified = true;
         
         public int ExtraFlags;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ExtraFlagsSpecified;
+        public bool ExtraFlagsSpecified = true;
         
         public int SortOrder;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SortOrderSpecified;
+        public bool SortOrderSpecified = true;
         
         public int LicenseNumber;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LicenseNumberSpecified;
+        public bool LicenseNumberSpecified = true;
         
         public bool IsHidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsHiddenSpecified;
+        public bool IsHiddenSpecified = true;
         
         public bool IsUnrestricted;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsUnrestrictedSpecified;
+        public bool IsUnrestrictedSpecified = true;
         
         public System.DateTime ExpiryDate;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ExpiryDateSpecified;
+        public bool ExpiryDateSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -259,25 +259,25 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public string Signature;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NextCheckDateSpecified;
+        public bool NextCheckDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaintenanceDateSpecified;
+        public bool MaintenanceDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AdminWarningDateSpecified;
+        public bool AdminWarningDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ExpiryDateSpecified;
+        public bool ExpiryDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GraceDateSpecified;
+        public bool GraceDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ExtraFlagsSpecified;
+        public bool ExtraFlagsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeploymentTypeSpecified;
+        public bool DeploymentTypeSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -340,43 +340,43 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public string Signature;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LicenseTypeSpecified;
+        public bool LicenseTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UnrestrictedSpecified;
+        public bool UnrestrictedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowedUserTypeSpecified;
+        public bool AllowedUserTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NumberOfLicensesSpecified;
+        public bool NumberOfLicensesSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ExtraFlagsSpecified;
+        public bool ExtraFlagsSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SortOrderSpecified;
+        public bool SortOrderSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsHiddenSpecified;
+        public bool IsHiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum NetServerBuildType : int {
+    public enum NetServerBuildType {
         
-        Feature = 0,
+        Feature,
         
-        Stable = 1,
+        Stable,
         
-        Alpha = 2,
+        Alpha,
         
-        Beta = 3,
+        Beta,
         
-        ReleaseCandidate = 4,
+        ReleaseCandidate,
         
-        Release = 5,
+        Release,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -422,7 +422,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         
         public System.DateTime ExpiryDate;
         
-        public System.Security.Cryptography.DSAParameters Key;
+        public DSAParameters Key;
         
         public string Signature;
     }
@@ -481,7 +481,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public UserType UserType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserTypeSpecified;
+        public bool UserTypeSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Associate;
@@ -489,57 +489,57 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public int AssociateId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AssociateIdSpecified;
+        public bool AssociateIdSpecified = true;
         
         public bool IsPerson;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPersonSpecified;
+        public bool IsPersonSpecified = true;
         
         public int PersonId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIdSpecified;
+        public bool PersonIdSpecified = true;
         
         public int CountryId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CountryIdSpecified;
+        public bool CountryIdSpecified = true;
         
         public int HomeCountryId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HomeCountryIdSpecified;
+        public bool HomeCountryIdSpecified = true;
         
         public int ContactId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactIdSpecified;
+        public bool ContactIdSpecified = true;
         
         public int GroupId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GroupIdSpecified;
+        public bool GroupIdSpecified = true;
         
         public int BusinessId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BusinessIdSpecified;
+        public bool BusinessIdSpecified = true;
         
         public int CategoryId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CategoryIdSpecified;
+        public bool CategoryIdSpecified = true;
         
         public int ContactOwner;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContactOwnerSpecified;
+        public bool ContactOwnerSpecified = true;
         
         public int RoleId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RoleIdSpecified;
+        public bool RoleIdSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string RoleName;
@@ -550,7 +550,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public RoleType RoleType;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RoleTypeSpecified;
+        public bool RoleTypeSpecified = true;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public GrantedModuleLicense[] Licenses;
@@ -568,17 +568,17 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public int EjUserId;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserIdSpecified;
+        public bool EjUserIdSpecified = true;
         
         public int EjAccessLevel;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjAccessLevelSpecified;
+        public bool EjAccessLevelSpecified = true;
         
         public EjUserStatus EjUserStatus;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EjUserStatusSpecified;
+        public bool EjUserStatusSpecified = true;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public ProvidedCredential[] ProvidedCredentials;
@@ -651,28 +651,28 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public bool IsSatellite;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AccumulatedNextCheckDateSpecified;
+        public bool AccumulatedNextCheckDateSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DaysUntilNetServerExpirySpecified;
+        public bool DaysUntilNetServerExpirySpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BuildTypeSpecified;
+        public bool BuildTypeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DatabaseVersionSpecified;
+        public bool DatabaseVersionSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsUnicodeSpecified;
+        public bool IsUnicodeSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CompanyIdSpecified;
+        public bool CompanyIdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsOnTravelSpecified;
+        public bool IsOnTravelSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsSatelliteSpecified;
+        public bool IsSatelliteSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -685,7 +685,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;

@@ -61,9 +61,13 @@ namespace Netserver.Soap.Services82.TimeZone {
         
         public int IsoNumber;
         
-        public TimeZoneRuleDictionary TimeZoneSTDRules;
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("TimeZoneRuleDictionaryKeyValuePair", IsNullable=false)]
+        public TimeZoneRuleDictionaryTimeZoneRuleKeyValuePair[] TimeZoneSTDRules;
         
-        public TimeZoneRuleDictionary TimeZoneDSTRules;
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("TimeZoneRuleDictionaryKeyValuePair", IsNullable=false)]
+        public TimeZoneRuleDictionaryTimeZoneRuleKeyValuePair[] TimeZoneDSTRules;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -76,7 +80,7 @@ namespace Netserver.Soap.Services82.TimeZone {
         public int TZOffset;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TZOffsetSpecified;
+        public bool TZOffsetSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string StartRulePattern;
@@ -87,30 +91,22 @@ namespace Netserver.Soap.Services82.TimeZone {
         public int StartDay;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDaySpecified;
+        public bool StartDaySpecified = true;
         
         public int StartMonth;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartMonthSpecified;
+        public bool StartMonthSpecified = true;
         
         public int EndDay;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDaySpecified;
+        public bool EndDaySpecified = true;
         
         public int EndMonth;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndMonthSpecified;
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public class TimeZoneRuleDictionary {
+        public bool EndMonthSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -60,15 +60,15 @@ namespace Netserver.Soap.Services82.User {
         
         public CredentialType Type;
         
-        public string Value;
+        public System.String Value;
         
-        public string DisplayValue;
+        public System.String DisplayValue;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
-    public enum CredentialControlType : int {
+    public enum CredentialControlType {
         
         Static = 0,
         
@@ -77,6 +77,8 @@ namespace Netserver.Soap.Services82.User {
         Password = 2,
         
         Link = 3,
+        
+        Hidden = 4,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -120,9 +122,9 @@ namespace Netserver.Soap.Services82.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class CredentialsGroup : Carrier {
         
-        public string Name;
+        public System.String Name;
         
-        public string DisplayName;
+        public System.String DisplayName;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -132,7 +134,7 @@ namespace Netserver.Soap.Services82.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class CredentialsGroupUsers : Carrier {
         
-        public string[] Headings;
+        public System.String[] Headings;
         
         public CredentialUser[] Users;
     }
@@ -500,25 +502,25 @@ namespace Netserver.Soap.Services82.User {
         public bool Hidden;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IdSpecified;
+        public bool IdSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeletedSpecified;
+        public bool DeletedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RankSpecified;
+        public bool RankSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ColorBlockSpecified;
+        public bool ColorBlockSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SelectedSpecified;
+        public bool SelectedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LastChangedSpecified;
+        public bool LastChangedSpecified = true;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HiddenSpecified;
+        public bool HiddenSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -575,7 +577,7 @@ namespace Netserver.Soap.Services82.User {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;
@@ -641,6 +643,26 @@ namespace Netserver.Soap.Services82.User {
         public bool IsOnTravel;
         
         public Credential[] Credentials;
+        
+        public string UserName;
+        
+        public CustomCommand[] PostSaveCommands;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
+        public StringDictionaryStringKeyValuePair[] CustomFields;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
+        public StringDictionaryStringKeyValuePair[] ExtraFields;
+        
+        public string NickName;
+        
+        public string RequestSignature;
+        
+        public MDOListItem[] TicketCategories;
+        
+        public bool WaitingForApproval;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -111,7 +111,7 @@ namespace Netserver.Soap.Services82.UserDefinedFieldInfo {
         public ETableRight Mask;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MaskSpecified;
+        public bool MaskSpecified = true;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Reason;
@@ -121,6 +121,14 @@ namespace Netserver.Soap.Services82.UserDefinedFieldInfo {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public enum UdefJustification : short {
+        
+        Default = 0,
+        
+        Left = 1,
+        
+        Center = 2,
+        
+        Right = 3,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -155,7 +155,7 @@ public class DocumentWrapper : WrapperBase80, Netserver.Services.IDocumentWrappe
 
                 // The stream is written but neither flushed nor closed; the caller owns
                 // outputStream.
-                outputStream.Write (bytes);
+                outputStream.Write (bytes, 0, bytes.Length);
 
                 if (progressListener != null)
                     progressListener.OnProgress ("GetDocumentContent", 1);

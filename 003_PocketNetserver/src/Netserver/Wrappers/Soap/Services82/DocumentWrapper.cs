@@ -163,7 +163,7 @@ namespace Netserver.Wrappers.Soap.Services82
                 }
                 // The whole document is held in memory before being written to the output stream;
                 // a null result would make this write throw.
-                outputStream.Write(data);
+                outputStream.Write(data, 0, data.Length);
                 if (progressListener != null)
                 {
                     progressListener.OnProgress("GetDocumentContent", 1.0f);

@@ -40,7 +40,7 @@ namespace PocketNetserver.Converters.Services80.Document
 
             // Runs after the property copy, so anything this hook sets on the target overrides the
             // values copied above.
-            Services80.CustomConverters.ToServices80(source, returnObject);
+            Services80.Document.CustomConverters.ToServices80(source, returnObject);
 
             return returnObject;
         }
@@ -78,7 +78,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Same rule on the way back: the hook runs last and can overwrite copied fields.
-            Services80.CustomConverters.FromServices80(source, returnObject);
+            Services80.Document.CustomConverters.FromServices80(source, returnObject);
 
             return returnObject;
         }

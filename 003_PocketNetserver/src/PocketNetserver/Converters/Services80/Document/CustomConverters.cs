@@ -62,7 +62,7 @@ namespace PocketNetserver.Converters.Services80.Document {
         }
 
         public static ZenreTix.Exceptions.SoExceptionInfoParameters FromServices80( this Netserver.Soap.Services80.Document.SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair[] source ) {
-            return source.ToCustomDictionary( kv => kv.Key, kv => kv.Value );
+            return source.ToCustomDictionary<Netserver.Soap.Services80.Document.SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair, ZenreTix.Exceptions.SoExceptionInfoParameters, string, string>( kv => kv.Key, kv => kv.Value );
         }
         #endregion
 
@@ -87,7 +87,7 @@ namespace PocketNetserver.Converters.Services80.Document {
         /// null.
         /// </summary>
         public static ZenreTix.CRM.Security.FieldPropertyDictionary FromServices80( this Netserver.Soap.Services80.Document.FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[] source ) {
-            return source.ToCustomDictionary( kv => kv.Key, kv => kv.Value.FromServices80() );
+            return source.ToCustomDictionary<Netserver.Soap.Services80.Document.FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair, ZenreTix.CRM.Security.FieldPropertyDictionary, string, ZenreTix.CRM.Security.FieldProperty>( kv => kv.Key, kv => kv.Value.FromServices80() );
         }
         #endregion
     

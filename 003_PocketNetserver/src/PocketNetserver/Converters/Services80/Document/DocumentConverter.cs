@@ -33,7 +33,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Runs after the initializer, so any field it writes replaces the copied value.
-            Services80.CustomConverters.ToServices80(source, returnObject);
+            Services80.Document.CustomConverters.ToServices80(source, returnObject);
 
             return returnObject;
             
@@ -68,7 +68,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Same order on the way in: custom handling runs last and wins over the plain copy.
-            Services80.CustomConverters.FromServices80(source, returnObject);
+            Services80.Document.CustomConverters.FromServices80(source, returnObject);
 
             return returnObject;
         }   

@@ -39,8 +39,8 @@ namespace PocketNetserver.Converters.Services80.Document
                 LockSemantics = DocumentLockSemanticsConverter.ToServices80(source.LockSemantics),
                 Sale = SaleConverter.ToServices80(source.Sale),
                 SuggestedDocumentId = source.SuggestedDocumentId,
-                UserDefinedFields = Services80.CustomConverters.ToServices80(source.UserDefinedFields),
-                ExtraFields = Services80.CustomConverters.ToServices80(source.ExtraFields),
+                UserDefinedFields = Services80.Document.CustomConverters.ToServices80(source.UserDefinedFields),
+                ExtraFields = Services80.Document.CustomConverters.ToServices80(source.ExtraFields),
                 PublishEventDate = source.PublishEventDate,
                 PublishTo = source.PublishTo,
                 PublishFrom = source.PublishFrom,
@@ -51,7 +51,7 @@ namespace PocketNetserver.Converters.Services80.Document
 
             // Called after all nested conversions, so it sees a fully built target and can
             // override any field.
-            Services80.CustomConverters.ToServices80(source, returnObject);
+            Services80.Document.CustomConverters.ToServices80(source, returnObject);
 
             return returnObject;
         }
@@ -89,8 +89,8 @@ namespace PocketNetserver.Converters.Services80.Document
                 LockSemantics = DocumentLockSemanticsConverter.FromServices80(source.LockSemantics),
                 Sale = SaleConverter.FromServices80(source.Sale),
                 SuggestedDocumentId = source.SuggestedDocumentId,
-                UserDefinedFields = Services80.CustomConverters.FromServices80(source.UserDefinedFields),
-                ExtraFields = Services80.CustomConverters.FromServices80(source.ExtraFields),
+                UserDefinedFields = Services80.Document.CustomConverters.FromServices80(source.UserDefinedFields),
+                ExtraFields = Services80.Document.CustomConverters.FromServices80(source.ExtraFields),
                 PublishEventDate = source.PublishEventDate,
                 PublishTo = source.PublishTo,
                 PublishFrom = source.PublishFrom,
@@ -99,7 +99,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Runs last, as in the outgoing direction.
-            Services80.CustomConverters.FromServices80(source, returnObject);
+            Services80.Document.CustomConverters.FromServices80(source, returnObject);
 
             return returnObject;
         }

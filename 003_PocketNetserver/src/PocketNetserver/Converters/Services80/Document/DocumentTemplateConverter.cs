@@ -27,7 +27,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Runs after the copy, so it can replace any value set above.
-            Services80.CustomConverters.ToServices80(source, returnObject);
+            Services80.Document.CustomConverters.ToServices80(source, returnObject);
 
             return returnObject;
         }
@@ -54,7 +54,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Runs after the copy on the way in too.
-            Services80.CustomConverters.FromServices80(source, returnObject);
+            Services80.Document.CustomConverters.FromServices80(source, returnObject);
 
             return returnObject;
         }

@@ -20,7 +20,7 @@ namespace PocketNetserver.Converters.Services80.Document
                 LinkId = source.LinkId,
             };
             // Runs after the copy, so it can change or add to the copied values.
-            Services80.CustomConverters.ToServices80(source, returnObject);
+            Services80.Document.CustomConverters.ToServices80(source, returnObject);
 
             return returnObject;
         }
@@ -40,7 +40,7 @@ namespace PocketNetserver.Converters.Services80.Document
                 LinkId = source.LinkId,
             };
             // Same order on the way in: the custom hook has the last word.
-            Services80.CustomConverters.FromServices80(source, returnObject);
+            Services80.Document.CustomConverters.FromServices80(source, returnObject);
             return returnObject;
         }
 

@@ -24,7 +24,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Custom handling runs after the copied properties and can override them.
-            Services80.CustomConverters.ToServices80(source, returnObject);
+            Services80.Document.CustomConverters.ToServices80(source, returnObject);
 
             return returnObject;
         }
@@ -46,7 +46,7 @@ namespace PocketNetserver.Converters.Services80.Document
             };
 
             // Same in the incoming direction: runs last, after all copies.
-            Services80.CustomConverters.FromServices80(source, returnObject);
+            Services80.Document.CustomConverters.FromServices80(source, returnObject);
 
             return returnObject;
         }

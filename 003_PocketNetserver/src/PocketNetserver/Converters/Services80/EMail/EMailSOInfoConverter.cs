@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using CustomConverters = Netserver.Soap.Services80.EMail.CustomConverters;
+using CustomConverters = PocketNetserver.Converters.Services80.EMail.CustomConverters;
 
 namespace PocketNetserver.Converters.Services80.EMail
 {

@@ -1,6 +1,6 @@
 using ZenreTix.CRM.Services;
 using CommonCustomConverters = PocketNetserver.Converters.Services80.CommonCustomConverters;
-using CustomConverters = Netserver.Soap.Services80.EMail.CustomConverters;
+using CustomConverters = PocketNetserver.Converters.Services80.EMail.CustomConverters;
 
 namespace PocketNetserver.Converters.Services80.EMail
 {

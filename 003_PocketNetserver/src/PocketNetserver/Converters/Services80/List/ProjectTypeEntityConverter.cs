@@ -43,7 +43,7 @@ namespace PocketNetserver.Converters.Services80.List
                 ProjTypeId = (int) source.ProjTypeId,
                 Name = source.Name,
                 Tooltip = source.Tooltip,
-                Rank = (int) source.Rank,
+                Rank = (short) source.Rank,
                 DurationUnit = source.DurationUnit.FromServices80(),
                 ProjectDuration = (int) source.ProjectDuration,
                 Deleted = (bool) source.Deleted,

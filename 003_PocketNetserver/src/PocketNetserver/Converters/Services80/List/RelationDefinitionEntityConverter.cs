@@ -45,7 +45,7 @@ namespace PocketNetserver.Converters.Services80.List
                 Tooltip = source.Tooltip,
                 PassiveText = source.PassiveText,
                 Deleted = (bool) source.Deleted,
-                Rank = (int) source.Rank,
+                Rank = (short) source.Rank,
                 Source = source.Source.FromServices80(),
                 Destination = source.Destination.FromServices80(),
             };

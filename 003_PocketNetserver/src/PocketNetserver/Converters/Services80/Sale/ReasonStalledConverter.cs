@@ -23,7 +23,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             
             // Runs after the field copy so the custom hook sees a fully filled target and can
             // overwrite any field set above.
-            PocketNetserver.Converters.Services80.CustomConverters.ToServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.ToServices80( source, ret );
             
             return ret;
         }
@@ -41,7 +41,7 @@ namespace PocketNetserver.Converters.Services80.Sale
 
             // Same order as outgoing: plain fields first, then the custom hook on the finished
             // result.
-            PocketNetserver.Converters.Services80.CustomConverters.FromServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.FromServices80( source, ret );
 
             return ret;
         }

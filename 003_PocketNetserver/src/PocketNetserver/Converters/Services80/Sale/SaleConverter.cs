@@ -47,7 +47,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             
             // The custom hook runs last and may override any mapped field, including the
             // relabelled dates.
-            PocketNetserver.Converters.Services80.CustomConverters.ToServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.ToServices80( source, ret );
             
             return ret;
         }
@@ -84,7 +84,7 @@ namespace PocketNetserver.Converters.Services80.Sale
                     NextDueDate = DateTime.SpecifyKind(source.NextDueDate, DateTimeKind.Local),
             };
 
-            PocketNetserver.Converters.Services80.CustomConverters.FromServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.FromServices80( source, ret );
 
             return ret;
         }

@@ -67,7 +67,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             
             // Runs after the initializer, so any nested conversion has already happened when the
             // hook sees the target.
-            PocketNetserver.Converters.Services80.CustomConverters.ToServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.ToServices80( source, ret );
             
             return ret;
         }
@@ -123,7 +123,7 @@ namespace PocketNetserver.Converters.Services80.Sale
                     VisibleFor = source.VisibleFor.FromServices80(),
             };
 
-            PocketNetserver.Converters.Services80.CustomConverters.FromServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.FromServices80( source, ret );
 
             return ret;
         }

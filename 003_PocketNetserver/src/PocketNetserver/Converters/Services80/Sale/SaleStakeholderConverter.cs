@@ -41,7 +41,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             };
             
             // The custom hook runs after the copy and can change or add to the target fields.
-            PocketNetserver.Converters.Services80.CustomConverters.ToServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.ToServices80( source, ret );
             
             return ret;
         }
@@ -74,7 +74,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             };
 
             // Same order on the way in: field copy first, custom hook second.
-            PocketNetserver.Converters.Services80.CustomConverters.FromServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.FromServices80( source, ret );
 
             return ret;
         }

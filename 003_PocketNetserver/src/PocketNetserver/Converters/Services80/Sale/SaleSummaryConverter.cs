@@ -48,7 +48,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             };
             
             // The custom hook runs last and may overwrite any copied total.
-            PocketNetserver.Converters.Services80.CustomConverters.ToServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.ToServices80( source, ret );
             
             return ret;
         }
@@ -89,7 +89,7 @@ namespace PocketNetserver.Converters.Services80.Sale
                     FutureOpenWeightedOwnCurrency = source.FutureOpenWeightedOwnCurrency,
             };
 
-            PocketNetserver.Converters.Services80.CustomConverters.FromServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.FromServices80( source, ret );
 
             return ret;
         }

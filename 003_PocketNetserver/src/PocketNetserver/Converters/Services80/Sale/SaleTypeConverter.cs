@@ -20,7 +20,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             };
             
             // The hook runs after the copy, so it can override any of the three fields.
-            PocketNetserver.Converters.Services80.CustomConverters.ToServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.ToServices80( source, ret );
             
             return ret;
         }
@@ -36,7 +36,7 @@ namespace PocketNetserver.Converters.Services80.Sale
                     Tooltip = source.Tooltip,
             };
 
-            PocketNetserver.Converters.Services80.CustomConverters.FromServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.FromServices80( source, ret );
 
             return ret;
         }

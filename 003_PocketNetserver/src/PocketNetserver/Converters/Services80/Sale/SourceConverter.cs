@@ -20,7 +20,7 @@ namespace PocketNetserver.Converters.Services80.Sale
             };
             
             // Runs after the copy, so the hook sees the filled target.
-            PocketNetserver.Converters.Services80.CustomConverters.ToServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.ToServices80( source, ret );
             
             return ret;
         }
@@ -36,7 +36,7 @@ namespace PocketNetserver.Converters.Services80.Sale
                     Tooltip = source.Tooltip,
             };
 
-            PocketNetserver.Converters.Services80.CustomConverters.FromServices80( source, ret );
+            PocketNetserver.Converters.Services80.Sale.CustomConverters.FromServices80( source, ret );
 
             return ret;
         }

@@ -50,7 +50,7 @@ namespace PocketNetserver.Converters.Services82.Find
         /// </summary>
         public static ZenreTix.Exceptions.SoExceptionInfoParameters FromServices82(this Netserver.Soap.Services82.Find.SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair[] source)
         {
-            return source.ToCustomDictionary(kv => kv.Key, kv => kv.Value);
+            return source.ToCustomDictionary<Netserver.Soap.Services82.Find.SoExceptionInfoParametersSoExceptionInfoParametersKeyValuePair, ZenreTix.Exceptions.SoExceptionInfoParameters, string, string>(kv => kv.Key, kv => kv.Value);
         }
 
         public static Netserver.Soap.Services82.Find.FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[] ToServices82(this ZenreTix.CRM.Security.FieldPropertyDictionary source)
@@ -72,7 +72,7 @@ namespace PocketNetserver.Converters.Services82.Find
 
         public static ZenreTix.CRM.Security.FieldPropertyDictionary FromServices82(this Netserver.Soap.Services82.Find.FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[] source)
         {
-            return source.ToCustomDictionary(kv => kv.Key, kv => kv.Value.FromServices82());
+            return source.ToCustomDictionary<Netserver.Soap.Services82.Find.FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair, ZenreTix.CRM.Security.FieldPropertyDictionary, string, ZenreTix.CRM.Security.FieldProperty>(kv => kv.Key, kv => kv.Value.FromServices82());
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace PocketNetserver.Converters.Services82.Find
 
         public static ZenreTix.CRM.Services.ColumnDataDictionary FromServices82(this Netserver.Soap.Services82.Find.ColumnDataDictionaryColumnDataKeyValuePair[] source)
         {
-            return source.ToCustomDictionary(kv => kv.Key, kv => kv.Value.FromServices82());
+            return source.ToCustomDictionary<Netserver.Soap.Services82.Find.ColumnDataDictionaryColumnDataKeyValuePair, ZenreTix.CRM.Services.ColumnDataDictionary, string, ZenreTix.CRM.ArchiveLists.ArchiveColumnData>(kv => kv.Key, kv => kv.Value.FromServices82());
         }
 
         /// <summary>

@@ -3,6 +3,8 @@ using syronex.pocket.util.ExtensionMethods;
 using ZenreTix.CRM.Security;
 using ZenreTix.Data;
 using ZenreTix.Exceptions;
+using FieldProperty = ZenreTix.CRM.Security.FieldProperty;
+using FieldPropertyDictionary = ZenreTix.CRM.Security.FieldPropertyDictionary;
 using System;
 using System.Linq;
 

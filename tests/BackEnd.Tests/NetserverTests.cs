@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using Xunit;
+using ZenreTix.CRM.Security;
+using ZenreTix.Data;
+using Blob82 = PocketNetserver.Converters.Services82.BLOB;
+using EMail82 = PocketNetserver.Converters.Services82.EMail;
+
+namespace BackEnd.Tests
+{
+	public class NetserverTests
+	{
+		[Fact]
+		public void BlobEntityTravelsTo82WithUnspecifiedDatesAndRightsAndComesBackLocal()
+		{
+			var created = new DateTime(2020, 5, 17, 8, 30, 0, DateTimeKind.Utc);
+			var properties = new FieldPropertyDictionary();
+			properties["description"] = new FieldProperty(new FieldRight(EFieldRight.Read, "locked"), typeof(string), 40);
+			var source = new ZenreTix.CRM.Services.BlobEntity {
+				BlobId = 12, Description = "scan", MimeType = "image/png", CreatedDate = created, UpdatedDate = created.AddDays(1),
+				TableRight = new TableRight(ETableRight.Select | ETableRight.Update, "owner"), FieldProperties = properties
+			};
+
+			var soap = Blob82.BlobEntityConverter.ToServices82(source);
+			// The server takes dates as they are written: the ticks stay, the kind is dropped.
+			Assert.Equal(DateTimeKind.Unspecified, soap.CreatedDate.Kind);
+			Assert.Equal(created.Ticks, soap.CreatedDate.Ticks);
+			Assert.Equal(Netserver.Soap.Services82.BLOB.ETableRight.Select | Netserver.Soap.Services82.BLOB.ETableRight.Update, soap.TableRight.Mask);
+			// The dictionary goes over the wire as key/value pairs.
+			var pair = Assert.Single(soap.FieldProperties);
+			Assert.Equal("description", pair.Key);
+			Assert.Equal("System.String", pair.Value.FieldType);
+
+			var back = Blob82.BlobEntityConverter.FromServices82(soap);
+			Assert.Equal(DateTimeKind.Local, back.CreatedDate.Kind);
+			Assert.Equal(created.AddDays(1).Ticks, back.UpdatedDate.Ticks);
+			Assert.Equal(12, back.BlobId);
+			Assert.Equal("owner", back.TableRight.Reason);
+			Assert.Equal(ETableRight.Select | ETableRight.Update, back.TableRight.Mask);
+			Assert.Equal(EFieldRight.Read, back.FieldProperties["description"].FieldRight.Mask);
+			Assert.Equal(40, back.FieldProperties["description"].FieldLength);
+
+			Assert.Null(Blob82.BlobEntityConverter.ToServices82((ZenreTix.CRM.Services.BlobEntity)null));
+			Assert.Null(Blob82.BlobEntityConverter.FromServices82((Netserver.Soap.Services82.BLOB.BlobEntity)null));
+		}
+
+		[Fact]
+		public void The82BlobEntityIsWrittenInTheServices82XmlNamespace()
+		{
+			var soap = Blob82.BlobEntityConverter.ToServices82(new ZenreTix.CRM.Services.BlobEntity { BlobId = 7, MimeType = "text/plain" });
+			var serializer = new XmlSerializer(typeof(Netserver.Soap.Services82.BLOB.BlobEntity));
+			var writer = new StringWriter();
+			serializer.Serialize(writer, soap);
+			Assert.Contains("http://www.zenretix.net/ws/crm/NetServer/Services82", writer.ToString());
+
+			var read = (Netserver.Soap.Services82.BLOB.BlobEntity)serializer.Deserialize(new StringReader(writer.ToString()));
+			Assert.Equal(7, read.BlobId);
+			Assert.Equal("text/plain", read.MimeType);
+		}
+
+		[Fact]
+		public void EnumsAreMappedByMemberName()
+		{
+			foreach (ActivityStatus status in Enum.GetValues(typeof(ActivityStatus))) {
+				var soap = EMail82.ActivityStatusConverter.ToServices82(status);
+				Assert.Equal(status.ToString(), soap.ToString());
+				Assert.Equal(status, EMail82.ActivityStatusConverter.FromServices82(soap));
+			}
+			var array = EMail82.ActivityStatusConverter.ToServices82(new[] { ActivityStatus.Completed, ActivityStatus.NotStarted });
+			Assert.Equal(new[] { "Completed", "NotStarted" }, array.Select(a => a.ToString()));
+		}
+
+		[Fact]
+		public void ExceptionInfoKeepsItsParametersAndInnerException()
+		{
+			var info = new ZenreTix.Exceptions.SoExceptionInfo {
+				Message = "outer", InnerException = new ZenreTix.Exceptions.SoExceptionInfo { Message = "inner" },
+				Parameters = new ZenreTix.Exceptions.SoExceptionInfoParameters { { "table", "contact" } }
+			};
+			var soap = Blob82.SoExceptionInfoConverter.ToServices82(info);
+			Assert.Equal("inner", soap.InnerException.Message);
+			Assert.Null(soap.InnerException.Parameters);
+
+			var back = Blob82.SoExceptionInfoConverter.FromServices82(soap);
+			Assert.Equal("outer", back.Message);
+			Assert.Equal("contact", back.Parameters["table"]);
+			Assert.Null(back.InnerException.Parameters);
+		}
+	}
+}
