@@ -401,7 +401,7 @@ namespace syronex.pocket.gui {
             }
 
             base.setMDOWidget(currentPage, id, value, widgetName, type);
-            udefTypeForLastClickedListItem = UDefType.INVALID;
+            udefTypeForLastClickedListItem = UDefType.Invalid;
         }
 
         #endregion
@@ -503,7 +503,7 @@ namespace syronex.pocket.gui {
                 LabelledText labelledText = sender as LabelledText;
                 if (labelledText != null)
                 {
-                    UDefType TYPE = UDefType.INVALID;
+                    UDefType TYPE = UDefType.Invalid;
                     // The owning page tells which entity the udef belongs to; widgets on any other
                     // page are ignored but the click is still treated as handled.
                     if (labelledText.owner == _personFieldPage) {
@@ -513,7 +513,7 @@ namespace syronex.pocket.gui {
                     {
                         TYPE = UDefType.Contact;
                     }
-                    if (TYPE != UDefType.INVALID) {
+                    if (TYPE != UDefType.Invalid) {
                         // Date udef widgets handle their own input, so returning false passes the
                         // click on instead of opening a list.
                         if (sender is LabelledDateWidget)
@@ -674,7 +674,7 @@ namespace syronex.pocket.gui {
 
             if (_editTaskMenuElement == null) {
                 _editTaskMenuElement = new TaskMenuElement(WeldeVel.Strings.ResourceStrings.SR_EDIT_TEXT, Properties.FOOTER_EDIT, 10);
-                _editTaskMenuElement.Font = Widgets.GetFont(FontType.AmbientHeavy);
+                _editTaskMenuElement.Font = Widgets.GetFont(FontType.Large);
             }
 
             taskElements = new TaskMenuElements();
@@ -751,7 +751,7 @@ namespace syronex.pocket.gui {
             else if(sender is MDOListScreen && value is threeliner.ThreeLinerContent) {
                 // The udef type is recorded before mdoListAction so setMDOWidget can find the
                 // right page.
-                udefTypeForLastClickedListItem = (sender as MDOListScreen).UserDefinedFieldInfo != null ? (sender as MDOListScreen).UserDefinedFieldInfo.Type : UDefType.INVALID;
+                udefTypeForLastClickedListItem = (sender as MDOListScreen).UserDefinedFieldInfo != null ? (sender as MDOListScreen).UserDefinedFieldInfo.Type : UDefType.Invalid;
                 var threeLiner = (threeliner.ThreeLinerContent)value;
                 mdoListAction(name, threeLiner.getMDOListItem(), threeLiner.SourceObject);
                 ((MDOListScreen)sender).switchToPreviousScreen();

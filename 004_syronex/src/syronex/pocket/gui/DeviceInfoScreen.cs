@@ -35,10 +35,10 @@ namespace syronex.pocket.gui {
       Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, String.Empty, ResourceStrings.SR_CONFIG_OS_VERSION, NativeHook.getOSVersion());
       // Each row reports the font height in use for one font type, which helps when checking
       // scaling on a device.
-      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightSmall", ResourceStrings.SR_CONFIG_SMALL_FONT_SIZE + " " +ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.smallType).Height.ToString());
-      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightNormal", "Normal" + ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.normalType).Height.ToString());
-      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightMedium", ResourceStrings.SR_CONFIG_MEDIUM_FONT_SIZE + " " +ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.mediumType).Height.ToString());
-      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightLarge", ResourceStrings.SR_CONFIG_LARGE_FONT_SIZE + " " + ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.largeType).Height.ToString());
+      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightSmall", ResourceStrings.SR_CONFIG_SMALL_FONT_SIZE + " " +ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.Small).Height.ToString());
+      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightNormal", "Normal" + ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.Normal).Height.ToString());
+      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightMedium", ResourceStrings.SR_CONFIG_MEDIUM_FONT_SIZE + " " +ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.Medium).Height.ToString());
+      Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "fontHeightLarge", ResourceStrings.SR_CONFIG_LARGE_FONT_SIZE + " " + ResourceStrings.SR_FONT_HEIGHT, Widgets.GetFont(WeldeVel.FontType.Large).Height.ToString());
       Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "screenDpi", ResourceStrings.SR_SCREEN_DPI, NativeHook.getDpi().ToString());
       Widgets.createLabelledTextWidget(innerPage, null, leftWidgetMargin, "deviceScale", ResourceStrings.SR_CONFIG_DEVICE_SCALE, NativeHook.getScale().ToString());
       // The size is formatted with N2, e.g. 5.8 inches is shown as "5.80 inches".

@@ -39,7 +39,7 @@ namespace syronex.pocket.gui
             int y = Widgets.LEFT_MARGIN;
             _enableEMarketing = new LabelledCheckBox(innerPage, MAIN_EMARKETING_SWITCH, y, y);
             _enableEMarketing.setLabel(ResourceStrings.SR_EMARKETING_HEADER);
-            _enableEMarketing.LabelWidget.font = Widgets.GetFont(WeldeVel.FontType.Bold);
+            _enableEMarketing.LabelWidget.font = Widgets.GetFont(WeldeVel.FontType.BoldNormal);
 
             // E-marketing counts as on when any EMARKETING consent has a legal base other than
             // WITHDRAWN.
@@ -57,7 +57,7 @@ namespace syronex.pocket.gui
                 {
                     LabelledCheckBox checkBox = new LabelledCheckBox(innerPage, shipmentType.Id.ToString(), y, y);
 
-                    checkBox.setFont(Widgets.GetFont(WeldeVel.FontType.SmallPlain));
+                    checkBox.setFont(Widgets.GetFont(WeldeVel.FontType.Small));
                     checkBox.setLabelFontColors(Color.Gray, Color.Gray, Color.LightBlue);
                     checkBox.setLabel(StringHelper.getMultilanguageString(shipmentType.Name));
                     checkBox.IsSelected = shipmentType.Selected;

@@ -120,7 +120,7 @@ namespace syronex.pocket.gui
 
             // The "# n" label and both inputs share the same visibility flag. A hidden row stays
             // invisible as a whole.
-            SOText superActiveText = Widgets.createTextWidget(innerPage, leftWidgetMargin, null, "# " + (numberOfOccurence).ToString(), Widgets.GetFont(FontType.BOLD), false);
+            SOText superActiveText = Widgets.createTextWidget(innerPage, leftWidgetMargin, null, "# " + (numberOfOccurence).ToString(), Widgets.GetFont(FontType.BoldNormal), false);
             if (!widgetEnabled)
             {
                 superActiveText.IsVisible = false;

@@ -37,7 +37,7 @@ namespace syronex.pocket.gui
 			var fields = new List<FieldInfo>() {
 				new FieldInfo("LinkDescription", string.Empty, true, true) { WidgetType = WidgetType.Text, FieldRightName = "Links", ClickDelegate = OnLinkClicked },
 				new FieldInfo("AddLink", ResourceStrings.SR_ATTACH_IMAGE_AS_DOCUMENT_LINK, true, true) { DefaultVisible = !string.Equals(_type, "document"), WidgetType = WidgetType.Button, IsTransparent = false, FieldRightName = "Links", BackgroundColor = Theme.Current.ButtonBackgroundLight, TextColor = Theme.Current.ButtonTextLight, ClickDelegate = OnAddLinkClicked },
-				new FieldInfo("NumberOfLinks", string.Empty, true, true) { WidgetType = WidgetType.Button, IsTransparent = false, Position = WeldeVel.UI.Position.right(), FieldRightName = "Links", BackgroundColor = Theme.Current.AppointmentNumberWidgetBackgroundColor, TextColor = Theme.Current.AppointmentNumberWidgetTextColor, Font = Widgets.GetFont(FontType.caption2B), ClickDelegate = OnLinkClicked }
+				new FieldInfo("NumberOfLinks", string.Empty, true, true) { WidgetType = WidgetType.Button, IsTransparent = false, Position = WeldeVel.UI.Position.right(), FieldRightName = "Links", BackgroundColor = Theme.Current.AppointmentNumberWidgetBackgroundColor, TextColor = Theme.Current.AppointmentNumberWidgetTextColor, Font = Widgets.GetFont(FontType.BoldSmall), ClickDelegate = OnLinkClicked }
 			};
 
 			SectionInfo = new SectionInfo ("links", ResourceStrings.SR_APPOINTMENT_SECTION_LINKS, 0, true) {

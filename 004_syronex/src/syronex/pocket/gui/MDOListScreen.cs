@@ -190,7 +190,7 @@ namespace syronex.pocket.gui
 				header.AlignWithHorizontalTabHeight = 1f;
 			}
 
-			header.setFont(Widgets.GetFont(FontType.DEFAULT));
+			header.setFont(Widgets.GetFont(FontType.Normal));
 			return header;
         }
 
@@ -201,7 +201,7 @@ namespace syronex.pocket.gui
             if (header != null)
             {
                 searchField = new SearchField(header);
-                searchField.setFont(Widgets.GetFont(FontType.DEFAULT));
+                searchField.setFont(Widgets.GetFont(FontType.Normal));
                 searchField.setLayoutMargin(Widgets.LEFT_MARGIN, 0, Widgets.RIGHT_MARGIN, 0);
                 searchField.setBackgroundText(inputBackgroundText);
                 searchField.setExecuteTask(ResourceStrings.SR_SEARCH, () =>
@@ -1160,13 +1160,13 @@ namespace syronex.pocket.gui
             base.SetDefaultFontAndMargins();
             if (resultList != null)
             {
-                resultList.DefaultTextFont = Widgets.GetFont(FontType.DEFAULT);
-                resultList.NormalBoldTextFont =  Widgets.GetFont(FontType.DEFAULTBOLD);
-                resultList.MediumTextFont = Widgets.GetFont(FontType.MEDIUM);
+                resultList.DefaultTextFont = Widgets.GetFont(FontType.Normal);
+                resultList.NormalBoldTextFont =  Widgets.GetFont(FontType.BoldNormal);
+                resultList.MediumTextFont = Widgets.GetFont(FontType.Medium);
             }
             if (searchField != null)
             {
-                searchField.setFont(Widgets.GetFont(FontType.DEFAULT));
+                searchField.setFont(Widgets.GetFont(FontType.Normal));
             }
         }
 

@@ -832,7 +832,7 @@ namespace syronex.pocket.gui
 			if (!_imagesForTaskTypes.TryGetValue(appointmentModel.AppointmentEntity.Task.Type, out image))
 			{
 				// The icon height follows the bold medium-large font height plus 0.8 × MARGIN.
-				int buttonSize = (int)(Widgets.GetFont(FontType.BoldMediumLarge).Height + Widgets.MARGIN * 0.8f);
+				int buttonSize = (int)(Widgets.GetFont(FontType.BoldMedium).Height + Widgets.MARGIN * 0.8f);
 				switch (type)
 				{
 					case TaskType.Unknown:
@@ -1121,7 +1121,7 @@ namespace syronex.pocket.gui
 			}
 			if (name.Equals(Properties.APPOINTMENTSCREEN_WIDGET_VALUE_TASKMENU_ACCEPTREJECTED))
 			{
-				appointmentModel.acceptRejected(appointmentModel.AppointmentEntity.AppointmentId, RecurrenceUpdateMode.SingleRecord);
+				appointmentModel.acceptRejected(appointmentModel.AppointmentEntity.AppointmentId, RecurrenceUpdateMode.OnlyThis);
 				return true;
 			}
 			if (name.Equals(Properties.APPOINTMENTSCREEN_WIDGET_VALUE_TASKMENU_ACCEPTCANCELLED))
@@ -1402,7 +1402,7 @@ namespace syronex.pocket.gui
 				visibleFor.Visibility = visibility;
 				// Access groups can arrive with a negative id. It is negated so the stored
 				// VisibleId is positive; for example, -5 becomes 5.
-				if ((visibility == Visibility.AccessGroup) && (mdoListItem.Id < 0))
+				if ((visibility == Visibility.Group) && (mdoListItem.Id < 0))
 				{
 					visibleFor.VisibleId = -mdoListItem.Id;
 				}

@@ -86,7 +86,7 @@ namespace syronex.pocket.gui
         private DateTime _downloadStartTime = DateTime.MinValue;
 
         public NewDocumentScreen(bool editMode, int documentId, string companyPersonSectionLabel) : base(false, editMode,
-            UDefType.UserdefinedDocument)
+            UDefType.Document)
         {
             // Id 0 means a new, empty document; a known id falls back to a bare record carrying
             // only the id when the local cache does not have it.
@@ -504,7 +504,7 @@ namespace syronex.pocket.gui
                         FieldRightName = string.Empty,
                         WidgetType = WidgetType.Text,
                         DisabledTextColor = Color.LightGreen,
-                        Font = Widgets.GetFont(FontType.Picture),
+                        Font = Widgets.GetFont(FontType.Normal),
                         LeftMargin = Widgets.LEFT_MARGIN,
                         RightMargin = Widgets.RIGHT_MARGIN,
                         TextAlignment = HorizontalTextAlignment.Center,
@@ -649,7 +649,7 @@ namespace syronex.pocket.gui
                             new FieldInfo("CompanyOrPerson", string.Empty, true, true)
                             {
                                 WidgetType =
-                                    EditMode ? WidgetType.ContactPersonAutoComplete : WidgetType.ContactPersonListField,
+                                    EditMode ? WidgetType.EditContactAndPerson : WidgetType.ContactAndPerson,
                                 ShowLabels = false,
                                 FieldRightName = "Contact",
                                 ListInfo = new ListInfo(MDOProviderNames.ContactWithNoSelection)

@@ -168,7 +168,7 @@ namespace syronex.pocket.gui
                         labelledMultitap.ValueWidget.BackgroundText = ResourceStrings.SR_NO_INFO_TEXT;
                         labelledMultitap.ValueAlignment = HorizontalTextAlignment.Left;
 
-                        Multitap multitapWidget = labelledMultitap.getMultitap();
+                        SOMultitap multitapWidget = labelledMultitap.ValueWidget;
                         // The description field grows with its text, up to the limit of 3 passed
                         // here.
                         multitapWidget.SetEnableAutoResize(innerPage, 3);
@@ -771,13 +771,13 @@ namespace syronex.pocket.gui
                 new FieldInfo("VisitingAddress", ResourceStrings.SR_PERSON_VISITING_ADDRESS, false, false) {
                     FieldRightName = "Address",
                     DefaultVisible = true,
-                    LabelFont = Widgets.GetFont(FontType.SmallGray),
+                    LabelFont = Widgets.GetFont(FontType.Small),
                     WidgetType = WidgetType.Page
                 },
                 new FieldInfo("PostalAddress", ResourceStrings.SR_PERSON_POSTAL_ADDRESS, false, false) {
                     FieldRightName = "Address",
                     DefaultVisible = true,
-                    LabelFont = Widgets.GetFont(FontType.SmallGray),
+                    LabelFont = Widgets.GetFont(FontType.Small),
                     WidgetType = WidgetType.Page
                 }
             };

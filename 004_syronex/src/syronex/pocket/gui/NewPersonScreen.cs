@@ -1569,13 +1569,13 @@ namespace syronex.pocket.gui
 					    if (!displayedEmarketing)
 					    {
 						    interestContent.Add(new TextThreeLinerContent(24, 0, ResourceStrings.SR_EMARKETING_NO_ACTIVE_SUBSCRIPTIONS)
-                                                    { Font = Widgets.GetFont(FontType.SmallRegular), GroupType = sub, IsCollapsed = forceExpanded });
+                                                    { Font = Widgets.GetFont(FontType.Small), GroupType = sub, IsCollapsed = forceExpanded });
                                                 }
 				    }
 				    else
 				    {
                         interestContent.Add(new TextThreeLinerContent(24, 0, ResourceStrings.SR_EMARKETING_UNSUBSCRIBED)
-                        { Font = Widgets.GetFont(FontType.SmallRegular), GroupType = sub, IsCollapsed = forceExpanded });
+                        { Font = Widgets.GetFont(FontType.Small), GroupType = sub, IsCollapsed = forceExpanded });
 				    }
 			    }
 			    else

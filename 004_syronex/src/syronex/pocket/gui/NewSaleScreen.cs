@@ -108,7 +108,7 @@ namespace syronex.pocket.gui
         /// any network reply. If the cache has nothing, or the id is zero, a bare Sale carrying
         /// only the id is used, so Carrier is never null after construction.
         /// </summary>
-        public NewSaleScreen(int saleId) : base(10, UDefType.SALE)
+        public NewSaleScreen(int saleId) : base(10, UDefType.Sale)
         {
             if (saleId != 0)
             {

@@ -8,6 +8,7 @@ using syronex.pocket.util;
 using WeldeVel.Strings;
 using WeldeVel;
 using PocketResources;
+using WidgetState = WeldeVel.UI.Widgets.WidgetState;
 
 namespace syronex.pocket.gui
 {	
@@ -138,7 +139,7 @@ namespace syronex.pocket.gui
 					// cancellations are deleted.
 					if (app.InvitationStatus == InvitationStatus.Rejected || app.AssignmentStatus == AssignmentStatus.Rejected)
 					{
-						_appointmentModel.acceptRejected(app.AppointmentId, RecurrenceUpdateMode.OnlyThisItem);
+						_appointmentModel.acceptRejected(app.AppointmentId, RecurrenceUpdateMode.OnlyThis);
 						
 					}
 					else if(app.InvitationStatus == InvitationStatus.Update || app.InvitationStatus == InvitationStatus.Accepted ||

@@ -73,7 +73,7 @@ namespace syronex.pocket.gui
             {
                 HasConfigureVisibleFields = true,
                 ConfigureVisibleFieldsName = visibleFieldsKey,
-                PageMargin = (int)widgets.Widgets.GetFont(WeldeVel.FontType.MultitapSmall).getHeight(),
+                PageMargin = (int)widgets.Widgets.GetFont(WeldeVel.FontType.Small).getHeight(),
             };
 
             SectionInfo.Fields = new List<FieldInfo>();

@@ -70,12 +70,12 @@ namespace syronex.pocket.gui
 					new FieldInfo("NextMilestoneDate", ResourceStrings.SR_PROJECT_NEXTMILESTONE, true, true)
 					{
 						DefaultVisible = true,
-						WidgetType = EditMode ? WidgetType.LabelledDate : WidgetType.LabelledDateText
+						WidgetType = EditMode ? WidgetType.LabelledDate : WidgetType.LabelledText
 					},
 					new FieldInfo("EndDate", ResourceStrings.SR_PROJECT_ENDDATE, true, true)
 					{
 						DefaultVisible = true,
-						WidgetType = EditMode ? WidgetType.LabelledDate : WidgetType.LabelledDateText
+						WidgetType = EditMode ? WidgetType.LabelledDate : WidgetType.LabelledText
 					},
 					new FieldInfo("Completed", ResourceStrings.SR_COMPLETED, false, false)
 					{

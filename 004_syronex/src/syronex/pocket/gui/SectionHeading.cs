@@ -39,7 +39,7 @@ namespace syronex.pocket.gui
 			_sectionLabelWidget.setName(name + "SectionLabel");
 			_sectionLabelWidget.TopMargin = Widgets.TOP_TEXT_MARGIN;
 			_sectionLabelWidget.BottomMargin = Widgets.BOTTOM_TEXT_MARGIN;
-			_sectionLabelWidget.Font = Widgets.GetFont (FontType.body2);
+			_sectionLabelWidget.Font = Widgets.GetFont (FontType.Normal);
 			_sectionLabelWidget.LeftMargin = 0;
 			_sectionLabelWidget.RightMargin = 0;
 

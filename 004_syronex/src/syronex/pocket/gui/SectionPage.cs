@@ -928,10 +928,10 @@ namespace syronex.pocket.gui
                         fieldInfo.UDefInfo = uDefInfo;
                         switch (uDefInfo.FieldType)
                         {
-                            case UDefFieldType.IntCheckBox:
+                            case UDefFieldType.Checkbox:
                                 fieldInfo.WidgetType = WidgetType.LabelledCheckbox;
                                 break;
-                            case UDefFieldType.IntGroup:
+                            case UDefFieldType.List:
                                 fieldInfo.WidgetType = WidgetType.LabelledText;
                                 fieldInfo.NewScreenIndicatorInEditMode = true;
                                 fieldInfo.ListInfo = new ListInfo(MDOListScreen.getProviderName(uDefInfo));
@@ -945,25 +945,25 @@ namespace syronex.pocket.gui
                                 fieldInfo.ListInfo.SingleLine = true;
                                 fieldInfo.ListInfo.ShowHistory = false;
                                 break;
-                            case UDefFieldType.String250:
-                            case UDefFieldType.String3000:
+                            case UDefFieldType.ShortText:
+                            case UDefFieldType.LongText:
                                 fieldInfo.WidgetType = WidgetType.LabelledMultitap;
                                 break;
-                            case UDefFieldType.Integer:
+                            case UDefFieldType.Number:
                                 fieldInfo.WidgetType = WidgetType.LabelledMultitapNumber;
                                 break;
-                            case UDefFieldType.FloatingPoint:
+                            case UDefFieldType.Decimal:
                                 fieldInfo.WidgetType = WidgetType.LabelledMultitapDecimal;
                                 break;
-                            case UDefFieldType.ShortDate:
+                            case UDefFieldType.Date:
                                 // Date fields choose picker or display by edit mode at build time,
                                 // since fields are built only once.
-                                fieldInfo.WidgetType = EditMode ? WidgetType.LabelledDatePicker : WidgetType.LabelledDateDisplay;
+                                fieldInfo.WidgetType = EditMode ? WidgetType.EditDate : WidgetType.LabelledDate;
                                 fieldInfo.NewScreenIndicatorInReadMode = true;
                                 fieldInfo.NewScreenIndicatorInEditMode = true;
                                 break;
-                            case UDefFieldType.LongDate:
-                                fieldInfo.WidgetType = EditMode ? WidgetType.LabelledDateAndTimePicker : WidgetType.LabelledDateDisplay;
+                            case UDefFieldType.UnlimitedDate:
+                                fieldInfo.WidgetType = EditMode ? WidgetType.EditDateTime : WidgetType.LabelledDate;
                                 fieldInfo.NewScreenIndicatorInReadMode = true;
                                 fieldInfo.NewScreenIndicatorInEditMode = true;
                                 break;

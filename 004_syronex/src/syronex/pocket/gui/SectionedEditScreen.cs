@@ -221,7 +221,7 @@ namespace syronex.pocket.gui
 						new UserDefinedFieldHelper(this, _udefType);
 					udefHelper.ShowReadOnlyFieldsInEditMode = true;
 					udefHelper.ShowEmptyValueFieldsInReadMode = true;
-					udefHelper.setDefaultFont(Widgets.Widgets.GetFont(FontType.PRIMARY));
+					udefHelper.setDefaultFont(Widgets.Widgets.GetFont(FontType.Normal));
 					udefHelper.WidgetPage = sectionPage;
 					
 					sectionPage.UDefHelper = udefHelper;
@@ -685,7 +685,7 @@ namespace syronex.pocket.gui
 			base.createButtonMenu ();
 			if (this.soButtonMenu != null)
 			{
-				this.soButtonMenu.setFont (Widgets.Widgets.GetFont (FontType.PRIMARY));
+				this.soButtonMenu.setFont (Widgets.Widgets.GetFont (FontType.Normal));
 			}
 		}
 
@@ -789,7 +789,7 @@ namespace syronex.pocket.gui
 				fi = GetFieldInfo(fieldName);
 				if (fi?.Widget != null)
 				{
-					innerPage.ScrollToVisible(fi.Widget, Widgets.Widgets.GetFont (FontType.PRIMARY).Height);
+					innerPage.ScrollToVisible(fi.Widget, Widgets.Widgets.GetFont (FontType.Normal).Height);
 				}
 			}
 			

@@ -49,14 +49,14 @@ namespace syronex.pocket.gui
 				HeightDimension = Dimension.autoContentFit (),
 				SubviewsLayout = VerticalLayout.create (Widgets.MARGIN)
 			};
-			Widgets.createTextWidget (pocketVersionPage, "pocketVersions", "Pocket versions", Widgets.GetFont (FontType.SmallBold));
+			Widgets.createTextWidget (pocketVersionPage, "pocketVersions", "Pocket versions", Widgets.GetFont (FontType.BoldSmall));
 
 			SOPage netserverVersionPage = new SOPage (innerPage, "netserverVersions", false) {
 				WidthDimension = Dimension.parentPercent (50),
 				HeightDimension = Dimension.autoContentFit (),
 				SubviewsLayout = VerticalLayout.create (Widgets.MARGIN)
 			};
-			Widgets.createTextWidget (netserverVersionPage, "netserverVersions", "NetServer versions", Widgets.GetFont (FontType.SmallBold));
+			Widgets.createTextWidget (netserverVersionPage, "netserverVersions", "NetServer versions", Widgets.GetFont (FontType.BoldSmall));
 
 			var pocketSVs = GetPocketSupportedServiceVersions ();
 			var netserverSVs = GetNetserverSupportedServiceVersion();

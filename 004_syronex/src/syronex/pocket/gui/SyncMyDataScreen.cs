@@ -91,7 +91,7 @@ namespace syronex.pocket.gui
             }
 
             leadText = new widgets.SOText(innerPage, "Synchronized data will be accessible when you are offline", false);
-            leadText.font = widgets.Widgets.GetFont(FontType.SMALL_TEXT);
+            leadText.font = widgets.Widgets.GetFont(FontType.Small);
             leadText.LeftMargin = leftWidgetMargin;
             leadText.OtherLineLeftMargin = leftWidgetMargin;
             leadText.RightMargin = widgets.Widgets.RIGHT_MARGIN;
@@ -129,14 +129,14 @@ namespace syronex.pocket.gui
             // state label
             successText = new widgets.SOText(innerPage, "", false);
             successText.LeftMargin = leftWidgetMargin;
-            successText.font = widgets.Widgets.GetFont(FontType.SMALL_TEXT);
+            successText.font = widgets.Widgets.GetFont(FontType.Small);
             successText.setWidthDimension(Dimension.autoContentFit());
             successText.setHeightDimension(Dimension.autoContentFit());
 
             // database size label
             databaseSize = new widgets.SOText(innerPage, "", false);
             databaseSize.LeftMargin = leftWidgetMargin;
-            databaseSize.font = widgets.Widgets.GetFont(FontType.SMALL_TEXT);
+            databaseSize.font = widgets.Widgets.GetFont(FontType.Small);
             databaseSize.setWidthDimension(Dimension.autoContentFit());
             databaseSize.setHeightDimension(Dimension.autoContentFit());
         }

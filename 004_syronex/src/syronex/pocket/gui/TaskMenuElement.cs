@@ -170,7 +170,7 @@ namespace syronex.pocket.gui
 				this.previousFullShortDisplayText = currShortDisplayText;
 				// Falls back to the primary font when no Font is set; a Font set after measuring
 				// is not picked up until the text changes.
-				this.fullShortDisplayTextWidth = (this.Font ?? Widgets.GetFont(WeldeVel.FontType.PRIMARY1)).getWidth(this.previousFullShortDisplayText);
+				this.fullShortDisplayTextWidth = (this.Font ?? Widgets.GetFont(WeldeVel.FontType.Normal)).getWidth(this.previousFullShortDisplayText);
 			}
 
 			return this.fullShortDisplayTextWidth;

@@ -74,7 +74,7 @@ namespace syronex.pocket.gui.dashboard
             CurrentNumber.WidthDimension = Dimension.autoParentFill();
             CurrentNumber.HeightDimension = Dimension.autoContentFit();
             CurrentNumber.TextAlignment = HorizontalTextAlignment.Center;
-            CurrentNumber.setFont(Widgets.GetFont(WeldeVel.FontType.BIG_TEXT_FONT));
+            CurrentNumber.setFont(Widgets.GetFont(WeldeVel.FontType.Large));
 
             Trend = new SOText(innerSubviewPage, string.Empty, false);
             Trend.setName("Trend");
@@ -328,7 +328,7 @@ namespace syronex.pocket.gui.dashboard
                 // Tight spacing is used in landscape when the height is less than 30 lines of
                 // primary text.
                 bool smallLayout = width > height &&
-                    height / Widgets.GetFont(WeldeVel.FontType.PRIMARY_FONT).Height < 30;
+                    height / Widgets.GetFont(WeldeVel.FontType.Normal).Height < 30;
                 int topMargin = smallLayout ? TOP_TEXT_MARGIN_SMALL : Widgets.TOP_TEXT_MARGIN;
                 int bottomMargin = smallLayout ? TOP_TEXT_MARGIN_SMALL : Widgets.TOP_TEXT_MARGIN;
                 foreach (Block block in blocks)

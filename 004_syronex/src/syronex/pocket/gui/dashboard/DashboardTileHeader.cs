@@ -75,7 +75,7 @@ namespace syronex.pocket.gui.dashboard
 			{
 				_description = new SOText(_textPage, "", false);
 				_description.TextAlignment = HorizontalTextAlignment.Left;
-				_description.Font = Widgets.GetFont(FontType.HEADER_DASHBOARD_TILE_DESCRIPTION);
+				_description.Font = Widgets.GetFont(FontType.Small);
 				_description.WidthDimension = Dimension.autoLayoutRest();
 				_description.HeightDimension = Dimension.autoContentFit();
 				_description.MaxNumberOfLines = 1;

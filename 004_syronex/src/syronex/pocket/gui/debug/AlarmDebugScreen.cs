@@ -52,7 +52,7 @@ namespace syronex.pocket.gui.debug
             CreateButton("updateAlarms", "Force update alarms", UpdateAlarms);
 
             // Notification updates
-            CreateTextEntry(innerPage, "Update notifications:").Font = Widgets.GetFont(FontType.HEADER_L_BOLD);
+            CreateTextEntry(innerPage, "Update notifications:").Font = Widgets.GetFont(FontType.BoldLarge);
             // Both lists are rebuilt from scratch in updatePage, so they live in their own
             // sub-pages that can be emptied without touching the buttons and headers.
             _alarmUpdatesPage = new SOPage(innerPage, "alarmUpdates", false);
@@ -62,7 +62,7 @@ namespace syronex.pocket.gui.debug
             new Spacer(innerPage) {VerticalSize = Widgets.MARGIN};
 
             // Scheduled alarms
-            CreateTextEntry(innerPage, "Current scheduled alarms:").Font = Widgets.GetFont(FontType.HEADER_L_BOLD);
+            CreateTextEntry(innerPage, "Current scheduled alarms:").Font = Widgets.GetFont(FontType.BoldLarge);
             _scheduledAlarmsPage = new SOPage(innerPage, "scheduledAlarms", false);
             _scheduledAlarmsPage.SubviewsLayout = VerticalLayout.create(0);
             _scheduledAlarmsPage.HeightDimension = Dimension.autoContentFit();
@@ -78,7 +78,7 @@ namespace syronex.pocket.gui.debug
             List<ZenreTix.CRM.Services.AlarmData> scheduledAlarms = NativeHook.GetScheduledAlarms().ToList();
             if (scheduledAlarms.Count == 0)
                 CreateTextEntry(_scheduledAlarmsPage, "No alarms detected").Font =
-                    Widgets.GetFont(FontType.PARAGRAPH_L_NORMAL);
+                    Widgets.GetFont(FontType.Normal);
             else
             {
                 for (int i = 0; i < scheduledAlarms.Count; i++)
@@ -95,7 +95,7 @@ namespace syronex.pocket.gui.debug
                                 CultureInfo.InvariantCulture)
                             + " - Text: \"" + alarmText + "\"");
                     txt.MaxNumberOfLines = 1;
-                    txt.Font = Widgets.GetFont(FontType.NORMAL);
+                    txt.Font = Widgets.GetFont(FontType.Normal);
                     txt.cText = Color.Gray;
                 }
             }
@@ -108,7 +108,7 @@ namespace syronex.pocket.gui.debug
             {
                 SOText noUpdatesText = CreateTextEntry(_alarmUpdatesPage, "No alarm notifications registered");
                 noUpdatesText.MaxNumberOfLines = 5;
-                noUpdatesText.Font = Widgets.GetFont(FontType.PARAGRAPH_L_NORMAL);
+                noUpdatesText.Font = Widgets.GetFont(FontType.Normal);
                 // Returns early so the empty message is the only row; nothing follows the log list
                 // in this method.
                 return;
@@ -119,7 +119,7 @@ namespace syronex.pocket.gui.debug
             {
                 var log = CreateTextEntry(_alarmUpdatesPage,
                     logRecord.Date.ToString("dd.MM.yy HH:mm:ss - ", CultureInfo.InvariantCulture) + logRecord.Text);
-                log.Font = Widgets.GetFont(FontType.NORMAL);
+                log.Font = Widgets.GetFont(FontType.Normal);
                 log.cText = Color.Gray;
             }
         }

@@ -41,7 +41,7 @@ namespace syronex.pocket.gui.debug{
 
 			var enableDebugging = Widgets.createLabelledCheckBoxWidget (innerPage, Properties.SETTINGS_WIDGET_DEBUG_MODE, "Debug mode",
 			                                                            leftWidgetMargin);
-			enableDebugging.setFont(Widgets.GetFont (FontType.NORMAL));
+			enableDebugging.setFont(Widgets.GetFont (FontType.Normal));
 			enableDebugging.IsSelected = settings.getEnableDebugMode ();
 
 			var debugWidgetFrame = Widgets.createLabelledCheckBoxWidget(innerPage, Properties.SETTINGS_WIDGET_DEBUG_WIDGET_FRAMES, "Render widget frames", leftWidgetMargin);

@@ -79,7 +79,7 @@ namespace syronex.pocket.gui.debug{
 			var netServerToggles = FeatureToggleHelper.GetNonPocketFeatureToggles();
 			if (netServerToggles == null || netServerToggles.Length == 0) {
 				var noToggleLabel = CreateTextWidget ("No active feature toggles", Color.Gray , Color.Transparent);
-                noToggleLabel.font = Widgets.GetFont(FontType.SMALL);
+                noToggleLabel.font = Widgets.GetFont(FontType.Small);
                 noToggleLabel.LeftMargin = leftWidgetMargin;
 			} else {
 				foreach (var toggle in netServerToggles) {
@@ -129,7 +129,7 @@ namespace syronex.pocket.gui.debug{
 
 		SOText CreateDescriptionWidget(FeatureToggleBase toggle) {
 			var descriptionWidget = Widgets.createTextWidget(innerPage, toggle.Name + "_description",
-			                                      toggle.Description, Widgets.GetFont(FontType.SMALL));
+			                                      toggle.Description, Widgets.GetFont(FontType.Small));
 			descriptionWidget.cText = Color.Gray;
 			descriptionWidget.DisabledTextColor = Color.LightGrey;
 			descriptionWidget.LeftMargin = leftWidgetMargin * 2;

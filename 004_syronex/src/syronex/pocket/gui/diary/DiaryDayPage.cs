@@ -31,7 +31,7 @@ namespace syronex.pocket.gui.diary
         {
             HasCustomRendering = true;
 
-            _boldFont = Widgets.GetFont(FontType.ValueMedium);
+            _boldFont = Widgets.GetFont(FontType.Medium);
 
             this.setDayDate(dayDateMDES0);
             _pastBackgroundColor = Theme.Current.DiaryPastBackgroundColor;
@@ -147,7 +147,7 @@ namespace syronex.pocket.gui.diary
                 graphics.AddPathLine(0, y, Width - 1, y);
                 y += lineSpacing;
             }
-            graphics.StrokeType = StrokeType.Inner;
+            graphics.StrokeType = StrokeType.Stroke;
             graphics.DrawPath(true);
         }
 

@@ -436,11 +436,11 @@ namespace syronex.pocket.gui.diary
                 if (owner != null && owner.AssociateId != UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId)
                 {
                     string ownerName = !string.IsNullOrEmpty(owner.FullName) ? owner.FullName : owner.Name;
-                    app = AppointmentLogic.createNewAppointmentForOtherUser(this, TaskType.APPOINTMENT, ownerName, owner.AssociateId, _CurrentTime.Date);
+                    app = AppointmentLogic.createNewAppointmentForOtherUser(this, TaskType.Appointment, ownerName, owner.AssociateId, _CurrentTime.Date);
                 }
                 else
                 {
-                    app = AppointmentLogic.createNewAppointmentForCurrentUser(this, TaskType.APPOINTMENT, _CurrentTime.Date);
+                    app = AppointmentLogic.createNewAppointmentForCurrentUser(this, TaskType.Appointment, _CurrentTime.Date);
                 }
             }
 

@@ -319,7 +319,7 @@ namespace syronex.pocket.gui.diary
                 if ( _selectedAppointment.Appointment == null && intervalsMoved >= 0 )
                 {
                     AppointmentBox box = new AppointmentBox ( new Appointment () { StartDate = System.DateTime.Now, EndDate = System.DateTime.Now },
-                                                              dayPage.DayDate.Date, Widgets.GetFont ( FontType.SMALL ) );
+                                                              dayPage.DayDate.Date, Widgets.GetFont ( FontType.Small ) );
                     box.SetFocused ( true );
                     box.IsBeingResized = true;
                     _selectedAppointment.Appointment = box;

@@ -30,8 +30,8 @@ namespace syronex.pocket.gui.diary
             isTransparent = true;
             _changedOutlineColor = new Color(Color.Red, 128);
             _outlineColor = new Color(Color.DarkGrey, 128);
-            font = Widgets.GetFont(FontType.NORMAL);
-            _boldFont = Widgets.GetFont(FontType.NORMAL_BOLD);
+            font = Widgets.GetFont(FontType.Normal);
+            _boldFont = Widgets.GetFont(FontType.BoldNormal);
             WidthDimension = Dimension.autoContentFit();
             HeightDimension = Dimension.autoContentFit();
         }

@@ -62,7 +62,7 @@ namespace syronex.pocket.gui.diary
 
             // Children are laid out left to right as line, previous, line, current, line, next,
             // line. The separator widths count in every offset computed below.
-            prevCurrentNextPage = new ProgressiveScrollPage(innerPage, "prevCurrentNextPage", NativeWidgetType.ScrollPage);
+            prevCurrentNextPage = new ProgressiveScrollPage(innerPage, "prevCurrentNextPage", NativeWidgetType.WidgetTypeGeneric);
             prevCurrentNextPage.ignoreFocusInvalidate = true;
             prevCurrentNextPage.WidthDimension = WeldeVel.UI.Layout.Dimension.autoParentFill();
             prevCurrentNextPage.HeightDimension = WeldeVel.UI.Layout.Dimension.autoParentFill();

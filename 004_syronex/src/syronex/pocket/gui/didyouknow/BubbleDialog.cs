@@ -86,7 +86,7 @@ namespace syronex.pocket.gui.didyouknow
             iconRow.HeightDimension = Dimension.autoContentFit();
             iconRow.SubviewsLayout = HorizontalLayout.create();
 
-            int rowHeight = (int)Widgets.GetFont(FontType.TabTitle).Height;
+            int rowHeight = (int)Widgets.GetFont(FontType.Medium).Height;
             _configureButton = new SOBitmap(iconRow, "configureButton", ClientHelper.Instance.CreateSVGImage(SVGResources.CONFIG_GEAR_WHITE.Name, -1, rowHeight / 4 * 3, "white", false));
             _configureButton.ResizeMode = ImageResizeMode.NoResize;
             // Centres the smaller gear, drawn at three quarters of the row height, vertically
@@ -119,7 +119,7 @@ namespace syronex.pocket.gui.didyouknow
             _headingWidget.MaxNumberOfLines = 1;
             _headingWidget.WidthDimension = Dimension.autoContentFit();
             _headingWidget.HeightDimension = Dimension.autoContentFit();
-            _headingWidget.Font = Widgets.GetFont(FontType.Heading);
+            _headingWidget.Font = Widgets.GetFont(FontType.Large);
             _headingWidget.setLayoutMargin(LeftMargin, TopMargin, RightMargin, 0);
             _headingWidget.TextColor = Color.White;
             _headingWidget.TextAlignment = HorizontalTextAlignment.Center;
@@ -128,7 +128,7 @@ namespace syronex.pocket.gui.didyouknow
             _textWidget.WidthDimension = Dimension.autoParentFill();
             _textWidget.HeightDimension = Dimension.autoContentFit();
             _textWidget.MaxNumberOfLines = int.MaxValue;
-            _textWidget.Font = Widgets.GetFont(FontType.TabTitle);
+            _textWidget.Font = Widgets.GetFont(FontType.Medium);
             _textWidget.TextColor = Theme.Current.TextWhite;
             _textWidget.setLayoutMargin(LeftMargin, 0, RightMargin, BottomMargin);
             _textWidget.TextAlignment = HorizontalTextAlignment.Left;
@@ -295,7 +295,7 @@ namespace syronex.pocket.gui.didyouknow
                     g.AddPathLine(thickness / 2, image.Height, arrowLine, 0);
                     g.AddPathLine(arrowLine, 0, image.Width - thickness / 2, image.Height);
                 }
-                g.StrokeType = StrokeType.Default;
+                g.StrokeType = StrokeType.Stroke;
                 g.DrawPath();
             }
 
@@ -337,7 +337,7 @@ namespace syronex.pocket.gui.didyouknow
         public override Size GetPreferredSize(int widthHint, int heightHint)
         {
             Size headingSize = _headingWidget.GetPreferredSize(widthHint, -1);
-            headingSize.Height += Widgets.GetFont(FontType.TabTitle).Height;
+            headingSize.Height += Widgets.GetFont(FontType.Medium).Height;
             if(_textWidget.NativeWidget == null) {
                 _textWidget.CreateNativeWidget(_textWidget.owner);
             }

@@ -41,7 +41,7 @@ using Position = WeldeVel.UI.Position;
 			_diaryOwner.HeightDimension = Dimension.autoContentFit();
 			// Owner name and the FREE/BUSY badge are both sized at two and a half times the
 			// SUBTITLE1 font height so they read from across a room.
-			_diaryOwner.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.SUBTITLE1).Height * 2.5f, FontWeight.BOLD);
+			_diaryOwner.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.Medium).Height * 2.5f, FontWeight.BOLD);
 			_diaryOwner.TextColor = Theme.Current.ValueTextColor;
 			_diaryOwner.MaxNumberOfLines = 2;
 			_diaryOwner.LeftMargin = Widgets.LEFT_MARGIN;
@@ -69,29 +69,29 @@ using Position = WeldeVel.UI.Position;
 			_date = WidgetFactory.createLabelledTextWidget (_leftPage, false, Widgets.LEFT_MARGIN,
 				"date", "Showing date:", string.Empty, false, false);
 			_date.setMaxNumberOfLines (1);
-			_date.Font = Widgets.GetFont (FontType.SUBTITLE3);
+			_date.Font = Widgets.GetFont (FontType.Small);
 
 			_currentOrNextMeetingOwner = WidgetFactory.createLabelledTextWidget (_leftPage, false, Widgets.LEFT_MARGIN,
 				"meetingOwner", "Meeting owner:", string.Empty, true, false);
 			_currentOrNextMeetingOwner.setMaxNumberOfLines (1);
-			_currentOrNextMeetingOwner.Font = Widgets.GetFont (FontType.SUBTITLE3);
+			_currentOrNextMeetingOwner.Font = Widgets.GetFont (FontType.Small);
 
 			_nextFreeOrMeeting = WidgetFactory.createLabelledTextWidget (_rightPage, false, Widgets.LEFT_MARGIN,
 				"nextFree", "Next availability:", string.Empty, true, false);
 			_nextFreeOrMeeting.setMaxNumberOfLines (1);
-			_nextFreeOrMeeting.Font = Widgets.GetFont (FontType.SUBTITLE3);
+			_nextFreeOrMeeting.Font = Widgets.GetFont (FontType.Small);
 			
 			_lastUpdated = WidgetFactory.createLabelledTextWidget (_rightPage, false, Widgets.LEFT_MARGIN,
 				"lastUpdated", "Last updated:", string.Empty, true, false);
 			_lastUpdated.setMaxNumberOfLines (1);
-			_lastUpdated.Font = Widgets.GetFont (FontType.SUBTITLE3);
+			_lastUpdated.Font = Widgets.GetFont (FontType.Small);
 			_lastUpdated.SetValueFontColors (Color.Gray, Color.Gray, Color.Gray);
 
 			_freeBusy = new SOText (this, string.Empty, false);
 			_freeBusy.Position = Position.rightTop ();
 			_freeBusy.WidthDimension = Dimension.autoContentFit ();
 			_freeBusy.HeightDimension = Dimension.autoContentFit ();
-			_freeBusy.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.SUBTITLE1).Height * 2.5f, FontWeight.SEMIBOLD);
+			_freeBusy.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.Medium).Height * 2.5f, FontWeight.SEMIBOLD);
 			// Pinned to the right top corner over the owner text, so it is drawn above the other
 			// widgets.
 			_freeBusy.AlwaysOnTop = true;

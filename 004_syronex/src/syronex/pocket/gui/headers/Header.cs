@@ -83,7 +83,7 @@ namespace syronex.pocket.gui.headers
         {
             // The Font setter forwards to textWidget. That is still null at this point, so only
             // the page font is set; setIconText copies it to the text widget later.
-            Font = Widgets.GetFont(FontType.CONTENTFONT_LARGE);
+            Font = Widgets.GetFont(FontType.Large);
 
             _showFavoriteToggle = false;
 

@@ -41,19 +41,19 @@ namespace syronex.pocket.gui.headers
             base.CreateContent();
 
             //create the text widgets
-            _name = CreateTextWidget(Properties.CONTACTSCREEN_WIDGET_TEXT_CONTACTNAME, Widgets.GetFont(FontType.WIDGET_TEXT_LARGE_FONT), false);
+            _name = CreateTextWidget(Properties.CONTACTSCREEN_WIDGET_TEXT_CONTACTNAME, Widgets.GetFont(FontType.Large), false);
             AddAlwaysVisibleWidget(_name);
 
-            _departmentOrCity = CreateTextWidget(Properties.CONTACTSCREEN_WIDGET_TEXT_CONTACTDEPARTMENT, Widgets.GetFont(FontType.WIDGET_TEXT_MEDIUM_LARGE_FONT), false);
+            _departmentOrCity = CreateTextWidget(Properties.CONTACTSCREEN_WIDGET_TEXT_CONTACTDEPARTMENT, Widgets.GetFont(FontType.Medium), false);
             AddAlwaysVisibleWidget(_departmentOrCity);
 
-            _category= CreateTextWidget(Properties.CONTACTSCREEN_WIDGET_TEXT_CONTACTCATEGORY, Widgets.GetFont(FontType.WIDGET_TEXT_MEDIUM_LARGE_FONT), false);
+            _category= CreateTextWidget(Properties.CONTACTSCREEN_WIDGET_TEXT_CONTACTCATEGORY, Widgets.GetFont(FontType.Medium), false);
             AddCollapsableWidget(_category);
         }
 
         protected override SOBitmap CreateTopImage()
         {
-            float flagSize = Widgets.GetFont(FontType.WIDGET_TEXT_MEDIUM_LARGE_FONT).Height * 1.5f;
+            float flagSize = Widgets.GetFont(FontType.Medium).Height * 1.5f;
             _flagImage = CreateImage("flag", true, new Size(flagSize, flagSize), false);
             int left = (int)_topImageSize.Width;
             // A left margin equal to the top image width and a negative bottom margin of the flag
@@ -95,7 +95,7 @@ namespace syronex.pocket.gui.headers
             }
 
             //country flag
-            float flagSize = Widgets.GetFont(FontType.WIDGET_TEXT_MEDIUM_LARGE_FONT).Height * 1.5f;
+            float flagSize = Widgets.GetFont(FontType.Medium).Height * 1.5f;
             // A missing country passes id 0 with no name; the flag is hidden when no image comes
             // back.
             Image flag = ImageHelper.GetCountryFlag(contact?.CountryId ?? 0, contact?.CountryName, (int)flagSize);

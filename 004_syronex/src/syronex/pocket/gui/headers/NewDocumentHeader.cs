@@ -50,19 +50,19 @@ namespace syronex.pocket.gui.headers
 
             if (!_editMode)
             {
-                _title = CreateTextWidget(Properties.DOCUMENTSCREEN_WIDGET_TEXT_HEADER, Widgets.GetFont(FontType.SUBTITLE2), false);
-                _title.MinimumFontHeight = Widgets.GetFont(FontType.H6).Height;
+                _title = CreateTextWidget(Properties.DOCUMENTSCREEN_WIDGET_TEXT_HEADER, Widgets.GetFont(FontType.Normal), false);
+                _title.MinimumFontHeight = Widgets.GetFont(FontType.BoldSmall).Height;
                 _title.TopMargin = Widgets.TOP_HEADER_MARGIN * 2;
                 _title.BottomMargin = Widgets.BOTTOM_HEADER_MARGIN * 2;
                 AddAlwaysVisibleWidget(_title);
 
-                _companyPerson = CreateTextWidget("CompanyPerson", Widgets.GetFont(FontType.SUBTITLE1), true);
+                _companyPerson = CreateTextWidget("CompanyPerson", Widgets.GetFont(FontType.Medium), true);
                 _companyPerson.Clickable = true;
                 // Clicks are forwarded through OnCompanyPersonClicked, so
                 // CompanyPersonClickDelegate can be set or replaced after construction.
                 _companyPerson.ClickDelegate += OnCompanyPersonClicked;
 
-                _dateAndType = CreateTextWidget("DateAndType", Widgets.GetFont(FontType.SUBTITLE1), false);
+                _dateAndType = CreateTextWidget("DateAndType", Widgets.GetFont(FontType.Medium), false);
 
                 AddSectionLine();
             }

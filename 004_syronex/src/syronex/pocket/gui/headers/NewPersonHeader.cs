@@ -43,18 +43,18 @@ namespace syronex.pocket.gui.headers
 
             
             //Alway visible Widgets
-            _fullName = CreateTextWidget(Properties.PERSONSCREEN_WIDGET_TEXT_FULLNAME, Widgets.GetFont(FontType.CONTENTFONT_OBVERYLARGE), false);
+            _fullName = CreateTextWidget(Properties.PERSONSCREEN_WIDGET_TEXT_FULLNAME, Widgets.GetFont(FontType.Large), false);
             AddAlwaysVisibleWidget(_fullName);
 
             //Hideable Widgets
-            _title = CreateTextWidget(Properties.PERSONSCREEN_WIDGET_TEXT_TITLE, Widgets.GetFont(FontType.CONTENTFONT_LARGE), false);
+            _title = CreateTextWidget(Properties.PERSONSCREEN_WIDGET_TEXT_TITLE, Widgets.GetFont(FontType.Large), false);
             // Only the title is collapsible. The full name and the company name stay visible when
             // collapsed.
             AddCollapsableWidget(_title);
 
             // Only the company name text takes events, which allows ContactNameClickable to make
             // it tappable.
-            _contactName = CreateTextWidget(Properties.PERSONSCREEN_WIDGET_TEXT_CONTACTNAME, Widgets.GetFont(FontType.CONTENTFONT_LARGE), true);
+            _contactName = CreateTextWidget(Properties.PERSONSCREEN_WIDGET_TEXT_CONTACTNAME, Widgets.GetFont(FontType.Large), true);
             AddAlwaysVisibleWidget(_contactName);
         }
 

@@ -39,17 +39,17 @@ namespace syronex.pocket.gui.headers
         {
             base.CreateContent();
 
-            _projectName = CreateTextWidget("name", Widgets.GetFont(FontType.SUBTITLE2), false);
+            _projectName = CreateTextWidget("name", Widgets.GetFont(FontType.Normal), false);
             _projectName.AdjustsFontSizeToFitWidth = true;
             // Name and type/date stay visible when collapsed; the owner line is hidden on
             // collapse.
             AddAlwaysVisibleWidget(_projectName);
 
-            _associate = CreateTextWidget("owner", Widgets.GetFont(FontType.SUBTITLE1), true);
+            _associate = CreateTextWidget("owner", Widgets.GetFont(FontType.Medium), true);
             _associate.AdjustsFontSizeToFitWidth = true;
             AddCollapsableWidget(_associate);
             
-            _typeAndDate = CreateTextWidget("typeanddate", Widgets.GetFont(FontType.SUBTITLE1), false);
+            _typeAndDate = CreateTextWidget("typeanddate", Widgets.GetFont(FontType.Medium), false);
             _typeAndDate.AdjustsFontSizeToFitWidth = true;
             AddAlwaysVisibleWidget(_typeAndDate);
         }

@@ -40,15 +40,15 @@ namespace syronex.pocket.gui.headers
 			base.CreateContent();
 
 			// Amount and contact stay visible when the header collapses; the title is collapsible.
-			_saleHeaderText = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_HEADERAMOUNT, Widgets.GetFont(FontType.LargeBold));
+			_saleHeaderText = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_HEADERAMOUNT, Widgets.GetFont(FontType.BoldLarge));
 			_saleHeaderText.AdjustsFontSizeToFitWidth = true;
 			AddAlwaysVisibleWidget(_saleHeaderText);
 
-			_companyOrPersonName = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_COMPANY_PERSON, Widgets.GetFont(FontType.Regular), true);
+			_companyOrPersonName = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_COMPANY_PERSON, Widgets.GetFont(FontType.Normal), true);
 			_companyOrPersonName.AdjustsFontSizeToFitWidth = true;
 			AddAlwaysVisibleWidget(_companyOrPersonName);
 
-			_saleTitle = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_TITLE, Widgets.GetFont(FontType.Regular), false);
+			_saleTitle = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_TITLE, Widgets.GetFont(FontType.Normal), false);
 			_saleTitle.AdjustsFontSizeToFitWidth = true;
 			AddCollapsableWidget(_saleTitle);
 		}

@@ -63,12 +63,12 @@ namespace syronex.pocket.gui.headers
             _from.ValueWidget.ClickDelegate += () => FromClickDelegate?.Invoke();
 
             _to = CreateHeaderLineWidget("to", true);
-            _to.Font = Widgets.GetFont(FontType.MEDIUM);
+            _to.Font = Widgets.GetFont(FontType.Medium);
             _to.BottomMargin = Widgets.MARGIN * 2;
             _to.ValueWidget.ClickDelegate += () => ToClickDelegate?.Invoke();
 
             _subject = CreateHeaderLineWidget("subject", false);
-            _subject.Font = Widgets.GetFont(FontType.LARGE);
+            _subject.Font = Widgets.GetFont(FontType.Large);
             _subject.IsVisible = false;
             _subject.ValueWidget.TruncateMode = TruncateMode.Tail;
             _subject.BottomMargin = Widgets.MARGIN * 2;

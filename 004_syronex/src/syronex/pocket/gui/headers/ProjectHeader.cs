@@ -103,7 +103,7 @@ namespace syronex.pocket.gui.headers
             textPage.setLayoutMargin(0, 0, 0, 0);
             textPage.setPosition(Position.middle());
 
-            _projectName = createTextWidget(textPage, Widgets.GetFont(FontType.HEADER_TEXT), "projectName");
+            _projectName = createTextWidget(textPage, Widgets.GetFont(FontType.Large), "projectName");
             _projectName.WidthDimension = Dimension.autoLayoutRest();
             _projectName.HeightDimension = Dimension.autoContentFit();
             // Text scrolling is disabled when the header is dimmed.
@@ -121,7 +121,7 @@ namespace syronex.pocket.gui.headers
                 new Spacer(detailsPage, "projectStatusSpacer").WidthDimension = Dimension.autoLayoutRest();
             }
 
-            Font detailsFont = Widgets.GetFont(FontType.TEXT);
+            Font detailsFont = Widgets.GetFont(FontType.Normal);
             _projectType = createTextWidget(detailsPage, detailsFont, "projectType");
             _projectType.WidthDimension = Dimension.autoContentFit();
             _projectType.HeightDimension = Dimension.autoContentFit();

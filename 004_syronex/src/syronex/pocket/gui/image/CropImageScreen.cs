@@ -91,7 +91,7 @@ namespace syronex.pocket.gui.image
             _selectedRegion.cBorder = c;
             _selectedRegion.ResizeCornerHighLight = true;
 
-            _infoText = Widgets.createTextWidget(innerPage, "InfoText", ResourceStrings.SR_CROP_IMAGE_INFO_TEXT, Widgets.GetFont(WeldeVel.FontType.ControlTextFont));
+            _infoText = Widgets.createTextWidget(innerPage, "InfoText", ResourceStrings.SR_CROP_IMAGE_INFO_TEXT, Widgets.GetFont(WeldeVel.FontType.Normal));
             _infoText.isTransparent = false;
 
             _infoText.setMultiline(true);

@@ -52,7 +52,7 @@ namespace syronex.pocket.gui.login
 			page.isTransparent = false;
 			_waitingLabel = new SOText(page, ResourceStrings.SR_WAITING_FOR_EXTERNAL_BROWSER_AUTHENTICATION, false);
 			_waitingLabel.cText = WeldeVel.Color.Gray;
-			_waitingLabel.font = Widgets.GetFont(FontType.Heading1);;
+			_waitingLabel.font = Widgets.GetFont(FontType.Large);;
 			_waitingLabel.TextAlignment = HorizontalTextAlignment.Center;
 			_waitingLabel.LeftMargin = Widgets.LEFT_MARGIN;
 			_waitingLabel.RightMargin = Widgets.RIGHT_MARGIN;

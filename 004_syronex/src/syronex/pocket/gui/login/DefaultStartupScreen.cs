@@ -65,7 +65,7 @@ namespace syronex.pocket.gui.login
             returnButton.cBackground = Theme.Current.ButtonBackground;
             returnButton.cBorder = Theme.Current.ButtonBorder;
             returnButton.cFocusedBorder = Theme.Current.ButtonBorderPressed;
-            returnButton.Font = Widgets.GetFont(FontType.SEMIBOLD);
+            returnButton.Font = Widgets.GetFont(FontType.BoldNormal);
             return returnButton;
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace syronex.pocket.gui.login
             _Logo.Position = Position.center();
 
             _leadText = CreateText(page, ResourceStrings.SR_STARTUP_CONFIGURATION_HEADING, UIAccessibilityNames.DefaultStartupScreen_HeadingLabel);
-            _leadText.Font = Widgets.GetFont(FontType.SEMIBOLD);
+            _leadText.Font = Widgets.GetFont(FontType.BoldNormal);
             _leadText.cText = Color.Black;
             _leadText.setLayoutMargin(Widgets.MARGIN);
 

@@ -40,7 +40,7 @@ namespace syronex.pocket.gui.login
         {
             // Width of a long sample address measured in the normal font; this sets the login
             // column width whenever it fits on screen.
-            loginFieldSize = Widgets.GetFont (FontType.NORMAL).getWidth("wwwwwwwwwwwwwww@wwwwwwwwwwwwwww.com");
+            loginFieldSize = Widgets.GetFont (FontType.Normal).getWidth("wwwwwwwwwwwwwww@wwwwwwwwwwwwwww.com");
             pageForceSingleScreen = true;
             showHomeScreen = true;
 
@@ -95,7 +95,7 @@ namespace syronex.pocket.gui.login
             loginPage.HeightDimension = Dimension.autoContentFit();
             loginPage.Position = Position.center ();
 
-            Font textWidgetFont = Widgets.GetFont (FontType.NORMAL);
+            Font textWidgetFont = Widgets.GetFont (FontType.Normal);
             // The label is indented by the input margin plus the standard left margin so its text
             // lines up with the text inside the input below.
             wUsername = Widgets.createTextWidget (loginPage, leftWidgetMargin + Widgets.LEFT_MARGIN, "userNameLabel",
@@ -163,7 +163,7 @@ namespace syronex.pocket.gui.login
             BiometricId biometrics = NativeHook.DeviceSupportBiometricId;
             // The biometric footer button is offered only on on-premises installations that have
             // both a stored username and password.
-            if (biometrics != BiometricId.NONE &&
+            if (biometrics != BiometricId.None &&
                 ApplicationSetting.Instance.BiometricLoginEnabled &&
                 _helper.IsOnPremises &&
                 !string.IsNullOrEmpty (ApplicationSetting.Instance.BiometricUsername) &&
@@ -220,7 +220,7 @@ namespace syronex.pocket.gui.login
             BiometricId biometrics = NativeHook.DeviceSupportBiometricId;
             // Unlike the footer button, automatic prompting needs only a stored password, not a
             // username, and can be suppressed through DisableInitialBiometricId.
-            if (biometrics != BiometricId.NONE &&
+            if (biometrics != BiometricId.None &&
                 ApplicationSetting.Instance.BiometricLoginEnabled &&
                 !DisableInitialBiometricId &&
                 _helper.IsOnPremises &&

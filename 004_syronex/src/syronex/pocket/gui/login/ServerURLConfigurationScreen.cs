@@ -139,7 +139,7 @@ namespace syronex.pocket.gui.login
 				AsyncHelper.RunAsync(ConfirmURL);
 			};
 
-			this.enterCorrectServerURLTextWidget = Widgets.createTextWidget(innerPage, Widgets.LEFT_TEXT_MARGIN, null, string.Empty, Widgets.GetFont(FontType.BOLD));
+			this.enterCorrectServerURLTextWidget = Widgets.createTextWidget(innerPage, Widgets.LEFT_TEXT_MARGIN, null, string.Empty, Widgets.GetFont(FontType.BoldNormal));
 			this.enterCorrectServerURLTextWidget.MaxNumberOfLines = 5;
 			this.enterCorrectServerURLTextWidget.setLayoutMargin(Widgets.LEFT_MARGIN, Widgets.TOP_MARGIN, Widgets.RIGHT_MARGIN, Widgets.BOTTOM_MARGIN);
 			this.enterCorrectServerURLTextWidget.LeftMargin = Widgets.LEFT_TEXT_MARGIN;
@@ -176,7 +176,7 @@ namespace syronex.pocket.gui.login
 		SOButton createButton(WeldeVel.UI.Widgets.Page ownerMDES0, string name)
 		{
 			SOButton button = new SOButton(ownerMDES0, name);
-			button.font = Widgets.GetFont(FontType.BOLD);
+			button.font = Widgets.GetFont(FontType.BoldNormal);
 			button.HorizontalTextAlign = HorizontalTextAlignment.Center;
 			button.setTopMargin(Widgets.TOP_MARGIN);
 			button.setBottomMargin(Widgets.BOTTOM_MARGIN);

@@ -30,7 +30,7 @@ namespace syronex.pocket.gui.mail
         protected NewViewMailHeader _mailHeader;
 
         public NewMailBaseScreen(int documentId)
-            : base(false, false, UDefType.email)
+            : base(false, false, UDefType.Document)
         {
             // A zero document id means there is no stored document, so the screen starts with an
             // empty DocumentEx and no email entity.
@@ -61,7 +61,7 @@ namespace syronex.pocket.gui.mail
         /// id is kept.
         /// </summary>
         public NewMailBaseScreen(EMailEntity entity, int documentId)
-            : base(false, false, UDefType.email)
+            : base(false, false, UDefType.Document)
         {
             EMailEntity = entity;
             Document = new DocumentEx { DocumentId = documentId };

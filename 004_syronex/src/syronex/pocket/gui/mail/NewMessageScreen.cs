@@ -54,7 +54,7 @@ namespace syronex.pocket.gui.mail
         private Section _attachmentSection;
         private Section _bodySection;
 
-        public NewMessageScreen(EMailEntity entity, int documentId, MailAction mailAction) : base(true, true, UDefType.eMail)
+        public NewMessageScreen(EMailEntity entity, int documentId, MailAction mailAction) : base(true, true, UDefType.Document)
         {
             mailEntity = entity;
             DocumentId = documentId;
@@ -62,7 +62,7 @@ namespace syronex.pocket.gui.mail
             initialize();
         }
 
-        public NewMessageScreen(Document document) : base(true, true, UDefType.eMail)
+        public NewMessageScreen(Document document) : base(true, true, UDefType.Document)
         {
             this._mailAction = MailAction.New;
             initialize();
@@ -83,7 +83,7 @@ namespace syronex.pocket.gui.mail
         }
 
 
-        public NewMessageScreen(DocumentEntity documentEntity, string externalUrl, string localDocumentUrl) : base(true, true, UDefType.eMail)
+        public NewMessageScreen(DocumentEntity documentEntity, string externalUrl, string localDocumentUrl) : base(true, true, UDefType.Document)
         {
             this._mailAction = MailAction.New;
             initialize();
@@ -112,7 +112,7 @@ namespace syronex.pocket.gui.mail
             setSubject(documentEntity.Header);
         }
 
-        public NewMessageScreen() : base(true, true, UDefType.eMail)
+        public NewMessageScreen() : base(true, true, UDefType.Document)
         {
             _mailAction = MailAction.New;
             initialize();
@@ -178,12 +178,12 @@ namespace syronex.pocket.gui.mail
             header.setIconText(null, headerText);
             header.TextWidget.HorizontalAlignment = HorizontalTextAlignment.Left;
             header.TextWidget.TextColor = Theme.Current.HeaderLabelTextColor;
-            header.TextWidget.Font = Widgets.GetFont(FontType.HeaderText);
+            header.TextWidget.Font = Widgets.GetFont(FontType.Large);
 
             header.AddSectionLine();
             SOButton button = new SOButton(header, "send")
             {
-                Font = Widgets.GetFont(FontType.HeaderText),
+                Font = Widgets.GetFont(FontType.Large),
                 Text = ResourceStrings.SR_NAVIGATE_SEND,
                 ImageTextMargin = (int)(Widgets.MARGIN * 1.5),
                 HorizontalTextAlign = HorizontalTextAlignment.Right,
@@ -224,7 +224,7 @@ namespace syronex.pocket.gui.mail
         private void CreateSubjectSection()
         {
             List<FieldInfo> fields = new List<FieldInfo> {
-                new FieldInfo("subject", string.Empty, false, false) { WidgetType = WidgetType.Multitap, BackgroundText = ResourceStrings.SR_MESSAGE_SUBJECT, FieldRight = EFieldRight.Read | EFieldRight.Write, Font = Widgets.GetFont(FontType.SubHeaderText)}
+                new FieldInfo("subject", string.Empty, false, false) { WidgetType = WidgetType.Multitap, BackgroundText = ResourceStrings.SR_MESSAGE_SUBJECT, FieldRight = EFieldRight.Read | EFieldRight.Write, Font = Widgets.GetFont(FontType.Medium)}
             };
 
             var info = new SectionInfo("subject", ResourceStrings.SR_MESSAGE_SUBJECT, 0, true) { Fields=fields};

@@ -108,7 +108,7 @@ namespace syronex.pocket.gui.mail
                 {
                     new FieldInfo("CompanyOrPerson", string.Empty, true, true)
                     {
-                        WidgetType = EditMode ? WidgetType.RadioButtonList : WidgetType.CompanyPerson,
+                        WidgetType = EditMode ? WidgetType.EditContactAndPerson : WidgetType.ContactAndPerson,
                         ShowLabels = false,
                         FieldRightName = "Contact",
                         ListInfo = new ListInfo(MDOProviderNames.ContactWithNoSelection)
@@ -420,7 +420,7 @@ namespace syronex.pocket.gui.mail
                     new FieldInfo("subject", string.Empty)
                     {
                         WidgetType = WidgetType.Text,
-                        Font = Widgets.GetFont(FontType.WidgetValue),
+                        Font = Widgets.GetFont(FontType.Normal),
                         IsTransparent = false,
                         BackgroundColor = WeldeVel.Color.VeryLightGrey,
                         MaxNumberOfLines = int.MaxValue,

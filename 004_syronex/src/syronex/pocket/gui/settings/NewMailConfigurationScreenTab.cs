@@ -12,6 +12,8 @@ using WeldeVel.Strings;
 using syronex.pocket.common.util;
 using syronex.pocket.gui.threeliner;
 using syronex.pocket.client;
+using Position = WeldeVel.UI.Position;
+using MDOListItem = ZenreTix.CRM.Services.MDOListItem;
 
 namespace syronex.pocket.gui.settings
 {
@@ -105,7 +107,7 @@ namespace syronex.pocket.gui.settings
             noAccountLabel = new SOText(innerPage, ResourceStrings.SR_MAIL_ACCOUNT_SETUP_NEEDED, false);
             noAccountLabel.WidthDimension = Dimension.autoParentFill();
             noAccountLabel.HeightDimension = Dimension.autoParentFill();
-            noAccountLabel.Font = Widgets.GetFont(FontType.META);
+            noAccountLabel.Font = Widgets.GetFont(FontType.Small);
             noAccountLabel.TextAlignment = HorizontalTextAlignment.Center;
             noAccountLabel.Multiline = true;
             noAccountLabel.MaxNumberOfLines = 5;
@@ -176,8 +178,8 @@ namespace syronex.pocket.gui.settings
                 var mailClientSettingScreen = new MDOListScreen("mailclient", "Mail client", null);
                 mailClientSettingScreen.SetCustomList(new MDOListItemEx[]
                 {
-                    new MDOListItemEx(){Name = GetMailClientName(MailClient.SystemDefault), Id = (long) MailClient.SystemDefault},
-                    new MDOListItemEx(){Name = GetMailClientName(MailClient.ZenreTix), Id = (long) MailClient.ZenreTix},
+                    new MDOListItemEx(){Name = GetMailClientName(MailClient.SystemDefault), Id = (int) MailClient.SystemDefault},
+                    new MDOListItemEx(){Name = GetMailClientName(MailClient.ZenreTix), Id = (int) MailClient.ZenreTix},
                 });
                 mailClientSettingScreen.setAddNoSelectionOption(false);
                 mailClientSettingScreen.setSingleLineMode(true);

@@ -124,7 +124,7 @@ namespace syronex.pocket.gui.settings
                         if (this.backgroundRefreshWarning == null)
                         {
                             this.backgroundRefreshWarning = new SOText(innerPage, "* " + ResourceStrings.SR_BACKGROUND_REFRESH_DISABLED_WARNING, true);
-                            backgroundRefreshWarning.Font = Widgets.GetFont(FontType.SMALLER);
+                            backgroundRefreshWarning.Font = Widgets.GetFont(FontType.VerySmall);
                             backgroundRefreshWarning.WidthDimension = Dimension.autoParentFill();
                             backgroundRefreshWarning.HeightDimension = Dimension.autoContentFit();
                             backgroundRefreshWarning.LeftMargin = leftWidgetMargin;
@@ -259,7 +259,7 @@ namespace syronex.pocket.gui.settings
                 if (_pushNotificationsDisabled == null)
                 {
                     _pushNotificationsDisabled = new SOText(innerPage, "* " + ResourceStrings.SR_NOTIFICATIONS_DISABLED_WARNING, true);
-                    _pushNotificationsDisabled.Font = Widgets.GetFont(FontType.SMALLER);
+                    _pushNotificationsDisabled.Font = Widgets.GetFont(FontType.VerySmall);
                     _pushNotificationsDisabled.LeftMargin = leftWidgetMargin;
                     _pushNotificationsDisabled.OtherLineLeftMargin = leftWidgetMargin;
                     _pushNotificationsDisabled.RightMargin = Widgets.RIGHT_MARGIN;

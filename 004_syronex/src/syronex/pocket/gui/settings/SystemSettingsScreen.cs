@@ -113,7 +113,7 @@ namespace syronex.pocket.gui.settings
             WeldeVel.BiometricId biometricId = NativeHook.DeviceSupportBiometricId;
             // Biometric login is offered only for on-premises installations on devices that
             // support Touch ID or Face ID.
-            if (biometricId != WeldeVel.BiometricId.NotPossible && _helper.IsOnPremises)
+            if (biometricId != WeldeVel.BiometricId.None && _helper.IsOnPremises)
             {
                 string toggleString = string.Empty;
                 if (biometricId == WeldeVel.BiometricId.TouchId)

@@ -412,7 +412,7 @@ namespace syronex.pocket.gui.threeliner
 			{
 				
 				var normalFont = Widgets.GetFont(FontType.Normal);
-				var semiboldFont = Widgets.GetFont(FontType.Semibold);
+				var semiboldFont = Widgets.GetFont(FontType.BoldNormal);
 
 				if (date != null)
 				{
@@ -458,7 +458,7 @@ namespace syronex.pocket.gui.threeliner
 			base.createContent();
 
 			Font style = Widgets.GetFont(FontType.Small);
-            Font semiboldFont = Widgets.GetFont(FontType.Semibold);
+            Font semiboldFont = Widgets.GetFont(FontType.BoldNormal);
 
             if (ShowDateValue)
             {

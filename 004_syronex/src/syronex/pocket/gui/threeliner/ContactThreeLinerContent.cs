@@ -212,7 +212,7 @@ namespace syronex.pocket.gui.threeliner
 
 			if (contactName != null)
 			{
-				this.contactName.Font = this.DefaultTextFont ?? Widgets.GetFont(FontType.Semibold);
+				this.contactName.Font = this.DefaultTextFont ?? Widgets.GetFont(FontType.BoldNormal);
 				this.contactName.cText = color;
 			}
 			if (contactDepartment != null)

@@ -80,12 +80,12 @@ namespace syronex.pocket.gui.threeliner
             base.createContent();
 
             _firstLine = createTextWidget("firstLine");
-            _firstLine.Font = Widgets.GetFont(FontType.INFO_PRIMARY);
+            _firstLine.Font = Widgets.GetFont(FontType.Normal);
             _secondLine = createTextWidget("secondLine");
-            _secondLine.Font = Widgets.GetFont(FontType.HEADER);
+            _secondLine.Font = Widgets.GetFont(FontType.Large);
 
             _number = createTextWidget("number");
-            _number.Font = Widgets.GetFont(FontType.INFOHEADER_INFO);
+            _number.Font = Widgets.GetFont(FontType.Small);
             _number.Position = Position.middle();
         }
     }

@@ -47,12 +47,12 @@ namespace syronex.pocket.gui.threeliner
         {
             base.createContent();
             _name = this.createTextWidget("tileName");
-            _name.Font = Widgets.GetFont(FontType.HEADER);
+            _name.Font = Widgets.GetFont(FontType.Large);
             // With more than two visible lines the description may wrap to two lines and takes
             // over the space of line 3, which is hidden below.
             _description = this.createTextWidget ("tileDescription", visibleLines > 2 ? 2 : 1);
             _description.VerticalTextAlignment = VerticalTextAlignment.Top;
-            _description.Font = Widgets.GetFont(FontType.INFO_DETAIL);
+            _description.Font = Widgets.GetFont(FontType.Small);
 
             if (visibleLines > 2)
             {

@@ -192,8 +192,8 @@ namespace syronex.pocket.gui.threeliner
             base.createContent();
             // The names look swapped: "smallFont" holds the DEFAULT font and "normalFont" holds
             // the SMALL font.
-            WeldeVel.Font smallFont = Widgets.GetFont(WeldeVel.FontType.DEFAULT);
-            WeldeVel.Font normalFont = Widgets.GetFont(WeldeVel.FontType.SMALL);
+            WeldeVel.Font smallFont = Widgets.GetFont(WeldeVel.FontType.Normal);
+            WeldeVel.Font normalFont = Widgets.GetFont(WeldeVel.FontType.Small);
 
             date = createTextWidget();
             date.Font = smallFont;

@@ -66,7 +66,7 @@ namespace syronex.pocket.gui.threeliner
         {
             base.createContent();
             text = createAnimatedTextWidget("fetchMoreData");
-            text.font = Widgets.GetFont(WeldeVel.FontType.BOLD_TINY);
+            text.font = Widgets.GetFont(WeldeVel.FontType.BoldSmall);
             text.Position = Position.center();
         }
     }

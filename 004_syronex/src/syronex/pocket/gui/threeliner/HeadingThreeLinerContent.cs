@@ -148,7 +148,7 @@ namespace syronex.pocket.gui.threeliner
         {
             base.createContent();
             headingWidget = createTextWidget("HeadingLabel", 1);
-            headingWidget.setFont(Widgets.GetFont(WeldeVel.FontType.DEFAULT));
+            headingWidget.setFont(Widgets.GetFont(WeldeVel.FontType.Normal));
             // Read at creation time, so IsCollapsable must be set before content is created for
             // the icon to appear.
             if (IsCollapsable)

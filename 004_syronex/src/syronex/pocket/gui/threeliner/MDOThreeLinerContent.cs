@@ -117,7 +117,7 @@ namespace syronex.pocket.gui.threeliner
             base.createContent();
             nameText = createTextWidget("nameText", 1);
             description = createTextWidget("description", 1);
-            description.Font = Widgets.GetFont(WeldeVel.FontType.TINY);
+            description.Font = Widgets.GetFont(WeldeVel.FontType.VerySmall);
             conflict = createBitmapWidget("Conflict");
         }
     }

@@ -180,27 +180,27 @@ namespace syronex.pocket.gui.threeliner
                 WeldeVel.Font usedPersonTextFont = (BoldPersonName ? NormalBoldTextFont : DefaultTextFont);
 
 				// Falls back to a font from Widgets when the inherited font property is null.
-				person.setFont(usedPersonTextFont ?? Widgets.GetFont(BoldPersonName ? WeldeVel.FontType.BOLD_TINY : WeldeVel.FontType.DEFAULT));
+				person.setFont(usedPersonTextFont ?? Widgets.GetFont(BoldPersonName ? WeldeVel.FontType.BoldSmall : WeldeVel.FontType.Normal));
                 person.cText = tc;
             }
             if (personTitle != null)
             {
-                personTitle.setFont(Widgets.GetFont(WeldeVel.FontType.TINY));
+                personTitle.setFont(Widgets.GetFont(WeldeVel.FontType.VerySmall));
                 personTitle.cText = tc;
             }
             if (personPhone != null)
             {
-                personPhone.setFont(Widgets.GetFont(WeldeVel.FontType.SMALL));
+                personPhone.setFont(Widgets.GetFont(WeldeVel.FontType.Small));
                 personPhone.cText = tc;
             }
             if (personEmail != null)
             {
-                personEmail.setFont(Widgets.GetFont(WeldeVel.FontType.SMALL));
+                personEmail.setFont(Widgets.GetFont(WeldeVel.FontType.Small));
                 personEmail.cText = tc;
             }
             if (company != null)
             {
-                company.setFont(SmallTextFont ?? Widgets.GetFont(WeldeVel.FontType.SMALL));
+                company.setFont(SmallTextFont ?? Widgets.GetFont(WeldeVel.FontType.Small));
                 company.cText = tc;
             }
         }
@@ -231,7 +231,7 @@ namespace syronex.pocket.gui.threeliner
         {
             base.createContent();
             person = createTextWidget();
-            person.setFont(Widgets.GetFont(BoldPersonName ? WeldeVel.FontType.BOLD_TINY : WeldeVel.FontType.DEFAULT));
+            person.setFont(Widgets.GetFont(BoldPersonName ? WeldeVel.FontType.BoldSmall : WeldeVel.FontType.Normal));
             // The company widget is created only for participants with a contact id;
             // recreateContent and populateContent skip it when it is null.
             if (participant.ContactId != 0)

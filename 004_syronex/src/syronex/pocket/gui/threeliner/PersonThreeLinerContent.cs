@@ -429,8 +429,8 @@ namespace syronex.pocket.gui.threeliner
 			// Retired people (Retired not 0) are shown in magenta, even while pressed or selected.
 			Color personTextColor = Person != null && Person.Retired != 0 ? Theme.Current.TextMagenta : widgetColorVariable;
 
-			WeldeVel.Font boldFont = DefaultTextFont ?? Widgets.GetFont(FontType.NORMAL);
-			WeldeVel.Font smallFont = SmallTextFont ?? Widgets.GetFont(FontType.SMALL);
+			WeldeVel.Font boldFont = DefaultTextFont ?? Widgets.GetFont(FontType.Normal);
+			WeldeVel.Font smallFont = SmallTextFont ?? Widgets.GetFont(FontType.Small);
 			// Example: descents of 5 and 3 give a bottom margin of 2 on the company name so the
 			// smaller text lines up with the bold name.
 			float descentDifference = boldFont.Descent - smallFont.Descent;
@@ -468,7 +468,7 @@ namespace syronex.pocket.gui.threeliner
 			}
 			if (title != null)
 			{
-				title.setFont(Widgets.GetFont(FontType.NORMAL_ITALIC));
+				title.setFont(Widgets.GetFont(FontType.ItalicNormal));
 				title.cText = personTextColor;
 			}
 			if (personImage != null)

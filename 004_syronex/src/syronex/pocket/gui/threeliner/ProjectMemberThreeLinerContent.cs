@@ -122,7 +122,7 @@ namespace syronex.pocket.gui.threeliner
 
 			if (description != null)
 			{
-				description.Font = (gui.widgets.Widgets.GetFont(FontType.NORMAL_ITALIC));
+				description.Font = (gui.widgets.Widgets.GetFont(FontType.ItalicNormal));
 				description.cText = (widgetColorVariable);
 			}
 			if (function != null)
@@ -168,15 +168,15 @@ namespace syronex.pocket.gui.threeliner
 
 			if (company != null)
 			{
-				company.setFont(DefaultTextFont ?? gui.widgets.Widgets.GetFont(FontType.NORMAL));
+				company.setFont(DefaultTextFont ?? gui.widgets.Widgets.GetFont(FontType.Normal));
 			}
 			if (seperator != null)
 			{
-				seperator.setFont(DefaultTextFont ?? gui.widgets.Widgets.GetFont(FontType.NORMAL));
+				seperator.setFont(DefaultTextFont ?? gui.widgets.Widgets.GetFont(FontType.Normal));
 			}
 			if (person != null)
 			{
-				person.setFont(NormalBoldTextFont ?? gui.widgets.Widgets.GetFont(FontType.NORMAL_BOLD));
+				person.setFont(NormalBoldTextFont ?? gui.widgets.Widgets.GetFont(FontType.BoldNormal));
 			}
 		}
 

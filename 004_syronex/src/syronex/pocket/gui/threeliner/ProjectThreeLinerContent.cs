@@ -136,27 +136,27 @@ namespace syronex.pocket.gui.threeliner
 
 			if (projectName != null)
 			{
-				projectName.font = DefaultTextFont ?? gui.widgets.Widgets.GetFont(FontType.NORMAL);
+				projectName.font = DefaultTextFont ?? gui.widgets.Widgets.GetFont(FontType.Normal);
 				projectName.cText = widgetColorVariable2;
 			}
 			if (projectType != null)
 			{
-				projectType.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.SMALL));
+				projectType.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.Small));
 				projectType.cText = widgetColorVariable2;
 			}
 			if (projectStatus != null)
 			{
-				projectStatus.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.SMALL));
+				projectStatus.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.Small));
 				projectStatus.cText = widgetColorVariable2;
 			}
 			if (seperator != null)
 			{
-				seperator.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.SMALL));
+				seperator.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.Small));
 				seperator.cText = widgetColorVariable2;
 			}
 			if (projectResponsible != null)
 			{
-				this.projectResponsible.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.SMALL));
+				this.projectResponsible.setFont(SmallTextFont ?? gui.widgets.Widgets.GetFont(FontType.Small));
 				projectResponsible.setLabelFontColors(widgetColorVariable, widgetColorVariable, widgetColorVariable);
 				projectResponsible.SetValueFontColors(widgetColorVariable2, Theme.Current.LabelFocused, Theme.Current.LabelPressed);
 			}

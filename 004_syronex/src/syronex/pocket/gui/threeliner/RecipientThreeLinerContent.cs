@@ -237,15 +237,15 @@ namespace syronex.pocket.gui.threeliner
 			// All text widgets are created whatever the type, so populateContent can set them
 			// without null checks.
 			this.contactName = createTextWidget();
-			this.contactName.font = Widgets.GetFont(FontType.LIST_LABELSMALL);
+			this.contactName.font = Widgets.GetFont(FontType.Small);
 			this.personName = createTextWidget();
-			this.personName.font = Widgets.GetFont(FontType.LIST_TEXT);
+			this.personName.font = Widgets.GetFont(FontType.Normal);
 			this.phoneNumber = createTextWidget();
-			this.phoneNumber.font = Widgets.GetFont(FontType.LIST_LABELSMALL);
+			this.phoneNumber.font = Widgets.GetFont(FontType.Small);
 			this.emailName = createTextWidget();
-			this.emailName.Font = Widgets.GetFont(FontType.LIST_TEXT);
+			this.emailName.Font = Widgets.GetFont(FontType.Normal);
 			this.emailAddress = createTextWidget();
-			this.emailAddress.font = Widgets.GetFont(FontType.LIST_LABELSMALL);
+			this.emailAddress.font = Widgets.GetFont(FontType.Small);
 		}
 
 	}

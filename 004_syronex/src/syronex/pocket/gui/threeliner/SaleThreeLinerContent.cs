@@ -387,10 +387,10 @@ namespace syronex.pocket.gui.threeliner
             base.createContent();
 
             this.date = createTextWidget("saleDate");
-            date.setFont(Widgets.GetFont(FontType.LIST_TEXT));
+            date.setFont(Widgets.GetFont(FontType.Normal));
 
             saleAmount = createTextWidget("saleAmount");
-            saleAmount.setFont(Widgets.GetFont(FontType.LIST_TEXT));
+            saleAmount.setFont(Widgets.GetFont(FontType.Normal));
 
             // Owner and contact widgets exist only for rows of two or more lines, and only one of
             // the two kinds is created.
@@ -399,20 +399,20 @@ namespace syronex.pocket.gui.threeliner
                 if(this.showOwner)
                 {
                     ownerText = createLabelledTextWidget("saleOwner", WeldeVel.Strings.ResourceStrings.SR_SC_OWNER + Properties.SPACE_STRING);
-                    ownerText.Font = Widgets.GetFont(FontType.LIST_LABELSMALL);
+                    ownerText.Font = Widgets.GetFont(FontType.Small);
                 }
                 else
                 {
                     contactName = createTextWidget("saleContact");
-                    contactName.setFont(Widgets.GetFont(FontType.LIST_LABELSMALL)); 
+                    contactName.setFont(Widgets.GetFont(FontType.Small)); 
 
                     personName = createTextWidget("salePerson");
-                    personName.setFont(Widgets.GetFont(FontType.LIST_LABELSMALL));   
+                    personName.setFont(Widgets.GetFont(FontType.Small));   
                 }
             }
 
             title = createTextWidget("title");
-            title.setFont(Widgets.GetFont(FontType.LIST_LABELSMALL));
+            title.setFont(Widgets.GetFont(FontType.Small));
 
             recreateIcon();
         }

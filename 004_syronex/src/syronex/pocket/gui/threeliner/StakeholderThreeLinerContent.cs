@@ -105,13 +105,13 @@ namespace syronex.pocket.gui.threeliner
 			// Retired people get magenta role and comment text, but only when a real person id is
 			// set.
 			Color retiredTextColor = Person != null && Person.PersonId != 0 && Person.Retired != 0 ? Theme.Current.TextMagenta : textColor;
-			personName.Font = Widgets.GetFont (FontType.UserInterfaceHighlightTwo);
-			_comment.Font = Widgets.GetFont (FontType.UserInterfaceNormal);
+			personName.Font = Widgets.GetFont (FontType.BoldNormal);
+			_comment.Font = Widgets.GetFont (FontType.Normal);
 
-			companyDepartmentSeperator.Font = Widgets.GetFont (FontType.UserInterfaceHighlightTwo);
+			companyDepartmentSeperator.Font = Widgets.GetFont (FontType.BoldNormal);
 			// For rows that are only a company, the company name gets the name font.
 			if (Person.PersonId == 0)
-				companyName.Font = Widgets.GetFont (FontType.UserInterfaceHighlightTwo);
+				companyName.Font = Widgets.GetFont (FontType.BoldNormal);
 
 			_role.TextColor = retiredTextColor;
 			_roleSeperator.TextColor = retiredTextColor;

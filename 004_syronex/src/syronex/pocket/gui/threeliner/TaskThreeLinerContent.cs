@@ -235,7 +235,7 @@ namespace syronex.pocket.gui.threeliner
 			base.createContent();
 
 			this.nameWidget = createTextWidget();
-			this.nameWidget.font = Widgets.GetFont(FontType.LIST_HEADING);
+			this.nameWidget.font = Widgets.GetFont(FontType.BoldNormal);
 			
 			this.urlWidget = createTextWidget();
 			this.locationWidget = createTextWidget();

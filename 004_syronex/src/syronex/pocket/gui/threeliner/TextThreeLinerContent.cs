@@ -33,7 +33,7 @@ namespace syronex.pocket.gui.threeliner
 
             MaxNumberOfLines = 1;
 
-            this.Font = Widgets.GetFont(FontType.SUBHEADER);
+            this.Font = Widgets.GetFont(FontType.Medium);
             this.TopMargin = Widgets.TOP_TEXT_MARGIN;
             this.BottomMargin = Widgets.BOTTOM_TEXT_MARGIN;
             this.LeftMargin = Widgets.LEFT_MARGIN;

@@ -363,7 +363,7 @@ namespace syronex.pocket.gui.widgets
             graphics.FillRoundRect(getX1() + PopoutSize, top, Width - 2 * PopoutSize - ShadowSize, bottom - top + 1, CornerRadius, CornerRadius);
 
             graphics.StrokeWidth = this.StrokeWidth;
-            graphics.StrokeStyle = StrokeStyle.Dashed;
+            graphics.StrokeStyle = StrokeStyle.Dotted;
             graphics.StrokeColor = WeldeVel.Color.DarkGrey;
             // The rectangle is inset by half the stroke width, so the dashed stroke lies inside
             // the filled area.
@@ -577,7 +577,7 @@ namespace syronex.pocket.gui.widgets
 			if (Appointment.IsFree)
 			{
 				graphics.StrokeColor = isFocused ? WeldeVel.Color.Black : backgroundColor;
-				graphics.StrokeStyle = isFocused ? StrokeStyle.Solid : StrokeStyle.Dashed;
+				graphics.StrokeStyle = isFocused ? StrokeStyle.Solid : StrokeStyle.Dotted;
 			}
 			else
 			{

@@ -63,7 +63,7 @@ namespace syronex.pocket.gui.widgets
             _dayMonthWeekYearTimePage.HeightDimension = Dimension.autoContentFit();
             _dayMonthWeekYearTimePage.SubviewsLayout = HorizontalLayout.create(Widgets.MARGIN + Widgets.LEFT_TEXT_MARGIN);
 
-            Font font = Widgets.GetFont(FontType.content_normal);
+            Font font = Widgets.GetFont(FontType.Normal);
             // The day number is drawn at 2.5 times the content font height, so it spans the three
             // stacked text lines.
             _dayOfMonthFont = Widgets.CreateFont(_dayOfMonthFont, (font.Height * 2.5f), FontWeight.heavy);
@@ -122,7 +122,7 @@ namespace syronex.pocket.gui.widgets
             _startAndEndTimeWidget.SetMargins(0);
             _startAndEndTimeWidget.VerticalTextAlignment = VerticalTextAlignment.Top;
             _startAndEndTimeWidget.Disabled = true;
-            _startAndEndTimeWidget.setFont(Widgets.GetFont(FontType.small_normal));
+            _startAndEndTimeWidget.setFont(Widgets.GetFont(FontType.Small));
             _startAndEndTimeWidget.DisabledTextColor = Theme.Current.ValueTextColor;
 
             LeftMargin = leftMargin;

@@ -87,7 +87,7 @@ namespace syronex.pocket.gui.widgets
 
 			_defaultVisibleFields = defaultVisibleFields?.ToArray ();
 
-			var size = (int)Widget.GetFont(FontType.heading).Height;
+			var size = (int)Widget.GetFont(FontType.Large).Height;
 			Image = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1,size, "colored", false);
 			ImagePressed = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1, size, "dark",false);
 

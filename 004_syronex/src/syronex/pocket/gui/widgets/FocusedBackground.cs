@@ -256,7 +256,7 @@ namespace syronex.pocket.gui.widgets
             Clickable = focusableMDES0;
             ignoreFocusInvalidate = true; // So the parent widget releives it of the responsebility of calling invalidate       
             borderOnfocus = false;
-            this.font = Widgets.GetFont(FontType.POPUPCONTROL_LARGE);
+            this.font = Widgets.GetFont(FontType.Large);
 
             SubviewsLayout = HorizontalLayout.create(Widgets.RIGHT_TEXT_MARGIN); // Default margin, may be edited by overriding classes
             label = new SOText(this, string.Empty, false);

@@ -31,7 +31,7 @@ namespace syronex.pocket.gui.widgets
         {
             this.IsTransparent = false;
             HasCustomRendering = true;
-            font = Widgets.GetFont(WeldeVel.FontType.MDLS1);
+            font = Widgets.GetFont(WeldeVel.FontType.Small);
             WidthDimension = Dimension.autoParentFill();
             ShowOfflineModeIcon = true;
 
@@ -105,7 +105,7 @@ namespace syronex.pocket.gui.widgets
             }
 
             _middleButton = CreateButton(_middlePage, Properties.FOOTER_MIDDLE_BUTTON_NAME, Widgets.LEFT_MARGIN, Widgets.RIGHT_MARGIN);
-            _middleButton.setFont(Widgets.GetFont(FontType.MDLM));
+            _middleButton.setFont(Widgets.GetFont(FontType.Medium));
             _middleButton.HorizontalTextAlign = HorizontalTextAlignment.Center;
             _middleButton.HorizontalImageAlign = HorizontalTextAlignment.Center;
             _middleButton.Position = Position.middle();
@@ -403,7 +403,7 @@ namespace syronex.pocket.gui.widgets
 
         public void disableLeftButton(bool disable)
         {
-            _leftButton.setWidgetState(disable ? Widget.STATE_DISABLED : WidgetState.Visible);
+            _leftButton.setWidgetState(disable ? WidgetState.Disabled : WidgetState.Visible);
         }
 
         public bool hideLeftButton()

@@ -55,8 +55,8 @@ namespace syronex.pocket.gui.widgets
             : base(owner, "HorizontalSwipeWidget", true)
         {
             this.isTransparent = false;
-            font = Widgets.GetFont(WeldeVel.FontType.MDLM);
-            this.focusedFont = Widgets.GetFont(WeldeVel.FontType.MDLS1);
+            font = Widgets.GetFont(WeldeVel.FontType.Medium);
+            this.focusedFont = Widgets.GetFont(WeldeVel.FontType.Small);
             setHorizontalScrollEnabled(false);
             setVerticalScrollEnabled(false);
             this.clickHelper = new ClickHelper(this, true);

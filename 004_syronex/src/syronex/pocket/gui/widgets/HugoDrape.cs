@@ -44,7 +44,7 @@ namespace syronex.pocket.gui.widgets
             }
 
             string versionString = "v" + syronex.pocket.client.ClientHelper.Instance.getAppVersion();
-            this.versionWidget = Widgets.createTextWidget(this, Widgets.LEFT_TEXT_MARGIN, "versionWidget", versionString, Widgets.GetFont(WeldeVel.FontType.MDES1));
+            this.versionWidget = Widgets.createTextWidget(this, Widgets.LEFT_TEXT_MARGIN, "versionWidget", versionString, Widgets.GetFont(WeldeVel.FontType.Small));
             versionWidget.setPosition(Position.rightTop());
             versionWidget.WidthDimension = Dimension.autoContentFit();            
             versionWidget.setLayoutMargin(0,0, Widgets.RIGHT_MARGIN, 0);
@@ -57,7 +57,7 @@ namespace syronex.pocket.gui.widgets
         {
             if(versionWidget != null)
             {
-                versionWidget.SetWidgetState(show ? WidgetState.Visible : Widget.STATE_INVISIBLE);
+                versionWidget.SetWidgetState(show ? WidgetState.Visible : WidgetState.Gone);
             }
         }
 

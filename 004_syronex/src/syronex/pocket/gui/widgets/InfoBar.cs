@@ -67,7 +67,7 @@ namespace syronex.pocket.gui.widgets
         /// <param name="backgroundColorMDES0">The background color MDE s0.</param>
         public InfoBar(Color backgroundColorMDES0)
         {
-            font = Widgets.GetFont(FontType.LITTLE);
+            font = Widgets.GetFont(FontType.VerySmall);
             backgroundColor = backgroundColorMDES0;
         }
 

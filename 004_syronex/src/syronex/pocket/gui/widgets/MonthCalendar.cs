@@ -35,7 +35,7 @@ namespace syronex.pocket.gui.widgets
         {
             WidthDimension = Dimension.autoContentFit();
             HeightDimension = Dimension.autoContentFit();
-            font = Widgets.GetFont(FontType.SMALL);
+            font = Widgets.GetFont(FontType.Small);
             VerticalGridColor = Color.Transparent;
             HorizontalGridColor = Theme.Current.MonthCalendarGridColorCurrentMonth;
             // Poor man attempt at accessibility support:

@@ -15,7 +15,7 @@ namespace syronex.pocket.gui.widgets
         public QRScanner(SOPage owner)
             : base(owner)
         {
-            NativeType = NativeWidgetType.NATIVE_QRSCANNER;
+            NativeType = NativeWidgetType.WidgetTypeQRScanner;
 
             base.WidthDimension = WeldeVel.UI.Layout.Dimension.autoParentFill();
             base.HeightDimension = WeldeVel.UI.Layout.Dimension.autoParentFill();

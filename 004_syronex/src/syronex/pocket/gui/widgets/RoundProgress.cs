@@ -29,7 +29,7 @@ namespace syronex.pocket.gui.widgets
             FinishedColor = Color.DarkGreen;
 
             _text = new SOText(this, "0%");
-            _text.Font = Widgets.GetFont(FontType.HUGE);
+            _text.Font = Widgets.GetFont(FontType.Large);
             _text.WidthDimension = WeldeVel.UI.Layout.Dimension.autoParentFill();
             _text.HeightDimension = WeldeVel.UI.Layout.Dimension.autoParentFill();
             _text.TextAlignment = HorizontalTextAlignment.Center;
@@ -61,8 +61,8 @@ namespace syronex.pocket.gui.widgets
             var strokeWidth = 10 * NativeHook.getScale();
 
             graphics.StrokeWidth = strokeWidth;
-            graphics.StrokeStyle = StrokeStyle.CIRCULAR;
-            graphics.StrokeType = StrokeType.DRAW;
+            graphics.StrokeStyle = StrokeStyle.Solid;
+            graphics.StrokeType = StrokeType.Stroke;
 
             if (_currentProgress >= 1)
             {

@@ -134,7 +134,7 @@ namespace syronex.pocket.gui.widgets
             headerCloseLabel.setLayoutMargin(0, this.TopMargin, this.RightMargin, 0);
             headerCloseLabel.TextColor = Theme.Current.LabelAlternative;
             headerCloseLabel.PressedTextColor = Theme.Current.LabelAlternativePressed;
-            headerCloseLabel.Font = Widgets.GetFont(FontType.ExtraSmall);
+            headerCloseLabel.Font = Widgets.GetFont(FontType.VerySmall);
             headerCloseLabel.Position = Position.right();
             headerCloseLabel.Clickable = true;
             headerCloseLabel.ClickDelegate += () =>

@@ -36,7 +36,7 @@ namespace syronex.pocket.gui.widgets
 			ResizeMode = ImageResizeMode.AspectFill;
 			this.Image = image;
 			
-			NativeType = NativeWidgetType.NW_IMAGE;
+			NativeType = NativeWidgetType.WidgetTypeImage;
 
 			InitializeSelf();
 		}
@@ -92,12 +92,12 @@ namespace syronex.pocket.gui.widgets
 		{
 			// Each SVG layer becomes a separate image. When the SVG has no Disabled layer, the
 			// disabled look reuses the Background layer.
-			Image = ClientHelper.Instance.CreateSVGImage(image, SVGLayer.Background);
-			ImagePressed = ClientHelper.Instance.CreateSVGImage(image, SVGLayer.Outline);
+			Image = ClientHelper.Instance.CreateSVGImage(image, SVGLayer.Colored);
+			ImagePressed = ClientHelper.Instance.CreateSVGImage(image, SVGLayer.White);
 			if (image.Layers.HasFlag(SVGLayer.Disabled))
 				ImageDisabled = ClientHelper.Instance.CreateSVGImage(image, SVGLayer.Disabled);
 			else
-				ImageDisabled = ClientHelper.Instance.CreateSVGImage(image, SVGLayer.Background);
+				ImageDisabled = ClientHelper.Instance.CreateSVGImage(image, SVGLayer.Colored);
 		}
 
 		public override Size GetPreferredSize(int widthHint, int heightHint)

@@ -60,14 +60,14 @@ namespace syronex.pocket.gui.widgets
 		{
 			initialize();
 			
-			NativeType = NativeWidgetType.NW_BUTTON;
+			NativeType = NativeWidgetType.WidgetTypeButton;
 		}
 
 		public virtual void initialize()
 		{
 			_ImageForcesHeight = true;
             _image = null;
-            font = Widgets.GetFont( FontType.Button );
+            font = Widgets.GetFont( FontType.Normal );
 			isTransparent = false;
 			ignoreFocusInvalidate = true;
 			float scale = NativeHook.getScale();

@@ -24,7 +24,7 @@ namespace syronex.pocket.gui.widgets {
             // Focus changes do not invalidate this menu.
             this.ignoreFocusInvalidate = true;
 
-            this.Font = Widgets.GetFont(FontType.NORMAL);
+            this.Font = Widgets.GetFont(FontType.Normal);
             this.buttons = new List<SOButton>();
             this.pageRows = new List<SOPage>();
 

@@ -10,7 +10,7 @@ namespace syronex.pocket.gui.widgets
         public SOCheckbox(SOPage owner, string name)
             : base(owner, name, true)
         {
-            NativeType = NativeWidgetType.NATIVE_CHECKBOX;
+            NativeType = NativeWidgetType.WidgetTypeCheckbox;
             enableAutoFocus = false;
             Clickable = true;
 

@@ -54,7 +54,7 @@ namespace syronex.pocket.gui.widgets
 			ownerLogic = logic;
 			AlwaysOnTop = true;
 			listener = logic;
-			font = Widgets.GetFont(FontType.Base);
+			font = Widgets.GetFont(FontType.Normal);
 			slideDuration = 400;
 			selectedItem = -1;
 			slide = ClientHelper.Instance.ApplicationSetting.getShowAnimations();
@@ -92,7 +92,7 @@ namespace syronex.pocket.gui.widgets
 			using (IGraphics g = arrowImage.Graphics)
 			{
 				g.StrokeWidth = menuElementsPage.thickness;
-				g.StrokeType = StrokeType.OutlineAndFill;
+				g.StrokeType = StrokeType.StrokeAndFill;
 				g.FillColor = menuElementsPage.BackgroundColor;
 				g.StrokeColor = Theme.Current.TaskMenuBorderColor;
 				// The path starts one stroke width above the image so the top edge of the outline

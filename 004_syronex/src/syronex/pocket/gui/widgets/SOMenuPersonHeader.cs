@@ -31,7 +31,7 @@ namespace syronex.pocket.gui.widgets {
 			setLayoutMargin (_leftMargin, Widgets.POPUP_CORNER_RADIOUS, Widgets.RIGHT_TEXT_MARGIN, Widgets.POPUP_CORNER_RADIOUS);
 
             _topText = new SOText(this, String.Empty,false) {
-				font = Widgets.GetFont(FontType.HeadlineSmall),
+				font = Widgets.GetFont(FontType.Medium),
 				cText = WeldeVel.UI.Theme.Current.TaskMenuTextColor,
 				MaxNumberOfLines = 4,
 				WidthDimension = Dimension.autoParentFill(),
@@ -75,7 +75,7 @@ namespace syronex.pocket.gui.widgets {
             _textPage.SubviewsLayout = new VerticalLayout(Widgets.MARGIN);
 
             _personName = new SOText(_textPage, String.Empty,false) {
-                font = Widgets.GetFont (FontType.Bold),
+                font = Widgets.GetFont (FontType.BoldNormal),
                 cText = Color.Black,
                 MaxNumberOfLines = 2,
                 WidthDimension = Dimension.autoParentFill(),
@@ -86,7 +86,7 @@ namespace syronex.pocket.gui.widgets {
 
 
             _companyName = new SOText(_textPage, String.Empty,false) {
-                font = Widgets.GetFont (FontType.HeadlineSmall),
+                font = Widgets.GetFont (FontType.Medium),
                 cText = Color.Black,
                 MaxNumberOfLines = 1,
                 WidthDimension = Dimension.autoParentFill(),
@@ -100,7 +100,7 @@ namespace syronex.pocket.gui.widgets {
             // Created last, so the vertical layout places it below the top text and the image/text
             // row. Its text stays empty until BottomText is set.
             _bottomText = new SOText(this, String.Empty,false) {
-                font = Widgets.GetFont (FontType.Bold),
+                font = Widgets.GetFont (FontType.BoldNormal),
                 cText = WeldeVel.UI.Theme.Current.TaskMenuTextColor,
                 MaxNumberOfLines = 1,
                 WidthDimension = Dimension.autoParentFill(),

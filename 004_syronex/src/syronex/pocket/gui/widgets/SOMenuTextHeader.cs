@@ -20,7 +20,7 @@ namespace syronex.pocket.gui.widgets
             // The top margin uses the popup corner radius so the text clears the rounded corners
             // of the popup.
             _headerText.setLayoutMargin(Widgets.LEFT_TEXT_MARGIN, Widgets.POPUP_CORNER_RADIOUS, Widgets.RIGHT_TEXT_MARGIN, Widgets.MARGIN);
-            _headerText.font = Widgets.GetFont(FontType.REGULAR);
+            _headerText.font = Widgets.GetFont(FontType.Normal);
             _headerText.cText = Theme.Current.TextDefaultBlack;
 
             _headerText.TextAlignment = HorizontalTextAlignment.Center;

@@ -107,7 +107,7 @@ namespace syronex.pocket.gui.widgets
 			BackgroundColor = Theme.Current.InputBackground;
 			FocusedBackgroundColor = Theme.Current.InputBackgroundFocused;
 
-            NativeType = NativeWidgetType.MultilineTextEdit;
+            NativeType = NativeWidgetType.WidgetTypeTextInput;
 			MaxNumberOfLines = -1;
 			this.VerticalTextAlignment = VerticalTextAlignment.Top;
             Editable = true;

@@ -17,7 +17,7 @@ namespace syronex.pocket.gui.widgets
 		public SOTaskMenuEntry(WeldeVel.UI.Widgets.Page owner, String name, String displayText) : base(owner, name)
 		{
 			Text = displayText;
-			Font = Widgets.GetFont (FontType.HeadlineSmall);
+			Font = Widgets.GetFont (FontType.Medium);
 			PressedTextColor = Theme.Current.TaskMenuPressedTextColor;
 			// Focused text uses the pressed colour, so keyboard or programmatic focus looks the
 			// same as a press.

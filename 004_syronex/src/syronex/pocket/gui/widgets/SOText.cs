@@ -321,7 +321,7 @@ namespace syronex.pocket.gui.widgets
 
         protected void Initialize(string text)
         {
-            NativeType = NativeWidgetType.TextView;
+            NativeType = NativeWidgetType.WidgetTypeTextLabel;
             renderArea = new Area();
             prevSize = new Size();
             textCacheLock = new object();
@@ -364,7 +364,7 @@ namespace syronex.pocket.gui.widgets
             MaxWidth = double.MaxValue;
             CreateNativeChildren = false;
             BackgroundTextColor = Theme.Current.HintTextColor;
-            BackgroundTextFont = Widgets.GetFont(FontType.Hint);
+            BackgroundTextFont = Widgets.GetFont(FontType.Small);
 
 			DebugBorderColor = WeldeVel.Color.Blue;
 

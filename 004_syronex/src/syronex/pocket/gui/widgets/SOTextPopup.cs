@@ -15,7 +15,7 @@ namespace syronex.pocket.gui.widgets
             HeightDimension = Dimension.autoContentFit();
             LeftMargin = Widgets.LEFT_MARGIN;
             RightMargin = Widgets.RIGHT_MARGIN;
-            Font = Widgets.GetFont(FontType.TextPopup);
+            Font = Widgets.GetFont(FontType.Normal);
             TextColor = WeldeVel.UI.Theme.Current.TextLightBlue;
             corner = Widgets.LEFT_MARGIN;
             IsTransparent = false;

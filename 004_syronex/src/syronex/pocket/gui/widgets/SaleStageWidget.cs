@@ -21,7 +21,7 @@ namespace syronex.pocket.gui.widgets
         protected override WeldeVel.Color GetBackgroundColor(int stageId)
         {
             // Completed sales get one colour for every stage, whatever the stage id.
-            if (_saleStatus == SaleStatus.COMPLETED)
+            if (_saleStatus == SaleStatus.Stalled)
             {
                 return WeldeVel.Color.FromRgb(0x00EAA13B);
             }
@@ -51,27 +51,27 @@ namespace syronex.pocket.gui.widgets
                 stages.Add(new Tuple<int, string>(-3, ResourceStrings.SR_SALE_OPEN));
             }
             // Sale is not lost
-            if (entity.Status != SaleStatus.LOST && entity.Status != SaleStatus.COMPLETED)
+            if (entity.Status != SaleStatus.Lost && entity.Status != SaleStatus.Stalled)
             {
                 stages.Add(new Tuple<int, string>(-2, ResourceStrings.SR_SALE_SOLD));
             }
             //Sale is lost, completed sales are neither won nor lost
-            else if (entity.Status != SaleStatus.COMPLETED)
+            else if (entity.Status != SaleStatus.Stalled)
             {
                 stages.Add(new Tuple<int, string>(-1, ResourceStrings.SR_SALE_LOST));
             }
             //Determine current stage
             int currentStage = 0;
-            if (entity.Status == SaleStatus.WON)
+            if (entity.Status == SaleStatus.Sold)
             {
                 currentStage = -2;
             }
-            else if (entity.Status == SaleStatus.LOST)
+            else if (entity.Status == SaleStatus.Lost)
             {
                 currentStage = -1;
             }
             //Completed sales aren't lost or won, still set stage and color
-            else if (entity.Status == SaleStatus.OPEN || entity.Status == SaleStatus.COMPLETED)
+            else if (entity.Status == SaleStatus.Open || entity.Status == SaleStatus.Stalled)
             {
                 // A missing or zero rating id falls back to the synthetic open stage (-3), which
                 // exists only when the stage list was empty.

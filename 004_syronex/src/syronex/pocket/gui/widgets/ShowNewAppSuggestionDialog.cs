@@ -56,7 +56,7 @@ namespace syronex.pocket.gui.widgets
 				MaxNumberOfLines = 10
 			};
 			title.setVerticalScrollEnabled(false);
-			title.Font = Widgets.GetFont(FontType.HEADER_TITLE);
+			title.Font = Widgets.GetFont(FontType.Large);
 			title.TextColor = Color.FromRgb(0x007A58);
 
 			var body = new SOText(_textPage, ResourceStrings.SR_SUGGEST_UPGRADE_TO_MOBILE_BODY, false) {
@@ -84,7 +84,7 @@ namespace syronex.pocket.gui.widgets
 			_footer.WidthDimension = Dimension.autoParentFill();
 			// Footer height is the toolbar font height plus one and a half times the vertical
 			// margins; with font 20 and margins 8 and 8 that gives 20 + 16 * 1.5 = 44.
-			_footer.HeightDimension = Dimension.fixedSize((int)(Widgets.GetFont(FontType.TOOLBAR).Height + (Widgets.TOP_MARGIN + Widgets.BOTTOM_MARGIN) * 1.5f));
+			_footer.HeightDimension = Dimension.fixedSize((int)(Widgets.GetFont(FontType.Normal).Height + (Widgets.TOP_MARGIN + Widgets.BOTTOM_MARGIN) * 1.5f));
 			_footer.BackgroundColor = Color.LightGreen;
 
 			var normalBackground = Color.FromRgb(0x2D6160);
@@ -98,7 +98,7 @@ namespace syronex.pocket.gui.widgets
 			installButton.setLeftMargin(Widgets.LEFT_TEXT_MARGIN * 2);
 			installButton.setRightMargin(Widgets.RIGHT_TEXT_MARGIN * 2);
 			installButton.Text = ResourceStrings.SR_SUGGEST_UPGRADE_TO_MOBILE_INSTALL_BUTTON;
-			installButton.Font = Widgets.GetFont(FontType.TOOLBAR);
+			installButton.Font = Widgets.GetFont(FontType.Normal);
 			installButton.HorizontalTextAlign = HorizontalTextAlignment.Center;
 			installButton.ClickDelegate += () => {
 				// OpeningLogic may be null here, so the click is logged only when it is set.

@@ -67,17 +67,17 @@ namespace syronex.pocket.gui.widgets
 						};
 						widget.setVerticalScrollEnabled(false);
 						if (type == "headertext") {
-							var font = Widgets.GetFont(FontType.HEADER_TITLE);
+							var font = Widgets.GetFont(FontType.Large);
 							widget.Font = font;
 							widget.TextColor = Color.FromRgb(0x0B87CF);
 						}
 						if (type == "bodytext") {
-							var font = Widgets.GetFont(FontType.TOOLBAR);
+							var font = Widgets.GetFont(FontType.Normal);
 							widget.Font = font;
 							widget.setVerticalScrollEnabled(true);
 						}
 						if (type == "footertext") {
-							var font = Widgets.GetFont(FontType.SMALL);
+							var font = Widgets.GetFont(FontType.Small);
 							widget.Font = font;
 						}
 						if (type == "link") {
@@ -86,7 +86,7 @@ namespace syronex.pocket.gui.widgets
 							widget.PressedTextColor = Color.DarkBlue;
 							widget.BackgroundColor = Color.Transparent;
 							widget.PressedBackgroundColor = Color.LightBlue;
-							widget.Font = Widgets.GetFont(FontType.SMALL);
+							widget.Font = Widgets.GetFont(FontType.Small);
 							widget.Font.IsUnderlined = true;
 							widget.Clickable = true;
 							widget.ClickDelegate += () => {
@@ -151,7 +151,7 @@ namespace syronex.pocket.gui.widgets
 						Widget labelWidget = new SOText(this, label, false);
 						labelWidget.name = featureName + "CheckboxLabel";
 						labelWidget.Position = Position.center();
-						labelWidget.Font = Widgets.GetFont(FontType.SMALL);
+						labelWidget.Font = Widgets.GetFont(FontType.Small);
 						var spacer = new Spacer(this, "FeatureToggleSpacer");
 						featureCheckbox = new SOCheckbox(this, $"{featureName}Checkbox");
 						featureCheckbox.Position = Position.center();
@@ -229,7 +229,7 @@ namespace syronex.pocket.gui.widgets
 
 			_footer = new SOPage(alertContent, "footer", false);
 			_footer.WidthDimension = Dimension.autoParentFill();
-			_footer.HeightDimension = Dimension.fixedSize((int)(Widgets.GetFont(FontType.TOOLBAR).Height + (Widgets.TOP_MARGIN + Widgets.BOTTOM_MARGIN) * 1.5f));
+			_footer.HeightDimension = Dimension.fixedSize((int)(Widgets.GetFont(FontType.Normal).Height + (Widgets.TOP_MARGIN + Widgets.BOTTOM_MARGIN) * 1.5f));
 			_footer.BackgroundColor = Color.LightGreen;
 			_footer.FocusedBackgroundColor = Color.Blue;
 
@@ -237,7 +237,7 @@ namespace syronex.pocket.gui.widgets
 				HeightDimension = Dimension.autoContentFit(),
 				Position = Position.center(),
 				Text = ResourceStrings.ResourceManager.GetString("SR_DONE", System.Globalization.CultureInfo.InvariantCulture),
-				Font = Widgets.GetFont(FontType.TOOLBAR),
+				Font = Widgets.GetFont(FontType.Normal),
 				HorizontalTextAlign = HorizontalTextAlignment.Center
 			};
 

@@ -378,14 +378,14 @@ namespace syronex.pocket.gui.widgets {
                     if (visible) {
                         // Fonts are tried from largest to smallest, and the first one that fits
                         // inside the badge width is used.
-                        if (DoesFontFit(FontType.MediumBoldFont, _extraImageText.Text, _extraImage.Image.Width)) {
-                            _extraImageText.font = Widgets.GetFont(FontType.MediumBoldFont);
-                        } else if (DoesFontFit(FontType.SmallFont, _extraImageText.Text, _extraImage.Image.Width)) {
-                            _extraImageText.font = Widgets.GetFont(FontType.SmallFont);
-                        } else if (DoesFontFit(FontType.SmallBoldFont, _extraImageText.Text, _extraImage.Image.Width)) {
-                            _extraImageText.font = Widgets.GetFont(FontType.SmallBoldFont);
-                        } else if (DoesFontFit(FontType.TinyFont, _extraImageText.Text, _extraImage.Image.Width)) {
-                            _extraImageText.font = Widgets.GetFont(FontType.TinyFont);
+                        if (DoesFontFit(FontType.BoldMedium, _extraImageText.Text, _extraImage.Image.Width)) {
+                            _extraImageText.font = Widgets.GetFont(FontType.BoldMedium);
+                        } else if (DoesFontFit(FontType.Small, _extraImageText.Text, _extraImage.Image.Width)) {
+                            _extraImageText.font = Widgets.GetFont(FontType.Small);
+                        } else if (DoesFontFit(FontType.BoldSmall, _extraImageText.Text, _extraImage.Image.Width)) {
+                            _extraImageText.font = Widgets.GetFont(FontType.BoldSmall);
+                        } else if (DoesFontFit(FontType.VerySmall, _extraImageText.Text, _extraImage.Image.Width)) {
+                            _extraImageText.font = Widgets.GetFont(FontType.VerySmall);
                         } else {
                             // When no font fits, the text is cleared but the badge stays visible,
                             // so the badge is shown without a number.

@@ -24,7 +24,7 @@ namespace syronex.pocket.gui.widgets
             HasCustomRendering = true;
             BackgroundColor = Color.Red;
             TextColor = Color.Black;
-            Font = Widgets.GetFont(FontType.GROUP_HEADING);
+            Font = Widgets.GetFont(FontType.BoldNormal);
             TopMargin = Widgets.TOP_MARGIN;
             BottomMargin = Widgets.BOTTOM_MARGIN;
 
@@ -88,7 +88,7 @@ namespace syronex.pocket.gui.widgets
 
             graphics.ClosePath();
             graphics.FillColor = BackgroundColor;
-            graphics.StrokeType = StrokeType.FILL;
+            graphics.StrokeType = StrokeType.Fill;
             graphics.DrawPath(true);
 
             graphics.Save();

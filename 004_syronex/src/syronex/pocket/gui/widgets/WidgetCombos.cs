@@ -106,14 +106,14 @@ namespace syronex.pocket.gui.widgets
 					// leaf ids; for example id 3 becomes 196608. Ids of 32768 or more overflow
 					// into negative values.
 					id = item.Id << 16;
-					font = Widgets.GetFont(FontType.THREELINER_HEADING);
+					font = Widgets.GetFont(FontType.BoldNormal);
 					maxLines = 1;
 				}
 				else
 				{
 					name += @" (" + DateHelper.getInstance().getDateAndYear(item.LastChanged) + @")";
 					id = (int)item.Id;
-					font = Widgets.GetFont(FontType.THREELINER_TEXT);
+					font = Widgets.GetFont(FontType.Normal);
 					maxLines = 5;
 				}
 
@@ -175,7 +175,7 @@ namespace syronex.pocket.gui.widgets
 				if(interestsData.Count == 0 && topLevel)
 				{
 					TextThreeLinerContent tlc = new TextThreeLinerContent(23, 0, ResourceStrings.SR_NO_ACTIVE_INTERESTS);
-					tlc.Font = Widgets.GetFont(FontType.DETAIL_DATE);
+					tlc.Font = Widgets.GetFont(FontType.Small);
 					interestsData.Add(tlc);
 				}
 			}
@@ -216,7 +216,7 @@ namespace syronex.pocket.gui.widgets
 				{
 					text = (LabelledText)Widgets.createTextWidget(page, text, leftTextMargin, name, StringHelper.getMultilanguageString(item.Name));
 				}
-				text.setFont(Widgets.GetFont(FontType.THREELINER_HEADING));
+				text.setFont(Widgets.GetFont(FontType.BoldNormal));
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace syronex.pocket.gui.widgets
 					if (checkBox == null)
 					{
 						checkBox = createLabelledCheckBoxWidget(page, name, StringHelper.getMultilanguageString(item.Name), leftTextMargin, true, false);
-						checkBox.setFont(Widgets.GetFont(FontType.THREELINER_TEXT));
+						checkBox.setFont(Widgets.GetFont(FontType.Normal));
 						checkBox.LabelMultiline = true;
 					}
 					else
@@ -314,7 +314,7 @@ namespace syronex.pocket.gui.widgets
 				existingNote.TextAlignment = HorizontalTextAlignment.Left;
 				existingNote.IsTransparent = true;
 				existingNote.Text = note;
-				existingNote.Font = Widgets.GetFont(FontType.SMALL);
+				existingNote.Font = Widgets.GetFont(FontType.Small);
 				existingNote.cText = Theme.Current.TextDefaultBlack;
 				existingNote.cTextFocus = Theme.Current.TextDefaultBlack;
 				existingNote.Disabled = true;

@@ -69,17 +69,17 @@ namespace syronex.pocket.gui.widgets
             Font font = normalFont;
             switch (fontType)
             {
-                case FontType.VERY_SMALL: verySmallFont = CreateFont(verySmallFont, Font.SizeVerySmallText, false, false); font = verySmallFont; break;
-                case FontType.SMALL: smallFont = CreateFont(smallFont, Font.SizeSmallText, false, false); font = smallFont; break;
-                case FontType.NORMAL: normalFont = CreateFont(normalFont, Font.SizeNormalText, false, false); font = normalFont; break;
-                case FontType.MEDIUM: mediumFont = CreateFont(mediumFont, Font.SizeMediumText, false, false); font = mediumFont; break;
-                case FontType.BOLD_MEDIUM: boldMediumFont = CreateFont(boldMediumFont, Font.SizeMediumText, true, false); font = boldMediumFont; break;
-                case FontType.BOLD_NORMAL: boldNormalFont = CreateFont(boldNormalFont, Font.SizeNormalText, true, false); font = boldNormalFont; break;
-                case FontType.ITALIC_NORMAL: italicNormalFont = CreateFont(italicNormalFont, Font.SizeNormalText, false, true); font = italicNormalFont; break;
-                case FontType.BOLD_LARGE: boldLargeFont = CreateFont(boldLargeFont, Font.SizeLargeText, true, false); font = boldLargeFont; break;
-                case FontType.LARGE: largeFont = CreateFont(largeFont, Font.SizeLargeText, false, false); font = largeFont; break;
-                case FontType.ITALIC_SMALL: italicSmallFont = CreateFont(italicSmallFont, Font.SizeSmallText, false, true); font = italicSmallFont; break;
-                case FontType.BOLD_SMALL: boldSmallFont = CreateFont(boldSmallFont, Font.SizeSmallText, true, false); font = boldSmallFont; break;
+                case FontType.VerySmall: verySmallFont = CreateFont(verySmallFont, Font.SizeVerySmallText, false, false); font = verySmallFont; break;
+                case FontType.Small: smallFont = CreateFont(smallFont, Font.SizeSmallText, false, false); font = smallFont; break;
+                case FontType.Normal: normalFont = CreateFont(normalFont, Font.SizeNormalText, false, false); font = normalFont; break;
+                case FontType.Medium: mediumFont = CreateFont(mediumFont, Font.SizeMediumText, false, false); font = mediumFont; break;
+                case FontType.BoldMedium: boldMediumFont = CreateFont(boldMediumFont, Font.SizeMediumText, true, false); font = boldMediumFont; break;
+                case FontType.BoldNormal: boldNormalFont = CreateFont(boldNormalFont, Font.SizeNormalText, true, false); font = boldNormalFont; break;
+                case FontType.ItalicNormal: italicNormalFont = CreateFont(italicNormalFont, Font.SizeNormalText, false, true); font = italicNormalFont; break;
+                case FontType.BoldLarge: boldLargeFont = CreateFont(boldLargeFont, Font.SizeLargeText, true, false); font = boldLargeFont; break;
+                case FontType.Large: largeFont = CreateFont(largeFont, Font.SizeLargeText, false, false); font = largeFont; break;
+                case FontType.ItalicSmall: italicSmallFont = CreateFont(italicSmallFont, Font.SizeSmallText, false, true); font = italicSmallFont; break;
+                case FontType.BoldSmall: boldSmallFont = CreateFont(boldSmallFont, Font.SizeSmallText, true, false); font = boldSmallFont; break;
                 default:
                     PocketLogger.LogWarning("Request for unknown font type: " + fontType.ToString());
                     break;
@@ -155,7 +155,7 @@ namespace syronex.pocket.gui.widgets
 
         public static Font CreateFont(Font existingFont, float size, bool isBold, bool isItalic)
         {
-            return CreateFont(existingFont, size, isBold ? FontWeight.Bold : FontWeight.Normal, isItalic);
+            return CreateFont(existingFont, size, isBold ? FontWeight.Bold : FontWeight.Default, isItalic);
         }
 
         /// <summary>
@@ -507,7 +507,7 @@ namespace syronex.pocket.gui.widgets
         /// </summary>
         private static void setMultitapProperties(SOMultitap multitap)
         {
-            multitap.Font = GetFont(FontType.NORMAL);
+            multitap.Font = GetFont(FontType.Normal);
             multitap.BackgroundColor = Theme.Current.InputBackground;
             multitap.FocusedBackgroundColor = Theme.Current.InputBackgroundFocused;
             multitap.cBorder = Theme.Current.InputBorderColor;
@@ -542,7 +542,7 @@ namespace syronex.pocket.gui.widgets
             button.listener = page;
             button.setName(name);
             button.setText(text);
-            button.Font = GetFont(FontType.NORMAL); ;
+            button.Font = GetFont(FontType.Normal); ;
             button.cBackground = Theme.Current.ButtonBackground;
             button.cFocusBackground = Theme.Current.ButtonBackgroundPressed;
             button.cBorder = Theme.Current.ButtonBorder;

@@ -106,7 +106,7 @@ namespace syronex.pocket.gui.threeliner.swipe
         protected override void Delete()
         {
             // Delete only removes this occurrence of a recurring appointment.
-            _Model.Delete(appointment.AppointmentId, RecurrenceUpdateMode.ThisAppointment, true);
+            _Model.Delete(appointment.AppointmentId, RecurrenceUpdateMode.OnlyThis, true);
         }
 
 
