@@ -551,13 +551,13 @@ namespace PocketAndroid
             }
             else
             {
-                if (font.Weight == FontWeight.ULTRALIGHT)
+                if (font.Weight == FontWeight.Black)
                     typeface = Typeface.Create("sans-serif-black", TypefaceStyle.Normal);
-                else if (font.Weight == FontWeight.SEMIHEAVY)
+                else if (font.Weight == FontWeight.Heavy)
                     typeface = Typeface.Create("sans-serif-heavy", TypefaceStyle.Normal);
-                else if (font.Weight == FontWeight.LIGHT)
+                else if (font.Weight == FontWeight.Light)
                     typeface = Typeface.Create("sans-serif-light", TypefaceStyle.Normal);
-                else if (font.Weight == FontWeight.HERITAGE && font.IsItalic)
+                else if (font.Weight == FontWeight.Bold && font.IsItalic)
                     typeface = Typeface.Create(Typeface.Default, TypefaceStyle.BoldItalic);
                 else if (font.IsBold)
                     typeface = Typeface.Create(Typeface.Default, TypefaceStyle.Bold);

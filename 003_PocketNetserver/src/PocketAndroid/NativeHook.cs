@@ -641,7 +641,7 @@ namespace PocketAndroid
 				try
 				{
 					ScreenTransition transition = new ScreenTransition(_MainActivity, ClientHelper.Instance.screenRenderer, logic1, logic2, logic3, callback);
-					if (flags.HasFlag(ScreenTransitionFlags.Right))
+					if (flags.HasFlag(ScreenTransitionFlags.GoToPreviousScreen))
 					{
 						transition.TransitionRight();
 					}
@@ -670,15 +670,15 @@ namespace PocketAndroid
 					animation.TargetBackgroundColor = info.BackgroundColor;
 					animation.Alpha = info.Alpha;
 					animation.Duration = (long)duration;
-					if (curve == AnimationCurve.EaseIn)
+					if (curve == AnimationCurve.EasyIn)
 					{
 						animation.Interpolator = new Android.Views.Animations.AccelerateInterpolator(1.5f);
 					}
-					else if (curve == AnimationCurve.EaseOut)
+					else if (curve == AnimationCurve.EasyOut)
 					{
 						animation.Interpolator = new Android.Views.Animations.DecelerateInterpolator(1.5f);
 					}
-					else if (curve == AnimationCurve.EaseInOut)
+					else if (curve == AnimationCurve.EasyInOut)
 					{
 						animation.Interpolator = new Android.Views.Animations.AccelerateDecelerateInterpolator();
 					}
@@ -977,7 +977,7 @@ namespace PocketAndroid
 				}
 				else
 				{
-					ClientHelper.Instance.showMessageBox(null, "SendSMSPermissionDenied", ResourceStrings.SR_SMS_PERMISSION_DENIED, ClientHelper.MB_ERROR);
+					ClientHelper.Instance.showMessageBox(null, "SendSMSPermissionDenied", ResourceStrings.SR_SMS_PERMISSION_DENIED, SOAlert.ERROR);
 				}
 			});
 		}
@@ -1060,9 +1060,9 @@ namespace PocketAndroid
 				emailIntent.SetType("message/rfc822");
 
 				// Recipients
-				string[] TO = entity.Recipients?.Where(r => r.Type == RecipientType.TO).Select(r => r.Address).ToArray();
-				string[] CC = entity.Recipients?.Where(r => r.Type == RecipientType.CC).Select(r => r.Address).ToArray();
-				string[] BCC = entity.Recipients?.Where(r => r.Type == RecipientType.BCC).Select(r => r.Address).ToArray();
+				string[] TO = entity.Recipients?.Where(r => r.Type == RecipientType.To).Select(r => r.Address).ToArray();
+				string[] CC = entity.Recipients?.Where(r => r.Type == RecipientType.Cc).Select(r => r.Address).ToArray();
+				string[] BCC = entity.Recipients?.Where(r => r.Type == RecipientType.Bcc).Select(r => r.Address).ToArray();
 
 				if (TO != null && TO.Length > 0) { emailIntent.PutExtra(Intent.ExtraEmail, TO); }
 				if (CC != null && CC.Length > 0) { emailIntent.PutExtra(Intent.ExtraCc, CC); }
@@ -1196,7 +1196,7 @@ namespace PocketAndroid
 					fingerprintManager.Authenticate(cryptoObjectHelper.BuildCryptoObject(), 0, cancellationSignal, authenticationCallback, null);
 
 					ClientHelper.Instance.showMessageBox(ClientHelper.Instance.GetCurrentLogic(), "VerifyTouchId", ResourceStrings.SR_FINGERPRINT_LOGIN,
-						new Tuple<string, string>[] { new Tuple<string, string>("", ResourceStrings.SR_NAVIGATE_CANCEL) }, ClientHelper.MB_INFORMATION, true,
+						new Tuple<string, string>[] { new Tuple<string, string>("", ResourceStrings.SR_NAVIGATE_CANCEL) }, SOAlert.FINGERPRINT, true,
 						(name) =>
 					{
 						cancellationSignal.Cancel();
@@ -1470,7 +1470,7 @@ namespace PocketAndroid
 				}
 				else
 				{
-					ClientHelper.Instance.showMessageBox(null, "GalleryPermissionDenied", ResourceStrings.SR_GALLERY_PERMISSION_DENIED, ClientHelper.MB_ERROR);
+					ClientHelper.Instance.showMessageBox(null, "GalleryPermissionDenied", ResourceStrings.SR_GALLERY_PERMISSION_DENIED, SOAlert.ERROR);
 				}
 			});
 		}
@@ -1554,7 +1554,7 @@ namespace PocketAndroid
 				}
 				else
 				{
-					ClientHelper.Instance.showMessageBox(null, "CameraPermissionDenied", ResourceStrings.SR_CAMERA_PERMISSION_DENIED, ClientHelper.MB_ERROR);
+					ClientHelper.Instance.showMessageBox(null, "CameraPermissionDenied", ResourceStrings.SR_CAMERA_PERMISSION_DENIED, SOAlert.ERROR);
 				}
 			});
 		}
@@ -1719,7 +1719,7 @@ namespace PocketAndroid
 				}
 				else
 				{
-					ClientHelper.Instance.showMessageBox(null, "PhoneContactListPermissionDenied", ResourceStrings.SR_CONTACTLIST_PERMISSION_DENIED, ClientHelper.MB_ERROR);
+					ClientHelper.Instance.showMessageBox(null, "PhoneContactListPermissionDenied", ResourceStrings.SR_CONTACTLIST_PERMISSION_DENIED, SOAlert.ERROR);
 				}
 			});
 		}

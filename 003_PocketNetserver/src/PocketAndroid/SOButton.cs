@@ -294,7 +294,7 @@ namespace PocketAndroid
 				currentTypeFaceStyle = typeFace;
 				// The default typeface is left in place only when the font is plain regular System
 				// and no typeface has been set.
-				if (typeFace.Style != 0 || Typeface != null || ButtonWidget.font.Weight != WeldeVel.FontWeight.Regular || ButtonWidget.font.FontFamily != WeldeVel.FontFamily.System) {
+				if (typeFace.Style != 0 || Typeface != null || ButtonWidget.font.Weight != WeldeVel.FontWeight.Default || ButtonWidget.font.FontFamily != WeldeVel.FontFamily.Default) {
 					if (Typeface == null || Typeface.Style != typeFace.Style) {
 						Typeface = typeFace;
 					}				

@@ -55,7 +55,7 @@ namespace PocketAndroid
 		private void Initialize()
 		{
 			StrokeWidth = 1;
-			StrokeStyle = StrokeStyle.solid;
+			StrokeStyle = StrokeStyle.Solid;
 			ShadowColor = Color.Transparent;
 			ShadowOffset = new Point();
 			ShadowBlurSize = 5;
@@ -163,7 +163,7 @@ namespace PocketAndroid
 				{
 					// Reading Font before any assignment selects the normal widget font through
 					// the setter, which also sets up paintForFont and fontMetrics.
-					Font = syronex.pocket.gui.widgets.Widgets.GetFont(FontType.NORMAL);
+					Font = syronex.pocket.gui.widgets.Widgets.GetFont(FontType.Normal);
 				}
 	
 				return _Font;
@@ -645,7 +645,7 @@ namespace PocketAndroid
 					paintForRoundRect.SetShadowLayer(0, 0, 0, Android.Graphics.Color.Transparent);
 				}
 	
-				if (StrokeStyle == StrokeStyle.dotted)
+				if (StrokeStyle == StrokeStyle.Dotted)
 				{
 					// The dash pattern is on for twice the stroke width and off for roughly the
 					// stroke width. For example, a width of 2 gives 4 on and 2 off.
@@ -847,7 +847,7 @@ namespace PocketAndroid
 
 				canvasState.Save(canvas, paintForDrawPath);
 
-				if (StrokeStyle == StrokeStyle.dotted)
+				if (StrokeStyle == StrokeStyle.Dotted)
 				{
 					paintForDrawPath.SetPathEffect(new DashPathEffect(new float[]{5, 5}, 0));
 				}
@@ -860,7 +860,7 @@ namespace PocketAndroid
 				paintForDrawPath.StrokeCap = Paint.Cap.Square;
 				// Filled types draw fill and stroke together in the fill colour. Only the outline
 				// type uses the stroke colour.
-				if (StrokeType == StrokeType.filled || StrokeType == StrokeType.filledAndOutlined)
+				if (StrokeType == StrokeType.Fill || StrokeType == StrokeType.StrokeAndFill)
 				{
 					paintForDrawPath.SetStyle(Paint.Style.FillAndStroke);
 					ApplyClippingAndColor(paintForDrawPath, _androidFillColor);
@@ -879,7 +879,7 @@ namespace PocketAndroid
 				canvas.DrawPath(queuedPaths, paintForDrawPath);
 
 				// The second pass draws the outline over the fill using the fill colour.
-				if (StrokeType == StrokeType.filledAndOutlined)
+				if (StrokeType == StrokeType.StrokeAndFill)
 				{
 					// Now draw the outline.
 					paintForDrawPath.Color = _androidFillColor;
@@ -911,7 +911,7 @@ namespace PocketAndroid
 				ApplyClippingAndColor(paintForRect, _androidStrokeColor);
 	
 				paintForRect.StrokeWidth = StrokeWidth;
-				if (StrokeStyle == StrokeStyle.dotted)
+				if (StrokeStyle == StrokeStyle.Dotted)
 				{
 					paintForRect.SetPathEffect(new DashPathEffect(new float[]{5, 5}, 0));
 				}

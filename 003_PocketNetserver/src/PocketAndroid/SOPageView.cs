@@ -195,7 +195,7 @@ namespace PocketAndroid
         protected bool OnInterceptTouchEvent(MotionEvent ev)
         {
             // Intercept touches while the widget is disabled
-            return (_widget.getWidgetState() == WidgetState.DISABLED) || _widget.Disabled;
+            return (_widget.getWidgetState() == WidgetState.Disabled) || _widget.Disabled;
         }
 
         protected bool IsAdjustingOffsetProgrammatically { get; set; }
@@ -896,12 +896,12 @@ namespace PocketAndroid
             {
                 CurrentView.ContentDescription = widget.name;
             }
-            // Enabled and Focusable follow different states: the view is disabled only in DISABLED
-            // and focusable only in ENABLED.
-            CurrentView.Enabled = !(widget.getWidgetState() == WidgetState.DISABLED);
+            // Enabled and Focusable follow different states: the view is disabled only in Disabled
+            // and focusable only in Visible.
+            CurrentView.Enabled = !(widget.getWidgetState() == WidgetState.Disabled);
             CurrentView.Alpha = widget.Alpha;
 
-            bool focusable = widget.getWidgetState() == WidgetState.ENABLED;
+            bool focusable = widget.getWidgetState() == WidgetState.Visible;
 
             if (CurrentView.Focusable != focusable)
             {

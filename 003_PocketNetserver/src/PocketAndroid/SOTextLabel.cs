@@ -321,7 +321,7 @@ namespace PocketAndroid
 					if ((Typeface == null) || (Typeface.Style != typeface.Style))
 						Typeface = typeface;
 				}
-				else if (widget.Font.Weight != WeldeVel.FontWeight.Regular || widget.Font.FontFamily != WeldeVel.FontFamily.System)
+				else if (widget.Font.Weight != WeldeVel.FontWeight.Default || widget.Font.FontFamily != WeldeVel.FontFamily.Default)
 				{
 					if ((Typeface == null) || (Typeface.Style != typeface.Style))
 						Typeface = typeface;

@@ -672,7 +672,7 @@ namespace PocketAndroid
 
                 // Typeface is left untouched for a plain default font while none is set; otherwise
                 // it is set only when the style differs.
-                if (typeFaceStyle.Style != TypefaceStyle.Normal || Typeface != null || widget.Font.Weight != FontWeight.Normal || widget.Font.FontFamily != FontFamily.Default)
+                if (typeFaceStyle.Style != TypefaceStyle.Normal || Typeface != null || widget.Font.Weight != FontWeight.Default || widget.Font.FontFamily != FontFamily.Default)
                     {
                         if (Typeface == null || Typeface.Style != typeFaceStyle.Style)
                             Typeface = typeFaceStyle;
