@@ -7,6 +7,8 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using WeldeVel.Json;
+using WeldeVel.UI.Layout;
+using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using Xunit;
 
@@ -143,6 +145,47 @@ namespace BackEnd.Tests
 			Assert.False(critical);
 			Assert.Equal("", ErrorHandler.Instance.GetFriendlyErrorMessage(new TimeoutException("late"), ErrorCode.ReAuthentication, ref critical));
 			Assert.Equal("An undefined operation failed", ErrorHandler.Instance.GetFriendlyErrorMessage(new Exception("x"), ErrorCode.InvalidTicket, ref critical));
+		}
+
+		[Fact]
+		public void VerticalLayoutStacksFixedWidgetsAndSharesTheRestOfThePage()
+		{
+			var page = new Page(null, "page", false);
+			page.SubviewsLayout = VerticalLayout.create(5);
+			page.WidthDimension = Dimension.fixedSize(200);
+			page.HeightDimension = Dimension.fixedSize(400);
+			var top = new Widget(page, "top", false) { HeightDimension = Dimension.fixedSize(100) };
+			var first = new Widget(page, "first", false) { HeightDimension = Dimension.autoLayoutRest() };
+			var second = new Widget(page, "second", false) { HeightDimension = Dimension.autoLayoutRest() };
+
+			page.DoLightLayout();
+
+			// 400 less the fixed 100, its spacing and the spacings between the rest, shared by two
+			Assert.Equal(new[] { 0, 100, 105, 145, 255, 145 }, new[] { top.getY1(), top.getHeight(), first.getY1(), first.getHeight(), second.getY1(), second.getHeight() });
+			Assert.Equal(200, second.getWidth());
+		}
+
+		[Fact]
+		public void ContentFitPageGrowsToItsChildrenAndARowSharesItsRestWidth()
+		{
+			var page = new Page(null, "page", false);
+			page.SubviewsLayout = VerticalLayout.create(5);
+			page.WidthDimension = Dimension.fixedSize(200);
+			page.HeightDimension = Dimension.autoContentFit();
+			new Widget(page, "a", false) { HeightDimension = Dimension.fixedSize(30) };
+			var quarter = new Widget(page, "b", false) { HeightDimension = Dimension.fixedSize(40), WidthDimension = Dimension.parentPercent(25) };
+			var row = new Page(page, "row", false);
+			row.SubviewsLayout = HorizontalLayout.create(10);
+			row.HeightDimension = Dimension.fixedSize(20);
+			new Widget(row, "left", false) { WidthDimension = Dimension.fixedSize(50) };
+			var rest = new Widget(row, "rest", false) { WidthDimension = Dimension.autoLayoutRest() };
+
+			page.DoLightLayout();
+
+			Assert.Equal(30 + 5 + 40 + 5 + 20, page.getHeight());
+			Assert.Equal(50, quarter.getWidth());
+			Assert.Equal(80, row.getY1());
+			Assert.Equal(new[] { 60, 140 }, new[] { rest.getX1(), rest.getWidth() });
 		}
 	}
 }
