@@ -61,6 +61,21 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void EverySoapServiceOf80And82MapsItsMessages()
+		{
+			// The client reflects all operations and their types when it is created, so a type
+			// the serializer cannot map makes every call of that service fail.
+			var services = typeof(Netserver.Soap.Services80.List.WcfListService).Assembly.GetTypes()
+				.Where(t => t.Namespace != null && t.Namespace.StartsWith("Netserver.Soap.Services8", StringComparison.Ordinal)
+					&& typeof(System.Web.Services.Protocols.SoapHttpClientProtocol).IsAssignableFrom(t)).ToList();
+			Assert.True(services.Count >= 40, services.Count + " services");
+			foreach (var service in services) {
+				var client = (IDisposable)Activator.CreateInstance(service, "http://127.0.0.1:1/" + service.Name + ".svc");
+				client.Dispose();
+			}
+		}
+
+		[Fact]
 		public void EnumsAreMappedByMemberName()
 		{
 			foreach (ActivityStatus status in Enum.GetValues(typeof(ActivityStatus))) {

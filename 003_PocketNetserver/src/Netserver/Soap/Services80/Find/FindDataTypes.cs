@@ -79,8 +79,6 @@ namespace Netserver.Soap.Services80.Find {
         public ArchiveColumnInfo[] CriteriaArchiveColumns;
         
         public ArchiveListItem[] CriteriaArchiveRows;
-        
-        public ArchiveRestrictionGroup[] RestrictionGroups;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

@@ -725,9 +725,9 @@ namespace Netserver.Soap.Services80.List {
         
         public int Id;
         
-        public System.String Value;
+        public string Value;
         
-        public System.String Tooltip;
+        public string Tooltip;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

@@ -119,8 +119,6 @@ namespace Netserver.Soap.Services80.Pocket {
         public Preference[] PocketPreferences;
         
         public bool IsPushNotificationEnabled;
-        
-        public string CustomData;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

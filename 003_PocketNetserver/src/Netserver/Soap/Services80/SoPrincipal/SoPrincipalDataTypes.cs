@@ -211,7 +211,7 @@ namespace Netserver.Soap.Services80.SoPrincipal {
         
         public System.DateTime ExpiryDate;
         
-        public DSAParameters Key;
+        public System.Security.Cryptography.DSAParameters Key;
         
         public string Signature;
     }

@@ -81,9 +81,9 @@ namespace Netserver.Soap.Services80.User {
         
         public CredentialType Type;
         
-        public System.String Value;
+        public string Value;
         
-        public System.String DisplayValue;
+        public string DisplayValue;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -143,9 +143,9 @@ namespace Netserver.Soap.Services80.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class CredentialsGroup : Carrier {
         
-        public System.String Name;
+        public string Name;
         
-        public System.String DisplayName;
+        public string DisplayName;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]
@@ -155,7 +155,7 @@ namespace Netserver.Soap.Services80.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services80")]
     public class CredentialsGroupUsers : Carrier {
         
-        public System.String[] Headings;
+        public string[] Headings;
         
         public CredentialUser[] Users;
     }
@@ -777,26 +777,6 @@ namespace Netserver.Soap.Services80.User {
         public bool IsOnTravel;
         
         public Credential[] Credentials;
-        
-        public string UserName;
-        
-        public CustomCommand[] PostSaveCommands;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
-        public StringDictionaryStringKeyValuePair[] CustomFields;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
-        public StringDictionaryStringKeyValuePair[] ExtraFields;
-        
-        public string NickName;
-        
-        public string RequestSignature;
-        
-        public MDOListItem[] TicketCategories;
-        
-        public bool WaitingForApproval;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17020")]

@@ -384,6 +384,26 @@ namespace Netserver.Soap.Services82.Appointment {
     public delegate void GetActivityInformationListByDatesAndAssociateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAlarmsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetAlarmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public MultiAlarmData Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MultiAlarmData)(this.results[0]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void GetAlarmsCompletedEventHandler(object sender, GetAlarmsCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
@@ -667,6 +687,26 @@ namespace Netserver.Soap.Services82.Appointment {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void GetContactAppointmentsCompletedEventHandler(object sender, GetContactAppointmentsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetDayInformationListByDatesAndAssociateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal GetDayInformationListByDatesAndAssociateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DayInformationListItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DayInformationListItem[])(this.results[0]));
+            }
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1064.2")]
     public delegate void GetDayInformationListByDatesAndAssociateCompletedEventHandler(object sender, GetDayInformationListByDatesAndAssociateCompletedEventArgs e);

@@ -68,19 +68,19 @@ namespace Netserver.Soap.Services82.Appointment {
         
         public AddressType AddressType;
         
-        public string Address1;
+        public System.String Address1;
         
-        public string Address2;
+        public System.String Address2;
         
-        public string Address3;
+        public System.String Address3;
         
-        public string City;
+        public System.String City;
         
-        public string County;
+        public System.String County;
         
-        public string ZipCode;
+        public System.String ZipCode;
         
-        public string State;
+        public System.String State;
         
         public double Latitude;
         

@@ -75,8 +75,6 @@ namespace Netserver.Soap.Services82.Favourite {
         public int AssociateId;
         
         public string ExtraInfo;
-        
-        public int Rank;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

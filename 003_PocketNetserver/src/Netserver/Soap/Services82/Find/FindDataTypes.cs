@@ -173,8 +173,6 @@ namespace Netserver.Soap.Services82.Find {
         public ArchiveColumnInfo[] CriteriaArchiveColumns;
         
         public ArchiveListItem[] CriteriaArchiveRows;
-        
-        public ArchiveRestrictionGroup[] RestrictionGroups;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -1221,9 +1221,9 @@ namespace Netserver.Soap.Services82.List {
         
         public int Id;
         
-        public System.String Value;
+        public string Value;
         
-        public System.String Tooltip;
+        public string Tooltip;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -119,8 +119,6 @@ namespace Netserver.Soap.Services82.Pocket {
         public Preference[] PocketPreferences;
         
         public bool IsPushNotificationEnabled;
-        
-        public string CustomData;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

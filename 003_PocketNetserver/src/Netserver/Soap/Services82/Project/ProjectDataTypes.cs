@@ -509,49 +509,49 @@ namespace Netserver.Soap.Services82.Project {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class ProjectEvent : Carrier {
         
-        public string AssociateFullName;
+        public System.String AssociateFullName;
         
-        public string Description;
+        public System.String Description;
         
-        public int ProjectId;
+        public System.Int32 ProjectId;
         
-        public string EventName;
+        public System.String EventName;
         
-        public int AssociateId;
+        public System.Int32 AssociateId;
         
-        public bool IsSignedOn;
+        public System.Boolean IsSignedOn;
         
-        public string SignOffConfirmationText;
+        public System.String SignOffConfirmationText;
         
-        public string SignOffText;
+        public System.String SignOffText;
         
-        public string SignOnConfirmationText;
+        public System.String SignOnConfirmationText;
         
-        public string SignOnText;
+        public System.String SignOnText;
         
         public System.DateTime EventDate;
         
-        public bool Enabled;
+        public System.Boolean Enabled;
         
-        public bool SignOff;
+        public System.Boolean SignOff;
         
-        public bool SignOffTaskEnable;
+        public System.Boolean SignOffTaskEnable;
         
-        public bool SignOnTaskEnable;
+        public System.Boolean SignOnTaskEnable;
         
-        public bool SignOn;
+        public System.Boolean SignOn;
         
-        public int SignOffTaskId;
+        public System.Int32 SignOffTaskId;
         
-        public int SignOnTaskId;
+        public System.Int32 SignOnTaskId;
         
-        public bool SignOffTriggersAssign;
+        public System.Boolean SignOffTriggersAssign;
         
-        public bool SignOnTriggersAssign;
+        public System.Boolean SignOnTriggersAssign;
         
-        public int SignOnPersonId;
+        public System.Int32 SignOnPersonId;
         
-        public int SignOffPersonId;
+        public System.Int32 SignOffPersonId;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]

@@ -422,7 +422,7 @@ namespace Netserver.Soap.Services82.SoPrincipal {
         
         public System.DateTime ExpiryDate;
         
-        public DSAParameters Key;
+        public System.Security.Cryptography.DSAParameters Key;
         
         public string Signature;
     }

@@ -60,9 +60,9 @@ namespace Netserver.Soap.Services82.User {
         
         public CredentialType Type;
         
-        public System.String Value;
+        public string Value;
         
-        public System.String DisplayValue;
+        public string DisplayValue;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -122,9 +122,9 @@ namespace Netserver.Soap.Services82.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class CredentialsGroup : Carrier {
         
-        public System.String Name;
+        public string Name;
         
-        public System.String DisplayName;
+        public string DisplayName;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -134,7 +134,7 @@ namespace Netserver.Soap.Services82.User {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class CredentialsGroupUsers : Carrier {
         
-        public System.String[] Headings;
+        public string[] Headings;
         
         public CredentialUser[] Users;
     }
@@ -233,6 +233,55 @@ namespace Netserver.Soap.Services82.User {
         public ModuleLicenseLink[] RestrictedModuleLicenses;
         
         public ModuleLicenseLink[] UnrestrictedModuleLicenses;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class MDOListItem : Carrier {
+        
+        public int Id;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ToolTip;
+        
+        public bool Deleted;
+        
+        public int Rank;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Type;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public MDOListItem[] ChildItems;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string IconHint;
+        
+        public int ColorBlock;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ExtraInfo;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string StyleHint;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IdSpecified = true;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeletedSpecified = true;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RankSpecified = true;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ColorBlockSpecified = true;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -572,6 +621,19 @@ namespace Netserver.Soap.Services82.User {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
+    public class StringDictionaryStringKeyValuePair {
+        
+        public string Key;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services82")]
     public class TableRight {
         
         public ETableRight Mask;
@@ -643,26 +705,6 @@ namespace Netserver.Soap.Services82.User {
         public bool IsOnTravel;
         
         public Credential[] Credentials;
-        
-        public string UserName;
-        
-        public CustomCommand[] PostSaveCommands;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
-        public StringDictionaryStringKeyValuePair[] CustomFields;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("StringDictionaryKeyValuePair", IsNullable=false)]
-        public StringDictionaryStringKeyValuePair[] ExtraFields;
-        
-        public string NickName;
-        
-        public string RequestSignature;
-        
-        public MDOListItem[] TicketCategories;
-        
-        public bool WaitingForApproval;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
