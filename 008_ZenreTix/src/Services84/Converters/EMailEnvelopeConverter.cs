@@ -18,7 +18,7 @@ namespace ZenreTix.Services84.Converters
             // same.
             var result = new EMailEnvelope
             {
-                ServerId = (System.String)source.ServerId,
+                ServerId = source.ServerId,
                 MessageId = (System.String)source.MessageId,
                 Subject = (System.String)source.Subject,
                 From = (EMailAddress)ZenreTix.Services84.Converters.EMailAddressConverter.ToServices84(source.From),
@@ -42,7 +42,7 @@ namespace ZenreTix.Services84.Converters
             if (source == null) { return null; }
             var result = new ZenreTix.CRM.Services.EMailEnvelope
             {
-                ServerId = (System.String)source.ServerId,
+                ServerId = source.ServerId,
                 MessageId = (System.String)source.MessageId,
                 Subject = (System.String)source.Subject,
                 From = (ZenreTix.CRM.Services.EMailAddress)ZenreTix.Services84.Converters.EMailAddressConverter.FromServices84(source.From),

@@ -16,7 +16,7 @@ namespace ZenreTix.Services84.Converters
             var result = new EMailFolder
             {
                 Name = (System.String)source.Name,
-                Delimiter = (System.Char)source.Delimiter,
+                Delimiter = source.Delimiter,
                 Flags = source.Flags,
                 TotalItems = (System.Int32)source.TotalItems,
                 UnreadItems = (System.Int32)source.UnreadItems,
@@ -34,7 +34,7 @@ namespace ZenreTix.Services84.Converters
             var result = new ZenreTix.CRM.Services.EMailFolder
             {
                 Name = (System.String)source.Name,
-                Delimiter = (System.Char)source.Delimiter,
+                Delimiter = source.Delimiter,
                 Flags = source.Flags,
                 TotalItems = (System.Int32)source.TotalItems,
                 UnreadItems = (System.Int32)source.UnreadItems,

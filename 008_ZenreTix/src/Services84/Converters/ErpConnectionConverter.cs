@@ -19,12 +19,12 @@ namespace ZenreTix.Services84.Converters
                 DisplayDescription = (System.String)source.DisplayDescription,
                 Active = (System.Boolean)source.Active,
                 ConnectionId = (System.String)source.ConnectionId,
-                MostRecentTimestamp = (System.Int32)source.MostRecentTimestamp,
+                MostRecentTimestamp = source.MostRecentTimestamp,
                 ConfigFields = ZenreTix.Services84.Converters.CustomConverters.ToServices84(source.ConfigFields),
                 Deleted = (System.Boolean)source.Deleted,
                 AllAccess = (System.Boolean)source.AllAccess,
-                UserGroupAccessIds = (System.String)source.UserGroupAccessIds,
-                AssociateAccessIds = (System.String)source.AssociateAccessIds,
+                UserGroupAccessIds = source.UserGroupAccessIds,
+                AssociateAccessIds = source.AssociateAccessIds,
             };
             // Runs after ConfigFields is converted, so the hook sees the converted config.
             ZenreTix.Services84.Converters.CustomConverters.ToServices84(source, result);
@@ -42,12 +42,12 @@ namespace ZenreTix.Services84.Converters
                 DisplayDescription = (System.String)source.DisplayDescription,
                 Active = (System.Boolean)source.Active,
                 ConnectionId = (System.String)source.ConnectionId,
-                MostRecentTimestamp = (System.Int32)source.MostRecentTimestamp,
+                MostRecentTimestamp = source.MostRecentTimestamp,
                 ConfigFields = ZenreTix.Services84.Converters.CustomConverters.FromServices84(source.ConfigFields),
                 Deleted = (System.Boolean)source.Deleted,
                 AllAccess = (System.Boolean)source.AllAccess,
-                UserGroupAccessIds = (System.String)source.UserGroupAccessIds,
-                AssociateAccessIds = (System.String)source.AssociateAccessIds,
+                UserGroupAccessIds = source.UserGroupAccessIds,
+                AssociateAccessIds = source.AssociateAccessIds,
             };
             ZenreTix.Services84.Converters.CustomConverters.FromServices84(source, result);
             return result;

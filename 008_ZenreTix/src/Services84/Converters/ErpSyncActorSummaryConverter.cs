@@ -16,8 +16,8 @@ namespace ZenreTix.Services84.Converters
             {
                 ActorType = (ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.ToServices84(source.ActorType),
                 HasMappings = (System.Boolean)source.HasMappings,
-                Defaults = (System.Int32)source.Defaults,
-                Mappings = (System.Int32)source.Mappings,
+                Defaults = source.Defaults,
+                Mappings = source.Mappings,
             };
             // Applied after the field copy.
             ZenreTix.Services84.Converters.CustomConverters.ToServices84(source, result);
@@ -31,8 +31,8 @@ namespace ZenreTix.Services84.Converters
             {
                 ActorType = (ZenreTix.Data.ErpActorType)ZenreTix.Services84.Converters.ErpActorTypeConverter.FromServices84(source.ActorType),
                 HasMappings = (System.Boolean)source.HasMappings,
-                Defaults = (System.Int32)source.Defaults,
-                Mappings = (System.Int32)source.Mappings,
+                Defaults = source.Defaults,
+                Mappings = source.Mappings,
             };
             ZenreTix.Services84.Converters.CustomConverters.FromServices84(source, result);
             return result;

@@ -1,6 +1,6 @@
 namespace ZenreTix.Services87.Wcf
 {
-	public partial class WcfAppointmentService
+	public partial class WcfAppointmentServiceClient
 	{
 		/// <summary>
 		/// Service invocation, use this method to omit passing empty request

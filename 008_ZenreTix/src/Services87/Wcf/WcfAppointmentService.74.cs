@@ -2,7 +2,7 @@ namespace ZenreTix.Services87.Wcf
 {
 	using System.Net.Http;
 
-	public partial class WcfAppointmentService
+	public partial class WcfAppointmentServiceClient
 	{
 		/// <summary>
 		/// Service invocation, use this method to omit passing empty request

@@ -1,6 +1,6 @@
 namespace ZenreTix.Services87.Wcf
 {
-	public partial class WcfAppointmentService
+	public partial class WcfAppointmentServiceClient
 	{
 		/// <param name="configurationName"></param>
 		/// <param name="remoteAddress"></param>

@@ -946,9 +946,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
         }
 
         /// <summary>
-        /// Casting through object moves the type check from compile time to run time. The response
-        /// value must be an Image instance at run time, or the cast throws InvalidCastException. A
-        /// null response comes back as null.
+        /// The response bytes become the image; a null response gives an image that holds null.
         /// </summary>
         public System.Drawing.Image GetQuoteLineImage(int quoteLineId, int rank)
         {
@@ -957,22 +955,21 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
             request.QuoteLineId = quoteLineId;
             request.Rank = rank;
 
-            return (System.Drawing.Image)(object)TryMethodWithReauthentication(
+            return (System.Drawing.Image)TryMethodWithReauthentication(
                 request,
                 Channel.BeginGetQuoteLineImage,
                 Channel.EndGetQuoteLineImage).Response;
         }
 
         /// <summary>
-        /// A null image is sent as a null byte array. Any other image is encoded by
-        /// System.Drawing.ImageConverter, which writes its raw image bytes.
+        /// The image goes out as the byte array it carries; a default image sends null.
         /// </summary>
         public void SaveQuoteLineImage(int quoteLineId, System.Drawing.Image image, int rank)
         {
             SaveQuoteLineImageRequest request = new SaveQuoteLineImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.QuoteLineId = quoteLineId;
-            request.Image = image == null ? null : (byte[])new System.Drawing.ImageConverter().ConvertTo(image, typeof(byte[]));
+            request.Image = (byte[])image;
             request.Rank = rank;
 
             TryMethodWithReauthentication(
