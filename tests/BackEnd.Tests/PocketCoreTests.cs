@@ -68,6 +68,44 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SettingUserDataReplacesOnlyTheRowsOfItsType()
+        {
+            using (var db = Open())
+            {
+                var userData = new UserDataProvider(db);
+                userData.AddUserData(1, "fav", UserDataRecordType.FavouriteRecord);
+                userData.AddUserData(2, "old", UserDataRecordType.AppointmentAlarmTypeException);
+                userData.AddUserData(2, "old again", UserDataRecordType.AppointmentAlarmTypeException);
+
+                userData.SetUserData(new[] { new UserDataRecord { UserDataRecordId = 99, RecordId = 5, Value = "new" } }, UserDataRecordType.AppointmentAlarmTypeException);
+
+                var alarms = userData.GetUserData(UserDataRecordType.AppointmentAlarmTypeException);
+                Assert.Equal(new[] { "new" }, alarms.Select(r => r.Value).ToArray());
+                Assert.NotEqual(99, alarms[0].UserDataRecordId);
+                Assert.Equal(new[] { "fav" }, userData.GetUserData(UserDataRecordType.FavouriteRecord).Select(r => r.Value).ToArray());
+
+                userData.RemoveUserData(1, UserDataRecordType.FavouriteRecord);
+                Assert.Empty(userData.GetUserData(UserDataRecordType.FavouriteRecord));
+            }
+        }
+
+        [Fact]
+        public void ATableThatNoLongerFitsItsRecordIsMadeAnew()
+        {
+            using (var db = Open())
+            {
+                db.Connection.Execute("CREATE TABLE UserDataRecord (UserDataRecordId integer primary key autoincrement, Obsolete varchar not null)");
+                db.Connection.Execute("INSERT INTO UserDataRecord (Obsolete) VALUES ('x')");
+
+                var userData = new UserDataProvider(db);
+                userData.AddUserData(3, "kept", UserDataRecordType.FavouriteTable);
+
+                Assert.Equal(new[] { "kept" }, userData.GetUserData(UserDataRecordType.FavouriteTable).Select(r => r.Value).ToArray());
+                Assert.DoesNotContain(db.Connection.GetTableInfo("UserDataRecord"), c => c.Name == "Obsolete");
+            }
+        }
+
+        [Fact]
         public void DeleteAllOfATypeLeavesTheOtherTypes()
         {
             using (var db = Open())
