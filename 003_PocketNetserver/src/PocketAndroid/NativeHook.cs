@@ -577,11 +577,11 @@ namespace PocketAndroid
 
 			switch (widgetType)
 			{
-				case NativeWidgetType.WebView:
+				case NativeWidgetType.WidgetTypeWebView:
 					nativeWidget = new SOWebView(_MainActivity, viewGroup, widget as WeldeVel.UI.Widgets.WebView);
 					break;
 
-				case NativeWidgetType.Switch:
+				case NativeWidgetType.WidgetTypeCheckbox:
 					if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
 					{
 						nativeWidget = new SOSwitch(_MainActivity, viewGroup, widget);
@@ -592,32 +592,32 @@ namespace PocketAndroid
 					}
 					break;
 
-				case NativeWidgetType.QRScanner:
+				case NativeWidgetType.WidgetTypeQRScanner:
 					nativeWidget = new SOQRScanner(_MainActivity, viewGroup, widget);
 					break;
 
-				case NativeWidgetType.TextView:
+				case NativeWidgetType.WidgetTypeTextInput:
 					nativeWidget = new SOTextView(_MainActivity, viewGroup, widget);
 					break;
 
-				case NativeWidgetType.TextLabel:
+				case NativeWidgetType.WidgetTypeTextLabel:
 					nativeWidget = new SOTextLabel(_MainActivity, viewGroup, widget);
 					break;
 
-				case NativeWidgetType.Image:
+				case NativeWidgetType.WidgetTypeImage:
 					nativeWidget = new SOImageView(_MainActivity, viewGroup, widget as SOBitmap);
 					break;
 
-				case NativeWidgetType.Page:
-				case NativeWidgetType.Popup:
+				case NativeWidgetType.WidgetTypeGeneric:
+				case NativeWidgetType.WidgetTypeHorizontalSwipe:
 					nativeWidget = new SOPageView(_MainActivity, viewGroup, widget);
 					break;
 
-				case NativeWidgetType.Button:
+				case NativeWidgetType.WidgetTypeButton:
 					nativeWidget = new SOButton(_MainActivity, viewGroup, widget);
 					break;
 
-				case NativeWidgetType.ListView:
+				case NativeWidgetType.WidgetTypeTableList:
 					nativeWidget = new SOListView(_MainActivity, viewGroup, widget);
 					break;
 
