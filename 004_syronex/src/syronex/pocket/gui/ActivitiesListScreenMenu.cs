@@ -1162,7 +1162,7 @@ namespace syronex.pocket.gui
             {
                 TableRight tableRight = entity.TableRight;
                 if (null != tableRight && tableRight.HasUpdate() &&
-                    ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.SOCRM_8_1))
+                    ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.Services81))
                 {
                     // Treats anyone with an EMARKETING consent whose legal base is not WITHDRAWN
                     // as subscribed. Consents must be non-null here, and SoPrincipal is

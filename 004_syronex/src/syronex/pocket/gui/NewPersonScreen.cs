@@ -1515,7 +1515,7 @@ namespace syronex.pocket.gui
 				}
 
 			    var personEntity = _personModel.PersonEntity;
-				bool appServerSupportsReadOnlyInterests = _helper.IsNetserverVersionAtLeast(ServiceAgentVersion.V84);
+				bool appServerSupportsReadOnlyInterests = _helper.IsNetserverVersionAtLeast(ServiceAgentVersion.Services84);
                 var interestContent = new List<ThreeLinerContent>();
 			    // Heading ids come from this counter so the two headings never share an id.
 			    var idCounter = 0;

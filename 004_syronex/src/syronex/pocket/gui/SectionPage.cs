@@ -395,14 +395,14 @@ namespace syronex.pocket.gui
                 }
                 else if (string.IsNullOrEmpty(fieldInfo.FieldRightName))
                 {
-                    fieldInfo.FieldProperty = new FieldProperty(new FieldRight(EFieldRight.READ), null,
+                    fieldInfo.FieldProperty = new FieldProperty(new FieldRight(EFieldRight.Read), null,
                                             int.MaxValue);
                 }
                 else if (property == null)
                 {
                     PocketLogger.LogWarning("Missing fieldright for field, setting to read only: " +
                                   fieldInfo.FieldRightName);
-                    fieldInfo.FieldProperty = new FieldProperty(new FieldRight(EFieldRight.READ), null,
+                    fieldInfo.FieldProperty = new FieldProperty(new FieldRight(EFieldRight.Read), null,
                                             int.MaxValue);
                 }
 
