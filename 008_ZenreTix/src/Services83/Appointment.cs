@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Carries an appointment as a flat row of names and ids, so a caller can list or show it
 	/// without loading the linked associate, contact, person, project or sale.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class Appointment : Carrier
 	{

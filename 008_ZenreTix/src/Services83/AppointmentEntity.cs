@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Carries a full appointment with its linked objects, participants and recurrence, in place of
 	/// the flat ids and names in Appointment.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class AppointmentEntity : Carrier, IUdefFieldCarrier, IExtraFieldCarrier, IPublishedCarrier, IVisibleForCarrier
 	{

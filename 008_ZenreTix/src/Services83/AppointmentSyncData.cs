@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// A flattened appointment with names already resolved and its participants inlined, so a
 	/// calendar sync can work from one object.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class AppointmentSyncData : Carrier
 	{

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Result of an approve or reject call; CreatedAppointmentId is a plain Int32, so it is never
 	/// null.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ApproveRejectResponse : Carrier
 	{

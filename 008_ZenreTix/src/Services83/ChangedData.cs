@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Records changed by a plugin, grouped by kind. Any of the three arrays may arrive null as
 	/// well as empty, so callers must check both.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ChangedData : Carrier
 	{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
 	/// <summary>
 	/// Identifies one changed row by table name and record id.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ChangedDataItem : Carrier
 	{

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// One day of a calendar overview, pairing an activity summary with a holiday summary for the
 	/// same Date.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class DayInformationListItem : Carrier
 	{

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Describes one field for display and editing; Rank is an Int32 used to place fields relative
 	/// to each other.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class FieldMetadata : Carrier
 	{

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83
 	/// The dictionary goes on the wire as a list of FieldMetadataDictionaryKeyValuePair items with
 	/// Key and Value elements. Changing these names breaks the contract.
 	/// </summary>
-	[CollectionDataContract(Name = "FieldMetadataDictionary", ItemName = "FieldMetadataDictionaryKeyValuePair", KeyName = "Key", ValueName = "Value", Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[CollectionDataContract(Name = "FieldMetadataDictionary", ItemName = "FieldMetadataDictionaryKeyValuePair", KeyName = "Key", ValueName = "Value", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class FieldMetadataDictionary : Dictionary<string, FieldMetadata>
 	{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
 	/// <summary>
 	/// A batch of alarms together with the polling settings that apply to the whole batch.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class MultiAlarmData : Carrier
 	{

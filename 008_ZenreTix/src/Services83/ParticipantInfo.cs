@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Unlike the other contracts it does not derive from Carrier, and its Order numbers start at
 	/// 0.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ParticipantInfo
 	{

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// A participant as sent in a sync, with person, company, contact numbers and addresses in
 	/// readable form.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ParticipantSyncData : Carrier
 	{

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// IsOk reports the outcome, and the explanation texts and ErrorCode give details; Changes may
 	/// be null when nothing was changed.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class PluginResponse : Carrier
 	{

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Matches PluginResponse member for member through order 14 and adds Url at 15, but it does
 	/// not inherit from PluginResponse.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class PluginUrlResponse : Carrier
 	{

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83
     /// </summary>
     [
         Serializable(),
-        DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")
+        DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")
     ]
     public class Position : Carrier
     {

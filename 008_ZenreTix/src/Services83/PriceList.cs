@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// ValidFrom and ValidTo are non-nullable DateTime values, so an open-ended range has to be
 	/// sent as a sentinel date.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class PriceList : Carrier
 	{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
 	/// <summary>
 	/// Product line from a quote connection. Orders 10 to 43 are fixed, so additions go after 43.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class Product : Carrier
 	{

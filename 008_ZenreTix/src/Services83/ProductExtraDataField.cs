@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Name and value pair whose Type tells how Value, which is always sent as a string, is to be
 	/// read.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ProductExtraDataField : Carrier
 	{

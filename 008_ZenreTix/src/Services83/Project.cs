@@ -8,7 +8,7 @@ namespace ZenreTix.Services83
 	/// is part of the wire contract, so new members must take numbers above 27 rather than renumber
 	/// existing ones.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class Project : Carrier
 	{

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83
 	/// carrier interfaces it implements. Orders 10 to 39 are fixed on the wire, so new members go
 	/// after 39.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ProjectEntity : Carrier
 		, IUdefFieldCarrier

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Event row seen from one associate's side: IsSignedOn and the person ids describe that
 	/// associate's sign-on state. Orders 10 to 31 fixed.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ProjectEvent : Carrier
 	{

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83
 	/// its members separately, so the two event types list the same field names in different
 	/// orders.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ProjectEventEntity : Carrier
 	{

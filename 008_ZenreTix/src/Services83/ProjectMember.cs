@@ -8,7 +8,7 @@ namespace ZenreTix.Services83
 	/// ProjectmemberId keeps its lower-case "m", because the member name is the element name on the
 	/// wire.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class ProjectMember : Carrier
 	{

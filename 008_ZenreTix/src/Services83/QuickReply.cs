@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
     /// Contains a quick reply template
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83") ]
     public class QuickReply : Carrier
     {
         private int m_QuickReplyId;

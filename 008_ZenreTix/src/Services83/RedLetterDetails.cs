@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// The texts behind a RedLetterSummary, one array for the own country and one for other
 	/// countries.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class RedLetterDetails : Carrier
 	{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
 	/// <summary>
 	/// One day of holiday data with both the yes or no summary and the texts.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class RedLetterInformationListItem : Carrier
 	{

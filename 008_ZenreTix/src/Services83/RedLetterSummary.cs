@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// Two flags, so a day can be a holiday in the own country, in another country, in both, or in
 	/// neither.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class RedLetterSummary : Carrier
 	{

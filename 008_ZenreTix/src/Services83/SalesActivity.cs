@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
 	/// <summary>
 	/// The contacts and person asked about, with the sales rep who belongs to them.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class SalesActivity : Carrier
 	{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83
 	/// <summary>
 	/// A suggested follow-up as plain fields, with flags and Duration kept as short numbers.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class SuggestedAppointment : Carrier
 	{

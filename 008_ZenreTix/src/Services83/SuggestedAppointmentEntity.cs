@@ -7,7 +7,7 @@ namespace ZenreTix.Services83
 	/// The entity form of a suggested appointment, with real bools, a TimeSpan duration and linked
 	/// objects in place of plain ids.
 	/// </summary>
-	[DataContract(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83")]
+	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	[Serializable]
 	public class SuggestedAppointmentEntity : Carrier
 	{

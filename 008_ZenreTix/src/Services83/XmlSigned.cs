@@ -13,7 +13,7 @@ namespace ZenreTix.Services83 {
 	/// The contract namespace and member names are what travels on the wire, so renaming either
 	/// breaks messages with the service.
 	/// </summary>
-	[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+	[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum UrlEncoding
 	{
 		/// The UrlEncoding for the Url is unknown.
@@ -29,7 +29,7 @@ namespace ZenreTix.Services83 {
 		/// No member has value 0, so an uninitialised field of this type holds a value with no
 		/// name.
 		/// </summary>
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum UDefFieldType
 	{
 		[EnumMember]  Number = 1,
@@ -44,7 +44,7 @@ namespace ZenreTix.Services83 {
 		/// <summary>
 		/// The numbers are not contiguous; keep each value as is rather than renumbering.
 		/// </summary>
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum UDefType
 	{
 		// No specific type.
@@ -66,7 +66,7 @@ namespace ZenreTix.Services83 {
 		/// <summary>
 		/// Backed by short, so any cast from a wider integer must fit that range.
 		/// </summary>
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum UdefJustification : short
 	{
 		[EnumMember]  Default = 0,
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83 {
 		[EnumMember]  Center = 2,
 		[EnumMember]  Right = 3,}
 
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum UserType
 	{
 		//  Unknown type. Should not be used. Use AnonymousAssociate instead.
@@ -92,7 +92,7 @@ namespace ZenreTix.Services83 {
 		/// <summary>
 		/// Backed by short; None (0) is also the default of an unset field.
 		/// </summary>
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum ValueOverride : short
 	{
 		[EnumMember]  None = 0,
@@ -102,14 +102,14 @@ namespace ZenreTix.Services83 {
 		[EnumMember]  EarningPercent = 4,
 		[EnumMember]  EarningAmount = 5,}
 
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum Visibility
 	{
 		[EnumMember]  All = 0,
 		[EnumMember]  Associate = 1,
 		[EnumMember]  Group = 2,}
 
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum WeekOfMonth
 	{
 		[EnumMember]  Unknown = 0,
@@ -129,7 +129,7 @@ namespace ZenreTix.Services83 {
 	    /// contract.
 	    /// </summary>
 	    [System.FlagsAttribute]
-		[DataContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services83")]
+		[DataContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83")]
 	public enum Weekday
 	{
 		// Indicates error/Unknown

@@ -8,7 +8,7 @@ namespace ZenreTix.Services84
     /// </summary>
     [
         Serializable(),
-        DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84")
+        DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84")
     ]
     public class Priority : Carrier
     {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services84
     /// Contains a quick reply template
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services84") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84") ]
     public class QuickReply : Carrier
     {
         private int m_QuickReplyId;

@@ -8,7 +8,7 @@ namespace ZenreTix.Services85
     /// </summary>
     [
         Serializable(),
-        DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services85")
+        DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")
     ]
     public class Priority : Carrier
     {

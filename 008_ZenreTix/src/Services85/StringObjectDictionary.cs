@@ -8,7 +8,7 @@ using ZenreTix;
 namespace ZenreTix.Services85
 {
 	[Serializable]
-	[CollectionDataContract(Name="StringObjectDictionary", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services85", ItemName="StringObjectKeyValuePair", KeyName="Key", ValueName="Value")]
+	[CollectionDataContract(Name="StringObjectDictionary", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ItemName="StringObjectKeyValuePair", KeyName="Key", ValueName="Value")]
 	public class StringObjectDictionary : Dictionary<string,object>
 	{
 		public StringObjectDictionary() {}

@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
 	/// Contains the parameters defined for particular jurasiction and audience
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class AudienceConfigParameter: Carrier
 	{
 		/// <summary>

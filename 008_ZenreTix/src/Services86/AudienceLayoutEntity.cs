@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
 	/// Contains created audience for particular jurasiction which can be edited or deleted.
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class AudienceLayoutEntity: Carrier
 	{
 		/// <summary>

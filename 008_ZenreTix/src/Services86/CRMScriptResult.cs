@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
 	/// Contains information about the execution of a CRM Script
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class CRMScriptResult: Carrier
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ using ZenreTix;
 namespace ZenreTix.Services86
 {
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class LocalizedField : Carrier
 	{
 		/// <summary>
@@ -39,7 +39,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class ProjectTypeStatusLink : Carrier
 	{
 		[DataMember(Order=10)]
@@ -65,7 +65,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class ProvidedCredential
 	{
 		/// <summary>
@@ -86,7 +86,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class RecipientStatistics : Carrier
 	{
 		[DataMember(Order=10)]
@@ -109,7 +109,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class RecurrenceDate
 	{
 		/// <summary>
@@ -133,7 +133,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class RecurrenceDayPattern
 	{
 		[DataMember(Order=0)]
@@ -144,7 +144,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class RecurrenceInfo
 	{
 		[DataMember(Order=0)]
@@ -193,7 +193,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class RecurrenceMonthPattern
 	{
 		[DataMember(Order=0)]
@@ -217,7 +217,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class RecurrenceWeekPattern
 	{
 		[DataMember(Order=0)]
@@ -232,7 +232,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class RecurrenceYearPattern
 	{
 		[DataMember(Order=0)]
@@ -252,7 +252,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class SaleTypeStageLink : Carrier
 	{
 		[DataMember(Order=10)]
@@ -284,7 +284,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class SelectionMemberEditValues : Carrier
 	{
 		[DataMember(Order=10)]
@@ -364,7 +364,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class SoExceptionInfo
 	{
 		[DataMember(Order=0)]
@@ -397,7 +397,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[CollectionDataContract(Name="SoExceptionInfoParameters", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86", ItemName="SoExceptionInfoParametersKeyValuePair", KeyName="Key", ValueName="Value")]
+	[CollectionDataContract(Name="SoExceptionInfoParameters", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", ItemName="SoExceptionInfoParametersKeyValuePair", KeyName="Key", ValueName="Value")]
 	public class SoExceptionInfoParameters : Dictionary<string,string>
 	{
 		public SoExceptionInfoParameters() {}
@@ -411,7 +411,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[CollectionDataContract(Name="SoExtraInfo", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86", ItemName="ExtraInfoNameValuePair", KeyName="Key", ValueName="Value")]
+	[CollectionDataContract(Name="SoExtraInfo", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", ItemName="ExtraInfoNameValuePair", KeyName="Key", ValueName="Value")]
 	public class SoExtraInfo : Dictionary<string,string>
 	{
 		public SoExtraInfo() {}
@@ -425,7 +425,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class SoPrincipalCarrier
 	{
 		[DataMember(Order=0)]
@@ -515,7 +515,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class SoSystemInfoCarrier : Carrier
 	{
 		[DataMember(Order=10)]
@@ -587,7 +587,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[CollectionDataContract(Name="StringDictionary", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86", ItemName="StringKeyValuePair", KeyName="Key", ValueName="Value")]
+	[CollectionDataContract(Name="StringDictionary", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", ItemName="StringKeyValuePair", KeyName="Key", ValueName="Value")]
 	public class StringDictionary : Dictionary<string,string>
 	{
 		public StringDictionary() {}
@@ -602,7 +602,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[CollectionDataContract(Name="StringObjectDictionary", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86", ItemName="StringObjectKeyValuePair", KeyName="Key", ValueName="Value")]
+	[CollectionDataContract(Name="StringObjectDictionary", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", ItemName="StringObjectKeyValuePair", KeyName="Key", ValueName="Value")]
 	public class StringObjectDictionary : Dictionary<string,object>
 	{
 		public StringObjectDictionary() {}
@@ -617,7 +617,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class StructuredAddress
 	{
 		[DataMember(Order=0)]
@@ -646,7 +646,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class TableRight
 	{
 		/// <summary>

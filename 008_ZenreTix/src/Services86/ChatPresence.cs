@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
 	/// The ChatPresence contains information about if and when a Representative is available to use Chat.
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class ChatPresence: Carrier
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
 	/// Parameters used for configuration of SoManageCenter.
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class CustomerServiceConfig: Carrier
 	{
 		/// <summary>

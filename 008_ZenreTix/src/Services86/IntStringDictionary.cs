@@ -7,7 +7,7 @@ using ZenreTix;
 namespace ZenreTix.Services86
 {
 	[Serializable]
-	[CollectionDataContract(Name="IntStringDictionary", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86", ItemName="IntStringKeyValuePair", KeyName="Key", ValueName="Value")]
+	[CollectionDataContract(Name="IntStringDictionary", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", ItemName="IntStringKeyValuePair", KeyName="Key", ValueName="Value")]
 	public class IntStringDictionary : Dictionary<int,string>
 	{
 		public IntStringDictionary() {}

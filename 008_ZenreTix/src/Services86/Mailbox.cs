@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
 	/// Mailbox for ZenreTix client and companys.
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class Mailbox: Carrier
 	{
 		/// <summary>

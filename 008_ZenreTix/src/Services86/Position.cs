@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
     /// </summary>
     [
         Serializable(),
-        DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services86")
+        DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")
     ]
     public class Position : Carrier
     {

@@ -955,7 +955,7 @@ namespace ZenreTix.Services86
         /// <summary>
         /// Namespace for 8.6.xx generated service references
         /// </summary>
-        public const string Version86 = "http://www.crm-vendor.example/ws/crm/NetServer/Services86";
+        public const string Version86 = "http://www.zenretix.net/ws/crm/NetServer/Services86";
     }
 
     /// <summary>

@@ -6,7 +6,7 @@ using ZenreTix;
 namespace ZenreTix.Services86
 {
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class SystemEventEntity : Carrier
 	{
 		[DataMember(Order=10)]
@@ -54,7 +54,7 @@ namespace ZenreTix.Services86
 	}
 
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class Contact : Carrier
 	{
 		[DataMember(Order=10)]

@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
 	/// A generic Table record. Used to retrieve data from Custom Tables with Access Control
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class TableRecord: Carrier
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace ZenreTix.Services86
 	/// A ticket which will be show in the mailboxes of the users and the customers.
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class Ticket: Carrier
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace ZenreTix.Services86
 	/// nessage attached to a ticket: answer or comment
 	/// </summary>
 	[Serializable]
-	[DataContract (Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86")]
+	[DataContract (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86")]
 	public class TicketMessage: Carrier
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
     /// setting which is intended for administration purposes only.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class FreeText : ZenreTix.Services87.Carrier
     {
         /// <summary>
@@ -157,7 +157,7 @@ namespace ZenreTix.Services87
     /// used to store resources used by applications in ZenreTix CRM.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class WebAppUsage : ZenreTix.Services87.Carrier
     {
         /// <summary>
@@ -299,7 +299,7 @@ namespace ZenreTix.Services87
     /// information.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ResolvedPerson : ZenreTix.Services87.Carrier
     {
         /// <summary>
@@ -352,7 +352,7 @@ namespace ZenreTix.Services87
     /// information.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ResolvedUser : ZenreTix.Services87.Carrier
     {
         private ZenreTix.Services87.User m_User;
@@ -403,7 +403,7 @@ namespace ZenreTix.Services87
     /// entry.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class Favourite : ZenreTix.Services87.Carrier
     {
         /// <summary>
@@ -507,7 +507,7 @@ namespace ZenreTix.Services87
     /// Contains information about a given webhook trigger and target.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class Webhook
     {
         /// <summary>
@@ -760,7 +760,7 @@ namespace ZenreTix.Services87
     /// Contains the result of the call to Synchronize()
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class WebhookResult : ZenreTix.Services87.Carrier
     {
         /// <summary>
@@ -813,7 +813,7 @@ namespace ZenreTix.Services87
     /// Contains information about a given ERP connection
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ErpConnection : ZenreTix.Services87.Carrier
     {
         private int m_ErpConnectionId;
@@ -1038,7 +1038,7 @@ namespace ZenreTix.Services87
     /// Contains information about a field to sync
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ErpSyncFieldValue : ZenreTix.Services87.Carrier
     {
         private string m_DisplayName;
@@ -1155,7 +1155,7 @@ namespace ZenreTix.Services87
     /// Contains information about a field to sync
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ErpSyncEngine : ZenreTix.Services87.Carrier
     {
         /// <summary>
@@ -1169,7 +1169,7 @@ namespace ZenreTix.Services87
     /// Contains raw data to import
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ImportErpData : Carrier
     {
         /// <summary>
@@ -1218,7 +1218,7 @@ namespace ZenreTix.Services87
     /// An mapping between an erp list item and a crm list item
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ErpCrmListItemMapping : Carrier
     {
         private string m_ErpListItemId;
@@ -1283,7 +1283,7 @@ namespace ZenreTix.Services87
     /// A mapping between an erp list and a crm list of listitems
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ErpConnectionListMapping : Carrier
     {
         private MDOListItem m_CrmList;
@@ -1380,7 +1380,7 @@ namespace ZenreTix.Services87
     /// A mapping between an erp list and a crm list of listitems
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ErpConnectionListMappingContainer : Carrier
     {
         /// <summary>
@@ -1445,7 +1445,7 @@ namespace ZenreTix.Services87
     /// Contains information about a single column
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ImportColumnInfo : Carrier
     {
         private string m_Name;
@@ -1510,7 +1510,7 @@ namespace ZenreTix.Services87
     /// DashboardTiles
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class Dashboard : Carrier
     {
         private int m_DashboardId;
@@ -1608,7 +1608,7 @@ namespace ZenreTix.Services87
     /// and hosted options
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class DashboardTile : ZenreTix.Services87.Carrier, IVisibleForCarrier
     {
         /// <summary>
@@ -1860,7 +1860,7 @@ namespace ZenreTix.Services87
     /// Contains the options that the DashboardTile uses
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class DashboardTileOption : Carrier
     {
         private string m_Name;
@@ -1997,7 +1997,7 @@ namespace ZenreTix.Services87
     /// Carrier for information regarding device types.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")]
     public class PocketDeviceInfo
     {
         /// <summary>
@@ -2135,7 +2135,7 @@ namespace ZenreTix.Services87
     /// Message to be sent to pocket client.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")]
     public class PocketNotificationMessage
     {
         /// <summary>
@@ -2326,7 +2326,7 @@ namespace ZenreTix.Services87
     /// class containing all the basic startup data needed by the Pocket client
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")]
     public class PocketStartupData : Carrier
     {
         /// <summary>
@@ -2482,7 +2482,7 @@ namespace ZenreTix.Services87
     /// Class used to store usage stats about Desktop client.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87")]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87")]
     public class UsageStats : ZenreTix.Services87.Carrier
     {
         /// <summary>
@@ -2500,7 +2500,7 @@ namespace ZenreTix.Services87
     /// The name label of the step is returned as Name
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")]
     public class DictionaryStepInformation : Carrier
     {
         private string m_Name;
@@ -2549,7 +2549,7 @@ namespace ZenreTix.Services87
     /// Returns a single porsonEntity
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")]
     public class ContactOrPersonFromEmail : Carrier
     {
         /// <summary>
@@ -2700,7 +2700,7 @@ namespace ZenreTix.Services87
     /// Carrier to hold information on how SMS is configured
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")]
     public class SmsConfig : Carrier
     {
         /// <summary>
@@ -2786,7 +2786,7 @@ namespace ZenreTix.Services87
     /// used to create chat references and generate outcome events
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ChatSession : Carrier
     {
         private int m_ChatSessionId;
@@ -2815,7 +2815,7 @@ namespace ZenreTix.Services87
     /// Contains a quick reply template
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class QuickReply : Carrier
     {
         private int m_QuickReplyId;
@@ -2880,7 +2880,7 @@ namespace ZenreTix.Services87
     /// Basic carrier representing a fieldvalueinfo object
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class FieldValueInfo
     {
         /// <summary>
@@ -3179,7 +3179,7 @@ namespace ZenreTix.Services87
     /// Legacy control info corresponds to pockets "ControlInfo.cs"
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ControlInfo : Carrier
     {
         private string m_Type;
@@ -3309,7 +3309,7 @@ namespace ZenreTix.Services87
     /// Carrier for an operation info
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class OperationInfo : Carrier
     {
         private string m_Key;
@@ -3374,7 +3374,7 @@ namespace ZenreTix.Services87
     /// All data relevant to a consent log record
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87") ]
     public class ConsentPerson : Carrier
     {
         private int m_ConsentPersonId;

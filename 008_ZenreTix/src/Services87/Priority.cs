@@ -8,7 +8,7 @@ namespace ZenreTix.Services87
     /// </summary>
     [
         Serializable(),
-        DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87")
+        DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87")
     ]
     public class Priority : Carrier
     {

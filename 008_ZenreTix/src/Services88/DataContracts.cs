@@ -10,7 +10,7 @@ namespace ZenreTix.Services88
     /// to these members.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ErpCrmListItemMapping
         : Carrier
     {
@@ -41,7 +41,7 @@ namespace ZenreTix.Services88
     }
 
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ErpConnectionListMapping
         : Carrier
     {
@@ -72,7 +72,7 @@ namespace ZenreTix.Services88
     }
 
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ErpConnectionListMappingContainer
         : Carrier
     {
@@ -96,7 +96,7 @@ namespace ZenreTix.Services88
 
     #region ExchangeSync
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ImportColumnInfo
         : Carrier
     {
@@ -118,7 +118,7 @@ namespace ZenreTix.Services88
 
     #region Dashboard
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class Dashboard
         : Carrier
     {
@@ -145,7 +145,7 @@ namespace ZenreTix.Services88
     }
 
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class DashboardTile
         : Carrier, IVisibleForCarrier
     {
@@ -206,7 +206,7 @@ namespace ZenreTix.Services88
     }
 
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class DashboardTileOption
         : Carrier
     {
@@ -240,7 +240,7 @@ namespace ZenreTix.Services88
     /// Contains basic information about a NetServer registered pocket device.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class PocketDeviceInfo
     {
         /// <summary>
@@ -276,7 +276,7 @@ namespace ZenreTix.Services88
     /// Represents a notification message to be sent to the Pocket service.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class PocketNotificationMessage
     {
         [DataMember(Order = 0)]
@@ -332,7 +332,7 @@ namespace ZenreTix.Services88
     /// Startup data required for pocket to start working.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class PocketStartupData
         : Carrier
     {
@@ -401,7 +401,7 @@ namespace ZenreTix.Services88
     /// Client usage stats.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class UsageStats
         : Carrier
     {
@@ -417,7 +417,7 @@ namespace ZenreTix.Services88
     /// Carrier for information about the DictionaryStep.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class DictionaryStepInformation
         : Carrier
     {
@@ -442,7 +442,7 @@ namespace ZenreTix.Services88
     /// Carrier for the ContactOrPersonFromEmail.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ContactOrPersonFromEmail
         : Carrier
     {
@@ -515,7 +515,7 @@ namespace ZenreTix.Services88
     /// Carrier for SMS information in NetServer.config
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class SmsConfig
         : Carrier
     {
@@ -544,7 +544,7 @@ namespace ZenreTix.Services88
     /// Models a quick reply
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class QuickReply
         : Carrier
     {
@@ -565,7 +565,7 @@ namespace ZenreTix.Services88
     /// Field value info.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldValueInfo
     {
         /// <summary>
@@ -640,7 +640,7 @@ namespace ZenreTix.Services88
     /// Control info.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ControlInfo
         : Carrier
     {
@@ -674,7 +674,7 @@ namespace ZenreTix.Services88
     /// Tells about what the user can do with the datavalue and how he can do it.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class OperationInfo
         : Carrier
     {
@@ -701,7 +701,7 @@ namespace ZenreTix.Services88
     /// Presents Consent on a Person collection.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ConsentPerson
         : Carrier
     {
@@ -729,7 +729,7 @@ namespace ZenreTix.Services88
     /// Presents Consent Purpose clause.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ConsentPurpose
         : Carrier
     {
@@ -779,7 +779,7 @@ namespace ZenreTix.Services88
     /// Presents CRM Consent Source clause.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ConsentSource
         : Carrier
     {
@@ -808,7 +808,7 @@ namespace ZenreTix.Services88
     /// Presents CRM Legal Base clause.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class LegalBase
         : Carrier
     {
@@ -833,7 +833,7 @@ namespace ZenreTix.Services88
     /// in adjacent members.
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class ConsentInfo
         : Carrier
     {
@@ -880,7 +880,7 @@ namespace ZenreTix.Services88
     /// Representation of a CRM Forms entity
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FormEntity
         : Carrier
     {
@@ -1066,7 +1066,7 @@ namespace ZenreTix.Services88
     /// A CRM Form Submission entity
     /// </summary>
     [System.Serializable]
-    [DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FormSubmissionEntity
         : Carrier
     {

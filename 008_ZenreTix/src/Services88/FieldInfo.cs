@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// attribute here, or the data contract serializer rejects it when sent as a FieldInfoBase.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     [KnownType(typeof(FieldInfoBool))]
     [KnownType(typeof(FieldInfoInt))]
     [KnownType(typeof(FieldInfoDecimal))]
@@ -63,7 +63,7 @@ namespace ZenreTix.Services88
     /// clash with the base IsExternal member.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoBool : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -71,7 +71,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoInt : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -79,7 +79,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoDecimal : FieldInfoBase
     {
         /// <summary>
@@ -93,7 +93,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoShortText : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -110,7 +110,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoLongText : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -124,7 +124,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoListText : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -139,7 +139,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoDate : FieldInfoBase
     {
         /// <summary>
@@ -152,7 +152,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoDateTime : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -162,7 +162,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoTime : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -175,13 +175,13 @@ namespace ZenreTix.Services88
     /// Carries no extra members; the subtype itself tells the client the field holds binary data.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoBlob : FieldInfoBase
     {
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoTimeSpan : FieldInfoBase
     {
         /// <summary>
@@ -199,7 +199,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoRelation : FieldInfoBase
     {
         /// <summary>
@@ -218,7 +218,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoAttachment : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -226,7 +226,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoDynamicLink : FieldInfoBase
     {
         [DataMember(Order = 10)]
@@ -236,7 +236,7 @@ namespace ZenreTix.Services88
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class FieldInfoMdoList : FieldInfoBase
     {
         [DataMember(Order = 10)]

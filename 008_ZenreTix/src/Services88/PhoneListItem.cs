@@ -9,7 +9,7 @@ namespace ZenreTix.Services88
     /// </summary>
     [
         Serializable(),
-        DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")
+        DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")
     ]
     public class PhoneListItem : Carrier
     {

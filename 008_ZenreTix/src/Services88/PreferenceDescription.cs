@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// and what level (System/Agent) the item is.
     /// </summary>
     [Serializable(),
-    DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")
+    DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")
     ]
     public class PreferenceDescription : Carrier
     {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
     /// One selectable value line of a preference description.
     /// </summary>
     [Serializable(),
-    DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")
+    DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")
     ]
     public class PreferenceDescriptionLine : Carrier
     {

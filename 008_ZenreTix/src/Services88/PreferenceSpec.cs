@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
     /// The PreferenceSpec is section and key pair representing a preference key in a preference level.
     /// </summary>
     [Serializable(),
-    DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")
+    DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")
     ]
     public class PreferenceSpec : Carrier
     {

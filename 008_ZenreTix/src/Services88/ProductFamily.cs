@@ -8,7 +8,7 @@ namespace ZenreTix.Services88
     /// </summary>
     [
         Serializable(),
-        DataContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88")
+        DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")
     ]
     public class ProductFamily : Carrier
     {

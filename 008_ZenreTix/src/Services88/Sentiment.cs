@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
     /// Sentiment result carried as a Carrier so base members travel with the score.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88")]
+    [DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88")]
     public class Sentiment : Carrier
     {
         /// <summary>

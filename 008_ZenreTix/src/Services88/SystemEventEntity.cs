@@ -5,7 +5,7 @@ using ZenreTix;
 namespace ZenreTix.Services88
 {
 	[Serializable]
-	[DataContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services88")]
+	[DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88")]
 	public class SystemEventEntity : Carrier
 	{
 		[DataMember(Order=10)]

@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
     /// used to store resources used by applications in ZenreTix CRM.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services88") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88") ]
     public class WebAppUsage : ZenreTix.Services88.Carrier
     {
         /// <summary>

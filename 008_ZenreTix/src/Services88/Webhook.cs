@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
     /// Contains information about a given webhook trigger and target.
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services88") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88") ]
     public class Webhook
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace ZenreTix.Services88
     /// Contains the result of the call to Synchronize()
     /// </summary>
     [Serializable]
-    [DataContract(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services88") ]
+    [DataContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88") ]
     public class WebhookResult : ZenreTix.Services88.Carrier
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace ZenreTix.Services83.Wcf
 	/// uses to find this contract, so it has to agree with the contract attribute of the configured
 	/// endpoint.
 	/// </summary>
-	[System.ServiceModel.ServiceContractAttribute(Name="EMail", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services83", ConfigurationName="WcfEMailService")]
+	[System.ServiceModel.ServiceContractAttribute(Name="EMail", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", ConfigurationName="WcfEMailService")]
 	[WsdlDocumentation("Declaration of Wcf web services for EMail")]
 	public interface IWcfEMailService
 	{

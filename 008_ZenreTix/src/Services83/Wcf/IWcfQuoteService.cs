@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Wcf {
     /// <summary>
     /// Declaration of Wcf web services for Quote
     /// </summary>
-    [ServiceContractAttribute(Name="Quote", Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services83", ConfigurationName="WcfQuoteService")]
+    [ServiceContractAttribute(Name="Quote", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services83", ConfigurationName="WcfQuoteService")]
     [WsdlDocumentation("Declaration of Wcf web services for Quote")]
     public interface IWcfQuoteService {
         

@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Wcf;
 /// The contract name SoCredentials and the namespace set the XML element the server expects, so
 /// renaming the class does not change the wire format but changing these values does.
 /// </summary>
-[DataContract(Name = "SoCredentials", Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+[DataContract(Name = "SoCredentials", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 public class SoCredentialsHeader
 {
     /// <summary>
@@ -32,7 +32,7 @@ public class SoCredentialsHeader
 /// Sent as a SOAP header on authenticated requests and returned on responses; the id and the
 /// location code travel together.
 /// </summary>
-[DataContract(Name = "SoTimeZone", Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+[DataContract(Name = "SoTimeZone", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 public class SoTimeZoneHeader
 {
     [DataMember]
@@ -53,17 +53,17 @@ public class SoTimeZoneHeader
 /// <summary>
 /// Wrapper class for Wcf authenticated requests
 /// </summary>
-[MessageContract(WrapperName = "SoAuthenticatedRequest", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "SoAuthenticatedRequest", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public abstract class SoWcfAuthenticatedRequest : SoWcfRequest
 {
     /// <summary>
     /// MustUnderstand is false, so a receiver that does not process this header ignores it instead
     /// of faulting.
     /// </summary>
-    [MessageHeader(MustUnderstand = false, Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+    [MessageHeader(MustUnderstand = false, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
     public SoCredentialsHeader Credentials;
 
-    [MessageHeader(MustUnderstand = false, Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+    [MessageHeader(MustUnderstand = false, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
     public SoTimeZoneHeader TimeZone;
 
     public SoWcfAuthenticatedRequest()
@@ -105,36 +105,36 @@ public abstract class SoWcfAuthenticatedRequest : SoWcfRequest
 /// <summary>
 /// Wrapper class for Wcf requests
 /// </summary>
-[MessageContract(WrapperName = "SoRequest", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "SoRequest", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public class SoWcfRequest
 {
     /// <summary>
     /// Declared on the base request class, so every request, whether authenticated or not, can
     /// carry this header.
     /// </summary>
-    [MessageHeader(MustUnderstand = false, Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+    [MessageHeader(MustUnderstand = false, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
     public string ApplicationToken;
 }
 
 /// <summary>
 /// Wrapper class for Wcf request responses
 /// </summary>
-[MessageContract(WrapperName = "SoResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "SoResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public abstract class SoWcfResponse
 {
-    [MessageHeader(MustUnderstand = false, Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+    [MessageHeader(MustUnderstand = false, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
     public SoTimeZoneHeader TimeZone;
 
     /// <summary>
     /// Sent as a header, not in the body, so callers can check success before reading body members.
     /// </summary>
-    [MessageHeader(MustUnderstand = false, Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+    [MessageHeader(MustUnderstand = false, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
     public bool Succeeded;
 
-    [MessageHeader(MustUnderstand = false, Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+    [MessageHeader(MustUnderstand = false, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
     public SoExceptionInfo ExceptionInfo;
 
-    [MessageHeader(MustUnderstand = false, Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+    [MessageHeader(MustUnderstand = false, Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
     public SoExtraInfo ExtraInfo;
 
     public SoWcfResponse()

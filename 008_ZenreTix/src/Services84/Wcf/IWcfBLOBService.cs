@@ -8,7 +8,7 @@ namespace ZenreTix.Services84.Wcf
 	/// Contract for the BlobService. Provides methods for loading and storing entities and also associating binary attachments
 	/// with contacts, projects etc.
 	/// </summary>
-	[ServiceContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Name = "BLOB", ConfigurationName = "WcfBLOBService")]
+	[ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Name = "BLOB", ConfigurationName = "WcfBLOBService")]
 	[WsdlDocumentation("Declaration of Wcf web services for BLOB")]
 	public interface IWcfBLOBService
 	{
@@ -404,7 +404,7 @@ namespace ZenreTix.Services84.Wcf
     /// <summary>
     /// Interface for async WCF support.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Name = "BLOB", ConfigurationName = "WcfBLOBService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Name = "BLOB", ConfigurationName = "WcfBLOBService")]
 	interface IWcfBLOBServiceAsync
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace ZenreTix.Services84.Wcf
 	/// <summary>
 	/// The batch service.
 	/// </summary>
-	[ServiceContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Name = "Batch", ConfigurationName = "WcfBatchService")]
+	[ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Name = "Batch", ConfigurationName = "WcfBatchService")]
 	[WsdlDocumentation("Declaration of Wcf web services for Batch")]
 	public interface IWcfBatchService
 	{

@@ -8,7 +8,7 @@ namespace ZenreTix.Services84.Wcf {
     /// the value an endpoint's contract attribute in the application configuration must equal for a
     /// channel to be created.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="Quote", Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services84", ConfigurationName="WcfQuoteService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="Quote", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services84", ConfigurationName="WcfQuoteService")]
     internal interface IWcfQuoteServiceAsync {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace ZenreTix.Services84.Wcf
     /// the endpoint configuration uses to find it. Changing any of the three breaks existing
     /// clients or configuration even though the C# interface still compiles.
     /// </summary>
-    [ServiceContract(Name = "User", Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", ConfigurationName = "WcfUserService")]
+    [ServiceContract(Name = "User", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", ConfigurationName = "WcfUserService")]
     [WsdlDocumentation("Declaration of Wcf web services for User")]
     public interface IWcfUserService
     {

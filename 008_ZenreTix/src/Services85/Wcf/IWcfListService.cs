@@ -9,7 +9,7 @@ namespace ZenreTix.Services85.Wcf
     /// them, so changing either breaks every existing caller. ConfigurationName is the key that
     /// client endpoint entries in the application config must use to bind to this contract.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="List", Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services85", ConfigurationName="WcfListService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="List", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfListService")]
     [WsdlDocumentation("Declaration of Wcf web services for List")]
     public interface IWcfListService
     {        

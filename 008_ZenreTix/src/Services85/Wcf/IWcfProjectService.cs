@@ -15,7 +15,7 @@ namespace ZenreTix.Services85.Wcf {
 	/// <summary>
 	/// Declaration of Wcf web services for Project
 	/// </summary>
-	[System.ServiceModel.ServiceContractAttribute(Name="Project", Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services85", ConfigurationName="WcfProjectService")]
+	[System.ServiceModel.ServiceContractAttribute(Name="Project", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfProjectService")]
 	[WsdlDocumentation("Declaration of Wcf web services for Project")]
 	public interface IWcfProjectService
 	{

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf
   /// must match the server's WSDL exactly or messages will not be matched to operations;
   /// ConfigurationName is the key looked up in the client endpoint configuration.
   /// </summary>
-  [ServiceContract( Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services85", Name = "Saint", ConfigurationName = ("WcfSaintService"))]
+  [ServiceContract( Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Name = "Saint", ConfigurationName = ("WcfSaintService"))]
   interface IWcfSaintServiceAsync
   {
     /// <summary>

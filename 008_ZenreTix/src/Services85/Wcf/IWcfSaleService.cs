@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf
   /// Synchronous contract for the Sale service. Namespace and Name must match the server's WSDL,
   /// and ConfigurationName must match the endpoint entry in the client configuration file.
   /// </summary>
-  [ServiceContractAttribute( Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services85", Name = "Sale", ConfigurationName = "WcfSaleService" )]
+  [ServiceContractAttribute( Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Name = "Sale", ConfigurationName = "WcfSaleService" )]
   [WsdlDocumentationAttribute( "Declaration of Wcf web services for Sale" )]
   public interface IWcfSaleService
   {

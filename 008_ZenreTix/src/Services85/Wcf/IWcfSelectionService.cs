@@ -8,7 +8,7 @@ namespace ZenreTix.Services85.Wcf
     /// compiles. ConfigurationName is the string a client endpoint's contract setting in the config
     /// file must match, not the interface name.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="Selection", Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services85", ConfigurationName="WcfSelectionService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="Selection", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfSelectionService")]
     [WsdlDocumentation("Declaration of Wcf web services for Selection")]
     public interface IWcfSelectionService
     {

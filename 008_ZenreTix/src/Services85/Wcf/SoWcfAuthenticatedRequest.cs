@@ -8,12 +8,12 @@ namespace ZenreTix.Services85.Wcf
     /// Base for every request that runs under a session; it adds credential and time zone SOAP
     /// headers on top of the application token.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "SoAuthenticatedRequest", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "SoAuthenticatedRequest", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public abstract class SoWcfAuthenticatedRequest : SoWcfRequest
     {
-        [MessageHeader(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", MustUnderstand = false)]
+        [MessageHeader(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", MustUnderstand = false)]
         public SoCredentialsHeader Credentials;
-        [MessageHeader(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", MustUnderstand = false)]
+        [MessageHeader(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", MustUnderstand = false)]
         public SoTimeZoneHeader TimeZone;
 
         /// <summary>

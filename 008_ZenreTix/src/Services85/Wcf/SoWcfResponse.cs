@@ -8,16 +8,16 @@ namespace ZenreTix.Services85.Wcf
     /// Base for every response; outcome, exception details and extra info travel as headers, so
     /// callers can check Succeeded before reading the body.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "SoResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "SoResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public abstract class SoWcfResponse
     {
-        [MessageHeader(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", MustUnderstand = false)]
+        [MessageHeader(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", MustUnderstand = false)]
         public SoTimeZoneHeader TimeZone;
-        [MessageHeader(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", MustUnderstand = false)]
+        [MessageHeader(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", MustUnderstand = false)]
         public bool Succeeded;
-        [MessageHeader(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", MustUnderstand = false)]
+        [MessageHeader(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", MustUnderstand = false)]
         public SoExceptionInfo ExceptionInfo;
-        [MessageHeader(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", MustUnderstand = false)]
+        [MessageHeader(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", MustUnderstand = false)]
         public SoExtraInfo ExtraInfo;
 
         public SoWcfResponse()

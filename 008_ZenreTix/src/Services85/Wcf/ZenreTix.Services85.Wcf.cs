@@ -2,7 +2,7 @@ namespace ZenreTix.Services85.Wcf {
     /// <summary>
     /// Declaration of Wcf web services for TimeZone
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services85", ConfigurationName="WcfTimeZoneService", Name="TimeZone")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfTimeZoneService", Name="TimeZone")]
     [WsdlDocumentation("Declaration of Wcf web services for TimeZone")]
     public interface IWcfTimeZoneService {
         /// <summary>
@@ -89,7 +89,7 @@ namespace ZenreTix.Services85.Wcf {
     /// the same "WcfTimeZoneService" endpoint configuration. If any of them differs, calls from
     /// this interface reach different actions than the server exposes.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services85", ConfigurationName="WcfTimeZoneService", Name="TimeZone")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfTimeZoneService", Name="TimeZone")]
     internal interface IWcfTimeZoneServiceAsync {
         /// <summary>
         /// With AsyncPattern=true, WCF takes the operation name from the Begin method minus its
@@ -202,7 +202,7 @@ namespace ZenreTix.Services85.Wcf {
     /// <summary>
     /// Declaration of Wcf web services for UserDefinedFieldInfo
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services85", ConfigurationName="WcfUserDefinedFieldInfoService", Name="UserDefinedFieldInfo")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services85", ConfigurationName="WcfUserDefinedFieldInfoService", Name="UserDefinedFieldInfo")]
     [WsdlDocumentation("Declaration of Wcf web services for UserDefinedFieldInfo")]
     public interface IWcfUserDefinedFieldInfoService {
         /// <summary>

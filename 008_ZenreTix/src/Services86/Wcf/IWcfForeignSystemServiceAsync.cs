@@ -8,7 +8,7 @@ namespace ZenreTix.Services86.Wcf
     /// <summary>
     /// <para>Declaration of Wcf web services for ForeignSystem</para>
     /// </summary>
-    [ServiceContractAttribute(Namespace = "http://crm.example/ws/crm/NetServer/Services86", Name = "ForeignSystem", ConfigurationName = "WcfForeignSystemService")]
+    [ServiceContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "ForeignSystem", ConfigurationName = "WcfForeignSystemService")]
     internal interface IWcfForeignSystemServiceAsync
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ZenreTix.Services86.Wcf
     /// <summary>
     /// <para>Declaration of Wcf web services for License</para>
     /// </summary>
-    [ServiceContractAttribute(Namespace = "http://crm.example/ws/crm/NetServer/Services86", Name = "License", ConfigurationName = "WcfLicenseService")]
+    [ServiceContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "License", ConfigurationName = "WcfLicenseService")]
     [WsdlDocumentation("Declaration of Wcf web services for License")]
     public interface IWcfLicenseService
     {

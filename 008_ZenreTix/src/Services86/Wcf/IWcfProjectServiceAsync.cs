@@ -8,7 +8,7 @@ namespace ZenreTix.Services86.Wcf
     /// operations. ConfigurationName is the value an endpoint's contract attribute in the config
     /// file must equal, so it has to change together with that config entry.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="Project", Namespace="http://crm-vendor.example/ws/crm/NetServer/Services86", ConfigurationName="WcfProjectService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="Project", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", ConfigurationName="WcfProjectService")]
     internal interface IWcfProjectServiceAsync
     {
         

@@ -15,7 +15,7 @@ namespace ZenreTix.Services86.Wcf
     /// The WsdlDocumentation text is what goes into the published WSDL, and the summary text is
     /// only for C# readers. Edit both together so the two descriptions stay the same.
     /// </summary>
-    [ServiceContract(Name="Quote", Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", ConfigurationName="WcfQuoteService")]
+    [ServiceContract(Name="Quote", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", ConfigurationName="WcfQuoteService")]
     [WsdlDocumentation("Declaration of Wcf web services for Quote")]
     public interface IWcfQuoteService
     {

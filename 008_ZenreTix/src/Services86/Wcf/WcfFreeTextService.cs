@@ -8,7 +8,7 @@ namespace ZenreTix.Services86.Wcf
     /// <summary>
     /// <para>Declaration of Wcf web services for FreeText</para>
     /// </summary>
-    [ServiceContractAttribute(Namespace = "http://crm.example/ws/crm/NetServer/Services86", Name = "FreeText", ConfigurationName = "WcfFreeTextService")]
+    [ServiceContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "FreeText", ConfigurationName = "WcfFreeTextService")]
     [WsdlDocumentation("Declaration of Wcf web services for FreeText")]
     public interface IWcfFreeTextService
     {
@@ -85,7 +85,7 @@ namespace ZenreTix.Services86.Wcf
     /// Async counterpart to the contract above, with the same names so both share one configuration
     /// entry.
     /// </summary>
-    [ServiceContractAttribute(Namespace = "http://crm.example/ws/crm/NetServer/Services86", Name = "FreeText", ConfigurationName = "WcfFreeTextService")]
+    [ServiceContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "FreeText", ConfigurationName = "WcfFreeTextService")]
     internal interface IWcfFreeTextServiceAsync
     {
         /// <summary>

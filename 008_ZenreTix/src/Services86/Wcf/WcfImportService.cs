@@ -8,7 +8,7 @@ namespace ZenreTix.Services86.Wcf
     // <summary>
     // Declaration of Wcf web services for Import
     // </summary>
-    [ServiceContractAttribute(Namespace = "http://crm.example/ws/crm/NetServer/Services86", Name = "Import", ConfigurationName = "WcfImportService")]
+    [ServiceContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "Import", ConfigurationName = "WcfImportService")]
     [WsdlDocumentation("Declaration of Wcf web services for Import")]
     public interface IWcfImportService
     {
@@ -48,7 +48,7 @@ namespace ZenreTix.Services86.Wcf
     // <summary>
     // Declaration of Wcf web services for Import
     // </summary>
-    [ServiceContractAttribute(Namespace = "http://crm.example/ws/crm/NetServer/Services86", Name = "Import", ConfigurationName = "WcfImportService")]
+    [ServiceContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "Import", ConfigurationName = "WcfImportService")]
     internal interface IWcfImportServiceAsync
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Wcf
     /// with the other services.
     /// </summary>
     [WsdlDocumentation("Declaration of Wcf web services for Marketing")]
-    [ServiceContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Name = "Marketing", ConfigurationName = "WcfMarketingService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "Marketing", ConfigurationName = "WcfMarketingService")]
     public interface IWcfMarketingService
     {
 
@@ -84,7 +84,7 @@ namespace ZenreTix.Services86.Wcf
     /// Keep this in step with IWcfMarketingService: the same Namespace, Name and ConfigurationName,
     /// and one Begin/End pair for each synchronous operation.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Name = "Marketing", ConfigurationName = "WcfMarketingService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "Marketing", ConfigurationName = "WcfMarketingService")]
     internal interface IWcfMarketingServiceAsync
     {
 

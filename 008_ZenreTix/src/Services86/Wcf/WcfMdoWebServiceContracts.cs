@@ -11,7 +11,7 @@ namespace ZenreTix.Services86.Wcf
     /// the namespace and name shape the SOAP actions, so changing any of the three breaks the match
     /// with the server and with the async contract below.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Name = "MDO", ConfigurationName = "WcfMDOService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "MDO", ConfigurationName = "WcfMDOService")]
     [WsdlDocumentation("Declaration of Wcf web services for MDO")]
     public interface IWcfMDOService
     {
@@ -117,7 +117,7 @@ namespace ZenreTix.Services86.Wcf
     /// This must carry the same Namespace, Name and ConfigurationName as IWcfMDOService so WCF
     /// sends the same actions and messages; only the calling pattern on the client differs.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Name = "MDO", ConfigurationName = "WcfMDOService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "MDO", ConfigurationName = "WcfMDOService")]
     internal interface IWcfMDOServiceAsync
     {
 

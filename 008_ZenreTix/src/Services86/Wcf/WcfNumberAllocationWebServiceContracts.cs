@@ -9,7 +9,7 @@ namespace ZenreTix.Services86.Wcf
     /// ConfigurationName are what set it apart.
     /// </summary>
     [WsdlDocumentation("Declaration of Wcf web services for NumberAllocation")]
-    [ServiceContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Name = "NumberAllocation", ConfigurationName = "WcfNumberAllocationService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "NumberAllocation", ConfigurationName = "WcfNumberAllocationService")]
     public interface IWcfNumberAllocationService
     {
 
@@ -74,7 +74,7 @@ namespace ZenreTix.Services86.Wcf
     /// This must match IWcfNumberAllocationService in Namespace, Name and ConfigurationName so both
     /// contracts drive the same endpoint.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Name = "NumberAllocation", ConfigurationName = "WcfNumberAllocationService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Name = "NumberAllocation", ConfigurationName = "WcfNumberAllocationService")]
     internal interface IWcfNumberAllocationServiceAsync
     {
 

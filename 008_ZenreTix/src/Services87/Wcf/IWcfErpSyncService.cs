@@ -6,7 +6,7 @@ namespace ZenreTix.Services87.Wcf
     /// The Namespace and Name values fix the contract's XML namespace and port type on the wire, so
     /// changing either breaks every client already generated from the published WSDL.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Name = "ErpSync", ConfigurationName = "WcfErpSyncService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Name = "ErpSync", ConfigurationName = "WcfErpSyncService")]
     [WsdlDocumentation("Declaration of Wcf web services for ErpSync")]
     public interface IWcfErpSyncService
     {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services87.Wcf
     /// with the service. ConfigurationName ties the contract to endpoint configuration entries that
     /// name WcfLicenseService.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services87", ConfigurationName = "WcfLicenseService", Name = "License")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", ConfigurationName = "WcfLicenseService", Name = "License")]
     internal interface IWcfLicenseServiceAsync
     {
 

@@ -13,7 +13,7 @@ namespace ZenreTix.Services87.Wcf
     /// the key the client endpoint's contract setting must use in the application configuration
     /// file, so renaming it breaks endpoint lookup at startup rather than at call time.
     /// </summary>
-    [System.ServiceModel.ServiceContract(Namespace="http://www.zenretix.example/ws/crm/NetServer/Services87", ConfigurationName="WcfQuoteService", Name="Quote")]
+    [System.ServiceModel.ServiceContract(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", ConfigurationName="WcfQuoteService", Name="Quote")]
     [WsdlDocumentation("Declaration of Wcf web services for Quote")]
     public interface IWcfQuoteService
     {

@@ -5,7 +5,7 @@ namespace ZenreTix.Services87.Wcf
     /// with the server's Saint contract, so it binds to the same operations as a synchronous client
     /// would.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name = "Saint", Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services87", ConfigurationName = "WcfSaintService")]
+    [System.ServiceModel.ServiceContractAttribute(Name = "Saint", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", ConfigurationName = "WcfSaintService")]
     internal interface IWcfSaintServiceAsync
     {
     /// <summary>

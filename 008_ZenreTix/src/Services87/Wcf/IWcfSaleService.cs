@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Wcf
     /// changing either breaks calls to a server that still exposes the old names. ConfigurationName
     /// is the key the client endpoint configuration is looked up by.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name = "Sale", Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services87", ConfigurationName = "WcfSaleService")]
+    [System.ServiceModel.ServiceContractAttribute(Name = "Sale", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", ConfigurationName = "WcfSaleService")]
     [WsdlDocumentation("Declaration of Wcf web services for Sale")]
     public interface IWcfSaleService
     {

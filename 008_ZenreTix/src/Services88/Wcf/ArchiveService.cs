@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Wcf
     /// WSDL exactly, or messages will not bind to server operations. ConfigurationName is the key
     /// used to find the endpoint in the client configuration file.
     /// </summary>
-    [ServiceContract(Name = "Archive", Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", ConfigurationName = "WcfArchiveService")]
+    [ServiceContract(Name = "Archive", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName = "WcfArchiveService")]
     [WsdlDocumentation("Declaration of Wcf web services for Archive")]
     public interface IWcfArchiveService
     {
@@ -137,7 +137,7 @@ namespace ZenreTix.Services88.Wcf
     /// ConfigurationName so that both interfaces map to the same wire operations and the same
     /// endpoint configuration. Changing one without the other splits them.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", ConfigurationName = "WcfArchiveService", Name = "Archive")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName = "WcfArchiveService", Name = "Archive")]
     internal interface IWcfArchiveServiceAsync
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Wcf
     /// namespace but has its own Name and ConfigurationName, so it binds to a separate endpoint
     /// entry.
     /// </summary>
-    [ServiceContract(Name = "Associate", Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", ConfigurationName = "WcfAssociateService")]
+    [ServiceContract(Name = "Associate", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName = "WcfAssociateService")]
     [WsdlDocumentation("Declaration of Wcf web services for Associate")]
     public interface IWcfAssociateService
     {
@@ -55,7 +55,7 @@ namespace ZenreTix.Services88.Wcf
     /// Asynchronous twin of the Associate contract. Name, Namespace and ConfigurationName must stay
     /// identical to IWcfAssociateService so both resolve to the same operations and endpoint.
     /// </summary>
-    [ServiceContract(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", ConfigurationName = "WcfAssociateService", Name = "Associate")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName = "WcfAssociateService", Name = "Associate")]
     internal interface IWcfAssociateServiceAsync
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace ZenreTix.Services88.Wcf
 	/// <summary>
 	/// Declaration of Wcf web services for UserDefinedFieldInfo
 	/// </summary>
-	[System.ServiceModel.ServiceContractAttribute(Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfUserDefinedFieldInfoService", Name="UserDefinedFieldInfo")]
+	[System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfUserDefinedFieldInfoService", Name="UserDefinedFieldInfo")]
 	[WsdlDocumentation("Declaration of Wcf web services for UserDefinedFieldInfo")]
 	public interface IWcfUserDefinedFieldInfoService
 	{

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Wcf
 	/// Namespace, ConfigurationName and Name copy the synchronous contract so that both interfaces
 	/// describe the same WSDL operations. Changing one without the other splits the service.
 	/// </summary>
-	[System.ServiceModel.ServiceContractAttribute(Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfUserDefinedFieldInfoService", Name="UserDefinedFieldInfo")]
+	[System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfUserDefinedFieldInfoService", Name="UserDefinedFieldInfo")]
 	internal interface IWcfUserDefinedFieldInfoServiceAsync
 	{
 		

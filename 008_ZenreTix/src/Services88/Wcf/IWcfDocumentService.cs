@@ -7,7 +7,7 @@ namespace ZenreTix.Services88.Wcf
 	/// <summary>
 	/// Declaration of Wcf web services for Document.
 	/// </summary>
-    [ServiceContract(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Name = "Document", ConfigurationName = "WcfDocumentService")]
+    [ServiceContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Name = "Document", ConfigurationName = "WcfDocumentService")]
     [WsdlDocumentation("Declaration of Wcf web services for Document")]
     public interface IWcfDocumentService
     {

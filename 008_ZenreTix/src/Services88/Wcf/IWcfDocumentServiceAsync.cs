@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Wcf {
     /// in the client configuration file. Renaming it breaks channel creation from configuration,
     /// even though the code still compiles.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="Document", Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services88", ConfigurationName="WcfDocumentService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="Document", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfDocumentService")]
     internal interface IWcfDocumentServiceAsync {
         /// <summary>
         /// AsyncPattern=true makes WCF treat this Begin method and the End method that follows as

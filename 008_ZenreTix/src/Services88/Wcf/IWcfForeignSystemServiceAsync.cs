@@ -11,7 +11,7 @@ namespace ZenreTix.Services88.Wcf
     /// operation. ConfigurationName is the contract name that endpoint entries in the client
     /// configuration must use to bind to this interface.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="ForeignSystem", Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfForeignSystemService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="ForeignSystem", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfForeignSystemService")]
     internal interface IWcfForeignSystemServiceAsync {
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Wcf {
     /// stored locally, and FromLicenseServer asks the remote licence server. The two sources can
     /// differ until a licence is activated.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="License", Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfLicenseService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="License", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfLicenseService")]
     [WsdlDocumentation("Declaration of Wcf web services for License")]
     public interface IWcfLicenseService {
         

@@ -7,7 +7,7 @@ namespace ZenreTix.Services88.Wcf {
     /// IWcfFreeTextServiceAsync, so both map to the same server operations and the same endpoint
     /// configuration. Any change must be made to both interfaces.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="FreeText", Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfFreeTextService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="FreeText", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfFreeTextService")]
     [WsdlDocumentation("Declaration of Wcf web services for FreeText")]
     public interface IWcfFreeTextService {
         
@@ -84,7 +84,7 @@ namespace ZenreTix.Services88.Wcf {
     /// Async twin of IWcfFreeTextService. Each Begin/End pair here must keep the same operation
     /// name and message types as its blocking counterpart.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="FreeText", Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfFreeTextService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="FreeText", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfFreeTextService")]
     internal interface IWcfFreeTextServiceAsync {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Wcf {
     /// Blocking Import contract. Its Name, Namespace and ConfigurationName match
     /// IWcfImportServiceAsync, so both proxies reach the same operations.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="Import", Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfImportService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="Import", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfImportService")]
     [WsdlDocumentation("Declaration of Wcf web services for Import")]
     public interface IWcfImportService {
         
@@ -42,7 +42,7 @@ namespace ZenreTix.Services88.Wcf {
     /// <summary>
     /// Async twin of IWcfImportService. Keep its operations in step with the blocking interface.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="Import", Namespace="http://crm.example/ws/crm/NetServer/Services88", ConfigurationName="WcfImportService")]
+    [System.ServiceModel.ServiceContractAttribute(Name="Import", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfImportService")]
     internal interface IWcfImportServiceAsync {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]

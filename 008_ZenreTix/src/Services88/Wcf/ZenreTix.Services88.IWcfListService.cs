@@ -12,7 +12,7 @@ namespace ZenreTix.Services88.Wcf
     /// config, so renaming it requires the same edit in every configuration that uses this
     /// contract.
     /// </summary>
-    [System.ServiceModel.ServiceContractAttribute(Name="List", Namespace="http://www.zenretix.example/ws/crm/NetServer/Services88", ConfigurationName="WcfListServ" +
+    [System.ServiceModel.ServiceContractAttribute(Name="List", Namespace="http://www.zenretix.net/ws/crm/NetServer/Services88", ConfigurationName="WcfListServ" +
         "ice")]
     [WsdlDocumentation("Declaration of Wcf web services for List")]
     public interface IWcfListService

@@ -7,18 +7,18 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The invitation is accepted by id together with a recurrence mode that chooses which
     /// occurrences are affected.
     /// </summary>
-    [MessageContract(WrapperName = "Accept", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "Accept", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
     )]
     public class AcceptRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId;
 
         /// <summary>
         /// UpdateMode follows the id at Order 1, and when unset it is sent as the enum default.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public RecurrenceUpdateMode UpdateMode;
 
         public AcceptRequest()
@@ -47,7 +47,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// This response has no body, so success means the reply came back without a fault.
     /// </summary>
-    [MessageContract(WrapperName = "AcceptResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "AcceptResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
     )]
     public class AcceptResponse : SoWcfResponse

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// This is the single-item toggle, and it uses a string identifier rather than a numeric id.
     /// </summary>
-    [MessageContract(WrapperName = "ToggleActivity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "ToggleActivity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleActivityRequest : SoWcfAuthenticatedRequest
@@ -14,7 +14,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// A null identifier is left out of the body, because the field has no IsNullable marking.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ActivityIdentifier;
 
         public ToggleActivityRequest()
@@ -41,7 +41,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// Reports the one status that results after the toggle.
     /// </summary>
-    [MessageContract(WrapperName = "ToggleActivityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "ToggleActivityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleActivityResponse : SoWcfResponse
@@ -49,7 +49,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// As an enum, this member always carries a value, even when the server sends none.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ActivityStatus Response;
 
         public ToggleActivityResponse()
@@ -66,7 +66,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The batch form takes many identifiers but still returns a single ActivityStatus, not one
     /// status for each item.
     /// </summary>
-    [MessageContract(WrapperName = "ToggleActivities", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "ToggleActivities", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleActivitiesRequest : SoWcfAuthenticatedRequest
@@ -75,7 +75,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The field is named in the singular but holds an array, and its name sets the XML element
         /// name, so it must not be renamed.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string[] ActivityIdentifier;
 
         public ToggleActivitiesRequest()
@@ -103,12 +103,12 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// Holds one status for the whole batch.
     /// </summary>
-    [MessageContract(WrapperName = "ToggleActivitiesResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "ToggleActivitiesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleActivitiesResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ActivityStatus Response;
 
         public ToggleActivitiesResponse()
@@ -125,7 +125,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Sets one explicit status for every listed activity, where the toggle operations flip each
     /// one instead.
     /// </summary>
-    [MessageContract(WrapperName = "SetActivityStatus", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "SetActivityStatus", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
    )]
     public class SetActivityStatusRequest : SoWcfAuthenticatedRequest
@@ -133,13 +133,13 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Order 0 places the identifiers before the status, and the service expects that sequence.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string[] ActivityIdentifier;
 
         /// <summary>
         /// The status is an enum, so when it is never assigned the first enum value is sent.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public ActivityStatus ActivityStatus;
 
         public SetActivityStatusRequest()
@@ -169,7 +169,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// This response has no body, so success shows only as a reply without a fault.
     /// </summary>
-    [MessageContract(WrapperName = "SetActivityStatusResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "SetActivityStatusResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class SetActivityStatusResponse : SoWcfResponse
@@ -187,7 +187,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Unlike the other activity requests, the field name here is plural, ActivityIdentifiers, and
     /// the element name on the wire follows it.
     /// </summary>
-    [MessageContract(WrapperName = "ToggleAndSetActivities", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "ToggleAndSetActivities", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleAndSetActivitiesRequest : SoWcfAuthenticatedRequest
@@ -195,7 +195,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Holds the identifiers for the combined toggle-and-set operation.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string[] ActivityIdentifiers;
 
         public ToggleAndSetActivitiesRequest()
@@ -224,7 +224,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// </summary>
     [MessageContract(
        WrapperName = "ToggleAndSetActivitiesResponse",
-       WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+       WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleAndSetActivitiesResponse : SoWcfResponse
@@ -233,7 +233,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The shown code does not tie these strings to the request identifiers, so index alignment
         /// must not be assumed.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string[] Response;
 
         public ToggleAndSetActivitiesResponse()

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Has no body; the server fills in a default appointment, which the client can edit and send
     /// back through SaveAppointmentEntity.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultAppointmentEntity", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultAppointmentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultAppointmentEntityRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultAppointmentEntityRequest()
@@ -23,14 +23,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultAppointmentEntityResponse : SoWcfResponse
     {
         /// <summary>
         /// XmlElement(IsNullable = true) lets a null entity go out as an explicit nil element
         /// instead of being left out.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable = true)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable = true)]
         public AppointmentEntity Response;
 
         public CreateDefaultAppointmentEntityResponse()
@@ -46,13 +46,13 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         }
     }
     
-    [MessageContract(WrapperName = "SaveAppointmentEntity", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveAppointmentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveAppointmentEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Holds the entity to be saved; null is passed through to the server unchanged.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public AppointmentEntity AppointmentEntity;
 
         public SaveAppointmentEntityRequest()

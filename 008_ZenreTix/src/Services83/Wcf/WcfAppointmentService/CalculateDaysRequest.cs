@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// Sends a whole AppointmentEntity for the server to compute days from.
     /// </summary>
-    [MessageContract(WrapperName = "CalculateDays", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "CalculateDays", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class CalculateDaysRequest : SoWcfAuthenticatedRequest
@@ -14,7 +14,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// A null entity is left out of the body, because the field has no IsNullable marking.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public AppointmentEntity AppointmentEntity;
 
         public CalculateDaysRequest()

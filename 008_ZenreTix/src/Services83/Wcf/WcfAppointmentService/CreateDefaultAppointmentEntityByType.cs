@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// Asks the server for a new unsaved entity prefilled for the given task type.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityByType", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityByType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
     )]
     public class CreateDefaultAppointmentEntityByTypeRequest : SoWcfAuthenticatedRequest
@@ -15,7 +15,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The field named Type is a TaskType enum, so it always carries a value, and when unset
         /// that is the first enum value.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public TaskType Type;
 
         public CreateDefaultAppointmentEntityByTypeRequest()
@@ -44,7 +44,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// </summary>
     [MessageContract(
         WrapperName = "CreateDefaultAppointmentEntityByTypeResponse",
-        WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
     )]
     public class CreateDefaultAppointmentEntityByTypeResponse : SoWcfResponse
@@ -52,7 +52,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Order 0 is the only body element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public AppointmentEntity Response;
 
         public CreateDefaultAppointmentEntityByTypeResponse()

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The request has no body members, so the wrapper element goes out empty and the server builds
     /// the default from the login and time zone alone.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultSuggestedAppointmentEntity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultSuggestedAppointmentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultSuggestedAppointmentEntityRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultSuggestedAppointmentEntityRequest()
@@ -19,14 +19,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateDefaultSuggestedAppointmentEntityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultSuggestedAppointmentEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultSuggestedAppointmentEntityResponse : SoWcfResponse
     {
         /// <summary>
         /// With IsNullable true, a null result is written as an element with xsi:nil rather than
         /// being left out, so callers must handle a null Response.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElement(IsNullable = true)]
         public SuggestedAppointmentEntity Response;
 

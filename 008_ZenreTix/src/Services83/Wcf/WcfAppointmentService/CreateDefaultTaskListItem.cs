@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// The request carries no body, only the credential and time zone headers from the base type.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultTaskListItem", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "CreateDefaultTaskListItem", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class CreateDefaultTaskListItemRequest : SoWcfAuthenticatedRequest
@@ -28,7 +28,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// </summary>
     [MessageContract(
        WrapperName = "CreateDefaultTaskListItemResponse",
-       WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+       WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class CreateDefaultTaskListItemResponse : SoWcfResponse
@@ -36,7 +36,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// IsNullable lets the service send back an explicit nil when it gives no default item.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElement(IsNullable = true)]
         public TaskListItem Response;
 

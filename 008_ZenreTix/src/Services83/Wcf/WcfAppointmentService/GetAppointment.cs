@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Reads an appointment by its integer id, using the caller's credentials and time zone from
     /// the base headers.
     /// </summary>
-    [MessageContract(WrapperName = "GetAppointment", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "GetAppointment", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class GetAppointmentRequest : SoWcfAuthenticatedRequest
@@ -15,7 +15,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// An unset id goes out as zero, since int fields have no null state.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId;
 
         public GetAppointmentRequest()
@@ -41,7 +41,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
 
     [MessageContract(
        WrapperName = "GetAppointmentResponse",
-       WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+       WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class GetAppointmentResponse : SoWcfResponse
@@ -50,7 +50,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The body type here is Appointment, not AppointmentEntity as in the entity operations, so
         /// the two shapes must not be mixed.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public Appointment Response;
 
         public GetAppointmentResponse()

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Fetches the editable AppointmentEntity by its id, unlike GetAppointment, which returns an
     /// Appointment.
     /// </summary>
-    [MessageContract(WrapperName = "GetAppointmentEntity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "GetAppointmentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class GetAppointmentEntityRequest : SoWcfAuthenticatedRequest
@@ -15,7 +15,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Zero is sent when no id is set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentEntityId;
 
         public GetAppointmentEntityRequest()
@@ -42,7 +42,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
 
     [MessageContract(
        WrapperName = "GetAppointmentEntityResponse",
-       WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+       WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class GetAppointmentEntityResponse : SoWcfResponse
@@ -50,7 +50,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Without IsNullable, a null entity is left out of the body rather than sent as nil.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public AppointmentEntity Response;
 
         public GetAppointmentEntityResponse()

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The two DateTime values are the bounds of the period whose sync data is requested, in the
     /// order start and then end.
     /// </summary>
-    [MessageContract(WrapperName = "GetMySyncAppointments", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "GetMySyncAppointments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class GetMySyncAppointmentsRequest : SoWcfAuthenticatedRequest
@@ -17,14 +17,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// The DateTime is serialized with its Kind, so a local, UTC or unspecified value changes
         /// what the server receives next to the time zone header.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public DateTime StartTime;
 
         /// <summary>
         /// An unset EndTime goes out as DateTime.MinValue, and nothing here checks that it comes
         /// after StartTime.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public DateTime EndTime;
 
         public GetMySyncAppointmentsRequest()
@@ -49,14 +49,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "GetMySyncAppointmentsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMySyncAppointmentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetMySyncAppointmentsResponse : SoWcfResponse
     {
         /// <summary>
         /// Returns one AppointmentSyncData for each appointment found, and a null array is left out
         /// of the body.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public AppointmentSyncData[] Response;
 
         public GetMySyncAppointmentsResponse()

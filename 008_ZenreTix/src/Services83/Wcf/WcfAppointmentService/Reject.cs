@@ -7,24 +7,24 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Reject carries the reason between the id and the mode, and the Order values fix that
     /// sequence.
     /// </summary>
-    [MessageContract(WrapperName = "Reject", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "Reject", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
     )]
     public class RejectRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId;
 
         /// <summary>
         /// A null reason is left out of the body, because the field has no IsNullable marking.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string RejectReason;
 
         /// <summary>
         /// Order 2 places the mode after the reason.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public RecurrenceUpdateMode UpdateMode;
 
         public RejectRequest()
@@ -55,7 +55,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// This response carries no body.
     /// </summary>
-    [MessageContract(WrapperName = "RejectResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "RejectResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
     )]
     public class RejectResponse : SoWcfResponse

@@ -7,10 +7,10 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// The wrapper name and namespace must match the service's element names exactly, or the
     /// response body will not bind and the field stays null.
     /// </summary>
-    [MessageContract(WrapperName = "SaveAppointmentEntityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveAppointmentEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveAppointmentEntityResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public AppointmentEntity Response;
 
         /// <summary>

@@ -7,14 +7,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Order values fix the element sequence inside the wrapper, and reordering them breaks
     /// matching with the service schema.
     /// </summary>
-    [MessageContract(WrapperName = "SaveSuggestedAppointmentEntity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveSuggestedAppointmentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveSuggestedAppointmentEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The field name is the same as its type name, so inside this class the bare name refers
         /// to the field.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public SuggestedAppointmentEntity SuggestedAppointmentEntity;
 
         public SaveSuggestedAppointmentEntityRequest()
@@ -39,14 +39,14 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// Unlike the create-default response, this Response has no IsNullable marking, so a null here
     /// is left out of the XML rather than sent as nil.
     /// </summary>
-    [MessageContract(WrapperName = "SaveSuggestedAppointmentEntityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveSuggestedAppointmentEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveSuggestedAppointmentEntityResponse : SoWcfResponse
     {
         /// <summary>
         /// Holds the suggested appointment as the server returns it after saving, which may differ
         /// from the one that was sent.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public SuggestedAppointmentEntity Response;
 
         public SaveSuggestedAppointmentEntityResponse()

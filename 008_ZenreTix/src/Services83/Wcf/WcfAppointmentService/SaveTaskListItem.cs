@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// Wrapped request whose only body element is the task list item to be stored.
     /// </summary>
-    [MessageContract(WrapperName = "SaveTaskListItem", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "SaveTaskListItem", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
    )]
     public class SaveTaskListItemRequest : SoWcfAuthenticatedRequest
@@ -15,7 +15,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// A null item is left out of the wrapper element, because this field has no IsNullable
         /// marking.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public TaskListItem TaskListItem;
 
         public SaveTaskListItemRequest()
@@ -42,7 +42,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// The response echoes the saved item in the same wrapped namespace as the request.
     /// </summary>
-    [MessageContract(WrapperName = "SaveTaskListItemResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "SaveTaskListItemResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
         IsWrapped = true
    )]
     public class SaveTaskListItemResponse : SoWcfResponse
@@ -50,7 +50,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// <summary>
         /// Any other members added later need Order values above zero so this element stays first.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]        
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]        
         public TaskListItem Response;
 
         public SaveTaskListItemResponse()

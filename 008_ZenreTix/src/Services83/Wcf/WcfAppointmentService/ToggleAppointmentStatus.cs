@@ -5,7 +5,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
     /// <summary>
     /// Sends only the appointment id, and the server decides the new status.
     /// </summary>
-    [MessageContract(WrapperName = "ToggleAppointmentStatus", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+    [MessageContract(WrapperName = "ToggleAppointmentStatus", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleAppointmentStatusRequest : SoWcfAuthenticatedRequest
@@ -14,7 +14,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// When this is left unset the value sent is zero, which the server receives like any other
         /// id.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AppointmentId;
 
         public ToggleAppointmentStatusRequest()
@@ -40,7 +40,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
 
     [MessageContract(
        WrapperName = "ToggleAppointmentStatusResponse",
-       WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83",
+       WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83",
        IsWrapped = true
    )]
     public class ToggleAppointmentStatusResponse : SoWcfResponse
@@ -49,7 +49,7 @@ namespace ZenreTix.Services83.Wcf.WcfAppointmentService
         /// Returns the resulting AppointmentStatus enum, so the client learns which state the
         /// toggle landed in.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public AppointmentStatus Response;
 
         public ToggleAppointmentStatusResponse()

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// Wrapped request for GetArchiveListByColumnsWithHeader; the wrapper name and namespace must
     /// match the server's operation element exactly, or the server will not recognise the body.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeader", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeader", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeaderRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
@@ -16,36 +16,36 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         /// expects, so renumbering or reordering them changes the wire format even if the C# field
         /// order stays the same.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string[] Columns;
 
         /// <summary>
         /// This variant sends sort order, restrictions and columns as typed arrays, while the "2"
         /// variants below send the same things as single strings.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public ArchiveOrderByInfo[] SortOrder;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public ArchiveRestrictionInfo[] Restriction;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string[] Entities;
 
         /// <summary>
         /// Page and PageSize are value types, so an unset request still sends them as 0 rather than
         /// leaving them out.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 7)]
         public string Options;
 
         /// <summary>
@@ -97,14 +97,14 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// <summary>
     /// The response wrapper name is the request operation name plus "Response".
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeaderResponse : SoWcfResponse
     {
         /// <summary>
         /// A single Order 0 member carries the whole result; the "WithHeader" operations return
         /// ArchiveListResult, not a bare item array.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListResult Response;
 
         public GetArchiveListByColumnsWithHeaderResponse()
@@ -128,7 +128,7 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// <summary>
     /// Has no body members; the request consists only of the authentication and time-zone headers.
     /// </summary>
-    [MessageContract(WrapperName = "GetProviderNames", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProviderNames", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetProviderNamesRequest : SoWcfAuthenticatedRequest
     {
         public GetProviderNamesRequest()
@@ -143,14 +143,14 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetProviderNamesResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProviderNamesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetProviderNamesResponse : SoWcfResponse
     {
         /// <summary>
         /// A null array here means the element was absent or nil in the reply; callers should be
         /// ready for both null and empty.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string[] Response;
 
         public GetProviderNamesResponse()
@@ -171,37 +171,37 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// Same as GetArchiveListByColumnsWithHeaderRequest with Context appended at Order 8; the
     /// earlier members keep their positions so the two shapes stay aligned.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContext", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContext", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeaderWithContextRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string[] Columns;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public ArchiveOrderByInfo[] SortOrder;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public ArchiveRestrictionInfo[] Restriction;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string[] Entities;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 7)]
         public string Options;
 
         /// <summary>
         /// Context is the last element, after Options; moving it changes the body sequence.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 8)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 8)]
         public string Context;
 
         public GetArchiveListByColumnsWithHeaderWithContextRequest()
@@ -240,10 +240,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContextResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContextResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeaderWithContextResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListResult Response;
 
         public GetArchiveListByColumnsWithHeaderWithContextResponse()
@@ -264,13 +264,13 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// Provider name and context go in one request; the reply lists the columns this provider can
     /// return.
     /// </summary>
-    [MessageContract(WrapperName = "GetAvailableColumns", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAvailableColumns", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAvailableColumnsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Context;
 
         public GetAvailableColumnsRequest()
@@ -296,10 +296,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetAvailableColumnsResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAvailableColumnsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAvailableColumnsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveColumnInfo[] Response;
 
         public GetAvailableColumnsResponse()
@@ -319,13 +319,13 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// Same body shape as GetAvailableColumnsRequest, but under a different wrapper, so the server
     /// sends back MDOListItem entries instead of columns.
     /// </summary>
-    [MessageContract(WrapperName = "GetAvailableEntities", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAvailableEntities", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAvailableEntitiesRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Context;
 
         public GetAvailableEntitiesRequest()
@@ -351,10 +351,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetAvailableEntitiesResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAvailableEntitiesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAvailableEntitiesResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public MDOListItem[] Response;
 
         public GetAvailableEntitiesResponse()
@@ -375,16 +375,16 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// The "2" form sends Columns, SortOrder, Restrictions and Entities as strings; the caller has
     /// to put each list into the single-string form the server parses.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumns2", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumns2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumns2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Columns;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public string SortOrder;
 
         /// <summary>
@@ -392,16 +392,16 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         /// the field name does not reach the wire, since each member serializes by name, and that
         /// name must match the server's element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public string Restrictions;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string Entities;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
         public GetArchiveListByColumns2Request()
@@ -441,10 +441,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// Unlike the "WithHeader" replies, this one returns a bare ArchiveListItem array with no
     /// header information.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumns2Response", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumns2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumns2Response : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListItem[] Response;
 
         public GetArchiveListByColumns2Response()
@@ -464,31 +464,31 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// String-based like GetArchiveListByColumns2Request, but with no Options and with Context at
     /// Order 7.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithContext2", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithContext2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithContext2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Columns;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public string SortOrder;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public string Restriction;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string Entities;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 7)]
         public string Context;
 
         public GetArchiveListByColumnsWithContext2Request()
@@ -526,10 +526,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithContext2Response", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithContext2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithContext2Response : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListItem[] Response;
 
         public GetArchiveListByColumnsWithContext2Response()
@@ -549,28 +549,28 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// Puts GuiName in place of Columns at Order 0; ProviderName moves to Order 1, so the field
     /// positions differ from the ByColumns requests.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveList2", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveList2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveList2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string GuiName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public string SortOrder;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public string Restriction;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string Entities;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
         public GetArchiveList2Request()
@@ -606,10 +606,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetArchiveList2Response", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveList2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveList2Response : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListItem[] Response;
 
         public GetArchiveList2Response()
@@ -628,31 +628,31 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// <summary>
     /// GetArchiveList2Request with Context added at Order 7.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListWithContext2", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListWithContext2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListWithContext2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string GuiName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public string SortOrder;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public string Restriction;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string Entities;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 7)]
         public string Context;
 
         public GetArchiveListWithContext2Request()
@@ -690,10 +690,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetArchiveListWithContext2Response", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListWithContext2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListWithContext2Response : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListItem[] Response;
 
         public GetArchiveListWithContext2Response()
@@ -714,31 +714,31 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// String-based version of GetArchiveListByColumnsWithHeaderRequest; it keeps Options at Order
     /// 7 and still returns ArchiveListResult.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeader2", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeader2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeader2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Columns;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public string SortOrder;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public string Restriction;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string Entities;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 7)]
         public string Options;
 
         public GetArchiveListByColumnsWithHeader2Request()
@@ -776,10 +776,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeader2Response", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeader2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeader2Response : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListResult Response;
 
         public GetArchiveListByColumnsWithHeader2Response()
@@ -800,34 +800,34 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
     /// String-based and takes both Options (Order 7) and Context (Order 8), in the same positions
     /// as the array-based WithContext request.
     /// </summary>
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContext2", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContext2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeaderWithContext2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string ProviderName;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Columns;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public string SortOrder;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public string Restriction;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 4)]
         public string Entities;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 5)]
         public int Page;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 6)]
         public int PageSize;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 7)]
         public string Options;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 8)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 8)]
         public string Context;
 
         public GetArchiveListByColumnsWithHeaderWithContext2Request()
@@ -867,10 +867,10 @@ namespace ZenreTix.Services83.Wcf.WcfArchiveService
         }
     }
 
-    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContext2Response", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArchiveListByColumnsWithHeaderWithContext2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetArchiveListByColumnsWithHeaderWithContext2Response : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ArchiveListResult Response;
 
         public GetArchiveListByColumnsWithHeaderWithContext2Response()

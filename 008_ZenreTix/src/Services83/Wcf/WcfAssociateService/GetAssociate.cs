@@ -5,13 +5,13 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// <summary>
     /// Represents a request to get an associate by ID
     /// </summary>
-    [MessageContract(WrapperName = "GetAssociate", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAssociate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAssociateRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The associate identifier
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AssociateId;
 
         /// <summary>
@@ -41,13 +41,13 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// <summary>
     /// Represents a response containing associate information
     /// </summary>
-    [MessageContract(WrapperName = "GetAssociateResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAssociateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAssociateResponse : SoWcfResponse
     {
         /// <summary>
         /// The associate information
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public Associate Response;
 
         /// <summary>

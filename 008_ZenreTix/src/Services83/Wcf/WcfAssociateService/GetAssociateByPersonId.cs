@@ -5,13 +5,13 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// <summary>
     /// Represents a request to get an associate by person ID
     /// </summary>
-    [MessageContract(WrapperName = "GetAssociateByPersonId", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAssociateByPersonId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAssociateByPersonIdRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The person identifier
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int PersonId;
 
         /// <summary>
@@ -41,13 +41,13 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// <summary>
     /// Represents a response containing associate information
     /// </summary>
-    [MessageContract(WrapperName = "GetAssociateByPersonIdResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAssociateByPersonIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAssociateByPersonIdResponse : SoWcfResponse
     {
         /// <summary>
         /// The associate information
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public Associate Response;
 
         /// <summary>

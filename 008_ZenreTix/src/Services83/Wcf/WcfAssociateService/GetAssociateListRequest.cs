@@ -6,13 +6,13 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// <summary>
     /// Represents a request to get an associate list
     /// </summary>
-    [MessageContract(WrapperName = "GetAssociateList", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAssociateList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAssociateListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Array of associate identifiers
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int[] AssociateIds;
 
         /// <summary>

@@ -6,14 +6,14 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// The wrapper element name is what the service matches on, so it must stay "GetNote" whatever
     /// the class or file is called.
     /// </summary>
-    [MessageContract(WrapperName = "GetNote", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetNote", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetNoteRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This is the only body member, so the request carries nothing but the associate id
         /// besides the headers.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AssociateId;
 
         /// <summary>
@@ -39,14 +39,14 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// The response wrapper name pairs with the "GetNote" request wrapper and must change together
     /// with it.
     /// </summary>
-    [MessageContract(WrapperName = "GetNoteResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetNoteResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetNoteResponse : SoWcfResponse
     {
         /// <summary>
         /// The note comes back as an array of strings in the same shape SaveNote sends, so the two
         /// must stay in step.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string[] Response;
 
         public GetNoteResponse() : base() { }

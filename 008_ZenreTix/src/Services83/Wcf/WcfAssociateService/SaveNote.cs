@@ -5,19 +5,19 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// <summary>
     /// Represents a request to save a note for an associate
     /// </summary>
-    [MessageContract(WrapperName = "SaveNote", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveNote", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveNoteRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The associate identifier
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int AssociateId;
 
         /// <summary>
         /// The note text as array of strings
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string[] Note;
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace ZenreTix.Services83.Wcf.WcfAssociateService
     /// <summary>
     /// Represents a response from saving a note for an associate
     /// </summary>
-    [MessageContract(WrapperName = "SaveNoteResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveNoteResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveNoteResponse : SoWcfResponse
     {
         /// <summary>

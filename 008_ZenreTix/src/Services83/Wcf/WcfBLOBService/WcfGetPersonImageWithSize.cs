@@ -5,25 +5,25 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
     /// <summary>
     /// Represents a request to get a person's image with size specification
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonImageWithSize", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonImageWithSize", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetPersonImageWithSizeRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The person identifier
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int PersonId;
 
         /// <summary>
         /// The width of the image
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public int Width;
 
         /// <summary>
         /// The height of the image
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public int Height;
 
         /// <summary>
@@ -59,13 +59,13 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
     /// <summary>
     /// Represents a response containing a person's image
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonImageWithSizeResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonImageWithSizeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetPersonImageWithSizeResponse : SoWcfResponse
     {
         /// <summary>
         /// The image data as byte array
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public byte[] Response;
 
         /// <summary>

@@ -5,25 +5,25 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
     /// <summary>
     /// Represents a request to get a project's image with size specification
     /// </summary>
-    [MessageContract(WrapperName = "GetProjectImageWithSize", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProjectImageWithSize", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetProjectImageWithSizeRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The project identifier
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int ProjectId;
 
         /// <summary>
         /// The width of the image
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public int Width;
 
         /// <summary>
         /// The height of the image
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public int Height;
 
         /// <summary>
@@ -59,13 +59,13 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
     /// <summary>
     /// Represents a response containing a project's image
     /// </summary>
-    [MessageContract(WrapperName = "GetProjectImageWithSizeResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProjectImageWithSizeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetProjectImageWithSizeResponse : SoWcfResponse
     {
         /// <summary>
         /// The image data as byte array
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public byte[] Response;
 
         /// <summary>

@@ -5,19 +5,19 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
     /// <summary>
     /// Represents a request to set application-specific data
     /// </summary>
-    [MessageContract(WrapperName = "SetAppData", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetAppData", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SetAppDataRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The key identifier for the application data
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string Key;
 
         /// <summary>
         /// The application data to be stored
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Data;
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace ZenreTix.Services83.Wcf.WcfBLOBService
     /// <summary>
     /// Represents a response from setting application-specific data
     /// </summary>
-    [MessageContract(WrapperName = "SetAppDataResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetAppDataResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SetAppDataResponse : SoWcfResponse
     {
         /// <summary>

@@ -5,13 +5,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a request to delete a batch task
     /// </summary>
-    [MessageContract(WrapperName = "DeleteBatchTask", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteBatchTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteBatchTaskRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The batch task identifier
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int BatchTaskId;
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a response from deleting a batch task
     /// </summary>
-    [MessageContract(WrapperName = "DeleteBatchTaskResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteBatchTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteBatchTaskResponse : SoWcfResponse
     {
         /// <summary>

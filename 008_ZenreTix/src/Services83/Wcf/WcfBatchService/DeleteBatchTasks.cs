@@ -6,13 +6,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a request to delete multiple batch tasks
     /// </summary>
-    [MessageContract(WrapperName = "DeleteBatchTasks", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteBatchTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteBatchTasksRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Array of batch task identifiers
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int[] BatchTaskIds;
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a response from deleting batch tasks
     /// </summary>
-    [MessageContract(WrapperName = "DeleteBatchTasksResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteBatchTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteBatchTasksResponse : SoWcfResponse
     {
         /// <summary>

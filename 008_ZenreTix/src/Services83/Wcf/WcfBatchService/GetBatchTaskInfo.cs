@@ -5,13 +5,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a request to get batch task information by ID
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfo", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfo", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfoRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The batch task identifier
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int Id;
 
         /// <summary>
@@ -41,13 +41,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a response containing batch task information
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfoResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfoResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfoResponse : SoWcfResponse
     {
         /// <summary>
         /// The batch task information
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public BatchTaskInfo Response;
 
         /// <summary>

@@ -6,13 +6,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a request to get batch task information by associate IDs
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfosByAssociates", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfosByAssociates", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfosByAssociatesRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Array of associate identifiers
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int[] AssociateIds;
 
         /// <summary>
@@ -42,13 +42,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a response containing batch task information for associates
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfosByAssociatesResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfosByAssociatesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfosByAssociatesResponse : SoWcfResponse
     {
         /// <summary>
         /// Array of batch task information
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public BatchTaskInfo[] Response;
 
         /// <summary>

@@ -6,19 +6,19 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a request to get batch task information by name and associates
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfosByNameAndAssociates", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfosByNameAndAssociates", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfosByNameAndAssociatesRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The task name
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string Name;
 
         /// <summary>
         /// Array of associate identifiers
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public int[] AssociateIds;
 
         /// <summary>
@@ -51,13 +51,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a response containing batch task information by name and associates
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfosByNameAndAssociatesResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfosByNameAndAssociatesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfosByNameAndAssociatesResponse : SoWcfResponse
     {
         /// <summary>
         /// Array of batch task information
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public BatchTaskInfo[] Response;
 
         /// <summary>

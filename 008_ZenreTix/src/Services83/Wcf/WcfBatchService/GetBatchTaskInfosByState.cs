@@ -6,13 +6,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a request to get batch task information by state
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfosByState", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfosByState", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfosByStateRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The batch task state
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public BatchTaskState State;
 
         /// <summary>
@@ -42,13 +42,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a response containing batch task information by state
     /// </summary>
-    [MessageContract(WrapperName = "GetBatchTaskInfosByStateResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetBatchTaskInfosByStateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetBatchTaskInfosByStateResponse : SoWcfResponse
     {
         /// <summary>
         /// Array of batch task information
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public BatchTaskInfo[] Response;
 
         /// <summary>

@@ -5,13 +5,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a request to start a batch job
     /// </summary>
-    [MessageContract(WrapperName = "StartBatchJob", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "StartBatchJob", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class StartBatchJobRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The batch task information
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public BatchTaskInfo BatchTaskInfo;
 
         /// <summary>
@@ -41,13 +41,13 @@ namespace ZenreTix.Services83.Wcf.WcfBatchService
     /// <summary>
     /// Represents a response from starting a batch job
     /// </summary>
-    [MessageContract(WrapperName = "StartBatchJobResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "StartBatchJobResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class StartBatchJobResponse : SoWcfResponse
     {
         /// <summary>
         /// The integer result of starting the job
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int Response;
 
         /// <summary>

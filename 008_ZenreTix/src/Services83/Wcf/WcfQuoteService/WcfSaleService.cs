@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
     /// <summary>
     /// No body members; only what the base request adds travels with this operation.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultPriceList", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultPriceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultPriceListRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultPriceListRequest() {}
@@ -15,14 +15,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         public CreateDefaultPriceListRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone):base(soCredentials, timeZone) {}
     }
 
-    [MessageContract(WrapperName = "CreateDefaultPriceListResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultPriceListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultPriceListResponse : SoWcfResponse 
     {
         /// <summary>
         /// Under the XmlSerializer, a null price list is written as an explicit nil element instead
         /// of being omitted. Only the CreateDefault responses in this file carry this attribute.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public PriceList Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public PriceList Response;
 
         public CreateDefaultPriceListResponse() {}
 
@@ -32,14 +32,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "SavePriceList", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SavePriceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SavePriceListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The element on the wire is named after this field, so renaming the field changes the
         /// SavePriceList message.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public PriceList PriceList;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public PriceList PriceList;
 
         public SavePriceListRequest() {}
 
@@ -55,14 +55,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "SavePriceListResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SavePriceListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SavePriceListResponse : SoWcfResponse 
     {
         /// <summary>
         /// The saved price list comes back in Response, not under the PriceList element name of the
         /// request.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public PriceList Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public PriceList Response;
 
         public SavePriceListResponse() {}
 
@@ -72,10 +72,10 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "DeletePriceList", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeletePriceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeletePriceListRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int PriceListId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int PriceListId;
 
         public DeletePriceListRequest() {}
 
@@ -95,7 +95,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
     /// The reply has no body members; only the base response's time zone comes back, as for
     /// DeleteProduct.
     /// </summary>
-    [MessageContract(WrapperName = "DeletePriceListResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeletePriceListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeletePriceListResponse : SoWcfResponse 
     {
         public DeletePriceListResponse() {}
@@ -106,7 +106,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
     /// <summary>
     /// No body members, as with the other CreateDefault requests.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultProduct", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultProduct", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultProductRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultProductRequest() {}
@@ -114,14 +114,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         public CreateDefaultProductRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone):base(soCredentials, timeZone) {}
     }
 
-    [MessageContract(WrapperName = "CreateDefaultProductResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultProductResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultProductResponse : SoWcfResponse 
     {
         /// <summary>
         /// Same nil-element rule as the price list response: under the XmlSerializer, a null
         /// product is sent as an explicit nil element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public Product Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public Product Response;
 
         public CreateDefaultProductResponse() {}
 
@@ -131,10 +131,10 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "SaveProduct", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveProduct", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveProductRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public Product Product;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public Product Product;
 
         public SaveProductRequest() {}
 
@@ -150,10 +150,10 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "SaveProductResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveProductResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveProductResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public Product Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public Product Response;
 
         public SaveProductResponse() {}
 
@@ -163,10 +163,10 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "DeleteProduct", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteProduct", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteProductRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int ProductId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int ProductId;
 
         public DeleteProductRequest() {}
 
@@ -182,7 +182,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "DeleteProductResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteProductResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteProductResponse : SoWcfResponse 
     {
         public DeleteProductResponse() {}
@@ -193,7 +193,7 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
     /// <summary>
     /// No body members are sent for this operation.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultQuoteAlternative", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultQuoteAlternative", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultQuoteAlternativeRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultQuoteAlternativeRequest() {}
@@ -201,14 +201,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         public CreateDefaultQuoteAlternativeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone):base(soCredentials, timeZone) {}
     }
 
-    [MessageContract(WrapperName = "CreateDefaultQuoteAlternativeResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultQuoteAlternativeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultQuoteAlternativeResponse : SoWcfResponse 
     {
         /// <summary>
         /// Under the XmlSerializer, a null alternative is written as an explicit nil element. The
         /// data contract serializer ignores this attribute.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public QuoteAlternative Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public QuoteAlternative Response;
 
         public CreateDefaultQuoteAlternativeResponse() {}
 
@@ -218,10 +218,10 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "SaveQuoteAlternative", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveQuoteAlternative", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveQuoteAlternativeRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public QuoteAlternative QuoteAlternative;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public QuoteAlternative QuoteAlternative;
 
         public SaveQuoteAlternativeRequest() {}
 
@@ -237,14 +237,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "SaveQuoteAlternativeResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveQuoteAlternativeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveQuoteAlternativeResponse : SoWcfResponse 
     {
         /// <summary>
         /// The saved alternative comes back in Response, a separate element from the
         /// QuoteAlternative element of the request.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public QuoteAlternative Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public QuoteAlternative Response;
 
         public SaveQuoteAlternativeResponse() {}
 
@@ -254,18 +254,18 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "GetConfigurationFields", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetConfigurationFields", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetConfigurationFieldsRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// ConnectionId is element 0 and ConnectorName element 1. Changing either Order value
         /// changes the sequence clients must send.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int ConnectionId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int ConnectionId;
         /// <summary>
         /// A null ConnectorName is passed through as is; nothing here checks it for null or empty.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 1)] public string ConnectorName;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)] public string ConnectorName;
 
         public GetConfigurationFieldsRequest() {}
 
@@ -282,14 +282,14 @@ namespace ZenreTix.Services83.Wcf.WcfQuoteService
         }
     }
 
-    [MessageContract(WrapperName = "GetConfigurationFieldsResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetConfigurationFieldsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetConfigurationFieldsResponse : SoWcfResponse 
     {
         /// <summary>
         /// FieldMetadataDictionary must be serializable by whichever serializer formats this
         /// message, since it travels as the single body element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public FieldMetadataDictionary Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public FieldMetadataDictionary Response;
 
         public GetConfigurationFieldsResponse() {}
 

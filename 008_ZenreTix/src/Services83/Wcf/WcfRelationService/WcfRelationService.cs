@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
     /// <summary>
     /// No body members; only what the base request adds travels with this operation.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultContactRelationEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultContactRelationEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultContactRelationEntityRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultContactRelationEntityRequest() {}
@@ -15,14 +15,14 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
         public CreateDefaultContactRelationEntityRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone):base(soCredentials, timeZone) {}
     }
 
-    [MessageContract(WrapperName = "CreateDefaultContactRelationEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultContactRelationEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultContactRelationEntityResponse : SoWcfResponse 
     {
         /// <summary>
         /// Under the XmlSerializer, a null entity is written as an explicit nil element rather than
         /// omitted. The data contract serializer ignores this attribute.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public ContactRelationEntity Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public ContactRelationEntity Response;
 
         public CreateDefaultContactRelationEntityResponse() {}
 
@@ -32,14 +32,14 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
         }
     }
 
-    [MessageContract(WrapperName = "GetContactRelationEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactRelationEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetContactRelationEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// With no Name set, the field name is the body element name, so renaming it changes the
         /// message.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int ContactRelationEntityId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int ContactRelationEntityId;
 
         public GetContactRelationEntityRequest() {}
 
@@ -55,10 +55,10 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
         }
     }
 
-    [MessageContract(WrapperName = "GetContactRelationEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactRelationEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetContactRelationEntityResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public ContactRelationEntity Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public ContactRelationEntity Response;
 
         public GetContactRelationEntityResponse() {}
 
@@ -68,14 +68,14 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
         }
     }
 
-    [MessageContract(WrapperName = "SaveContactRelation", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveContactRelation", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveContactRelationRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The element on the wire is named after this field, so the field name is part of the
         /// contract.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public ContactRelationEntity ContactRelationEntity;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public ContactRelationEntity ContactRelationEntity;
 
         public SaveContactRelationRequest() {}
 
@@ -91,13 +91,13 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
         }
     }
 
-    [MessageContract(WrapperName = "SaveContactRelationResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveContactRelationResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveContactRelationResponse : SoWcfResponse 
     {
         /// <summary>
         /// Save returns the entity under Response rather than under the request's element name.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public ContactRelationEntity Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public ContactRelationEntity Response;
 
         public SaveContactRelationResponse() {}
 
@@ -107,13 +107,13 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
         }
     }
 
-    [MessageContract(WrapperName = "DeleteContactRelation", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteContactRelation", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteContactRelationRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Delete and Get both send this id as their only body member, under the same element name.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int ContactRelationEntityId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int ContactRelationEntityId;
 
         public DeleteContactRelationRequest() {}
 
@@ -132,7 +132,7 @@ namespace ZenreTix.Services83.Wcf.WcfRelationService
     /// <summary>
     /// The reply has no body members; only the base response's time zone comes back.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteContactRelationResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteContactRelationResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteContactRelationResponse : SoWcfResponse 
     {
         public DeleteContactRelationResponse() {}

@@ -8,7 +8,7 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
     /// This request has no body members, so the wrapper element arrives empty apart from what the
     /// base request adds.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultSatellite", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultSatellite", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultSatelliteRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultSatelliteRequest() {}
@@ -16,7 +16,7 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         public CreateDefaultSatelliteRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone):base(soCredentials, timeZone) {}
     }
 
-    [MessageContract(WrapperName = "CreateDefaultSatelliteResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultSatelliteResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultSatelliteResponse : SoWcfResponse 
     {
         /// <summary>
@@ -24,7 +24,7 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         /// nil element instead of being left out. The data contract serializer ignores this
         /// attribute.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public Satellite Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0), XmlElement(IsNullable=true)] public Satellite Response;
 
         public CreateDefaultSatelliteResponse() {}
 
@@ -38,14 +38,14 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "SaveSatellite", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveSatellite", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveSatelliteRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0 makes this the first element inside the SaveSatellite wrapper. Changing Order
         /// reorders the wire message.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public Satellite Satellite;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public Satellite Satellite;
 
         public SaveSatelliteRequest() {}
 
@@ -61,10 +61,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "SaveSatelliteResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveSatelliteResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveSatelliteResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public Satellite Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public Satellite Response;
 
         /// <summary>
         /// Deserialization creates the message through this public parameterless constructor and
@@ -78,10 +78,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "GetArea", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetArea", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAreaRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int AreaId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int AreaId;
 
         public GetAreaRequest() {}
 
@@ -97,10 +97,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "GetAreaResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAreaResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAreaResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public Area Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public Area Response;
 
         public GetAreaResponse() {}
 
@@ -110,15 +110,15 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "SetFreetextSearchEnabledOnArea", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetFreetextSearchEnabledOnArea", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SetFreetextSearchEnabledOnAreaRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// AreaId goes first and FreetextEnabled second because of their Order values. Swapping
         /// them changes the element sequence that existing clients send.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int AreaId;
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 1)] public bool FreetextEnabled;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int AreaId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)] public bool FreetextEnabled;
 
         public SetFreetextSearchEnabledOnAreaRequest() {}
 
@@ -139,7 +139,7 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
     /// <summary>
     /// The reply has no body members; only the base response's time zone comes back.
     /// </summary>
-    [MessageContract(WrapperName = "SetFreetextSearchEnabledOnAreaResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetFreetextSearchEnabledOnAreaResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SetFreetextSearchEnabledOnAreaResponse : SoWcfResponse 
     {
         public SetFreetextSearchEnabledOnAreaResponse() {}
@@ -147,14 +147,14 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         public SetFreetextSearchEnabledOnAreaResponse(SoTimeZoneHeader timeZone): base(timeZone) {}
     }
 
-    [MessageContract(WrapperName = "GetAreaList", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAreaList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAreaListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The array is sent as given. Nothing here removes duplicate ids or rejects a null or
         /// empty array.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int[] AreaIds;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int[] AreaIds;
 
         public GetAreaListRequest() {}
 
@@ -170,10 +170,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "GetAreaListResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAreaListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetAreaListResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public Area[] Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public Area[] Response;
 
         public GetAreaListResponse() {}
 
@@ -183,10 +183,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "GetSatellite", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSatellite", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetSatelliteRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int SatelliteId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int SatelliteId;
 
         public GetSatelliteRequest() {}
 
@@ -202,10 +202,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "GetSatelliteResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSatelliteResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetSatelliteResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public Satellite Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public Satellite Response;
 
         public GetSatelliteResponse() {}
 
@@ -219,7 +219,7 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
     /// Takes no body members. The central licence comes back as the LicenseOwner array in the
     /// response.
     /// </summary>
-    [MessageContract(WrapperName = "GetCentralLicense", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetCentralLicense", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetCentralLicenseRequest : SoWcfAuthenticatedRequest
     {
         public GetCentralLicenseRequest() {}
@@ -227,10 +227,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         public GetCentralLicenseRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone):base(soCredentials, timeZone) {}
     }
 
-    [MessageContract(WrapperName = "GetCentralLicenseResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetCentralLicenseResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetCentralLicenseResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public LicenseOwner[] Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public LicenseOwner[] Response;
 
         public GetCentralLicenseResponse() {}
 
@@ -240,14 +240,14 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "SaveCentralLicense", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveCentralLicense", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveCentralLicenseRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The whole LicenseOwner array travels in one message, and the response returns an array
         /// of the same type.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public LicenseOwner[] License;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public LicenseOwner[] License;
 
         public SaveCentralLicenseRequest() {}
 
@@ -263,10 +263,10 @@ namespace ZenreTix.Services83.Wcf.WcfReplicationService
         }
     }
 
-    [MessageContract(WrapperName = "SaveCentralLicenseResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveCentralLicenseResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveCentralLicenseResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public LicenseOwner[] Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public LicenseOwner[] Response;
 
         public SaveCentralLicenseResponse() {}
 

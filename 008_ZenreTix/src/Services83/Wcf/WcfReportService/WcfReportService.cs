@@ -7,14 +7,14 @@ namespace ZenreTix.Services83.Wcf.WcfReportService
     /// Clients match this wrapper name and namespace on the wire, so renaming either breaks
     /// existing callers of the operation.
     /// </summary>
-    [MessageContract(WrapperName = "GetReportLabelLayoutEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReportLabelLayoutEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetReportLabelLayoutEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// With no Name set, the field name becomes the body element name, so renaming the field
         /// changes the message.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public int ReportLabelLayoutEntityId;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public int ReportLabelLayoutEntityId;
 
         public GetReportLabelLayoutEntityRequest() {}
 
@@ -30,10 +30,10 @@ namespace ZenreTix.Services83.Wcf.WcfReportService
         }
     }
 
-    [MessageContract(WrapperName = "GetReportLabelLayoutEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReportLabelLayoutEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetReportLabelLayoutEntityResponse : SoWcfResponse 
     {
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)] public ReportLabelLayoutEntity Response;
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)] public ReportLabelLayoutEntity Response;
 
         public GetReportLabelLayoutEntityResponse() {}
 

@@ -8,18 +8,18 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped request for AddContactSelectionMembers. The id and the array are written in the
     /// order the Order values give.
     /// </summary>
-    [MessageContract(WrapperName = "AddContactSelectionMembers", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "AddContactSelectionMembers", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class AddContactSelectionMembersRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0: the target selection id. It defaults to 0 when not set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SelectionId;
         /// <summary>
         /// Order 1. Stays null unless it is set. Both a null array and an empty array can be sent.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public ZenreTix.Services83.ContactPersonId[] ContactPersonIds;
         public AddContactSelectionMembersRequest()
         {

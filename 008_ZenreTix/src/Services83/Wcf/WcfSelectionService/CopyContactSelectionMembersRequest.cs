@@ -8,19 +8,19 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped request for CopyContactSelectionMembers. The two ids are written in the order the
     /// Order values give.
     /// </summary>
-    [MessageContract(WrapperName = "CopyContactSelectionMembers", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CopyContactSelectionMembers", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CopyContactSelectionMembersRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0: the source id. Swapping the Order values would change the element sequence on
         /// the wire.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int FromSelectionId;
         /// <summary>
         /// Order 1: the target id. Like the source id, it defaults to 0 when not set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public int ToSelectionId;
         public CopyContactSelectionMembersRequest()
         {

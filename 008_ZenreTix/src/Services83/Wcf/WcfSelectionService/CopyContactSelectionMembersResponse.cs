@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// <summary>
     /// This reply has no body members. Only the header is returned.
     /// </summary>
-    [MessageContract(WrapperName = "CopyContactSelectionMembersResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CopyContactSelectionMembersResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CopyContactSelectionMembersResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>

@@ -8,29 +8,29 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped request for CreateContactSelectionFromSelection. The four body elements are written
     /// in the order the Order values give.
     /// </summary>
-    [MessageContract(WrapperName = "CreateContactSelectionFromSelection", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateContactSelectionFromSelection", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateContactSelectionFromSelectionRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0: the source selection id. It defaults to 0 when not set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SelectionId;
         /// <summary>
         /// Order 1: the name. It stays null unless it is assigned.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
         public string Name;
         /// <summary>
         /// Order 2. An enum field defaults to its zero value when it is not set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
         public ZenreTix.Services83.SelectionType TargetSelectionType;
         /// <summary>
         /// Order 3. Defaults to false when not set, so members are not copied unless this is set
         /// explicitly.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 3)]
         public bool CopyMembers;
         public CreateContactSelectionFromSelectionRequest()
         {

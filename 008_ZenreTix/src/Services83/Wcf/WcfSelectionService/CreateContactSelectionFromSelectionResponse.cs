@@ -8,13 +8,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped reply for CreateContactSelectionFromSelection. The body carries the selection
     /// entity.
     /// </summary>
-    [MessageContract(WrapperName = "CreateContactSelectionFromSelectionResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateContactSelectionFromSelectionResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateContactSelectionFromSelectionResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the element is absent. Check for null before you read it.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ZenreTix.Services83.SelectionEntity Response;
         public CreateContactSelectionFromSelectionResponse()
         {

@@ -9,14 +9,14 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped reply for CreateDefaultMailMergeSettings. The wrapper name must match the service's
     /// response element.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultMailMergeSettingsResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultMailMergeSettingsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultMailMergeSettingsResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// With IsNullable set, the XmlSerializer writes a null value as an element marked nil
         /// instead of leaving the element out.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElementAttribute(IsNullable = true)]
         public ZenreTix.Services83.MailMergeSettings Response;
         public CreateDefaultMailMergeSettingsResponse()

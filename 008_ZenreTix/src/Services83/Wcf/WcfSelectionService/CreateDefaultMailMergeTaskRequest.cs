@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// <summary>
     /// This request has no body members. Only the headers from the base class are sent.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultMailMergeTask", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultMailMergeTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultMailMergeTaskRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>

@@ -9,14 +9,14 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped reply for CreateDefaultMailMergeTask. The wrapper name must match the service's
     /// response element.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultMailMergeTaskResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultMailMergeTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultMailMergeTaskResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// With IsNullable set, a null task is written as an element marked nil rather than being
         /// omitted.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElementAttribute(IsNullable = true)]
         public ZenreTix.Services83.MailMergeTask Response;
         public CreateDefaultMailMergeTaskResponse()

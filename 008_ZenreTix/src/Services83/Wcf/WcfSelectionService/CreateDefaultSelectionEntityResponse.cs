@@ -9,14 +9,14 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped reply for CreateDefaultSelectionEntity. The wrapper name must match the service's
     /// response element.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultSelectionEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultSelectionEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateDefaultSelectionEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// With IsNullable set, a null entity is written as an element marked nil rather than being
         /// left out.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         [XmlElementAttribute(IsNullable = true)]
         public ZenreTix.Services83.SelectionEntity Response;
         public CreateDefaultSelectionEntityResponse()

@@ -8,13 +8,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped request for CreateTemporaryContactSelectionFromContactPersonIds. The body holds an
     /// array of id objects.
     /// </summary>
-    [MessageContract(WrapperName = "CreateTemporaryContactSelectionFromContactPersonIds", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateTemporaryContactSelectionFromContactPersonIds", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateTemporaryContactSelectionFromContactPersonIdsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Stays null unless it is set. Both a null array and an empty array can be sent.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ZenreTix.Services83.ContactPersonId[] ContactPersonIds;
         public CreateTemporaryContactSelectionFromContactPersonIdsRequest()
         {

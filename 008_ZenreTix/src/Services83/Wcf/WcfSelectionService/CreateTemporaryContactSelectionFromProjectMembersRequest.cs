@@ -8,13 +8,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped request for CreateTemporaryContactSelectionFromProjectMembers. The body holds a
     /// single project id.
     /// </summary>
-    [MessageContract(WrapperName = "CreateTemporaryContactSelectionFromProjectMembers", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateTemporaryContactSelectionFromProjectMembers", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CreateTemporaryContactSelectionFromProjectMembersRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A value type, so it defaults to 0 and is still sent when it is never set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int ProjectId;
         public CreateTemporaryContactSelectionFromProjectMembersRequest()
         {

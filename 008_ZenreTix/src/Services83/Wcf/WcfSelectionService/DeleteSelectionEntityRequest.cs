@@ -7,13 +7,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// <summary>
     /// Wrapped request for DeleteSelectionEntity. The body holds a single integer id.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteSelectionEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteSelectionEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class DeleteSelectionEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A value type, so it defaults to 0 and is still sent when it is never set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SelectionEntityId;
         public DeleteSelectionEntityRequest()
         {

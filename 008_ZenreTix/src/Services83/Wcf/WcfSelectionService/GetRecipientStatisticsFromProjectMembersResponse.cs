@@ -8,13 +8,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped reply for GetRecipientStatisticsFromProjectMembers. The wrapper name must match the
     /// service's response element.
     /// </summary>
-    [MessageContract(WrapperName = "GetRecipientStatisticsFromProjectMembersResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetRecipientStatisticsFromProjectMembersResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetRecipientStatisticsFromProjectMembersResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the element is absent. Check for null before you read it.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ZenreTix.Services83.RecipientStatistics Response;
         public GetRecipientStatisticsFromProjectMembersResponse()
         {

@@ -7,13 +7,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// <summary>
     /// Wrapped request for GetRecipientStatistics. The body holds a single selection id.
     /// </summary>
-    [MessageContract(WrapperName = "GetRecipientStatistics", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetRecipientStatistics", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetRecipientStatisticsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A value type, so it defaults to 0 and is still sent when it is never set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SelectionId;
         public GetRecipientStatisticsRequest()
         {

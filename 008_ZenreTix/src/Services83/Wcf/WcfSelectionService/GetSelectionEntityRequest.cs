@@ -7,13 +7,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// <summary>
     /// Wrapped request for GetSelectionEntity. The body holds a single integer id.
     /// </summary>
-    [MessageContract(WrapperName = "GetSelectionEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSelectionEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetSelectionEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Defaults to 0 and is still sent when it is never assigned.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int SelectionEntityId;
         public GetSelectionEntityRequest()
         {

@@ -8,13 +8,13 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// Wrapped reply for GetSelectionEntity. The wrapper name must match the service's response
     /// element.
     /// </summary>
-    [MessageContract(WrapperName = "GetSelectionEntityResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSelectionEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetSelectionEntityResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// Stays null when the element is absent. Check for null before you use it.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ZenreTix.Services83.SelectionEntity Response;
         public GetSelectionEntityResponse()
         {

@@ -7,14 +7,14 @@ namespace ZenreTix.Services83.Wcf.WcfSelectionService
     /// <summary>
     /// Wrapped request for SaveSelectionEntity. The body holds the whole entity to save.
     /// </summary>
-    [MessageContract(WrapperName = "SaveSelectionEntity", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveSelectionEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class SaveSelectionEntityRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Stays null when the credentials-only constructor is used. This member has no IsNullable
         /// setting, unlike the default-creation replies.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ZenreTix.Services83.SelectionEntity SelectionEntity;
         public SaveSelectionEntityRequest()
         {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// <summary>
     /// This request has no body members. Only the headers set through the base class are sent.
     /// </summary>
-    [MessageContract(WrapperName = "CanCreateAppointmentInAllDiaries", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CanCreateAppointmentInAllDiaries", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CanCreateAppointmentInAllDiariesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>

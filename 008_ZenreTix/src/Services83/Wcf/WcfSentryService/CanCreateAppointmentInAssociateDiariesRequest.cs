@@ -7,13 +7,13 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// Wrapped request for CanCreateAppointmentInAssociateDiaries. The body holds an array of
     /// associate ids.
     /// </summary>
-    [MessageContract(WrapperName = "CanCreateAppointmentInAssociateDiaries", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "CanCreateAppointmentInAssociateDiaries", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class CanCreateAppointmentInAssociateDiariesRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Stays null unless it is set. A null array and an empty array are both possible inputs.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public int[] AssociateIds;
         public CanCreateAppointmentInAssociateDiariesRequest()
         {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// This request has no body members, so only the headers set through the base class travel with
     /// it.
     /// </summary>
-    [MessageContract(WrapperName = "GetFunctionRights", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetFunctionRights", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetFunctionRightsRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>

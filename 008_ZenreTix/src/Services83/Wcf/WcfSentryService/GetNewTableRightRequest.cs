@@ -7,13 +7,13 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// Wrapped request for the GetNewTableRight operation. The wrapper name and namespace must
     /// match the service's element exactly, or the call fails to dispatch.
     /// </summary>
-    [MessageContract(WrapperName = "GetNewTableRight", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetNewTableRight", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetNewTableRightRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The only body element. Left null when the credentials-only constructor is used.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string TableName;
         /// <summary>
         /// The serializer needs a parameterless constructor, so keep it even if nothing calls it.

@@ -7,13 +7,13 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// Wrapped reply for GetTableRightByOwnership. The wrapper name must match the service's
     /// response element.
     /// </summary>
-    [MessageContract(WrapperName = "GetTableRightByOwnershipResponse", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTableRightByOwnershipResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class GetTableRightByOwnershipResponse : ZenreTix.Services83.Wcf.SoWcfResponse
     {
         /// <summary>
         /// The single body element. It is null when the reply leaves it out.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public ZenreTix.Services83.TableRight Response;
         public GetTableRightByOwnershipResponse()
         {

@@ -7,14 +7,14 @@ namespace ZenreTix.Services83.Wcf.WcfSentryService
     /// Wrapped request for HasFunctionRight. The wrapper name must match the service's operation
     /// element.
     /// </summary>
-    [MessageContract(WrapperName = "HasFunctionRight", WrapperNamespace = "http://crm.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+    [MessageContract(WrapperName = "HasFunctionRight", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
     public class HasFunctionRightRequest : ZenreTix.Services83.Wcf.SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The name of the right to check. Stays null when the credentials-only constructor is
         /// used.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://crm.example/ws/crm/NetServer/Services83", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
         public string FunctionRight;
         public HasFunctionRightRequest()
         {

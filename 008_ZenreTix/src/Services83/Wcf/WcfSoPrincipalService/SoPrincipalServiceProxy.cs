@@ -11,7 +11,7 @@ namespace ZenreTix.Services83.Wcf.WcfSoPrincipalService;
 /// <summary>
 /// WCF GetSystemInfo request.
 /// </summary>
-[MessageContract(WrapperName = "GetSystemInfo", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "GetSystemInfo", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public class GetSystemInfoRequest : SoWcfRequest
 {
     /// <summary>
@@ -25,14 +25,14 @@ public class GetSystemInfoRequest : SoWcfRequest
 /// WCF GetSystemInfo response.
 /// </summary>
 [WsdlDocumentation("System information about the currently running NetServer and Database")]
-[MessageContract(WrapperName = "GetSystemInfoResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "GetSystemInfoResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public class GetSystemInfoResponse : SoWcfResponse
 {
     /// <summary>
     /// Carrier of information about current system.
     /// </summary>
     [WsdlDocumentation("Get information about the current system.")]
-    [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+    [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     public SoSystemInfoCarrier SystemInfo { get; set; }
 
     /// <summary>
@@ -57,7 +57,7 @@ public class GetSystemInfoResponse : SoWcfResponse
 /// <summary>
 /// WCF AuthenticateImplicit request.
 /// </summary>
-[MessageContract(WrapperName = "AuthenticateImplicit", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "AuthenticateImplicit", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public class AuthenticateImplicitRequest : SoWcfRequest
 {
     /// <summary>
@@ -71,21 +71,21 @@ public class AuthenticateImplicitRequest : SoWcfRequest
 /// WCF AuthenticateUsernamePassword request.
 /// </summary>
 [WsdlDocumentation("Authentication request parameter for username/password authentication")]
-[MessageContract(WrapperName = "AuthenticateUsernamePassword", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "AuthenticateUsernamePassword", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public class AuthenticateUsernamePasswordRequest : SoWcfRequest
 {
     /// <summary>
     /// The name of the user. Used by the server to get user to log in.
     /// </summary>
     [WsdlDocumentation("User name (associate.name)")]
-    [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+    [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     public string UserName { get; set; }
 
     /// <summary>
     /// The password of the login used by the server to autentitcate the user.
     /// </summary>
     [WsdlDocumentation("Password")]
-    [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+    [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
     public string Password { get; set; }
 
     /// <summary>
@@ -114,7 +114,7 @@ public class AuthenticateUsernamePasswordRequest : SoWcfRequest
 /// for authentication.
 /// </summary>
 [Serializable]
-[CollectionDataContract(Name = "AuthenticationGenericData", ItemName = "AuthenticationGenericDataKeyValuePair", KeyName = "Key", ValueName = "Value", Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83")]
+[CollectionDataContract(Name = "AuthenticationGenericData", ItemName = "AuthenticationGenericDataKeyValuePair", KeyName = "Key", ValueName = "Value", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83")]
 public class AuthenticationGenericData : Dictionary<string, string>
 {
     /// <summary>
@@ -128,14 +128,14 @@ public class AuthenticationGenericData : Dictionary<string, string>
 /// WCF AuthenticateGeneric request.
 /// </summary>
 [WsdlDocumentation("Authentication request parameter for generic (name/value collection)")]
-[MessageContract(WrapperName = "AuthenticateGeneric", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "AuthenticateGeneric", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public class AuthenticateGenericRequest : SoWcfRequest
 {
     /// <summary>
     /// Authentication data as key/value pairs.
     /// </summary>
     [WsdlDocumentation("User name (associate.name)")]
-    [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+    [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     public AuthenticationGenericData AuthenticationData { get; set; }
 
     /// <summary>
@@ -150,14 +150,14 @@ public class AuthenticateGenericRequest : SoWcfRequest
 /// WCF Authenticate Response.
 /// </summary>
 [WsdlDocumentation("Authentication response")]
-[MessageContract(WrapperName = "AuthenticateResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", IsWrapped = true)]
+[MessageContract(WrapperName = "AuthenticateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", IsWrapped = true)]
 public class AuthenticateResponse : SoWcfResponse
 {
     /// <summary>
     /// Carrier of information about the authenticated principal (AssociateDefinition)
     /// </summary>
     [WsdlDocumentation("Carrier of information about the authenticated principal")]
-    [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 0)]
+    [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 0)]
     [XmlElement(IsNullable = true)]
     public SoPrincipalCarrier Response;
 
@@ -165,7 +165,7 @@ public class AuthenticateResponse : SoWcfResponse
     /// The authrorization header.
     /// </summary>
     [WsdlDocumentation("Session ticket credentials for use in future requests")]
-    [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 1)]
+    [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 1)]
     [XmlElement(IsNullable = true)]
     public SoCredentialsHeader Credentials;
 
@@ -173,7 +173,7 @@ public class AuthenticateResponse : SoWcfResponse
     /// Indicating whether or not the login was succesfull.
     /// </summary>
     [WsdlDocumentation("Authentication status")]
-    [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services83", Order = 2)]
+    [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services83", Order = 2)]
     public bool AuthenticationSucceeded;
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace ZenreTix.Services84.Wcf.WcfAppointmentService
         /// including case and the lack of a trailing slash, because XML namespaces are compared as
         /// plain strings.
         /// </summary>
-        internal const string Uri = "http://www.crmvendor.example/ws/crm/NetServer/Services84";
+        internal const string Uri = "http://www.zenretix.net/ws/crm/NetServer/Services84";
     }
 
     /// <summary>

@@ -7,34 +7,34 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// Every context id is an int, so 0 stands for an omitted record; this operation carries no
     /// Source text or encoding.
     /// </summary>
-    [MessageContract(WrapperName = "CreateNewPhysicalDocumentFromTemplate", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateNewPhysicalDocumentFromTemplate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class CreateNewPhysicalDocumentFromTemplateRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public int ContactId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int PersonId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 2)]
         public int AppointmentId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 3)]
         public int DocumentId;
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 4)]
         public int SaleId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 5)]
         public int SelectionId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 6)]
         public int ProjectId;
 
         /// <summary>
         /// Named UiCulture here but CultureName in the substitution requests, so the element names
         /// on the wire differ.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 7)]
         public string UiCulture;
 
         public CreateNewPhysicalDocumentFromTemplateRequest() { }
@@ -72,10 +72,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// <summary>
     /// Returns a DocumentEntity instead of text or bytes.
     /// </summary>
-    [MessageContract(WrapperName = "CreateNewPhysicalDocumentFromTemplateResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateNewPhysicalDocumentFromTemplateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class CreateNewPhysicalDocumentFromTemplateResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public DocumentEntity Response;
 
         public CreateNewPhysicalDocumentFromTemplateResponse() { }
@@ -95,22 +95,22 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// Identifies the merge document by id, with AssociateId in place of the contact and sale ids
     /// used elsewhere.
     /// </summary>
-    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariables", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariables", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteMergeDocumentTemplateVariablesRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public int DocumentId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int AssociateId;
 
         /// <summary>
         /// Paired by index with CustomValues, as in the other array-based requests.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 2)]
         public string[] CustomTags;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 3)]
         public string[] CustomValues;
 
         public SubstituteMergeDocumentTemplateVariablesRequest() { }
@@ -142,10 +142,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// Merged output is returned as raw bytes, not as a string like the plain substitution
     /// operations.
     /// </summary>
-    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariablesResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariablesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteMergeDocumentTemplateVariablesResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public byte[] Response;
 
         public SubstituteMergeDocumentTemplateVariablesResponse() { }
@@ -165,16 +165,16 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// Dictionary variant of the merge substitution; the tag/value pairs are in one member at Order
     /// 2.
     /// </summary>
-    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariables2", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariables2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteMergeDocumentTemplateVariables2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public int DocumentId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int AssociateId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 2)]
         public StringDictionary CustomTags;
 
         public SubstituteMergeDocumentTemplateVariables2Request() { }
@@ -203,10 +203,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// <summary>
     /// Same byte-array result as the array-based merge substitution.
     /// </summary>
-    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariables2Response", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariables2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteMergeDocumentTemplateVariables2Response : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public byte[] Response;
 
         public SubstituteMergeDocumentTemplateVariables2Response() { }

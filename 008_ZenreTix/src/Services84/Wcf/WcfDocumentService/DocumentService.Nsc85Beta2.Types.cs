@@ -7,10 +7,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// All inputs are bundled in a single TemplateVariablesParameters member, so new fields can be
     /// added to that type without reordering this contract.
     /// </summary>
-    [MessageContract(WrapperName = "SubstituteTemplateVariablesEx", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SubstituteTemplateVariablesEx", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteTemplateVariablesExRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public TemplateVariablesParameters Parameters;
 
         public SubstituteTemplateVariablesExRequest() { }
@@ -32,13 +32,13 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
         }
     }
 
-    [MessageContract(WrapperName = "SubstituteTemplateVariablesExResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SubstituteTemplateVariablesExResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteTemplateVariablesExResponse : SoWcfResponse
     {
         /// <summary>
         /// The text result has the same shape as the older substitution operations.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public string Response;
 
         public SubstituteTemplateVariablesExResponse() { }
@@ -57,10 +57,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
 	/// <summary>
 	/// Access check only: it sends a document id and gets no data back.
 	/// </summary>
-	[MessageContract(WrapperName = "VerifyGetDocumentStream", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+	[MessageContract(WrapperName = "VerifyGetDocumentStream", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
 	public class VerifyGetDocumentStreamRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
 		public int DocumentId;
 
 		public VerifyGetDocumentStreamRequest() { }
@@ -86,7 +86,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
 	/// Empty reply: success means the document stream can be fetched, and a refusal shows up as a
 	/// fault.
 	/// </summary>
-	[MessageContract(WrapperName = "VerifyGetDocumentStreamResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+	[MessageContract(WrapperName = "VerifyGetDocumentStreamResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
 	public class VerifyGetDocumentStreamResponse : SoWcfResponse
 	{
 		public VerifyGetDocumentStreamResponse() { }
@@ -104,44 +104,44 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
 	/// The member order here differs from the older requests (ProjectId and SelectionId come before
 	/// AppointmentId), so keep the Order values and constructor argument order aligned.
 	/// </summary>
-	[MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariablesEx", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+	[MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariablesEx", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteMergeDocumentTemplateVariablesExRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// MergeDocumentId is the template being merged; DocumentId at Order 6 is a separate
         /// context record.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public int  MergeDocumentId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public int  ContactId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 2)]
         public int  PersonId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 3)]
         public int  ProjectId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 4)]
         public int  SelectionId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 5)]
         public int  AppointmentId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 6)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 6)]
         public int  DocumentId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 7)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 7)]
         public int  SaleId;
 
         /// <summary>
         /// Index-paired with CustomValues at Order 9; lengths are not checked here.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 8)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 8)]
         public string[]  CustomTags ;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 9)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 9)]
         public string[]  CustomValues ;
 
 		public SubstituteMergeDocumentTemplateVariablesExRequest() { }
@@ -188,10 +188,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// <summary>
     /// Merged result is returned as raw bytes.
     /// </summary>
-    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariablesExResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SubstituteMergeDocumentTemplateVariablesExResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SubstituteMergeDocumentTemplateVariablesExResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public byte[] Response;
 
         public SubstituteMergeDocumentTemplateVariablesExResponse() { }

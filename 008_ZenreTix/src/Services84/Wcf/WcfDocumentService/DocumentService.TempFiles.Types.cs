@@ -7,17 +7,17 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// Uploads file content in the message body; the whole byte array is buffered, so binding
     /// message-size quotas limit how large a file can be.
     /// </summary>
-    [MessageContract(WrapperName = "CreateTempFile", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateTempFile", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class CreateTempFileRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public string Filename;
 
         /// <summary>
         /// Despite its name this is a byte array, not a stream, and it is sent as base64 in XML
         /// unless the binding uses MTOM.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public byte[] DataStream;
 
         public CreateTempFileRequest() { }
@@ -45,10 +45,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// The returned string is the only handle the client gets back from the upload; GetTempFile and
     /// DeleteTempFile both take a Filename.
     /// </summary>
-    [MessageContract(WrapperName = "CreateTempFileResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateTempFileResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class CreateTempFileResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public string Response;
         public CreateTempFileResponse() { }
 
@@ -68,10 +68,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// Fetch is keyed only by Filename, so the client must keep the name it got when creating the
     /// file.
     /// </summary>
-    [MessageContract(WrapperName = "GetTempFile", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTempFile", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class GetTempFileRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public string Filename;
 
         public GetTempFileRequest() { }
@@ -92,14 +92,14 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
         }
     }
 
-    [MessageContract(WrapperName = "GetTempFileResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTempFileResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class GetTempFileResponse : SoWcfResponse
     {
         /// <summary>
         /// The file content comes back whole as a byte array, which is subject to the same size
         /// quotas as the upload.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public byte[] Response;
 
         public GetTempFileResponse() { }
@@ -119,10 +119,10 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// <summary>
     /// Delete takes only the file name.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteTempFile", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteTempFile", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class DeleteTempFileRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public string Filename;
 
         public DeleteTempFileRequest() { }
@@ -147,7 +147,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// No body members: success is signalled only by the reply arriving, and failures come back as
     /// faults.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteTempFileResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteTempFileResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class DeleteTempFileResponse : SoWcfResponse
     {
         public DeleteTempFileResponse() { }
@@ -166,16 +166,16 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// Uploads template content under a file name; Personal selects between two storage targets on
     /// the server.
     /// </summary>
-    [MessageContract(WrapperName = "SetTemplateStream", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetTemplateStream", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SetTemplateStreamRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 0)]
         public string Filename;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 1)]
         public bool Personal;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", Order = 2)]
         public byte[] Stream;
 
         public SetTemplateStreamRequest() { }
@@ -203,7 +203,7 @@ namespace ZenreTix.Services84.Wcf.WcfDocumentService
     /// <summary>
     /// Empty reply body, so success is known only because no fault came back.
     /// </summary>
-    [MessageContract(WrapperName = "SetTemplateStreamResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services84", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetTemplateStreamResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services84", IsWrapped = true)]
     public class SetTemplateStreamResponse : SoWcfResponse
     {
         public SetTemplateStreamResponse() { }

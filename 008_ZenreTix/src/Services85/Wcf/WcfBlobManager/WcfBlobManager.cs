@@ -8,10 +8,10 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// <summary>
     /// Whole-blob read; the entire content comes back in a single response.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "ReadBlob", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "ReadBlob", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class ReadBlobRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int BlobId;
 
         public ReadBlobRequest() { }
@@ -28,14 +28,14 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// <summary>
     /// Length gives the size and Response the content; Response is nullable for an empty blob.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "ReadBlobResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "ReadBlobResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class ReadBlobResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int Length;
 
         [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public string Response;
 
         public ReadBlobResponse() { }
@@ -56,13 +56,13 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// <summary>
     /// Sends the whole blob content as one string in a single request.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "WriteBlob", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "WriteBlob", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class WriteBlobRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int BlobId;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public string Blob;
 
         public WriteBlobRequest() { }
@@ -78,7 +78,7 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
         }
     }
 
-    [MessageContract(IsWrapped = true, WrapperName = "WriteBlobResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "WriteBlobResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class WriteBlobResponse : SoWcfResponse
     {
         public WriteBlobResponse() { }
@@ -94,10 +94,10 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// <summary>
     /// Begins a read in parts for one blob; calls that follow use the same BlobId.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "BeginReadBlobPart", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "BeginReadBlobPart", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class BeginReadBlobPartRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int BlobId;
 
         public BeginReadBlobPartRequest() { }
@@ -114,10 +114,10 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// <summary>
     /// Response carries a long here, unlike the string content of other responses.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "BeginReadBlobPartResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "BeginReadBlobPartResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class BeginReadBlobPartResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public long Response;
 
         public BeginReadBlobPartResponse() { }
@@ -136,16 +136,16 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// Reads Length units from BlobPosition; keep the position below the value returned when the
     /// read began.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "ReadBlobPart", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "ReadBlobPart", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class ReadBlobPartRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int BlobId;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public long BlobPosition;
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 2)]
         public int Length;
 
         public ReadBlobPartRequest() { }
@@ -167,12 +167,12 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// Length is the amount actually returned, which may be less than asked for at the end of the
     /// blob.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "ReadBlobPartResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "ReadBlobPartResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class ReadBlobPartResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public string Response;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public int Length;
 
         public ReadBlobPartResponse() { }
@@ -193,10 +193,10 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
     /// <summary>
     /// Ends the read in parts started by BeginReadBlobPart for the same BlobId.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "EndReadBlobPart", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "EndReadBlobPart", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class EndReadBlobPartRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int BlobId;
 
         public EndReadBlobPartRequest() { }
@@ -210,7 +210,7 @@ namespace ZenreTix.Services85.Wcf.WcfBlobManager
         }
     }
 
-    [MessageContract(IsWrapped = true, WrapperName = "EndReadBlobPartResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "EndReadBlobPartResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class EndReadBlobPartResponse : SoWcfResponse
     {
         public EndReadBlobPartResponse() { }

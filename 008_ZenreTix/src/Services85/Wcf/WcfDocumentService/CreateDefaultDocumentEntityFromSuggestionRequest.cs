@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace ZenreTix.Services85.Wcf.WcfDocumentService
 {
-    [MessageContract(WrapperName = "CreateDefaultDocumentEntityFromSuggestion", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultDocumentEntityFromSuggestion", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class CreateDefaultDocumentEntityFromSuggestionRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultDocumentEntityFromSuggestionRequest() { }
@@ -25,7 +25,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             SuggestedDocumentId = suggestedDocumentId;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int SuggestedDocumentId;
     }
 }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// <summary>
     /// Array of contact documents filtered by template type.
     /// </summary>
-    [MessageContract(WrapperName = "GetContactDocumentsByTemplateTypesResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactDocumentsByTemplateTypesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetContactDocumentsByTemplateTypesResponse : SoWcfResponse
     {
         public GetContactDocumentsByTemplateTypesResponse() { }
@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public Document[] Response;
     }
 }

@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace ZenreTix.Services85.Wcf.WcfDocumentService
 {
-    [MessageContract(WrapperName = "GetDocumentCommands", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDocumentCommands", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetDocumentCommandsRequest : SoWcfAuthenticatedRequest
     {
         public GetDocumentCommandsRequest() { }
@@ -26,12 +26,12 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             AllowedReturnTypes = allowedReturnTypes;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int DocumentId;
         /// <summary>
         /// Second body element; keep Order 1 so the id stays first in the wrapped message.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public string[] AllowedReturnTypes;
     }
 }

@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace ZenreTix.Services85.Wcf.WcfDocumentService
 {
-    [MessageContract(WrapperName = "GetDocumentProperties", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDocumentProperties", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetDocumentPropertiesRequest : SoWcfAuthenticatedRequest
     {
         public GetDocumentPropertiesRequest() { }
@@ -26,13 +26,13 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             RequestedProperties = requestedProperties;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int DocumentId;
         /// <summary>
         /// Order 1 puts the property names after the document id on the wire, so both members must
         /// keep their order values.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public string[] RequestedProperties;
     }
 }

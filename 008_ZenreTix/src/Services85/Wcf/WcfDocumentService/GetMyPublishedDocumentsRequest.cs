@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// <summary>
     /// No body members; which documents are returned depends only on the credentials header.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyPublishedDocuments", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyPublishedDocuments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetMyPublishedDocumentsRequest : SoWcfAuthenticatedRequest
     {
         public GetMyPublishedDocumentsRequest() { }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// <summary>
     /// Array of documents for the person.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonDocumentsResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonDocumentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetPersonDocumentsResponse : SoWcfResponse
     {
         public GetPersonDocumentsResponse() { }
@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public Document[] Response;
     }
 }

@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace ZenreTix.Services85.Wcf.WcfDocumentService
 {
-    [MessageContract(WrapperName = "GetPluginCapabilities", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPluginCapabilities", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetPluginCapabilitiesRequest : SoWcfAuthenticatedRequest
     {
         public GetPluginCapabilitiesRequest() { }
@@ -28,7 +28,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
         /// Order fixes the element position in the wrapped body; changing it alters the wire
         /// format.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int PluginId;
     }
 }

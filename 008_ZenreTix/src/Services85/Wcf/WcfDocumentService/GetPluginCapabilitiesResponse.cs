@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// Capabilities come back as a string dictionary, the same shape the plugin list and property
     /// responses use.
     /// </summary>
-    [MessageContract(WrapperName = "GetPluginCapabilitiesResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPluginCapabilitiesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetPluginCapabilitiesResponse : SoWcfResponse
     {
         public GetPluginCapabilitiesResponse() { }
@@ -18,7 +18,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public StringDictionary Response;
     }
 }

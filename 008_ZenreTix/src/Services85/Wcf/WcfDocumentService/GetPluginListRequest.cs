@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// Request carrying only the credentials and time zone headers; the wrapped body has no
     /// members.
     /// </summary>
-    [MessageContract(WrapperName = "GetPluginList", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPluginList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetPluginListRequest : SoWcfAuthenticatedRequest
     {
         public GetPluginListRequest() { }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// Wrapped plugin list response; the single body member keeps the dictionary under the shared
     /// service namespace.
     /// </summary>
-    [MessageContract(WrapperName = "GetPluginListResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPluginListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetPluginListResponse : SoWcfResponse
     {
         public GetPluginListResponse() { }
@@ -18,7 +18,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public StringDictionary Response;
     }
 }

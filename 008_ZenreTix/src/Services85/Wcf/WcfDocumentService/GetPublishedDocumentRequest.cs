@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace ZenreTix.Services85.Wcf.WcfDocumentService
 {
-    [MessageContract(WrapperName = "GetPublishedDocument", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPublishedDocument", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetPublishedDocumentRequest : SoWcfAuthenticatedRequest
     {
         public GetPublishedDocumentRequest() { }
@@ -23,7 +23,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             DocumentId = documentId;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int DocumentId;
     }
 }

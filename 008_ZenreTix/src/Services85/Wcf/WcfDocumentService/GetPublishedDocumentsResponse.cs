@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// <summary>
     /// Array of published documents.
     /// </summary>
-    [MessageContract(WrapperName = "GetPublishedDocumentsResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPublishedDocumentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetPublishedDocumentsResponse : SoWcfResponse
     {
         public GetPublishedDocumentsResponse() { }
@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public Document[] Response;
     }
 }

@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace ZenreTix.Services85.Wcf.WcfDocumentService
 {
-    [MessageContract(WrapperName = "GetSaleDocuments", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleDocuments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetSaleDocumentsRequest : SoWcfAuthenticatedRequest
     {
         public GetSaleDocumentsRequest() { }
@@ -23,7 +23,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             SaleId = saleId;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int SaleId;
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// Wrapped response for the version list; WrapperName and WrapperNamespace must match what
     /// clients expect, or the body element will not bind.
     /// </summary>
-    [MessageContract(WrapperName = "GetVersionListResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetVersionListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class GetVersionListResponse : SoWcfResponse
     {
         public GetVersionListResponse() { }
@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public VersionInfo[] Response;
     }
 }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// <summary>
     /// Returns template information after the save.
     /// </summary>
-    [MessageContract(WrapperName = "SaveDocumentTemplateStreamResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveDocumentTemplateStreamResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class SaveDocumentTemplateStreamResponse : SoWcfResponse
     {
         public SaveDocumentTemplateStreamResponse() { }
@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public TemplateInfo Response;
     }
 }

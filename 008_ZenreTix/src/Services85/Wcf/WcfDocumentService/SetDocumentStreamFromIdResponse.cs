@@ -5,7 +5,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
     /// <summary>
     /// Returns the document entity after the content is set.
     /// </summary>
-    [MessageContract(WrapperName = "SetDocumentStreamFromIdResponse", WrapperNamespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetDocumentStreamFromIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", IsWrapped = true)]
     public class SetDocumentStreamFromIdResponse : SoWcfResponse
     {
         public SetDocumentStreamFromIdResponse() { }
@@ -17,7 +17,7 @@ namespace ZenreTix.Services85.Wcf.WcfDocumentService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://ws.crmvendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public DocumentEntity Response;
     }
 }

@@ -8,18 +8,18 @@ namespace ZenreTix.Services85.Wcf.WcfSoPrincipalService
     /// <summary>
     /// Takes no body members; only the inherited application token header is sent.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "GetSystemInfo", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "GetSystemInfo", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class GetSystemInfoRequest : SoWcfRequest
     {
         public GetSystemInfoRequest() { }
     }
 
     [WsdlDocumentation("System information about the currently running NetServer and Database")]
-    [MessageContract(IsWrapped = true, WrapperName = "GetSystemInfoResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "GetSystemInfoResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class GetSystemInfoResponse : SoWcfResponse
     {
         [WsdlDocumentation("Get information about the current system.")]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public SoSystemInfoCarrier SystemInfo { get; set; }
 
         #region Constructors
@@ -40,7 +40,7 @@ namespace ZenreTix.Services85.Wcf.WcfSoPrincipalService
     /// <summary>
     /// Sign-in without a body; the identity has to come from outside the message body.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateImplicit", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateImplicit", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class AuthenticateImplicitRequest : SoWcfRequest
     {
         public AuthenticateImplicitRequest() { }
@@ -51,14 +51,14 @@ namespace ZenreTix.Services85.Wcf.WcfSoPrincipalService
     /// the wire layout.
     /// </summary>
     [WsdlDocumentation("Authentication request parameter for username/password authentication")]
-    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateUsernamePassword", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateUsernamePassword", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class AuthenticateUsernamePasswordRequest : SoWcfRequest
     {
         [WsdlDocumentation("User name (associate.name)")]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public string UserName { get; set; }
         [WsdlDocumentation("Password")]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public string Password { get; set; }
 
         #region Constructors
@@ -79,14 +79,14 @@ namespace ZenreTix.Services85.Wcf.WcfSoPrincipalService
     /// unique, and a duplicate key throws when added.
     /// </summary>
     [SerializableAttribute]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "AuthenticationGenericData", ItemName = "AuthenticationGenericDataKeyValuePair", KeyName = "Key", ValueName = "Value", Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "AuthenticationGenericData", ItemName = "AuthenticationGenericDataKeyValuePair", KeyName = "Key", ValueName = "Value", Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class AuthenticationGenericData : Dictionary<string, string>
     {
         public AuthenticationGenericData() { }
     }
 
     [WsdlDocumentation("Authentication request parameter for generic (name/value collection)")]
-    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateGeneric", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateGeneric", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class AuthenticateGenericRequest : SoWcfRequest
     {
         /// <summary>
@@ -94,7 +94,7 @@ namespace ZenreTix.Services85.Wcf.WcfSoPrincipalService
         /// name/value collection.
         /// </summary>
         [WsdlDocumentation("User name (associate.name)")]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public AuthenticationGenericData AuthenticationData { get; set; }
 
         #region Constructors
@@ -109,12 +109,12 @@ namespace ZenreTix.Services85.Wcf.WcfSoPrincipalService
     /// sign-in outcome, the other whether the call itself ran.
     /// </summary>
     [WsdlDocumentation("Authentication response")]
-    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "AuthenticateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class AuthenticateResponse : SoWcfResponse
     {
         [WsdlDocumentation("Carrier of information about the authenticated principal")]
         [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public SoPrincipalCarrier Response;
 
         /// <summary>
@@ -123,11 +123,11 @@ namespace ZenreTix.Services85.Wcf.WcfSoPrincipalService
         /// </summary>
         [WsdlDocumentation("Session ticket credentials for use in future requests")]
         [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 1)]
         public SoCredentialsHeader Credentials;
 
         [WsdlDocumentation("Authentication status")]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 2)]
         public bool AuthenticationSucceeded;
 
         #region Constructors

@@ -7,7 +7,7 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
     /// <summary>
     /// Body is empty; only the session and time zone headers are sent.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "CreateDefaultWebhook", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "CreateDefaultWebhook", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class CreateDefaultWebhookRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultWebhookRequest() { }
@@ -18,14 +18,14 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
         }
     }
 
-    [MessageContract(IsWrapped = true, WrapperName = "CreateDefaultWebhookResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "CreateDefaultWebhookResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class CreateDefaultWebhookResponse : SoWcfResponse
     {
         /// <summary>
         /// Response is nullable, so callers must handle a missing webhook.
         /// </summary>
         [XmlElement(IsNullable = true)]
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public Webhook Response;
 
         public CreateDefaultWebhookResponse() { }
@@ -44,10 +44,10 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
     /// The same message serves both to create and to update a webhook; the saved result comes back
     /// in the response.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "SaveWebhook", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "SaveWebhook", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class SaveWebhookRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public Webhook Webhook;
 
         public SaveWebhookRequest() {}
@@ -69,13 +69,13 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
         }
     }
 
-    [MessageContract(IsWrapped = true, WrapperName = "SaveWebhookResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "SaveWebhookResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class SaveWebhookResponse : SoWcfResponse
     {
         /// <summary>
         /// Carries the webhook as stored after the save, which may differ from the one sent.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public Webhook Response;
 
         public SaveWebhookResponse(){}
@@ -93,10 +93,10 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
     /// <summary>
     /// Identifies the webhook only by its id.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "DeleteWebhook", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "DeleteWebhook", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class DeleteWebhookRequest : SoWcfAuthenticatedRequest
     { 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int WebhookId;
 
         public DeleteWebhookRequest(){}
@@ -119,7 +119,7 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
         }
     }
 
-    [MessageContract(IsWrapped = true, WrapperName = "DeleteWebhookResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "DeleteWebhookResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class DeleteWebhookResponse : SoWcfResponse
     {
         public DeleteWebhookResponse(){}
@@ -134,10 +134,10 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
 
     #region GetWebhook
 
-    [MessageContract(IsWrapped = true, WrapperName = "GetWebhook", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "GetWebhook", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class GetWebhookRequest : SoWcfAuthenticatedRequest
     { 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public int WebhookId;
 
         public GetWebhookRequest(){}
@@ -163,10 +163,10 @@ namespace ZenreTix.Services85.Wcf.WcfWebhookService
     /// <summary>
     /// Response holds the webhook found for the requested id.
     /// </summary>
-    [MessageContract(IsWrapped = true, WrapperName = "GetWebhookResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85")]
+    [MessageContract(IsWrapped = true, WrapperName = "GetWebhookResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services85")]
     public class GetWebhookResponse : SoWcfResponse
     { 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services85", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services85", Order = 0)]
         public Webhook Response;
 
         public GetWebhookResponse(){}

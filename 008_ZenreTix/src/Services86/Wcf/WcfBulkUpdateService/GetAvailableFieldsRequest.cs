@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfBulkUpdateService
     /// Belongs to the bulk-update namespace but uses the same service XML namespace as the contact
     /// messages.
     /// </summary>
-    [MessageContract(WrapperName = "GetAvailableFields", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAvailableFields", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAvailableFieldsRequest : SoWcfAuthenticatedRequest
     {
         public GetAvailableFieldsRequest() : base()
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Wcf.WcfBulkUpdateService
             Tablename = tablename;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public string Tablename;
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfBulkUpdateService
     /// The reply is a FieldValueInfo array. It may be null or empty, so callers should allow for
     /// both.
     /// </summary>
-    [MessageContract(WrapperName = "GetAvailableFieldsResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAvailableFieldsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAvailableFieldsResponse : SoWcfResponse
     {
         public GetAvailableFieldsResponse() : base()
@@ -18,7 +18,7 @@ namespace ZenreTix.Services86.Wcf.WcfBulkUpdateService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public FieldValueInfo[] Response;
     }
 }

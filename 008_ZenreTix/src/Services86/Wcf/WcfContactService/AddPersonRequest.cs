@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Adds a PersonEntity under the contact given by ContactId. The id is sent first and the
     /// entity second.
     /// </summary>
-    [MessageContract(WrapperName = "AddPerson", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "AddPerson", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class AddPersonRequest : SoWcfAuthenticatedRequest
     {
         public AddPersonRequest() : base()
@@ -26,9 +26,9 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             NewPersonEntity = newPersonEntity;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int ContactId;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public PersonEntity NewPersonEntity;
     }
 }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Sends a whole ContactEntity and then the target country id, in that order.
     /// </summary>
-    [MessageContract(WrapperName = "ChangeCountry", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "ChangeCountry", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class ChangeCountryRequest : SoWcfAuthenticatedRequest
     {
         public ChangeCountryRequest() : base()
@@ -26,13 +26,13 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             ToCountryId = toCountryId;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ContactEntity ContactEntity;
         /// <summary>
         /// Order 1 puts the country id after the entity. Swapping the orders changes the element
         /// sequence on the wire.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public int ToCountryId;
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Takes a source id plus a name and department for the destination. CopyResponse returns a
     /// single int.
     /// </summary>
-    [MessageContract(WrapperName = "Copy", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "Copy", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class CopyRequest : SoWcfAuthenticatedRequest
     {
         public CopyRequest() : base()
@@ -29,13 +29,13 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             CopyPersons = copyPersons;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int SourceContactId;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public string DestinationContactName;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
         public string DestinationContactDepartment;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
         public bool CopyPersons;
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Sends one DuplicateEntry, the same element type that GetDuplicatesResponse returns. An entry
     /// from that array can be passed straight in.
     /// </summary>
-    [MessageContract(WrapperName = "CreateNewEntry", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateNewEntry", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class CreateNewEntryRequest : SoWcfAuthenticatedRequest
     {
         public CreateNewEntryRequest() : base()
@@ -22,7 +22,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Duplicate = duplicate;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public DuplicateEntry Duplicate;
     }
 }

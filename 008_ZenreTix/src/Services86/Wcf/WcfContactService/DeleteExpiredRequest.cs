@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// No body members. The request names no contact or date, only the operation and what the base
     /// carries.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteExpired", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteExpired", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class DeleteExpiredRequest : SoWcfAuthenticatedRequest
     {
         public DeleteExpiredRequest() : base()

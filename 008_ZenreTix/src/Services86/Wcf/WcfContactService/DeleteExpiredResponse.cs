@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Reply with an empty body. It holds no count or list of what was removed.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteExpiredResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteExpiredResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class DeleteExpiredResponse : SoWcfResponse
     {
         public DeleteExpiredResponse() : base()

@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Like GetAddress, but adds a CountryId. The two ints are sent as Order 0, then Order 1.
     /// </summary>
-    [MessageContract(WrapperName = "GetAddressByCountry", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAddressByCountry", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAddressByCountryRequest : SoWcfAuthenticatedRequest
     {
         public GetAddressByCountryRequest() : base()
@@ -25,9 +25,9 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             CountryId = countryId;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int ContactId;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public int CountryId;
     }
 }

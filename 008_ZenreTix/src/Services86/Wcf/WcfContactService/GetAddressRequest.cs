@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Asks for the Address of one contact, identified only by ContactId.
     /// </summary>
-    [MessageContract(WrapperName = "GetAddress", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAddress", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAddressRequest : SoWcfAuthenticatedRequest
     {
         public GetAddressRequest() : base()
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             ContactId = contactId;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int ContactId;
     }
 }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Fetches several contacts by id in one call. The ids are sent as a single int array.
     /// </summary>
-    [MessageContract(WrapperName = "GetContactList", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetContactListRequest : SoWcfAuthenticatedRequest
     {
         public GetContactListRequest() : base()
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             ContactIds = contactIds;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int[] ContactIds;
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// The reply is a Contact array. Nothing here guarantees one entry per requested id or the same
     /// order.
     /// </summary>
-    [MessageContract(WrapperName = "GetContactListResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetContactListResponse : SoWcfResponse
     {
         public GetContactListResponse() : base()
@@ -18,7 +18,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Contact[] Response;
     }
 }

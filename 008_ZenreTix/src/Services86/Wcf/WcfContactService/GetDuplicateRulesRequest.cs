@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// No body members. The request is the empty GetDuplicateRules wrapper plus whatever the base
     /// adds.
     /// </summary>
-    [MessageContract(WrapperName = "GetDuplicateRules", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDuplicateRules", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetDuplicateRulesRequest : SoWcfAuthenticatedRequest
     {
         public GetDuplicateRulesRequest() : base()

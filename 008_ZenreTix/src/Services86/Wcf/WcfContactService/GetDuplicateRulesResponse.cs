@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Returns DuplicateRule[], the same array type SetDuplicateRulesStatusRequest takes, so a
     /// fetched list can be edited and sent back.
     /// </summary>
-    [MessageContract(WrapperName = "GetDuplicateRulesResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDuplicateRulesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetDuplicateRulesResponse : SoWcfResponse
     {
         public GetDuplicateRulesResponse() : base()
@@ -18,7 +18,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public DuplicateRule[] Response;
     }
 }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Duplicate search keyed only by a name string.
     /// </summary>
-    [MessageContract(WrapperName = "GetDuplicates", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDuplicates", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetDuplicatesRequest : SoWcfAuthenticatedRequest
     {
         public GetDuplicatesRequest() : base()
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Name = name;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public string Name;
     }
 }

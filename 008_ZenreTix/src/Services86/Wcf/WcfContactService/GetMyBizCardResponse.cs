@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Same body as GetMyContactResponse, a single ContactEntity. Only the wrapper name tells the
     /// two replies apart.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyBizCardResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyBizCardResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetMyBizCardResponse : SoWcfResponse
     {
         public GetMyBizCardResponse() : base()
@@ -22,7 +22,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
         /// This namespace must match the one the element is sent in, or the value is not read into
         /// Response.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ContactEntity Response;
     }
 }

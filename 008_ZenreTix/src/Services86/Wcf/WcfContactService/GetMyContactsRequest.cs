@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Takes no arguments. Nothing in this body decides which contacts come back.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyContacts", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyContacts", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetMyContactsRequest : SoWcfAuthenticatedRequest
     {
         public GetMyContactsRequest() : base()

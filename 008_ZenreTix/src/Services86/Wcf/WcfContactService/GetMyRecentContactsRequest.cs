@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// The only input is a ContactSourceType enum value.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyRecentContacts", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyRecentContacts", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetMyRecentContactsRequest : SoWcfAuthenticatedRequest
     {
         public GetMyRecentContactsRequest() : base()
@@ -24,7 +24,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             SourceType = sourceType;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ContactSourceType SourceType;
     }
 }

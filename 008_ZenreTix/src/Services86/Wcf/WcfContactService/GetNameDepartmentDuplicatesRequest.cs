@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Adds Department to the name-only GetDuplicates search. The reply is the same DuplicateEntry
     /// array.
     /// </summary>
-    [MessageContract(WrapperName = "GetNameDepartmentDuplicates", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetNameDepartmentDuplicates", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetNameDepartmentDuplicatesRequest : SoWcfAuthenticatedRequest
     {
         public GetNameDepartmentDuplicatesRequest() : base()
@@ -27,9 +27,9 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Department = department;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public string Name;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public string Department;
     }
 }

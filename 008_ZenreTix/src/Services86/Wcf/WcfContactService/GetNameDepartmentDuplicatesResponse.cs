@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Same body as GetDuplicatesResponse. Both return DuplicateEntry arrays that may be null or
     /// empty.
     /// </summary>
-    [MessageContract(WrapperName = "GetNameDepartmentDuplicatesResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetNameDepartmentDuplicatesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetNameDepartmentDuplicatesResponse : SoWcfResponse
     {
         public GetNameDepartmentDuplicatesResponse() : base()
@@ -18,7 +18,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public DuplicateEntry[] Response;
     }
 }

@@ -5,7 +5,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// <summary>
     /// Looks up addresses by QuoteVersionId alone. No contact id is sent with it.
     /// </summary>
-    [MessageContract(WrapperName = "GetQuoteVersionAddresses", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetQuoteVersionAddresses", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetQuoteVersionAddressesRequest : SoWcfAuthenticatedRequest
     {
         public GetQuoteVersionAddressesRequest() : base()
@@ -24,7 +24,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             QuoteVersionId = quoteVersionId;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int QuoteVersionId;
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Checks a number string in the context of one contact. ContactId is sent first and Number
     /// second.
     /// </summary>
-    [MessageContract(WrapperName = "IsNumberValid", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "IsNumberValid", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class IsNumberValidRequest : SoWcfAuthenticatedRequest
     {
         public IsNumberValidRequest() : base()
@@ -27,9 +27,9 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Number = number;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int ContactId;
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public string Number;
     }
 }

@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// No body. The reply reports nothing beyond its arrival, and the base receives only the time
     /// zone.
     /// </summary>
-    [MessageContract(WrapperName = "MergeResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "MergeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class MergeResponse : SoWcfResponse
     {
         public MergeResponse() : base()

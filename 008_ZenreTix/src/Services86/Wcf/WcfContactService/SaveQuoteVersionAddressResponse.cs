@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// The reply holds one Address, a new object read from the reply rather than the one passed in
     /// the request.
     /// </summary>
-    [MessageContract(WrapperName = "SaveQuoteVersionAddressResponse", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveQuoteVersionAddressResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class SaveQuoteVersionAddressResponse : SoWcfResponse
     {
         public SaveQuoteVersionAddressResponse() : base()
@@ -18,7 +18,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Response = response;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Address Response;
     }
 }

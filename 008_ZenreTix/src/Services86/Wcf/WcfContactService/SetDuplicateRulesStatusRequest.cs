@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
     /// Sends rules as a DuplicateRule array. The reply has no body, so success shows only as a
     /// reply arriving without a fault.
     /// </summary>
-    [MessageContract(WrapperName = "SetDuplicateRulesStatus", WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetDuplicateRulesStatus", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class SetDuplicateRulesStatusRequest : SoWcfAuthenticatedRequest
     {
         public SetDuplicateRulesStatusRequest() : base()
@@ -25,7 +25,7 @@ namespace ZenreTix.Services86.Wcf.WcfContactService
             Rules = rules;
         }
 
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public DuplicateRule[] Rules;
     }
 }

@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// without breaking existing clients. Unlike the other responses in this file, this one carries
 	/// a DocumentEntity rather than a Document.
 	/// </summary>
-	[MessageContract(WrapperName="SetDocumentStreamFromIdResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="SetDocumentStreamFromIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class SetDocumentStreamFromIdResponse : SoWcfResponse
 	{
 		
@@ -19,7 +19,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		/// namespace as the wrapper. If this string is changed on one member only, that element
 		/// lands in a different namespace and a peer will not match it.
 		/// </summary>
-		[MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
 		public DocumentEntity Response;
 		
 		/// <summary>
@@ -42,7 +42,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		}
 	}
 
-	[MessageContract(WrapperName="SavePrivacyReport", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="SavePrivacyReport", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class SavePrivacyReportRequest : SoWcfAuthenticatedRequest
 	{
 		
@@ -51,17 +51,17 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		/// PersonId. Reordering or renumbering changes the XML layout that peers expect, even if
 		/// the fields stay the same.
 		/// </summary>
-		[MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
 		public string HtmlReport;
 		
-		[MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
 		public string Title;
 		
 		/// <summary>
 		/// This is a value type, so it can never be null. An unset PersonId goes out as 0, and
 		/// there is no separate "not given" state.
 		/// </summary>
-		[MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=2)]
+		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
 		public int PersonId;
 		
 		/// <summary>
@@ -99,14 +99,14 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		}
 	}
 
-	[MessageContract(WrapperName="SavePrivacyReportResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="SavePrivacyReportResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class SavePrivacyReportResponse : SoWcfResponse
 	{
 		
 		/// <summary>
 		/// The response body is a single int. This contract gives no meaning to its value.
 		/// </summary>
-		[MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+		[MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
 		public int Response;
 		
 		public SavePrivacyReportResponse()
@@ -125,7 +125,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// <summary>
 	/// This request wraps one body member, an array of document ids.
 	/// </summary>
-	[MessageContract(WrapperName="GetDocumentList", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetDocumentList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetDocumentListRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
@@ -133,7 +133,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		/// element, the second as an element with no items, so callers should not treat them as
 		/// interchangeable.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int[] DocumentIds;
 		
 		public GetDocumentListRequest()
@@ -157,14 +157,14 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetDocumentListResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetDocumentListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetDocumentListResponse : SoWcfResponse
 	{
 		/// <summary>
 		/// The array may arrive as null or as empty, depending on what the sender put in. Readers
 		/// should handle both.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetDocumentListResponse()
@@ -182,10 +182,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// <summary>
 	/// Its single body member is an int, so an unset AppointmentId goes out as 0.
 	/// </summary>
-	[MessageContract(WrapperName="GetAppointmentDocuments", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetAppointmentDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetAppointmentDocumentsRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int AppointmentId;
 		
 		public GetAppointmentDocumentsRequest()
@@ -203,10 +203,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetAppointmentDocumentsResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetAppointmentDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetAppointmentDocumentsResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetAppointmentDocumentsResponse()
@@ -222,10 +222,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 
 
 
-	[MessageContract(WrapperName="GetSaleDocuments", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetSaleDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetSaleDocumentsRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int SaleId;
 		
 		public GetSaleDocumentsRequest()
@@ -243,10 +243,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetSaleDocumentsResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetSaleDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetSaleDocumentsResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetSaleDocumentsResponse()
@@ -262,10 +262,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 
 
 
-	[MessageContract(WrapperName="GetPersonDocuments", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPersonDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPersonDocumentsRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int PersonId;
 		
 		public GetPersonDocumentsRequest()
@@ -283,10 +283,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetPersonDocumentsResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPersonDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPersonDocumentsResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetPersonDocumentsResponse()
@@ -306,10 +306,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// This request takes a single id and its response carries a single Document, not an array. A
 	/// missing document can therefore only show up as a null Response.
 	/// </summary>
-	[MessageContract(WrapperName="GetPublishedDocument", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedDocument", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedDocumentRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int DocumentId;
 		
 		public GetPublishedDocumentRequest()
@@ -327,13 +327,13 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetPublishedDocumentResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedDocumentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedDocumentResponse : SoWcfResponse
 	{
 		/// <summary>
 		/// Response is a single object here, unlike the array responses around it.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document Response;
 		
 		public GetPublishedDocumentResponse()
@@ -353,10 +353,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// This is the plural form of GetPublishedDocument, and the same null-versus-empty rule applies
 	/// to DocumentIds as in GetDocumentListRequest.
 	/// </summary>
-	[MessageContract(WrapperName="GetPublishedDocuments", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedDocumentsRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int[] DocumentIds;
 		
 		public GetPublishedDocumentsRequest()
@@ -374,10 +374,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetPublishedDocumentsResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedDocumentsResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetPublishedDocumentsResponse()
@@ -397,7 +397,7 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// This contract declares no body members, so its wrapper element is always sent empty.
 	/// Everything the request carries comes from the headers set through the base constructor.
 	/// </summary>
-	[MessageContract(WrapperName="GetMyPublishedDocuments", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetMyPublishedDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetMyPublishedDocumentsRequest : SoWcfAuthenticatedRequest
 	{
 		
@@ -410,10 +410,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetMyPublishedDocumentsResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetMyPublishedDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetMyPublishedDocumentsResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetMyPublishedDocumentsResponse()
@@ -433,13 +433,13 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// The five body members are ordered PersonId, IncludeProjectDocuments, StartTime, EndTime,
 	/// Count. The positional constructor follows the same sequence.
 	/// </summary>
-	[MessageContract(WrapperName="GetPublishedDocumentsByDate", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedDocumentsByDate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedDocumentsByDateRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int PersonId;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
 		public bool IncludeProjectDocuments;
 		
 		/// <summary>
@@ -448,21 +448,21 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		/// Unspecified values get no zone marker. Each request also carries a time zone header, and
 		/// mixing Kinds changes what the peer receives.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
 		public DateTime StartTime;
 		
 		/// <summary>
 		/// No check here requires EndTime to be later than StartTime. An inverted or equal range is
 		/// sent unchanged.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
 		public DateTime EndTime;
 		
 		/// <summary>
 		/// Count is a plain int. It is not range-checked here, so 0 and negative values are sent as
 		/// they are.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 4)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
 		public int Count;
 		
 		public GetPublishedDocumentsByDateRequest()
@@ -489,10 +489,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetPublishedDocumentsByDateResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedDocumentsByDateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedDocumentsByDateResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetPublishedDocumentsByDateResponse()
@@ -513,26 +513,26 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// This one differs from GetContactDocumentsByTemplateType only in taking an array of template
 	/// ids instead of a single id. The two are kept apart by their wrapper names.
 	/// </summary>
-	[MessageContract(WrapperName="GetContactDocumentsByTemplateTypes", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocumentsByTemplateTypes", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsByTemplateTypesRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int ContactId;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
 		public DateTime StartTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
 		public DateTime EndTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
 		public int Count;
 		
 		/// <summary>
 		/// An int array here, where the singular variant uses one int at the same Order. Changing
 		/// the type alters the element's XML shape.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 4)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
 		public int[] DocumentTemplateIds;
 		
 		public GetContactDocumentsByTemplateTypesRequest()
@@ -556,10 +556,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetContactDocumentsByTemplateTypesResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocumentsByTemplateTypesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsByTemplateTypesResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetContactDocumentsByTemplateTypesResponse()
@@ -578,25 +578,25 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// <summary>
 	/// Same body layout as the plural variant except for Order 4, which holds a single template id.
 	/// </summary>
-	[MessageContract(WrapperName="GetContactDocumentsByTemplateType", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocumentsByTemplateType", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsByTemplateTypeRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int ContactId;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
 		public DateTime StartTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
 		public DateTime EndTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
 		public int Count;
 		
 		/// <summary>
 		/// As a value type, an unset DocumentTemplateId is sent as 0.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 4)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
 		public int DocumentTemplateId;
 		
 		public GetContactDocumentsByTemplateTypeRequest()
@@ -618,10 +618,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetContactDocumentsByTemplateTypeResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocumentsByTemplateTypeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsByTemplateTypeResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetContactDocumentsByTemplateTypeResponse()
@@ -640,22 +640,22 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// <summary>
 	/// Same layout as the template-type requests, except that Order 4 holds a template heading id.
 	/// </summary>
-	[MessageContract(WrapperName="GetContactDocumentsByTemplateHeading", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocumentsByTemplateHeading", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsByTemplateHeadingRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int ContactId;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
 		public DateTime StartTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
 		public DateTime EndTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
 		public int Count;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 4)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
 		public int TemplateHeadingId;
 		
 		public GetContactDocumentsByTemplateHeadingRequest()
@@ -676,10 +676,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		}
 	}
 	
-	[MessageContract(WrapperName="GetContactDocumentsByTemplateHeadingResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocumentsByTemplateHeadingResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsByTemplateHeadingResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetContactDocumentsByTemplateHeadingResponse()
@@ -700,19 +700,19 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// This has the same first four body members as the template-filtered contact requests, with no
 	/// template filter at Order 4.
 	/// </summary>
-	[MessageContract(WrapperName="GetContactDocuments", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int ContactId;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
 		public DateTime StartTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
 		public DateTime EndTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
 		public int Count;
 		
 		public GetContactDocumentsRequest()
@@ -733,10 +733,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetContactDocumentsResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetContactDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetContactDocumentsResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetContactDocumentsResponse()
@@ -757,25 +757,25 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// The body is identical in names, types and Order to GetPublishedDocumentsByDateRequest. Only
 	/// the wrapper name tells the two messages apart on the wire.
 	/// </summary>
-	[MessageContract(WrapperName="GetPublishedPersonDocumentsByDate", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedPersonDocumentsByDate", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedPersonDocumentsByDateRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int PersonId;
 		
 		/// <summary>
 		/// A bool cannot be null, so leaving it unset sends false.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
 		public bool IncludeProjectDocuments;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
 		public DateTime StartTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
 		public DateTime EndTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 4)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
 		public int Count;
 		
 		public GetPublishedPersonDocumentsByDateRequest()
@@ -797,10 +797,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetPublishedPersonDocumentsByDateResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedPersonDocumentsByDateResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedPersonDocumentsByDateResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetPublishedPersonDocumentsByDateResponse()
@@ -817,10 +817,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// <summary>
 	/// Its single body member is a project id, and an unset value is sent as 0.
 	/// </summary>
-	[MessageContract(WrapperName="GetPublishedProjectDocuments", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedProjectDocuments", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedProjectDocumentsRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int ProjectId;
 		
 		public GetPublishedProjectDocumentsRequest()
@@ -838,10 +838,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetPublishedProjectDocumentsResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetPublishedProjectDocumentsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetPublishedProjectDocumentsResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetPublishedProjectDocumentsResponse()
@@ -861,22 +861,22 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 	/// Same body layout as GetContactDocumentsByTemplateTypesRequest, but Order 0 holds a person id
 	/// instead of a contact id.
 	/// </summary>
-	[MessageContract(WrapperName="GetProjectMemberDocumentsByTemplateTypes", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetProjectMemberDocumentsByTemplateTypes", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetProjectMemberDocumentsByTemplateTypesRequest : SoWcfAuthenticatedRequest
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public int PersonId;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 1)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
 		public DateTime StartTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 2)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
 		public DateTime EndTime;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 3)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
 		public int Count;
 		
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 4)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 4)]
 		public int[] DocumentTemplateIds;
 		
 		public GetProjectMemberDocumentsByTemplateTypesRequest()
@@ -898,10 +898,10 @@ namespace ZenreTix.Services86.Wcf.WcfDocumentService
 		
 	}
 	
-	[MessageContract(WrapperName="GetProjectMemberDocumentsByTemplateTypesResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+	[MessageContract(WrapperName="GetProjectMemberDocumentsByTemplateTypesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
 	public class GetProjectMemberDocumentsByTemplateTypesResponse : SoWcfResponse
 	{
-		[MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order = 0)]
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
 		public Document[] Response;
 		
 		public GetProjectMemberDocumentsByTemplateTypesResponse()

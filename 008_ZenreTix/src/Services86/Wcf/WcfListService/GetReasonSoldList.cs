@@ -10,7 +10,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// in WrapperNamespace. If either string is changed, the code still compiles, but the message
     /// no longer matches the server operation of that name.
     /// </summary>
-    [MessageContract(WrapperName = "GetReasonSoldList", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReasonSoldList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetReasonSoldListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         /// the service namespace. If only one of them is edited, the element is not read as this
         /// parameter.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int[] ReasonSoldIds;
 
         /// <summary>
@@ -45,14 +45,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// The reply wrapper is the request wrapper name with "Response" added. The reply from the
     /// server must use this exact name to read into this class.
     /// </summary>
-    [MessageContract(WrapperName = "GetReasonSoldListResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReasonSoldListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetReasonSoldListResponse : SoWcfResponse
     {
         /// <summary>
         /// Each reply field in this file is named Response, so the element inside every reply
         /// wrapper is called Response, whatever type it holds.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ReasonSold[] Response;
 
         public GetReasonSoldListResponse() { }
@@ -66,10 +66,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetReasonStalled", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReasonStalled", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetReasonStalledRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int ReasonStalledId;
 
         /// <summary>
@@ -87,10 +87,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetReasonStalledResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReasonStalledResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetReasonStalledResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ReasonStalled Response;
 
         public GetReasonStalledResponse() { }
@@ -103,17 +103,17 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// <summary>
     /// An empty request body. Credentials and time zone travel only through the base class headers.
     /// </summary>
-    [MessageContract(WrapperName = "GetAllReasonStalled", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllReasonStalled", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllReasonStalledRequest : SoWcfAuthenticatedRequest
     {
         public GetAllReasonStalledRequest() { }
         public GetAllReasonStalledRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
     }
 
-    [MessageContract(WrapperName = "GetAllReasonStalledResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllReasonStalledResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllReasonStalledResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ReasonStalled[] Response;
 
         public GetAllReasonStalledResponse() { }
@@ -123,14 +123,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetReasonStalledList", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReasonStalledList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetReasonStalledListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// As with the other id lists, null and an empty array are different values. This class
         /// treats neither one specially.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int[] ReasonStalledIds;
 
         public GetReasonStalledListRequest() { }
@@ -145,10 +145,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetReasonStalledListResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetReasonStalledListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetReasonStalledListResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ReasonStalled[] Response;
 
         public GetReasonStalledListResponse() { }
@@ -158,13 +158,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetResourceEntity", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetResourceEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetResourceEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A single-entity fetch takes one int id. An unset id goes out as 0.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int ResourceEntityId;
 
         public GetResourceEntityRequest() { }
@@ -175,10 +175,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetResourceEntityResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetResourceEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetResourceEntityResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ResourceEntity Response;
 
         public GetResourceEntityResponse() { }
@@ -188,14 +188,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSaleStageEntity", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleStageEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleStageEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A single-entity fetch by int id. The default is 0 when the two-argument constructor is
         /// used.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int SaleStageEntityId;
 
         public GetSaleStageEntityRequest() { }
@@ -206,10 +206,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSaleStageEntityResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleStageEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleStageEntityResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SaleStageEntity Response;
 
         public GetSaleStageEntityResponse() { }
@@ -224,10 +224,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// SaleType and SaleTypeEntity. Swapping the wrappers would make each reply fail to read into
     /// its field.
     /// </summary>
-    [MessageContract(WrapperName = "GetSaleType", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleTypeRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int SaleTypeId;
 
         public GetSaleTypeRequest() { }
@@ -238,10 +238,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSaleTypeResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleTypeResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SaleType Response;
 
         public GetSaleTypeResponse() { }
@@ -251,14 +251,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSaleTypeEntity", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleTypeEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleTypeEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This id belongs to GetSaleTypeEntity, not to GetSaleType. The two ids are set on
         /// different request classes.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int SaleTypeEntityId;
 
         public GetSaleTypeEntityRequest() { }
@@ -269,10 +269,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSaleTypeEntityResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleTypeEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleTypeEntityResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SaleTypeEntity Response;
 
         public GetSaleTypeEntityResponse() { }
@@ -282,13 +282,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSaleTypeList", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleTypeList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleTypeListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The list form takes an array of ids. The two-argument constructor leaves it null.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int[] SaleTypeIds;
 
         public GetSaleTypeListRequest() { }
@@ -299,10 +299,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSaleTypeListResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSaleTypeListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSaleTypeListResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SaleType[] Response;
 
         public GetSaleTypeListResponse() { }
@@ -316,17 +316,17 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// There are no body members here, so the wrapper element is sent empty and only the headers
     /// hold data.
     /// </summary>
-    [MessageContract(WrapperName = "GetAllSaleType", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllSaleType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllSaleTypeRequest : SoWcfAuthenticatedRequest
     {
         public GetAllSaleTypeRequest() { }
         public GetAllSaleTypeRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
     }
 
-    [MessageContract(WrapperName = "GetAllSaleTypeResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllSaleTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllSaleTypeResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SaleType[] Response;
 
         public GetAllSaleTypeResponse() { }
@@ -340,14 +340,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// Unlike GetAllSaleType, this request carries a body member. The wrapper holds one flag, so it
     /// is not empty.
     /// </summary>
-    [MessageContract(WrapperName = "GetAllSaleTypeEntities", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllSaleTypeEntities", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllSaleTypeEntitiesRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// With the two-argument constructor this stays false and is sent as false. Only the
         /// three-argument constructor sets it.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public bool IncludeDeleted;
 
         public GetAllSaleTypeEntitiesRequest() { }
@@ -358,14 +358,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetAllSaleTypeEntitiesResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllSaleTypeEntitiesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllSaleTypeEntitiesResponse : SoWcfResponse
     {
         /// <summary>
         /// The reply holds SaleTypeEntity items, not SaleType. Whether deleted items are in it
         /// depends on the flag sent in the request.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SaleTypeEntity[] Response;
 
         public GetAllSaleTypeEntitiesResponse() { }
@@ -375,13 +375,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSelectionCategory", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSelectionCategory", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSelectionCategoryRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A single fetch by id. 0 is sent if the id is not set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int SelectionCategoryId;
 
         public GetSelectionCategoryRequest() { }
@@ -392,10 +392,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSelectionCategoryResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSelectionCategoryResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSelectionCategoryResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SelectionCategory Response;
 
         public GetSelectionCategoryResponse() { }
@@ -405,17 +405,17 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetAllSelectionCategory", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllSelectionCategory", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllSelectionCategoryRequest : SoWcfAuthenticatedRequest
     {
         public GetAllSelectionCategoryRequest() { }
         public GetAllSelectionCategoryRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
     }
 
-    [MessageContract(WrapperName = "GetAllSelectionCategoryResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAllSelectionCategoryResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetAllSelectionCategoryResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SelectionCategory[] Response;
 
         public GetAllSelectionCategoryResponse() { }
@@ -425,13 +425,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSelectionCategoryList", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSelectionCategoryList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSelectionCategoryListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The ids list for GetSelectionCategoryList. A null array is sent unchanged.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int[] SelectionCategoryIds;
 
         public GetSelectionCategoryListRequest() { }
@@ -442,10 +442,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSelectionCategoryListResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSelectionCategoryListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSelectionCategoryListResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SelectionCategory[] Response;
 
         public GetSelectionCategoryListResponse() { }
@@ -455,13 +455,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSource", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSource", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSourceRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A single fetch by id. 0 is sent if the id is not set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int SourceId;
 
         public GetSourceRequest() { }
@@ -472,10 +472,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSourceResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSourceResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSourceResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Source Response;
 
         public GetSourceResponse() { }
@@ -485,14 +485,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSourceList", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSourceList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSourceListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The ids list for GetSourceList. It stays null unless the three-argument constructor or
         /// the field sets it.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int[] SourceIds;
 
         public GetSourceListRequest() { }
@@ -503,10 +503,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetSourceListResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSourceListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSourceListResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Source[] Response;
 
         public GetSourceListResponse() { }
@@ -520,21 +520,21 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// The wrapper is GetSources and not GetAllSource. It does not follow the GetAll pattern used
     /// above, and it must keep the server's spelling exactly.
     /// </summary>
-    [MessageContract(WrapperName = "GetSources", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSources", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSourcesRequest : SoWcfAuthenticatedRequest
     {
         public GetSourcesRequest() { }
         public GetSourcesRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
     }
 
-    [MessageContract(WrapperName = "GetSourcesResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetSourcesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetSourcesResponse : SoWcfResponse
     {
         /// <summary>
         /// Same element name and type as the GetSourceList reply. Only the wrapper name tells these
         /// replies apart.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Source[] Response;
 
         public GetSourcesResponse() { }
@@ -544,13 +544,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetTask", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetTaskRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A single fetch by id. 0 is sent if the id is not set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int TaskId;
 
         public GetTaskRequest() { }
@@ -561,14 +561,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetTaskResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetTaskResponse : SoWcfResponse
     {
         /// <summary>
         /// This Task is not System.Threading.Tasks.Task, which this file does not import. Adding
         /// that using could change which type the simple name means here.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Task Response;
 
         public GetTaskResponse() { }
@@ -582,10 +582,10 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// The request carries a document template id, but the reply holds the same Task type that
     /// GetTask returns. Only the wrapper names tell the two operations apart.
     /// </summary>
-    [MessageContract(WrapperName = "GetDocumentTemplateTask", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDocumentTemplateTask", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetDocumentTemplateTaskRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int DocumentTemplateId;
 
         public GetDocumentTemplateTaskRequest() { }
@@ -596,14 +596,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetDocumentTemplateTaskResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDocumentTemplateTaskResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetDocumentTemplateTaskResponse : SoWcfResponse
     {
         /// <summary>
         /// The element is named Response, like every reply in this file. The type read from it is
         /// Task and not a document template type.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Task Response;
 
         public GetDocumentTemplateTaskResponse() { }
@@ -613,13 +613,13 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetTaskList", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTaskList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetTaskListRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The ids list for GetTaskList. The array is stored as given and not copied.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public int[] TaskIds;
 
         public GetTaskListRequest() { }
@@ -630,14 +630,14 @@ namespace ZenreTix.Services86.Wcf.WcfListService
         }
     }
 
-    [MessageContract(WrapperName = "GetTaskListResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTaskListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetTaskListResponse : SoWcfResponse
     {
         /// <summary>
         /// GetTaskList, GetTasks and GetDocumentTemplatesTasks all reply with Task arrays in an
         /// element named Response. Keep each class on its own wrapper.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Task[] Response;
 
         public GetTaskListResponse() { }
@@ -650,17 +650,17 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// <summary>
     /// The wrapper is GetTasks and not GetAllTask. Keep the server's spelling, as for GetSources.
     /// </summary>
-    [MessageContract(WrapperName = "GetTasks", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetTasksRequest : SoWcfAuthenticatedRequest
     {
         public GetTasksRequest() { }
         public GetTasksRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
     }
 
-    [MessageContract(WrapperName = "GetTasksResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetTasksResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Task[] Response;
 
         public GetTasksResponse() { }
@@ -674,20 +674,20 @@ namespace ZenreTix.Services86.Wcf.WcfListService
     /// The plural form GetDocumentTemplatesTasks is the operation name as the server spells it.
     /// Like GetTasks, it has no body members.
     /// </summary>
-    [MessageContract(WrapperName = "GetDocumentTemplatesTasks", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDocumentTemplatesTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetDocumentTemplatesTasksRequest : SoWcfAuthenticatedRequest
     {
         public GetDocumentTemplatesTasksRequest() { }
         public GetDocumentTemplatesTasksRequest(SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
     }
 
-    [MessageContract(WrapperName = "GetDocumentTemplatesTasksResponse", WrapperNamespace = "http://www.crm.example/ws/crm/NetServer/Services86", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDocumentTemplatesTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped = true)]
     public class GetDocumentTemplatesTasksResponse : SoWcfResponse
     {
         /// <summary>
         /// The same payload shape as GetTasksResponse. Only WrapperName sets it apart.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Task[] Response;
 
         public GetDocumentTemplatesTasksResponse() { }

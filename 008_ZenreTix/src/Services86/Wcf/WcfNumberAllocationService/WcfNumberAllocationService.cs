@@ -6,7 +6,7 @@ namespace ZenreTix.Services86.Wcf.WcfNumberAllocationService {
     /// <summary>
     /// No body members: the wrapper is sent empty and only base-class data goes with it.
     /// </summary>
-    [MessageContract(WrapperName="CreateDefaultRefCountEntity", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="CreateDefaultRefCountEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class CreateDefaultRefCountEntityRequest : SoWcfAuthenticatedRequest {
 
         public CreateDefaultRefCountEntityRequest() {
@@ -21,7 +21,7 @@ namespace ZenreTix.Services86.Wcf.WcfNumberAllocationService {
         }
     }
 
-    [MessageContract(WrapperName="CreateDefaultRefCountEntityResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="CreateDefaultRefCountEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class CreateDefaultRefCountEntityResponse : SoWcfResponse {
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace ZenreTix.Services86.Wcf.WcfNumberAllocationService {
         /// out. No other member in these files carries this attribute.
         /// </summary>
         [XmlElement(IsNullable=true)]
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public RefCountEntity Response;
 
         public CreateDefaultRefCountEntityResponse() {

@@ -8,14 +8,14 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
     /// compiles but breaks the call at run time. Every message in this file uses the same
     /// namespace.
     /// </summary>
-    [MessageContract(WrapperName="GetConsentInfos", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetConsentInfos", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetConsentInfosRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Order fixes where this element sits inside the wrapper. Members are written in ascending
         /// Order, so adding a member means choosing a number that keeps the existing sequence.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int PersonId;
 
         public GetConsentInfosRequest() {
@@ -47,14 +47,14 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetConsentInfosResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetConsentInfosResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetConsentInfosResponse : SoWcfResponse {
 
         /// <summary>
         /// The array stays null if the reply has no element for it. A null array and an empty array
         /// are separate cases for the caller.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public ConsentInfo[] Response;
 
         public GetConsentInfosResponse() {
@@ -72,30 +72,30 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
     /// Five body members with Order 0 to 4. Their element sequence on the wire follows these
     /// numbers, not the order of the fields in the source.
     /// </summary>
-    [MessageContract(WrapperName="SendConsentConfirmationEmail", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="SendConsentConfirmationEmail", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class SendConsentConfirmationEmailRequest : SoWcfAuthenticatedRequest {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int PersonId;
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
         public string EmailAddress;
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=2)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
         public int EmailTemplateId;
 
         /// <summary>
         /// A plain int with no check here that it names a known culture; 0 is sent when it was
         /// never set.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=3)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=3)]
         public int CultureLcidId;
 
         /// <summary>
         /// Subject is a reference field, so it is null unless assigned, including after the
         /// two-argument overload.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=4)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=4)]
         public string Subject;
 
         public SendConsentConfirmationEmailRequest() {
@@ -136,7 +136,7 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
     /// This reply has no body members, so the caller learns nothing beyond the call having
     /// returned.
     /// </summary>
-    [MessageContract(WrapperName="SendConsentConfirmationEmailResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="SendConsentConfirmationEmailResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class SendConsentConfirmationEmailResponse : SoWcfResponse {
 
         public SendConsentConfirmationEmailResponse() {
@@ -151,23 +151,23 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
     /// Matches a person from loose details: a contact id, a name and two lists. Any of the lists
     /// may be left null by the caller.
     /// </summary>
-    [MessageContract(WrapperName="ResolvePersonFromInfo", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="ResolvePersonFromInfo", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class ResolvePersonFromInfoRequest : SoWcfAuthenticatedRequest {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int ContactId;
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
         public string PersonName;
 
         /// <summary>
         /// Entries are sent in the caller's order; duplicates and empty strings are not removed
         /// here.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=2)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
         public string[] PhoneNumbers;
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=3)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=3)]
         public string[] Emails;
 
         public ResolvePersonFromInfoRequest() {
@@ -203,14 +203,14 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="ResolvePersonFromInfoResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="ResolvePersonFromInfoResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class ResolvePersonFromInfoResponse : SoWcfResponse {
 
         /// <summary>
         /// A single ResolvedPerson rather than an array, so the reply carries at most one match in
         /// this field.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public ResolvedPerson Response;
 
         public ResolvePersonFromInfoResponse() {
@@ -224,20 +224,20 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="AddEmailAddressToPerson", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="AddEmailAddressToPerson", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class AddEmailAddressToPersonRequest : SoWcfAuthenticatedRequest {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int PersonId;
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
         public string EmailAddress;
 
         /// <summary>
         /// A bool defaults to false. A request from the two-argument overload therefore never asks
         /// for the address to become primary.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=2)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
         public bool SetAsPrimaryEmail;
 
         public AddEmailAddressToPersonRequest() {
@@ -269,7 +269,7 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="AddEmailAddressToPersonResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="AddEmailAddressToPersonResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class AddEmailAddressToPersonResponse : SoWcfResponse {
 
         public AddEmailAddressToPersonResponse() {
@@ -280,20 +280,20 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="CreateTemporaryKey", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="CreateTemporaryKey", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class CreateTemporaryKeyRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// An enum field defaults to the value 0, whether or not TemporaryKeyDomain names a member
         /// with that value.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public TemporaryKeyDomain Domain;
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
         public int TargetId;
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=2)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=2)]
         public int PersonId;
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         /// time-zone conversion happens in this class, even though a time-zone header travels with
         /// the request.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=3)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=3)]
         public System.DateTime Expires;
 
         public CreateTemporaryKeyRequest() {
@@ -335,13 +335,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="CreateTemporaryKeyResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="CreateTemporaryKeyResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class CreateTemporaryKeyResponse : SoWcfResponse {
 
         /// <summary>
         /// The key comes back as a string. This class neither parses it nor checks it.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public string Response;
 
         public CreateTemporaryKeyResponse() {
@@ -355,14 +355,14 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="CheckTemporaryKey", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="CheckTemporaryKey", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class CheckTemporaryKeyRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// The string passed to CheckTemporaryKey is sent unaltered; no trimming or case change
         /// happens here.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public string TemporaryKey;
 
         public CheckTemporaryKeyRequest() {
@@ -387,13 +387,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="CheckTemporaryKeyResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="CheckTemporaryKeyResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class CheckTemporaryKeyResponse : SoWcfResponse {
 
         /// <summary>
         /// A null value here means the reply had no such element.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public TemporaryKeyInfo Response;
 
         public CheckTemporaryKeyResponse() {
@@ -411,7 +411,7 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
     /// No body members: the request is the empty wrapper plus whatever the base class adds from
     /// credentials and time zone.
     /// </summary>
-    [MessageContract(WrapperName="DeleteExpired", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteExpired", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class DeleteExpiredRequest : SoWcfAuthenticatedRequest {
 
         public DeleteExpiredRequest() {
@@ -426,7 +426,7 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="DeleteExpiredResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteExpiredResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class DeleteExpiredResponse : SoWcfResponse {
 
         public DeleteExpiredResponse() {
@@ -437,14 +437,14 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetPersonList", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetPersonList", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetPersonListRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// A null array and an empty array are different values for the serializer. Duplicate ids
         /// are not removed here.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int[] PersonIds;
 
         public GetPersonListRequest() {
@@ -472,13 +472,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetPersonListResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetPersonListResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetPersonListResponse : SoWcfResponse {
 
         /// <summary>
         /// Nothing here ties the order of returned persons to the order of PersonIds.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person[] Response;
 
         public GetPersonListResponse() {
@@ -492,13 +492,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetPersonsFromContact", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetPersonsFromContact", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetPersonsFromContactRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Left at 0 by the two-argument overload.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int ContactId;
 
         public GetPersonsFromContactRequest() {
@@ -523,10 +523,10 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetPersonsFromContactResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetPersonsFromContactResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetPersonsFromContactResponse : SoWcfResponse {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person[] Response;
 
         public GetPersonsFromContactResponse() {
@@ -540,13 +540,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetPersonsFromProject", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetPersonsFromProject", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetPersonsFromProjectRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Left at 0 by the two-argument overload, so an unfilled request names project 0.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int ProjectId;
 
         public GetPersonsFromProjectRequest() {
@@ -571,10 +571,10 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetPersonsFromProjectResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetPersonsFromProjectResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetPersonsFromProjectResponse : SoWcfResponse {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person[] Response;
 
         public GetPersonsFromProjectResponse() {
@@ -591,7 +591,7 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
     /// <summary>
     /// Carries no parameters; every input the call has comes through the base constructor.
     /// </summary>
-    [MessageContract(WrapperName="GetColleagues", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetColleagues", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetColleaguesRequest : SoWcfAuthenticatedRequest {
 
         public GetColleaguesRequest() {
@@ -606,10 +606,10 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetColleaguesResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetColleaguesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetColleaguesResponse : SoWcfResponse {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person[] Response;
 
         public GetColleaguesResponse() {
@@ -623,13 +623,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetColleaguesByDepartment", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetColleaguesByDepartment", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetColleaguesByDepartmentRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Left at 0 by the two-argument overload.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int DepartmentId;
 
         public GetColleaguesByDepartmentRequest() {
@@ -654,10 +654,10 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetColleaguesByDepartmentResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetColleaguesByDepartmentResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetColleaguesByDepartmentResponse : SoWcfResponse {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person[] Response;
 
         public GetColleaguesByDepartmentResponse() {
@@ -671,19 +671,19 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetColleaguesBySource", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetColleaguesBySource", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetColleaguesBySourceRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// As with other enum fields, the default is the value 0 of AssociateSourceType.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public AssociateSourceType SourceType;
 
         /// <summary>
         /// No bound is applied here, so zero or negative counts are sent as given.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
         public int Count;
 
         public GetColleaguesBySourceRequest() {
@@ -713,10 +713,10 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetColleaguesBySourceResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetColleaguesBySourceResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetColleaguesBySourceResponse : SoWcfResponse {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person[] Response;
 
         public GetColleaguesBySourceResponse() {
@@ -733,7 +733,7 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
     /// <summary>
     /// No body members, like GetColleagues; the request depends only on the base-class data.
     /// </summary>
-    [MessageContract(WrapperName="GetMyOwner", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetMyOwner", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetMyOwnerRequest : SoWcfAuthenticatedRequest {
 
         public GetMyOwnerRequest() {
@@ -748,13 +748,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetMyOwnerResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetMyOwnerResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetMyOwnerResponse : SoWcfResponse {
 
         /// <summary>
         /// A single Person, null when the reply has no element for it.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person Response;
 
         public GetMyOwnerResponse() {
@@ -768,13 +768,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetOwnerOnPersonId", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetOwnerOnPersonId", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetOwnerOnPersonIdRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Left at 0 by the two-argument overload.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int PersonId;
 
         public GetOwnerOnPersonIdRequest() {
@@ -799,10 +799,10 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetOwnerOnPersonIdResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetOwnerOnPersonIdResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetOwnerOnPersonIdResponse : SoWcfResponse {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public Person Response;
 
         public GetOwnerOnPersonIdResponse() {
@@ -816,17 +816,17 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="ChangePersonRank", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="ChangePersonRank", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class ChangePersonRankRequest : SoWcfAuthenticatedRequest {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int PersonId;
 
         /// <summary>
         /// Defaults to false, so a request from the two-argument overload moves in the false
         /// direction.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
         public bool MoveUp;
 
         public ChangePersonRankRequest() {
@@ -853,13 +853,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="ChangePersonRankResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="ChangePersonRankResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class ChangePersonRankResponse : SoWcfResponse {
 
         /// <summary>
         /// A bare int; this class gives no meaning to particular values.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int Response;
 
         public ChangePersonRankResponse() {
@@ -873,17 +873,17 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="SetPersonRank", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="SetPersonRank", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class SetPersonRankRequest : SoWcfAuthenticatedRequest {
 
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int PersonId;
 
         /// <summary>
         /// A short holds -32768 to 32767. An int value needs an explicit cast, for example
         /// (short)5. In an unchecked context, (short)40000 wraps to -25536.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=1)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=1)]
         public short DesiredRank;
 
         public SetPersonRankRequest() {
@@ -913,13 +913,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="SetPersonRankResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="SetPersonRankResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class SetPersonRankResponse : SoWcfResponse {
 
         /// <summary>
         /// Only a bool comes back; nothing else about the new rank is returned in this message.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public bool Response;
 
         public SetPersonRankResponse() {
@@ -933,13 +933,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="NormalizeRanks", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="NormalizeRanks", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class NormalizeRanksRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// Left at 0 by the two-argument overload.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int ContactId;
 
         public NormalizeRanksRequest() {
@@ -964,13 +964,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="NormalizeRanksResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="NormalizeRanksResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class NormalizeRanksResponse : SoWcfResponse {
 
         /// <summary>
         /// As with SetPersonRank, the outcome is reduced to one bool.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public bool Response;
 
         public NormalizeRanksResponse() {
@@ -984,14 +984,14 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetConsentPerson", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetConsentPerson", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetConsentPersonRequest : SoWcfAuthenticatedRequest {
 
         /// <summary>
         /// This is a separate field from the PersonId used by the other messages, with its own
         /// element name on the wire.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public int ConsentPersonId;
 
         public GetConsentPersonRequest() {
@@ -1016,13 +1016,13 @@ namespace ZenreTix.Services86.Wcf.WcfPersonService {
         }
     }
 
-    [MessageContract(WrapperName="GetConsentPersonResponse", WrapperNamespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", IsWrapped=true)]
+    [MessageContract(WrapperName="GetConsentPersonResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services86", IsWrapped=true)]
     public class GetConsentPersonResponse : SoWcfResponse {
 
         /// <summary>
         /// Null when the reply has no element for it.
         /// </summary>
-        [MessageBodyMember(Namespace="http://www.crm-vendor.example/ws/crm/NetServer/Services86", Order=0)]
+        [MessageBodyMember(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services86", Order=0)]
         public ConsentPerson Response;
 
         public GetConsentPersonResponse() {

@@ -7,7 +7,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
 
 
     [MessageContract(WrapperName = "GetCredentialUsersInGroup",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetCredentialUsersInGroupRequest : SoWcfAuthenticatedRequest
     {
@@ -17,14 +17,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// XML the service receives. The namespace must equal the wrapper namespace, or the element
         /// will not match on the other side.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String Type;
 
         /// <summary>
         /// GroupName is sent second, after Type. Both are strings, so a null value is still a legal
         /// message; whether the server accepts it is not decided here.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public System.String GroupName;
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetCredentialUsersInGroupResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetCredentialUsersInGroupResponse : SoWcfResponse
     {
@@ -69,7 +69,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// This is the single body element of the response wrapper. It stays null if the reply
         /// carries no matching element in this namespace.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public CredentialsGroupUsers Response;
 
         public GetCredentialUsersInGroupResponse()
@@ -88,7 +88,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetServiceAuth",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetServiceAuthRequest : SoWcfAuthenticatedRequest
     {
@@ -96,7 +96,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// ServiceAuthId is an Int32, a value type, so it is always written to the body. If it is
         /// left unset it is sent as 0 rather than omitted.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 ServiceAuthId;
 
         public GetServiceAuthRequest()
@@ -120,11 +120,11 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetServiceAuthResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetServiceAuthResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public ServiceAuth Response;
 
         public GetServiceAuthResponse()
@@ -139,14 +139,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetRole",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetRoleRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// RoleId is an Int32, so an unset request sends 0 rather than leaving the element out.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleId;
 
         /// <summary>
@@ -169,11 +169,11 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetRoleResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetRoleResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public Role Response;
 
         public GetRoleResponse()
@@ -188,7 +188,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetRoleEntity",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetRoleEntityRequest : SoWcfAuthenticatedRequest
     {
@@ -196,7 +196,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// RoleEntityId is sent as an Int32 and is 0 when unset, like the other id fields in this
         /// file.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleEntityId;
 
         public GetRoleEntityRequest()
@@ -217,11 +217,11 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetRoleEntityResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetRoleEntityResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public RoleEntity Response;
 
         public GetRoleEntityResponse()
@@ -236,7 +236,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "DeleteRole",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class DeleteRoleRequest : SoWcfAuthenticatedRequest
     {
@@ -244,14 +244,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// RoleIdToDelete has Order 0 and ReplacingRoleId has Order 1. The service reads the two
         /// ids by element position and name, so these numbers must stay in this sequence.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleIdToDelete;
 
         /// <summary>
         /// ReplacingRoleId is a second Int32 in the same request. Leaving it unset sends 0, not an
         /// absent element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public System.Int32 ReplacingRoleId;
 
         public DeleteRoleRequest()
@@ -277,7 +277,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "DeleteRoleResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class DeleteRoleResponse : SoWcfResponse
     {
@@ -298,7 +298,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetAllRoles",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetAllRolesRequest : SoWcfAuthenticatedRequest
     {
@@ -306,7 +306,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// RoleType is an enum field. If it is left unset it holds the enum's zero value, and that
         /// value is sent.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public RoleType RoleType;
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetAllRolesResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetAllRolesResponse : SoWcfResponse
     {
@@ -338,7 +338,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// The response is an array of list items. It may be null when the reply has no element, so
         /// callers should check before iterating.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SelectableMDOListItem[] Response;
 
         public GetAllRolesResponse()
@@ -353,7 +353,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetAllFunctionalRights",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetAllFunctionalRightsRequest : SoWcfAuthenticatedRequest
     {
@@ -361,7 +361,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// This request has the same single RoleType member as GetAllRolesRequest, but it is
         /// wrapped under a different operation name.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public RoleType RoleType;
 
         public GetAllFunctionalRightsRequest()
@@ -382,14 +382,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetAllFunctionalRightsResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetAllFunctionalRightsResponse : SoWcfResponse
     {
         /// <summary>
         /// This can be null if the reply carries no matching element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SelectableMDOListItem[] Response;
 
         public GetAllFunctionalRightsResponse()
@@ -404,14 +404,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetFunctionalRights",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetFunctionalRightsRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// RoleId is an Int32 and defaults to 0 when unset.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleId;
 
         public GetFunctionalRightsRequest()
@@ -432,11 +432,11 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetFunctionalRightsResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetFunctionalRightsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public SelectableMDOListItem[] Response;
 
         public GetFunctionalRightsResponse()
@@ -451,7 +451,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "SetFunctionalRights",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class SetFunctionalRightsRequest : SoWcfAuthenticatedRequest
     {
@@ -459,14 +459,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// RoleId has Order 0 and FunctionalRightIds has Order 1. The role must precede the id list
         /// in the body.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleId;
 
         /// <summary>
         /// The array itself is sent, so a null array and an empty array are distinct inputs to the
         /// service. The field holds whatever reference the caller assigned.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public System.Int32[] FunctionalRightIds;
 
         public SetFunctionalRightsRequest()
@@ -492,7 +492,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "SetFunctionalRightsResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class SetFunctionalRightsResponse : SoWcfResponse
     {
@@ -509,7 +509,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "SetDataRight",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class SetDataRightRequest : SoWcfAuthenticatedRequest
     {
@@ -517,26 +517,26 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// SetDataRight sends four elements in Order 0 to 3: RoleId, TableName, RelationToOwner,
         /// DataRightValue. The first three share their names and order with GetDataRightRequest.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleId;
 
         /// <summary>
         /// TableName is a string and may be null. No check is done on this side.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public System.String TableName;
 
         /// <summary>
         /// RelationToOwner is an enum and sends its zero value if unset.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
         public RoleRelationToOwner RelationToOwner;
 
         /// <summary>
         /// DataRightValue is the last element, at Order 3. It is a plain string, with no validation
         /// here.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 3)]
         public System.String DataRightValue;
 
         public SetDataRightRequest()
@@ -565,7 +565,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "SetDataRightResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class SetDataRightResponse : SoWcfResponse
     {
@@ -582,7 +582,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetDataRight",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetDataRightRequest : SoWcfAuthenticatedRequest
     {
@@ -590,13 +590,13 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// GetDataRight uses the same first three members and the same Order values as
         /// SetDataRightRequest, without the value. It returns a single string.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public System.String TableName;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 2)]
         public RoleRelationToOwner RelationToOwner;
 
         public GetDataRightRequest()
@@ -619,14 +619,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetDataRightResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetDataRightResponse : SoWcfResponse
     {
         /// <summary>
         /// The data right comes back as a string, and it is null if the reply carries no element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String Response;
 
         public GetDataRightResponse()
@@ -641,7 +641,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetDataRights",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetDataRightsRequest : SoWcfAuthenticatedRequest
     {
@@ -649,10 +649,10 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// GetDataRights takes a role and a table but no RelationToOwner. Its response is a
         /// StringDictionary rather than a single string.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 RoleId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public System.String TableName;
 
         public GetDataRightsRequest()
@@ -674,14 +674,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetDataRightsResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetDataRightsResponse : SoWcfResponse
     {
         /// <summary>
         /// Response may be null when the reply carries no element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public StringDictionary Response;
 
         public GetDataRightsResponse()
@@ -696,14 +696,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "CreateDefaultRoleEntityFromType",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class CreateDefaultRoleEntityFromTypeRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Type is an enum and is sent as its zero value if unset.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public RoleType Type;
 
         public CreateDefaultRoleEntityFromTypeRequest()
@@ -724,14 +724,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "CreateDefaultRoleEntityFromTypeResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class CreateDefaultRoleEntityFromTypeResponse : SoWcfResponse
     {
         /// <summary>
         /// The returned RoleEntity is null when the reply has no matching element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public RoleEntity Response;
 
         public CreateDefaultRoleEntityFromTypeResponse()
@@ -746,14 +746,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "FindRolesWithFunctionalRight",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class FindRolesWithFunctionalRightRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This request takes a single right name and returns list items.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String FunctionalRightName;
 
         public FindRolesWithFunctionalRightRequest()
@@ -774,7 +774,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "FindRolesWithFunctionalRightResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class FindRolesWithFunctionalRightResponse : SoWcfResponse
     {
@@ -782,7 +782,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// The singular lookup returns MDOListItem[], unlike the plural lookups, which return
         /// Int32[].
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public MDOListItem[] Response;
 
         public FindRolesWithFunctionalRightResponse()
@@ -797,7 +797,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "FindRolesWithFunctionalRights",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class FindRolesWithFunctionalRightsRequest : SoWcfAuthenticatedRequest
     {
@@ -805,7 +805,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// FunctionalRightNames is sent as an array, so null and empty are distinct values on the
         /// wire.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String[] FunctionalRightNames;
 
         public FindRolesWithFunctionalRightsRequest()
@@ -827,7 +827,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "FindRolesWithFunctionalRightsResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class FindRolesWithFunctionalRightsResponse : SoWcfResponse
     {
@@ -835,7 +835,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// The response is an array of Int32 rather than list items. It is null if no element is
         /// returned.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32[] Response;
 
         public FindRolesWithFunctionalRightsResponse()
@@ -850,7 +850,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "FindRolesWithoutFunctionalRights",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class FindRolesWithoutFunctionalRightsRequest : SoWcfAuthenticatedRequest
     {
@@ -858,7 +858,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// This request has the same shape as FindRolesWithFunctionalRightsRequest, with a
         /// different wrapper name. Choosing the wrong class sends the other operation.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String[] FunctionalRightNames;
 
         public FindRolesWithoutFunctionalRightsRequest()
@@ -880,11 +880,11 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "FindRolesWithoutFunctionalRightsResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class FindRolesWithoutFunctionalRightsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32[] Response;
 
         public FindRolesWithoutFunctionalRightsResponse()
@@ -899,14 +899,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetUser",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetUserRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// UserId is an Int32 and is 0 when unset.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.Int32 UserId;
 
         public GetUserRequest()
@@ -926,11 +926,11 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetUserResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetUserResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public User Response;
 
         public GetUserResponse()
@@ -945,14 +945,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetUserFromName",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetUserFromNameRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// UserName is a string and may be null. No check is done here.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String UserName;
 
         public GetUserFromNameRequest()
@@ -973,11 +973,11 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "GetUserFromNameResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class GetUserFromNameResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public User Response;
 
         public GetUserFromNameResponse()
@@ -992,7 +992,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "SaveUserFromName",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class SaveUserFromNameRequest : SoWcfAuthenticatedRequest
     {
@@ -1000,13 +1000,13 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// UserName has Order 0 and User has Order 1. The name precedes the user object in the
         /// body.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String UserName;
 
         /// <summary>
         /// The User field holds the caller's object reference; it is not copied.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 1)]
         public User User;
 
         public SaveUserFromNameRequest()
@@ -1031,7 +1031,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "SaveUserFromNameResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class SaveUserFromNameResponse : SoWcfResponse
     {
@@ -1039,7 +1039,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
         /// The saved User comes back as a separate object in the reply. It may be null if the reply
         /// has no element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public User Response;
 
         public SaveUserFromNameResponse()
@@ -1054,14 +1054,14 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "DeleteUserFromName",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class DeleteUserFromNameRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// UserName is the only body member of the delete request.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services86", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services86", Order = 0)]
         public System.String UserName;
 
         public DeleteUserFromNameRequest()
@@ -1082,7 +1082,7 @@ namespace ZenreTix.Services86.Wcf.WcfUserService
     }
 
     [MessageContract(WrapperName = "DeleteUserFromNameResponse",
-        WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services86",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services86",
         IsWrapped = true)]
     public partial class DeleteUserFromNameResponse : SoWcfResponse
     {

@@ -6,18 +6,18 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// The wrapper name and namespace must match the element the service expects for this
     /// operation. Renaming either breaks the call even though the client still compiles.
     /// </summary>
-    [MessageContract(WrapperName = "GetDefaultDesiredColumns", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultDesiredColumns", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultDesiredColumnsRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The Order values fix the element sequence inside the wrapper. Sequence matters to the
         /// serializer, so keep these numbers unchanged when fields are reordered or added.
         /// </summary>
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
         /// <summary>
         /// A parameterless constructor is kept on every message so that WCF can create the object
@@ -43,10 +43,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// <summary>
     /// The reply wrapper name is the request name plus "Response". The two must change together.
     /// </summary>
-    [MessageContract(WrapperName = "GetDefaultDesiredColumnsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultDesiredColumnsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultDesiredColumnsResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public ArchiveColumnInfo[] Response;
         public GetDefaultDesiredColumnsResponse () : base() { }
         /// <summary>
@@ -59,14 +59,14 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "GetDefaultOrderBy", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultOrderBy", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultOrderByRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
         public GetDefaultOrderByRequest () : base () { }
         public GetDefaultOrderByRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -77,10 +77,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "GetDefaultOrderByResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultOrderByResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultOrderByResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public ArchiveOrderByInfo[] Response;
         public GetDefaultOrderByResponse () : base() { }
         public GetDefaultOrderByResponse (SoTimeZoneHeader timeZone, ArchiveOrderByInfo[] response): base(timeZone)
@@ -94,12 +94,12 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// separate array, so callers read the result from Response rather than expecting their own
     /// array to change.
     /// </summary>
-    [MessageContract(WrapperName = "PopulateRestrictions", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "PopulateRestrictions", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class PopulateRestrictionsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public ArchiveRestrictionInfo[] Restrictions;
         public PopulateRestrictionsRequest () : base() { }
         public PopulateRestrictionsRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -109,10 +109,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "PopulateRestrictionsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "PopulateRestrictionsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class PopulateRestrictionsResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public ArchiveRestrictionInfo[] Response;
         public PopulateRestrictionsResponse () : base() { }
         public PopulateRestrictionsResponse (SoTimeZoneHeader timeZone, ArchiveRestrictionInfo[] response): base(timeZone)
@@ -121,12 +121,12 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "GetDefaultDesiredColumnsFromRestrictions", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultDesiredColumnsFromRestrictions", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultDesiredColumnsFromRestrictionsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public ArchiveRestrictionInfo[] Restrictions;
         public GetDefaultDesiredColumnsFromRestrictionsRequest () : base() { }
         public GetDefaultDesiredColumnsFromRestrictionsRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -136,10 +136,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "GetDefaultDesiredColumnsFromRestrictionsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultDesiredColumnsFromRestrictionsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultDesiredColumnsFromRestrictionsResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public ArchiveColumnInfo[] Response;
         public GetDefaultDesiredColumnsFromRestrictionsResponse () : base() { }
         public GetDefaultDesiredColumnsFromRestrictionsResponse (SoTimeZoneHeader timeZone, ArchiveColumnInfo[] response): base(timeZone)
@@ -148,12 +148,12 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "GetDefaultOrderByFromDesiredColumns", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultOrderByFromDesiredColumns", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultOrderByFromDesiredColumnsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string[] DesiredColumns;
         public GetDefaultOrderByFromDesiredColumnsRequest () : base() { }
         public GetDefaultOrderByFromDesiredColumnsRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -163,10 +163,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "GetDefaultOrderByFromDesiredColumnsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetDefaultOrderByFromDesiredColumnsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class GetDefaultOrderByFromDesiredColumnsResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public ArchiveOrderByInfo[] Response;
         public GetDefaultOrderByFromDesiredColumnsResponse () : base() { }
         public GetDefaultOrderByFromDesiredColumnsResponse (SoTimeZoneHeader timeZone, ArchiveOrderByInfo[] response): base(timeZone)
@@ -179,24 +179,24 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// Paging here follows the stored criteria named by StorageType and StorageKey. Only the sort
     /// order is given by the caller.
     /// </summary>
-    [MessageContract(WrapperName = "FindOrderBy", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindOrderBy", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindOrderByRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
         /// <summary>
         /// PageSize and PageNumber are plain ints with no check on the client side. Zero or
         /// negative values are passed through as they are.
         /// </summary>
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public int PageSize;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 4)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 4)]
         public int PageNumber;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 5)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 5)]
         public ArchiveOrderByInfo[] OrderBy;
         public FindOrderByRequest () : base() { }
         public FindOrderByRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -215,10 +215,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindOrderByResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindOrderByResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindOrderByResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public FindResults Response;
         public FindOrderByResponse () : base() { }
         public FindOrderByResponse (SoTimeZoneHeader timeZone, FindResults response): base(timeZone)
@@ -231,28 +231,28 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// Extra restrictions are sent alongside the stored criteria named by StorageType and
     /// StorageKey, rather than in place of them.
     /// </summary>
-    [MessageContract(WrapperName = "FindWithExtraRestrictions", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindWithExtraRestrictions", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindWithExtraRestrictionsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public ArchiveRestrictionInfo[] ExtraRestrictions;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 4)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 4)]
         public ArchiveOrderByInfo[] OrderBy;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 5)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 5)]
         public string[] DesiredColumns;
         /// <summary>
         /// Paging sits last here, at Orders 6 and 7. The constructor argument order is different
         /// from FindOrderByRequest to match.
         /// </summary>
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 6)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 6)]
         public int PageSize;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 7)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 7)]
         public int PageNumber;
         public FindWithExtraRestrictionsRequest () : base() { }
         public FindWithExtraRestrictionsRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -268,10 +268,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindWithExtraRestrictionsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindWithExtraRestrictionsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindWithExtraRestrictionsResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public FindResults Response;
         public FindWithExtraRestrictionsResponse () : base() { }
         public FindWithExtraRestrictionsResponse (SoTimeZoneHeader timeZone, FindResults response): base(timeZone)
@@ -280,26 +280,26 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindWithColumns", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindWithColumns", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindWithColumnsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public string[] DesiredColumns;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 4)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 4)]
         public int PageSize;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 5)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 5)]
         public int PageNumber;
         /// <summary>
         /// OrderBy comes after paging at Order 6, unlike FindWithExtraRestrictionsRequest, where it
         /// comes before the columns.
         /// </summary>
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 6)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 6)]
         public ArchiveOrderByInfo[] OrderBy;
         public FindWithColumnsRequest () : base() { }
         public FindWithColumnsRequest (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -314,10 +314,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindWithColumnsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindWithColumnsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindWithColumnsResponse: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public FindResults Response;
         public FindWithColumnsResponse () : base() { }
         public FindWithColumnsResponse (SoTimeZoneHeader timeZone, FindResults response): base(timeZone)
@@ -330,16 +330,16 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// The "2" operations take restrictions as a single string instead of an ArchiveRestrictionInfo
     /// array. The text is passed through unparsed by this class.
     /// </summary>
-    [MessageContract(WrapperName = "SaveRestrictions2", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveRestrictions2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class SaveRestrictions2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public string Restrictions;
         public SaveRestrictions2Request () : base() { }
         public SaveRestrictions2Request (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -355,7 +355,7 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// The message has no body members, so the reply is an empty wrapper element carrying only the
     /// time-zone header.
     /// </summary>
-    [MessageContract(WrapperName = "SaveRestrictions2Response", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveRestrictions2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class SaveRestrictions2Response: SoWcfResponse
     {
         public SaveRestrictions2Response () : base() { }
@@ -366,18 +366,18 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// Same as SaveRestrictions2Request plus a Context string at Order 4. The four leading fields
     /// keep the same positions.
     /// </summary>
-    [MessageContract(WrapperName = "SaveRestrictionsWithContext2", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveRestrictionsWithContext2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class SaveRestrictionsWithContext2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public string Restrictions;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 4)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 4)]
         public string Context;
         public SaveRestrictionsWithContext2Request () : base() { }
         public SaveRestrictionsWithContext2Request (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -393,29 +393,29 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// <summary>
     /// Like SaveRestrictions2Response, this reply carries no body.
     /// </summary>
-    [MessageContract(WrapperName = "SaveRestrictionsWithContext2Response", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveRestrictionsWithContext2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class SaveRestrictionsWithContext2Response: SoWcfResponse
     {
         public SaveRestrictionsWithContext2Response () : base() { }
         public SaveRestrictionsWithContext2Response (SoTimeZoneHeader timeZone): base(timeZone) { }
     }
 
-    [MessageContract(WrapperName = "SaveRestrictionsAndGetCriteriaInformation2", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveRestrictionsAndGetCriteriaInformation2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class SaveRestrictionsAndGetCriteriaInformation2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string StorageType;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string StorageKey;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public string Restrictions;
         /// <summary>
         /// StaticColumns is a single string, not an array. Any list inside it is encoded by the
         /// caller.
         /// </summary>
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 4)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 4)]
         public string StaticColumns;
         public SaveRestrictionsAndGetCriteriaInformation2Request () : base() { }
         public SaveRestrictionsAndGetCriteriaInformation2Request (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -431,10 +431,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// <summary>
     /// Unlike the other save replies, this one returns a CriteriaInformation body after the save.
     /// </summary>
-    [MessageContract(WrapperName = "SaveRestrictionsAndGetCriteriaInformation2Response", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveRestrictionsAndGetCriteriaInformation2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class SaveRestrictionsAndGetCriteriaInformation2Response: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public CriteriaInformation Response;
         public SaveRestrictionsAndGetCriteriaInformation2Response () : base() { }
         public SaveRestrictionsAndGetCriteriaInformation2Response (SoTimeZoneHeader timeZone, CriteriaInformation response): base(timeZone)
@@ -447,16 +447,16 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
     /// Restrictions come first here, at Order 0, before ProviderName. This is the reverse of the
     /// storage-based requests, and no StorageType or StorageKey is sent.
     /// </summary>
-    [MessageContract(WrapperName = "FindFromRestrictions2", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindFromRestrictions2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindFromRestrictions2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string Restrictions;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public int PageSize;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public int PageNumber;
         public FindFromRestrictions2Request () : base() { }
         public FindFromRestrictions2Request (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -468,10 +468,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindFromRestrictions2Response", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindFromRestrictions2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindFromRestrictions2Response: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public FindResults Response;
         public FindFromRestrictions2Response () : base() { }
         public FindFromRestrictions2Response (SoTimeZoneHeader timeZone, FindResults response): base(timeZone)
@@ -480,22 +480,22 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindFromRestrictionsColumns2", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindFromRestrictionsColumns2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindFromRestrictionsColumns2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string Restrictions;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
         /// <summary>
         /// DesiredColumns is a single string in the "2" operations, not the string[] used by
         /// FindWithColumnsRequest.
         /// </summary>
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string DesiredColumns;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public int PageSize;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 4)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 4)]
         public int PageNumber;
         public FindFromRestrictionsColumns2Request () : base() { }
         public FindFromRestrictionsColumns2Request (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }
@@ -508,10 +508,10 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindFromRestrictionsColumns2Response", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindFromRestrictionsColumns2Response", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindFromRestrictionsColumns2Response: SoWcfResponse
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public FindResults Response;
         public FindFromRestrictionsColumns2Response () : base() { }
         public FindFromRestrictionsColumns2Response (SoTimeZoneHeader timeZone, FindResults response): base(timeZone)
@@ -520,24 +520,24 @@ namespace ZenreTix.Services87.Wcf.WcfFindService
 		}
     }
 
-    [MessageContract(WrapperName = "FindFromRestrictionsColumnsOrderBy2", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindFromRestrictionsColumnsOrderBy2", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped = true)]
     public class FindFromRestrictionsColumnsOrderBy2Request : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 0)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 0)]
         public string Restrictions;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 1)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 1)]
         public string ProviderName;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 2)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 2)]
         public string DesiredColumns;
         /// <summary>
         /// OrderBy is also a single string here, unlike the ArchiveOrderByInfo arrays in the
         /// non-"2" find messages.
         /// </summary>
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 3)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 3)]
         public string OrderBy;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 4)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 4)]
         public int PageSize;
-        [MessageBodyMember (Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services87", Order = 5)]
+        [MessageBodyMember (Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services87", Order = 5)]
         public int PageNumber;
         public FindFromRestrictionsColumnsOrderBy2Request () : base() { }
         public FindFromRestrictionsColumnsOrderBy2Request (SoCredentialsHeader soCredentials, SoTimeZoneHeader timeZone) : base(soCredentials, timeZone) { }

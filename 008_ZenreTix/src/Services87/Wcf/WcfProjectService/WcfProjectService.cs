@@ -9,14 +9,14 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// WCF uses the wrapper to route and read the body; a change in either makes the call fail to
     /// deserialize on the other side.
     /// </summary>
-    [MessageContract(WrapperName="DeleteProjectMember", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteProjectMember", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class DeleteProjectMemberRequest : SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// Body members share the wrapper namespace; a member in another namespace is not matched
         /// by name and is read as absent, leaving the field at its default.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectMemberId;
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// The response has no body members, so success is signalled only by the reply arriving without
     /// a fault.
     /// </summary>
-    [MessageContract(WrapperName="DeleteProjectMemberResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteProjectMemberResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class DeleteProjectMemberResponse : SoWcfResponse {
         
         public DeleteProjectMemberResponse() {
@@ -65,10 +65,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// The wrapper name has no Request suffix while the class name does; the wire name comes from
     /// WrapperName, not from the class.
     /// </summary>
-    [MessageContract(WrapperName="GetProject", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProject", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
 
         public GetProjectRequest() {
@@ -88,14 +88,14 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// Response wrappers use the operation name plus Response, and the single body member is always
     /// named Response here.
     /// </summary>
-    [MessageContract(WrapperName="GetProjectResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectResponse : SoWcfResponse {
         
         /// <summary>
         /// A reference-type result such as Project stays null when the element is absent or nil in
         /// the reply.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public Project Response;
 
         public GetProjectResponse() {
@@ -111,10 +111,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// ProjectEntityId identifies a project entity, a different kind of record from the ProjectId
     /// taken by GetProjectRequest.
     /// </summary>
-    [MessageContract(WrapperName="GetProjectEntity", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectEntity", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectEntityRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectEntityId;
 
         public GetProjectEntityRequest() {
@@ -130,10 +130,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetProjectEntityResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectEntityResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectEntityResponse : SoWcfResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public ProjectEntity Response;
 
         public GetProjectEntityResponse() {
@@ -149,17 +149,17 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// Body order is Order=0 then Order=1; WCF writes members in that order, and an order mismatch
     /// with the service can cause members to be skipped on read.
     /// </summary>
-    [MessageContract(WrapperName="AddProjectMembers", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="AddProjectMembers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class AddProjectMembersRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectEntityId;
         
         /// <summary>
         /// The array is sent as given: a null array and an empty array may serialize differently,
         /// so callers should pick the form the service accepts.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
         public ProjectMember[] ProjectMembers;
 
         public AddProjectMembersRequest() {
@@ -178,7 +178,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="AddProjectMembersResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="AddProjectMembersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class AddProjectMembersResponse : SoWcfResponse {
         
         public AddProjectMembersResponse() {
@@ -193,17 +193,17 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// This takes a project entity id plus member ids, whereas DeleteProjectMemberByIdsRequest
     /// takes only project member ids; the two id kinds are not interchangeable.
     /// </summary>
-    [MessageContract(WrapperName="DeleteProjectMembers", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteProjectMembers", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class DeleteProjectMembersRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectEntityId;
         
         /// <summary>
         /// Duplicate ids in this array are passed through unchanged; any handling of repeats
         /// happens on the service side.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
         public int[] MemberIds;
 
         public DeleteProjectMembersRequest() {
@@ -221,7 +221,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="DeleteProjectMembersResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteProjectMembersResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class DeleteProjectMembersResponse : SoWcfResponse {
         
         public DeleteProjectMembersResponse() {
@@ -235,10 +235,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// <summary>
     /// The image is addressed by ProjectId, the same id type GetProjectRequest uses.
     /// </summary>
-    [MessageContract(WrapperName="GetProjectImage", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectImageRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
 
         public GetProjectImageRequest() {
@@ -254,14 +254,14 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetProjectImageResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectImageResponse : SoWcfResponse {
         
         /// <summary>
         /// The image is returned as raw bytes with no format information in this contract; null
         /// means no bytes came back.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public byte[] Response;
 
         public GetProjectImageResponse() {
@@ -277,16 +277,16 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// The image travels inline in the body, so its size counts against the binding's message size
     /// limits.
     /// </summary>
-    [MessageContract(WrapperName="SetProjectImage", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="SetProjectImage", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class SetProjectImageRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
         
         /// <summary>
         /// Image follows ProjectId on the wire because of its higher Order value.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
         public byte[] Image;
 
         public SetProjectImageRequest() {
@@ -303,7 +303,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="SetProjectImageResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="SetProjectImageResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class SetProjectImageResponse : SoWcfResponse {
         
         public SetProjectImageResponse() {
@@ -318,10 +318,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// Unlike DeleteProjectMemberRequest, this deletes several members in one message, given only
     /// their own ids.
     /// </summary>
-    [MessageContract(WrapperName="DeleteProjectMemberByIds", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteProjectMemberByIds", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class DeleteProjectMemberByIdsRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int[] ProjectMemberIds;
 
         public DeleteProjectMemberByIdsRequest() {
@@ -338,7 +338,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="DeleteProjectMemberByIdsResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="DeleteProjectMemberByIdsResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class DeleteProjectMemberByIdsResponse : SoWcfResponse {
         
         public DeleteProjectMemberByIdsResponse() {
@@ -353,10 +353,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// The lookup key is a single name string; a null name is serialized as a nil or missing
     /// element rather than an empty string.
     /// </summary>
-    [MessageContract(WrapperName="GetDuplicates", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetDuplicates", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetDuplicatesRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public string Name;
 
         public GetDuplicatesRequest() {
@@ -372,13 +372,13 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetDuplicatesResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetDuplicatesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetDuplicatesResponse : SoWcfResponse {
         
         /// <summary>
         /// The duplicates come back as an array that may be null or empty when nothing matches.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public DuplicateEntry[] Response;
 
         public GetDuplicatesResponse() {
@@ -393,10 +393,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// <summary>
     /// The candidate entry is sent as a whole DuplicateEntry object in the body.
     /// </summary>
-    [MessageContract(WrapperName="CreateNewEntry", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="CreateNewEntry", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class CreateNewEntryRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public DuplicateEntry Duplicate;
 
         public CreateNewEntryRequest() {
@@ -412,13 +412,13 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="CreateNewEntryResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="CreateNewEntryResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class CreateNewEntryResponse : SoWcfResponse {
         
         /// <summary>
         /// The int result comes back as the response value; an omitted element reads as zero.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int Response;
 
         public CreateNewEntryResponse() {
@@ -433,10 +433,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// <summary>
     /// The whole rule array is sent in one call, so the message holds every rule the caller passes.
     /// </summary>
-    [MessageContract(WrapperName="SetDuplicateRulesStatus", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="SetDuplicateRulesStatus", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class SetDuplicateRulesStatusRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public DuplicateRule[] Rules;
 
         public SetDuplicateRulesStatusRequest() {
@@ -452,7 +452,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="SetDuplicateRulesStatusResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="SetDuplicateRulesStatusResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class SetDuplicateRulesStatusResponse : SoWcfResponse {
         
         public SetDuplicateRulesStatusResponse() {
@@ -467,7 +467,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// This request has no body members; the wrapper element alone names the operation, with
     /// identity coming from the headers.
     /// </summary>
-    [MessageContract(WrapperName="GetDuplicateRules", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetDuplicateRules", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetDuplicateRulesRequest : SoWcfAuthenticatedRequest {
         
         public GetDuplicateRulesRequest() {
@@ -478,14 +478,14 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetDuplicateRulesResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetDuplicateRulesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetDuplicateRulesResponse : SoWcfResponse {
         
         /// <summary>
         /// The rule array returned here has the same DuplicateRule type that
         /// SetDuplicateRulesStatusRequest sends back.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public DuplicateRule[] Response;
 
         public GetDuplicateRulesResponse() {
@@ -501,7 +501,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// Source and destination are separate ids; swapping them swaps the roles of the two projects
     /// in the merge.
     /// </summary>
-    [MessageContract(WrapperName="Merge", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="Merge", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class MergeRequest : SoWcfAuthenticatedRequest {
         
         /// <summary>
@@ -509,17 +509,17 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         /// and a reordering would not cause a type error, only a silent swap on a service reading
         /// by position.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int SourceProjectId;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
         public int DestinationProjectId;
         
         /// <summary>
         /// A bool defaults to false, so a request built with the header-only constructor sends
         /// false unless the field is set.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=2)]
         public bool ReplaceEmptyFieldsOnDestination;
 
         public MergeRequest() {
@@ -541,7 +541,7 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="MergeResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="MergeResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class MergeResponse : SoWcfResponse {
         
         public MergeResponse() {
@@ -556,13 +556,13 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// ContactId and Number are checked together in one call; Number is sent as a string so its
     /// formatting is kept.
     /// </summary>
-    [MessageContract(WrapperName="IsNumberValid", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="IsNumberValid", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class IsNumberValidRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ContactId;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
         public string Number;
 
         public IsNumberValidRequest() {
@@ -579,14 +579,14 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="IsNumberValidResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="IsNumberValidResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class IsNumberValidResponse : SoWcfResponse {
         
         /// <summary>
         /// When the element is absent the result reads as false, the same value as an explicit
         /// false.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public bool Response;
 
         public IsNumberValidResponse() {
@@ -601,10 +601,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// <summary>
     /// The answer is a single bool keyed by ProjectId.
     /// </summary>
-    [MessageContract(WrapperName="HasGuide", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="HasGuide", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class HasGuideRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
 
         public HasGuideRequest() {
@@ -620,10 +620,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="HasGuideResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="HasGuideResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class HasGuideResponse : SoWcfResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public bool Response;
 
         public HasGuideResponse() {
@@ -635,10 +635,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetNextMilestone", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetNextMilestone", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetNextMilestoneRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
 
         public GetNextMilestoneRequest() {
@@ -654,13 +654,13 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetNextMilestoneResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetNextMilestoneResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetNextMilestoneResponse : SoWcfResponse {
         
         /// <summary>
         /// The next milestone comes back as an Appointment, and is null when the reply holds none.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public Appointment Response;
 
         public GetNextMilestoneResponse() {
@@ -676,13 +676,13 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// The wrapper name must keep its exact spelling, including the three p's, since it has to
     /// match the service operation name.
     /// </summary>
-    [MessageContract(WrapperName="OfferAutoNextStatusOnApppointmentCompleted", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="OfferAutoNextStatusOnApppointmentCompleted", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class OfferAutoNextStatusOnApppointmentCompletedRequest : SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// This operation is keyed by an appointment id, not a project id.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int AppointmentId;
 
         public OfferAutoNextStatusOnApppointmentCompletedRequest() {
@@ -702,10 +702,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="OfferAutoNextStatusOnApppointmentCompletedResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="OfferAutoNextStatusOnApppointmentCompletedResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class OfferAutoNextStatusOnApppointmentCompletedResponse : SoWcfResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public bool Response;
 
         public OfferAutoNextStatusOnApppointmentCompletedResponse() {
@@ -717,10 +717,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetNextProjectStatus", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetNextProjectStatus", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetNextProjectStatusRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
 
         public GetNextProjectStatusRequest() {
@@ -736,13 +736,13 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetNextProjectStatusResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetNextProjectStatusResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetNextProjectStatusResponse : SoWcfResponse {
         
         /// <summary>
         /// The next status comes back as an int; an omitted element reads as zero.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int Response;
 
         public GetNextProjectStatusResponse() {
@@ -758,10 +758,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// HasGuideActivitiesRequest has the same body shape as HasGuideRequest, only the wrapper name
     /// tells them apart.
     /// </summary>
-    [MessageContract(WrapperName="HasGuideActivities", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="HasGuideActivities", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class HasGuideActivitiesRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
 
         public HasGuideActivitiesRequest() {
@@ -777,10 +777,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="HasGuideActivitiesResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="HasGuideActivitiesResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class HasGuideActivitiesResponse : SoWcfResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public bool Response;
 
         public HasGuideActivitiesResponse() {
@@ -796,10 +796,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
     /// ProjectEventId addresses an event record directly, unlike GetProjectEventOnPersonRequest
     /// which looks it up by project and person.
     /// </summary>
-    [MessageContract(WrapperName="GetProjectEvent", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectEvent", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectEventRequest : SoWcfAuthenticatedRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectEventId;
 
         public GetProjectEventRequest() {
@@ -815,10 +815,10 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetProjectEventResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectEventResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectEventResponse : SoWcfResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public ProjectEvent Response;
 
         public GetProjectEventResponse() {
@@ -830,17 +830,17 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetProjectEventOnPerson", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectEventOnPerson", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectEventOnPersonRequest : SoWcfAuthenticatedRequest {
         
         /// <summary>
         /// ProjectId must stay Order=0 and PersonId Order=1; both are ints, so swapping them would
         /// not fail to compile or serialize.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public int ProjectId;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=1)]
         public int PersonId;
 
         public GetProjectEventOnPersonRequest() {
@@ -861,13 +861,13 @@ namespace ZenreTix.Services87.Wcf.WcfProjectService {
         }
     }
 
-    [MessageContract(WrapperName="GetProjectEventOnPersonResponse", WrapperNamespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", IsWrapped=true)]
+    [MessageContract(WrapperName="GetProjectEventOnPersonResponse", WrapperNamespace="http://www.zenretix.net/ws/crm/NetServer/Services87", IsWrapped=true)]
     public class GetProjectEventOnPersonResponse : SoWcfResponse {
         
         /// <summary>
         /// The result is a single ProjectEvent, null when the reply holds none.
         /// </summary>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.crmvendor.example/ws/crm/NetServer/Services87", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.zenretix.net/ws/crm/NetServer/Services87", Order=0)]
         public ProjectEvent Response;
 
         public GetProjectEventOnPersonResponse() {

@@ -12,15 +12,15 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetUIDFromAppointmentId"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetUIDFromAppointmentId", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetUIDFromAppointmentId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetUIDFromAppointmentIdRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>The appointment id to find the UID for</summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int AppointmentId;
 
         /// <summary>Switch on/off the use of [has-motherid] as a possible return value</summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public bool UseMotherId;
 
         public GetUIDFromAppointmentIdRequest() : base()
@@ -41,11 +41,11 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetUIDFromAppointmentId"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetUIDFromAppointmentIdResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetUIDFromAppointmentIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetUIDFromAppointmentIdResponse : SoWcfResponse
     {
         /// <summary>The appointment UID</summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string Response;
 
         public GetUIDFromAppointmentIdResponse() : base()
@@ -65,15 +65,15 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.UpdateAppointmentFromIcsResponse"/>.
     /// </summary>
-    [MessageContract(WrapperName = "UpdateAppointmentFromIcsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "UpdateAppointmentFromIcsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class UpdateAppointmentFromIcsResponseRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>The email address to use as filter</summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string EmailAddress;
 
         /// <summary>The ical data file</summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public byte[] IcsData;
 
         public UpdateAppointmentFromIcsResponseRequest() : base()
@@ -94,13 +94,13 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.UpdateAppointmentFromIcsResponse"/>.
     /// </summary>
-    [MessageContract(WrapperName = "UpdateAppointmentFromIcsResponseResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "UpdateAppointmentFromIcsResponseResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class UpdateAppointmentFromIcsResponseResponse : SoWcfResponse
     {
         /// <summary>
         /// Success indicator
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public bool Response;
 
         public UpdateAppointmentFromIcsResponseResponse() : base()
@@ -120,10 +120,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.ValidateAppointmentEntity"/>.
     /// </summary>
-    [MessageContract(WrapperName = "ValidateAppointmentEntity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "ValidateAppointmentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class ValidateAppointmentEntityRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity AppointmentEntity;
 
         public ValidateAppointmentEntityRequest() : base()
@@ -143,10 +143,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.ValidateAppointmentEntity"/>.
     /// </summary>
-    [MessageContract(WrapperName = "ValidateAppointmentEntityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "ValidateAppointmentEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class ValidateAppointmentEntityResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public StringDictionary Response;
 
         public ValidateAppointmentEntityResponse() : base()
@@ -166,10 +166,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.WillSendEmail"/>.
     /// </summary>
-    [MessageContract(WrapperName = "WillSendEmail", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "WillSendEmail", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class WillSendEmailRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity Appointment;
 
         public WillSendEmailRequest() : base()
@@ -189,10 +189,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.WillSendEmail"/>.
     /// </summary>
-    [MessageContract(WrapperName = "WillSendEmailResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "WillSendEmailResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class WillSendEmailResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public bool Response;
 
         public WillSendEmailResponse() : base()
@@ -212,10 +212,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetAppointmentList"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetAppointmentList", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAppointmentList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetAppointmentListRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int[] AppointmentIds;
 
         public GetAppointmentListRequest() : base()
@@ -235,10 +235,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetAppointmentList"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetAppointmentListResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAppointmentListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetAppointmentListResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetAppointmentListResponse() : base()
@@ -258,16 +258,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetMyAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyAppointments", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyAppointments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMyAppointmentsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public int Count;
 
         public GetMyAppointmentsRequest() : base()
@@ -289,10 +289,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetMyAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyAppointmentsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyAppointmentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMyAppointmentsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetMyAppointmentsResponse() : base()
@@ -312,22 +312,22 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetPersonAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonAppointments", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonAppointments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonAppointmentsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int PersonId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public bool IncludeProjectAppointments;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
         public int Count;
 
         public GetPersonAppointmentsRequest() : base()
@@ -351,10 +351,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetPersonAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonAppointmentsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonAppointmentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonAppointmentsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetPersonAppointmentsResponse() : base()
@@ -374,16 +374,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetMyDiary"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyDiary", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyDiary", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMyDiaryRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public int Count;
 
         public GetMyDiaryRequest() : base()
@@ -405,10 +405,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetMyDiary"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyDiaryResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyDiaryResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMyDiaryResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetMyDiaryResponse() : base()
@@ -428,10 +428,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetMyTasks"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyTasks", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMyTasksRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int Count;
 
         public GetMyTasksRequest() : base()
@@ -451,10 +451,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetMyTasks"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetMyTasksResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMyTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMyTasksResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetMyTasksResponse() : base()
@@ -474,19 +474,19 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetPersonDiary"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonDiary", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonDiary", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonDiaryRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int PersonId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public int Count;
 
         public GetPersonDiaryRequest() : base()
@@ -509,10 +509,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetPersonDiary"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonDiaryResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonDiaryResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonDiaryResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetPersonDiaryResponse() : base()
@@ -532,13 +532,13 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetPersonTasks"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonTasks", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonTasks", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonTasksRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int PersonId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public int Count;
 
         public GetPersonTasksRequest() : base()
@@ -559,10 +559,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetPersonTasks"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonTasksResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonTasksResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonTasksResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetPersonTasksResponse() : base()
@@ -582,25 +582,25 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetPersonAppointmentsByType"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonAppointmentsByType", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonAppointmentsByType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonAppointmentsByTypeRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int PersonId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public bool IncludeProjectAppointments;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
         public int Count;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 5)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 5)]
         public AppointmentType AppointmentType;
 
         public GetPersonAppointmentsByTypeRequest() : base()
@@ -625,10 +625,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetPersonAppointmentsByType"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetPersonAppointmentsByTypeResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetPersonAppointmentsByTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetPersonAppointmentsByTypeResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetPersonAppointmentsByTypeResponse() : base()
@@ -648,19 +648,19 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetProjectAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetProjectAppointments", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProjectAppointments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetProjectAppointmentsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int ProjectId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public int Count;
 
         public GetProjectAppointmentsRequest() : base()
@@ -683,10 +683,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetProjectAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetProjectAppointmentsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProjectAppointmentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetProjectAppointmentsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetProjectAppointmentsResponse() : base()
@@ -706,22 +706,22 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetProjectAppointmentsByType"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetProjectAppointmentsByType", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProjectAppointmentsByType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetProjectAppointmentsByTypeRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int ProjectId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public int Count;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
         public AppointmentType AppointmentType;
 
         public GetProjectAppointmentsByTypeRequest() : base()
@@ -745,10 +745,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetProjectAppointmentsByType"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetProjectAppointmentsByTypeResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetProjectAppointmentsByTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetProjectAppointmentsByTypeResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetProjectAppointmentsByTypeResponse() : base()
@@ -768,19 +768,19 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetContactAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetContactAppointments", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactAppointments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetContactAppointmentsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int ContactId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public int Count;
 
         public GetContactAppointmentsRequest() : base()
@@ -803,10 +803,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetContactAppointments"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetContactAppointmentsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactAppointmentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetContactAppointmentsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetContactAppointmentsResponse() : base()
@@ -826,22 +826,22 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Request message for <see cref="IAppointmentService.GetContactAppointmentsByType"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetContactAppointmentsByType", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactAppointmentsByType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetContactAppointmentsByTypeRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int ContactId;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime StartTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public DateTime EndTime;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public int Count;
 
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
         public AppointmentType AppointmentType;
 
         public GetContactAppointmentsByTypeRequest() : base()
@@ -865,10 +865,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// Response message for <see cref="IAppointmentService.GetContactAppointmentsByType"/>.
     /// </summary>
-    [MessageContract(WrapperName = "GetContactAppointmentsByTypeResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetContactAppointmentsByTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetContactAppointmentsByTypeResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Appointment[] Response;
 
         public GetContactAppointmentsByTypeResponse() : base()

@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// all body members in one element with this name and namespace. A mismatch makes the server
     /// reject the message or read every member as missing.
     /// </summary>
-    [MessageContract(WrapperName = "SetActivityStatus", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetActivityStatus", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class SetActivityStatusRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         /// changes the wire format even if the code still compiles. Order 0 makes this element come
         /// first inside the wrapper.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string[] ActivityIdentifier;
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         /// serializer expects that sequence. Swapping the Order values between members breaks
         /// deserialization on the other side.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public ActivityStatus ActivityStatus;
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// This class declares no body members, so the reply carries only the empty wrapper element
     /// plus whatever the base class reads. Callers get no result value.
     /// </summary>
-    [MessageContract(WrapperName = "SetActivityStatusResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "SetActivityStatusResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class SetActivityStatusResponse : SoWcfResponse
     {
         public SetActivityStatusResponse() : base()
@@ -81,10 +81,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// This request holds a single array member at Order 0. An empty array and a null array can
     /// serialize differently, so the server may treat them differently.
     /// </summary>
-    [MessageContract(WrapperName = "ToggleAndSetActivities", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "ToggleAndSetActivities", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class ToggleAndSetActivitiesRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string[] ActivityIdentifiers;
 
         public ToggleAndSetActivitiesRequest() : base()
@@ -106,14 +106,14 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "ToggleAndSetActivitiesResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "ToggleAndSetActivitiesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class ToggleAndSetActivitiesResponse : SoWcfResponse
     {
         /// <summary>
         /// This is an array of strings returned by the server. It is null when the element is
         /// absent, so callers should check it before indexing.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string[] Response;
 
         public ToggleAndSetActivitiesResponse() : base()
@@ -132,21 +132,21 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// The start and end times are sent as plain DateTime values. Their Kind affects how they are
     /// serialized, so mixing Local and Utc values can shift the range the server sees.
     /// </summary>
-    [MessageContract(WrapperName = "GetMySyncAppointments", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMySyncAppointments", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMySyncAppointmentsRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// A default-constructed request leaves this as DateTime.MinValue. The range then starts at
         /// the earliest possible date unless it is set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public DateTime StartTime;
 
         /// <summary>
         /// Order 1 places the end after the start. Keep the two in this order so the server binds
         /// each to the right parameter.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime EndTime;
 
         public GetMySyncAppointmentsRequest() : base()
@@ -170,10 +170,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "GetMySyncAppointmentsResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMySyncAppointmentsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMySyncAppointmentsResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentSyncData[] Response;
 
         public GetMySyncAppointmentsResponse() : base()
@@ -188,14 +188,14 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "GetAppointmentEntity", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAppointmentEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetAppointmentEntityRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// An int defaults to 0, so a request built with the two-argument constructor asks for
         /// entity 0 unless this field is assigned.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int AppointmentEntityId;
 
         public GetAppointmentEntityRequest() : base()
@@ -217,10 +217,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "GetAppointmentEntityResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetAppointmentEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetAppointmentEntityResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity Response;
 
         public GetAppointmentEntityResponse() : base()
@@ -239,13 +239,13 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// The server builds a new, unsaved default entity of the given type. Saving it is a separate
     /// call through SaveRequest.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityByType", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityByType", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateDefaultAppointmentEntityByTypeRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// When the field is not set, the enum's zero value is sent, not an absent element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public TaskType Type;
 
         public CreateDefaultAppointmentEntityByTypeRequest() : base()
@@ -267,10 +267,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityByTypeResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultAppointmentEntityByTypeResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateDefaultAppointmentEntityByTypeResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity Response;
 
         public CreateDefaultAppointmentEntityByTypeResponse() : base()
@@ -291,17 +291,17 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// DeclineInvitationFromEmailItem identify an e-mail item instead, so the two kinds of id must
     /// not be mixed up.
     /// </summary>
-    [MessageContract(WrapperName = "Accept", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "Accept", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class AcceptRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int AppointmentId;
 
         /// <summary>
         /// UpdateMode tells the server which occurrences of a recurring appointment the action
         /// applies to. If left unset, the enum's zero value is sent.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public RecurrenceUpdateMode UpdateMode;
 
         public AcceptRequest() : base()
@@ -325,7 +325,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "AcceptResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "AcceptResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class AcceptResponse : SoWcfResponse
     {
         public AcceptResponse() : base()
@@ -338,17 +338,17 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateAndAccept", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateAndAccept", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateAndAcceptRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// This field is an e-mail item id, not an appointment id, even though it holds the same
         /// int type.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int EmailItemId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public RecurrenceUpdateMode UpdateMode;
 
         public CreateAndAcceptRequest() : base()
@@ -372,7 +372,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateAndAcceptResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateAndAcceptResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateAndAcceptResponse : SoWcfResponse
     {
         public CreateAndAcceptResponse() : base()
@@ -389,13 +389,13 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// This has the same body shape as AcceptRequest. Only the wrapper name differs, and the server
     /// uses that name to choose the operation.
     /// </summary>
-    [MessageContract(WrapperName = "AcceptWithEmailConfirmation", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "AcceptWithEmailConfirmation", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class AcceptWithEmailConfirmationRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int AppointmentId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public RecurrenceUpdateMode UpdateMode;
 
         public AcceptWithEmailConfirmationRequest() : base()
@@ -419,7 +419,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "AcceptWithEmailConfirmationResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "AcceptWithEmailConfirmationResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class AcceptWithEmailConfirmationResponse : SoWcfResponse
     {
         public AcceptWithEmailConfirmationResponse() : base()
@@ -432,13 +432,13 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateAndAcceptWithEmailConfirmation", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateAndAcceptWithEmailConfirmation", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateAndAcceptWithEmailConfirmationRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int EmailItemId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public RecurrenceUpdateMode UpdateMode;
 
         public CreateAndAcceptWithEmailConfirmationRequest() : base()
@@ -462,7 +462,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateAndAcceptWithEmailConfirmationResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateAndAcceptWithEmailConfirmationResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateAndAcceptWithEmailConfirmationResponse : SoWcfResponse
     {
         public CreateAndAcceptWithEmailConfirmationResponse() : base()
@@ -475,20 +475,20 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "Reject", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "Reject", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RejectRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int AppointmentId;
 
         /// <summary>
         /// The reason is a nullable string. It is sent at Order 1, between the id and the update
         /// mode.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public string RejectReason;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public RecurrenceUpdateMode UpdateMode;
 
         public RejectRequest() : base()
@@ -514,7 +514,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "RejectResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "RejectResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RejectResponse : SoWcfResponse
     {
         public RejectResponse() : base()
@@ -527,16 +527,16 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "RejectWithEmailConfirmation", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "RejectWithEmailConfirmation", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RejectWithEmailConfirmationRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int AppointmentId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public string RejectReason;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public RecurrenceUpdateMode UpdateMode;
 
         public RejectWithEmailConfirmationRequest() : base()
@@ -562,7 +562,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "RejectWithEmailConfirmationResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "RejectWithEmailConfirmationResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RejectWithEmailConfirmationResponse : SoWcfResponse
     {
         public RejectWithEmailConfirmationResponse() : base()
@@ -578,13 +578,13 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// This request carries no UpdateMode member, unlike the appointment-based reject requests.
     /// </summary>
-    [MessageContract(WrapperName = "DeclineInvitationFromEmailItem", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeclineInvitationFromEmailItem", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class DeclineInvitationFromEmailItemRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int EmailItemId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public string RejectReason;
 
         public DeclineInvitationFromEmailItemRequest() : base()
@@ -608,7 +608,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "DeclineInvitationFromEmailItemResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeclineInvitationFromEmailItemResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class DeclineInvitationFromEmailItemResponse : SoWcfResponse
     {
         public DeclineInvitationFromEmailItemResponse() : base()
@@ -621,14 +621,14 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "GetOrganizerName", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetOrganizerName", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetOrganizerNameRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// The field name becomes the element name on the wire, so it has to stay exactly as the
         /// server expects it.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int MotherAppointmentId;
 
         public GetOrganizerNameRequest() : base()
@@ -650,13 +650,13 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "GetOrganizerNameResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetOrganizerNameResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetOrganizerNameResponse : SoWcfResponse
     {
         /// <summary>
         /// This may come back null if the server omits the element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string Response;
 
         public GetOrganizerNameResponse() : base()
@@ -675,30 +675,30 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// Save returns the stored entity in SaveResponse. Callers should use that returned entity
     /// rather than the one they sent, since the server can fill in values.
     /// </summary>
-    [MessageContract(WrapperName = "Save", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "Save", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class SaveRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity AppointmentEntity;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public RecurrenceUpdateMode UpdateMode;
 
         /// <summary>
         /// The flag is a bool, so it is always sent and defaults to false. The two connection infos
         /// are reference types and stay null unless they are set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public bool SendEmailToParticipants;
 
         /// <summary>
         /// The SMTP and IMAP connection infos sit at fixed Orders 3 and 4. Keep the same Order
         /// values here as in DeleteRequest, because both messages share this layout.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public EMailConnectionInfo SmtpEMailConnectionInfo;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
         public EMailConnectionInfo ImapEMailConnectionInfo;
 
         public SaveRequest() : base()
@@ -728,10 +728,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "SaveResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class SaveResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity Response;
 
         public SaveResponse() : base()
@@ -749,22 +749,22 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// The delete body members mirror SaveRequest's, with an id in place of the entity at Order 0.
     /// </summary>
-    [MessageContract(WrapperName = "Delete", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "Delete", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class DeleteRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int AppointmentId;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public RecurrenceUpdateMode UpdateMode;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public bool SendEmailToParticipants;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public EMailConnectionInfo SmtpEMailConnectionInfo;
 
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 4)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
         public EMailConnectionInfo ImapEMailConnectionInfo;
 
         public DeleteRequest() : base()
@@ -797,7 +797,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// <summary>
     /// This reply has no body members beyond the wrapper.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class DeleteResponse : SoWcfResponse
     {
         public DeleteResponse() : base()
@@ -814,10 +814,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// The entity is sent only so the server can compute its recurrence. The result comes back as a
     /// RecurrenceInfo in CalculateDaysResponse.
     /// </summary>
-    [MessageContract(WrapperName = "CalculateDays", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CalculateDays", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CalculateDaysRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity AppointmentEntity;
 
         public CalculateDaysRequest() : base()
@@ -839,10 +839,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CalculateDaysResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CalculateDaysResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CalculateDaysResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public RecurrenceInfo Response;
 
         public CalculateDaysResponse() : base()
@@ -857,17 +857,17 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "ValidateDays", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "ValidateDays", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class ValidateDaysRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public AppointmentEntity AppointmentEntity;
 
         /// <summary>
         /// These are the candidate dates to check against the entity's recurrence. The reply is an
         /// array of RecurrenceDate values.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime[] Dates;
 
         public ValidateDaysRequest() : base()
@@ -891,10 +891,10 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "ValidateDaysResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "ValidateDaysResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class ValidateDaysResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public RecurrenceDate[] Response;
 
         public ValidateDaysResponse() : base()
@@ -913,7 +913,7 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
     /// This request has no body members, so only the headers and the empty wrapper are sent. The
     /// two constructors differ only in whether headers are set.
     /// </summary>
-    [MessageContract(WrapperName = "CreateDefaultRecurrence", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultRecurrence", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateDefaultRecurrenceRequest : SoWcfAuthenticatedRequest
     {
         public CreateDefaultRecurrenceRequest() : base()
@@ -927,14 +927,14 @@ namespace ZenreTix.Services88.Wcf.WcfAppointmentService
         }
     }
 
-    [MessageContract(WrapperName = "CreateDefaultRecurrenceResponse", WrapperNamespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateDefaultRecurrenceResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateDefaultRecurrenceResponse : SoWcfResponse
     {
         /// <summary>
         /// This holds the default recurrence the server builds. It is not tied to any appointment
         /// until it is placed on an entity and saved.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.zenretix.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public RecurrenceInfo Response;
 
         public CreateDefaultRecurrenceResponse() : base()

@@ -5,13 +5,13 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 	/// <summary>
 	/// Reply wrapper for changing the country.
 	/// </summary>
-	[MessageContract(WrapperName = "ChangeCountryResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "ChangeCountryResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class ChangeCountryResponse : SoWcfResponse
 	{
 		/// <summary>
 		/// The entity as changed by the service; read this result instead of the request copy.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public ContactEntity Response;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public ContactEntity Response;
 
 		public ChangeCountryResponse()
 		{

@@ -5,7 +5,7 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 	/// <summary>
 	/// No body members, so only the wrapper element and the inherited headers are sent.
 	/// </summary>
-	[MessageContract(WrapperName = "CreateDefaultContactEntity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "CreateDefaultContactEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class CreateDefaultContactEntityRequest : SoWcfAuthenticatedRequest
 	{
 		public CreateDefaultContactEntityRequest() : base()

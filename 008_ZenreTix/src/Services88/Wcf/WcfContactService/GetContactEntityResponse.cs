@@ -5,13 +5,13 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 	/// <summary>
 	/// Reply wrapper for reading a single entity by id.
 	/// </summary>
-	[MessageContract(WrapperName = "GetContactEntityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "GetContactEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetContactEntityResponse : SoWcfResponse
 	{
 		/// <summary>
 		/// Null when the reply has no element.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public ContactEntity Response;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public ContactEntity Response;
 
 		public GetContactEntityResponse()
 		{

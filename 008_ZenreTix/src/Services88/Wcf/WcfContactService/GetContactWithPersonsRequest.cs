@@ -5,13 +5,13 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 	/// <summary>
 	/// Wrapper element name must match the operation name the service expects.
 	/// </summary>
-	[MessageContract(WrapperName = "GetContactWithPersons", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "GetContactWithPersons", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetContactWithPersonsRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
 		/// The contact to load along with its persons; an unset value is sent as zero.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public int ContactId;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public int ContactId;
 
 		public GetContactWithPersonsRequest() : base()
 		{

@@ -5,13 +5,13 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 	/// <summary>
 	/// Reply wrapper for reading a contact with its persons.
 	/// </summary>
-	[MessageContract(WrapperName = "GetContactWithPersonsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "GetContactWithPersonsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetContactWithPersonsResponse : SoWcfResponse
 	{
 		/// <summary>
 		/// A ContactEntity rather than a Contact, so the persons can travel with it.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public ContactEntity Response;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public ContactEntity Response;
 
 		public GetContactWithPersonsResponse()
 		{

@@ -5,13 +5,13 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 	/// <summary>
 	/// Wrapper element name must match the operation name the service expects.
 	/// </summary>
-	[MessageContract(WrapperName = "GetPersons", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "GetPersons", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetPersonsRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
 		/// The contact whose persons are listed; an unset value is sent as zero.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public int ContactId;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public int ContactId;
 
 		public GetPersonsRequest() : base()
 		{

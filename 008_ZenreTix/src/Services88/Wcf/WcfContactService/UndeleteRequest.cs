@@ -5,13 +5,13 @@ namespace ZenreTix.Services88.Wcf.WcfContactService
 	/// <summary>
 	/// Wrapper element name must match the operation name the service expects.
 	/// </summary>
-	[MessageContract(WrapperName = "Undelete", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "Undelete", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class UndeleteRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
 		/// The id to restore; what kind of record it names is decided by the service.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public int Id;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public int Id;
 
 		public UndeleteRequest() : base()
 		{

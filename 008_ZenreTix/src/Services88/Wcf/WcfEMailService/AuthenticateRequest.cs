@@ -10,10 +10,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// Wrapped request for Authenticate. The wrapper name and namespace must match the service
     /// contract, or the server will not bind the body to the operation.
     /// </summary>
-    [MessageContract(WrapperName = "Authenticate", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "Authenticate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class AuthenticateRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public EMailConnectionInfoExtended ConnectionInfoExtended;
 
         public AuthenticateRequest()

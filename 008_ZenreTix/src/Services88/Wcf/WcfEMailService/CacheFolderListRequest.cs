@@ -10,7 +10,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// Has no body members. The request carries only the inherited credentials and time zone
     /// headers.
     /// </summary>
-    [MessageContract(WrapperName = "CacheFolderList", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CacheFolderList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CacheFolderListRequest : SoWcfAuthenticatedRequest
     {
         public CacheFolderListRequest()

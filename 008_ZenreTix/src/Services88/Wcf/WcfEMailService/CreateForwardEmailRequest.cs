@@ -9,10 +9,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Passes the source e-mail. The response carries the forward draft built from it.
     /// </summary>
-    [MessageContract(WrapperName = "CreateForwardEmail", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateForwardEmail", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateForwardEmailRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public EMailEntity Email;
 
         public CreateForwardEmailRequest()

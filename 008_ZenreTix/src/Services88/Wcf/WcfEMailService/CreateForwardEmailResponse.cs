@@ -9,10 +9,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// The returned entity is separate from the request's Email field. Send or Save it to keep it.
     /// </summary>
-    [MessageContract(WrapperName = "CreateForwardEmailResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "CreateForwardEmailResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class CreateForwardEmailResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public EMailEntity Response;
 
         public CreateForwardEmailResponse()

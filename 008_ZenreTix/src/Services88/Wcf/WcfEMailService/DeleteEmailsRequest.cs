@@ -9,13 +9,13 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Deletes by integer id. MoveToFolder travels alongside the ids and may be null.
     /// </summary>
-    [MessageContract(WrapperName = "DeleteEmails", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "DeleteEmails", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class DeleteEmailsRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int[] Ids;
 
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public string MoveToFolder;
 
         public DeleteEmailsRequest()

@@ -9,25 +9,25 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Same lookup as FindContactOrPersonByEmailName, with separate caps for contacts and persons.
     /// </summary>
-    [MessageContract(WrapperName = "FindContactOrPersonByEmailNameWithLimit", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "FindContactOrPersonByEmailNameWithLimit", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class FindContactOrPersonByEmailNameWithLimitRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string Name;
 
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public string EmailAddress;
 
         /// <summary>
         /// An int defaulting to 0 when unset. The service alone decides how zero is treated.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public int NumberOfContacts;
 
         /// <summary>
         /// A separate cap from NumberOfContacts, so the reply can hold up to the sum of both.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public int NumberOfPersons;
 
         public FindContactOrPersonByEmailNameWithLimitRequest()

@@ -9,16 +9,16 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Fetches one stored e-mail by its integer Id, not by a message id string.
     /// </summary>
-    [MessageContract(WrapperName = "GetEMail", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetEMail", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetEMailRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int Id;
 
         /// <summary>
         /// When false, the service can omit attachment content and make the reply smaller.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public bool IncludeAttachments;
 
         public GetEMailRequest()

@@ -9,10 +9,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Response may be null if the Id is not found; this type does not rule that out.
     /// </summary>
-    [MessageContract(WrapperName = "GetEMailResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetEMailResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetEMailResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public EMailEntity Response;
 
         public GetEMailResponse()

@@ -10,13 +10,13 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// Response holds message identifiers as strings. Those strings can be passed back in
     /// MessageIds to GetEmailsAsString or DeleteExtended.
     /// </summary>
-    [MessageContract(WrapperName = "GetEmailMessageIdsResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetEmailMessageIdsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetEmailMessageIdsResponse : SoWcfResponse
     {
         /// <summary>
         /// May come back null or empty when the mailbox has no messages, so check both.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string[] Response;
 
         public GetEmailMessageIdsResponse()

@@ -10,10 +10,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// Response carries one string per fetched message. Any pairing with the requested ids depends
     /// on the service.
     /// </summary>
-    [MessageContract(WrapperName = "GetEmailsAsStringResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetEmailsAsStringResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetEmailsAsStringResponse : SoWcfResponse
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string[] Response;
 
         public GetEmailsAsStringResponse()

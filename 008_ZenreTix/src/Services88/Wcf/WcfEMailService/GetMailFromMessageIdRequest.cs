@@ -9,13 +9,13 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Looks up one message by its string message id, not by integer Id.
     /// </summary>
-    [MessageContract(WrapperName = "GetMailFromMessageId", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetMailFromMessageId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetMailFromMessageIdRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Order 0 makes this the only body element.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string MessageId;
 
         public GetMailFromMessageIdRequest()

@@ -9,10 +9,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Folders are integer ids, unlike the folder names used by RefreshFolderForAssociate.
     /// </summary>
-    [MessageContract(WrapperName = "GetNewMail", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "GetNewMail", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class GetNewMailRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int[] Folders;
 
         public GetNewMailRequest()

@@ -9,17 +9,17 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// One flag applies to all Ids. Passing false sets messages back to unread.
     /// </summary>
-    [MessageContract(WrapperName = "MarkEmailsAsRead", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "MarkEmailsAsRead", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class MarkEmailsAsReadRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int[] Ids;
 
         /// <summary>
         /// A bool defaults to false, so the parameterless constructor marks messages unread unless
         /// Read is set.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public bool Read;
 
         public MarkEmailsAsReadRequest()

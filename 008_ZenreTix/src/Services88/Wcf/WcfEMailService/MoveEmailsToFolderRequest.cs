@@ -9,16 +9,16 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Moves by integer item ids into one target folder.
     /// </summary>
-    [MessageContract(WrapperName = "MoveEmailsToFolder", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "MoveEmailsToFolder", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class MoveEmailsToFolderRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Defaults to 0 when left unset through the parameterless constructor.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int FolderId;
 
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public int[] EmailItemIds;
 
         public MoveEmailsToFolderRequest()

@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Has no body members. A failure on any item surfaces as a fault.
     /// </summary>
-    [MessageContract(WrapperName = "MoveEmailsToFolderResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "MoveEmailsToFolderResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class MoveEmailsToFolderResponse : SoWcfResponse
     {
         public MoveEmailsToFolderResponse()

@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Has no body members, so there is no per-id result.
     /// </summary>
-    [MessageContract(WrapperName = "MoveEmailsToTrashResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "MoveEmailsToTrashResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class MoveEmailsToTrashResponse : SoWcfResponse
     {
         public MoveEmailsToTrashResponse()

@@ -9,10 +9,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Folders are named by string here, unlike GetNewMail, which takes integer folder ids.
     /// </summary>
-    [MessageContract(WrapperName = "RefreshFolderForAssociate", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "RefreshFolderForAssociate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RefreshFolderForAssociateRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string[] Folders;
 
         public RefreshFolderForAssociateRequest()

@@ -9,13 +9,13 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Returns a single string. Its format is set by the service and is not parsed here.
     /// </summary>
-    [MessageContract(WrapperName = "RefreshFolderForAssociateResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "RefreshFolderForAssociateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RefreshFolderForAssociateResponse : SoWcfResponse
     {
         /// <summary>
         /// Can be null. Treat it as opaque text.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public string Response;
 
         public RefreshFolderForAssociateResponse()

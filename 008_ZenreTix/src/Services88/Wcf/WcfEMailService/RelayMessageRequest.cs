@@ -10,26 +10,26 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// Relays a raw message. The envelope sender and recipients travel separately from the message
     /// text.
     /// </summary>
-    [MessageContract(WrapperName = "RelayMessage", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "RelayMessage", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RelayMessageRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public EMailConnectionInfoExtended ConnectionInfoExtended;
 
         /// <summary>
         /// Full message text in one string, so size is bound by the binding's message limits.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public string Rfc822;
 
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public string From;
 
         /// <summary>
         /// Order 3 comes last in the wrapper. The envelope recipients may differ from the header
         /// addresses inside Rfc822.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public string[] Recipients;
 
         public RelayMessageRequest()

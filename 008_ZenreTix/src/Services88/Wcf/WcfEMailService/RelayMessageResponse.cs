@@ -9,7 +9,7 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// <summary>
     /// Has no body. A failed relay can only be reported as a fault.
     /// </summary>
-    [MessageContract(WrapperName = "RelayMessageResponse", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "RelayMessageResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class RelayMessageResponse : SoWcfResponse
     {
         public RelayMessageResponse()

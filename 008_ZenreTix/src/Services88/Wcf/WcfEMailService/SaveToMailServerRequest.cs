@@ -10,10 +10,10 @@ namespace ZenreTix.Services88.Wcf.WcfEMailService
     /// Same body shape as Save, with a different wrapper name. The wrapper alone selects the
     /// operation.
     /// </summary>
-    [MessageContract(WrapperName = "SaveToMailServer", WrapperNamespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+    [MessageContract(WrapperName = "SaveToMailServer", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
     public class SaveToMailServerRequest : SoWcfAuthenticatedRequest
     {
-        [MessageBodyMember(Namespace = "http://www.crmsuite.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public EMailEntity Email;
 
         public SaveToMailServerRequest()

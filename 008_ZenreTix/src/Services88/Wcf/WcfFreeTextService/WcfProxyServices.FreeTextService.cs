@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the GetStatus service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStatus", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStatus", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetStatusRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
@@ -24,11 +24,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the GetStatus service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStatusResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStatusResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetStatusResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public FreeText Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetStatusResponse" /> class.
@@ -51,11 +51,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the SetEnabled service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetEnabled", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetEnabled", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetEnabledRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public bool Enabled;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SetEnabledRequest" /> class.
@@ -85,7 +85,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the SetEnabled service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetEnabledResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetEnabledResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetEnabledResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -102,11 +102,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the SetAutoEnableTravelAreas service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetAutoEnableTravelAreas", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetAutoEnableTravelAreas", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetAutoEnableTravelAreasRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public bool AutoEnable;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SetAutoEnableTravelAreasRequest" /> class.
@@ -135,7 +135,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the SetAutoEnableTravelAreas service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetAutoEnableTravelAreasResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetAutoEnableTravelAreasResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetAutoEnableTravelAreasResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -152,11 +152,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the SetSingleWordOperator service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetSingleWordOperator", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetSingleWordOperator", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetSingleWordOperatorRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public FreeTextOperator FreeTextOperator;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SetSingleWordOperatorRequest" /> class.
@@ -187,7 +187,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the SetSingleWordOperator service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetSingleWordOperatorResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetSingleWordOperatorResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetSingleWordOperatorResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -204,11 +204,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the SetMultiWordOperator service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetMultiWordOperator", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetMultiWordOperator", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetMultiWordOperatorRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public FreeTextOperator FreeTextOperator;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SetMultiWordOperatorRequest" /> class.
@@ -238,7 +238,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the SetMultiWordOperator service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetMultiWordOperatorResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetMultiWordOperatorResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetMultiWordOperatorResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -255,7 +255,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the GetStopWordList service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStopWordList", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStopWordList", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetStopWordListRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
@@ -273,11 +273,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the GetStopWordList service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStopWordListResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetStopWordListResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetStopWordListResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public string[] Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetStopWordListResponse" /> class.
@@ -299,11 +299,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the AddWords service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "AddWords", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "AddWords", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class AddWordsRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public string StopWords;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:AddWordsRequest" /> class.
@@ -333,7 +333,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the AddWords service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "AddWordsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "AddWordsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class AddWordsResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -350,11 +350,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the DeleteStopWordsById service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteStopWordsById", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteStopWordsById", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class DeleteStopWordsByIdRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int[] StopWordIds;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:DeleteStopWordsByIdRequest" /> class.
@@ -384,7 +384,7 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the DeleteStopWordsById service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteStopWordsByIdResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteStopWordsByIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class DeleteStopWordsByIdResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -401,11 +401,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the GetSuggestedStopWords service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetSuggestedStopWords", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetSuggestedStopWords", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetSuggestedStopWordsRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int CountWords;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetSuggestedStopWordsRequest" /> class.
@@ -435,11 +435,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the GetSuggestedStopWords service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetSuggestedStopWordsResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetSuggestedStopWordsResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetSuggestedStopWordsResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public MDOListItem[] Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetSuggestedStopWordsResponse" /> class.
@@ -461,11 +461,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The request body class for the RegenerateIndex service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "RegenerateIndex", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "RegenerateIndex", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class RegenerateIndexRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public bool RunAsBatch;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:RegenerateIndexRequest" /> class.
@@ -494,11 +494,11 @@ namespace ZenreTix.Services88.Wcf.WcfFreeTextService
 	/// <summary>
 	/// The response body class for the RegenerateIndex service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "RegenerateIndexResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "RegenerateIndexResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class RegenerateIndexResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public BatchTaskInfo Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:RegenerateIndexResponse" /> class.

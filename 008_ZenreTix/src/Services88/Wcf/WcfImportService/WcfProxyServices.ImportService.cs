@@ -6,20 +6,20 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The request body class for the PreviewImport service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "PreviewImport", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "PreviewImport", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class PreviewImportRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public ImportLine[] ImportLines;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
 		public string[] ColumnDefinition;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
 		public string Culture;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
 		public string Context;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:PreviewImportRequest" /> class.
@@ -60,11 +60,11 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The response body class for the PreviewImport service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "PreviewImportResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "PreviewImportResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class PreviewImportResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public ImportLine[] Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:PreviewImportResponse" /> class.
@@ -85,23 +85,23 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The request body class for the SaveImport service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveImport", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveImport", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SaveImportRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public ImportLine[] ImportLines;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
 		public string[] ColumnDefinition;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
 		public bool CreateSelection;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
 		public string Culture;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 4)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 4)]
 		public string Context;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SaveImportRequest" /> class.
@@ -142,11 +142,11 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The response body class for the SaveImport service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveImportResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveImportResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SaveImportResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int[] Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SaveImportResponse" /> class.
@@ -168,11 +168,11 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The request body class for the CreateDefaultImportLine service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultImportLine", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultImportLine", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class CreateDefaultImportLineRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int CountColumns;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:CreateDefaultImportLineRequest" /> class.
@@ -201,11 +201,11 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The response body class for the CreateDefaultImportLine service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultImportLineResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateDefaultImportLineResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class CreateDefaultImportLineResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public ImportLine Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:CreateDefaultImportLineResponse" /> class.
@@ -226,20 +226,20 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The request body class for the CreateErpImportData service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateErpImportData", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateErpImportData", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class CreateErpImportDataRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public ArchiveRestrictionInfo[] Restriction;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 1)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
 		public string[] Columns;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 2)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
 		public int ConnectionId;
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 3)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
 		public ErpActorType ErpActorType;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:CreateErpImportDataRequest" /> class.
@@ -278,11 +278,11 @@ namespace ZenreTix.Services88.Wcf.WcfImportService
 	/// <summary>
 	/// The response body class for the CreateErpImportData service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateErpImportDataResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "CreateErpImportDataResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class CreateErpImportDataResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public ImportErpData Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:CreateErpImportDataResponse" /> class.

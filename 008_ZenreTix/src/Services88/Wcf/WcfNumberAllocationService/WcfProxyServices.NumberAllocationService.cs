@@ -6,11 +6,11 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The request body class for the DeleteRefCountEntity service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteRefCountEntity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteRefCountEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class DeleteRefCountEntityRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int RefCountEntityId;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:DeleteRefCountEntityRequest" /> class.
@@ -41,7 +41,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The response body class for the DeleteRefCountEntity service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteRefCountEntityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "DeleteRefCountEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class DeleteRefCountEntityResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -58,11 +58,11 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The request body class for the GetRefCountEntity service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetRefCountEntity", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetRefCountEntity", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetRefCountEntityRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int RefCountEntityId;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetRefCountEntityRequest" /> class.
@@ -93,11 +93,11 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The response body class for the GetRefCountEntity service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetRefCountEntityResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetRefCountEntityResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetRefCountEntityResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public RefCountEntity Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetRefCountEntityResponse" /> class.
@@ -120,11 +120,11 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The request body class for the SaveDefaultNumbering service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveDefaultNumbering", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveDefaultNumbering", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SaveDefaultNumberingRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public RefCountEntity RefCountEntity;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SaveDefaultNumberingRequest" /> class.
@@ -155,7 +155,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The response body class for the SaveDefaultNumbering service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveDefaultNumberingResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SaveDefaultNumberingResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SaveDefaultNumberingResponse : SoWcfResponse
 	{
 		/// <summary>
@@ -172,7 +172,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The request body class for the GetNumberEachTemplate service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetNumberEachTemplate", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetNumberEachTemplate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetNumberEachTemplateRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
@@ -190,11 +190,11 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The response body class for the GetNumberEachTemplate service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetNumberEachTemplateResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetNumberEachTemplateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetNumberEachTemplateResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public bool Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetNumberEachTemplateResponse" /> class.
@@ -217,11 +217,11 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The request body class for the SetNumberEachTemplate service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetNumberEachTemplate", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetNumberEachTemplate", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetNumberEachTemplateRequest : SoWcfAuthenticatedRequest
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public bool SetValue;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:SetNumberEachTemplateRequest" /> class.
@@ -251,7 +251,7 @@ namespace ZenreTix.Services88.Wcf.WcfNumberAllocationService
 	/// <summary>
 	/// The response body class for the SetNumberEachTemplate service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetNumberEachTemplateResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "SetNumberEachTemplateResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class SetNumberEachTemplateResponse : SoWcfResponse
 	{
 		/// <summary>

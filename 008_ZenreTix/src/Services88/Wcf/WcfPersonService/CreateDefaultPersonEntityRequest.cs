@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Wcf.WcfPersonService
     /// </summary>
     [MessageContract(
         WrapperName = "CreateDefaultPersonEntity",
-        WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88",
         IsWrapped = true)]
     public class CreateDefaultPersonEntityRequest : SoWcfAuthenticatedRequest
     {

@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Wcf.WcfPersonService
 	/// Wrapped request with no body members, so the wrapper element and the inherited credentials
 	/// and time zone are all the service gets.
 	/// </summary>
-	[MessageContract(WrapperName = "GetColleagues", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "GetColleagues", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetColleaguesRequest : SoWcfAuthenticatedRequest
 	{
 		public GetColleaguesRequest() : base()

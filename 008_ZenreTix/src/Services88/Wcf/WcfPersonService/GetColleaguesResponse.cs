@@ -6,14 +6,14 @@ namespace ZenreTix.Services88.Wcf.WcfPersonService
 	/// Wrapper name and namespace must match the service contract exactly, or the reply will not
 	/// deserialize.
 	/// </summary>
-	[MessageContract(WrapperName = "GetColleaguesResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "GetColleaguesResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetColleaguesResponse : SoWcfResponse
 	{
 		/// <summary>
 		/// Left null when the reply omits the element; an empty list can also arrive as an empty
 		/// array.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public Person[] Response;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public Person[] Response;
 
 		public GetColleaguesResponse()
 		{

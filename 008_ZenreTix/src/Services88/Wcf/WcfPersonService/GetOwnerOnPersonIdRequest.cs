@@ -5,14 +5,14 @@ namespace ZenreTix.Services88.Wcf.WcfPersonService
 	/// <summary>
 	/// Wrapper element name must match the operation name the service expects.
 	/// </summary>
-	[MessageContract(WrapperName = "GetOwnerOnPersonId", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[MessageContract(WrapperName = "GetOwnerOnPersonId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetOwnerOnPersonIdRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
 		/// Value types always serialize, so an unset PersonId goes out as zero rather than being
 		/// omitted.
 		/// </summary>
-		[MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)] public int PersonId;
+		[MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)] public int PersonId;
 
 		public GetOwnerOnPersonIdRequest() : base()
 		{

@@ -9,32 +9,32 @@ namespace ZenreTix.Services88.Wcf.WcfSaleService
     /// </summary>
     [MessageContract(
         WrapperName = "GetSalesByDate",
-        WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88",
         IsWrapped = true)]
     public class GetSalesByDateRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Message body member. Maps to the parameter with the same name on the backend.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public DateTime FromDate;
 
         /// <summary>
         /// Message body member. Maps to the parameter with the same name on the backend.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public DateTime ToDate;
 
         /// <summary>
         /// Message body member. Maps to the parameter with the same name on the backend.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88", Order = 2)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 2)]
         public int AmountLimit;
 
         /// <summary>
         /// Message body member. Maps to the parameter with the same name on the backend.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88", Order = 3)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 3)]
         public SaleStatus Status;
 
         /// <summary>

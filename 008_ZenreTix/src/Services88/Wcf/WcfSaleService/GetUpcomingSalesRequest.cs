@@ -8,20 +8,20 @@ namespace ZenreTix.Services88.Wcf.WcfSaleService
     /// </summary>
     [MessageContract(
         WrapperName = "GetUpcomingSales",
-        WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88",
         IsWrapped = true)]
     public class GetUpcomingSalesRequest : SoWcfAuthenticatedRequest
     {
         /// <summary>
         /// Message body member. Maps to the parameter with the same name on the backend.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public int WeightedAmountLimit;
 
         /// <summary>
         /// Message body member. Maps to the parameter with the same name on the backend.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88", Order = 1)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 1)]
         public int Count;
 
         /// <summary>

@@ -8,14 +8,14 @@ namespace ZenreTix.Services88.Wcf.WcfSaleService
     /// </summary>
     [MessageContract(
         WrapperName = "GetUpcomingSalesResponse",
-        WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88",
         IsWrapped = true)]
     public class GetUpcomingSalesResponse : SoWcfResponse
     {
         /// <summary>
         /// Message body member. Maps to the return type on the backend.
         /// </summary>
-        [MessageBodyMember(Namespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88", Order = 0)]
+        [MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
         public Sale[] Response;
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace ZenreTix.Services88.Wcf.WcfSaleService
     /// </summary>
     [MessageContract(
         WrapperName = "SetAsSoldResponse",
-        WrapperNamespace = "http://www.crm-vendor.example/ws/crm/NetServer/Services88",
+        WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88",
         IsWrapped = true)]
     public class SetAsSoldResponse : SoWcfResponse
     {

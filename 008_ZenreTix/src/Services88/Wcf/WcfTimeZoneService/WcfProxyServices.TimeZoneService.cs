@@ -6,7 +6,7 @@ namespace ZenreTix.Services88.Wcf.WcfTimeZoneService
 	/// <summary>
 	/// The request body class for the InitializeTimeZoneData service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "InitializeTimeZoneData", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "InitializeTimeZoneData", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class InitializeTimeZoneDataRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
@@ -24,11 +24,11 @@ namespace ZenreTix.Services88.Wcf.WcfTimeZoneService
 	/// <summary>
 	/// The response body class for the InitializeTimeZoneData service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "InitializeTimeZoneDataResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "InitializeTimeZoneDataResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class InitializeTimeZoneDataResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public TimeZoneData[] Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:InitializeTimeZoneDataResponse" /> class.
@@ -51,7 +51,7 @@ namespace ZenreTix.Services88.Wcf.WcfTimeZoneService
 	/// <summary>
 	/// The request body class for the GetBaseTimeZoneId service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetBaseTimeZoneId", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetBaseTimeZoneId", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetBaseTimeZoneIdRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
@@ -69,11 +69,11 @@ namespace ZenreTix.Services88.Wcf.WcfTimeZoneService
 	/// <summary>
 	/// The response body class for the GetBaseTimeZoneId service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetBaseTimeZoneIdResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "GetBaseTimeZoneIdResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class GetBaseTimeZoneIdResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public int Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:GetBaseTimeZoneIdResponse" /> class.
@@ -95,7 +95,7 @@ namespace ZenreTix.Services88.Wcf.WcfTimeZoneService
 	/// <summary>
 	/// The request body class for the UpdateTimeZoneData service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "UpdateTimeZoneData", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "UpdateTimeZoneData", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class UpdateTimeZoneDataRequest : SoWcfAuthenticatedRequest
 	{
 		/// <summary>
@@ -113,11 +113,11 @@ namespace ZenreTix.Services88.Wcf.WcfTimeZoneService
 	/// <summary>
 	/// The response body class for the UpdateTimeZoneData service.
 	/// </summary>
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "UpdateTimeZoneDataResponse", WrapperNamespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", IsWrapped = true)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName = "UpdateTimeZoneDataResponse", WrapperNamespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", IsWrapped = true)]
 	public class UpdateTimeZoneDataResponse : SoWcfResponse
 	{
 		/// <remarks/>
-		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.crmvendor.example/ws/crm/NetServer/Services88", Order = 0)]
+		[System.ServiceModel.MessageBodyMember(Namespace = "http://www.zenretix.net/ws/crm/NetServer/Services88", Order = 0)]
 		public bool Response;
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:UpdateTimeZoneDataResponse" /> class.
