@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Text;
 using System.Linq;
 using System.Xml.Serialization;
 using Xunit;
@@ -72,6 +74,48 @@ namespace BackEnd.Tests
 			foreach (var service in services) {
 				var client = (IDisposable)Activator.CreateInstance(service, "http://127.0.0.1:1/" + service.Name + ".svc");
 				client.Dispose();
+			}
+		}
+
+		[Fact]
+		public void The80ServiceSendsItsHeadersAndReadsTheAnswerAndTheSucceededHeader()
+		{
+			const string ns = "http://www.zenretix.net/ws/crm/NetServer/Services80";
+			var listener = new HttpListener();
+			var port = new Random().Next(20000, 40000);
+			var url = "http://127.0.0.1:" + port + "/Services80/";
+			listener.Prefixes.Add(url);
+			listener.Start();
+			try {
+				string request = null;
+				var serve = System.Threading.Tasks.Task.Run(() => {
+					var context = listener.GetContext();
+					request = new StreamReader(context.Request.InputStream).ReadToEnd();
+					var answer = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Header>" +
+						"<Succeeded xmlns=\"" + ns + "\">true</Succeeded></s:Header><s:Body><GetPocketStartupDataResponse xmlns=\"" + ns + "\">" +
+						"<Response><OverdueSalesCount>3</OverdueSalesCount><IsPushNotificationEnabled>true</IsPushNotificationEnabled></Response>" +
+						"</GetPocketStartupDataResponse></s:Body></s:Envelope>");
+					context.Response.ContentType = "text/xml; charset=utf-8";
+					context.Response.OutputStream.Write(answer, 0, answer.Length);
+					context.Response.Close();
+				});
+				using (var service = new Netserver.Soap.Services80.Pocket.WcfPocketService(url + "Pocket.svc")) {
+					service.Credentials = new Netserver.Soap.Services80.Pocket.SoCredentials { Ticket = "7T:ticket" };
+					service.ApplicationToken = new Netserver.Soap.Services80.Pocket.@string { Text = new[] { "app-token" } };
+					service.TimeZone = new Netserver.Soap.Services80.Pocket.SoTimeZone { SoTimeZoneId = 42 };
+					var data = service.GetPocketStartupData(new[] { "contact" });
+					serve.Wait();
+
+					Assert.Equal(3, data.OverdueSalesCount);
+					Assert.True(data.IsPushNotificationEnabled);
+					Assert.Equal(new[] { "true" }, service.Succeeded.Text);
+				}
+				Assert.Contains("7T:ticket", request);
+				Assert.Contains(">app-token</ApplicationToken>", request);
+				Assert.Contains("<SoTimeZoneId>42</SoTimeZoneId>", request);
+				Assert.Contains("<GetPocketStartupData xmlns=\"" + ns + "\">", request);
+			} finally {
+				listener.Stop();
 			}
 		}
 
