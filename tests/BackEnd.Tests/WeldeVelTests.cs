@@ -187,5 +187,12 @@ namespace BackEnd.Tests
 			Assert.Equal(80, row.getY1());
 			Assert.Equal(new[] { 60, 140 }, new[] { rest.getX1(), rest.getWidth() });
 		}
+
+		[Fact]
+		public void ResourceStringsFindTheirTextsInTheEmbeddedResource()
+		{
+			Assert.Equal("Documents", WeldeVel.Strings.ResourceStrings.SR_AA_DOCUMENTS);
+			Assert.Equal("Updating...\nPlease wait!", WeldeVel.Strings.ResourceStrings.SR_SALE_UPDATING_INFO);
+		}
 	}
 }
