@@ -1,4 +1,4 @@
-namespace ZenreTix.Services87.Wcf
+namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 {
 	public partial class WcfAppointmentServiceClient
 	{

@@ -1,11 +1,11 @@
-namespace ZenreTix.Services87.Wcf
+namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 {
 	public partial class WcfAppointmentServiceClient
 	{
 		/// <param name="configurationName"></param>
 		/// <param name="remoteAddress"></param>
 		/// <param name="ticket"></param>
-		public WcfAppointmentService(string configurationName, string remoteAddress, string ticket)
+		public WcfAppointmentServiceClient(string configurationName, string remoteAddress, string ticket)
 			: this("WcfAppointmentService", remoteAddress)
 		{
 		}

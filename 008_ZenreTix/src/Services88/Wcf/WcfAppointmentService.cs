@@ -1,4 +1,4 @@
-namespace ZenreTix.Services88.Wcf
+namespace ZenreTix.Services88.Wcf.WcfAppointmentService
 {
 	public partial class WcfAppointmentServiceClient
 	{
