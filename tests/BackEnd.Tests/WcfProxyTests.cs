@@ -17,28 +17,33 @@ namespace BackEnd.Tests
 	/// </summary>
 	public class WcfProxyTests
 	{
-		[Fact]
-		public void Services86ListAgentSendsItsRequestAndMapsTheAnswer()
+		[Theory]
+		[InlineData("Services83")]
+		[InlineData("Services84")]
+		[InlineData("Services85")]
+		[InlineData("Services86")]
+		[InlineData("Services88")]
+		public void ListAgentSendsItsRequestAndMapsTheAnswer(string version)
 		{
-			const string ns = "http://www.zenretix.net/ws/crm/NetServer/Services86";
+			var ns = "http://www.zenretix.net/ws/crm/NetServer/" + version;
 			var answer = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
 				"<s:Header><Succeeded xmlns=\"" + ns + "\">true</Succeeded></s:Header><s:Body>" +
 				"<CreateDefaultListItemEntityResponse xmlns=\"" + ns + "\"><Response>" +
 				"<Id>42</Id><Name>Nordic</Name><Tooltip>North</Tooltip><Deleted>true</Deleted>" +
 				"<UdListDefinitionId>7</UdListDefinitionId><Rank>3</Rank>" +
 				"</Response></CreateDefaultListItemEntityResponse></s:Body></s:Envelope>";
-			using (var server = new SoapServer("Services86", answer))
+			using (var server = new SoapServer(version, answer))
 			{
-				var configuration = ProxyConfiguration.Setup(server.Url + "/Services80/", "ticket-86", false, null);
-				Assert.Equal(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services86, configuration.ServiceAgentVersion);
+				var configuration = ProxyConfiguration.Setup(server.Url + "/Services80/", "ticket-" + version, false, null);
+				Assert.Equal(version, configuration.ServiceAgentVersion.ToString());
 
 				ListItemEntity item;
 				using (var agent = new ListAgent())
 					item = agent.CreateDefaultListItemEntity();
 
-				Assert.Equal("/Services86/List.svc", server.Path);
+				Assert.Equal("/" + version + "/List.svc", server.Path);
 				Assert.Contains("<CreateDefaultListItemEntity", server.Request);
-				Assert.Contains("ticket-86", server.Request);
+				Assert.Contains("ticket-" + version, server.Request);
 				Assert.Equal(42, item.Id);
 				Assert.Equal("Nordic", item.Name);
 				Assert.Equal("North", item.Tooltip);
