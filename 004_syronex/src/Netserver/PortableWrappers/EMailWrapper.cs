@@ -3,7 +3,6 @@ using syronex.pocket.util.ExtensionMethods;
 using ZenreTix.CRM.Services;
 using System.Threading.Tasks;
 using WeldeVel.Core;
-using WeldeVel.Core.Constants;
 
 namespace Netserver.PortableWrappers
 {

@@ -4,7 +4,6 @@ using System;
 using System.Threading.Tasks;
 using ZenreTix.Services;
 using ZenreTix.CRM.Services;
-using ZenreTix.Contracts;
 using ZenreTix.Services.Portable.Proxy.Patch;
 using Netserver.Services;
 using ZenreTix.Data;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using ZenreTix.Services;
 using ZenreTix.CRM.Services;
-using ZenreTix.Contracts;
 using ZenreTix.Services.Portable.Proxy.Patch;
 using Netserver.Services;
 using ZenreTix.Data;

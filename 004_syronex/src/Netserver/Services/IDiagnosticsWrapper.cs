@@ -1,6 +1,5 @@
 using Netserver.Services;
 using syronex.pocket.common.services.carriers;
-using ZenreTix.Contracts;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Explorer;
 using ZenreTix.CRM.Public.Enums;

@@ -5,7 +5,6 @@ using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.Cloud.Services;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.Utils;

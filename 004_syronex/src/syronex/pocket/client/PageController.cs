@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using syronex.pocket.gui.widgets;
-using WeldeVel.UI.ViewGroups;
 using static WeldeVel.NativeHelper;
 using System.Threading.Tasks;
 using WeldeVel;
@@ -29,7 +28,6 @@ namespace syronex.pocket.client
 	using syronex.pocket.gui.widgets;
 	using static WeldeVel.NativeHelper;
 	using WeldeVel.UI.Widgets;
-	using WeldeVel.UI.ViewGroups;
 	
 
 	public class PageController : WeldeVel.Core.IEventPointerDelegate

@@ -12,14 +12,12 @@ using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
-using PocketResources.localization;
 using ZenreTix.CRM;
 using ZenreTix.CRM.Globalization;
 using ZenreTix.CRM.Services;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
-using syronex.pocket.gui.pages;
 
 namespace syronex.pocket.personscardparser
 {

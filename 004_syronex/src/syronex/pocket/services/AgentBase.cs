@@ -7,7 +7,6 @@ using syronex.pocket.common.util;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using WeldeVel;
-using WeldeVel.Interfaces;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Utils;
 using ZenreTix.CMS;

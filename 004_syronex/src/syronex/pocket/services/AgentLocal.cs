@@ -6,7 +6,6 @@ using syronex.pocket.common.services;
 using syronex.pocket.common.util;
 using syronex.pocket.model;
 using WeldeVel;
-using WeldeVel.Services;
 using WeldeVel.Threading;
 using WeldeVel.Utils;
 using Netserver.Services;
@@ -14,7 +13,6 @@ using Newtonsoft.Json;
 using ZenreTix.CRM.Services;
 using Task = System.Threading.Tasks.Task;
 using ZenreTix.Exceptions;
-using WeldeVel.Localizations;
 using syronex.pocket.client;
 using syronex.pocket.store;
 

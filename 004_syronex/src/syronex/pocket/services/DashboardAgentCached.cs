@@ -6,7 +6,6 @@ using syronex.pocket.store;
 using syronex.pocket.store.records;
 using syronex.pocket.util;
 
-using WeldeVel.Runtime;
 
 using ZenreTix.CRM.Services;
 using ZenreTix.FeatureToggles;

@@ -15,7 +15,6 @@ using ZenreTix.CRM.Services;
 using syronex.pocket.util;
 using WeldeVel.Utils;
 using ZenreTix.Data;
-using WeldeVel.Core.Shared;
 using Netserver.Services;
 using Netserver.Services.Rest;
 using System.IO;

@@ -14,7 +14,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using WeldeVel.ExtensionMethods;
 using ZenreTix.Data;
 using ZenreTix.Services.Portable.WcfProxy;
 using syronex.pocket.client;

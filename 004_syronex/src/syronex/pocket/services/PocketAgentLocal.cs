@@ -5,7 +5,6 @@ using syronex.pocket.util;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Utils;
 using ZenreTix.CRM.Services;
-using WeldeVel.Interfaces;
 using WeldeVel;
 using syronex.pocket.model;
 

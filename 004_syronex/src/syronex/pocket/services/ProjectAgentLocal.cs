@@ -15,7 +15,6 @@ using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
 using WeldeVel.Threading;
 using WeldeVel.Utils;
-using WeldeVel.Utils.Logging;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services;
 using ProjectMemberType = syronex.pocket.common.services.ProjectMemberType;

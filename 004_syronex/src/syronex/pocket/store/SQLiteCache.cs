@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using WeldeVel.ServiceInterface;
 
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Security;
@@ -9,7 +8,6 @@ using WeldeVel.Utils;
 using WeldeVel;
 using System.Linq;
 using System.Linq.Expressions;
-using ZenreTix.Crm.Types;
 using static WeldeVel.NativeHelper;
 using System.Globalization;
 

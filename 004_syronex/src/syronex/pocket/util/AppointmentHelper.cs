@@ -4,7 +4,6 @@ using Netserver.Services;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
 using syronex.pocket.gui;
-using syronex.pocket.gui.base2;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using syronex.pocket.util.ExtensionMethods;

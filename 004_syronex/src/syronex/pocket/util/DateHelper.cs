@@ -1,5 +1,4 @@
 using System;
-using java.text;
 using java.util;
 using syronex.pocket.client;
 using syronex.pocket.common.util;

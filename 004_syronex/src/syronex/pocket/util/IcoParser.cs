@@ -1,6 +1,5 @@
 using WeldeVel;
 using static WeldeVel.Native.NativeHelper;
-using WeldeVel.util;
 
 namespace syronex.pocket.util
 {

@@ -9,7 +9,6 @@ namespace syronex.pocket.util
 	using WeldeVel.UI;
 	using WeldeVel.UI.Layout;
 	using WeldeVel.UI.Widgets;
-    using WeldeVel.Util;
     using System;
     using Widgets = syronex.pocket.gui.widgets.Widgets;
 

@@ -8,7 +8,6 @@ using syronex.pocket.common.services.carriers;
 using syronex.pocket.common.util;
 using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.gui.widgets.ExtensionMethods;
 using syronex.pocket.model;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;

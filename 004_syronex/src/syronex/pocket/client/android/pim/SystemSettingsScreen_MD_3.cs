@@ -1,4 +1,5 @@
 using syronex.pocket.client;
+using syronex.pocket.gui;
 using syronex.pocket.gui.settings;
 using syronex.pocket.util;
 using WeldeVel;
