@@ -94,7 +94,7 @@ namespace syronex.pocket.gui
 			return getTaskMenuElement(eventName);
 		}
 
-		public TaskMenuElement addMenuElement(string displayValue, string eventName, int taskMenuElementType)
+		public TaskMenuElement addMenuElement(string displayValue, string eventName, int taskMenuElementType = TaskMenuElement.TASK_MENU_ITEM_ALWAYS)
 		{
 			return this.addMenuElement(displayValue, eventName, taskMenuElementType, false);
 		}

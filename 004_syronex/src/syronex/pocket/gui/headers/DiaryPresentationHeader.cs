@@ -41,7 +41,7 @@ using Position = WeldeVel.UI.Position;
 			_diaryOwner.HeightDimension = Dimension.autoContentFit();
 			// Owner name and the FREE/BUSY badge are both sized at two and a half times the
 			// SUBTITLE1 font height so they read from across a room.
-			_diaryOwner.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.Medium).Height * 2.5f, FontWeight.BOLD);
+			_diaryOwner.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.Medium).Height * 2.5f, FontWeight.Bold);
 			_diaryOwner.TextColor = Theme.Current.ValueTextColor;
 			_diaryOwner.MaxNumberOfLines = 2;
 			_diaryOwner.LeftMargin = Widgets.LEFT_MARGIN;
@@ -91,7 +91,7 @@ using Position = WeldeVel.UI.Position;
 			_freeBusy.Position = Position.rightTop ();
 			_freeBusy.WidthDimension = Dimension.autoContentFit ();
 			_freeBusy.HeightDimension = Dimension.autoContentFit ();
-			_freeBusy.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.Medium).Height * 2.5f, FontWeight.SEMIBOLD);
+			_freeBusy.Font = Widgets.CreateFont (null, Widgets.GetFont (FontType.Medium).Height * 2.5f, FontWeight.Bold);
 			// Pinned to the right top corner over the owner text, so it is drawn above the other
 			// widgets.
 			_freeBusy.AlwaysOnTop = true;

@@ -697,7 +697,7 @@ namespace syronex.pocket.gui.mail
                         content.ImageBottomMargin = content.BottomMargin;
                         widgetHeight = (int) (ImageHelper.GetThreelinerLargeImageSize().Height + content.TopMargin + content.BottomMargin);
 
-                        widget.setContent(content);
+                        widget.setContent(new ThreeLinerContent[] { content });
                         didUpdate = true;
                     }
                     else

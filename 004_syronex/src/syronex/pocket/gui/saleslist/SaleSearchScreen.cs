@@ -168,7 +168,7 @@ namespace syronex.pocket.gui.saleslist
 
                         resultList.offsetY = 0; // ensure list scrolled up "to the beginning".
                         resultList.setContent(results);
-                        resultList.setWidgetState(Widget.StateVisible);
+                        resultList.setWidgetState(WidgetState.Visible);
                         hideStatusText();
                         displayedContent = results;
                     }

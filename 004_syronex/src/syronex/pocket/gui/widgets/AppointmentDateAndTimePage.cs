@@ -66,7 +66,7 @@ namespace syronex.pocket.gui.widgets
             Font font = Widgets.GetFont(FontType.Normal);
             // The day number is drawn at 2.5 times the content font height, so it spans the three
             // stacked text lines.
-            _dayOfMonthFont = Widgets.CreateFont(_dayOfMonthFont, (font.Height * 2.5f), FontWeight.heavy);
+            _dayOfMonthFont = Widgets.CreateFont(_dayOfMonthFont, (font.Height * 2.5f), FontWeight.Heavy);
             
             // The width is measured from a two-digit sample, so every day number gets the same
             // fixed width and the text column does not shift between days.

@@ -49,7 +49,7 @@ namespace syronex.pocket.gui.widgets {
 
             ValueWidget.BackgroundText = backgroundText;
             LabelWidget.IsVisible = false;
-            ValueAlignment = WeldeVel.UI.HorizontalTextAlignment.Left;
+            ValueAlignment = HorizontalTextAlignment.Left;
 
             // The search provider is chosen once in the constructor; a later change to the
             // Personize setting has no effect on an existing widget.
@@ -212,7 +212,7 @@ namespace syronex.pocket.gui.widgets {
             base.setFont(font);
             // The placeholder text uses the value font's size but regular weight, whatever weight
             // was passed in.
-            ValueWidget.BackgroundTextFont = Widgets.CreateFont(null, font.Size, WeldeVel.FontWeight.Regular, true);
+            ValueWidget.BackgroundTextFont = Widgets.CreateFont(null, font.Size, WeldeVel.FontWeight.Default, true);
         }
 
         public override void destroy()

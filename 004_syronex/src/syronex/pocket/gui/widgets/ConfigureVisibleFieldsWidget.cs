@@ -87,13 +87,13 @@ namespace syronex.pocket.gui.widgets
 
 			_defaultVisibleFields = defaultVisibleFields?.ToArray ();
 
-			var size = (int)Widget.GetFont(FontType.Large).Height;
+			var size = (int)Widgets.GetFont(FontType.Large).Height;
 			Image = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1,size, "colored", false);
 			ImagePressed = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1, size, "dark",false);
 
 			CurrentXAlign = HorizontalTextAlignment.Center;
 			ResizeMode = ImageResizeMode.NoResize;
-			var totalHeight = ImageHelper.DefaultLineIconHeight + Widget.MARGIN;
+			var totalHeight = ImageHelper.DefaultLineIconHeight + Widgets.MARGIN;
 			// Centres the icon in a square one line icon plus margin wide.
 			var iconHMargin = (totalHeight - Image.Width)/2;
 			LeftMargin = iconHMargin;

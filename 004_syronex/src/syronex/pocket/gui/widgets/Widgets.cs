@@ -163,7 +163,7 @@ namespace syronex.pocket.gui.widgets
         /// holding a cached font sees the update. Metrics are measured again only when size,
         /// weight, style or family actually differ.
         /// </summary>
-        public static Font CreateFont(Font existingFont, float size, FontWeight weight, bool isItalic)
+        public static Font CreateFont(Font existingFont, float size, FontWeight weight, bool isItalic = false)
         {
             if (existingFont == null)
                 existingFont = new Font();
@@ -553,7 +553,7 @@ namespace syronex.pocket.gui.widgets
             return button;
         }
 
-        public static LabelledCheckBox createLabelledCheckBoxWidget(Page page, String name, String text, int leftMargin, bool viewOnly)
+        public static LabelledCheckBox createLabelledCheckBoxWidget(Page page, String name, String text, int leftMargin, bool viewOnly = false)
         {
             LabelledCheckBox checkbox = new LabelledCheckBox(page, name, leftMargin, RIGHT_MARGIN)
             {
