@@ -5,10 +5,22 @@ using System.Text;
 using System.Threading;
 using Xunit;
 using ZenreTix.Configuration;
+using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
+using ZenreTix.Exceptions;
 
 namespace BackEnd.Tests
 {
+	/// <summary>
+	/// ProxyConfiguration.CurrentConfiguration is one for the process: these tests run when no other
+	/// test does.
+	/// </summary>
+	[CollectionDefinition("ProxyConfiguration", DisableParallelization = true)]
+	public class ProxyConfigurationCollection
+	{
+	}
+
+	[Collection("ProxyConfiguration")]
 	public class ZenreTixTests
 	{
 		const string ServerVersions = "<services>" +
@@ -49,6 +61,18 @@ namespace BackEnd.Tests
 		{
 			Assert.Equal(ServiceAgentVersion.Services88, ProxyConfiguration.SetupOnline("https://host/Cust1/Remote/services88/", "token", "ticket", null, null).ServiceAgentVersion);
 			Assert.Equal(ServiceAgentVersion.Unknown, ProxyConfiguration.SetupOnline("https://host/Cust1/api", "token", "ticket", null, null).ServiceAgentVersion);
+		}
+
+		[Fact]
+		public void ClassFactoryRefusesWhatItHasNoProxyFor()
+		{
+			// A contract the version does not list, a version without proxies, and no configuration at all.
+			ProxyConfiguration.SetupOnline("http://127.0.0.1:8/Services83", "token", "ticket", null, null);
+			Assert.Contains("IWebhookAgent", Assert.Throws<SoException>(() => new WebhookAgent().InnerAgent).Message);
+			ProxyConfiguration.SetupOnline("http://127.0.0.1:8/Services82", "token", "ticket", null, null);
+			Assert.Contains("Services82", Assert.Throws<SoException>(() => new ListAgent().InnerAgent).Message);
+			ProxyConfiguration.Reset();
+			Assert.Contains("ProxyConfiguration.Setup", Assert.Throws<SoException>(() => new ListAgent().InnerAgent).Message);
 		}
 
 		static int FreePort()
