@@ -13,8 +13,10 @@ namespace BackEnd.Tests
 	/// <summary>
 	/// The WCF path: an agent of the app model, built by ClassFactory for the server's version, sends
 	/// its SOAP request to a stand-in endpoint on this machine and maps the answer through that
-	/// version's converters.
+	/// version's converters. ProxyConfiguration holds one configuration for the process, so these
+	/// run in its collection.
 	/// </summary>
+	[Collection("ProxyConfiguration")]
 	public class WcfProxyTests
 	{
 		[Theory]
