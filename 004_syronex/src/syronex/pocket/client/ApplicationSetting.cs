@@ -124,7 +124,7 @@ namespace syronex.pocket.client
 
 		public LogLevel DebugLogLevel
 		{
-			get => (LogLevel)getIntValue("debugLogLevel", (int)LogLevel.None);
+			get => (LogLevel)getIntValue("debugLogLevel", (int)LogLevel.NoLogging);
 			set => setValue("debugLogLevel", (int)value);
 		}
 
@@ -437,14 +437,14 @@ namespace syronex.pocket.client
 					if (Enum.TryParse(val, out family))
 						return family;
 				}
-				return FontFamily.SystemDefault;
+				return FontFamily.Default;
 			}
 			set => setValue("SystemFontFamily", (int)value);
 		}
 
 		public virtual ServerConnectionType ServerConnection
 		{
-			get => (ServerConnectionType)getIntValue(SERVER_CONNECTION, (int)ServerConnectionType.ANY);
+			get => (ServerConnectionType)getIntValue(SERVER_CONNECTION, (int)ServerConnectionType.Unknown);
 			set => setValue(SERVER_CONNECTION, (int)value);
 		}
 

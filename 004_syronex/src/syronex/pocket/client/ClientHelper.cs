@@ -128,11 +128,11 @@ namespace syronex.pocket.client
             ClientHelper.instance = this;
 
             // Init fonts and sizes
-            ApplicationSetting.Instance.SystemFontFamily = FontFamily.MainSystemFont;
+            ApplicationSetting.Instance.SystemFontFamily = FontFamily.Default;
             Widgets.initializeFonts();
             Widgets.initializeMargins();
-            applicationSetting.SingleLineListSize = (int)Math.Max(10, controller.getHeight() / Widgets.GetFont(FontType.NormalBlackFontType).Height * (this.IsLargeDisplayMode ? 6 : 4));
-            applicationSetting.ListSize = (int)Math.Max(10, pageController.getHeight() / Widgets.GetFont(FontType.NormalFontType).Height * 3);
+            applicationSetting.SingleLineListSize = (int)Math.Max(10, controller.getHeight() / Widgets.GetFont(FontType.Normal).Height * (this.IsLargeDisplayMode ? 6 : 4));
+            applicationSetting.ListSize = (int)Math.Max(10, pageController.getHeight() / Widgets.GetFont(FontType.Normal).Height * 3);
 
             this.screenRenderer = new ScreenRenderer();
             pageController.setScreenRenderer(this.screenRenderer);
@@ -1672,7 +1672,7 @@ namespace syronex.pocket.client
                     Image disabledImage = CreateImage(svg, "disabled", true);
                     images.Add(disabledImage);
                 }
-                else if ((svg.Layers & SVGLayer.Enabled) == SVGLayer.Enabled)
+                else if ((svg.Layers & SVGLayer.Colored) == SVGLayer.Colored)
                 {
                     Image coloredImage = CreateImage(svg, "colored", true);
                     images.Add(coloredImage);
@@ -2067,7 +2067,7 @@ namespace syronex.pocket.client
                             applicationSetting.setLoginPageURL(loginPageUrlDecoded);
 
                             LoginManager.Instance.OnlineLoginUrl = loginPageUrlDecoded;
-                            LoginManager.Instance.Session.ServerConnection = WeldeVel.Core.ServerConnectionType.Poll;
+                            LoginManager.Instance.Session.ServerConnection = WeldeVel.Core.ServerConnectionType.OnlineNetserver;
                             applicationSetting.CentralServicesURL = GetDefaultCentralServiceURL(loginPageUrlDecoded);
                             saveApplicationSetting();
                         }
@@ -2110,7 +2110,7 @@ namespace syronex.pocket.client
                             if (string.Equals(request.AbsolutePath, "login/oauth", StringComparison.OrdinalIgnoreCase))
                             {
                                 var code = StringHelper.GetQueryStringPropertyValue(newReqFull, OAUTH_CODE);
-                                await LoginManager.Instance.AuthenticateWithOAuthTokenAsync(code, GrantType.PocketOnline);
+                                await LoginManager.Instance.AuthenticateWithOAuthTokenAsync(code, GrantType.AuthorizationCode);
                                 return true;
                             }
                         }

@@ -106,25 +106,25 @@ public class LoginManager
     #endregion
 
         public bool IsPocketServer {
-            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.PocketServer; }
+            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnPremisePocketServer; }
         }
 
         public bool IsOnPremisesNetserver {
-            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.NetserverOnPremises; }
+            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnPremiseNetserver; }
         }
 
         public bool IsOnline {
-            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.NetserverOnline; }
+            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnlineNetserver; }
         }
 
         public bool IsOnPremises {
-            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.PocketServer ||
-                         Session.ServerConnection == WeldeVel.Core.ServerConnectionType.NetserverOnPremises; }
+            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnPremisePocketServer ||
+                         Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnPremiseNetserver; }
         }
 
         public bool IsDirectNetserver {
-            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.NetserverOnline ||
-                         Session.ServerConnection == WeldeVel.Core.ServerConnectionType.NetserverOnPremises; }
+            get { return Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnlineNetserver ||
+                         Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnPremiseNetserver; }
         }
 
     protected ManualResetEvent _SynchronizedWaitEvent = new ManualResetEvent(false);
@@ -553,7 +553,7 @@ public class LoginManager
             this.Session.ServerContext = store.SQLiteCache.Instance.GetDatabaseContextIdentifier();
 
             // Cloud users authenticate with a refresh token, so no password is loaded for them.
-            if (this.Session.ServerConnection != WeldeVel.Core.ServerConnectionType.NetserverOnline)             //For online users the password (refreshtoken) is not passed in direct
+            if (this.Session.ServerConnection != WeldeVel.Core.ServerConnectionType.OnlineNetserver)             //For online users the password (refreshtoken) is not passed in direct
                 this.Session.Password = store.SQLiteCache.Instance.GetPassword();
         }
     }
@@ -653,8 +653,8 @@ public class LoginManager
         // && binds tighter than ||. Any cloud connection shares data, while on-premises NetServer
         // shares only on version 8.7 or later. Every other case tells the extensions an upgrade is
         // required.
-        if ( this.Session.ServerConnection == WeldeVel.Core.ServerConnectionType.NetserverOnline ||
-             this.Session.ServerConnection == WeldeVel.Core.ServerConnectionType.NetserverOnPremises &&
+        if ( this.Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnlineNetserver ||
+             this.Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnPremiseNetserver &&
              ClientHelper.Instance?.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.V87_230) == true) { 
 
             // Pass data to related app extensions
@@ -905,7 +905,7 @@ public class LoginManager
 
             // The URL is saved as not yet verified. WriteConnectionData marks it correct only
             // after the connection succeeds.
-            Session.ServerConnection = WeldeVel.Core.ServerConnectionType.NetserverOnPremises;
+            Session.ServerConnection = WeldeVel.Core.ServerConnectionType.OnPremiseNetserver;
             Session.NetserverUrl = url;
             ApplicationSetting.Instance.CorrectNetserverURL = false;
             ApplicationSetting.Instance.NetserverURL = url;
@@ -939,7 +939,7 @@ public class LoginManager
             // The session holds the base URL, while settings keep the URL as it was entered.
             string baseUrl = StringHelper.GetBasePocketServerUrl(url);
 
-            Session.ServerConnection = WeldeVel.Core.ServerConnectionType.PocketServer;
+            Session.ServerConnection = WeldeVel.Core.ServerConnectionType.OnPremisePocketServer;
             Session.PocketServerUrl = baseUrl;
             ApplicationSetting.Instance.CorrectPocketServerURL = false;
             ApplicationSetting.Instance.setServerURL(url);
@@ -1150,7 +1150,7 @@ public class LoginManager
         this.ResetLogicStack = true;
 
         // Default means the app is not configured, so the user picks the server type first.
-        if (Session.ServerConnection == WeldeVel.Core.ServerConnectionType.Default)
+        if (Session.ServerConnection == WeldeVel.Core.ServerConnectionType.Unknown)
         {
             new DefaultStartupScreen().show(null, false);
         }
@@ -1471,7 +1471,7 @@ public class LoginManager
     {
         ApplicationSetting.Instance.setLoginProvider(provider);
 
-        Session.ServerConnection = WeldeVel.Core.ServerConnectionType.NetserverOnline;
+        Session.ServerConnection = WeldeVel.Core.ServerConnectionType.OnlineNetserver;
         Session.Ticket = ticket;
         Session.ServerContext = ctx;
         Session.NetserverUrl = netserverURL;
@@ -1784,9 +1784,9 @@ public class LoginManager
 
         public async Task SetLoginProviderAndStartLoginAsync(bool fromLogout, string loginProvider, bool allowGoBack)
         {
-            Session.ServerConnection = WeldeVel.Core.ServerConnectionType.NetserverOnline;
+            Session.ServerConnection = WeldeVel.Core.ServerConnectionType.OnlineNetserver;
             ApplicationSetting.Instance.setLoginProvider(loginProvider);
-            ApplicationSetting.Instance.ServerConnection = WeldeVel.Core.ServerConnectionType.NetserverOnline;
+            ApplicationSetting.Instance.ServerConnection = WeldeVel.Core.ServerConnectionType.OnlineNetserver;
             ApplicationSetting.Instance.Save();
 
             await this.StartCloudLoginAsync(fromLogout, this.AutoLogin, allowGoBack);

@@ -255,7 +255,7 @@ namespace syronex.pocket.client
 			if (noKeyEvents)
 				return;
 
-			if (page != null && page.WidgetState == WidgetState.Normal && page.eventPointer(sender, action, x, y, force))
+			if (page != null && page.getWidgetState() == WidgetState.Visible && page.eventPointer(sender, action, x, y, force))
 			{
 				return;
 			}
@@ -392,7 +392,7 @@ namespace syronex.pocket.client
 				{
 					newPage.getPageWrapperView().adjustExternalCoordinatesTop(-canvasOffset);
 					newPage.getPageWrapperView().calculateWidgetArea();
-					newPage.WidgetState = WidgetState.Normal;
+					newPage.setWidgetState(WidgetState.Visible);
 
 				}
 
@@ -572,24 +572,24 @@ namespace syronex.pocket.client
 		//Called by app
 		public void pointerDragged(float x, float y, double force)
 		{
-			PointerEventHandler.Instance.AddPointerEvent(PointerType.Drag, x, y, force);
+			PointerEventHandler.Instance.AddPointerEvent(PointerType.Move, x, y, force);
 		}
 
 		//Called by app
 		public void pointerPressed(float x, float y, double force)
 		{
-			PointerEventHandler.Instance.AddPointerEvent(PointerType.Down, x, y, force);
+			PointerEventHandler.Instance.AddPointerEvent(PointerType.Press, x, y, force);
 		}
 
 		//Called by app
 		public void pointerReleased(float x, float y, double force)
 		{
-			PointerEventHandler.Instance.AddPointerEvent(PointerType.Up, x, y, force);
+			PointerEventHandler.Instance.AddPointerEvent(PointerType.Release, x, y, force);
 		}
 
 		public void PointerWheelChanged(float x, float y, double delta)
 		{
-			PointerEventHandler.Instance.AddPointerEvent(PointerType.Wheel, x, y, delta);
+			PointerEventHandler.Instance.AddPointerEvent(PointerType.WheelChange, x, y, delta);
 		}
 
 		public virtual WeldeVel.Area getArea()

@@ -177,7 +177,7 @@ namespace syronex.pocket.client
             if (_alertList.Contains(alert))
                 _alertList.Remove(alert);
             remove(alert);
-            alert.SetWidgetState(Widget.WIDGET_STATE_INVISIBLE, true);
+            alert.SetWidgetState(WidgetState.Gone, true);
         }
 
         public void HideAlert(string name)
@@ -205,19 +205,19 @@ namespace syronex.pocket.client
                 dimmerOverlay.HeightDimension = Dimension.autoParentFill();
                 dimmerOverlay.Position = Position.leftTop();
                 dimmerOverlay.AlwaysOnTop = true;
-                dimmerOverlay.setWidgetState(Widget.WIDGET_STATE_VISIBLE);
+                dimmerOverlay.setWidgetState(WidgetState.Visible);
             }
 
             // Update visibility if it doesn't match the dimmed state
-            if (dimmed && enableDimming && dimmerOverlay != null && dimmerOverlay.getWidgetState() != Widget.WIDGET_STATE_VISIBLE)
+            if (dimmed && enableDimming && dimmerOverlay != null && dimmerOverlay.getWidgetState() != WidgetState.Visible)
             {
                 _layoutNeeded = true;
-                dimmerOverlay.SetWidgetState(Widget.WIDGET_STATE_VISIBLE);
+                dimmerOverlay.SetWidgetState(WidgetState.Visible);
             }
             else if (!dimmed && dimmerOverlay != null && dimmerOverlay.IsVisible)
             {
                 _layoutNeeded = true;
-                dimmerOverlay.SetWidgetState(Widget.WIDGET_STATE_INVISIBLE);
+                dimmerOverlay.SetWidgetState(WidgetState.Gone);
             }
 
             return _layoutNeeded;
@@ -243,7 +243,7 @@ namespace syronex.pocket.client
             }
             if (_screenSeparator != null)
             {
-                _screenSeparator.setWidgetState(showScreenSeperator ? Widget.WIDGET_STATE_VISIBLE : Widget.WIDGET_STATE_INVISIBLE);
+                _screenSeparator.setWidgetState(showScreenSeperator ? WidgetState.Visible : WidgetState.Gone);
             }
         }
 

@@ -127,7 +127,7 @@ namespace syronex.pocket.personscardparser
                 _verifiedMany = ClientHelper.Instance.CreateImage(SVGResources.BUSINESSCARD_VERIFIED_MANY);
             }
 
-            var labelFont = Widgets.GetFont(FontType.ControlLabel);
+            var labelFont = Widgets.GetFont(FontType.Normal);
             var topMargin = Widgets.TOP_TEXT_MARGIN;
 
             // left icon

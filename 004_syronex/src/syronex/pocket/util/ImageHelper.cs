@@ -55,7 +55,7 @@ namespace syronex.pocket.util
 			get
 			{
 				// Medium font height plus a margin above and below.
-				return (int)Widgets.GetFont(FontType.MEDIUM).Height + Widgets.MARGIN * 2;
+				return (int)Widgets.GetFont(FontType.Medium).Height + Widgets.MARGIN * 2;
 			}
 		}
 
@@ -352,11 +352,11 @@ namespace syronex.pocket.util
 			// The square side equals the stacked text lines, so the icon matches the row height.
 			// Large display mode adds one more line and spacing.
 			float size = 0f;
-			size += Widgets.GetFont(FontType.SMALL).Height;
+			size += Widgets.GetFont(FontType.Small).Height;
 			size += Widgets.THREELINER_LINE_SPACING;
-			size += Widgets.GetFont(FontType.MEDIUM).Height;
+			size += Widgets.GetFont(FontType.Medium).Height;
 			if(ClientHelper.Instance.IsLargeDisplayMode) {
-				size += Widgets.GetFont(FontType.MEDIUM).Height;
+				size += Widgets.GetFont(FontType.Medium).Height;
 				size += Widgets.THREELINER_LINE_SPACING;
 			}
 			return new Size(size, size);

@@ -108,7 +108,7 @@ namespace syronex.pocket.util
             ShowScrollBars = true;
             _helper = ClientHelper.Instance;
             currentCanvasOffset = _helper?.getCanvasOffset() ?? 0;
-            font = Widgets.GetFont(FontType.SIZE_MEDIUM);
+            font = Widgets.GetFont(FontType.Medium);
             dimHeight = Widgets.PAGE_TOP_BOTTOM_DIM_HEIGHT;
 
             velocity = new Point();

@@ -901,7 +901,7 @@ namespace syronex.pocket.util {
 					// only for associate-type providers, hence the provider check.
 					if (arr[i].Id == currentAssociateId) {
 						arr[i].setTextColor(WeldeVel.UI.Theme.Current.CurrentAssociateText, WeldeVel.Color.White);
-						arr[i].DefaultTextFont = Widgets.GetFont(FontType.Label);
+						arr[i].DefaultTextFont = Widgets.GetFont(FontType.Normal);
 					}
 				}
 				arr[i].setMDOListItem(mdoListItem);

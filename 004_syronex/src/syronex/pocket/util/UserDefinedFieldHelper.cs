@@ -56,7 +56,7 @@ namespace syronex.pocket.util
 			{
 				userDefinedFieldInfoModel.registerView(owner);
 			}
-			defaultFont = Widgets.GetFont(WeldeVel.FontType.Bold);
+			defaultFont = Widgets.GetFont(WeldeVel.FontType.BoldNormal);
 		}
 
 		public virtual UserDefinedFieldInfo[] getUserDefinedFieldInfo(bool fetchFromServer)

@@ -297,7 +297,7 @@ namespace syronex.pocket.util
                     widget = new RoundProgress(page, widgetName);
                     // The ring is sized to four times the font height so it scales with the text
                     // size.
-                    var size = (int)Widgets.GetFont(FontType.SmallBig).Height * 4;
+                    var size = (int)Widgets.GetFont(FontType.Small).Height * 4;
                     widget.HeightDimension = Dimension.fixedSize(size);
                     widget.WidthDimension = Dimension.fixedSize(size);
                     break;
@@ -402,7 +402,7 @@ namespace syronex.pocket.util
                 Color darkBackground = Color.FromRgb(2263988);
                 button = Widgets.createButtonWidget(page, widgetName, widgetLabel);
 
-                button.focusedFont = Widgets.GetFont(FontType.SmallRegular);
+                button.focusedFont = Widgets.GetFont(FontType.Small);
                 button.cBorder = Color.Black;
                 button.cFocusedBorder = Color.Black;
                 button.FocusedTextColor = Color.White;
@@ -475,7 +475,7 @@ namespace syronex.pocket.util
             multitap.setMaxLenght(fieldLength);
             multitap.setNumeric(numeric);
             multitap.setName(widgetName);
-            multitap.Font = Widgets.GetFont(boldFont ? FontType.SmallBold : FontType.SmallRegular);
+            multitap.Font = Widgets.GetFont(boldFont ? FontType.BoldSmall : FontType.Small);
             multitap.setWantEvents(true);
             multitap.setLines(lines);
 
