@@ -31,7 +31,7 @@ namespace PocketAndroid {
                         activityIndicator = new ProgressBar(_Activity);
                         activityIndicator.Indeterminate = true;
                         activityIndicator.Visibility = Android.Views.ViewStates.Invisible;
-                        float IndicatorSize = Widgets.GetFont(WeldeVel.FontType.controlSmall).getHeight();
+                        float IndicatorSize = Widgets.GetFont(WeldeVel.FontType.Small).getHeight();
                         Android.Widget.FrameLayout.LayoutParams layoutParams = new Android.Widget.FrameLayout.LayoutParams((int)IndicatorSize, (int)IndicatorSize);
                         activityIndicator.LayoutParameters = layoutParams;
                         _Activity.GroupView.AddView(activityIndicator);
@@ -77,7 +77,7 @@ namespace PocketAndroid {
             if (_Activity == null)
                 return;
 
-            WeldeVel.Font font = Widgets.GetFont(WeldeVel.FontType.controlSmall);
+            WeldeVel.Font font = Widgets.GetFont(WeldeVel.FontType.Small);
             if (font != null && _Activity.GroupView != null) {
                 int IndicatorSize = (int)font.getHeight();
                 Android.Widget.FrameLayout.LayoutParams layoutParams = new Android.Widget.FrameLayout.LayoutParams(IndicatorSize, IndicatorSize);

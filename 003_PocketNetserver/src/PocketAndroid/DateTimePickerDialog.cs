@@ -171,7 +171,7 @@ namespace PocketAndroid {
 
             compoundButton.ContentDescription = name;
             compoundButton.TextAlignment = TextAlignment.ViewStart;
-            compoundButton.SetTextSize(Android.Util.ComplexUnitType.Px, Widgets.GetFont(FontType.controlBig).Size);
+            compoundButton.SetTextSize(Android.Util.ComplexUnitType.Px, Widgets.GetFont(FontType.Large).Size);
             compoundButton.SetOnClickListener(this);
             compoundButton.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.MatchParent);
             compoundButton.SetTextColor(new Android.Content.Res.ColorStateList(states, colors));
@@ -190,7 +190,7 @@ namespace PocketAndroid {
                 (int)Android.Graphics.Color.White
             };
             var textView = new TextView(_MainActivity) {ContentDescription = name};
-            textView.SetTextSize(Android.Util.ComplexUnitType.Px, Widgets.GetFont(FontType.controlBig).Size);
+            textView.SetTextSize(Android.Util.ComplexUnitType.Px, Widgets.GetFont(FontType.Large).Size);
             textView.TextAlignment = TextAlignment.ViewStart;
             textView.SetOnClickListener(this);
             textView.SetTextColor(new Android.Content.Res.ColorStateList(states, colors));

@@ -238,10 +238,10 @@ namespace PocketAndroid
 
 			if (widget.AdjustsFontSizeToFitWidth)
 			{
-				// Auto-size range runs from the minimum font height, or the Code font height, up
-				// to the FileContent font height, in 1 px steps.
-				var minHeight = widget.MinimumFontHeight > 0 ? widget.MinimumFontHeight : syronex.pocket.gui.widgets.Widgets.GetFont(WeldeVel.FontType.Code).Height;
-				var maxHeight = syronex.pocket.gui.widgets.Widgets.GetFont(WeldeVel.FontType.FileContent).Height;
+				// Auto-size range runs from the minimum font height, or the VerySmall font height, up
+				// to the Normal font height, in 1 px steps.
+				var minHeight = widget.MinimumFontHeight > 0 ? widget.MinimumFontHeight : syronex.pocket.gui.widgets.Widgets.GetFont(WeldeVel.FontType.VerySmall).Height;
+				var maxHeight = syronex.pocket.gui.widgets.Widgets.GetFont(WeldeVel.FontType.Normal).Height;
 				Android.Support.V4.Widget.TextViewCompat.SetAutoSizeTextTypeUniformWithConfiguration(this, (int)minHeight, (int)maxHeight, 1, 0);
 				this.SetSingleLine(false);
 				this.SetMaxLines(maxLines);
