@@ -86,7 +86,7 @@ namespace Netserver {
 			if (soSystemInfo == null || (DateTime.Now - lastSoSystemUpdate).TotalDays > 7) {
 				// For this connection type the root URL is asked for a redirect first, so that the
 				// system info below comes from the server the redirect points to.
-				if (session.ServerConnection == ServerConnectionType.One) {
+				if (session.ServerConnection == ServerConnectionType.OnPremiseNetserver) {
 					Session rootSession = new Session();
 					rootSession.NetserverUrl = baseNetserverUrl;
 
@@ -115,7 +115,7 @@ namespace Netserver {
 			// HCC servers and all others have different minimum file versions. Only a server whose
 			// file version is strictly larger than the minimum takes the direct REST path.
 			string minimalNetserverFileVersion;
-			if(session.ServerConnection == ServerConnectionType.HCC) {
+			if(session.ServerConnection == ServerConnectionType.OnlineNetserver) {
 				minimalNetserverFileVersion = "8.4.7000";
 			} else {
 				minimalNetserverFileVersion = "8.5.7065";
@@ -142,7 +142,7 @@ namespace Netserver {
 			// proxy detects, not from the file version.
 			if (!usePoSOAP) {
 
-				if(session.ServerConnection == ServerConnectionType.HCC) {
+				if(session.ServerConnection == ServerConnectionType.OnlineNetserver) {
 					// The online setup is given a reauthentication callback that blocks on the
 					// async reauth. The plain setup has no such callback, so only HCC sessions
 					// renew themselves through the proxy.
@@ -322,7 +322,7 @@ namespace Netserver {
 			if (this.session != null) {
 				// Only HCC sessions at Services87 or above check the customer state. A changed
 				// endpoint is saved to settings and to the session before logging in again.
-				if(session.ServerConnection == ServerConnectionType.HCC && NetserverVersion >= ServiceAgentVersion.Services87) {
+				if(session.ServerConnection == ServerConnectionType.OnlineNetserver && NetserverVersion >= ServiceAgentVersion.Services87) {
 					// On HCC make sure we get up to date endpoint for the customer
 					PocketLogger.LogInfo("Checking online customer status");
 					using (var wrapper = new Restlayer.OnlineWrapper(OnlineLoginUrl)) {
