@@ -180,7 +180,7 @@ namespace WeldeVel.Threading
 				// Sleeps only when nothing was due, so a pass that fired something loops again at
 				// once.
 				if(allTimeDeltasAreNotDue)
-					NativeHelper.ThreadHelper.Sleep(30);
+					Native.NativeHelper.ThreadHelper.Sleep(30);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace WeldeVel.Threading
 					this.isRunning = true;
 					// Each restart gets a numbered thread name, for example "EventScheduler#0",
 					// then "EventScheduler#1".
-					NativeHelper.ThreadHelper.CreateThread(EventCallback, "EventScheduler#" + startCount++, true);
+					Native.NativeHelper.ThreadHelper.CreateThread(EventCallback, "EventScheduler#" + startCount++, true);
 				}
 			}
 		}
