@@ -10,6 +10,7 @@ using WeldeVel.Strings;
 using WeldeVel.Utils;
 using ZenreTix.Services.Portable;
 using System.Globalization;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.client
 {

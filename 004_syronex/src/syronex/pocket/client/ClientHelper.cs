@@ -40,6 +40,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using static WeldeVel.NativeHelper;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.client
 {

@@ -35,6 +35,7 @@ namespace syronex.pocket.client
 
     using store = syronex.pocket.store;
     using storeRecords = syronex.pocket.store.records;
+    using StringHelper = syronex.pocket.util.StringHelper;
 
 public class LoginManager
 {

@@ -11,6 +11,7 @@ using PocketResources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using NativeHelper = WeldeVel.Native.NativeHelper;
 
 namespace syronex.pocket.client
 {

@@ -8,6 +8,7 @@ using WeldeVel.Utils;
 using System.Threading.Tasks;
 using WeldeVel.Threading;
 using syronex.pocket.model;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.j2me
 {

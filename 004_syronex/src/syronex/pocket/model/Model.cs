@@ -16,6 +16,7 @@ using syronex.pocket.gui.login;
 using syronex.pocket.services;
 using WeldeVel.Core;
 using ZenreTix.CRM.Services.Reflection;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.model
 {

@@ -10,6 +10,8 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading.Tasks;
+using StringHelper = syronex.pocket.util.StringHelper;
+using NativeHelper = WeldeVel.Native.NativeHelper;
 
 namespace syronex.pocket.model
 {

@@ -13,6 +13,7 @@ using syronex.pocket.store.records;
 using syronex.pocket.util;
 using WeldeVel.Strings;
 using WeldeVel.Utils;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.notifications
 {

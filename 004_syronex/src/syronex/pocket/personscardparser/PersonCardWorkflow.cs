@@ -18,6 +18,7 @@ using ZenreTix.CRM.Services;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
+using Task = System.Threading.Tasks.Task;
 
 namespace syronex.pocket.personscardparser
 {

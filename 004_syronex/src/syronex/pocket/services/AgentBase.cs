@@ -12,6 +12,7 @@ using WeldeVel.Utils;
 using ZenreTix.CMS;
 using System;
 using System.Threading.Tasks;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.services
 {

@@ -16,6 +16,7 @@ namespace syronex.pocket.services
     using System.Threading.Tasks;
     using Netserver.Services;
     using WeldeVel.Threading;
+    using NativeHelper = WeldeVel.Native.NativeHelper;
 
     /// <summary>
     /// Agent for pictures of persons, companies, projects and products. It uploads images as new

@@ -14,6 +14,7 @@ namespace syronex.pocket.services
     using ZenreTix.CRM.Services;
     using System.Threading.Tasks;
     using WeldeVel.Threading;
+    using Task = System.Threading.Tasks.Task;
 
     /// <summary>
     /// Agent for company records. Each call starts a service task, turns its result into a

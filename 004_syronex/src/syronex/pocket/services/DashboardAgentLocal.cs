@@ -13,6 +13,7 @@ using syronex.pocket.util.ExtensionMethods;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 namespace syronex.pocket.services
 {

@@ -1,6 +1,7 @@
 using WeldeVel.Utils;
 using System.Threading.Tasks;
 using ZenreTix.CRM.Services;
+using Task = System.Threading.Tasks.Task;
 
 namespace syronex.pocket.services
 {

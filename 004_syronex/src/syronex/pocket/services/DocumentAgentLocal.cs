@@ -18,6 +18,7 @@ using ZenreTix.Data;
 using Netserver.Services;
 using Netserver.Services.Rest;
 using System.IO;
+using Task = System.Threading.Tasks.Task;
 
 namespace syronex.pocket.services
 {

@@ -17,6 +17,7 @@ using syronex.pocket.common.services.carriers;
 using syronex.pocket.model;
 using WeldeVel.Strings;
 using syronex.pocket.util;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.services
 {

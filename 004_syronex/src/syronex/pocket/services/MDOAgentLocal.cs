@@ -19,6 +19,8 @@ using ZenreTix.Services.Portable.WcfProxy;
 using syronex.pocket.client;
 using syronex.pocket.gui.dashboard;
 using syronex.pocket.common.services.serializers;
+using Task = System.Threading.Tasks.Task;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.services
 {

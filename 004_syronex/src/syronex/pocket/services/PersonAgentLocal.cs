@@ -17,6 +17,7 @@ namespace syronex.pocket.services
     using ZenreTix.CRM.ArchiveLists;
     using ZenreTix.CRM.Services;
     using ZenreTix.Data;
+    using StringHelper = syronex.pocket.util.StringHelper;
     using global::WeldeVel;
     /**
      * PersonAgentLocal is the component which interfaces the allows the client

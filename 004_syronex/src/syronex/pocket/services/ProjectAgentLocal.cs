@@ -18,6 +18,7 @@ using WeldeVel.Utils;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services;
 using ProjectMemberType = syronex.pocket.common.services.ProjectMemberType;
+using Task = System.Threading.Tasks.Task;
 
 #endregion
 

@@ -17,6 +17,8 @@ using WeldeVel.Utils;
 using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
+using Task = System.Threading.Tasks.Task;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.services
 {

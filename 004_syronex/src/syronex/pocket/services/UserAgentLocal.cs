@@ -15,6 +15,7 @@ using ZenreTix.CRM.TimedTexts;
 using ZenreTix.Data;
 using syronex.pocket.store;
 using syronex.pocket.client;
+using Task = System.Threading.Tasks.Task;
 
 namespace syronex.pocket.services
 {

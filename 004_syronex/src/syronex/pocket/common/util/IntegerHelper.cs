@@ -2,6 +2,7 @@ using System;
 using WeldeVel.Utils;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.common.util
 {

@@ -7,6 +7,7 @@ using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.data.cache
 {

@@ -4,6 +4,7 @@ using syronex.pocket.common.services;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using WeldeVel.Native;
+using NativeHelper = WeldeVel.Native.NativeHelper;
 
 
 namespace syronex.pocket.data.cache {
