@@ -27,5 +27,12 @@ namespace ZenreTix.Data
 
         [EnumMemberAttribute()]
         ShowWebPage = 4,
+
+        // Local to the app: alarms and invitations raised on the device, never sent by the server.
+        Alarm = 5,
+
+        Meeting_Invitation = 6,
+
+        LocalNotification = 7,
     }
 }

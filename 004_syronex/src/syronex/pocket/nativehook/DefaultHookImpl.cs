@@ -140,6 +140,8 @@ namespace syronex.pocket.nativehook
         public abstract void ReloadCallDirectoryData(Action<bool, string> completed);
 
         public abstract void AddDataToSharedStorage(IDictionary<string, object> keyValuePairs);
+        public virtual void ClearDataFromSharedStorage() { }
+        public virtual string NetworkType => null;
 
         public abstract IDictionary<string, object> GetDataFromSharedStorage(params string[] keys);
 
