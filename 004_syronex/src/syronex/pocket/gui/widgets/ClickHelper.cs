@@ -144,7 +144,7 @@ namespace syronex.pocket.gui.widgets
                 return false;
             }
             bool skipTransition = false;
-            if (action == (byte)WeldeVel.pointerState.Down)
+            if (action == (byte)WeldeVel.Core.PointerType.Press)
             {
                 // Scroll offsets are captured at Down so later distance checks subtract page
                 // scrolling and measure only finger travel.
@@ -177,7 +177,7 @@ namespace syronex.pocket.gui.widgets
                 }
 
             }
-            else if (action == (byte)WeldeVel.pointerState.Move)
+            else if (action == (byte)WeldeVel.Core.PointerType.Move)
             {
                 if (clickedInside)
                 {
@@ -238,7 +238,7 @@ namespace syronex.pocket.gui.widgets
                 }
 
             }
-            else if (action == (byte)WeldeVel.pointerState.Up)
+            else if (action == (byte)WeldeVel.Core.PointerType.Release)
             {
                 // clickedInside is cleared before the callbacks so a re-entrant event cannot see a
                 // press that has already ended.
