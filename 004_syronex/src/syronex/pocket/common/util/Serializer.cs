@@ -12,7 +12,7 @@ namespace syronex.pocket.common.util
     /// Reads and writes values as an int count followed by items. Every write must be paired with
     /// its read in the same order, or the stream falls out of step.
     /// </summary>
-    public class Serializer
+    public static class Serializer
     {
         /// <summary>
         /// Twin of readByteArray. A count of 0 or less gives null, so an empty array written out
@@ -176,7 +176,7 @@ namespace syronex.pocket.common.util
             return input;
         }
 
-        public static string getString(String input)
+        public static string getString(this String input)
         {
             if (input == null)
             {

@@ -1,6 +1,7 @@
 using java.io;
 using syronex.pocket.util.ExtensionMethods;
 using ZenreTix.CRM.Services;
+using syronex.pocket.common.util;
 
 namespace syronex.pocket.common.services.serializers
 {

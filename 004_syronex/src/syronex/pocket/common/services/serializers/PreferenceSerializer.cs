@@ -2,6 +2,7 @@ using System;
 using ZenreTix.Data;
 using java.io;
 using ZenreTix.CRM.Services;
+using syronex.pocket.common.util;
 
 namespace syronex.pocket.common.services.serializers
 {

@@ -1,5 +1,6 @@
 using java.io;
 using ZenreTix.CRM.Services;
+using syronex.pocket.common.util;
 
 namespace syronex.pocket.common.services.serializers
 {

@@ -1,6 +1,7 @@
 using syronex.pocket.common.services.carriers;
 using ZenreTix.CRM.Services;
 using java.io;
+using syronex.pocket.common.util;
 
 namespace syronex.pocket.common.services.serializers
 {

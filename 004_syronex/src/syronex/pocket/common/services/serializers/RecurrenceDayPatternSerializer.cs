@@ -2,6 +2,7 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using java.io;
 using System;
+using syronex.pocket.common.util;
 
 namespace syronex.pocket.common.services.serializers
 {

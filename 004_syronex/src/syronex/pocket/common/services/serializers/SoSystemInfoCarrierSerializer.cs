@@ -1,5 +1,6 @@
 using ZenreTix.CRM.Services;
 using java.io;
+using syronex.pocket.common.util;
 
 namespace syronex.pocket.common.services.serializers
 {

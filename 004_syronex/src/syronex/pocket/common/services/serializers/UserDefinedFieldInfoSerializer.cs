@@ -1,6 +1,7 @@
 using System;
 using java.io;
 using ZenreTix.CRM.Services;
+using syronex.pocket.common.util;
 
 namespace syronex.pocket.common.services.serializers
 {
