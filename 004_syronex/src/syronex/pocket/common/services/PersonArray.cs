@@ -13,6 +13,8 @@ namespace syronex.pocket.common.services
 	{
         public static readonly string ENTITY_NAME = "PersonArray";
 
+		private Person[] persons;
+
 
 		public PersonArray() : base() {
 		}
