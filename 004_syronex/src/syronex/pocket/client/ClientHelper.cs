@@ -41,6 +41,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using static WeldeVel.NativeHelper;
 using StringHelper = syronex.pocket.util.StringHelper;
+using Cache = syronex.pocket.data.cache.Cache;
 
 namespace syronex.pocket.client
 {

@@ -9,6 +9,7 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using ZenreTix.License;
 using UDefType = ZenreTix.Data.UDefType;
+using Carrier = ZenreTix.CRM.Services.Carrier;
 
 namespace syronex.pocket.store
 {

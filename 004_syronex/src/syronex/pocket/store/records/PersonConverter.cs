@@ -2,6 +2,7 @@ using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using syronex.pocket.common.services;
+using Carrier = ZenreTix.CRM.Services.Carrier;
 
 namespace syronex.pocket.store.records
 {
