@@ -28,16 +28,9 @@ namespace CrmServer
 
 		public string Url { get; private set; }
 
-		/// <summary>Listens on 127.0.0.1 only; port 0 picks a free one.</summary>
+		/// <summary>Listens on 127.0.0.1 only.</summary>
 		public void Start(int port)
 		{
-			if (port == 0)
-			{
-				var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-				probe.Start();
-				port = ((IPEndPoint)probe.LocalEndpoint).Port;
-				probe.Stop();
-			}
 			Url = "http://127.0.0.1:" + port;
 			_listener = new HttpListener();
 			_listener.Prefixes.Add(Url + "/");
