@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using syronex.pocket.gui.widgets;
-using syronex.pocket.page;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using syronex.pocket.model;
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
-using WeldeVel.UI.MDLayout;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
 using PocketResources;
@@ -24,11 +22,8 @@ using ZenreTix;
 using ZenreTix.Data;
 using ZenreTix.Services;
 using syronex.pocket.common.services.carriers;
-using WeldeVel.Cache.Models;
 using syronex.pocket.common.services;
-using syronex.pocket.common.services.Model;
 using syronex.pocket.common;
-using syronex.pocket.esi;
 using Position = WeldeVel.UI.Position;
 
 namespace syronex.pocket.gui

@@ -1,17 +1,13 @@
 using System;
 using WeldeVel;
-using WeldeVel.Messages;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;
 using WeldeVel.UI;
 using WeldeVel.UI.Layout;
-using WeldeVel.UI.NativeWidgets;
 using WeldeVel.UI.Widgets;
-using WeldeVel.UI.Widgets.Enums;
 using WeldeVel.Utils;
 using PocketResources;
 using syronex.pocket.client;
-using syronex.pocket.comm;
 using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;

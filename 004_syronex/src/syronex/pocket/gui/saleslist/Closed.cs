@@ -8,7 +8,6 @@ using syronex.pocket.common.services.carriers;
 using WeldeVel.Strings;
 
 using WeldeVel.Utils;
-using WeldeVel.Util;
 
 
 namespace syronex.pocket.gui.saleslist

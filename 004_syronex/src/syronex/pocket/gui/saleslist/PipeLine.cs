@@ -9,7 +9,6 @@ using ZenreTix.Util;
 using WeldeVel.Strings;
 
 using WeldeVel.Utils;
-using WeldeVel.Util;
 namespace syronex.pocket.gui.saleslist
 {
     /// <summary>

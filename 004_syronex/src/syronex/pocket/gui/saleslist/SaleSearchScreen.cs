@@ -1,5 +1,4 @@
 using syronex.pocket.client;
-using syronex.pocket.client.sync;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.common.util;

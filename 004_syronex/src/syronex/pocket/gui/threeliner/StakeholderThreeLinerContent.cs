@@ -2,7 +2,6 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.common;
 using ZenreTix.CRM.Services;
 using syronex.pocket.util;
-using syronex.pocket.styles;
 using syronex.pocket.common.services.carriers;
 using WeldeVel;
 using WeldeVel.UI;
