@@ -1,9 +1,15 @@
 // Stand-in for the CRM server (NetServer's REST API), which can't be had here: a small working
-// replacement on 127.0.0.1 that answers the calls the client makes, from its own in-memory data
-// (loaded at start from data.json). What is saved can be read back, lists are computed from the
-// data, and a wrong password or ticket is refused. Only the calls the client makes are answered.
+// replacement on 127.0.0.1 that answers the calls the client makes (004 Netserver/Services/Rest,
+// 003 NetserverHelper), from its own in-memory data loaded at start from data.json. Records are
+// kept in the shape of the client's entity carriers (ContactEntity, PersonEntity, ...); the list
+// carriers (Contact, Person, Appointment, Sale, Project, Document), MDO lists, archive rows and
+// counts are computed from them. What is saved can be read back, and a wrong password or ticket is
+// refused with 401. Mail is kept, not sent (there is no mail server); push messages are kept, not
+// pushed (there is no push service).
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -14,7 +20,7 @@ using Newtonsoft.Json.Linq;
 
 namespace CrmServer
 {
-	public class Server
+	public partial class Server
 	{
 		private readonly JObject _data;
 		private readonly Dictionary<string, JObject> _tickets = new Dictionary<string, JObject>();
@@ -56,9 +62,11 @@ namespace CrmServer
 			var request = context.Request;
 			var response = context.Response;
 			int status = 200;
-			string body;
+			object body;
 			try
 			{
+				// The client's HttpClient sends Content-Length (0 for a POST without content), which
+				// Mono's listener needs: it answers 411 itself to a POST that has none.
 				string input = new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd();
 				lock (_lock)
 				{
@@ -68,35 +76,37 @@ namespace CrmServer
 			catch (Exception ex)
 			{
 				status = 500;
-				body = JsonConvert.SerializeObject(new { Error = true, ErrorType = ex.GetType().Name, Message = ex.Message });
+				body = Error(ex.GetType().Name + ": " + ex.Message);
 			}
 			try
 			{
-				var bytes = Encoding.UTF8.GetBytes(body ?? "");
+				var bytes = body as byte[] ?? Encoding.UTF8.GetBytes((string)body ?? "");
 				response.StatusCode = status;
-				response.ContentType = "application/json; charset=utf-8";
+				response.ContentType = body is byte[] ? "application/octet-stream" : "application/json; charset=utf-8";
 				response.ContentLength64 = bytes.Length;
 				response.OutputStream.Write(bytes, 0, bytes.Length);
 				response.Close();
 			}
 			catch (Exception)
 			{
-				// The listener has answered already (e.g. 411) or the client went away.
+				// The client went away.
 			}
 		}
 
-		internal string Answer(string method, string path, System.Collections.Specialized.NameValueCollection query, string authorization, string input, ref int status)
+		/// <summary>One call: the JSON text (or bytes) to answer, and the status.</summary>
+		internal object Answer(string method, string path, NameValueCollection query, string authorization, string input, ref int status)
 		{
-			if (path == "/api" || path == "/api/")
+			path = path.TrimEnd('/');
+			if (path == "/api")
 				return _data["system"].ToString();
 
-			JObject user = null;
 			if (path == "/api/v1/User/currentToken")
 			{
 				string ticket = Login(authorization);
 				if (ticket == null) { status = 401; return Error("Unauthorized"); }
 				return JsonConvert.SerializeObject(ticket);
 			}
+			JObject user = null;
 			if (authorization == null || !authorization.StartsWith("SoTicket ") || !_tickets.TryGetValue(authorization.Substring(9).Trim(), out user))
 			{
 				status = 401;
@@ -111,9 +121,16 @@ namespace CrmServer
 			if (parts.Length == 6 && parts[3] == "Agents" && method == "POST")
 			{
 				JToken args = string.IsNullOrWhiteSpace(input) ? new JObject() : JToken.Parse(input);
-				JToken result = Agent(parts[4], parts[5], query, args, (JObject)user["principal"]);
-				if (result != NotFound)
-					return result == null ? "null" : result.ToString(Formatting.None);
+				var call = new Call { Agent = parts[4], Op = parts[5], Query = query, Args = args, Me = (int)user["principal"]["AssociateId"], User = user };
+				Func<Call, object> handler;
+				if (Handlers.TryGetValue(call.Agent + "/" + call.Op, out handler))
+				{
+					object result = handler(call);
+					if (result is byte[])
+						return result;
+					if (result == NotFound) { status = 404; return Error("Not found"); }
+					return result == null ? "" : ((JToken)result).ToString(Formatting.None);
+				}
 			}
 			status = 404;
 			return Error("No such call: " + method + " " + path);
@@ -145,7 +162,34 @@ namespace CrmServer
 			return ticket;
 		}
 
+		/// <summary>Ends every ticket of the user (a test's way of making the server forget a session).</summary>
+		public void ExpireTickets()
+		{
+			lock (_lock)
+				_tickets.Clear();
+		}
+
+		internal class Call
+		{
+			public string Agent, Op;
+			public NameValueCollection Query;
+			public JToken Args;
+			public int Me;
+			public JObject User;
+			public JToken this[string name] { get { return (Args as JObject)?[name]; } }
+			public int Int(string name) { var v = this[name]; return v == null || v.Type == JTokenType.Null ? 0 : (int)v; }
+			public string Str(string name) { return (string)this[name]; }
+			public int QueryId { get { return int.Parse(Query[0]); } }
+			public int[] Ids(string name = null)
+			{
+				JToken array = name == null && Args is JArray ? Args : this[name ?? ""];
+				return array == null || array.Type != JTokenType.Array ? new int[0] : array.Select(v => (int)v).ToArray();
+			}
+		}
+
 		private static readonly JToken NotFound = new JValue("not found");
+
+		// ---- tables ----
 
 		private JArray Table(string name)
 		{
@@ -155,191 +199,96 @@ namespace CrmServer
 			return (JArray)tables[name];
 		}
 
-		private static JToken Arg(JToken args, string name)
-		{
-			return args is JObject o ? o[name] : null;
-		}
-
-		private static int[] Ids(JToken args)
-		{
-			// Lists come as a bare array, or under one property.
-			JToken array = args is JArray ? args : (args as JObject)?.Properties().Select(p => p.Value).FirstOrDefault(v => v is JArray);
-			return array == null ? new int[0] : array.Select(v => (int)v).ToArray();
-		}
-
-		private JToken Agent(string agent, string op, System.Collections.Specialized.NameValueCollection query, JToken args, JObject principal)
-		{
-			string key = agent + "Id";
-			JArray table = Table(agent);
-			// Single records by id in the query: GetContact?contactId=, GetContactEntity?contactEntityId=
-			if (op.StartsWith("Get") && query.Count == 1 && query.AllKeys[0].EndsWith("Id", StringComparison.OrdinalIgnoreCase))
-				return Find(table, key, int.Parse(query[0]));
-			if (op.StartsWith("Delete") && query.Count == 1)
-			{
-				Find(table, key, int.Parse(query[0]))?.Remove();
-				return null;
-			}
-			if (op.StartsWith("CreateDefault"))
-				return Default(agent, principal, args);
-			if (op == "Get" + agent + "List")
-				return new JArray(Ids(args).Select(id => Find(table, key, id)).Where(r => r != null));
-			if (op == "Save" + agent + "Entity" || op == "Save")
-			{
-				JObject record = (Arg(args, agent + "Entity") ?? args) as JObject;
-				return Save(table, key, record);
-			}
-			if (op == "ChangeCountry")
-			{
-				var record = (JObject)Arg(args, agent + "Entity");
-				record["Country"] = Find(Table("Country"), "CountryId", (int)Arg(args, "ToCountryId"));
-				return record;
-			}
-			switch (agent + "/" + op)
-			{
-				case "Pocket/GetPocketStartupData":
-					return _data["startup"];
-				case "TimeZone/GetBaseTimeZoneId":
-					return _data["timeZones"]["baseTimeZoneId"];
-				case "TimeZone/InitializeTimeZoneData":
-					return _data["timeZones"]["data"];
-				case "List/GetCountries":
-					return Table("Country");
-				case "Associate/GetAssociateList":
-					return new JArray(Ids(args).Select(id => Find(Table("Associate"), "AssociateId", id)).Where(r => r != null));
-				case "Preference/GetPreferences":
-					return Preferences(principal, (JArray)Arg(args, "Specifications") ?? (args as JArray));
-				case "Preference/SavePreferences":
-					foreach (JObject p in (JArray)(Arg(args, "Preferences") ?? args))
-						SavePreference(principal, p);
-					return null;
-				case "Preference/SavePreferenceEntity":
-					return SavePreference(principal, (JObject)(Arg(args, "Preference") ?? args));
-				case "Preference/DeletePreference":
-					Preference(principal, (JObject)(Arg(args, "Specification") ?? args))?.Remove();
-					return null;
-				case "MDO/GetList":
-				case "MDO/GetListWithHistory":
-					return List((string)Arg(args, "Name"), null);
-				case "MDO/GetListWithRestriction":
-					return List((string)Arg(args, "Name"), (string)Arg(args, "SearchValue"));
-				case "MDO/GetListItem":
-					return ((JArray)List((string)Arg(args, "ListName"), null)).FirstOrDefault(i => (int)i["Id"] == (int)Arg(args, "Id"));
-				case "Favourite/GetFavourites":
-					return new JArray(Table("Favourite").Where(f => (int)f["AssociateId"] == (int)principal["AssociateId"]));
-				case "Favourite/AddFavourite":
-				case "Favourite/AddFavourites":
-					foreach (int id in Arg(args, "RecordIds")?.Select(v => (int)v) ?? new[] { (int)Arg(args, "RecordId") })
-						if (FindFavourite(args, principal, id) == null)
-							Table("Favourite").Add(new JObject { ["TableName"] = Arg(args, "TableName"), ["RecordId"] = id, ["AssociateId"] = principal["AssociateId"], ["ExtraInfo"] = Arg(args, "ExtraInfo") });
-					return null;
-				case "Favourite/RemoveFavourite":
-					FindFavourite(args, principal, (int)Arg(args, "RecordId"))?.Remove();
-					return null;
-				case "Appointment/GetMyDiary":
-					return Diary(principal["AssociateId"], args);
-				case "Appointment/GetAssociateDiary":
-					return Diary(Arg(args, "AssociateId"), args);
-				case "Appointment/Accept":
-				case "Appointment/AcceptWithEmailConfirmation":
-				case "Appointment/AcceptRejected":
-					return SetField(table, key, (int)Arg(args, "AppointmentId"), "InvitationStatus", "Accepted");
-				case "Appointment/Reject":
-				case "Appointment/RejectWithEmailConfirmation":
-					SetField(table, key, (int)Arg(args, "AppointmentId"), "RejectReason", Arg(args, "RejectReason"));
-					return SetField(table, key, (int)Arg(args, "AppointmentId"), "InvitationStatus", "Rejected");
-				case "Appointment/SetSeen":
-					return SetField(table, key, (int)Arg(args, "AppointmentId"), "Seen", true);
-				case "Appointment/Delete":
-					Find(table, key, (int)Arg(args, "AppointmentId"))?.Remove();
-					return null;
-				case "Sale/SetAsSold":
-				case "Sale/SetAsLost":
-					foreach (int id in Ids(args))
-						SetField(table, key, id, "Status", op == "SetAsSold" ? "Sold" : "Lost");
-					return null;
-			}
-			return NotFound;
-		}
-
 		private static JObject Find(JArray table, string key, int id)
 		{
 			return table.Cast<JObject>().FirstOrDefault(r => (int?)r[key] == id);
 		}
 
-		private static JToken SetField(JArray table, string key, int id, string field, JToken value)
+		private static int NextId(JArray table, string key)
 		{
-			var record = Find(table, key, id);
-			if (record != null)
-				record[field] = value;
-			return record;
+			return table.Select(r => (int?)r[key] ?? 0).DefaultIfEmpty(0).Max() + 1;
 		}
 
-		private static JObject Save(JArray table, string key, JObject record)
+		/// <summary>Id of a nested carrier, e.g. Ref(person, "Contact") = person.Contact.ContactId.</summary>
+		private static int Ref(JToken record, string name, string key = null)
 		{
+			var nested = record?[name] as JObject;
+			return (int?)nested?[key ?? name + "Id"] ?? 0;
+		}
+
+		private static string Str(JToken record, string path)
+		{
+			JToken t = record;
+			foreach (var p in path.Split('.'))
+				t = t is JObject o ? o[p] : null;
+			return t == null || t.Type == JTokenType.Null ? null : (string)t;
+		}
+
+		private static DateTime Date(JToken t)
+		{
+			return t == null || t.Type == JTokenType.Null ? DateTime.MinValue : (DateTime)t;
+		}
+
+		private static string First(JToken record, string name)
+		{
+			return (record?[name] as JArray)?.FirstOrDefault()?["Value"]?.ToString();
+		}
+
+		private JObject Associate(int id)
+		{
+			return (JObject)Find(Table("Associate"), "AssociateId", id)?.DeepClone();
+		}
+
+		/// <summary>Saves a record: a new id when it has none, created/updated stamps, then the fresh copy.</summary>
+		private JObject Save(string table, JObject record, int me)
+		{
+			var rows = Table(table);
+			string key = table + "Id";
 			int id = (int?)record[key] ?? 0;
-			var existing = id > 0 ? Find(table, key, id) : null;
+			var existing = id > 0 ? Find(rows, key, id) : null;
 			if (existing == null)
 			{
 				if (id <= 0)
-					record[key] = table.Select(r => (int?)r[key] ?? 0).DefaultIfEmpty(0).Max() + 1;
-				table.Add(record);
+					record[key] = NextId(rows, key);
+				record["CreatedDate"] = Now;
+				record["CreatedBy"] = Associate(me);
+				rows.Add(record);
 			}
 			else
+			{
+				record["CreatedDate"] = existing["CreatedDate"];
+				record["CreatedBy"] = existing["CreatedBy"];
 				existing.Replace(record);
-			record["Updated"] = DateTime.Now;
+			}
+			record["UpdatedDate"] = Now;
+			record["UpdatedBy"] = Associate(me);
 			return record;
 		}
 
-		private JObject Default(string agent, JObject principal, JToken args)
+		private static DateTime Now
 		{
-			var record = (JObject)(_data["defaults"]?[agent]?.DeepClone() ?? new JObject());
-			record[agent + "Id"] = 0;
-			record["Associate"] = Find(Table("Associate"), "AssociateId", (int)principal["AssociateId"]);
-			foreach (var p in (args as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
-				record[p.Name] = p.Value;
+			get { var now = DateTime.Now; return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second); }
+		}
+
+		/// <summary>A new entity from data.json's defaults, owned by the caller.</summary>
+		private JObject Default(string entity, int me)
+		{
+			var record = (JObject)(_data["defaults"]?[entity]?.DeepClone() ?? new JObject());
+			record[entity + "Id"] = 0;
+			if (record.ContainsKey("Associate"))
+				record["Associate"] = Associate(me);
+			var principal = (JObject)_data["users"].First(u => (int)u["principal"]["AssociateId"] == me)["principal"];
+			if (record.ContainsKey("Country"))
+				record["Country"] = Find(Table("Country"), "CountryId", (int)principal["CountryId"])?.DeepClone();
+			foreach (var date in new[] { "Saledate", "Date", "StartDate" })
+				if (record.ContainsKey(date))
+					record[date] = DateTime.Today.AddHours(date == "StartDate" ? 9 : 0);
+			if (record.ContainsKey("EndDate") && record.ContainsKey("StartDate"))
+				record["EndDate"] = DateTime.Today.AddHours(10);
+			string interests = entity == "Contact" ? "contactinterest" : entity == "Person" ? "personinterest" : null;
+			if (interests != null)
+				record["Interests"] = new JArray(MdoList(interests).Select(i => new JObject { ["Id"] = i["Id"], ["Name"] = i["Name"], ["Selected"] = false, ["ChildItems"] = new JArray() }));
 			return record;
-		}
-
-		private JArray List(string name, string search)
-		{
-			var list = (JArray)_data["lists"]?[name?.ToLowerInvariant() ?? ""] ?? new JArray();
-			if (string.IsNullOrEmpty(search))
-				return list;
-			return new JArray(list.Where(i => ((string)i["Name"] ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0));
-		}
-
-		private JObject FindFavourite(JToken args, JObject principal, int recordId)
-		{
-			return Table("Favourite").Cast<JObject>().FirstOrDefault(f => (string)f["TableName"] == (string)Arg(args, "TableName")
-				&& (int)f["RecordId"] == recordId && (int)f["AssociateId"] == (int)principal["AssociateId"]);
-		}
-
-		private JArray Diary(JToken associateId, JToken args)
-		{
-			DateTime start = (DateTime?)Arg(args, "StartTime") ?? DateTime.MinValue;
-			DateTime end = (DateTime?)Arg(args, "EndTime") ?? DateTime.MaxValue;
-			int count = (int?)Arg(args, "Count") ?? int.MaxValue;
-			return new JArray(Table("Appointment").Where(a => (int?)a["AssociateId"] == (int)associateId
-				&& (DateTime)a["StartDate"] < end && (DateTime)a["EndDate"] > start).OrderBy(a => (DateTime)a["StartDate"]).Take(count));
-		}
-
-		private JObject Preference(JObject principal, JObject spec)
-		{
-			return Table("Preference").Cast<JObject>().FirstOrDefault(p => (int)p["AssociateId"] == (int)principal["AssociateId"]
-				&& (string)p["Specification"]["Section"] == (string)spec["Section"] && (string)p["Specification"]["Key"] == (string)spec["Key"]);
-		}
-
-		private JArray Preferences(JObject principal, JArray specs)
-		{
-			return new JArray((specs ?? new JArray()).Cast<JObject>().Select(s => Preference(principal, s)).Where(p => p != null));
-		}
-
-		private JObject SavePreference(JObject principal, JObject preference)
-		{
-			Preference(principal, (JObject)preference["Specification"])?.Remove();
-			preference["AssociateId"] = principal["AssociateId"];
-			Table("Preference").Add(preference);
-			return preference;
 		}
 
 		public static void Main(string[] args)

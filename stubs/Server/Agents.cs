@@ -1,0 +1,233 @@
+// CRM server stand-in: the agent calls (POST /api/v1/Agents/<Agent>/<Op>), with the argument
+// names and result shapes of the client's REST wrappers (004 Netserver/Services/Rest).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace CrmServer
+{
+	public partial class Server
+	{
+		private Dictionary<string, Func<Call, object>> _handlers;
+
+		private Dictionary<string, Func<Call, object>> Handlers
+		{
+			get { return _handlers ?? (_handlers = CreateHandlers()); }
+		}
+
+		// InvitationStatus values of the client's carriers.
+		private const int Accepted = 2, Hidden = 4, Invitation = 5, Declined = 9, Cancelled = 10;
+
+		private Dictionary<string, Func<Call, object>> CreateHandlers()
+		{
+			var h = new Dictionary<string, Func<Call, object>>();
+
+			// Entities with a list carrier: Get<X>?<x>Id=, Get<X>Entity?<x>EntityId=, Get<X>List [ids], Save<X>Entity, CreateDefault<X>Entity.
+			foreach (var entity in new[] { "Contact", "Person", "Sale", "Project", "Document", "Appointment" })
+			{
+				string name = entity, key = entity + "Id";
+				Func<JObject, JObject> view = name == "Contact" ? ContactOf : name == "Person" ? PersonOf : name == "Sale" ? SaleOf
+					: name == "Project" ? ProjectOf : name == "Document" ? DocumentOf : (Func<JObject, JObject>)AppointmentOf;
+				h[name + "/Get" + name] = c => (JToken)Find(Table(name), key, c.QueryId).Let(view) ?? NotFound;
+				h[name + "/Get" + name + "Entity"] = c => (JToken)Expand(Find(Table(name), key, c.QueryId)) ?? NotFound;
+				h[name + "/Get" + name + "List"] = c => new JArray(c.Ids().Select(id => Find(Table(name), key, id)).Where(r => r != null).Select(view));
+				h[name + "/Save" + name + "Entity"] = c => Expand(Save(name, (JObject)c.Args, c.Me));
+				h[name + "/CreateDefault" + name + "Entity"] = c => Expand(Default(name, c.Me));
+				h[name + "/Delete" + name + "Entity"] = c => { Find(Table(name), key, c.QueryId)?.Remove(); return null; };
+			}
+			h["Contact/ChangeCountry"] = c => ChangeCountry((JObject)c["ContactEntity"], c.Int("ToCountryId"));
+			h["Person/ChangeCountry"] = c => ChangeCountry((JObject)c["PersonEntity"], c.Int("ToCountryId"));
+			h["Person/CreateDefaultByContactId"] = c =>
+			{
+				var person = Default("Person", c.Me);
+				person["Contact"] = Contact(c.Int("ContactId"));
+				return Expand(person);
+			};
+			h["Person/GetPersonsFromProject"] = c => new JArray(ProjectMembers(c.Int("ProjectId")).Select(m => Person((int)m["PersonId"])).Where(p => p != null));
+			h["Person/GetColleaguesByDepartment"] = c => new JArray(Table("Associate").Where(a => c.Int("DepartmentId") == 0 || (int)a["GroupIdx"] == c.Int("DepartmentId"))
+				.Select(a => Person((int)a["PersonId"])).Where(p => p != null));
+
+			h["Associate/GetAssociateList"] = c => new JArray(c.Ids().Select(Associate).Where(a => a != null));
+			h["List/GetCountries"] = c => Table("Country");
+			h["List/GetDocumentTemplates"] = c => Table("DocumentTemplate");
+			h["List/GetDocumentTemplate"] = c => (JToken)Find(Table("DocumentTemplate"), "DocumentTemplateId", c.QueryId) ?? NotFound;
+			h["Selection/GetSelectionEntity"] = c => (JToken)Expand(Find(Table("Selection"), "SelectionId", c.QueryId)) ?? NotFound;
+
+			// Start and settings.
+			h["Pocket/GetPocketStartupData"] = StartupData;
+			h["Pocket/RegisterDeviceForPushNotification"] = c =>
+			{
+				var device = (JObject)c["DeviceInfo"];
+				Table("Device").Where(d => (string)d["DeviceIdentifier"] == (string)device["DeviceIdentifier"]).ToList().ForEach(d => d.Remove());
+				device["AssociateId"] = c.Me;
+				Table("Device").Add(device);
+				return null;
+			};
+			h["Pocket/GetRegisteredDevices"] = c => new JArray(Table("Device").Where(d => (int)d["AssociateId"] == c.Int("AssociateId")));
+			h["Pocket/GetPushNotificationTagsForDevice"] = c => Device(c)?["Tags"] ?? "";
+			h["Pocket/SetPushNotificationTagsForDevice"] = c => { var d = Device(c); if (d == null) return NotFound; d["Tags"] = c["Tags"]; return null; };
+			h["Pocket/SendPushNotification"] = c =>
+			{
+				foreach (int id in c.Ids("AssociateIds"))
+					Table("PushMessage").Add(new JObject { ["AssociateId"] = id, ["Message"] = c["Message"] });
+				return null;
+			};
+			h["TimeZone/GetBaseTimeZoneId"] = c => _data["timeZones"]["baseTimeZoneId"];
+			h["TimeZone/InitializeTimeZoneData"] = c => _data["timeZones"]["data"];
+			h["Preference/GetPreferences"] = c => new JArray(((JArray)c["Specifications"] ?? new JArray()).Select(s => Preference(c.Me, (string)s["Section"], (string)s["Key"])).Where(p => p != null));
+			h["Preference/GetPreference"] = c => (JToken)Find(Table("Preference"), "UserPreferenceId", c.Int("Id")) ?? NotFound;
+			h["Preference/SavePreferenceEntity"] = c => SavePreference(c.Me, (JObject)c["Preference"]);
+			h["Preference/SavePreferences"] = c => { foreach (JObject p in (JArray)c["Preferences"]) SavePreference(c.Me, p); return null; };
+			h["Preference/DeletePreference"] = c => { Find(Table("Preference"), "UserPreferenceId", c.Int("Id"))?.Remove(); return null; };
+			h["User/GetUntrustedCredentials"] = c => new JArray(Table("Credentials").Where(u => (int)u["AssociateId"] == c.Me && (string)u["Type"] == c.Str("Type")).Select(u => u["Credentials"]));
+			h["User/SaveUntrustedCredentials"] = c =>
+			{
+				RemoveCredentials(c.Me, c.Str("Type"), (string)c["Credentials"]["PublicValue"]);
+				Table("Credentials").Add(new JObject { ["AssociateId"] = c.Me, ["Type"] = c["Type"], ["Credentials"] = c["Credentials"] });
+				return null;
+			};
+			h["User/RemoveUntrustedCredentials"] = c => { RemoveCredentials(c.Me, c.Str("Type"), c.Str("PublicValue")); return null; };
+			h["Diagnostics/AddWebAppUsage"] = c => { foreach (var u in (JArray)c["WebAppUsages"]) Table("WebAppUsage").Add(u); return null; };
+
+			// Lists, history, favourites, search.
+			h["MDO/GetList"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), null, c["OnlyHistory"]?.Value<bool>() == true ? History(c.Me, c.Str("Name")) : null);
+			h["MDO/GetListWithHistory"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), null, c["OnlyHistory"]?.Value<bool>() == true ? c.Ids("HistoryItems") : null);
+			h["MDO/GetListWithRestriction"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), c.Str("SearchValue"), null);
+			h["MDO/GetListItem"] = c => (JToken)MdoList(c.Str("ListName")).FirstOrDefault(i => (int)i["Id"] == c.Int("Id")) ?? NotFound;
+			h["ViewState/GetCurrent"] = c => (JToken)Table("History").Where(r => (int)r["AssociateId"] == c.Me && (string)r["HistoryName"] == c.Str("HistoryName")).OrderBy(r => (int)r["Rank"]).FirstOrDefault() ?? NotFound;
+			h["ViewState/GetHistoriesByNames"] = c => new JArray(Table("History").Where(r => (int)r["AssociateId"] == c.Me && ((JArray)c["HistoryNames"]).Any(n => (string)n == (string)r["HistoryName"])).OrderBy(r => (int)r["Rank"]));
+			h["ViewState/SaveCurrent"] = c => SaveHistory(c.Me, (JObject)c["Current"]);
+			h["ViewState/DeleteHistory"] = c =>
+			{
+				Table("History").Where(r => (int)r["AssociateId"] == c.Me && (string)r["HistoryName"] == c.Str("HistoryName") && (int)r["Id"] == c.Int("Id")).ToList().ForEach(r => r.Remove());
+				return null;
+			};
+			h["Favourite/GetFavourites"] = c => new JArray(Table("Favourite").Where(f => (int)f["AssociateId"] == c.Int("AssociateId") && (string)f["TableName"] == c.Str("TableName")));
+			h["Favourite/AddFavourite"] = c => { AddFavourite(c, c.Int("RecordId")); return null; };
+			h["Favourite/AddFavourites"] = c => { foreach (int id in c.Ids("RecordIds")) AddFavourite(c, id); return null; };
+			h["Favourite/RemoveFavourite"] = c => { FindFavourite(c, c.Int("RecordId"))?.Remove(); return null; };
+			h["Archive/GetArchiveListByColumns"] = c => new JArray(Archive(c.Str("ProviderName"), c.Me, (JArray)c["Columns"], (JArray)c["Restriction"], (JArray)c["SortOrder"], (JArray)c["Entities"])
+				.Skip(c.Int("Page") * Math.Max(1, c.Int("PageSize"))).Take(Math.Max(1, c.Int("PageSize"))));
+			h["Find/FindFromRestrictionsColumns"] = Find;
+			h["Find/FindFromRestrictionsColumnsOrderBy"] = Find;
+
+			AddDiary(h);
+			AddDocuments(h);
+			AddBlobs(h);
+			AddDashboards(h);
+			return h;
+		}
+
+		private JObject StartupData(Call c)
+		{
+			var rights = (JObject)c.User["tableRights"];
+			var now = DateTime.Now;
+			return new JObject
+			{
+				["TableRights"] = new JArray(((JArray)c["Tables"] ?? new JArray()).Select(t => rights?[(string)t] ?? 0)),
+				["PocketPreferences"] = new JArray(Table("Preference").Where(p => (int)p["AssociateId"] == c.Me && (string)p["Specification"]["Section"] == "Pocket")),
+				["SystemWebPanels"] = new JArray(Table("WebPanel").Where(w => (bool?)w["OnSalesMarketingPocket"] == true && (bool?)w["Deleted"] != true)),
+				["OverdueSalesCount"] = Table("Sale").Count(s => Ref(s, "Associate") == c.Me && (int)s["Status"] == 1 && Date(s["Saledate"]) < now.Date),
+				["NotificationsCount"] = Table("Appointment").Count(a => Ref(a, "Associate") == c.Me && (int?)a["InvitationStatus"] == Invitation),
+				["IsPushNotificationEnabled"] = _data["pushNotifications"] ?? false,
+			};
+		}
+
+		private JObject Device(Call c)
+		{
+			return Table("Device").Cast<JObject>().FirstOrDefault(d => (string)d["DeviceIdentifier"] == c.Str("DeviceIdentifier") && (int)d["AssociateId"] == c.Me);
+		}
+
+		private void RemoveCredentials(int me, string type, string publicValue)
+		{
+			Table("Credentials").Where(u => (int)u["AssociateId"] == me && (string)u["Type"] == type && (string)u["Credentials"]["PublicValue"] == publicValue).ToList().ForEach(u => u.Remove());
+		}
+
+		private JObject ChangeCountry(JObject entity, int countryId)
+		{
+			var country = Find(Table("Country"), "CountryId", countryId);
+			if (country == null)
+				throw new ArgumentException("No country " + countryId);
+			entity["Country"] = country.DeepClone();
+			return entity;
+		}
+
+		/// <summary>The user's own preference, else the system-wide one (AssociateId 0).</summary>
+		private JObject Preference(int me, string section, string key)
+		{
+			var all = Table("Preference").Cast<JObject>().Where(p => (string)p["Specification"]["Section"] == section && (string)p["Specification"]["Key"] == key);
+			return all.FirstOrDefault(p => (int)p["AssociateId"] == me) ?? all.FirstOrDefault(p => (int)p["AssociateId"] == 0);
+		}
+
+		private JObject SavePreference(int me, JObject preference)
+		{
+			var spec = preference["Specification"];
+			var existing = Preference(me, (string)spec["Section"], (string)spec["Key"]);
+			if (existing != null && (int)existing["AssociateId"] == me)
+				existing.Remove();
+			preference["AssociateId"] = me;
+			preference["UserPreferenceId"] = existing != null && (int)existing["AssociateId"] == me ? existing["UserPreferenceId"] : NextId(Table("Preference"), "UserPreferenceId");
+			Table("Preference").Add(preference);
+			return preference;
+		}
+
+		private int[] History(int me, string list)
+		{
+			return Table("History").Where(r => (int)r["AssociateId"] == me && string.Equals((string)r["HistoryName"], list, StringComparison.OrdinalIgnoreCase))
+				.OrderBy(r => (int)r["Rank"]).Select(r => (int)r["Id"]).ToArray();
+		}
+
+		/// <summary>The item goes first in its history list; older items move down.</summary>
+		private JObject SaveHistory(int me, JObject item)
+		{
+			var rows = Table("History").Cast<JObject>().Where(r => (int)r["AssociateId"] == me && (string)r["HistoryName"] == (string)item["HistoryName"]).ToList();
+			rows.Where(r => (int)r["Id"] == (int)item["Id"]).ToList().ForEach(r => { r.Remove(); rows.Remove(r); });
+			foreach (var r in rows)
+				r["Rank"] = (int)r["Rank"] + 1;
+			item["AssociateId"] = me;
+			item["Rank"] = 0;
+			item["HistoryId"] = NextId(Table("History"), "HistoryId");
+			Table("History").Add(item);
+			return item;
+		}
+
+		private void AddFavourite(Call c, int recordId)
+		{
+			if (FindFavourite(c, recordId) == null)
+				Table("Favourite").Add(new JObject { ["TableName"] = c["TableName"], ["RecordId"] = recordId, ["AssociateId"] = c.Int("AssociateId"), ["ExtraInfo"] = c["ExtraInfo"],
+					["Rank"] = Table("Favourite").Count(f => (int)f["AssociateId"] == c.Int("AssociateId")) });
+		}
+
+		private JObject FindFavourite(Call c, int recordId)
+		{
+			return Table("Favourite").Cast<JObject>().FirstOrDefault(f => (string)f["TableName"] == c.Str("TableName") && (int)f["RecordId"] == recordId && (int)f["AssociateId"] == c.Int("AssociateId"));
+		}
+
+		private IEnumerable<JObject> ProjectMembers(int projectId)
+		{
+			return Table("ProjectMember").Cast<JObject>().Where(m => (int)m["ProjectId"] == projectId).Select(m =>
+			{
+				var member = (JObject)m.DeepClone();
+				var person = Person((int)m["PersonId"]);
+				if (person != null)
+					foreach (var f in new[] { "Firstname", "MiddleName", "Lastname", "Mrmrs", "FullName", "ContactId", "ContactName", "ContactDepartment", "CountryId", "MobilePhone" })
+						member[f] = person[f];
+				member["EmailAddress"] = person?["Email"];
+				member["Phone"] = person?["DirectPhone"];
+				member["IsPersonRetired"] = (int?)person?["Retired"] == 1;
+				member["ProjectName"] = Str(Find(Table("Project"), "ProjectId", projectId), "Name");
+				member["ProjectMemberTypeName"] = (string)MdoList("PMembType").FirstOrDefault(i => (int)i["Id"] == ((int?)m["ProjectMemberTypeId"] ?? 0))?["Name"];
+				return member;
+			});
+		}
+	}
+
+	internal static class Extensions
+	{
+		public static TResult Let<T, TResult>(this T value, Func<T, TResult> f) where T : class where TResult : class
+		{
+			return value == null ? null : f(value);
+		}
+	}
+}

@@ -1,0 +1,365 @@
+// CRM server stand-in: MDO lists (the pick lists and search lists), archive lists and finds, all
+// computed from the tables: rows restricted, ordered and paged as asked, with the archive's value
+// encoding ("[I:5]", "[DT:MM/dd/yyyy HH:mm:ss]") the client parses.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace CrmServer
+{
+	public partial class Server
+	{
+		private static JObject Item(JToken id, string name, string tooltip = null, JToken extra = null)
+		{
+			return new JObject { ["Id"] = id, ["Name"] = name, ["ToolTip"] = tooltip, ["FullName"] = name, ["Deleted"] = false, ["Rank"] = 0, ["ChildItems"] = new JArray(), ["ExtraInfo"] = extra };
+		}
+
+		/// <summary>
+		/// A list by its provider name (case and a "WithNoSelection" ending aside): the records of a
+		/// table or a fixed list of data.json, restricted by "key=value" additional info, a search
+		/// text (in the name) and the ids of a history.
+		/// </summary>
+		private JArray MdoList(string name, string additionalInfo = null, string search = null, int[] onlyIds = null)
+		{
+			string list = (name ?? "").ToLowerInvariant().Replace("withnoselection", "");
+			IEnumerable<JObject> items;
+			switch (list)
+			{
+				case "contact": case "contactwithpersonsearch":
+					items = Table("Contact").Cast<JObject>().Select(ContactOf).Select(c => Item(c["ContactId"], (string)c["Name"], (string)c["Department"], c["ContactId"]).Also("ContactId", c["ContactId"]));
+					break;
+				case "person": case "personwithmail":
+					items = Table("Person").Cast<JObject>().Select(PersonOf).Select(p => Item(p["PersonId"], (string)p["FullName"], (string)p["ContactName"], p["Email"]).Also("ContactId", p["ContactId"]));
+					break;
+				case "associate": case "associatewithmail": case "diaryowner": case "projectassociate":
+					items = Table("Associate").Cast<JObject>().Where(a => (bool?)a["Deleted"] != true).Select(a => Item(a["AssociateId"], (string)a["FullName"], (string)a["Name"]).Also("GroupId", a["GroupIdx"]));
+					break;
+				case "project":
+					items = Table("Project").Cast<JObject>().Select(p => Item(p["ProjectId"], (string)p["Name"], (string)p["ProjectNumber"]));
+					break;
+				case "sale": case "sale_new":
+					items = Table("Sale").Cast<JObject>().Select(s => Item(s["SaleId"], (string)s["Heading"], Str(Contact(Ref(s, "Contact")), "Name")));
+					break;
+				case "selection":
+					items = Table("Selection").Cast<JObject>().Select(s => Item(s["SelectionId"], (string)s["Name"], (string)s["Description"]));
+					break;
+				case "country":
+					items = Table("Country").Cast<JObject>().Select(c => Item(c["CountryId"], (string)c["Name"]));
+					break;
+				case "doctmpl":
+					items = Table("DocumentTemplate").Cast<JObject>().Select(t => Item(t["DocumentTemplateId"], (string)t["Name"], (string)t["Tooltip"]));
+					break;
+				case "dashboardtile":
+					items = Table("DashboardTile").Cast<JObject>().Select(t => Item(t["DashboardTileId"], (string)t["Caption"], (string)t["Description"]));
+					break;
+				default:
+					items = ((JArray)_data["lists"]?[list] ?? new JArray()).Cast<JObject>().Select(i => { var item = Item(i["Id"], (string)i["Name"], (string)i["ToolTip"]); item.Merge(i); return item; });
+					break;
+			}
+			var restriction = (additionalInfo ?? "").Split('=');
+			if (restriction.Length == 2)
+			{
+				string key = restriction[0].Replace("_", "").Trim();
+				items = items.Where(i => i.Properties().Any(p => string.Equals(p.Name, key, StringComparison.OrdinalIgnoreCase) && (string)p.Value == restriction[1].Trim())
+					|| !i.Properties().Any(p => string.Equals(p.Name, key, StringComparison.OrdinalIgnoreCase)));
+			}
+			if (!string.IsNullOrEmpty(search))
+				items = items.Where(i => ((string)i["Name"] ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0);
+			if (onlyIds != null)
+				items = onlyIds.Select(id => items.FirstOrDefault(i => (int)i["Id"] == id)).Where(i => i != null).ToList();
+			return new JArray(items);
+		}
+
+		// ---- archive ----
+
+		/// <summary>A row's values: the entity as read, and the archive's own column names for its fields.</summary>
+		private class Row
+		{
+			public string Entity;
+			public int Key;
+			public JObject Source;
+			public Dictionary<string, JToken> Columns = new Dictionary<string, JToken>(StringComparer.OrdinalIgnoreCase);
+			public Dictionary<string, string> Hints = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+		}
+
+		private Row NewRow(string entity, int key, JObject source)
+		{
+			var row = new Row { Entity = entity, Key = key, Source = source };
+			foreach (var link in new[] { "Associate", "Contact", "Person", "Project", "Sale" })
+			{
+				int id = link == "Associate" ? Ref(source, link, "AssociateId") : Ref(source, link);
+				if (id > 0)
+				{
+					row.Columns[link + "Id"] = id;
+					row.Hints[link] = link.ToLowerInvariant() + "_id=" + id;
+				}
+			}
+			if (row.Columns.ContainsKey("AssociateId"))
+				row.Columns["associate/associateDbId"] = row.Columns["projectAssociate/associateDbId"] = row.Columns["AssociateId"];
+			return row;
+		}
+
+		private IEnumerable<Row> Rows(string provider, int me, JArray entities)
+		{
+			var wanted = entities?.Select(e => ((string)e).ToLowerInvariant()).ToList();
+			switch (provider.ToLowerInvariant())
+			{
+				case "contact":
+					foreach (var c in Table("Contact").Cast<JObject>())
+						yield return NewRow("contact", (int)c["ContactId"], Expand(c));
+					break;
+				case "person":
+					foreach (var p in Table("Person").Cast<JObject>())
+						yield return NewRow("person", (int)p["PersonId"], Expand(p));
+					break;
+				case "sale": case "salefiltered":
+					foreach (var s in Table("Sale").Cast<JObject>())
+					{
+						var row = NewRow("sale", (int)s["SaleId"], Expand(s));
+						row.Columns["saleStatus"] = s["Status"];
+						row.Columns["date"] = s["Saledate"];
+						row.Columns["nextDueDate"] = s["NextDueDate"] ?? s["Saledate"];
+						row.Columns["sale/heading"] = row.Columns["heading"] = s["Heading"];
+						row.Columns["stage"] = Str(s, "Rating.Value");
+						yield return row;
+					}
+					break;
+				case "project": case "findproject": case "contactprojects": case "personprojects":
+					foreach (var p in Table("Project").Cast<JObject>())
+					{
+						var members = ProjectMembers((int)p["ProjectId"]).ToList();
+						foreach (var member in provider.ToLowerInvariant().EndsWith("projects") ? members : new List<JObject> { null })
+						{
+							var row = NewRow("project", (int)p["ProjectId"], Expand(p));
+							row.Columns["number"] = p["ProjectNumber"];
+							row.Columns["text"] = p["Description"];
+							row.Columns["status"] = Str(p, "ProjectStatus.Value");
+							row.Hints["status"] = "projstatus_id=" + Ref(p, "ProjectStatus", "Id");
+							row.Columns["type"] = Str(p, "ProjectType.Value");
+							row.Hints["type"] = "projtype_id=" + Ref(p, "ProjectType", "Id");
+							row.Columns["projectAssociate/fullName"] = Str(row.Source, "Associate.FullName");
+							if (member != null)
+							{
+								row.Columns["ContactId"] = member["ContactId"];
+								row.Columns["PersonId"] = member["PersonId"];
+							}
+							yield return row;
+						}
+					}
+					break;
+				case "document":
+					foreach (var d in Table("Document").Cast<JObject>())
+					{
+						var row = NewRow("document", (int)d["DocumentId"], Expand(d));
+						row.Columns["document/description"] = d["Description"];
+						row.Columns["subject"] = d["Header"];
+						row.Columns["ourref"] = d["OurRef"];
+						row.Columns["yourref"] = d["YourRef"];
+						row.Columns["rawType"] = row.Columns["icon"] = d["Type"];
+						row.Columns["isMail"] = (bool?)d["IsMail"] == true;
+						row.Columns["type"] = Str(d, "DocumentTemplate.Name");
+						yield return row;
+					}
+					break;
+				case "diaryactivity": case "contactactivity":
+					foreach (var a in Table("Appointment").Cast<JObject>().Where(a => !((int?)a["MotherId"] > 0)))
+						yield return ActivityRow(a);
+					break;
+				case "invitation":
+					// Invitations and cancellations go to the invitee; a declined invitation goes back to its organiser as a response.
+					foreach (var a in Table("Appointment").Cast<JObject>().Where(a => (int?)a["MotherId"] > 0))
+					{
+						int status = (int?)a["InvitationStatus"] ?? 0;
+						string kind = status == Invitation || status == 6 ? "invitation" : status == Cancelled ? "cancelled" : status == Declined ? "response" : null;
+						if (kind == null || (wanted != null && !wanted.Contains(kind)))
+							continue;
+						var row = ActivityRow(a);
+						row.Entity = kind;
+						if (kind == "response")
+						{
+							int organiser = Ref(a, "AssignedBy", "AssociateId");
+							row.Columns["AssociateId"] = organiser;
+							row.Hints["AssociateId"] = "associate_id=" + organiser;
+						}
+						yield return row;
+					}
+					break;
+				case "participants":
+					foreach (var a in Table("Appointment").Cast<JObject>())
+						foreach (var p in (JArray)a["Participants"] ?? new JArray())
+						{
+							var row = new Row { Entity = (int?)p["AssociateId"] > 0 ? "associate" : "person", Key = (int?)p["PersonId"] ?? 0, Source = (JObject)p };
+							row.Columns["appointmentId"] = a["AppointmentId"];
+							row.Columns["associateId"] = p["AssociateId"];
+							row.Columns["personId"] = p["PersonId"];
+							row.Columns["person/fullName"] = Str(Person((int?)p["PersonId"] ?? 0), "FullName");
+							row.Columns["status"] = p["InvitationStatus"];
+							yield return row;
+						}
+					break;
+				case "dynamic":
+					foreach (var table in (JObject)_data["dynamic"] ?? new JObject())
+						foreach (JObject r in (JArray)table.Value)
+						{
+							var row = new Row { Entity = table.Key, Key = (int?)r.Properties().First().Value ?? 0, Source = new JObject() };
+							foreach (var f in r.Properties())
+								row.Columns[table.Key + "." + f.Name] = f.Value;
+							yield return row;
+						}
+					break;
+			}
+		}
+
+		private Row ActivityRow(JObject a)
+		{
+			var row = NewRow("appointment", (int)a["AppointmentId"], Expand(a));
+			row.Columns["date"] = row.Columns["time"] = a["StartDate"];
+			row.Columns["endTime"] = a["EndDate"];
+			row.Columns["type"] = Str(a, "Task.Value");
+			row.Columns["rawType"] = a["Type"] ?? 1;
+			row.Columns["rawStatus"] = a["InvitationStatus"] ?? a["Completed"];
+			row.Columns["appointment/description"] = row.Columns["text"] = a["Description"];
+			row.Columns["booking"] = a["MotherId"];
+			row.Hints["booking"] = "appointmentMother_id=" + ((int?)a["MotherId"] ?? 0);
+			row.Columns["recurring"] = a["Recurrence"] != null && a["Recurrence"].Type != JTokenType.Null ? "recurring" : "";
+			return row;
+		}
+
+		/// <summary>A column's value: the row's own column, else a path through the entity ("contact/name", "associateId").</summary>
+		private static JToken Value(Row row, string column, out string hint)
+		{
+			hint = null;
+			if (row.Columns.TryGetValue(column, out var value))
+			{
+				row.Hints.TryGetValue(column, out hint);
+				if (hint == null && column.EndsWith("Id", StringComparison.OrdinalIgnoreCase))
+					row.Hints.TryGetValue(column.Substring(0, column.Length - 2), out hint);
+				return value;
+			}
+			JToken t = row.Source;
+			string[] path = column.Split('/', '.');
+			for (int i = 0; i < path.Length && t != null; i++)
+			{
+				var o = t as JObject;
+				var p = o?.Properties().FirstOrDefault(x => string.Equals(x.Name, path[i], StringComparison.OrdinalIgnoreCase));
+				if (i == 0 && path.Length > 1)
+					row.Hints.TryGetValue(path[0], out hint);
+				t = p?.Value;
+			}
+			return t;
+		}
+
+		private static string Display(JToken v)
+		{
+			if (v == null || v.Type == JTokenType.Null)
+				return "";
+			switch (v.Type)
+			{
+				case JTokenType.Integer: return "[I:" + (long)v + "]";
+				case JTokenType.Float: return "[F:" + ((double)v).ToString(CultureInfo.InvariantCulture) + "]";
+				case JTokenType.Boolean: return (bool)v ? "[I:1]" : "[I:0]";
+				case JTokenType.Date: return "[DT:" + ((DateTime)v).ToString("MM/dd/yyyy HH:mm:ss.fffffff", CultureInfo.InvariantCulture) + "]";
+				default: return v.ToString();
+			}
+		}
+
+		private static string Plain(JToken v)
+		{
+			if (v == null || v.Type == JTokenType.Null) return "";
+			if (v.Type == JTokenType.Boolean) return (bool)v ? "1" : "0";
+			if (v.Type == JTokenType.Date) return ((DateTime)v).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+			return v.ToString();
+		}
+
+		private static DateTime ArchiveDate(string value)
+		{
+			return DateTime.ParseExact(value.Trim('[', ']').Substring(value.IndexOf(':')), new[] { "MM/dd/yyyy", "MM/dd/yyyy HH:mm:ss", "MM/dd/yyyy HH:mm:ss.fffffff" }, CultureInfo.InvariantCulture, DateTimeStyles.None);
+		}
+
+		/// <summary>Whether a row passes a restriction; one on a column this server doesn't hold restricts nothing.</summary>
+		private static bool Passes(Row row, JToken restriction)
+		{
+			if ((bool?)restriction["IsActive"] == false)
+				return true;
+			string column = (string)restriction["Name"];
+			var value = Value(row, column, out _);
+			if (value == null && !row.Columns.ContainsKey(column) && !(row.Source?.Properties().Any(p => column.StartsWith(p.Name, StringComparison.OrdinalIgnoreCase)) ?? false))
+				return true;
+			var values = ((JArray)restriction["Values"] ?? new JArray()).Select(x => (string)x).ToList();
+			string plain = Plain(value);
+			switch (((string)restriction["Operator"] ?? "").ToLowerInvariant())
+			{
+				case "=": case "equals": case "is": case "set":
+					return values.Any(x => x == plain || (x == "true" && plain == "1") || (x == "false" && (plain == "0" || plain == "")));
+				case "<>": case "!=": case "isnot":
+					return values.All(x => x != plain);
+				case "oneof": case "in": case "associateisoneof":
+					return values.Contains(plain);
+				case "notoneof":
+					return !values.Contains(plain);
+				case "begins":
+					return plain.StartsWith(values.FirstOrDefault() ?? "", StringComparison.OrdinalIgnoreCase);
+				case "contains": case "like":
+					return plain.IndexOf(values.FirstOrDefault() ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
+				case "datebetween":
+					if (value == null || value.Type != JTokenType.Date) return false;
+					var date = ((DateTime)value).Date;
+					return date >= ArchiveDate(values[0]).Date && date <= ArchiveDate(values[1]).Date;
+				default:
+					throw new ArgumentException("Unknown restriction operator " + restriction["Operator"]);
+			}
+		}
+
+		private IEnumerable<JObject> Archive(string provider, int me, JArray columns, JArray restrictions, JArray orderBy, JArray entities)
+		{
+			var rows = Rows(provider ?? "", me, entities).Where(r => (restrictions ?? new JArray()).All(x => Passes(r, x)));
+			if (string.Equals(provider, "dynamic", StringComparison.OrdinalIgnoreCase))
+				rows = rows.Where(r => (columns ?? new JArray()).All(col => r.Columns.ContainsKey((string)col)));
+			var wanted = entities?.Select(e => ((string)e).ToLowerInvariant()).ToList();
+			if (wanted != null && wanted.Count > 0 && !string.Equals(provider, "invitation", StringComparison.OrdinalIgnoreCase))
+				rows = rows.Where(r => wanted.Contains(r.Entity) || !wanted.Any(w => new[] { "contact", "person", "sale", "project", "document", "appointment" }.Contains(w)));
+			IOrderedEnumerable<Row> ordered = null;
+			foreach (var o in orderBy ?? new JArray())
+			{
+				string name = (string)o["Name"];
+				bool desc = (string)o["Direction"] == "1" || string.Equals((string)o["Direction"], "DESC", StringComparison.OrdinalIgnoreCase);
+				Func<Row, IComparable> key = r => { var v = Value(r, name, out _); return v == null || v.Type == JTokenType.Null ? "" : v.Type == JTokenType.Date ? ((DateTime)v).ToString("s") : v.Type == JTokenType.Integer ? ((long)v).ToString("D12") : v.ToString(); };
+				ordered = ordered == null ? (desc ? rows.OrderByDescending(key) : rows.OrderBy(key)) : (desc ? ordered.ThenByDescending(key) : ordered.ThenBy(key));
+			}
+			foreach (var row in (IEnumerable<Row>)ordered ?? rows)
+			{
+				var data = new JObject();
+				foreach (string column in columns ?? new JArray())
+				{
+					var v = Value(row, column, out string hint);
+					data[column] = new JObject { ["DisplayValue"] = Display(v), ["TooltipHint"] = hint, ["RawValue"] = v == null ? null : v.DeepClone() };
+				}
+				yield return new JObject { ["EntityName"] = row.Entity, ["PrimaryKey"] = row.Key, ["ColumnData"] = data };
+			}
+		}
+
+		private object Find(Call c)
+		{
+			var columns = (JArray)c["DesiredColumns"];
+			var rows = Archive(c.Str("ProviderName"), c.Me, columns, (JArray)c["Restrictions"], (JArray)c["OrderBy"], null).ToList();
+			int size = c.Int("PageSize") <= 0 ? int.MaxValue : c.Int("PageSize");
+			return new JObject
+			{
+				["ArchiveColumns"] = new JArray((columns ?? new JArray()).Select(col => new JObject { ["Name"] = col, ["DisplayName"] = col, ["IsVisible"] = true })),
+				["ArchiveRows"] = new JArray(rows.Skip(c.Int("PageNumber") * Math.Min(size, rows.Count + 1)).Take(size)),
+				["RowCount"] = rows.Count,
+			};
+		}
+	}
+
+	internal static class JObjectExtensions
+	{
+		public static JObject Also(this JObject o, string name, JToken value)
+		{
+			o[name] = value;
+			return o;
+		}
+	}
+}
