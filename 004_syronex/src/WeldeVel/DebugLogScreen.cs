@@ -6,6 +6,7 @@ using syronex.pocket.gui;
 using syronex.pocket.gui.headers;
 using syronex.pocket.gui.widgets;
 using WeldeVel;
+using WeldeVel.UI;
 using WeldeVel.UI.Layout;
 using syronex.pocket.store;
 using syronex.pocket.util;

@@ -88,7 +88,7 @@ namespace syronex.pocket.client
                         if(ClientHelper.IsFirstPocketVersionLargerThanSecond(GetClaim(json, CLAIMS_MINIMUM_POCKET_VERSION), WeldeVel.NativeHelper.NativeHook.AppVersion))
                         {
                             redirectSuccessfull = true;
-                            ClientHelper.Instance.showMessageBox(null, Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_UPGRADE_NEEDED, new Tuple<string, string>[] { new Tuple<string, string>(Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_NAVIGATE_OK) }, (int)MessageType.Info, true);
+                            ClientHelper.Instance.showMessageBox(null, Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_UPGRADE_NEEDED, new Tuple<string, string>[] { new Tuple<string, string>(Properties.CLIENT_UPGRADE_REQUIRED, ResourceStrings.SR_NAVIGATE_OK) }, SOAlert.PLAIN, true);
                             return;
                         }
                     }
@@ -206,7 +206,7 @@ namespace syronex.pocket.client
                     WeldeVel.NativeHelper.NativeHook.clearCloudCookies();
                     await LoginManager.Instance.StartCloudLoginAsync(false, false, false);
                     WeldeVel.Utils.PocketLogger.LogError("Error redirecting after login: " + error);
-                    ClientHelper.Instance.showMessageBox(null, Properties.ERROR, ResourceStrings.SR_ALERT_CONNECTION_FAILED, (int)MessageType.Error);
+                    ClientHelper.Instance.showMessageBox(null, Properties.ERROR, ResourceStrings.SR_ALERT_CONNECTION_FAILED, SOAlert.ERROR);
                 }
             }
         }

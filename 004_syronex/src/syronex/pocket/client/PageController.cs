@@ -186,11 +186,11 @@ namespace syronex.pocket.client
 			}
 			catch (syronex.pocket.util.OfflineException e)
 			{
-				syronex.pocket.client.ClientHelper.Instance.showMessageBox(syronex.pocket.client.ClientHelper.Instance.GetCurrentLogic(), WeldeVel.Strings.Properties.WARNING, e.Message, WeldeVel.Strings.Properties.OK_BUTTON);
+				syronex.pocket.client.ClientHelper.Instance.showMessageBox(syronex.pocket.client.ClientHelper.Instance.GetCurrentLogic(), syronex.pocket.gui.widgets.Properties.WARNING, e.Message, syronex.pocket.gui.widgets.SOAlert.WARNING);
 			}
 			catch (Exception ex)
 			{
-				syronex.pocket.client.ClientHelper.Instance.showMessageBox(syronex.pocket.client.ClientHelper.Instance.GetCurrentLogic(), WeldeVel.Strings.Properties.ERROR, ResourceStrings.SR_ERROR_OCCURRED + ": " + ex.Message, WeldeVel.Strings.Properties.OK_BUTTON);
+				syronex.pocket.client.ClientHelper.Instance.showMessageBox(syronex.pocket.client.ClientHelper.Instance.GetCurrentLogic(), syronex.pocket.gui.widgets.Properties.ERROR, ResourceStrings.SR_ERROR_OCCURRED + ": " + ex.Message, syronex.pocket.gui.widgets.SOAlert.ERROR);
 			}
 
 		}

@@ -298,7 +298,7 @@ namespace syronex.pocket.client
 
         public virtual bool isVisible(Logic logic)
         {
-            if (getWidgetState() == WIDGET_STATE_INVISIBLE)
+            if (getWidgetState() == WidgetState.Gone)
             {
                 return false;
             }
@@ -517,8 +517,8 @@ namespace syronex.pocket.client
                         if (newMainLogicPage != null)
                         {
                             mainPage.getPageWrapperView().addSubview(newMainLogicPage.getWrapperView());
-                            newMainLogicPage.setWidgetState(WIDGET_STATE_NORMAL);
-                            mainPage.setWidgetState(WIDGET_STATE_NORMAL);
+                            newMainLogicPage.setWidgetState(WidgetState.Visible);
+                            mainPage.setWidgetState(WidgetState.Visible);
                         }
 
                         leftScreenInvalidateNeeded = true;
@@ -552,7 +552,7 @@ namespace syronex.pocket.client
                         if (newRightLogicPage != null)
                         {
                             rightPage.getPageWrapperView().addSubview(newRightLogicPage.getWrapperView());
-                            newRightLogicPage.setWidgetState(WIDGET_STATE_NORMAL);
+                            newRightLogicPage.setWidgetState(WidgetState.Visible);
                         }
 
                         rightScreenInvalidateNeeded = true;
@@ -587,8 +587,8 @@ namespace syronex.pocket.client
                         leftScreenInvalidateNeeded = false;
                         rightScreenInvalidateNeeded = false;
 
-                        mainPage.setWidgetState(mainPageVisible ? WIDGET_STATE_NORMAL : WIDGET_STATE_INVISIBLE);
-                        rightPage.setWidgetState(rightPageVisible ? WIDGET_STATE_NORMAL : WIDGET_STATE_INVISIBLE);
+                        mainPage.setWidgetState(mainPageVisible ? WidgetState.Visible : WidgetState.Gone);
+                        rightPage.setWidgetState(rightPageVisible ? WidgetState.Visible : WidgetState.Gone);
 
                         DoLayout(forced: true);
                     }
@@ -605,8 +605,8 @@ namespace syronex.pocket.client
                 if (layoutNeeded || dimLayoutChanged)
                 {
                     // Forced update
-                    mainPage.setWidgetState(mainPageVisible ? WIDGET_STATE_NORMAL : WIDGET_STATE_INVISIBLE);
-                    rightPage.setWidgetState(rightPageVisible ? WIDGET_STATE_NORMAL : WIDGET_STATE_INVISIBLE);
+                    mainPage.setWidgetState(mainPageVisible ? WidgetState.Visible : WidgetState.Gone);
+                    rightPage.setWidgetState(rightPageVisible ? WidgetState.Visible : WidgetState.Gone);
 
                     DoLayout(forced: true);
                 }

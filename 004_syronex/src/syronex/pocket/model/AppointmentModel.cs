@@ -559,7 +559,7 @@ namespace syronex.pocket.model
 					handled = true;
 					break;
 
-				case ZenreTix.CRM.Services.RequestType.DIARY_CONFLICT:
+				case RequestType.DIARY_CONFLICT:
 					AppointmentEntity.HasConflict = appointmentResponse.HasConflict;
 					informViews (false, appointmentResponse.getType (), 0, appointmentResponse.IsFromCache);
 					break;
@@ -599,14 +599,14 @@ namespace syronex.pocket.model
 			if (SkipUpdateFromOtherModels == false && notifier is AppointmentModel) {
 				switch (updateType) 
 				{
-					case ZenreTix.CRM.Services.RequestType.SAVE:
-					case ZenreTix.CRM.Services.RequestType.SET_SEEN:
-					case ZenreTix.CRM.Services.RequestType.ACCEPTED:
-					case ZenreTix.CRM.Services.RequestType.REJECTED:
-					case ZenreTix.CRM.Services.RequestType.CANCELED:
-					case ZenreTix.CRM.Services.RequestType.TOGGLED:
-					case ZenreTix.CRM.Services.RequestType.DELETE_CANCElED:
-					case ZenreTix.CRM.Services.RequestType.DELETED:
+					case RequestType.SAVE:
+					case RequestType.SET_SEEN:
+					case RequestType.ACCEPTED:
+					case RequestType.REJECTED:
+					case RequestType.CANCELED:
+					case RequestType.TOGGLED:
+					case RequestType.DELETE_CANCElED:
+					case RequestType.DELETED:
 					{
 						reset ();
 						return true;

@@ -114,7 +114,7 @@ namespace syronex.pocket.model
                     informViewsModelSaved(false, responseType, projectResponse.ProjectId);
                     break;
 
-                case ModelResponse.SAVE_PROJECT_IMAGE:
+                case ModelResponse.SAVE_PROJECT:
                 case ModelResponse.UPDATE_PROJECT_IN_LIST:
                     handleProjectEntityResponse(projectResponse);
                     notifyModelChanged();

@@ -387,6 +387,33 @@ namespace syronex.pocket.model
             return url;
         }
 
+        /// <summary>
+        /// Opens a GET request to url, trying up to attempts times. An answer with an error status
+        /// is returned like any other, so callers read its StatusCode; null when no answer came.
+        /// </summary>
+        private static HttpWebResponse getConnection(string url, int attempts)
+        {
+            for (int i = 0; i < attempts; i++)
+            {
+                try
+                {
+                    var request = (HttpWebRequest)WebRequest.Create(url);
+                    request.Method = "GET";
+                    request.AllowAutoRedirect = true;
+                    return (HttpWebResponse)request.GetResponse();
+                }
+                catch (WebException e) when (e.Response is HttpWebResponse)
+                {
+                    return (HttpWebResponse)e.Response;
+                }
+                catch (Exception e)
+                {
+                    PocketLogger.LogWarning("Could not open " + url + ": " + e.Message);
+                }
+            }
+            return null;
+        }
+
         public static HttpWebResponse getFavoriteIconConnection(string webPageUrl)
         {
             // Text containing spaces or angle brackets is treated as not being a URL.

@@ -703,7 +703,7 @@ namespace syronex.pocket.personscardparser
                                         }
                                         catch (Exception ex)
                                         {
-                                            ClientHelper.Instance.showMessageBox(openingLogic, Properties.ERROR, ex.Message, MessageBoxButtons.OK, true);
+                                            ClientHelper.Instance.showMessageBox(openingLogic, Properties.ERROR, ex.Message, SOAlert.ERROR, true);
                                         }
                                         finally
                                         {
@@ -731,7 +731,7 @@ namespace syronex.pocket.personscardparser
                 }
                 catch (Exception ex)
                 {
-                    ClientHelper.Instance.showMessageBox(openingLogic, Properties.ERROR, ex.Message, MessageBoxButtons.OK, true);
+                    ClientHelper.Instance.showMessageBox(openingLogic, Properties.ERROR, ex.Message, SOAlert.ERROR, true);
                 }
                 finally
                 {

@@ -9,7 +9,7 @@ namespace syronex.pocket.common.services
     /// Image bytes for a typed record id. Width and height are kept as string properties in the
     /// carrier base, not as fields.
     /// </summary>
-    public class ImageItem : ZenreTix.CRM.Services.Carrier
+    public class ImageItem : Carrier
     {
         private string type;
 
@@ -89,17 +89,17 @@ namespace syronex.pocket.common.services
         /// The carrier base fields come first, then id, type and data. serialize must keep the same
         /// sequence.
         /// </summary>
-        public virtual void deserialize(DataInput input)
+        public override void deserialize(DataInput input)
         {
-            CarrierSerializer.deserializeCarrier(this, input);
+            base.deserialize(input);
             id = input.readInt();
             type = input.ReadUTF();
             data = Serializer.ReadByteArray(input);
         }
 
-        public virtual void serialize(DataOutput output)
+        public override void serialize(DataOutput output)
         {
-            CarrierSerializer.serializeCarrier(this, output);
+            base.serialize(output);
             output.writeInt(id);
             output.writeUTF(Serializer.getString(type));
             Serializer.WriteByteArray(data, output);

@@ -27,9 +27,9 @@ namespace syronex.pocket.common.services
         /// The carrier base fields are read first, then the id, then flagged references. The dates
         /// are read between the project and the audit associates.
         /// </summary>
-        public virtual void deserialize(DataInput input)
+        public override void deserialize(DataInput input)
         {
-            CarrierSerializer.deserializeCarrier(this, input);
+            base.deserialize(input);
             projectMemberId = input.readInt();
             bool hasContact = input.readBoolean();
             if (hasContact)
@@ -97,9 +97,9 @@ namespace syronex.pocket.common.services
         /// Each reference is written as a true flag followed by its data, or as a lone false flag.
         /// Keep the order identical to deserialize.
         /// </summary>
-        public virtual void serialize(DataOutput output)
+        public override void serialize(DataOutput output)
         {
-            CarrierSerializer.serializeCarrier(this, output);
+            base.serialize(output);
             output.writeInt(projectMemberId);
             if (contact != null)
             {

@@ -4,6 +4,9 @@ using java.io;
 
 namespace syronex.pocket.common.services.serializers
 {
+    // The 008 carrier base, which syronex.pocket.common.services.Carrier would otherwise hide here.
+    using Carrier = ZenreTix.CRM.Services.Carrier;
+
     public static class CarrierSerializer
     {
         /// <summary>
