@@ -35,7 +35,7 @@ namespace WeldeVel
 		/// <param name="x2">The x2 coordinate.</param>
 		/// <param name="y2">The y2 coordinate.</param>
 		Image GetImageRegion(Image image, int x1, int y1, int x2, int y2);
-		Image GetImageFromStream(Stream stream, float scale);
+		Image GetImageFromStream(Stream stream, float scale = 1);
 		Image GetImageFromResource(string path, float scale);
 	}
 }

@@ -21,7 +21,7 @@ namespace WeldeVel
 		/// <summary>
 		/// This creates a mutable image instance.
 		/// </summary>
-		public Image(int width, int height, bool isTransparent)
+		public Image(int width, int height, bool isTransparent = true)
 		{
 			IsMutable = true;
 			IsTransparent = isTransparent;

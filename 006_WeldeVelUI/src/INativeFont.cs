@@ -15,7 +15,7 @@ namespace WeldeVel.UI
 
 		float GetStringDescent(Font font);
 
-		Rectangle GetStringRect(Font font, string text, float letterSpacing);
+		Rectangle GetStringRect(Font font, string text, float letterSpacing = 0);
 		
 		bool UpdateFonts();
 		

@@ -14,7 +14,7 @@ namespace WeldeVel.Native
 		object CreateThread(Action runnable, string name, bool start);
 
 		Task DownloadFile(string url, string destination);
-		void OpenUrl(string url, bool openInAppIfPossible);
+		void OpenUrl(string url, bool openInAppIfPossible = false);
 		void CloseExternalBrowserView();
 
 		// execute a method on the main UI thread, e.g. to add controls.

@@ -16,7 +16,7 @@ namespace WeldeVel.UI
 		void AddPathPoint(float x, float y);
 		void AddPathArc(float x, float y, float radius, float startAngle, float endAngle, bool clockwise);
 		void ClosePath();
-		void DrawPath(bool autoClose);
+		void DrawPath(bool autoClose = true);
 
 		void DrawRect(float x, float y, float width, float height);
 		// draw a line from (x1, y1) to (x2, y2)

@@ -8,7 +8,7 @@ namespace WeldeVel.Utils
 	public static class StringHelper
 	{
 		/// <param name="size">Size.</param>
-		public static string GetFormattedByteSize (long size)
+		public static string GetFormattedByteSize (this long size)
 		{
 			return GetFormattedByteSize (size, 0);
 		}

@@ -30,6 +30,14 @@ namespace WeldeVel.UI.Layout
 		}
 
 		/// <summary>
+		/// Subviews flow from the left, the one horizontal alignment this layout has, with no spacing.
+		/// </summary>
+		public static HorizontalLayout create(HorizontalHalignType halign)
+		{
+			return new HorizontalLayout (0);
+		}
+
+		/// <summary>
 		/// Missing dimensions get defaults: width fits content, and height fills the parent unless
 		/// the parent's width fits content.
 		/// </summary>
@@ -273,5 +281,11 @@ namespace WeldeVel.UI.Layout
 		{
 			return "HorizontalLayout";
 		}
+	}
+
+	/// <summary>Horizontal alignment asked of a HorizontalLayout.</summary>
+	public enum HorizontalHalignType
+	{
+		HalignLeft
 	}
 }

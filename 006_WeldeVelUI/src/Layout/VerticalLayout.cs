@@ -30,6 +30,22 @@ namespace WeldeVel.UI.Layout
 		}
 
 		/// <summary>
+		/// Subviews flow from the top, the one vertical alignment this layout has, with no spacing.
+		/// </summary>
+		public static VerticalLayout create(VerticalValignType valign)
+		{
+			return new VerticalLayout (0);
+		}
+
+		/// <summary>
+		/// Subviews flow from the top, each at the left edge, with no spacing.
+		/// </summary>
+		public static VerticalLayout create(VerticalLayoutType type)
+		{
+			return new VerticalLayout (0);
+		}
+
+		/// <summary>
 		/// Missing width fills the parent unless the parent fits its content. Missing height fits
 		/// content.
 		/// </summary>
@@ -293,5 +309,17 @@ namespace WeldeVel.UI.Layout
 		{
 			return "VerticalLayout";
 		}
+	}
+
+	/// <summary>Vertical alignment asked of a VerticalLayout.</summary>
+	public enum VerticalValignType
+	{
+		ValignTop
+	}
+
+	/// <summary>Placement of the subviews of a VerticalLayout.</summary>
+	public enum VerticalLayoutType
+	{
+		Left
 	}
 }

@@ -55,7 +55,7 @@ namespace WeldeVel.UI.Widgets
 		/**
 		 * Scrolls content to the requested position
 		 */
-		public void SetOffset(int dx, int dy, bool updateNative, bool animate)
+		public void SetOffset(int dx, int dy, bool updateNative = true, bool animate = false)
 		{
 			// Turns an absolute position into a delta. For example, with offsetY 100 and dy 250
 			// the page scrolls by 150.
@@ -207,7 +207,7 @@ namespace WeldeVel.UI.Widgets
 		}
 
 
-		public override void InvalidateSelf (bool includeChildren)
+		public override void InvalidateSelf (bool includeChildren = true)
 		{
 			// Captured in a local so the queued delegate uses the native widget that existed at
 			// call time.
@@ -1061,7 +1061,7 @@ namespace WeldeVel.UI.Widgets
 			set { getPageWrapperView().setSubviewsLayout(value); }
 		}
 
-		public void Update(bool forceLayout) {
+		public void Update(bool forceLayout = false) {
 			// A pending or forced layout also creates native widgets. Otherwise only the existing
 			// native widgets are refreshed and repositioned.
 			if (forceLayout || LayoutNeeded) {

@@ -135,7 +135,7 @@ namespace WeldeVel.UI.Widgets
 		/// Thickness is forced to 1 whenever a border is set, which turns on the border drawing in
 		/// renderBorder and GetCurrentBorderColor.
 		/// </summary>
-		public virtual void SetBorder(Color borderColor, Color focusedBorderColor, bool spacedBorder)
+		public virtual void SetBorder(Color borderColor, Color focusedBorderColor, bool spacedBorder = false)
 		{
 			this.thickness = 1;
 			this.cBorder = borderColor;
@@ -638,7 +638,7 @@ namespace WeldeVel.UI.Widgets
 		/// Gets the preferred size of the widget.
 		/// </summary>
 		/// <returns>Returns the preferred size of the widget.</returns>
-		public virtual Size GetPreferredSize(int widthHint, int heightHint)
+		public virtual Size GetPreferredSize(int widthHint = -1, int heightHint = -1)
 		{
 			return Size.Zero;
 		}
@@ -725,7 +725,7 @@ namespace WeldeVel.UI.Widgets
 		{
 		}
 
-		public virtual void UpdateNativeWidgetLayout(bool updateAllWidgets)
+		public virtual void UpdateNativeWidgetLayout(bool updateAllWidgets = true)
 		{
 			this.UpdateNativeWidgetLayout(true, updateAllWidgets);
 		}
@@ -837,7 +837,7 @@ namespace WeldeVel.UI.Widgets
 			SetWidgetState (state, false);
 		}
 
-		public virtual void SetWidgetState (int state, bool updateNative)
+		public virtual void SetWidgetState (int state, bool updateNative = false)
 		{
 			if (state != widgetState)
 			{
@@ -1015,7 +1015,7 @@ namespace WeldeVel.UI.Widgets
 		/// Invalidates the widget, so it can be redraw.
 		/// </summary>
 		/// <param name="includeChildren"></param>
-		public virtual void InvalidateSelf(bool includeChildren)
+		public virtual void InvalidateSelf(bool includeChildren = true)
 		{
 			var wid = this.NativeWidget;
 			if (wid != null)

@@ -363,7 +363,7 @@ namespace syronex.pocket.gui.dashboard
         /// Resource keys are looked up with surrounding brackets trimmed, so "[Sales]" and "Sales"
         /// find the same entry; unknown names are kept as given, brackets included.
         /// </summary>
-        public static string GetDashboardString(string name)
+        public static string GetDashboardString(this string name)
         {
             string output = name;
             if (!string.IsNullOrEmpty(output))

@@ -219,9 +219,9 @@ namespace syronex.pocket.gui.diary
         private static string getHourString ( int time )
         {
             if ( DateFormatter.getInstance ().getUsesAMPM () )
-                return DateFormatter.getInstance ().format ( "hh", time * ( 1000 * 60 * 60 ) );
+                return DateFormatter.getInstance ().format ( "hh", DateTime.MinValue.AddHours ( time ) );
             else
-                return DateFormatter.getInstance ().format ( "HH", time * ( 1000 * 60 * 60 ) );
+                return DateFormatter.getInstance ().format ( "HH", DateTime.MinValue.AddHours ( time ) );
         }
 
         public virtual int getDesiredMarginColumnWidth ()

@@ -87,7 +87,7 @@ namespace syronex.pocket.gui.didyouknow
             iconRow.SubviewsLayout = HorizontalLayout.create();
 
             int rowHeight = (int)Widgets.GetFont(FontType.Medium).Height;
-            _configureButton = new SOBitmap(iconRow, "configureButton", ClientHelper.Instance.CreateSVGImage(SVGResources.CONFIG_GEAR_WHITE.Name, -1, rowHeight / 4 * 3, "white", false));
+            _configureButton = new SOBitmap(iconRow, "configureButton", ClientHelper.Instance.CreateSVGImage(SVGResources.CONFIG_GEAR_WHITE.Name, -1, rowHeight / 4 * 3, "white", false, 1, false));
             _configureButton.ResizeMode = ImageResizeMode.NoResize;
             // Centres the smaller gear, drawn at three quarters of the row height, vertically
             // inside a row sized by the close icon.
@@ -102,7 +102,7 @@ namespace syronex.pocket.gui.didyouknow
             _configureButton.setLayoutMargin(LeftMargin - _configureButton.LeftMargin, TopMargin, 0, 0);
             _configureButton.ClickDelegate += ConfigureClicked;
 
-            _closeButton = new SOBitmap(iconRow, "closeButton", ClientHelper.Instance.CreateSVGImage(SVGResources.CLOSE_ICON_WHITE.Name, -1, rowHeight, "white", false));
+            _closeButton = new SOBitmap(iconRow, "closeButton", ClientHelper.Instance.CreateSVGImage(SVGResources.CLOSE_ICON_WHITE.Name, -1, rowHeight, "white", false, 1, false));
             _closeButton.ResizeMode = ImageResizeMode.NoResize;
             _closeButton.TopMargin = 0;
             _closeButton.BottomMargin = 0;

@@ -136,7 +136,7 @@ namespace syronex.pocket.gui.login
             // The logo is sized from the shorter side of the screen so it fits in either
             // orientation, e.g. 0.7 × 400 gives 280.
             int areaSize = Math.Min(_helper.pageController.getArea().Height, _helper.pageController.getArea().Width);
-            _Logo = new SOBitmap(page, "hugo", _helper.CreateSVGImage(SVGResources.IMAGE_HUGO.Name, (int) (areaSize*0.7f), -1));
+            _Logo = new SOBitmap(page, "hugo", _helper.CreateSVGImage(SVGResources.IMAGE_HUGO.Name, (int) (areaSize*0.7f), -1, false));
             _Logo.setLayoutMargin(Widgets.MARGIN);
             _Logo.Position = Position.center();
 
@@ -191,7 +191,7 @@ namespace syronex.pocket.gui.login
         {
             base.show(null, false);
             // Other screens are unloaded because this screen is the new root and cannot go back.
-            _helper.unloadLogics (this);
+            _helper.unloadLogics (this, true);
 			// The badge count is cleared because nothing has been set up yet.
 			WeldeVel.NativeHelper.NativeHook.UpdateBadgeIconCount(0);
         }
@@ -207,7 +207,7 @@ namespace syronex.pocket.gui.login
             }
             if (name.Equals(UIAccessibilityNames.DefaultStartupScreen_EnterpriseButton))
             {
-                LoginManager.Instance.ShowServerURLConfigurationScreen();
+                LoginManager.Instance.ShowServerURLConfigurationScreen(false, false);
                 return true;
             }
             if (name.Equals(UIAccessibilityNames.DefaultStartupScreen_HelpButton))

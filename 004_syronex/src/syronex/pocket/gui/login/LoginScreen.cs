@@ -318,7 +318,7 @@ namespace syronex.pocket.gui.login
         public override void populateTaskElements(TaskMenuElements taskElements)
         {
             base.populateTaskElements (taskElements);
-            taskElements.addMenuElement(ResourceStrings.SR_QUIT, Properties.DEFAULT_WIDGET_BUTTON_EXIT, Footer_Order.FAR_RIGHT);
+            taskElements.addMenuElement(ResourceStrings.SR_QUIT, Properties.DEFAULT_WIDGET_BUTTON_EXIT, (int)TaskMenuElementType.RightTaskMenu);
         }
 
         public override bool UpdateTaskElements (TaskMenuElements taskElements)

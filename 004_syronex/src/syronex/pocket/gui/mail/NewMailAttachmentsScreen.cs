@@ -171,7 +171,7 @@ namespace syronex.pocket.gui.mail
         {
             base.refreshData();
             // fullentity is true here, so the attachments are included in the loaded e-mail.
-            _emailModel.getEMailFromDocumentId(Document.DocumentId, fullentity : true);
+            _emailModel.getEMailFromDocumentId(Document.DocumentId, true);
         }
 
         #endregion    

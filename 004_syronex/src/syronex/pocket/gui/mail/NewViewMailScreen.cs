@@ -91,7 +91,7 @@ namespace syronex.pocket.gui.mail
             {
                 Fields = new List<FieldInfo>
                 {
-                    new FieldInfo("Header", string.Empty)
+                    new FieldInfo("Header", string.Empty, false, false)
                     {
                         WidgetType = WidgetType.Multitap,
                         MaxNumberOfLines = 3,
@@ -325,7 +325,7 @@ namespace syronex.pocket.gui.mail
 
         private void CreateAttachmentsSection()
         {
-            var sectionInfo = new SectionInfo("attachments", string.Empty, 0)
+            var sectionInfo = new SectionInfo("attachments", string.Empty, 0, false)
             {
                 Fields = new List<FieldInfo>
                 {
@@ -410,14 +410,14 @@ namespace syronex.pocket.gui.mail
 
         private void CreateBodySection()
         {
-            _bodySection = new Section(new SectionInfo("subjectAndBody", string.Empty, 0)
+            _bodySection = new Section(new SectionInfo("subjectAndBody", string.Empty, 0, false)
             {
                 IsTransparent = false,
                 HeightDimension = Dimension.autoLayoutRest(),
                 WidgetMargin = leftWidgetMargin,
                 Fields = new List<FieldInfo>
                 {
-                    new FieldInfo("subject", string.Empty)
+                    new FieldInfo("subject", string.Empty, false, false)
                     {
                         WidgetType = WidgetType.Text,
                         Font = Widgets.GetFont(FontType.Normal),
@@ -425,7 +425,7 @@ namespace syronex.pocket.gui.mail
                         BackgroundColor = WeldeVel.Color.VeryLightGrey,
                         MaxNumberOfLines = int.MaxValue,
                     },
-                    new FieldInfo(ShowExternalImages, ResourceStrings.SR_EMAIL_SHOW_EXTERNAL_IMAGES)
+                    new FieldInfo(ShowExternalImages, ResourceStrings.SR_EMAIL_SHOW_EXTERNAL_IMAGES, false, false)
                     {
                         WidgetType = WidgetType.Button,
                         FieldRightName = string.Empty,
@@ -440,7 +440,7 @@ namespace syronex.pocket.gui.mail
                             UpdateSection(_bodySection, true);
                         },
                     },
-                    new FieldInfo("body", string.Empty)
+                    new FieldInfo("body", string.Empty, false, false)
                     {
                         WidgetType = WidgetType.WebPanel,
                         HeightDimension = Dimension.autoLayoutRest(),
@@ -493,7 +493,7 @@ namespace syronex.pocket.gui.mail
                 new Tuple<string, string>(widgets.Properties.DOCUMENTSCREEN_WIDGET_VALUE_ALERTBOX_DELETE_NO, ResourceStrings.SR_NO),
             };
 
-            _helper.showMessageBox(this, widgets.Properties.DOCUMENTSCREEN_WIDGET_VALUE_ALERTBOX_DELETE, text, buttons, 1);
+            _helper.showMessageBox(this, widgets.Properties.DOCUMENTSCREEN_WIDGET_VALUE_ALERTBOX_DELETE, text, buttons, 1, false);
         }
 
         public override Header createHeader()
@@ -624,7 +624,7 @@ namespace syronex.pocket.gui.mail
                     var webView = _bodySection.GetFieldWidget("body") as WebView;
 
                     var htmlString = webView.GetHTMLErrorMessage(ResourceStrings.SR_NO_CACHED_DATA,
-                        _documentModel.DocumentEntity?.Name, _documentModel.LocalDocumentUrl);
+                        _documentModel.DocumentEntity?.Name, _documentModel.LocalDocumentUrl, false);
                     webView.SetHTMLContent(htmlString);
 
                     UpdateSectionFields(section, invalidate);
@@ -895,7 +895,7 @@ namespace syronex.pocket.gui.mail
                 section.RefreshData();
             }
 
-            _emailModel.getEMailFromDocumentId(Document.DocumentId);
+            _emailModel.getEMailFromDocumentId(Document.DocumentId, false);
         }
 
         #endregion

@@ -39,7 +39,7 @@ namespace syronex.pocket.gui.saleslist
 			{
 				hideStatusText();
 
-				ThreeLinerContent[] content = ThreeLinerGenerator.getContentFromSales(sales, showDate: false, isSearching: false);
+				ThreeLinerContent[] content = ThreeLinerGenerator.getContentFromSales(sales, false, false);
 				SetContent(content);
 				_favoriteList.setWidgetState(WidgetState.Visible);
 			}

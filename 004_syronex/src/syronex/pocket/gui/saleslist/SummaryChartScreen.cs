@@ -83,7 +83,7 @@ namespace syronex.pocket.gui.saleslist
 			if (webPanel == null)
 			{
 				webPanel = new WebView(this, innerPage, "Sale summary chart");
-				webPanel.DisableScrolling(scrollingDisabled: true);
+				webPanel.DisableScrolling(true);
 				webPanel.Show();
 			}
 		}
@@ -325,7 +325,7 @@ namespace syronex.pocket.gui.saleslist
 		public virtual string getChartScript()
 		{
 			Highcharts scriptCreator = new Highcharts("column", getChartTitle());
-			scriptCreator.setShowLegend(showLegend: true, showLabelPerSerie: false, usePointForSeriesTitle: false);
+			scriptCreator.setShowLegend(true, false, false);
 			scriptCreator.setXAxisRows(getPeriodNames());
 
 			scriptCreator.addSeries(ResourceStrings.SR_SALE_OPEN, 0xA5A5A5, getData(0));

@@ -199,7 +199,7 @@ namespace syronex.pocket.gui.threeliner
 			if (smallCompanyImage == null)
 			{
 				// Passes -1 as the height, along with the small list icon width.
-				smallCompanyImage = ClientHelper.Instance.CreateSVGImage(SVGResources.LIST_COMPANY.Name, SVGResources.LIST_ICON_SMALL_WIDTH, -1, null);
+				smallCompanyImage = ClientHelper.Instance.CreateSVGImage(SVGResources.LIST_COMPANY.Name, SVGResources.LIST_ICON_SMALL_WIDTH, -1, null, true, 1, false);
 			}
 			return smallCompanyImage;
 		}

@@ -29,7 +29,7 @@ namespace syronex.pocket.gui.threeliner
 			ShowFavoriteImage = true;
 			showPhone = false;
 			_stakeholder = stakeholder;
-			setType (LinerType.STAKEHOLDER);
+			setType (ThreeLinerContent.SaleStakeholder);
 			setId (stakeholder.SaleStakeholderId);
 			Person = new Person () { 
 				PersonId = stakeholder.PersonId, 

@@ -312,7 +312,7 @@ namespace syronex.pocket.gui.threeliner
             if (ShowFavoriteImage)
             {
                 var favWidth = (int)(syronex.pocket.util.ImageHelper.GetThreelinerLargeImageSize().Width / 2f);
-                favoriteImage = new SOBitmap(null, "favoriteImage", ClientHelper.Instance.CreateSVGImage(SVGResources.FAVORITE_STAR_CHECKED.Name, favWidth, -1, "checked"));
+                favoriteImage = new SOBitmap(null, "favoriteImage", ClientHelper.Instance.CreateSVGImage(SVGResources.FAVORITE_STAR_CHECKED.Name, favWidth, -1, "checked", true, 1, false));
                 favoriteImage.Position = Position.rightTop();
                 favoriteImage.ResizeMode = ImageResizeMode.NoResize;
                 favoriteImage.IsVisible = false;
@@ -748,7 +748,7 @@ namespace syronex.pocket.gui.threeliner
         {
             var desiredSize = Widgets.GetFont(FontType.Large).getHeight();
             var significantSize = (int)desiredSize;
-            return ClientHelper.Instance.CreateSVGImage(image.Name, -1, significantSize, image.CustomLayerName);
+            return ClientHelper.Instance.CreateSVGImage(image.Name, -1, significantSize, image.CustomLayerName, true, 1, false);
         }
 
         public virtual SOText createTextWidget()

@@ -77,7 +77,7 @@ namespace syronex.pocket.gui.widgets {
                 preSearchString = ResourceStrings.SR_COMPANY_AND_PERSON;
                 providerName = _companyPersonProvider;
             }
-            MDOListHelper.createAndShowMDOListScreen(ownerLogic, providerName, preSearchString, filterClause, true, null, showKeypad:true).ItemClickDelegate = MDOListItemClicked;
+            MDOListHelper.createAndShowMDOListScreen(ownerLogic, providerName, preSearchString, filterClause, true, null, false, false).ItemClickDelegate = MDOListItemClicked;
         }
 
         private bool MDOListItemClicked(String providerName, MDOListItemEx mdoListItem)

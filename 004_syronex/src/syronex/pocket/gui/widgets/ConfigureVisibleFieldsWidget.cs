@@ -88,8 +88,8 @@ namespace syronex.pocket.gui.widgets
 			_defaultVisibleFields = defaultVisibleFields?.ToArray ();
 
 			var size = (int)Widgets.GetFont(FontType.Large).Height;
-			Image = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1,size, "colored", false);
-			ImagePressed = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1, size, "dark",false);
+			Image = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1,size, "colored", false, 1, false);
+			ImagePressed = ClientHelper.Instance.CreateSVGImage (PocketResources.SVGResources.CONFIG_GEAR.Name,-1, size, "dark",false, 1, false);
 
 			CurrentXAlign = HorizontalTextAlignment.Center;
 			ResizeMode = ImageResizeMode.NoResize;

@@ -1,4 +1,5 @@
 using syronex.pocket.util;
+using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
 using WeldeVel.UI;
 using WeldeVel.UI.Widgets;

@@ -34,7 +34,7 @@ namespace syronex.pocket.gui.widgets
             // The image is sized from the shorter screen side, so it fits in both orientations.
             // For example, a 1080×1920 screen gives a 756-pixel image.
             int maxWidth = System.Math.Min(syronex.pocket.client.ClientHelper.Instance.pageController.getWidth(), syronex.pocket.client.ClientHelper.Instance.pageController.getHeight());
-            WeldeVel.Image hugoBitmap = syronex.pocket.client.ClientHelper.Instance.CreateSVGImage(SVGResources.IMAGE_HUGO.Name, (int)(maxWidth*0.7f));
+            WeldeVel.Image hugoBitmap = syronex.pocket.client.ClientHelper.Instance.CreateSVGImage(SVGResources.IMAGE_HUGO.Name, (int)(maxWidth*0.7f), -1, false);
             // If the image cannot be created, hugoWidget stays null and only the version is shown.
             if (hugoBitmap != null)
             {

@@ -29,8 +29,8 @@ namespace syronex.pocket.gui.widgets
 			HasCustomRendering = true;
 			elementMargin = Widgets.MARGIN;
 			textMargin = Widgets.MARGIN / 2;
-			checkedJ = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.WIDGET_RADIOBUTTON, "checked");
-			unChecked = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.WIDGET_RADIOBUTTON, "unchecked");
+			checkedJ = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.WIDGET_RADIOBUTTON, "checked", true);
+			unChecked = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.WIDGET_RADIOBUTTON, "unchecked", true);
 			if (checkedJ != null && unChecked != null)
 				iconWidth = Math.Max(checkedJ.Width, unChecked.Width);
 			ValueAlignment = HorizontalTextAlignment.Right;

@@ -57,10 +57,10 @@ namespace syronex.pocket.gui.widgets
                 case BulletStyle.Red:
                     // The ball is rendered at the requested size, truncated to an int. The -1
                     // height is passed as given.
-                    _imageWidget.Image = ClientHelper.Instance.CreateSVGImage(SVGResources.TAB_REDBALL.Name, (int)size, -1);
+                    _imageWidget.Image = ClientHelper.Instance.CreateSVGImage(SVGResources.TAB_REDBALL.Name, (int)size, -1, false);
                     break;
                 case BulletStyle.Blue:
-                    _imageWidget.Image = ClientHelper.Instance.CreateSVGImage(SVGResources.TAB_BLUEBALL.Name, (int)size, -1);
+                    _imageWidget.Image = ClientHelper.Instance.CreateSVGImage(SVGResources.TAB_BLUEBALL.Name, (int)size, -1, false);
                     break;
             }
 

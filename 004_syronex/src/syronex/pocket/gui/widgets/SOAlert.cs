@@ -122,7 +122,11 @@ namespace syronex.pocket.gui.widgets
             };
         }
 
-        protected SOText CreateTopRightCloseLabel(Page owner, Boolean englishOnly)
+        /// <summary>
+        /// With hideAlertOnClick false the label's click does not close the alert, so the caller's
+        /// own click handler decides what happens.
+        /// </summary>
+        protected SOText CreateTopRightCloseLabel(Page owner, Boolean englishOnly = false, bool hideAlertOnClick = true)
         {
             // With englishOnly set, the string is looked up with the invariant culture rather than
             // the current UI language.
@@ -140,7 +144,8 @@ namespace syronex.pocket.gui.widgets
             headerCloseLabel.ClickDelegate += () =>
             {
                 this.OpeningLogic.LogClickEvent(this, this.name + "_" + headerCloseLabel.name);
-                this.closeAlert();
+                if (hideAlertOnClick)
+                    this.closeAlert();
             };
 
             return headerCloseLabel;
@@ -231,8 +236,15 @@ namespace syronex.pocket.gui.widgets
             _helper.screenRenderer.HideAlert(this);
         }
 
-        public virtual void ShowAlert(Logic previousLogic, bool animate)
+        /// <summary>
+        /// With closeOtherSameType an alert of the same name that is already showing is hidden
+        /// first, so this one takes its place instead of being refused as a duplicate.
+        /// </summary>
+        public virtual void ShowAlert(Logic previousLogic = null, bool animate = true, bool closeOtherSameType = false)
         {
+            if (closeOtherSameType)
+                _helper.screenRenderer.HideAlert(this.name);
+
             // Content is built on every ShowAlert call. setAlertType runs after it, because the
             // icon widget must already exist to receive the image.
             this.CreateContent(this.alertContent);

@@ -205,7 +205,7 @@ namespace syronex.pocket.gui.widgets
 			return position.X >= x1 && position.X <= x2 && position.Y >= y1 && position.Y <= y2;
 		}
 
-		public override Size GetPreferredSize(int widthHint, int heightHint)
+		public override Size GetPreferredSize(int widthHint = -1, int heightHint = -1)
 		{
 			// Check null because sometimes the java-client does not have time to die before this function is called from client.
 			if (NativeWidget == null)

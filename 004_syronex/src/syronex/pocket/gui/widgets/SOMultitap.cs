@@ -416,7 +416,7 @@ namespace syronex.pocket.gui.widgets
             if (inputWidget == null)
             {
                 ClientHelper.Instance.queryHideVirtualKeyboard();
-                this.InvalidateSelf(updateNativeWidget: false);
+                this.InvalidateSelf(false);
             }
             else
             {

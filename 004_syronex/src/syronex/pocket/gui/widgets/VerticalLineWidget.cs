@@ -35,7 +35,7 @@ namespace syronex.pocket.gui.widgets
         /// Reports a height of 1 as its preferred height; the parent-fill height dimension
         /// stretches the line to full height.
         /// </summary>
-        public override Size GetPreferredSize(int widthHint, int heightHint)
+        public override Size GetPreferredSize(int widthHint = -1, int heightHint = -1)
         {
             return new Size(width, 1);
         }

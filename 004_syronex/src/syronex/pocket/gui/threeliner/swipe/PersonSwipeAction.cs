@@ -124,7 +124,7 @@ namespace syronex.pocket.gui.threeliner.swipe
             else
             {
                 ClientHelper.Instance.showMessageBox(ClientHelper.Instance.getOwnerLogic(contentRow?.OwningList), gui.widgets.Properties.WARNING, 
-                    ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, SOAlert.WARNING);
+                    ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, gui.widgets.SOAlert.WARNING);
             }
         }
 

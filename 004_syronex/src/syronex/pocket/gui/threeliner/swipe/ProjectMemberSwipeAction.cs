@@ -72,7 +72,7 @@ namespace syronex.pocket.gui.threeliner.swipe
                 message.AddRecipient (projectMember.ContactId, projectMember.PersonId, recipient);
                 NativeHelper.NativeHook.sendSMS (message, new util.SMSListener ());
             } else {
-                ClientHelper.Instance.showMessageBox (ClientHelper.Instance.getOwnerLogic (contentRow?.OwningList), gui.widgets.Properties.WARNING, ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, SOAlert.WARNING);
+                ClientHelper.Instance.showMessageBox (ClientHelper.Instance.getOwnerLogic (contentRow?.OwningList), gui.widgets.Properties.WARNING, ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER, gui.widgets.SOAlert.WARNING);
             }
         }
 
