@@ -477,7 +477,7 @@ namespace syronex.pocket.gui {
                 contactEx.Name = contactModel.ContactEntity.Name;
                 _workflow.SetContact(contactEx, true);
             } else if (model == _personModel && updateType == 100) {
-                Logic personDetailsLogic = PersonHelper.CreatePersonScreen(_personModel.PersonEntity);
+                Logic personDetailsLogic = PersonHelper.CreatePersonScreen(_personModel.PersonEntity, null, id);
                 _helper.addLogicBehindTop(personDetailsLogic);
                 switchToPreviousScreen();
                 return;
@@ -917,7 +917,7 @@ namespace syronex.pocket.gui {
         public void OnDuplicatePerson(Person person, bool afterWashingData) {
             hideStatusText();
             StopAnimation();
-            Logic personDetailsLogic = PersonHelper.CreatePersonScreen(null, person);
+            Logic personDetailsLogic = PersonHelper.CreatePersonScreen(null, person, person.PersonId);
             _helper.addLogicBehindTop(personDetailsLogic);
             OnCancelled(WeldeVel.Strings.ResourceStrings.SR_PERSON_ALREADY_EXIST);
         }

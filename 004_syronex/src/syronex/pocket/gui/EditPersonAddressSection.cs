@@ -24,10 +24,10 @@ namespace syronex.pocket.gui
 
         public EditPersonAddressSection(string name)
         {
-            SectionInfo = new SectionInfo(name, ResourceStrings.SR_PERSON_HOME_ADDRESS, 0);
+            SectionInfo = new SectionInfo(name, ResourceStrings.SR_PERSON_HOME_ADDRESS, 0, true);
             var mFields = new List<FieldInfo>
             {
-                new FieldInfo("Country", ResourceStrings.SR_ADDRESS_COUNTRY) {WidgetType = WidgetType.LabelledText, ListInfo = new ListInfo(MDOProviderNames.Country) {SingleLine = true}},
+                new FieldInfo("Country", ResourceStrings.SR_ADDRESS_COUNTRY, true, false) {WidgetType = WidgetType.LabelledText, ListInfo = new ListInfo(MDOProviderNames.Country) {SingleLine = true}},
                 new FieldInfo("Address", string.Empty, false, false) {WidgetType = WidgetType.Page},
                 new FieldInfo("UseAsPostalAddress", ResourceStrings.SR_PERSON_USE_AS_POSTAL_ADDRESS, false, false) {WidgetType = WidgetType.LabelledCheckbox, FieldRightName = "Address"}
             };
@@ -43,7 +43,7 @@ namespace syronex.pocket.gui
                 SOPage addressPage = GetFieldWidget("Address") as SOPage;
                 // The page is cleared before the address fields are recreated, so repeated updates
                 // do not stack widgets.
-                addressPage.RemoveAllWidgets();
+                addressPage.RemoveAllWidgets(true);
                 FieldInfo addressFieldInfo = GetFieldInfo("Address");
                 if (addressFieldInfo != null)
                 {

@@ -846,7 +846,7 @@ namespace syronex.pocket.gui
             }
         }
 
-        public virtual void PopulateList(MDOListItemEx[] mdoListItems, int currentPage, bool hasMoreContent, bool isHistory)
+        public virtual void PopulateList(MDOListItemEx[] mdoListItems, int currentPage = 0, bool hasMoreContent = false, bool isHistory = false)
         {
             PopulateList(mdoListItems, currentPage, hasMoreContent, ShowListInSingleLineMode, EnableToggleFavorites, isHistory);
         }

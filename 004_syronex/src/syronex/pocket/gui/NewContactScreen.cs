@@ -451,16 +451,16 @@ namespace syronex.pocket.gui
 		{
 			base.addTabs();
 
-			TabIconWidget detailsIcon = _helper.CreateTabIcon((int)TabName.Details, TabName.Details, ResourceStrings.SR_SDLG_DETAILS, SVGResources.DETAILS_TAB);
+			TabIconWidget detailsIcon = _helper.CreateTabIcon((int)TabName.Details, TabName.Details, ResourceStrings.SR_SDLG_DETAILS, SVGResources.DETAILS_TAB, false);
 			addTab(detailsIcon);
 
-			TabIconWidget personsIcon = _helper.CreateTabIcon((int)TabName.Persons, TabName.Persons, ResourceStrings.SR_PERSONS, SVGResources.ADDRESSBOOK_DEPARTMENT);
+			TabIconWidget personsIcon = _helper.CreateTabIcon((int)TabName.Persons, TabName.Persons, ResourceStrings.SR_PERSONS, SVGResources.ADDRESSBOOK_DEPARTMENT, false);
 			addTab(personsIcon);
 
-			TabIconWidget activitiesIcon = _helper.CreateTabIcon((int)TabName.Activities, TabName.Activities, ResourceStrings.SR_DIARYARCHIVE_ARCHIVENAME, SVGResources.ACTIVITIES_TAB);
+			TabIconWidget activitiesIcon = _helper.CreateTabIcon((int)TabName.Activities, TabName.Activities, ResourceStrings.SR_DIARYARCHIVE_ARCHIVENAME, SVGResources.ACTIVITIES_TAB, false);
 			addTab(activitiesIcon);
 
-			TabIconWidget documentsIcon = _helper.CreateTabIcon((int)TabName.Documents, TabName.Documents, ResourceStrings.SR_AA_DOCUMENTS, SVGResources.DOCUMENTS_TAB);
+			TabIconWidget documentsIcon = _helper.CreateTabIcon((int)TabName.Documents, TabName.Documents, ResourceStrings.SR_AA_DOCUMENTS, SVGResources.DOCUMENTS_TAB, false);
 			addTab(documentsIcon);
 
 			// The Projects tab is added only for a direct NetServer connection with a project
@@ -469,18 +469,18 @@ namespace syronex.pocket.gui
 			if (syronex.pocket.client.ClientHelper.Instance.IsDirectNetserver &&
 				syronex.pocket.model.UserModel.getInstance().HasLicense("zenretix.project") && !syronex.pocket.model.UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight("hide-project"))
 			{
-				TabIconWidget projectsIcon = _helper.CreateTabIcon((int)TabName.Projects, TabName.Projects, ResourceStrings.SR_PROJECT, SVGResources.PROJECT_MEMBERS_TAB);
+				TabIconWidget projectsIcon = _helper.CreateTabIcon((int)TabName.Projects, TabName.Projects, ResourceStrings.SR_PROJECT, SVGResources.PROJECT_MEMBERS_TAB, false);
 				addTab(projectsIcon);
 			}
 
 			// The Sales tab needs a sale license and no hide-sale function right.
 			if (syronex.pocket.model.UserModel.getInstance().HasLicense("zenretix.sale") && !syronex.pocket.model.UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight("hide-sale"))
 			{
-				TabIconWidget salesIcon = _helper.CreateTabIcon((int)TabName.Sales, TabName.Sales, ResourceStrings.SR_AA_SALES, SVGResources.SALE_TAB);
+				TabIconWidget salesIcon = _helper.CreateTabIcon((int)TabName.Sales, TabName.Sales, ResourceStrings.SR_AA_SALES, SVGResources.SALE_TAB, false);
 				addTab(salesIcon);
 			}
 
-			_interestIcon = _helper.CreateTabIcon((int)TabName.Interests, TabName.Interests, ResourceStrings.SR_INTERESTS, SVGResources.INTERESTS_TAB);
+			_interestIcon = _helper.CreateTabIcon((int)TabName.Interests, TabName.Interests, ResourceStrings.SR_INTERESTS, SVGResources.INTERESTS_TAB, false);
 			addTab(_interestIcon);
 		}
 
@@ -584,7 +584,7 @@ namespace syronex.pocket.gui
 								// The header shows the new picture before it is saved, so the user
 								// sees it at once.
 								_contactHeader.SetImage(image: soimage.Image);
-								ImageHelper.SaveContactImage(image: soimage, model: _contactModel, contactId: entity.ContactId);
+								ImageHelper.SaveContactImage(image: soimage, contactModel: _contactModel, contactId: entity.ContactId);
 							}
 #pragma warning restore IDE1006 // Naming Styles
 						};
@@ -1136,7 +1136,7 @@ namespace syronex.pocket.gui
 			// The tapped row is kept so the DOCUMENT_CONTENT response can display the document
 			// relative to it.
 			_openDocumentWidget = threelinerContent;
-			_documentModel.getDocumentContent(documentId);
+			_documentModel.getDocumentContent(documentId, null);
 		}
 
 

@@ -1399,7 +1399,7 @@ namespace syronex.pocket.gui
         protected override bool ShouldShowWebPanel(WebPanel webPanel)
         {
             // Outside the properties view only web link panels can show.
-            if (!EditMode && (_viewMode == ViewMode.Properties || webPanel.Type == WebPanelTypes.WebLink))
+            if (!EditMode && (_viewMode == ViewMode.Properties || webPanel.Type == WebPanel.TYPE_WEBPANEL))
             {
                 return base.ShouldShowWebPanel(webPanel);
             }

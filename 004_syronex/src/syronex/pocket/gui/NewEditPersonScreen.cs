@@ -192,7 +192,7 @@ namespace syronex.pocket.gui
                     ListInfo = new ListInfo(MDOProviderNames.MrMrs) {SingleLine = true},
                     WidgetType = WidgetType.Multitap
                 },
-                new FieldInfo("Firstname", ResourceStrings.SR_PERSON_FIRSTNAME)
+                new FieldInfo("Firstname", ResourceStrings.SR_PERSON_FIRSTNAME, false, false)
                 {
                     WidgetType = WidgetType.Multitap
                 },
@@ -200,17 +200,17 @@ namespace syronex.pocket.gui
 
             if (ApplicationSetting.Instance.UseMiddleName)
             {
-                personalInfoFields.Add(new FieldInfo("MiddleName", ResourceStrings.SR_PERSON_MIDDLENAME) { WidgetType = WidgetType.Multitap });
+                personalInfoFields.Add(new FieldInfo("MiddleName", ResourceStrings.SR_PERSON_MIDDLENAME, false, false) { WidgetType = WidgetType.Multitap });
             }
 
             personalInfoFields.AddRange(new[]
             {
-                new FieldInfo("Lastname", ResourceStrings.SR_PERSON_LASTNAME)
+                new FieldInfo("Lastname", ResourceStrings.SR_PERSON_LASTNAME, false, false)
                 {
                     WidgetType = WidgetType.Multitap
                 },
 
-                new FieldInfo("Title", ResourceStrings.SR_PERSON_TITLE)
+                new FieldInfo("Title", ResourceStrings.SR_PERSON_TITLE, false, false)
                 {
                     WidgetType = WidgetType.Multitap
                 },

@@ -264,19 +264,19 @@ namespace syronex.pocket.gui
                 if (!string.Equals(fieldInfo.Name, "EarningPercent"))
                 {
                     _detailsSection.UpdateFieldWidget("EarningPercent", profitMargin);
-                    _detailsSection.SetFieldWidgetTextColor("EarningPercent", Theme.Current.InputText);
+                    _detailsSection.SetFieldWidgetTextColor("EarningPercent", Theme.Current.InputText, true);
                 }
 
                 if (!string.Equals(fieldInfo.Name, "Earning"))
                 {
                     _detailsSection.UpdateFieldWidget("Earning", profitAmount);
-                    _detailsSection.SetFieldWidgetTextColor("Earning", Theme.Current.InputText);
+                    _detailsSection.SetFieldWidgetTextColor("Earning", Theme.Current.InputText, true);
                 }
 
                 if (!string.Equals(fieldInfo.Name, "TotalCost"))
                 {
                     _detailsSection.UpdateFieldWidget("TotalCost", totalCost);
-                    _detailsSection.SetFieldWidgetTextColor("TotalCost", Theme.Current.InputText);
+                    _detailsSection.SetFieldWidgetTextColor("TotalCost", Theme.Current.InputText, true);
                 }
             }
             else

@@ -17,6 +17,7 @@ using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.store.records;
 using syronex.pocket.util;
+using syronex.pocket.util.ExtensionMethods;
 using WeldeVel;
 using static WeldeVel.NativeHelper;
 using WeldeVel.Strings;

@@ -15,6 +15,7 @@ using syronex.pocket.model;
 using syronex.pocket.store;
 using syronex.pocket.store.records;
 using syronex.pocket.util;
+using syronex.pocket.util.ExtensionMethods;
 using ZenreTix.CRM.Security;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
@@ -257,23 +258,23 @@ namespace syronex.pocket.gui
         {
             base.addTabs();
 
-            var detailsTab = _helper.CreateTabIcon(1, TabName.Details, ResourceStrings.SR_SDLG_DETAILS, SVGResources.DETAILS_TAB);
+            var detailsTab = _helper.CreateTabIcon(1, TabName.Details, ResourceStrings.SR_SDLG_DETAILS, SVGResources.DETAILS_TAB, false);
             addTab(detailsTab, null);
 
-            var membersTab = _helper.CreateTabIcon(2, TabName.ProjectMembers, ResourceStrings.SR_PROJECT_MEMBERS, SVGResources.PROJECT_MEMBERS_TAB);
+            var membersTab = _helper.CreateTabIcon(2, TabName.ProjectMembers, ResourceStrings.SR_PROJECT_MEMBERS, SVGResources.PROJECT_MEMBERS_TAB, false);
             addTab(membersTab, null);
 
-            var activitiesTab = _helper.CreateTabIcon(3, TabName.Activities, ResourceStrings.SR_DIARYARCHIVE_ARCHIVENAME, SVGResources.ACTIVITIES_TAB);
+            var activitiesTab = _helper.CreateTabIcon(3, TabName.Activities, ResourceStrings.SR_DIARYARCHIVE_ARCHIVENAME, SVGResources.ACTIVITIES_TAB, false);
             addTab(activitiesTab, null);
 
-            var documentsTab = _helper.CreateTabIcon(4, TabName.Documents, ResourceStrings.SR_AA_DOCUMENTS, SVGResources.DOCUMENTS_TAB);
+            var documentsTab = _helper.CreateTabIcon(4, TabName.Documents, ResourceStrings.SR_AA_DOCUMENTS, SVGResources.DOCUMENTS_TAB, false);
             addTab(documentsTab, null);
 
             // The sales tab needs both the sale licence and the absence of the "hide-sale"
             // function right.
             if (UserModel.getInstance().HasLicense("zenretix.sale") && !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight("hide-sale"))
             {
-                var salesTab = _helper.CreateTabIcon(5, TabName.Sales, ResourceStrings.SR_AA_SALES, SVGResources.SALE_TAB);
+                var salesTab = _helper.CreateTabIcon(5, TabName.Sales, ResourceStrings.SR_AA_SALES, SVGResources.SALE_TAB, false);
                 addTab(salesTab, null);
             }
 
@@ -350,7 +351,7 @@ namespace syronex.pocket.gui
                         // entries are kept as they are.
                         members = members.Where(m => m == null || !m.IsPersonRetired).ToArray();
                     }
-                    var threelinerContents = ThreeLinerGenerator.getContentFromProjectMembers(members, Carrier.Name);
+                    var threelinerContents = ThreeLinerGenerator.getContentFromProjectMembers(members, Carrier.Name, true, true, null);
 
                     if (_projectMemberList == null)
                         _projectMemberList = createListWidget(pagePtg, "ProjectMemberList");
@@ -486,8 +487,8 @@ namespace syronex.pocket.gui
                     // still shown.
                     var stageName = _projectModel.ProjectStatuses?.FirstOrDefault(ss => ss.Id == id)?.Name;
                     _helper.showMessageBox(this, "statusQuery", "Do you want to set new status to: '" + StringHelper.getMultilanguageString(stageName) + "'?",
-                        new Tuple<string, string>(Properties.MESSAGEBOX_YES, ResourceStrings.SR_YES),
-                        new Tuple<string, string>(Properties.MESSAGEBOX_NO, ResourceStrings.SR_NO), 1, true, btn =>
+                        new[] { new Tuple<string, string>(Properties.MESSAGEBOX_YES, ResourceStrings.SR_YES),
+                        new Tuple<string, string>(Properties.MESSAGEBOX_NO, ResourceStrings.SR_NO) }, 1, true, btn =>
                         {
                             if (btn == Properties.MESSAGEBOX_YES)
                             {
@@ -801,7 +802,7 @@ namespace syronex.pocket.gui
                         sales = _saleModel.getAllSales();
                     }
 
-                    var saleContent = ThreeLinerGenerator.getContentFromSales(sales);
+                    var saleContent = ThreeLinerGenerator.getContentFromSales(sales, false, false);
 
                     if (_saleList == null)
                     {

@@ -540,17 +540,17 @@ namespace syronex.pocket.gui
         protected override void addTabs()
         {
             base.addTabs();
-            TabIconWidget detailsTab = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_DETAILS, TabName.Details, ResourceStrings.SR_SDLG_DETAILS, SVGResources.DETAILS_TAB);
+            TabIconWidget detailsTab = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_DETAILS, TabName.Details, ResourceStrings.SR_SDLG_DETAILS, SVGResources.DETAILS_TAB, false);
             addTab(detailsTab);
-            TabIconWidget followups = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_ACTIVITIES, TabName.Activities, ResourceStrings.SR_DIARYARCHIVE_ARCHIVENAME, SVGResources.ACTIVITIES_TAB);
+            TabIconWidget followups = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_ACTIVITIES, TabName.Activities, ResourceStrings.SR_DIARYARCHIVE_ARCHIVENAME, SVGResources.ACTIVITIES_TAB, false);
             addTab(followups);
-            TabIconWidget documentTab = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_DOCUMENTS, TabName.Documents, ResourceStrings.SR_AA_DOCUMENTS, SVGResources.DOCUMENTS_TAB);
+            TabIconWidget documentTab = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_DOCUMENTS, TabName.Documents, ResourceStrings.SR_AA_DOCUMENTS, SVGResources.DOCUMENTS_TAB, false);
             addTab(documentTab);
             // Stakeholders come only from a direct NetServer connection, so the tab is added only
             // there.
             if (_helper.IsDirectNetserver)
             {
-                TabIconWidget stakeholdersTab = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_STAKEHOLDERS, TabName.Stakeholders, ResourceStrings.SR_SALE_STAKEHOLDERS, SVGResources.ADDRESSBOOK_DEPARTMENT);
+                TabIconWidget stakeholdersTab = _helper.CreateTabIcon(Properties.SALESCREEN_TAB_STAKEHOLDERS, TabName.Stakeholders, ResourceStrings.SR_SALE_STAKEHOLDERS, SVGResources.ADDRESSBOOK_DEPARTMENT, false);
                 addTab(stakeholdersTab);
             }
         }
@@ -1095,7 +1095,7 @@ namespace syronex.pocket.gui
                 // own height so it sits on the same row.
                 if (hiddenLinksButton.IsVisible)
                 {
-                    multiLinkButtonMargin = (int)-numberOfLinksButton.GetPreferredSize().Height;
+                    multiLinkButtonMargin = (int)-numberOfLinksButton.GetPreferredSize(-1, -1).Height;
                 }
                 numberOfLinksButton.setLayoutMargin(numberOfLinksButton.LayoutMargin.Left, multiLinkButtonMargin, numberOfLinksButton.LayoutMargin.Right, numberOfLinksButton.LayoutMargin.Bottom);
                 return description.IsVisible || hiddenLinksButton.IsVisible;
@@ -1275,7 +1275,7 @@ namespace syronex.pocket.gui
 
             if (ClientHelper.IsOfflineOrNetworkUnavailable)
             {
-                var reason = ClientHelper.IsOffline ? "offline mode" : "no network connection";
+                var reason = ClientHelper.OfflineMode ? "offline mode" : "no network connection";
                 PocketLogger.LogInfo($"Setting new stage is not allowed in {reason}");
                 return;
             }

@@ -28,7 +28,7 @@ namespace syronex.pocket.gui
                 }
             };
 
-            SectionInfo = new SectionInfo(name, heading)
+            SectionInfo = new SectionInfo(name, heading, 0, true)
             {
                 Fields = mFields
             };

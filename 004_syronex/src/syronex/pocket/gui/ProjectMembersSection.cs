@@ -16,7 +16,7 @@ namespace syronex.pocket.gui
         public ProjectMembersSection(string name, ProjectModel projectModel)
         {
             _projectModel = projectModel;
-            SectionInfo = new SectionInfo(name, ResourceStrings.SR_PROJECT_MEMBERS, rowsPerField: 0, enableSectionHeading: true) { HasConfigureVisibleFields = false };
+            SectionInfo = new SectionInfo(name, ResourceStrings.SR_PROJECT_MEMBERS, margin: 0, hasHeading: true) { HasConfigureVisibleFields = false };
             var fieldInfoList = new List<FieldInfo> {
                 new FieldInfo("ProjectMembers", string.Empty, true, true) {
                     FieldRightName = "ProjectMembers",

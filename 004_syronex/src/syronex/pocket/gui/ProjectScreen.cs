@@ -310,7 +310,7 @@ namespace syronex.pocket.gui
 
                 _helper.showMessageBox(this, Properties.TASKMENU_PROJECTSCREEN_REMOVE_IMAGE, ResourceStrings.SR_PROJECT_REMOVE_IMAGE_WARNING,
                     new Tuple<string, string>[] { new Tuple<string, string>(Properties.TASKMENU_PROJECTSCREEN_REMOVE_IMAGE_YES, ResourceStrings.SR_YES),
-					                              new Tuple<string, string>(Properties.MESSAGEBOX_NO, ResourceStrings.SR_NO) }, 1);
+					                              new Tuple<string, string>(Properties.MESSAGEBOX_NO, ResourceStrings.SR_NO) }, 1, false);
             }
             else if (name.Equals(Properties.TASKMENU_PROJECTSCREEN_REMOVE_IMAGE_YES))
             {
@@ -464,7 +464,7 @@ namespace syronex.pocket.gui
                 _helper.showMessageBox(this, Properties.MESSAGEBOX_SAVE_TO_GALLERY, ResourceStrings.SR_CAMERA_KEEP_IN_GALLERY,
                     new Tuple<string, string>[] { new Tuple<string, string>(Properties.MESSAGEBOX_SAVE_TO_GALLERY_YES, ResourceStrings.SR_YES),
 					                              new Tuple<string, string>(Properties.MESSAGEBOX_NO, ResourceStrings.SR_NO) },
-                    1);
+                    1, false);
                 return true;
             }
             else if (name.Equals(Properties.MESSAGEBOX_SAVE_TO_GALLERY_YES))
@@ -827,7 +827,7 @@ namespace syronex.pocket.gui
                     urlWidgetsPage = new SOPage(page, "urlWidgetsPage", false);
                     urlWidgetsPage.WidthDimension = Dimension.autoParentFill();
                     urlWidgetsPage.HeightDimension = Dimension.autoContentFit();
-                    urlWidgetsPage.SubviewsLayout = VerticalLayout.create(WeldeVel.UI.Widgets.WidgetHAlign.Left);
+                    urlWidgetsPage.SubviewsLayout = VerticalLayout.create(VerticalLayoutType.Left);
                 }
                 else
                 {
@@ -846,7 +846,7 @@ namespace syronex.pocket.gui
                     if (url != null && StringHelper.isNotEmpty(url.Value))
                     {
                         labelledTextUrls[i] = WidgetFactory.createLabelledTextWidget(urlWidgetsPage, false, leftWidgetMargin,
-                            Properties.PROJECTSCREEN_WIDGET_URL + i.ToString(), url.Description, url.Value, true);
+                            Properties.PROJECTSCREEN_WIDGET_URL + i.ToString(), url.Description, url.Value, true, false);
                         labelledTextUrls[i].WidthDimension = Dimension.autoParentFill();
                         labelledTextUrls[i].HeightDimension = Dimension.autoContentFit();
                     }
@@ -974,7 +974,7 @@ namespace syronex.pocket.gui
                     }
 
                     ThreeLinerContent[] documentContent = syronex.pocket.util.ThreeLinerGenerator.getContentFromDocuments(documents,
-                        OpenDocument, activitiesTaskMenu.isHideEMails(), displayCheckBoxWidget: true, showDocumentType: true);
+                        OpenDocument, activitiesTaskMenu.isHideEMails(), showContact: true, showPerson: true);
                     if (documentList == null)
                     {
                         documentList = createListWidget(page, "DocumentList");
@@ -1025,7 +1025,7 @@ namespace syronex.pocket.gui
                     }
 
 
-                    ThreeLinerContent[] memberContent = ThreeLinerGenerator.getContentFromProjectMembers(memberArray, Project.Name, displayCheckBoxWidget: true, showUserImage: true);
+                    ThreeLinerContent[] memberContent = ThreeLinerGenerator.getContentFromProjectMembers(memberArray, Project.Name, enableTasks: true, enableRemoveMember: true, deleteDelegate: null);
                     if (projectMemberList == null)
                     {
                         projectMemberList = createListWidget(page, "ProjectMemberList");
@@ -1150,7 +1150,7 @@ namespace syronex.pocket.gui
             // the document opens from that row. Only one open request is tracked at a time, and a
             // newer tap replaces the older one.
             _openDocumentWidget = threelinerContent;
-            documentModel.getDocumentContent(documentId);
+            documentModel.getDocumentContent(documentId, null);
         }
 
         public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)

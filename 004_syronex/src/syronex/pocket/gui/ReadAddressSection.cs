@@ -31,7 +31,7 @@ namespace syronex.pocket.gui
 
         public ReadAddressSection(string name, string visibleFieldsKey, string fieldRightName, bool includePrivateAddress)
         {
-            SectionInfo = new SectionInfo(name, ResourceStrings.SR_PERSON_ADDRESS_HEADER)
+            SectionInfo = new SectionInfo(name, ResourceStrings.SR_PERSON_ADDRESS_HEADER, 0, true)
             {
                 HasConfigureVisibleFields = true,
                 ConfigureVisibleFieldsName = visibleFieldsKey,
@@ -85,13 +85,13 @@ namespace syronex.pocket.gui
                 // address parts.
                 string postal = entity.Address.Postal != null 
                     ? FormatSingleLineAddress(entity.Address.Postal.Formatted) 
-                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity.Address, AddressType.Postal));
+                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity.Address, AddressType.Postal, string.Empty));
                 UpdateFieldWidget(PostalAddress, postal);
                 hadAnyValues = hadAnyValues || !string.IsNullOrEmpty(postal);
 
                 string street = entity.Address.Street != null 
                     ? FormatSingleLineAddress(entity.Address.Street.Formatted) 
-                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity.Address, AddressType.Visit));
+                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity.Address, AddressType.Visit, string.Empty));
                 UpdateFieldWidget(VisitingAddress, street);
                 hadAnyValues = hadAnyValues || !string.IsNullOrEmpty(street);
             }
@@ -115,13 +115,13 @@ namespace syronex.pocket.gui
             {
                 string postal = entity.Contact.Address.Postal != null
                     ? FormatSingleLineAddress(entity.Contact.Address.Postal.Formatted)
-                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity, AddressType.Postal));
+                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity, AddressType.Postal, false));
                 UpdateFieldWidget(PostalAddress, postal);
                 hadAnyValues = hadAnyValues || !string.IsNullOrEmpty(postal);
 
                 string street = entity.Contact.Address.Street != null
                     ? FormatSingleLineAddress(entity.Contact.Address.Street.Formatted)
-                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity, AddressType.Visit));
+                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity, AddressType.Visit, false));
                 UpdateFieldWidget(VisitingAddress, street);
                 hadAnyValues = hadAnyValues || !string.IsNullOrEmpty(street);
             }
@@ -132,7 +132,7 @@ namespace syronex.pocket.gui
             {
                 string privateAddress = entity.Address.Formatted != null
                     ? FormatSingleLineAddress(entity.Address.Formatted)
-                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity, AddressType.Private));
+                    : FormatSingleLineAddress(AddressUtil.GetAddress(entity, AddressType.Private, false));
                 UpdateFieldWidget(PrivateAddress, privateAddress);
                 hadAnyValues = hadAnyValues || !string.IsNullOrEmpty(privateAddress);
             }

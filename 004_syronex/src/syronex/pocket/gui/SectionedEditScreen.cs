@@ -299,11 +299,11 @@ namespace syronex.pocket.gui
 
 		protected bool UpdateWebPanels (Section section)
 		{
-			var webPanels = GetSubstitutedWebPanels(new int[] { (int)WebPanelType.MenuContact });
+			var webPanels = GetSubstitutedWebPanels(new int[] { WebPanel.TYPE_WEBPANEL });
 
 			// Substituted panels are preferred; the raw list is used only when none come back.
 			// Both return null in edit mode, so the section then reports no content.
-			var panels = webPanels ?? GetWebPanels(new int[] { (int)WebPanelType.MenuContact});
+			var panels = webPanels ?? GetWebPanels(new int[] { WebPanel.TYPE_WEBPANEL});
 			
 			IEnumerable<WebPanel> visibleWebPanels = (panels)?.Where (panel => panel != null && panel.Location == webPanelLocation);
 			

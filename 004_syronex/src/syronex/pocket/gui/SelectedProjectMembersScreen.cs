@@ -46,12 +46,12 @@ namespace syronex.pocket.gui
                     .OrderBy((pm) => {
                         switch (sortOrder)
                         {
-                            case SortOrder.ParamNamePersonFirst:
-                            case SortOrder.ParamNamePersonLast:
+                            case SortOrder.FirstnameLastname:
+                            case SortOrder.LastnameFirstname:
                                 return pm.FullName;
 
                             default:
-                            case SortOrder.Rank:
+                            case SortOrder.ByRank:
                             return (rank++).ToString("D10");
                         }
                     }), 

@@ -81,7 +81,7 @@ namespace syronex.pocket.gui
 		/// <summary>
 		/// This method will add the menu object if no object exists with a menu object with same eventname, othereise nothing happens
 		/// </summary>
-		public TaskMenuElement addMenuElement(string displayValue, string shortDisplayText, string eventName, int taskMenuElementType)
+		public TaskMenuElement addMenuElement(string displayValue, string shortDisplayText, string eventName, int taskMenuElementType = TaskMenuElement.TASK_MENU_ITEM_ALWAYS)
 		{
 			// When an element already exists, its text, type and visibility stay as they were,
 			// unlike the four-argument overload below.

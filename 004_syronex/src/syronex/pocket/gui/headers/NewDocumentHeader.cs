@@ -89,7 +89,7 @@ namespace syronex.pocket.gui.headers
             }
             // The entity is converted to a DocumentEx record so both overloads share one image
             // path.
-            UpdateImage(DocumentConverter.ToSQLiteRecord(entity));
+            UpdateImage(DocumentConverter.ToSQLiteRecord(entity, null));
         }
 
         public override void Update(DocumentEx document)

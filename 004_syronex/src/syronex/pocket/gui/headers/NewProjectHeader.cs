@@ -86,7 +86,7 @@ namespace syronex.pocket.gui.headers
                 return;
             }
 
-            var defaultImage = ClientHelper.Instance.CreateSVGImage(SVGResources.HEADER_PROJECT.Name, (int)_topImageSize.Width, (int)_topImageSize.Height);
+            var defaultImage = ClientHelper.Instance.CreateSVGImage(SVGResources.HEADER_PROJECT.Name, (int)_topImageSize.Width, (int)_topImageSize.Height, true);
             SetImage(defaultImage, true, invalidate);
         }
 

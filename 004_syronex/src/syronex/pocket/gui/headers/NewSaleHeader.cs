@@ -40,7 +40,7 @@ namespace syronex.pocket.gui.headers
 			base.CreateContent();
 
 			// Amount and contact stay visible when the header collapses; the title is collapsible.
-			_saleHeaderText = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_HEADERAMOUNT, Widgets.GetFont(FontType.BoldLarge));
+			_saleHeaderText = CreateTextWidget(Properties.SALESCREEN_WIDGET_TEXT_HEADERAMOUNT, Widgets.GetFont(FontType.BoldLarge), false);
 			_saleHeaderText.AdjustsFontSizeToFitWidth = true;
 			AddAlwaysVisibleWidget(_saleHeaderText);
 
@@ -89,7 +89,7 @@ namespace syronex.pocket.gui.headers
 				salesheaderImage = SVGResources.HEADER_SALE_STALLED;
 
 			var img = ClientHelper.Instance.CreateSVGImage(salesheaderImage.Name, (int)_topImageSize.Width, (int)_topImageSize.Height,
-				salesheaderImage.CustomLayerName, true);
+				salesheaderImage.CustomLayerName, true, 1, true);
 
 			SetImage(img, true, false);
 		}

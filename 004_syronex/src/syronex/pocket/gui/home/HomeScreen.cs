@@ -383,7 +383,7 @@ namespace syronex.pocket.gui.home
 						new[] {
 							new Tuple<string, string>("EnableTouchId", ResourceStrings.SR_YES),
 							new Tuple<string, string>("", ResourceStrings.SR_NO)
-						}, 1);
+						}, 1, false);
 
 					_helper.ApplicationSetting.BiometricLoginUserHaveBeenAskedToEnable = true;
 					_helper.ApplicationSetting.Save();
@@ -398,7 +398,7 @@ namespace syronex.pocket.gui.home
 							? ResourceStrings.SR_SWITCH_FINGERPRINT_LOGIN_USER
 							: ResourceStrings.SR_ENABLE_FACEID_LOGIN_QUESTION;
 
-						_helper.showMessageBox(this, syronex.pocket.gui.widgets.Properties.INFO, faceOrTouch, new[] { new Tuple<string, string>("EnableTouchId", ResourceStrings.SR_YES), new Tuple<string, string>("", ResourceStrings.SR_NO) }, 1);
+						_helper.showMessageBox(this, syronex.pocket.gui.widgets.Properties.INFO, faceOrTouch, new[] { new Tuple<string, string>("EnableTouchId", ResourceStrings.SR_YES), new Tuple<string, string>("", ResourceStrings.SR_NO) }, 1, false);
 					}
 				}
 			}
@@ -406,7 +406,7 @@ namespace syronex.pocket.gui.home
 		    syronex.pocket.gui.widgets.ShowNewAppSuggestionDialog.ShowDialogIfRelevant(true);
             // Other logics are unloaded once the home screen is showing, so it becomes the only
             // screen kept in memory.
-            _helper.unloadLogics(this);
+            _helper.unloadLogics(this, true);
         }
         /// <summary>
         /// Stores a deep link. It is handled right away when a home screen exists; otherwise it
@@ -439,7 +439,7 @@ namespace syronex.pocket.gui.home
                 openProtocolRequest = null;
                 PocketLogger.LogInfo("Protocol request: " + request);
                 int currentTabId = getCurrentTabId();
-                var protocol = new syronex.pocket.client.SoProtocol(request, currentTabId);
+                var protocol = new syronex.pocket.SoProtocol(request, currentTabId);
                 var tab = getTabById(protocol.HomeScreenTabId);
                 // The target tab is marked for a forced refresh before it is shown, so it does not
                 // show stale cached data. For a tab that holds sub-tabs, the chosen sub-tab is
@@ -745,7 +745,7 @@ namespace syronex.pocket.gui.home
         {
             // The tab is remembered as the last visited one and open sub-screens are reset before
             // switching.
-            _helper.ApplicationSetting.setLastVisitedHomeScreen(tabId);
+            _helper.ApplicationSetting.setLastVisitedHomeScreen(tabId, false);
             _helper.ResetSubScreens(this, true, true);
             base.changeInnerPage(tabId, animate);
         }
@@ -862,7 +862,7 @@ namespace syronex.pocket.gui.home
             {
                 AsyncHelper.RunAsync(async () =>
                 {
-                    await LoginManager.Instance.LogoutAsync();
+                    await LoginManager.Instance.LogoutAsync(false);
                 });
                 return true;
             }
@@ -1114,7 +1114,7 @@ namespace syronex.pocket.gui.home
             }
             catch (Exception ex)
             {
-                _helper.showErrorMessage(this, ex.Message);
+                _helper.showErrorMessage(this, ex.Message, true);
             }
         }
 

@@ -106,13 +106,13 @@ namespace syronex.pocket.gui.home
 
         public virtual void addFavouritesTab()
         {
-            var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_FAVOURITES, TabName.Favourites, ResourceStrings.SR_FAVORITES, SVGResources.ADDRESSBOOK_FAVORITES);
+            var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_FAVOURITES, TabName.Favourites, ResourceStrings.SR_FAVORITES, SVGResources.ADDRESSBOOK_FAVORITES, false);
             addTab(tab);
         }
 
         public virtual void addColleaguesTab()
         {
-            var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_COLLEAGUES, TabName.Colleagues, ResourceStrings.SR_COLLEAGUE_GROUP, SVGResources.ADDRESSBOOK_DEPARTMENT);
+            var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_COLLEAGUES, TabName.Colleagues, ResourceStrings.SR_COLLEAGUE_GROUP, SVGResources.ADDRESSBOOK_DEPARTMENT, false);
             addTab(tab);
         }
 
@@ -120,9 +120,9 @@ namespace syronex.pocket.gui.home
         {
             // Hidden unless the project licence is present and the user lacks the hide-project
             // right.
-            if (UserModel.getInstance().HasLicense(SysLicense.PROJECT) && !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight(FunctionRight.HIDE_PROJECT))
+            if (UserModel.getInstance().HasLicense("zenretix.project") && !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight(FunctionRightExtensions.HideProject))
             {
-                var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_PROJECTS, TabName.ProjectMembers, ResourceStrings.SR_PROJECT, SVGResources.PROJECT_MEMBERS_TAB);
+                var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_PROJECTS, TabName.ProjectMembers, ResourceStrings.SR_PROJECT, SVGResources.PROJECT_MEMBERS_TAB, false);
                 addTab(tab);
             }
         }
@@ -132,17 +132,17 @@ namespace syronex.pocket.gui.home
             // Needs all three: a server at least SERVER_727, the selection licence and no
             // hide-selection right.
             if (ClientHelper.isServerAtLeastVersion(Properties.SERVER_727)
-                && UserModel.getInstance().HasLicense(SysLicense.SELECTION)
-                && !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight(FunctionRight.HIDE_SELECTION))
+                && UserModel.getInstance().HasLicense("zenretix.selection")
+                && !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight(FunctionRightExtensions.HideSelection))
             {
-                var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_SELECTION, TabName.Selection, ResourceStrings.SR_SELECTION, SVGResources.ADDRESSBOOK_SELECTIONMEMBERS);
+                var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_SELECTION, TabName.Selection, ResourceStrings.SR_SELECTION, SVGResources.ADDRESSBOOK_SELECTIONMEMBERS, false);
                 addTab(tab);
             }
         }
 
         public virtual void addSearchTab()
         {
-            var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_SEARCH, TabName.Search, ResourceStrings.SR_SEARCH, SVGResources.ADDRESSBOOK_SEARCH);
+            var tab = _helper.CreateTabIcon(TABBAR_PAGE_CONTACT_ID_SEARCH, TabName.Search, ResourceStrings.SR_SEARCH, SVGResources.ADDRESSBOOK_SEARCH, false);
             addTab(tab);
         }
 
@@ -208,7 +208,7 @@ namespace syronex.pocket.gui.home
             if (name.Equals(Properties.MAINCONTACTTABPAGE_WIDGET_VALUE_MENU_NEW_CONTACT))
             {
                 // Id 0 opens the edit screen for a new person rather than an existing one.
-                PersonHelper.CreateEditPersonScreen(0).show(this);
+                PersonHelper.CreateEditPersonScreen(0, null).show(this);
                 return true;
             }
             if (name.Equals(Properties.MAINCONTACTTABPAGE_WIDGET_VALUE_MENU_NEW_COMPANY))

@@ -135,19 +135,19 @@ namespace syronex.pocket.gui.home
         {
             base.addTabs();
 
-            this.diaryUpcomingTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_UPCOMING, TabName.Upcoming, WeldeVel.Strings.ResourceStrings.SR_UPCOMING, SVGResources.DIARY_UPCOMING_TAB);
+            this.diaryUpcomingTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_UPCOMING, TabName.Upcoming, WeldeVel.Strings.ResourceStrings.SR_UPCOMING, SVGResources.DIARY_UPCOMING_TAB, false);
             addTab(diaryUpcomingTabIcon);
 
-            this.diaryChecklistTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_CHECKLIST, TabName.Checklist, WeldeVel.Strings.ResourceStrings.SR_DIARY_CHECKLIST, SVGResources.DIARY_CHECKLIST_TAB);
+            this.diaryChecklistTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_CHECKLIST, TabName.Checklist, WeldeVel.Strings.ResourceStrings.SR_DIARY_CHECKLIST, SVGResources.DIARY_CHECKLIST_TAB, false);
             addTab(diaryChecklistTabIcon);
 
-            this.diaryDayScreenTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_DAY, TabName.Day, WeldeVel.Strings.ResourceStrings.SR_DAY, SVGResources.DIARY_DAY_TAB);
+            this.diaryDayScreenTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_DAY, TabName.Day, WeldeVel.Strings.ResourceStrings.SR_DAY, SVGResources.DIARY_DAY_TAB, false);
             addTab(diaryDayScreenTabIcon);
 
-            this.diaryWeekScreenTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_WEEK, TabName.Week, WeldeVel.Strings.ResourceStrings.SR_WEEK, SVGResources.DIARY_WEEK_TAB);
+            this.diaryWeekScreenTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_WEEK, TabName.Week, WeldeVel.Strings.ResourceStrings.SR_WEEK, SVGResources.DIARY_WEEK_TAB, false);
             addTab(diaryWeekScreenTabIcon);
 
-            this.diaryMonthScreenTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_MONTH, TabName.Month, WeldeVel.Strings.ResourceStrings.SR_MONTH, SVGResources.DIARY_MONTH_TAB);
+            this.diaryMonthScreenTabIcon = _helper.CreateTabIcon(TABBAR_PAGE_DIARY_ID_MONTH, TabName.Month, WeldeVel.Strings.ResourceStrings.SR_MONTH, SVGResources.DIARY_MONTH_TAB, false);
             addTab(diaryMonthScreenTabIcon);
         }
 

@@ -80,23 +80,23 @@ namespace syronex.pocket.gui.home
 
         public virtual void addPersonImageTab(bool animate)
         {
-            TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_IMAGES_ID_PERSON, TabName.PersonImage, ResourceStrings.SR_PERSON_IMAGES, SVGResources.ADDRESSBOOK_DEPARTMENT);
+            TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_IMAGES_ID_PERSON, TabName.PersonImage, ResourceStrings.SR_PERSON_IMAGES, SVGResources.ADDRESSBOOK_DEPARTMENT, animate);
             addTab(tab);
         }
 
         public virtual void addProjectImageTab(bool animate)
         {
             // Project images need the project calendar licence and server SERVER_715 or later.
-            if (UserModel.getInstance().HasLicense(SysLicense.PROJECTCALENDAR) && ClientHelper.isServerAtLeastVersion(Properties.SERVER_715))
+            if (UserModel.getInstance().HasLicense("zenretix.project-cal") && ClientHelper.isServerAtLeastVersion(Properties.SERVER_715))
             {
-                TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_IMAGES_ID_PROJECT, TabName.ProjectImage, ResourceStrings.SR_PROJECT_IMAGES, SVGResources.PROJECT_MEMBERS_TAB);
+                TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_IMAGES_ID_PROJECT, TabName.ProjectImage, ResourceStrings.SR_PROJECT_IMAGES, SVGResources.PROJECT_MEMBERS_TAB, animate);
                 addTab(tab);
             }
         }
 
         public virtual void addDocumentImageTab(bool animate)
         {
-            TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_IMAGES_ID_DOCUMENT, TabName.DocumentImage, ResourceStrings.SR_DOCUMENT_IMAGES, SVGResources.DOCUMENTS_TAB);
+            TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_IMAGES_ID_DOCUMENT, TabName.DocumentImage, ResourceStrings.SR_DOCUMENT_IMAGES, SVGResources.DOCUMENTS_TAB, animate);
             addTab(tab);
         }
     }

@@ -118,21 +118,21 @@ namespace syronex.pocket.gui.home
         public virtual void addMyOpenProjectsTab(bool animate)
         {
             TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_PROJECT_ID_MYOPENPROJECTS, TabName.MyOpenProjects, 
-                ResourceStrings.SR_MY_OPEN_PROJECTS, SVGResources.PROJECT_MEMBERS_TAB);
+                ResourceStrings.SR_MY_OPEN_PROJECTS, SVGResources.PROJECT_MEMBERS_TAB, animate);
             addTab(tab);
         }
 
         public virtual void addFavouritesTab(bool animate)
         {
             TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_PROJECT_ID_FAVOURITES, TabName.Favourites, 
-                ResourceStrings.SR_PROJECT_FAVOURITES, SVGResources.ADDRESSBOOK_FAVORITES);
+                ResourceStrings.SR_PROJECT_FAVOURITES, SVGResources.ADDRESSBOOK_FAVORITES, animate);
             addTab(tab);
         }
 
         public virtual void addSearchTab(bool animate)
         {
             TabIconWidget tab = _helper.CreateTabIcon(TABBAR_PAGE_PROJECT_ID_SEARCH, TabName.Search, 
-                ResourceStrings.SR_FIND_PROJECT, SVGResources.ADDRESSBOOK_SEARCH);
+                ResourceStrings.SR_FIND_PROJECT, SVGResources.ADDRESSBOOK_SEARCH, animate);
             addTab(tab);
         }
 

@@ -251,7 +251,7 @@ namespace syronex.pocket.gui.settings
                 signature.IsVisible = (checkbox as LabelledCheckBox).IsSelected;
                 // A layout pass is needed because hiding or showing the signature changes the
                 // height of contentPage.
-                contentPage.Update(layout: true);
+                contentPage.Update(forceLayout: true);
                 result = signature.IsVisible;
 
             }

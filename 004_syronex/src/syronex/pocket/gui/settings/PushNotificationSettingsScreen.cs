@@ -323,7 +323,7 @@ namespace syronex.pocket.gui.settings
                     exceptionTypeLabel.IsVisible = false;
                 }
 
-                innerPage.Update();
+                innerPage.Update(false);
             };
         }
 
@@ -385,7 +385,7 @@ namespace syronex.pocket.gui.settings
                             AddExceptionType(item.Id, item.Name.getMultilanguageString());
                             exceptionTypeLabel.IsVisible = true;
                             exceptionTypesPage.IsVisible = true;
-                            innerPage.Update();
+                            innerPage.Update(false);
                         }
                         else
                         {
@@ -452,12 +452,12 @@ namespace syronex.pocket.gui.settings
                         // created after it.
                         _pushNotificationsDisabled.owner.SetWidgetPosition(_pushNotificationsDisabled, int.MaxValue);    // Place at end
                     }
-                    page.Update();
+                    page.Update(false);
                 });
             }
 
 
-            this.page.Update();
+            this.page.Update(false);
         }
 
         public override bool clickAction(object sender, string name)

@@ -196,7 +196,7 @@ namespace syronex.pocket.gui.settings
 					SQLiteCache.Instance.ClearEverything(false);
 					UserDefinedFieldInfoModel.getInstance().clearCachedData();
 					HomeScreen.getInstance().updateAllTabs();
-					_helper.showMessageBox(this, "cacheIsNowEmpty", ResourceStrings.SR_ALERT_CACHE_CLEARED);
+					_helper.showMessageBox(this, "cacheIsNowEmpty", ResourceStrings.SR_ALERT_CACHE_CLEARED, SOAlert.NONE);
 					PocketLogger.LogInfo("All caches manually cleared");
 				};
 			}

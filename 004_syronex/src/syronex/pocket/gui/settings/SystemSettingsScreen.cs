@@ -137,7 +137,7 @@ namespace syronex.pocket.gui.settings
                         {
                             new Tuple<string, string>("takemethere", "Open settings"),
                             new Tuple<string, string>("skip", ResourceStrings.SR_NAVIGATE_CANCEL)
-                        }, 0, process: (btn) =>
+                        }, 0, false, clickAction: (btn) =>
                         {
                             if (btn == "takemethere")
                             {
@@ -228,7 +228,7 @@ namespace syronex.pocket.gui.settings
                 // The error row is shown only when the error text is not empty, and only its
                 // visibility changes here.
                 _callDirectoryLastError.IsVisible = !string.IsNullOrEmpty(lastError);
-                page.Update();
+                page.Update(false);
             }
         }
         
@@ -544,37 +544,15 @@ namespace syronex.pocket.gui.settings
             NativeHook.getContactsAccounts(this.contactsListener);
         }
 
-        public class SelectedContactsAccountListener : ContactsListener
+        /// <summary>
+        /// The account listener is SystemSettingsScreen_MD_3: it offers the accounts in a
+        /// SelectFromListScreen, whose pick comes back to eventActivate, and reports when there
+        /// are none.
+        /// </summary>
+        public class SelectedContactsAccountListener : syronex.pocket.client.android.pim.SystemSettingsScreen_MD_3
         {
-            public SelectedContactsAccountListener(Logic loadingLogic, Logic openingLogic) : base(loadingLogic, openingLogic)
+            public SelectedContactsAccountListener(SystemSettingsScreen loadingLogic, Logic openingLogic) : base(loadingLogic, openingLogic)
             {
-            }
-
-            /// <summary>
-            /// With no accounts an error is reported to the opening screen and no list is shown; an
-            /// empty list would leave nothing to pick.
-            /// </summary>
-            public override void startLogic(bool replace)
-            {
-                if (accountNames.Length < 1)
-                {
-                    errorMessage = ResourceStrings.SR_PHONE_ACCOUNT_NAMES_ERROR;
-                    openingLogic.handleContactAccountsError(this);
-                    return;
-                }
-
-                try
-                {
-                    SelectFromListScreen screen = new SelectFromListScreen(loadingLogic, SettingsBaseScreen.SETTINGS_CATEGORY_SYSTEM_SETTINGS, accountNames, 0);
-                    screen.show(openingLogic, replace);
-
-                }
-                catch (System.Exception e)
-                {
-                    PocketLogger.LogException(e);
-                    SystemLogger.getInstance().error("SelectFromListScreen");
-                }
-
             }
         }
 
