@@ -25,7 +25,7 @@ public class AddressUtil
     {
         if (existingField == null) {
 
-            existingField = Widgets.createLabelledTextWidget(page, existingField, leftTextMargin, name, label);
+            existingField = Widgets.createLabelledTextWidget(page, existingField, leftTextMargin, name, label, addressWithLineBreaks);
             existingField.ValueWidget.LineWrapMode = syronex.pocket.gui.widgets.LineWrapMode.NoWrap;
             existingField.setMaxNumberOfLines(10);
             existingField.setWantEvents(true);
@@ -162,7 +162,7 @@ public class AddressUtil
         string[] types;
         if (type == AddressType.Postal) {
             types = new[] { "PostalAddress1", "PostalAddress2", "PostalAddress3", "PostalCity", "PostalCounty", "PostalState", "PostalZipcode" };
-        } else if (type == AddressType.Street) {
+        } else if (type == AddressType.Visit) {
             types = new[] { "StreetAddress1", "StreetAddress2", "StreetAddress3", "StreetCity", "StreetCounty", "StreetState", "StreetZipcode" };
         } else if (type == AddressType.Private) {
             types = new[] { "Address1", "Address2", "Address3", "City", "County", "State", "Zipcode" };

@@ -607,13 +607,13 @@ namespace syronex.pocket.util
         }
 
         /// <summary>
-        /// Is the appointment in a completed state, i.e. Completed == ActivityStatus.Complete ?
+        /// Is the appointment in a completed state, i.e. Completed == ActivityStatus.Completed ?
         /// </summary>
         /// <param name="appointmentEntity"></param>
         /// <returns></returns>
         public static bool isAppointmentCompleted(AppointmentEntity appointmentEntity)
         {
-            return(appointmentEntity != null && appointmentEntity.Completed == ActivityStatus.Complete);
+            return(appointmentEntity != null && appointmentEntity.Completed == ActivityStatus.Completed);
         }
 
         /// <summary>
@@ -748,7 +748,7 @@ namespace syronex.pocket.util
                 // For example, "phonemail" becomes Phonecall.
                 if (iconHint.Contains("phone"))
                 {
-                    taskType = TaskType.Phonecall;
+                    taskType = TaskType.Phone;
                 }
                 else if (iconHint.Contains("appointment"))
                 {
@@ -760,7 +760,7 @@ namespace syronex.pocket.util
                 }
                 else if (iconHint.Contains("todo"))
                 {
-                    taskType = TaskType.Todo;
+                    taskType = TaskType.ToDo;
                 }
                 else if (iconHint.Contains("mail"))
                 {

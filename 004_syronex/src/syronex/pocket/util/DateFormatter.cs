@@ -45,6 +45,19 @@ namespace syronex.pocket.util
         }
 
         /// <summary>
+        /// The culture's AM and PM marks, the ones toTime adds on the 12-hour clock.
+        /// </summary>
+        public string getAMString()
+        {
+            return culture.DateTimeFormat.AMDesignator;
+        }
+
+        public string getPMString()
+        {
+            return culture.DateTimeFormat.PMDesignator;
+        }
+
+        /// <summary>
         /// Hours and minutes, "09:05" or with the 12-hour clock "09:05 AM", as DateHelper.GetTime.
         /// </summary>
         public string toTime(DateTime date)

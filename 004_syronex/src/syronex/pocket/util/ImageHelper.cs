@@ -63,7 +63,7 @@ namespace syronex.pocket.util
 		{
 			if(_defaultCompanyImage==null) {
 				var imageSize = GetThreelinerLargeImageSize();
-				_defaultCompanyImage = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_COMPANY.Name, (int)imageSize.Width, (int)imageSize.Height);
+				_defaultCompanyImage = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_COMPANY.Name, (int)imageSize.Width, (int)imageSize.Height, false);
 			}
 			return _defaultCompanyImage;
 		}
@@ -256,9 +256,9 @@ namespace syronex.pocket.util
 				// Scale to the width only when the resulting height also fits. Otherwise scale to
 				// the height. Both native calls apply the rotation in the same step.
 				if(thumbnail.Width > maxX && (float)maxX / thumbnail.Width * thumbnail.Height < maxY) {
-					thumbnail = NativeHelper.ImageHelper.ScaleAndRotateImage(thumbnail, maxX, -1, soImage.Rotation);
+					thumbnail = NativeHelper.ImageHelper.ScaleAndRotateImage(thumbnail, maxX, -1, soImage.Rotation, false);
 				} else if(thumbnail.Height > maxY) {
-					thumbnail = NativeHelper.ImageHelper.ScaleAndRotateImage(thumbnail, -1, maxY, soImage.Rotation);
+					thumbnail = NativeHelper.ImageHelper.ScaleAndRotateImage(thumbnail, -1, maxY, soImage.Rotation, false);
 				} else if(System.Math.Abs(soImage.Rotation) > double.Epsilon) {
 					thumbnail = NativeHelper.ImageHelper.RotateImage(thumbnail, soImage.Rotation);
 				}
@@ -461,7 +461,7 @@ namespace syronex.pocket.util
 		{
 			if(_noProjectListPixmap==null) {
 				var imageSize = GetThreelinerLargeImageSize();
-				_noProjectListPixmap = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_PROJECT.Name, (int)imageSize.Width, (int)imageSize.Height);
+				_noProjectListPixmap = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_PROJECT.Name, (int)imageSize.Width, (int)imageSize.Height, false);
 			}
 			return _noProjectListPixmap;
 		}
@@ -503,7 +503,7 @@ namespace syronex.pocket.util
 			}
 			float imageAndTextSizeFactor = ClientHelper.Instance.GetImageAndTextScaleFactor();
 			string svgFlagName = GetSVGFlagName(englishName);
-			var svg = NativeHook.CreateSVGImage("Eight/Flags/" + svgFlagName, size);
+			var svg = NativeHook.CreateSVGImage("Eight/Flags/" + svgFlagName, -1, size, null, 1, false);
 			if(svg != null) {
 				return svg.GetImage();
 			} else {

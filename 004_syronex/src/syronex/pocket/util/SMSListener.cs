@@ -6,6 +6,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.model;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
+using User = syronex.pocket.common.services.User;
 using System;
 using System.Collections.Generic;
 
@@ -102,7 +103,7 @@ namespace syronex.pocket.util
                     appointmentEntity.Associate = responsibleAssociate;
 
                     VisibleFor visibleFor = new VisibleFor();
-                    visibleFor.Visibility = Visibility.EveryOne;
+                    visibleFor.Visibility = Visibility.All;
                     appointmentEntity.VisibleFor = new VisibleFor[] { visibleFor };
 
                     TaskListItem task = ClientHelper.Instance.ApplicationSetting.getArchiveSMSActivityType();
@@ -147,7 +148,7 @@ namespace syronex.pocket.util
                     }
 
                     // Stored as completed, since the message has already been sent.
-                    appointmentEntity.Completed = ActivityStatus.Complete;
+                    appointmentEntity.Completed = ActivityStatus.Completed;
 
                     appointmentModel.saveSMSAsAppointmentEntity();
 

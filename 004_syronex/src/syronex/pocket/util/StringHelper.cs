@@ -33,6 +33,29 @@ namespace syronex.pocket.util
         public static string newLineChar = "\n";
 
         public static readonly string whitespace = "\r\n\t ";
+
+        // Field names of the appointment screen, as AppointmentEntityFieldPropertyNames has them.
+        public const string DATE_AND_TIME = AppointmentEntityFieldPropertyNames.AppointmentDateAndTime;
+        public const string CONTACT_PERSON = AppointmentEntityFieldPropertyNames.ContactPerson;
+        public const string ADD_PARTICIPANTS = AppointmentEntityFieldPropertyNames.AddParticipant;
+        public const string NUMBER_OF_PARTICIPANTS = AppointmentEntityFieldPropertyNames.NumberOfParticipants;
+        public const string PARTICIPANTS = AppointmentEntityFieldPropertyNames.Participants;
+        public const string START_DATE = AppointmentEntityFieldPropertyNames.StartDate;
+        public const string LOCATION = AppointmentEntityFieldPropertyNames.Location;
+        public const string ASSOCIATE = AppointmentEntityFieldPropertyNames.Associate;
+        public const string DESCRIPTION = AppointmentEntityFieldPropertyNames.Description;
+        public const string PROJECT = AppointmentEntityFieldPropertyNames.Project;
+        public const string SALE = AppointmentEntityFieldPropertyNames.Sale;
+        public const string COMPLETED = AppointmentEntityFieldPropertyNames.Completed;
+        public const string ALARM_LEAD_TIME = AppointmentEntityFieldPropertyNames.AlarmLeadTime;
+        public const string HAS_ALARM = AppointmentEntityFieldPropertyNames.HasAlarm;
+        public const string IS_FREE = AppointmentEntityFieldPropertyNames.IsFree;
+        public const string TASK = AppointmentEntityFieldPropertyNames.Task;
+        public const string VISIBLE_FOR = AppointmentEntityFieldPropertyNames.VisibleFor;
+
+        // Entity names of links, as the link cache and the document agent store them.
+        public const string ENTITY_DOCUMENT = "document";
+        public const string ENTITY_APPOINTMENT = "appointment";
         static System.Globalization.CultureInfo englishCulture = new System.Globalization.CultureInfo("en-US");
 
         /// <summary>

@@ -28,6 +28,11 @@ namespace syronex.pocket.util {
 	public class ThreeLinerGenerator {
 		private static string ITEM_SEPARATOR = "separator";
 
+		/// <summary>
+		/// The content type of the project rows built here (see ProjectThreeLinerContent).
+		/// </summary>
+		public const int CONTENT_TYPE_PROJECT = ThreeLinerContent.PROJECT;
+
 		public static ThreeLinerContent[] getContentFromProjects(ZenreTix.CRM.Services.Project[] projects, bool showImage, bool singleLine, bool enableToggleFavorite) {
 			List<ThreeLinerContent> arr = null;
 
@@ -60,7 +65,7 @@ namespace syronex.pocket.util {
 		}
 
 		public static ThreeLinerContent GetContentFromStakeholder(SaleStakeholderEx stakeholder) {
-			return new WeldeVel.StakeholderThreeLinerContent(stakeholder);
+			return new StakeholderThreeLinerContent(stakeholder);
 		}
 
 		public static ThreeLinerContent getContentFromProject(ZenreTix.CRM.Services.Project project, bool showImage, bool singleLine, bool enableSwipeActions, bool hasProjectCalLicense, bool hideProjectScreen) {
@@ -958,11 +963,11 @@ namespace syronex.pocket.util {
 					int imageSize = (int)((content.Font.Height + Widgets.TOP_TEXT_MARGIN + Widgets.BOTTOM_TEXT_MARGIN));
 					WeldeVel.Image icon = null;
 					if (iconName.Contains("todoLarge")) {
-						icon = ClientHelper.Instance.CreateSVGImage(SVGResources.APPOINTMENT_TYPE_TASK.Name, -1, imageSize);
+						icon = ClientHelper.Instance.CreateSVGImage(SVGResources.APPOINTMENT_TYPE_TASK.Name, -1, imageSize, false);
 					} else if (iconName.Contains("phoneLarge")) {
-						icon = ClientHelper.Instance.CreateSVGImage(SVGResources.APPOINTMENT_TYPE_PHONE.Name, -1, imageSize);
+						icon = ClientHelper.Instance.CreateSVGImage(SVGResources.APPOINTMENT_TYPE_PHONE.Name, -1, imageSize, false);
 					} else if (iconName.Contains("appointmentLarge") || string.Equals(iconName, "appointment")) {
-						icon = ClientHelper.Instance.CreateSVGImage(SVGResources.APPOINTMENT_TYPE_APPOINTMENT.Name, -1, imageSize);
+						icon = ClientHelper.Instance.CreateSVGImage(SVGResources.APPOINTMENT_TYPE_APPOINTMENT.Name, -1, imageSize, false);
 					}
 					if (icon != null) {
 						content.AddLeftIcon(new SOBitmap(null, "TaskTypeIcon", icon), true);

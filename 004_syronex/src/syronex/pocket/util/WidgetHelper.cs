@@ -51,7 +51,7 @@ namespace syronex.pocket.util
             Call(screen, phoneNumbers, () =>
             {
                 PocketLogger.LogInfo("Creating new phonecall entry");
-                NewAppointmentScreen appointment = AppointmentLogic.createNewAppointmentForPerson(screen, person, TaskType.Phonecall);
+                NewAppointmentScreen appointment = AppointmentLogic.createNewAppointmentForPerson(screen, person, TaskType.Phone);
                 appointment.Sale = sale;
                 DateTime now = DateTime.Now;
                 int minArbitrary = now.Minute % 5;
@@ -82,7 +82,7 @@ namespace syronex.pocket.util
             Call(screen, phoneNumbers, () =>
             {
                 PocketLogger.LogInfo("Creating new phonecall entry");
-                NewAppointmentScreen appointment = AppointmentLogic.CreateNewAppointmentForContact(screen, ContactConverter.ToSQLiteRecord(contact), TaskType.Phonecall);
+                NewAppointmentScreen appointment = AppointmentLogic.CreateNewAppointmentForContact(screen, ContactConverter.ToSQLiteRecord(contact), TaskType.Phone);
                 DateTime now = DateTime.Now;
                 int minArbitrary = now.Minute % 5;
                 // Same rounding as for a person: up to the next five-minute mark with seconds and

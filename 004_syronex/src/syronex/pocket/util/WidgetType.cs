@@ -41,6 +41,10 @@ namespace syronex.pocket.util
         LabelledDate = 36,
         LabelledDateTime = 37,
         WebPanel = 38,
-        RoundProgress = 39
+        RoundProgress = 39,
+
+        // Other names the sections use for the date widgets above.
+        DateMultitap = EditDate,
+        LabelledDateWithTime = LabelledDateTime
     }
 }

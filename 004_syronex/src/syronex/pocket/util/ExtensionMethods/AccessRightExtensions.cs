@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using ZenreTix.CRM.Security;
 using ZenreTix.Data;
 using static ZenreTix.Data.ETableRight;
+using FieldRightMask = ZenreTix.Data.EFieldRight;
 
 namespace syronex.pocket.util.ExtensionMethods
 {
@@ -39,6 +40,16 @@ namespace syronex.pocket.util.ExtensionMethods
         /// </summary>
         public const ETableRight full = Select | Update | Insert | Delete;
         public const ETableRight write = Update | Insert | RestrictedUpdate;
+
+        // The single right bits the checks below test; filtered read is the Filtering bit and
+        // filtered update the RestrictedUpdate bit, as in TableRight itself.
+        private const ETableRight RightNone = None;
+        private const ETableRight RightRead = Select;
+        private const ETableRight RightReadFiltered = Filtering;
+        private const ETableRight RightUpdate = Update;
+        private const ETableRight RightUpdateFiltered = RestrictedUpdate;
+        private const ETableRight RightInsert = Insert;
+        private const ETableRight RightDelete = Delete;
 
         public static bool HasRight(this TableRight tableRight, ETableRight checkRight)
         {

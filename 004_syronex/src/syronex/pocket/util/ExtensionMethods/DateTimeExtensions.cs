@@ -13,6 +13,9 @@ namespace syronex.pocket.util.ExtensionMethods
     /// </summary>
     public static class DateTimeExtensions
     {
+        public const long MILLISECONDS_IN_DAY = 24L * 60 * 60 * 1000;
+        public const long MILLISECONDS_IN_WEEK = 7 * MILLISECONDS_IN_DAY;
+
 		// <summary>
 		// Returns DateTime corresponding to parameter 'milliseconds' after 1.1.1970 00:00:00
 		// </summary>
