@@ -21,6 +21,9 @@ namespace ZenreTix
         public const string ServiceNamespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0";
         public const string FriendlyName = "ZenreTix 8.X Internal Patch Build {1}";
         public const string MajorMinor = "8.8";
+        /// <summary>The first kernel versions that callers compare the server's version with.</summary>
+        public const ZenreTix.CRM.Services.Reflection.ServiceAgentVersion KernelVersion_8_2 = ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82;
+        public const ZenreTix.CRM.Services.Reflection.ServiceAgentVersion KernelVersion_8_3 = ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services83;
         private static Assembly _assembly;
         private static AssemblyName _assemblyName;
         private static Version _version; 

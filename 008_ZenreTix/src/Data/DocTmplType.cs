@@ -27,6 +27,9 @@ namespace ZenreTix.Data
     [EnumMember]
     MergeFinal = 8,
     [EnumMember]
-    SavedReport = 9
+    SavedReport = 9,
+    // Names the app's callers use for the members above.
+    Default = Unknown,
+    DTMergeEmail = Email,
   }
 }

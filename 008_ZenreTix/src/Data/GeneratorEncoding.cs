@@ -36,6 +36,8 @@ namespace ZenreTix.Data
 		[EnumMember]
 		OpenDocument,
 		[EnumMember]
-		OpenDocumentXml
+		OpenDocumentXml,
+		// Names the app's callers use for the members above.
+		UTF8 = Text,
 	}
 }

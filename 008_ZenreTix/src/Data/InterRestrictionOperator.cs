@@ -13,6 +13,8 @@ namespace ZenreTix.Data
 		[EnumMember]
 		And = 1,
 		[EnumMember]
-		Or = 2
+		Or = 2,
+		// Names the app's callers use for the members above.
+		AND = And,
 	}
 }

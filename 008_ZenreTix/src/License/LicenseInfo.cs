@@ -58,6 +58,8 @@ namespace ZenreTix.License
         [DataMember]
         public virtual int ExtraFlags { get; set; }
         [DataMember]
+        public virtual string ExtraInfo { get; set; }
+        [DataMember]
         public virtual string LicenseUrl { get; set; }
         [DataMember]
         public virtual string LicenseVersion { get; set; }

@@ -12,6 +12,9 @@ namespace ZenreTix.CRM.Security
 	[DataContract(Namespace = "http://www.zenretix.net/ws/crm/NetServer/8.8.0000.0")]
 	public class FunctionRight : ItemRight
 	{
+		/// <summary>Keys of the function rights that hide the project and selection screens.</summary>
+		public const string HIDE_PROJECT = "hide-project";
+		public const string HIDE_SELECTION = "hide-selection";
 		#region private members
 
 		/// <summary>
