@@ -289,7 +289,7 @@ namespace syronex.pocket.notifications
 			
 		protected void HandleMeetingInvitation(string action, string linkUrl) {
 			// Ids of 0 or below are treated as not found.
-			int appointmentId = StringHelper.GetQueryStringPropertyValue(linkUrl, "appointment_id");
+			int appointmentId = StringHelper.GetQueryStringPropertyValue(linkUrl, "appointment_id", 0);
 			if ( appointmentId > 0) {
 				this.HandleMeetingInvitation (action, appointmentId);
 			} else {

@@ -137,7 +137,7 @@ namespace syronex.pocket.services
         /// <summary>
         /// Uses And to join this restriction to the ones next to it.
         /// </summary>
-        public static ArchiveRestrictionInfo GetRestriction(string name, string oper, string[] values)
+        public static ArchiveRestrictionInfo GetRestriction(string name, string oper, params string[] values)
         {
             return GetRestriction(name, oper, values, InterRestrictionOperator.And);
         }
@@ -224,7 +224,6 @@ namespace syronex.pocket.services
                 Lastname = GetColumnDisplayValueString(item, "lastName"),
                 MiddleName = GetColumnDisplayValueString(item, "middleName"),
                 MobilePhone = GetColumnDisplayValueString(item, "personMobilePhone/formattedNumber"),
-                DirectPhone = GetColumnDisplayValueString(item, "personOfficePhone/formattedNumber"),
                 Mrmrs = GetColumnDisplayValueString(item, "mrMrs"),
                 PersonId = GetColumnDisplayValueInt(item, "personId"),
                 Position = GetColumnDisplayValueString(item, "position"),

@@ -19,6 +19,22 @@ namespace syronex.pocket.services
 	/// </summary>
 	public class BlobAgentCached : SQLiteAgent<IBlobAgent>, IBlobAgent
 	{
+		// Image types: the BlobRequest code each picture is asked for and answered under.
+		private const int TYPE_X_PERSON_THUMBNAIL = BlobRequest.GET_PERSON_IMAGE;
+		private const int TYPE_X_PERSON_LIST_THUMBNAIL = BlobRequest.GET_PERSONLIST_IMAGES;
+		private const int TYPE_X_PERSON_IMAGE_FULLSIZE = BlobRequest.GET_PERSON_FULLSIZE_IMAGE;
+		private const int TYPE_X_PROJECT_IMAGE = BlobRequest.GET_PROJECT_IMAGE;
+		private const int TYPE_X_PROJECT_LIST_THUMBNAIL = BlobRequest.GET_PROJECT_LIST_IMAGE;
+		private const int TYPE_X_PRODUCT_LIST_THUMBNAIL = BlobRequest.GET_PRODUCT_LIST_IMAGE;
+		private const int TYPE_X_CONTACT_THUMBNAIL = BlobRequest.GET_CONTACT_IMAGE;
+		// Answers to uploads and removals.
+		private const int TYPE_SAVE_PERSON = BlobRequest.SET_PERSON_IMAGE;
+		private const int TYPE_DELETE_PERSON = BlobRequest.REMOVE_PERSON_IMAGE;
+		private const int TYPE_SAVE_PROJECT = BlobRequest.SAVE_PROJECT_IMAGE;
+		private const int TYPE_DELETE_PROJECT = BlobRequest.REMOVE_PROJECT_IMAGE;
+		private const int TYPE_SAVE_CONTACT = BlobRequest.SET_CONTACT_IMAGE;
+		private const int TYPE_DELETE_CONTACT = BlobRequest.REMOVE_CONTACT_IMAGE;
+
 		public BlobAgentCached(Model model, bool usesPocketServer) :
 			base(model, 10, usesPocketServer)
 		{	

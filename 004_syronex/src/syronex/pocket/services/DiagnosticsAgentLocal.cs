@@ -10,7 +10,7 @@ namespace syronex.pocket.services
     public class DiagnosticsAgentLocal : AgentLocal, IDiagnosticsAgent
     {
         public DiagnosticsAgentLocal(syronex.pocket.model.Model model)
-            : base(model, (int)WeldeVelService.DIAGNOSTICS_AGENT)
+            : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.DIAGNOSTICS_SERVICE)
         {
         }
 

@@ -19,6 +19,7 @@ using Netserver.Services;
 using Netserver.Services.Rest;
 using System.IO;
 using Task = System.Threading.Tasks.Task;
+using NativeHelper = WeldeVel.Native.NativeHelper;
 
 namespace syronex.pocket.services
 {

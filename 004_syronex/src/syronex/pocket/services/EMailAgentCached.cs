@@ -20,7 +20,7 @@ namespace syronex.pocket.services
     {
         #region Constructors
 
-        public EMailAgentCached(Model model, bool usesPocketServer) : base(model, ResponseBase.Responsetype.EMailResponse, usesPocketServer) { }
+        public EMailAgentCached(Model model, bool usesPocketServer) : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.EMAIL_SERVICE, usesPocketServer) { }
 
         protected override IEMailAgent CreateOnlineAgent(bool usesPocketServer)
         {
@@ -45,7 +45,7 @@ namespace syronex.pocket.services
             {
                 if (UsePocketOfflineCache)
                 {
-                    if (emailResponse.getType() == ResponseBase.Responsetype.Send)
+                    if (emailResponse.getType() == (int)JSONServiceCommands.EMail_SendEMail)
                     {
                         int documentId = emailResponse.getDocumentId();
                         // A send reply may carry no entities. The null-conditional covers a null
@@ -61,7 +61,7 @@ namespace syronex.pocket.services
                             SQLiteCache.Instance.DocumentProvider.AddDocumentEntity(sentEntity);
                         }
                     }
-                    else if (emailResponse.getType() == ResponseBase.Responsetype.GetFromDocId)
+                    else if (emailResponse.getType() == (int)JSONServiceCommands.EMail_GetEMailFromDocumentId)
                     {
                         // Unlike the send branch, this indexes the first entity without a guard.
                         // It relies on a GetFromDocId reply always holding at least one entity and
@@ -71,7 +71,7 @@ namespace syronex.pocket.services
                         SQLiteCache.Instance.DocumentProvider.AddDocumentEntity(emailResponse.DocumentEntity);
 
                     }
-                    else if (emailResponse.getType() == ResponseBase.Responsetype.GetAttachment)
+                    else if (emailResponse.getType() == (int)JSONServiceCommands.EMail_GetAttachment)
                     {
                         try
                         {
@@ -249,7 +249,7 @@ namespace syronex.pocket.services
                 cacheValid = eMail != null && !EMailCache.getInstance().cacheItemExpired(documentId);
             }
 
-            EMailResponse eMailCached = new EMailResponse(ResponseBase.Responsetype.GetFromDocId);
+            EMailResponse eMailCached = new EMailResponse((int)JSONServiceCommands.EMail_GetEMailFromDocumentId);
             eMailCached.setDocumentId(documentId);
             if (eMail != null)
             {
@@ -288,7 +288,7 @@ namespace syronex.pocket.services
                     // The cleaned file name is URL-encoded before it names the temp file and is
                     // reported to the model.
                     string filename = WebUtility.UrlEncode(DocumentHelper.GetCleanFilename(attachment.Filename)); ;
-                    EMailResponse response = new EMailResponse(ResponseBase.Responsetype.GetAttachment);
+                    EMailResponse response = new EMailResponse((int)JSONServiceCommands.EMail_GetAttachment);
                     response.setAttachmentFilename(filename);
                     response.LocalAttachmentUrl = FileHelper.CreateTempSoFile(filename, attachment.Stream);
                     response.Index = attachmentIdx;

@@ -7,7 +7,7 @@ namespace syronex.pocket.services
 {
     public class FavouriteAgentCached : SQLiteAgent<IFavouriteAgent>, IFavouriteAgent
     {
-        public FavouriteAgentCached(Model model, bool usesPocketServer) : base(model, (int)WeldeVelService.FAVOURITE_AGENT, usesPocketServer)
+        public FavouriteAgentCached(Model model, bool usesPocketServer) : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.FAVOURITE_SERVICE, usesPocketServer)
         {
         }
 

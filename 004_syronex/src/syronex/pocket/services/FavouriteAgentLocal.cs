@@ -1,11 +1,12 @@
 using syronex.pocket.store;
+using WeldeVel.Utils;
 
 namespace syronex.pocket.services
 {
     #region Local
     public class FavouriteAgentLocal : AgentLocal, IFavouriteAgent
     {
-        public FavouriteAgentLocal(syronex.pocket.model.Model model) : base(model, (int)WeldeVelService.FAVOURITE_AGENT)
+        public FavouriteAgentLocal(syronex.pocket.model.Model model) : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.FAVOURITE_SERVICE)
         {
         }
 

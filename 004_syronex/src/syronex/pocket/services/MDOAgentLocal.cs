@@ -65,7 +65,7 @@ namespace syronex.pocket.services
                 // int.MaxValue.
                 items = items.Take(100).ToArray();
 
-                MDOResponse response = CreateResponse(RequestDependentData.GET_AUTO_SEARCH_LIST, name, additionalInfo, searchString,
+                MDOResponse response = CreateResponse(MDORequest.GET_AUTOSEARCH_LIST, name, additionalInfo, searchString,
                     RequestRecordTable.NONE, true, items, PageInfo.FirstPage, int.MaxValue);
                 SendResponseToModel(response);
 
@@ -114,7 +114,7 @@ namespace syronex.pocket.services
 
 
 
-                MDOResponse response = CreateResponse(RequestDependentData.GET_LIST_WITH_RESTRICTIONS, name, additionalInfo,
+                MDOResponse response = CreateResponse(MDORequest.GET_LIST_WITH_RESTRICTION, name, additionalInfo,
                     restrictions, RequestRecordTable.NONE, true, itemsEx.ToArray(), pageIdx, pageCount);
                 SendResponseToModel(response);
 
@@ -133,7 +133,7 @@ namespace syronex.pocket.services
                 MDOListItemEx[] itemsEx = MDOWrapper.GetListWithHistoryAsync(name, "", new int[] { id }, true, true).Result;
 
 
-                MDOResponse response = CreateResponse(RequestDependentData.GET_LIST, name, "", "", RequestRecordTable.NONE,
+                MDOResponse response = CreateResponse(MDORequest.GET_LIST, name, "", "", RequestRecordTable.NONE,
                     true, itemsEx, PageInfo.FirstPage, 1);
                 SendResponseToModel(response);
 
@@ -151,7 +151,7 @@ namespace syronex.pocket.services
 
                 MDOListItemEx[] itemsEx = MDOWrapper.GetHistoryListAsync(name, additionalInfo).Result;
 
-                MDOResponse response = CreateResponse(RequestDependentData.GET_HISTORY_LIST, name, additionalInfo, "",
+                MDOResponse response = CreateResponse(MDORequest.GET_HISTORY, name, additionalInfo, "",
                     RequestRecordTable.NONE, true, itemsEx, PageInfo.FirstPage, int.MaxValue);
                 SendResponseToModel(response);
 
@@ -169,7 +169,7 @@ namespace syronex.pocket.services
         {
             Task task = Task.Run(() =>
             {
-                MDOResponse response = GetSelectionMembers(RequestDependentData.GET_MEMBERS_FOR_SELECTION, selectionId, pageIdx, pageCount);
+                MDOResponse response = GetSelectionMembers(MDORequest.GET_SELECTION_MEMBERS, selectionId, pageIdx, pageCount);
                 SendResponseToModel(response);
             });
 
@@ -180,7 +180,7 @@ namespace syronex.pocket.services
         {
             Task task = Task.Run(() =>
             {
-                MDOResponse response = GetSelectionMembers(RequestDependentData.GET_MEMBERS_FOR_MAIL, selectionId,
+                MDOResponse response = GetSelectionMembers(MDORequest.GET_SELECTIONMEMBERS_FOR_MAIL, selectionId,
                     PageInfo.FirstPage, int.MaxValue);
                 SendResponseToModel(response);
             });
@@ -192,7 +192,7 @@ namespace syronex.pocket.services
         {
             Task task = Task.Run(() =>
             {
-                MDOResponse response = GetSelectionMembers(RequestDependentData.GET_MEMBERS_FOR_SMS, selectionId,
+                MDOResponse response = GetSelectionMembers(MDORequest.GET_SELECTIONMEMBERS_FOR_SMS, selectionId,
                     PageInfo.FirstPage, int.MaxValue);
                 SendResponseToModel(response);
             });
@@ -530,7 +530,7 @@ namespace syronex.pocket.services
                     .Skip(pageIdx * pageCount)
                     .Take(pageCount)
 ;
-                MDOResponse response = CreateResponse(RequestDependentData.GET_LIST, name, additionalInfo, string.Empty, RequestRecordTable.NONE,
+                MDOResponse response = CreateResponse(MDORequest.GET_LIST, name, additionalInfo, string.Empty, RequestRecordTable.NONE,
                     forceFlatList, items.ToArray(), pageIdx, pageCount);
                 SendResponseToModel(response);
             });

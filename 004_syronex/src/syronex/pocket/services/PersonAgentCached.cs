@@ -16,7 +16,7 @@ namespace syronex.pocket.services
     public class PersonAgentCached : SQLiteAgent<IPersonAgent>, IPersonAgent
     {
         public PersonAgentCached(Model model, bool usesPocketServer)
-            : base(model, (int)ResponseQueue.Person, usesPocketServer)
+            : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.PERSON_SERVICE, usesPocketServer)
         {
         }
 

@@ -25,8 +25,31 @@ namespace syronex.pocket.services
      */
     public class PersonAgentLocal : AgentLocal, IPersonAgent
     {
+        // Each answer carries the code of the request it answers, as PersonModel reads it.
+        private const int PERSON_HISTORY_RESPONSE = PersonRequest.GET_PERSON_HISTORY_LIST;
+        private const int PERSON_ENTITY_RESPONSE = PersonRequest.GET_PERSON_ENTITY;
+        private const int PERSON_ARRAY_RESPONSE = PersonRequest.GET_PERSON;
+        private const int COLLEAGUE_ARRAY_RESPONSE = PersonRequest.GET_COLLEAGUES_BY_DEPARTMENT;
+        private const int PROJECT_MEMBER_RESPONSE = PersonRequest.GET_PERSONS_FROM_PROJECT;
+        private const int SAVE_PERSON_ENTITY_RESPONSE = PersonRequest.SAVE_PERSON_ENTITY;
+        private const int NEW_PERSON_ENTITY_RESPONSE = PersonRequest.CREATE_DEFAULT_PERSON_ENTITY;
+        private const int PERSON_NEW_AREA_INFO_RESPONSE = PersonRequest.CHANGE_COUNTRY_PERSON_ENTITY;
+        private const int NEW_PERSON_ENTITY_FOR_CONTACT_RESPONSE = PersonRequest.CREATE_DEFAULT_BY_CONTACT_ID;
+        private const int SEND_SMS_TO_APPOINTMENT_PARTICIPANTS_RESPONSE = PersonRequest.GET_PERSONS_FOR_SMS;
+        private const int SEND_MAIL_TO_APPOINTMENT_PARTICIPANTS_RESPONSE = PersonRequest.GET_PERSONS_FOR_MAIL;
+        private const int PERSON_SAVE_FAVOURITES_RESPONSE = PersonRequest.SAVE_FAVOURITE_PERSONS;
+        private const int PERSON_FAVORITES_RESPONSE = PersonRequest.GET_FAVOURITE_PERSONS;
+        private const int NEW_PERSON_ENTITY_WITH_DEFAULT_FOR_CONTACT_RESPONSE = PersonRequest.CREATE_DEFAULT_BY_PERSON_ID;
+        private const int PERSONDATA_CONTACT_ARRAY_RESPONSE = PersonRequest.GET_PERSONS_FROM_PERSON_ARCHIVE;
+        private const int AUTOCOMPLETE_PERSON_RESPONSE = PersonRequest.GET_PERSON_AUTOCOMPLETE;
+        private const int PERSON_REMOVE_FAVOURITE_RESPONSE = PersonRequest.RemoveFavouritePerson;
+        private const int PERSON_ADD_FAVOURITE_RESPONSE = PersonRequest.AddFavouritePerson;
+
+        // At most this many autocomplete hits, shared between companies and persons.
+        private const int PERSONDATA_CONTACT_MAX_RESPONSES = 10;
+
         public PersonAgentLocal(Model model)
-            : base(model, Model.PERSON_SERVICE_AGENT)
+            : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.PERSON_SERVICE)
         {
         }
 
@@ -445,7 +468,7 @@ namespace syronex.pocket.services
                 // The object id is built from the same filter and paging values as the request, so
                 // the model can match this array to the query that asked for it. The minimum and
                 // maximum date bounds mean there is no date restriction.
-                int persondataObjectId = ArchiveQuery.GetObjectId(ArchiveQuery.PERSON_RESPONSE, 0, 0, 0, filterOptions, contactId, false, DateTimeExtensions.getDateTime(long.MinValue), DateTimeExtensions.getDateTime(long.MaxValue), pageIdx, pageCount);
+                int persondataObjectId = ArchiveQuery.GetObjectId(ResponseType.CONTACT_PERSON_LIST, 0, 0, 0, filterOptions, contactId, false, DateTimeExtensions.getDateTime(long.MinValue), DateTimeExtensions.getDateTime(long.MaxValue), pageIdx, pageCount);
                 clientPersonArray.setObjectId(persondataObjectId);
 
                 clientPersonArray.setSelectedPage(pageIdx);
@@ -722,7 +745,7 @@ namespace syronex.pocket.services
                 // A direct server at version 8.2 or later reads person and contact favourites from
                 // one list provider. Otherwise only persons come back: from the favourites service
                 // on 8.2+, or from two "Favourites" preferences on older servers.
-                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= NetserverVersions.VERSION_82)
+                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                 {
                     MDOListItemEx[] mdoListItems = MDOWrapper.GetListAsync(MDOProviderNames.PersonContactFavourite, "", true).Result;
                     MDOAgentLocal.AddPersonsToMdoListItems(PersonWrapper, mdoListItems);
@@ -737,7 +760,7 @@ namespace syronex.pocket.services
                 else
                 {
                     List<int> favouriteIds = null;
-                    if (NetserverHelper.NetserverVersion >= NetserverVersions.VERSION_82)
+                    if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                     {
                         var favourites = FavouriteWrapper.GetFavourites("person", UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId).CatchAndLogExceptions().Result;
                         if (favourites != null)
@@ -801,7 +824,7 @@ namespace syronex.pocket.services
                             }
                         }
 
-                        response.setPersonArray(GetFilteredPersonArray(new ArchiveQuery(ArchiveQuery.PERSON_FAVORITES_RESPONSE), clientFavourites));
+                        response.setPersonArray(GetFilteredPersonArray(new ArchiveQuery(PERSON_FAVORITES_RESPONSE), clientFavourites));
                     }
                 }
 
@@ -815,7 +838,7 @@ namespace syronex.pocket.services
         {
             var task = System.Threading.Tasks.Task.Run(() =>
             {
-                if (NetserverHelper.NetserverVersion >= NetserverVersions.VERSION_82)
+                if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                 {
                     if (personIds != null && personIds.Length > 0)
                     {
@@ -869,7 +892,7 @@ namespace syronex.pocket.services
         {
             var task = System.Threading.Tasks.Task.Run(() =>
             {
-                if (NetserverHelper.NetserverVersion >= NetserverVersions.VERSION_82)
+                if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                 {
                     if (personId > 0)
                     {

@@ -18,7 +18,7 @@ namespace syronex.pocket.services
     public class PocketAgentLocal : AgentLocal, IPocketAgent
     {
         public PocketAgentLocal(syronex.pocket.model.Model model)
-            : base(model, (int)WeldeVelService.POCKET_AGENT)
+            : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.POCKET_SERVICE)
         {
         }
 

@@ -14,7 +14,7 @@ namespace syronex.pocket.services
 {
     public class ProjectAgentCached : SQLiteAgent<IProjectAgent>, IProjectAgent
     {
-        public ProjectAgentCached(Model model, bool usesPocketServer) : base(model, AgentType.PROJECT, usesPocketServer)
+        public ProjectAgentCached(Model model, bool usesPocketServer) : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.PROJECT_SERVICE, usesPocketServer)
         {
         }
 

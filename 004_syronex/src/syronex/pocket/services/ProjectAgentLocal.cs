@@ -553,7 +553,7 @@ namespace syronex.pocket.services {
 			var task = Task.Run(() => {
 				syronex.pocket.common.services.ProjectArray clientProject = null;
 				List<int> list = new List<int>();
-				if (NetserverHelper.NetserverVersion >= NetserverVersions.UserVersionEightTwo)
+				if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
 				{
 					list = FavouriteWrapper.GetFavourites("project", UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId).CatchAndLogExceptions().Result.Select(favourite => favourite.RecordId).ToList();
 				}
@@ -790,7 +790,7 @@ namespace syronex.pocket.services {
 		/// </summary>
 		public virtual void AddProjectFavourite(int ProjectId) {
 			var task = Task.Run(() => {
-				if (NetserverHelper.NetserverVersion >= NetserverVersions.UserVersionEightTwo)
+				if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
 				{
 					if (ProjectId > 0) {
 						FavouriteWrapper.AddFavourite("project", ProjectId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, "Saved in Pocket client").CatchAndLogExceptions().Wait();
@@ -813,7 +813,7 @@ namespace syronex.pocket.services {
 		/// </summary>
 		public virtual void RemoveProjectFavourite(int ProjectId) {
 			var task = Task.Run(() => {
-				if (NetserverHelper.NetserverVersion >= NetserverVersions.UserVersionEightTwo)
+				if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
 				{
 					if (ProjectId > 0) {
 						FavouriteWrapper.RemoveFavourite("project", ProjectId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId).CatchAndLogExceptions();

@@ -19,7 +19,7 @@ namespace syronex.pocket.services
 	/// </summary>
 	public class SaleAgentCached : SQLiteAgent<ISaleAgent>, ISaleAgent
 	{
-		public SaleAgentCached(Model model, bool usesPocketServer) : base(model, ApplicationType.Sale, usesPocketServer)
+		public SaleAgentCached(Model model, bool usesPocketServer) : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.SALE_SERVICE, usesPocketServer)
 		{
 		}
 
@@ -413,7 +413,7 @@ namespace syronex.pocket.services
 			// Group owners go in the group slot and every other owner in the last id slot, so the
 			// same query always yields the same array cache key; ownerType Group with ownerId 12
 			// passes 12 then 0, otherwise 0 then 12.
-			int objectId = ArchiveQuery.GetObjectId(requestType, ownerType, ownerType == ArchiveServiceOwnerType.Group ? ownerId : 0, associateId, statuses, ownerType == ArchiveServiceOwnerType.Group ? 0 : ownerId, skipCompleted, startDate, endDate, pageIdx, pageCount);
+			int objectId = ArchiveQuery.GetObjectId(requestType, ownerType, ownerType == ArchiveQuery.OWNER_GROUP ? ownerId : 0, associateId, statuses, ownerType == ArchiveQuery.OWNER_GROUP ? 0 : ownerId, skipCompleted, startDate, endDate, pageIdx, pageCount);
 
 			if (UsePocketOfflineCache)
 			{

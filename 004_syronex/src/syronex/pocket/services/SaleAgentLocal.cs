@@ -909,7 +909,7 @@ namespace syronex.pocket.services
             {
                 // With a server older than N82 no response is sent at all. A null favourites
                 // result throws in Select rather than giving an empty list.
-                if (NetserverHelper.NetserverVersion >= NetserverVersionDefinition.N82)
+                if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                 {
                     var favouriteIds = FavouriteWrapper.GetFavourites("sale", UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId)
                         .CatchAndLogExceptions()
@@ -938,7 +938,7 @@ namespace syronex.pocket.services
         {
             Task task = Task.Run(() =>
             {
-                if (NetserverHelper.NetserverVersion >= NetserverVersionDefinition.N82)
+                if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                 {
                     if (saleId > 0)
                     {
@@ -964,7 +964,7 @@ namespace syronex.pocket.services
         {
             Task task = Task.Run(() =>
             {
-                if (NetserverHelper.NetserverVersion >= NetserverVersionDefinition.N82)
+                if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                 {
                     if (saleId > 0)
                     {
@@ -1046,7 +1046,7 @@ namespace syronex.pocket.services
                         // Favourite flags are shown only from N82 on, and earlier versions mark
                         // none as favourite. The version comes from ClientHelper here, not
                         // NetserverHelper as in the methods above.
-                        if(ClientHelper.Instance.CurrentNetserverVersion >= NetserverVersionDefinition.N82)
+                        if(ClientHelper.Instance.CurrentNetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                         {
                             // Favourite
                             var favourites = FavouriteWrapper.GetFavourites("sale", UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId).CatchAndLogExceptions().Result;

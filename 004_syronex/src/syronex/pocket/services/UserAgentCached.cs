@@ -14,7 +14,7 @@ namespace syronex.pocket.services
     {
         #region Constructors
 
-        public UserAgentCached(Model model, bool usesPocketServer) : base(model, ResponseBase.Responsetype.LoginResponse, usesPocketServer) { }
+        public UserAgentCached(Model model, bool usesPocketServer) : base(model, syronex.pocket.common.message.ZenreTixMessageFactory.SO_PRINCIPAL_SERVICE, usesPocketServer) { }
 
         protected override IUserAgent CreateOnlineAgent(bool usesPocketServer)
         {
@@ -35,7 +35,7 @@ namespace syronex.pocket.services
             LoginResponse loginResponse = response as LoginResponse;
             if (loginResponse != null && !loginResponse.IsFromCache)
             {
-                if (response.getType() == ResponseBase.Responsetype.SystemMessage || response.getType() == ResponseBase.Responsetype.GetExchangeServerVersionResponse)
+                if (response.getType() == LoginRequest.SYSTEM_MESSAGE || response.getType() == ResponseBase.Responsetype.GetExchangeServerVersionResponse)
                 {
                     ret = true;
                 }

@@ -155,11 +155,11 @@ namespace syronex.pocket.services
                             // The 8.0 setup always runs. The later steps only add to it when the
                             // server version is high enough.
                             SetupStartupDataForNetserver80(startupData, user, ref answer);
-                            if (NetserverHelper.NetserverVersion >= Version.NET82)
+                            if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82)
                             {
                                 SetupStartupDataForNetserver82(startupData, user, ref answer);
                             }
-                            if (NetserverHelper.NetserverVersion >= Version.NET85)
+                            if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85)
                             {
                                 SetupStartupDataForNetserver85(startupData, user, ref answer);
                             }
@@ -224,10 +224,10 @@ namespace syronex.pocket.services
 							}
                             
 							SetupStartupDataForNetserver80(startupData, user, ref answer);
-							if (NetserverHelper.NetserverVersion >= Version.NET82) {
+							if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82) {
 								SetupStartupDataForNetserver82 (startupData, user, ref answer);
 							}
-                            if (NetserverHelper.NetserverVersion >= Version.NET85)
+                            if (NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services85)
                             {
                                 SetupStartupDataForNetserver85(startupData, user, ref answer);
                             }
@@ -327,8 +327,8 @@ namespace syronex.pocket.services
 						Name = String.IsNullOrEmpty(webPanel.Name)? webPanel.Url : webPanel.Name,
 						OriginalURL = webPanel.Url,
 						Location = syronex.pocket.services.WebPanelHelper.GetWeldeVelNavigationValue(webPanel.VisibleIn),
-						DbType = Database.Server,
-						Type = WebPanel.WEBPANEL_TYPE.CRM7
+						DbType = syronex.pocket.services.WebPanelHelper.WEBPANEL_DB_TYPE.WEBSERVICE,
+						Type = syronex.pocket.services.WebPanelHelper.WEBPANEL_TYPE.CRM7
 					}));
                 }
 			}

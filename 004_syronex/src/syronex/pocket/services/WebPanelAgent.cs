@@ -1,5 +1,6 @@
 using syronex.pocket.common.services;
 using syronex.pocket.model;
+using syronex.pocket.client;
 using System.Collections.Generic;
 
 namespace syronex.pocket.services

@@ -2,6 +2,7 @@ using Netserver.Services;
 using syronex.pocket.common.services;
 using syronex.pocket.common.util;
 using syronex.pocket.util;
+using syronex.pocket.model;
 using WeldeVel;
 using WeldeVel.Threading;
 using ZenreTix.CRM.ArchiveLists;
@@ -19,6 +20,65 @@ namespace syronex.pocket.services
 	public class WebPanelHelper
 	{
 		public const string WEBPANEL_PREFERENCE_SECTION = "PocketTasks";
+
+		/// <summary>
+		/// Type of a panel. Panels from preferences without a Type, from the extapp table and
+		/// the system panels of the startup data are all shown as web panels.
+		/// </summary>
+		public static class WEBPANEL_TYPE
+		{
+			public const int INTERNAL = WebPanel.TYPE_WEBPANEL;
+			public const int EXTERNAL = WebPanel.TYPE_WEBPANEL;
+			public const int CRM7 = WebPanel.TYPE_WEBPANEL;
+		}
+
+		/// <summary>
+		/// Where a panel is stored (WebPanel.DbType): 0 and 1 are the preference rows of
+		/// PreferenceType, WEBSERVICE a panel the server defines, which is read-only here.
+		/// </summary>
+		public static class WEBPANEL_DB_TYPE
+		{
+			public const int WEBSERVICE = 2;
+		}
+
+		/// <summary>
+		/// DbType of a panel read from a preference: a system preference (the Id holds its
+		/// location and index) or a user preference row.
+		/// </summary>
+		public enum PreferenceType
+		{
+			System = 0,
+			User = 1,
+		}
+
+		/// <summary>Application types of the extapp table that are web panels.</summary>
+		public enum AppType
+		{
+			WebFieldPanel = 1,
+			WebContactPanel = 2,
+			WebCompanyPanel = 3,
+		}
+
+		/// <summary>
+		/// The screen a server-defined panel is shown on, as the WebPanel.LOCATION_ the screens
+		/// ask for. Places the app has no screen for get locations past the app's own.
+		/// </summary>
+		public enum WEBPANEL_LOCATION
+		{
+			NOPANEL = WebPanel.LOCATION_UNKNOWN,
+			CONTACT_PANEL = WebPanel.LOCATION_PERSON,
+			COMPANY_PANEL = WebPanel.LOCATION_CONTACT,
+			PROJECT_PANEL = WebPanel.LOCATION_PROJECT,
+			SALE_PANEL = WebPanel.LOCATION_SALE,
+			DIARY_APPOINTMENT_PANEL = WebPanel.LOCATION_APPOINTMENT,
+			DOCUMENT_PANEL = WebPanel.LOCATION_DOCUMENT,
+			ACTIVITY_PANEL = 20,
+			AGENT_PANEL = 21,
+			ARCHIVE_APPOINTMENT_PANEL = 22,
+			CASE_PANEL = 23,
+			CREATE_CONTACT_PANEL = 24,
+			SELECTION_PANEL = 25,
+		}
 
 		protected IFindWrapper _FindWrapper;
 		protected IPreferenceWrapper _PreferenceWrapper;
