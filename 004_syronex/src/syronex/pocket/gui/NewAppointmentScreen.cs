@@ -1648,7 +1648,7 @@ namespace syronex.pocket.gui
 				SetValuesToLocalEntity();
 				NewAppointmentDateWidgetListener datetimeWidgetListener = new NewAppointmentDateWidgetListener(appointmentModel,
 																											   delegate { UpdateSection(SectionNameWhen); });
-				WeldeVel.NativeHelper.NativeHook.SelectDate(appointmentEntity.StartDate, appointmentEntity.EndDate, SelectStartTimeOnly: true, CancelOnBack: false, appointmentEntity.IsAlldayEvent, datetimeWidgetListener);
+				WeldeVel.NativeHelper.NativeHook.SelectDate(appointmentEntity.StartDate, appointmentEntity.EndDate, true, false, appointmentEntity.IsAlldayEvent, datetimeWidgetListener);
 			}
 			else if (appointmentEntity != null)
 			{

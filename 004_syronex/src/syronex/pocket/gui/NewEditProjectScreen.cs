@@ -339,10 +339,9 @@ namespace syronex.pocket.gui
 
         public override void ModelUpdated(Model model, int responseType, int id, bool responseFromCache)
         {
-            // A PROJECT_ENTITY response here is handled as the contact-members answer. Those
-            // members are appended to the entity's existing members, not swapped in for them, and
-            // duplicates are not removed.
-            if ((model == _projectModel) && (responseType == ModelConstants.PROJECT_ENTITY))
+            // The contact-members answer: those members are appended to the entity's existing
+            // members, not swapped in for them, and duplicates are not removed.
+            if ((model == _projectModel) && (responseType == ModelResponse.GET_PROJECT_MEMBERS_FROM_CONTACT))
             {
 
                 var projectEntity = _projectModel.ProjectEntity;
@@ -368,7 +367,7 @@ namespace syronex.pocket.gui
                 }
                 return;
             }
-            else  if ((model == _projectModel) && (responseType == ModelConstants.GET_PROJECT_STATUSES_RESPONSE))
+            else  if ((model == _projectModel) && (responseType == ModelResponse.GET_MDOLIST))
             {
                 // The first status returned becomes the default, but only when no status has been
                 // set yet and the entity's type still equals the type the statuses were fetched

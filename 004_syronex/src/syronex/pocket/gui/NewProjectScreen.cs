@@ -1075,7 +1075,7 @@ namespace syronex.pocket.gui
 
         public override void modelSaved(Model model, int updateType, int id)
         {
-            if (model is ProjectModel && updateType == (int)MDOModel.Actions.SubscribeProjectImageUpdates && id == Carrier.ProjectId)
+            if (model is ProjectModel && updateType == ModelResponse.SAVE_PROJECT_IMAGE && id == Carrier.ProjectId)
             {
                 _collapsableHeader.UpdateImage(id, true);
             }

@@ -686,19 +686,20 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// Replies are routed by model and response type. Only the unmatched ones, and
-        /// GET_ALL_FIELDS_RECEIVED, reach the base.
+        /// Replies are routed by model and response type. Only the unmatched ones, and the sale
+        /// entity (GET_SALE_ENTITY), reach the base. A person image is the owner's when its id is
+        /// the sale's person, else a stakeholder's.
         /// </summary>
         public override void ModelUpdated(Model model, int responseType, int id, bool responseFromCache)
         {
-            if (model == _saleModel && responseType == (int)ModelResponseEX.SALE_LIST_RECEIVED)
+            if (model == _saleModel && responseType == MDORequest.GET_LIST)
             {
                 if (_saleStageAndOwnerSection != null)
                 {
                     UpdateSection(_saleStageAndOwnerSection);
                 }
             }
-            else if (model == documentModel && responseType == (int)ModelResponseEX.LINKS_LIST_RECEIVED)
+            else if (model == documentModel && responseType == DocumentRequest.GetLinks)
             {
                 // Links replies are ignored during a page update and before the entity is set,
                 // because the section is rebuilt then anyway.
@@ -710,11 +711,11 @@ namespace syronex.pocket.gui
                     }
                 }
             }
-            else if (model == documentModel && responseType == (int)ModelResponseEX.DOCUMENTCONTENTRECEIVED)
+            else if (model == documentModel && responseType == DocumentRequest.GET_OPEN_DOCUMENT_URL)
             {
                 DocumentHelper.DisplayDocument(this, _openDocumentWidget, documentModel.LocalDocumentUrl, documentModel.DocumentURL, documentModel.DocumentName);
             }
-            else if (model == appointmentModel && responseType == (int)ModelResponseEX.FOLLOWUPLISTRECEIVED)
+            else if (model == appointmentModel && responseType == AppointmentRequest.GET_SALE_FOLLOWUPS)
             {
                 // Follow-ups are redrawn only when their tab is showing; otherwise the reply waits
                 // in the model until the tab is opened.
@@ -726,25 +727,25 @@ namespace syronex.pocket.gui
                 }
             }
             else if (model == _favouritesModel
-                && (responseType == (int)ModelResponseEX.SALE_ADDED || responseType == (int)ModelResponseEX.SALE_REMOVED))
+                && (responseType == SaleRequest.AddFavouriteSale || responseType == SaleRequest.RemoveFavouriteSale))
             {
                 _saleHeader.FavoriteToggleEnabled = _favouritesModel.isSaleFavourite(Carrier.SaleId);
             }
-            else if (model == _personModel && responseType == (int)ModelResponseEX.PERSON_LIST_RECEIVED)
+            else if (model == _personModel && responseType == BlobRequest.GET_PERSONLIST_IMAGES && id == Carrier.PersonId)
             {
                 if (_saleStageAndOwnerSection != null)
                 {
                     _saleStageAndOwnerSection.UpdateImage();
                 }
             }
-            else if (model == _contactModel && responseType == (int)ModelResponseEX.CONTACT_LIST_RECEIVED)
+            else if (model == _contactModel && responseType == BlobRequest.GET_CONTACT_IMAGE)
             {
                 if (_saleStageAndOwnerSection != null)
                 {
                     _saleStageAndOwnerSection.UpdateImage();
                 }
             }
-            else if (model == _saleModel && responseType == (int)ModelResponseEX.GET_ALL_FIELDS_RECEIVED)
+            else if (model == _saleModel && responseType == SaleRequest.GET_SALE_ENTITY)
             {
                 if (_saleModel.SaleEntity != null)
                 {
@@ -763,7 +764,7 @@ namespace syronex.pocket.gui
 
                 base.ModelUpdated(model, responseType, id, responseFromCache);
             }
-            else if (model == _personModel && responseType == (int)ModelResponseEX.PERSON_ADDED)
+            else if (model == _personModel && responseType == BlobRequest.GET_PERSONLIST_IMAGES)
             {
                 if (_stakeholderList != null)
                 {
@@ -881,7 +882,7 @@ namespace syronex.pocket.gui
         /// </summary>
         public override void modelSaved(Model model, int responseType, int id)
         {
-            if (responseType == (int)ModelResponseEX.ENTITY_SAVED && model != _saleModel
+            if (responseType == SaleRequest.SAVE_SALE_ENTITY && model != _saleModel
                 && id == Carrier.SaleId)
             {
                 ForceRefreshDataNeeded = true;
@@ -891,7 +892,7 @@ namespace syronex.pocket.gui
 
             // A new activity always invalidates the follow-ups. On the activities tab they reload
             // now; on other tabs the list is only emptied and reloads when the tab is opened.
-            if (responseType == (int)ModelResponseEX.NEW_ACTIVITY_ADDED)
+            if (responseType == RequestType.SAVE)
             {
                 displayedFollowups = null;
                 appointmentModel.reset();

@@ -254,7 +254,7 @@ namespace syronex.pocket.gui
         {
             modelRequestFailed(model, response);
 
-            if (response != null && response.getType() == ModelUpdateType.CLIENTGETPROJECTIMAGE_COMPLETED)
+            if (response != null && response.getType() == ModelResponse.GET_PROJECT_IMAGE)
             {
                 // A failed image fetch drops the cached entry for this project, so the image tab
                 // does not keep reporting a cached image that never arrived. The store used
@@ -585,7 +585,7 @@ namespace syronex.pocket.gui
         {
             // Project deletion is not passed to the base. The deleted alert in updatePage handles
             // it instead.
-            if (updateType != ModelUpdateType.PROJECT_DELETED)
+            if (updateType != ModelResponse.DELETE_PROJECT)
             {
                 base.modelDeleted(model, updateType);
             }
@@ -1146,7 +1146,7 @@ namespace syronex.pocket.gui
 
         private void OpenDocument(ThreeLinerContent threelinerContent, int documentId)
         {
-            // The row that was tapped is kept so that, when GETDOCUMENTCONTENT_COMPLETED arrives,
+            // The row that was tapped is kept so that, when the document content answer arrives,
             // the document opens from that row. Only one open request is tracked at a time, and a
             // newer tap replaces the older one.
             _openDocumentWidget = threelinerContent;
@@ -1155,20 +1155,20 @@ namespace syronex.pocket.gui
 
         public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)
         {
-            if (model == documentModel && updateType == ModelUpdateType.GETDOCUMENTCONTENT_COMPLETED)
+            if (model == documentModel && updateType == DocumentRequest.GET_OPEN_DOCUMENT_URL)
             {
                 // This uses whichever row was tapped last. If it completes when no tap has
                 // happened, a null widget is passed on.
                 DocumentHelper.DisplayDocument(this, _openDocumentWidget, documentModel.LocalDocumentUrl, documentModel.DocumentURL, documentModel.DocumentName);
             }
-            else if (model == favouritesModel && updateType == ModelUpdateType.CHECK_FOR_FAVOURITES_COMPLETED)
+            else if (model == favouritesModel && updateType == ProjectRequest.GET_FAVOURITE_PROJECTS)
             {
                 if (projectHeader != null)
                 {
                     projectHeader.updateFavouriteStatus(Project.ProjectId);
                 }
             }
-            else if (model == saleModel && updateType == ModelUpdateType.CLIENT_GETSALELIST_COMPLETED)
+            else if (model == saleModel && updateType == SaleRequest.POCKET_GET_SALES_BY_DATE_AND_OWNER)
             {
                 if (tabNavigator.getActiveTabId() == (int)TabName.Sales)
                 {
@@ -1177,7 +1177,7 @@ namespace syronex.pocket.gui
                     invalidateLayout();
                 }
             }
-            else if (model == projectModel && updateType == ModelUpdateType.PROJECT_MEMBERS_UPDATED)
+            else if (model == projectModel && updateType == ModelResponse.GET_PROJECT_MEMBERS)
             {
                 if (tabNavigator.getActiveTabId() == (int)TabName.ProjectMembers)
                 {
@@ -1186,7 +1186,7 @@ namespace syronex.pocket.gui
                     invalidateLayout();
                 }
             }
-            else if (model == personModel && updateType == ModelUpdateType.GET_MOBILE_NUMBER)
+            else if (model == personModel && updateType == PersonRequest.GET_PERSONS_FOR_SMS)
             {
                 MessageEntity message = new MessageEntity();
                 if (_helper.ApplicationSetting.getAddSignatureToSMS())
@@ -1220,7 +1220,7 @@ namespace syronex.pocket.gui
                     _helper.showMessageBox(this, Properties.WARNING, ResourceStrings.SR_SMS_SEND_TO_ALL_NO_PERSONS, 2);
                 }
             }
-            else if (model == personModel && updateType == ModelUpdateType.GET_EMAIL_ADDRESSES)
+            else if (model == personModel && updateType == PersonRequest.GET_PERSONS_FOR_MAIL)
             {
                 if (personModel.getPersons() != null && personModel.getPersons().Length > 0)
                 {
@@ -1233,12 +1233,12 @@ namespace syronex.pocket.gui
                 {
                     // This branch only runs for GET_EMAIL_ADDRESSES, so the condition always picks
                     // the no-mail-address text.
-                    _helper.showMessageBox(this, Properties.WARNING, updateType == ModelUpdateType.GET_MOBILE_NUMBER
+                    _helper.showMessageBox(this, Properties.WARNING, updateType == PersonRequest.GET_PERSONS_FOR_SMS
                                                                                ? ResourceStrings.SR_CONTACT_NO_MOBILE_NUMBER
                                                                                : ResourceStrings.SR_CONTACT_NO_MAIL_ADDRESS, 2);
                 }
             }
-            else if (model == personModel && updateType == ModelUpdateType.PERSON_THUMBNAIL_UPDATED)
+            else if (model == personModel && updateType == BlobRequest.GET_PERSONLIST_IMAGES)
             {
                 if (projectMemberList != null)
                 {

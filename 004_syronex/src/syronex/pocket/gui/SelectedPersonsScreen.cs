@@ -152,12 +152,12 @@ namespace syronex.pocket.gui
 		/// <param name="model">the Model that was updated</param>
 		/// <param name="responseType">the ResponseType that was triggered</param>
 		/// <param name="id">the Id of the Model</param>
-		/// <remarks>If responsetype is PersonImageUpdated then locate the person in _listWidget and update its image.</remarks>
+		/// <remarks>If the responsetype is a person list image then locate the person in _listWidget and update its image.</remarks>
 		public override void ModelUpdated(Model model, int responseType, int id, bool responseFromCache)
 		{
 			// Only image updates from this screen's own person model are handled here; every other
 			// callback goes to the base class.
-			if (model == _personModel && responseType == (int)ResponseTypes.personImageUpdated)
+			if (model == _personModel && responseType == syronex.pocket.common.services.BlobRequest.GET_PERSONLIST_IMAGES)
 			{
                 if (_listWidget != null) {
                     ThreeLinerContent[] curPageContent = _listWidget.getContent();
