@@ -31,16 +31,11 @@ namespace Android.App
         /// <summary>How long the app may stay busy after a step before the screen is printed.</summary>
         public TimeSpan SettleTimeout { get; set; } = TimeSpan.FromSeconds(20);
 
-        /// <summary>Starts the app as tapping its icon does: the application (the app's own, marked
-        /// [Application], or a plain one) is created, then the activity marked MainLauncher.</summary>
+        /// <summary>Starts the activity marked MainLauncher, as tapping the app's icon does.</summary>
         public void Start()
         {
-            var types = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).ToList();
-            var appType = types.FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null);
-            var application = appType == null ? new Application() : (Application)Activator.CreateInstance(appType);
-            Application.SetCurrent(application);
-            application.OnCreate();
-            var type = types.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types)
+                .FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             if (type == null)
                 throw new InvalidOperationException("No activity is marked MainLauncher.");
             Application.Context.StartActivity(new Intent(Application.Context, type) { Action = Intent.ActionMain });
@@ -88,10 +83,7 @@ namespace Android.App
                 lines.Add("  text \"" + text.Text + "\" at " + (int)text.Bounds.Left + "," + (int)text.Bounds.Top);
             if (Window != null)
                 ListViews(Window.DecorView, 0, 0, lines);
-            List<Dialog> dialogs;
-            lock (Dialog.Showing)
-                dialogs = Dialog.Showing.ToList();
-            foreach (var dialog in dialogs)
+            foreach (var dialog in Dialog.Showing.ToList())
             {
                 lines.Add("  dialog \"" + dialog.Title + "\"" + (dialog is AlertDialog a ? " \"" + a.Message + "\" buttons: " + string.Join(" | ", a.ButtonTexts) : ""));
             }
@@ -131,18 +123,9 @@ namespace Android.App
             Settle();
         }
 
-        /// <summary>Presses the shown dialog's button of that text, else taps the middle of the
-        /// first drawn text that holds the given text.</summary>
+        /// <summary>Taps the middle of the first drawn text that holds the given text.</summary>
         public bool TapText(string text)
         {
-            AlertDialog dialog;
-            lock (Dialog.Showing)
-                dialog = Dialog.Showing.OfType<AlertDialog>().LastOrDefault();
-            if (dialog != null && dialog.Click(text))
-            {
-                Settle();
-                return true;
-            }
             var op = Texts().FirstOrDefault(o => o.Text == text) ?? Texts().FirstOrDefault(o => o.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
             if (op == null)
                 return false;

@@ -34,7 +34,6 @@ namespace PocketAndroid
 
 		readonly Dictionary<int, Action<Permission>> _permissionCallbacks = new Dictionary<int, Action<Permission>>();
 		ZenreTixMidlet _midlet;
-		bool _paused;
 
 		public static MainActivity getInstance() => _instance;
 
@@ -74,17 +73,12 @@ namespace PocketAndroid
 		protected override void OnResume()
 		{
 			base.OnResume();
-			// The first resume follows OnCreate, which has started the midlet already.
-			if (_paused)
-			{
-				_paused = false;
+			if (_midlet.IsInitialized)
 				AsyncHelper.RunAsync(() => _midlet.ResumeAppAsync());
-			}
 		}
 
 		protected override void OnPause()
 		{
-			_paused = true;
 			_midlet.pauseApp();
 			base.OnPause();
 		}
