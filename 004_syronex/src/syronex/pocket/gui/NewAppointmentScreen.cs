@@ -1449,18 +1449,18 @@ namespace syronex.pocket.gui
 		{
 			if (model == documentModel)
 			{
-				if (responseType == DocumentModel.TYPE_LINKS_BY_ID_UDPATED && !IsUpdatingPage && appointmentModel.AppointmentEntity != null)
+				if (responseType == OperationConstants.GET_LINKS && !IsUpdatingPage && appointmentModel.AppointmentEntity != null)
 				{
 					UpdateSection(SectionNameLinks);
 				}
 			}
 			else if(model == appointmentModel && 
-				    responseType == AppointmentModel.VISIBILITY_DATA_HAS_BEEN_UPDATED && AppointmentId == id)
+				    responseType == AppointmentRequest.CLEAN_UP_BOOKING_DELETED && AppointmentId == id)
 			{
 				switchToPreviousScreen();
 			}
 
-			if (model == appointmentModel && responseType == AppointmentModel.TYPE_TASKLISTITEM_DATA_HAS_BEEN_UPDATED)
+			if (model == appointmentModel && responseType == AppointmentRequest.GetTaskListItem)
 			{
 				TaskListItem taskListItem = appointmentModel.TaskListItem;
 				AppointmentEntity entity = appointmentModel.AppointmentEntity;
@@ -1485,27 +1485,27 @@ namespace syronex.pocket.gui
 					UpdateSection(SectionNameDetails);
 				}
 			}
-			else if (model == appointmentModel && (responseType == AppointmentModel.TYPE_ENTITY_DATA_HAS_BEEN_FETCHED ||
-											  	 responseType == AppointmentModel.TYPE_SEEN_DATA_HAS_BEEN_UPDATED ||
-											  	 responseType == AppointmentModel.TYPE_ACCEPT_REJECT_ASSIGNED_HAS_BEEN_UPDATED))
+			else if (model == appointmentModel && (responseType == AppointmentRequest.TOGGLE_APPOINTMENT_STATUS ||
+											  	 responseType == AppointmentRequest.SET_SEEN ||
+											  	 responseType == AppointmentRequest.ACCEPT_REJECTED))
 			{
 				// Any entity fetch or status change ends wait mode and forces a full refresh.
 				setEnableWaitMode(false);
 				ForceRefreshDataNeeded = true;
 				updateNeeded();
 			}
-			else if (model == personModel && (responseType == PersonModel.TYPE_SMS_APPOINTMENT_PARTICIPANTS))
+			else if (model == personModel && (responseType == PersonRequest.GET_PERSONS_FOR_SMS))
 			{
 				_activitiesTaskMenu.SendSMS(this, personModel.getPersons());
 			}
-			else if (model == personModel && (responseType == PersonModel.TYPE_MAIL_SENT_PARTICIPANTS))
+			else if (model == personModel && (responseType == PersonRequest.GET_PERSONS_FOR_MAIL))
 			{
 				_activitiesTaskMenu.SendMail(this, personModel.getPersons());
 			}
 			else if (model == appointmentModel && (
 						(responseType == 40) ||
-						(responseType == AppointmentModel.TYPE_APPOINTMENT_ENTITY_BASED_ON_EXISTING_HAS_BEEN_CREATED) ||
-						(responseType == AppointmentModel.TYPE_DEFAULT_ENTITY_BY_TASK_AND_ASSOCIATE_HAS_BEEN_CREATED)
+						(responseType == AppointmentRequest.CreateAppointmentEntityBasedOnExisting) ||
+						(responseType == AppointmentRequest.CREATE_DEFAULT_APPOINTMENT_ENTITY_BY_TYPE_AND_ASSOCIATE)
 					)
 			)
 			{
@@ -1550,7 +1550,7 @@ namespace syronex.pocket.gui
 
 		public override void modelSaved(syronex.pocket.model.Model model, int updateType, int id)
 		{
-			if (model is syronex.pocket.model.DocumentModel && updateType == DocumentModel.TYPE_DOCUMENT_INSERTED)
+			if (model is syronex.pocket.model.DocumentModel && updateType == OperationConstants.SAVE_NEW_DOCUMENT_ENTITY)
 			{
 				DocumentEntity document = (model as DocumentModel).getDocumentEntity();
 				DocumentEx mdoListItem = new DocumentEx
@@ -1601,7 +1601,7 @@ namespace syronex.pocket.gui
 				UpdateSection(SectionNameLinks);
 				return;
 			}
-			else if (model is syronex.pocket.model.AppointmentModel && updateType == AppointmentModel.TYPE_APPOINTMENT_ENTITY_HAS_BEEN_INSERTED)
+			else if (model is syronex.pocket.model.AppointmentModel && updateType == RequestType.SAVE)
 			{
 				// In view mode, the saved entity replaces the shown one, and the participant cache
 				// is reset so it reloads.

@@ -750,7 +750,7 @@ namespace syronex.pocket.gui
 			// The documents tab can include e-mails, so a new e-mail list invalidates it. The
 			// active tab reloads now; otherwise the list is emptied so stale rows are not shown
 			// when the user switches to it.
-			if (model is EMailModel && responseType == EMailModel.EMAIL_LIST)
+			if (model is EMailModel && responseType == EMailRequest.SEND_EMAILS)
 			{
 				_displayedDocuments = null;
 				_documentModel.reset();
@@ -765,23 +765,23 @@ namespace syronex.pocket.gui
 					_documentList.setContent(null);
 				}
 			}
-			else if (model == _documentModel && responseType == DocumentModel.DOCUMENT_CONTENT)
+			else if (model == _documentModel && responseType == OperationConstants.GET_DOCUMENT_INFO)
 			{
 				DocumentHelper.DisplayDocument(this, _openDocumentWidget, _documentModel.LocalDocumentUrl, _documentModel.DocumentURL, _documentModel.DocumentName);
 			}
-			else if ((responseType == ContactModel.CONTACT_IMAGE || responseType == ContactModel.GET_CONTACT_IMAGE) && id == Contact.ContactId)
+			else if ((responseType == BlobRequest.SET_CONTACT_IMAGE || responseType == BlobRequest.GET_CONTACT_IMAGE) && id == Contact.ContactId)
 			{
 				UpdateContactImage(true);
 			}
-			else if (model == _contactModel && responseType == ContactModel.DATALIST && id == Contact.ContactId)
+			else if (model == _contactModel && responseType == BlobRequest.REMOVE_CONTACT_IMAGE && id == Contact.ContactId)
 			{
 				UpdateContactImage(true);
 			}
-			else if (model == FavouritesModel.getInstance() && (responseType == FavouritesModel.FAVOURITES_UPDATE || responseType == ContactModel.DATALIST || responseType == ContactModel.GET_CONTACT_IMAGE))
+			else if (model == FavouritesModel.getInstance() && (responseType == MDORequest.GET_LIST || responseType == ContactRequest.RemoveContactFavourite || responseType == ContactRequest.AddContactFavourite))
 			{
 				_contactHeader.FavoriteToggleEnabled = FavouritesModel.getInstance().isContactFavourite(Contact.ContactId);
 			}
-			else if (model == FavouritesModel.getInstance() && (responseType == FavouritesModel.FAVOURITES_UPDATE_LIST || responseType == FavouritesModel.FAVOURITES_UPDATE_PERSON || responseType == FavouritesModel.FAVOURITES_LIST))
+			else if (model == FavouritesModel.getInstance() && (responseType == PersonRequest.SAVE_FAVOURITE_PERSONS || responseType == PersonRequest.AddFavouritePerson || responseType == PersonRequest.GetFavoriteContactsPersons))
 			{
 				ThreeLinerContent[] thrlinerCont = _personList?.getContent();
 				if (thrlinerCont != null)
@@ -798,7 +798,7 @@ namespace syronex.pocket.gui
 					}
 				}
 			}
-			else if (model == _contactModel && responseType == ContactModel.CONTACT)
+			else if (model == _contactModel && responseType == ContactRequest.GET_CONTACT_ENTITY)
 			{
 				// Runs off the calling thread; exceptions are only logged. base.ModelUpdated below
 				// still runs at once, without waiting for this task.
@@ -819,7 +819,7 @@ namespace syronex.pocket.gui
 				});
 				base.ModelUpdated(model, responseType, id, responseFromCache);
 			}
-			else if (model == _personModel && responseType == PersonModel.PERSONIMAGE)
+			else if (model == _personModel && responseType == BlobRequest.GET_PERSONLIST_IMAGES)
 			{
 				if (_personList != null)
 				{
@@ -846,7 +846,7 @@ namespace syronex.pocket.gui
 					UpdatePersonImages();
 				}
 			}
-			else if (model == _projectModel && responseType == ProjectModel.PROJECTIMAGE)
+			else if (model == _projectModel && responseType == ModelResponse.GET_FIRST_UNCACHED_IMAGE)
 			{
 				if (_projectList != null)
 				{
@@ -857,7 +857,7 @@ namespace syronex.pocket.gui
 						{
 							for (int i = 0; i < content.Length; i++)
 							{
-								if (content[i].getType() == ThreeLinerGenerator.CONTENT_TYPE_PROJECT && content[i].getId() == id)
+								if (content[i].getType() == ThreeLinerContent.PROJECT && content[i].getId() == id)
 								{
 									if (content[i] is ProjectThreeLinerContent threelinerProject)
 									{
@@ -1202,7 +1202,7 @@ namespace syronex.pocket.gui
 			{
 				// Sales are listed by date, filtered by the task menu's open-only and mine-only
 				// settings.
-				_saleModel.getSaleListByOwner(Contact.ContactId, activitiesTaskMenu.isViewOnlyOpenSales(), activitiesTaskMenu.isViewOnlyMineSales(), SaleArray.SUBPAGE_SALES, "date");
+				_saleModel.getSaleListByOwner(Contact.ContactId, activitiesTaskMenu.isViewOnlyOpenSales(), activitiesTaskMenu.isViewOnlyMineSales(), OperationConstants.OWNER_TYPE_CONTACT, "date");
 				return false;
 			}
 			else

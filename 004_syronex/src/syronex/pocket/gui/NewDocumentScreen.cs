@@ -1074,7 +1074,7 @@ namespace syronex.pocket.gui
                     _downloadStartTime = DateTime.Now;
                     // Reporting progress 0 right away sets up the progress display before the
                     // first server update.
-                    if (_helper.IsDirectNetserver && _helper.CurrentNetserverVersion >= NetserverVersion.Nitro2015SP1)
+                    if (_helper.IsDirectNetserver && _helper.CurrentNetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services80)
                     {
                         // SERVER doesnt send update back to user unless it is different so we need to show the progress bar
                         DocumentDownloadProgressHandler(0);

@@ -960,7 +960,7 @@ namespace syronex.pocket.gui
             // A changed document link makes the cached document list stale. The list is reset,
             // then refetched only if the documents tab is showing; otherwise it is just emptied so
             // the next visit rebuilds it.
-            if (model is EMailModel && responseType == (int)EMailModel.Actions.UpdateEventIdForDocument)
+            if (model is EMailModel && responseType == EMailRequest.SEND_EMAILS)
             {
                 // Clearing the shown array forces SetDocuments to rebuild even if the new array
                 // compares equal.
@@ -977,11 +977,11 @@ namespace syronex.pocket.gui
                     _documentList.setContent((ThreeLinerContent[])null);
                 }
             }
-            else if (model == _projectModel && id == Carrier.ProjectId && responseType == (int)ProjectModel.Actions.GetProjectImage)
+            else if (model == _projectModel && id == Carrier.ProjectId && responseType == ModelResponse.GET_PROJECT_IMAGE)
             {
                 _collapsableHeader.UpdateImage(Carrier.ProjectId, true);
             }
-            else if (model == _personModel && responseType == (int)PersonModel.Actions.GetPersons)
+            else if (model == _personModel && responseType == PersonRequest.GET_PERSONS_FOR_MAIL)
             {
                 Person[] persons = _personModel.getPersons();
                 // A null or empty result means no member can be mailed, so a warning is shown
@@ -999,7 +999,7 @@ namespace syronex.pocket.gui
                     _helper.showMessageBox(this, Properties.WARNING, ResourceStrings.SR_CONTACT_NO_MAIL_ADDRESS, 2);
                 }
             }
-            else if (model == _personModel && responseType == (int)PersonModel.Actions.GetPersonsForSMSToAll) //150
+            else if (model == _personModel && responseType == PersonRequest.GET_PERSONS_FOR_SMS)
             {
                 MessageEntity message = new MessageEntity();
                 // The signature is set as the message body before any recipients are added.
@@ -1034,7 +1034,7 @@ namespace syronex.pocket.gui
                     _helper.showMessageBox(this, Properties.WARNING, ResourceStrings.SR_SMS_SEND_TO_ALL_NO_PERSONS, 2);
                 }
             }
-            else if (model == _personModel && responseType == (int)PersonModel.Actions.GetPersonImage)
+            else if (model == _personModel && responseType == BlobRequest.GET_PERSONLIST_IMAGES)
             {
                 if (_projectMemberList != null)
                 {
@@ -1079,7 +1079,7 @@ namespace syronex.pocket.gui
             {
                 _collapsableHeader.UpdateImage(id, true);
             }
-            else if (model == _projectModel && updateType == (int)ProjectModel.Actions.GetProjectEntityFromServer && id == Carrier.ProjectId)
+            else if (model == _projectModel && updateType == ModelResponse.UPDATE_PROJECT_IN_LIST && id == Carrier.ProjectId)
             {
                 if (_projectModel.ProjectEntity != null)
                 {
@@ -1087,7 +1087,7 @@ namespace syronex.pocket.gui
                 }
                 UpdateSection(_statusSection, true);
             }
-            else if (updateType == (int)DocumentModel.Actions.UpdateAppointment)
+            else if (updateType == RequestType.SAVE)
             {
                 _displayedFollowups = null;
                 _appointmentModel.reset();

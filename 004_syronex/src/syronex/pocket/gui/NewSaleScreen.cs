@@ -699,7 +699,7 @@ namespace syronex.pocket.gui
                     UpdateSection(_saleStageAndOwnerSection);
                 }
             }
-            else if (model == documentModel && responseType == DocumentRequest.GetLinks)
+            else if (model == documentModel && responseType == OperationConstants.GET_LINKS)
             {
                 // Links replies are ignored during a page update and before the entity is set,
                 // because the section is rebuilt then anyway.
@@ -711,7 +711,7 @@ namespace syronex.pocket.gui
                     }
                 }
             }
-            else if (model == documentModel && responseType == DocumentRequest.GET_OPEN_DOCUMENT_URL)
+            else if (model == documentModel && responseType == OperationConstants.GET_DOCUMENT_INFO)
             {
                 DocumentHelper.DisplayDocument(this, _openDocumentWidget, documentModel.LocalDocumentUrl, documentModel.DocumentURL, documentModel.DocumentName);
             }

@@ -1155,7 +1155,7 @@ namespace syronex.pocket.gui
 
         public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)
         {
-            if (model == documentModel && updateType == DocumentRequest.GET_OPEN_DOCUMENT_URL)
+            if (model == documentModel && updateType == OperationConstants.GET_DOCUMENT_INFO)
             {
                 // This uses whichever row was tapped last. If it completes when no tap has
                 // happened, a null widget is passed on.

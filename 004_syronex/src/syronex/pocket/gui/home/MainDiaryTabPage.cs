@@ -215,7 +215,7 @@ namespace syronex.pocket.gui.home
             {
                 // Diary changes only refresh the footer items; other updates from diaryModel go to
                 // the base, and updates from other models are ignored.
-                if(updateType == Model.UPDATE_TYPE_DIARY_CHANGE)
+                if(updateType == syronex.pocket.common.services.AppointmentRequest.GET_CAN_INSERT_FOR_ASSOCIATES)
                 {
                     updateAllTaskElements(!IsUpdatingPage);
                 }

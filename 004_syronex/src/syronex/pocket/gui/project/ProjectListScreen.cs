@@ -104,9 +104,9 @@ namespace syronex.pocket.gui.project
 
         public override void ModelUpdated(Model model, int updateType, int id, bool responseFromCache)
         {
-            // && binds tighter than ||, so TYPE_FAVORITES_CLEARED enters this branch from any
+            // && binds tighter than ||, so SAVE_FAVOURITE_PROJECTS enters this branch from any
             // model, not only from projectModel.
-            if (model == projectModel && updateType == Model.TYPE_PROJECT_IMAGE || updateType == Model.TYPE_FAVORITES_CLEARED)
+            if (model == projectModel && updateType == ModelResponse.GET_FIRST_UNCACHED_IMAGE || updateType == ProjectRequest.SAVE_FAVOURITE_PROJECTS)
             {
                 if (projectList != null)
                 {
@@ -138,13 +138,13 @@ namespace syronex.pocket.gui.project
             {
                 switch (updateType)
                 {
-                    case Model.TYPE_FAVORITES_PROJECT_DELETED:
-                    case Model.TYPE_FAVORITES_PROJECT_ADDED:
-                    case Model.TYPE_FAVORITES_PROJECT_IMAGE:
+                    case ProjectRequest.RemoveFavouriteProject:
+                    case ProjectRequest.AddFavouriteProject:
+                    case ProjectRequest.GET_PROJECT:
                     {
                         // A delete passes -1 instead of the id, so no single row is matched for a
                         // deleted favourite.
-                        UpdateFavoriteRow(projectList, ThreeLinerContent.PROJECT, updateType == Model.TYPE_FAVORITES_PROJECT_DELETED ? -1 : id);
+                        UpdateFavoriteRow(projectList, ThreeLinerContent.PROJECT, updateType == ProjectRequest.RemoveFavouriteProject ? -1 : id);
                         return;
                     }
                 }

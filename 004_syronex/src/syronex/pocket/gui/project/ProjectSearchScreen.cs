@@ -85,7 +85,7 @@ namespace syronex.pocket.gui.project
             {
                 switch (updateType)
                 {
-                    case Model.TYPE_PROJECT_AUTOCOMPLETE:
+                    case ModelResponse.GET_PROJECT_AUTO_COMPLETE:
                     {
                         // Autocomplete results use single-line rows, and an empty result shows "no
                         // data available" rather than the history text.
@@ -101,23 +101,23 @@ namespace syronex.pocket.gui.project
                 {
                     switch (updateType)
                     {
-                        case Model.TYPE_FAVORITES_PROJECT_ADDED:
-                        case Model.TYPE_FAVORITES_PROJECT_DELETED:
-                        case Model.TYPE_FAVORITES_PROJECT_IMAGE:
-                        case Model.TYPE_FAVORITES_CLEARED:
+                        case ProjectRequest.AddFavouriteProject:
+                        case ProjectRequest.RemoveFavouriteProject:
+                        case ProjectRequest.GET_PROJECT:
+                        case ProjectRequest.SAVE_FAVOURITE_PROJECTS:
                         {
                             // Both delete and clear pass -1, so no single row is matched. Add and
                             // image events pass the project id.
-                            UpdateFavoriteRow(resultList, ThreeLinerContent.PROJECT, updateType == Model.TYPE_FAVORITES_PROJECT_DELETED || updateType == Model.TYPE_FAVORITES_CLEARED ? -1 : id);
+                            UpdateFavoriteRow(resultList, ThreeLinerContent.PROJECT, updateType == ProjectRequest.RemoveFavouriteProject || updateType == ProjectRequest.SAVE_FAVOURITE_PROJECTS ? -1 : id);
                             return;
                         }
                     }
                 }
 
-                // && binds tighter than ||, so this also catches TYPE_FAVORITES_CLEARED from other
+                // && binds tighter than ||, so this also catches SAVE_FAVOURITE_PROJECTS from other
                 // models. Clears from the favourites model return above and never reach this
                 // check.
-                if (model == projectModel && updateType == Model.TYPE_PROJECT_IMAGE || updateType == Model.TYPE_FAVORITES_CLEARED)
+                if (model == projectModel && updateType == ModelResponse.GET_FIRST_UNCACHED_IMAGE || updateType == ProjectRequest.SAVE_FAVOURITE_PROJECTS)
                 {
                     if (resultList != null)
                     {
@@ -234,7 +234,7 @@ namespace syronex.pocket.gui.project
 
         /// <summary>
         /// Each keystroke passes the current text to the autocomplete model. The results come back
-        /// through ModelUpdated as TYPE_PROJECT_AUTOCOMPLETE.
+        /// through ModelUpdated as GET_PROJECT_AUTO_COMPLETE.
         /// </summary>
         public override void startAutoSearch(string searchText)
         {
