@@ -214,8 +214,18 @@ namespace SQLite.Net
 
         public int InsertAll(IEnumerable objects)
         {
+            return InsertAll(objects, true);
+        }
+
+        /// <summary>Without runInTransaction each row is written on its own.</summary>
+        public int InsertAll(IEnumerable objects, bool runInTransaction)
+        {
             int count = 0;
-            RunInTransaction(() => { foreach (object o in objects) count += Insert(o, false); });
+            Action insert = () => { foreach (object o in objects) count += Insert(o, false); };
+            if (runInTransaction)
+                RunInTransaction(insert);
+            else
+                insert();
             return count;
         }
 

@@ -5,6 +5,7 @@ using syronex.pocket.common.services;
 using syronex.pocket.util;
 using java.math;
 using WeldeVel.Utils;
+using StringHelper = syronex.pocket.util.StringHelper;
 using syronex.pocket.client;
 using syronex.pocket.gui;
 using syronex.pocket.gui.widgets;
@@ -353,7 +354,7 @@ namespace WeldeVel
 							}
 							else
 							{
-								LoginManager.Instance.ShowConnectionError();
+								LoginManager.Instance.ShowConnectionError("Pocket Server message event " + messageEvent);
 							}
 						}
 						_ConnectionError = true;

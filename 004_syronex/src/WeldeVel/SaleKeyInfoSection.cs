@@ -7,6 +7,7 @@ using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using syronex.pocket.common.util;
 using WeldeVel.Utils;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace WeldeVel
 {

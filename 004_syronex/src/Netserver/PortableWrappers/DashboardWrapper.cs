@@ -28,13 +28,13 @@ namespace Netserver.PortableWrappers
         }
 
         /// <summary>
-        /// Servers at V12INT or later fetch all tiles in one batch call; older servers get one
-        /// GetDashboardTile call per id, in the order given. tileIds is enumerated inside the task,
+        /// Servers at 8.4 or later (the first contract with GetDashboardTiles) fetch all tiles in
+        /// one batch call; older servers get one GetDashboardTile call per id, in the order given. tileIds is enumerated inside the task,
         /// so a lazy sequence is read on the background thread.
         /// </summary>
         public Task<DashboardTile[]> GetDashboardTiles(IEnumerable<int> tileIds)
         {
-             return WeldeVel.NativeHelper.NetserverHelper.NetserverVersion >= WeldeVel.NativeHelper.NetserverVersionEnum.V12INT ? CreateTask(() => agent.GetDashboardTiles(tileIds.ToArray())) : CreateTask(() => tileIds.Select(tileId => agent.GetDashboardTile(tileId)).ToArray());
+             return WeldeVel.NativeHelper.NetserverHelper.NetserverVersion >= ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84 ? CreateTask(() => agent.GetDashboardTiles(tileIds.ToArray())) : CreateTask(() => tileIds.Select(tileId => agent.GetDashboardTile(tileId)).ToArray());
         }
         public Task<DashboardTile> GetDashboardTile(int tileId)
         {

@@ -260,6 +260,11 @@ namespace Netserver.Services.Rest
       return await ExecuteAndParseResultAsync<T>("GET", service, acceptEncoding, null, true, this.EnableCompression, false, false);
     }
 
+    protected async Task PostAsync(string service)
+    {
+      await PostAsync(service, null);
+    }
+
     protected async Task PostAsync(string service, HttpContent content)
     {
       await ExecuteAndParseResultAsync<string>("POST", service, "application/json", content, true, this.EnableCompression, false, false);

@@ -12,8 +12,8 @@ namespace syronex.pocket.client
     public enum ScreenLayout
     {
         /// <summary>
-        /// Also starts at 1, so 0 means unset.
+        /// The layouts start at 1, so 0 means unset.
         /// </summary>
-        SingleScreen = 1, DualScreen
+        Unknown = 0, SingleScreen = 1, DualScreen
     }
 }

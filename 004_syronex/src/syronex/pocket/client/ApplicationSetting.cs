@@ -112,7 +112,7 @@ namespace syronex.pocket.client
 
 		public MailClient MailClient
 		{
-			get => (MailClient)getIntValue("mailClient", ((int)MailClient.systemDefault));
+			get => (MailClient)getIntValue("mailClient", ((int)MailClient.SystemDefault));
 			set => setValue("mailClient", (int)value);
 		}
 

@@ -665,7 +665,7 @@ public class LoginManager
 
             // When biometric login is on, the extensions receive the biometric credentials instead
             // of the cached ones.
-            if (NativeHook.DeviceSupportBiometricId != BiometricLoginStatus.None && ApplicationSetting.Instance.BiometricLoginEnabled)
+            if (NativeHook.DeviceSupportBiometricId != BiometricId.None && ApplicationSetting.Instance.BiometricLoginEnabled)
             {
                 username = ApplicationSetting.Instance.BiometricUsername;
                 password = ApplicationSetting.Instance.GetCustom("TouchIdPassword") ?? string.Empty;
@@ -808,7 +808,7 @@ public class LoginManager
 
                         // Own-appointment insert permission comes from the appointment right at
                         // index 0.
-                        user.setCanInsertOwnAppointments((rights[0].Mask & ETableRight.Insert) == ETableRight.Insert);
+                        user.setCanInsertOwnAppointments((rights[0].Mask & ZenreTix.Data.ETableRight.Insert) == ZenreTix.Data.ETableRight.Insert);
                     }
 
                     UserModel.getInstance().CurrentUser = user;

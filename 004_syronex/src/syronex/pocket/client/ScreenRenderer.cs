@@ -590,7 +590,7 @@ namespace syronex.pocket.client
                         mainPage.setWidgetState(mainPageVisible ? WidgetState.Visible : WidgetState.Gone);
                         rightPage.setWidgetState(rightPageVisible ? WidgetState.Visible : WidgetState.Gone);
 
-                        DoLayout(forced: true);
+                        DoLayout(true, true);
                     }
                 });
             }
@@ -608,15 +608,15 @@ namespace syronex.pocket.client
                     mainPage.setWidgetState(mainPageVisible ? WidgetState.Visible : WidgetState.Gone);
                     rightPage.setWidgetState(rightPageVisible ? WidgetState.Visible : WidgetState.Gone);
 
-                    DoLayout(forced: true);
+                    DoLayout(true, true);
                 }
                 else if (leftScreenInvalidateNeeded || rightScreenInvalidateNeeded)
                 {
                     // Contents has switched, need to check contents
                     if (leftScreenInvalidateNeeded)
-                        mainPage.InvalidateSelf(doLayout: true);
+                        mainPage.InvalidateSelf(true);
                     if (rightScreenInvalidateNeeded)
-                        rightPage.InvalidateSelf(doLayout: true);
+                        rightPage.InvalidateSelf(true);
                 }
             }
         }
@@ -631,7 +631,7 @@ namespace syronex.pocket.client
             int size = Math.Max(Width, Height);
             int stretch = (int)(SVGResources.WIDGET_VERTICAL_SHADOW.Width * 254.0f / NativeHook.getDpi()) * 2;
 
-            SVGImage separator = NativeHook.CreateSVGImage(SVGResources.WIDGET_VERTICAL_SHADOW.Name, stretch, size, null, 1.0f);
+            SVGImage separator = NativeHook.CreateSVGImage(SVGResources.WIDGET_VERTICAL_SHADOW.Name, stretch, size, null, 1.0f, false);
 
             SOBitmap bmp = new SOBitmap(this, UIAccessibilityNames.DualScreen_PageSeperator, separator != null ? separator.GetImage() : null);
             bmp.ResizeMode = ImageResizeMode.NoResize;

@@ -105,7 +105,7 @@ namespace syronex.pocket.j2me
                     if ((DateTime.Now - this.lastPauseApp).TotalMinutes > maxIdle)
                     {
                         PocketLogger.LogDebug("Maximum idle time exceeded(" + ((int)(DateTime.Now - this.lastPauseApp).TotalMinutes) + "/" + maxIdle + "), logging out user...");
-                        AsyncHelper.RunAsync(async () => await LoginManager.Instance.LogoutAsync(showLoginScreen: true));
+                        AsyncHelper.RunAsync(async () => await LoginManager.Instance.LogoutAsync(autoLogout: true));
                         return;
                     }
                 }

@@ -201,7 +201,7 @@ namespace syronex.pocket.model
                 appointmentParticipantArray = new AppointmentParticipantArray();
             }
             // If received from cache: we are offline. No need for SKIPPING flag then.
-            informViews(skipView: false, type: response.getType(), ownerId: 0, fromCache: response.IsFromCache);
+            informViews(false, response.getType(), 0, response.IsFromCache);
             // Returns true for every appointment response that reaches this point, including types
             // other than 320.
             return true;

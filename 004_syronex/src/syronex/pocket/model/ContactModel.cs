@@ -82,7 +82,7 @@ namespace syronex.pocket.model
                     {
                         setContactEntity(contactResponse.getContactEntity(), contactResponse.IsFromCache);
                     }
-                    informViews(skipView: false, type: type, ownerId: 0, fromCache: contactResponse.IsFromCache);
+                    informViews(false, type, 0, contactResponse.IsFromCache);
 
                     return true;
                 case 60:
@@ -114,7 +114,7 @@ namespace syronex.pocket.model
                         entity.TableRight = contactEntity?.TableRight;
                     }
                     setContactEntity(entity, contactResponse.IsFromCache);
-                    informViews(skipView: false, type: type, ownerId: 0, fromCache: contactResponse.IsFromCache);
+                    informViews(false, type, 0, contactResponse.IsFromCache);
                     return true;
 
             }

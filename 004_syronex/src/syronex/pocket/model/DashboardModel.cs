@@ -70,13 +70,13 @@ namespace syronex.pocket.model
             {
                 case 10:
                     Tile = response.Tile;
-                    informViews(showAlert: false, type: response.ResponseType, id: (Tile?.DashboardTileId ?? 0), isCache: response.IsFromCache);
+                    informViews(false, response.ResponseType, (Tile?.DashboardTileId ?? 0), response.IsFromCache);
                     break;
                 case 20:
                     if (response.isDeleted())
                         IsDeleted = true;
                     TileData = response.TileData;
-                    informViews(showAlert: false, type: response.ResponseType, id: 0, isCache: response.IsFromCache);
+                    informViews(false, response.ResponseType, 0, response.IsFromCache);
                     break;
                 default:
                     PocketLogger.LogWarning("Unknown dashboard response: " + response.ResponseType.ToString());

@@ -5,6 +5,7 @@ using syronex.pocket.client;
 using syronex.pocket.common.services;
 using ZenreTix.CRM.Services;
 using User = syronex.pocket.common.services.User;
+using UserAgent = syronex.pocket.services.UserAgent;
 using ZenreTix.CRM.Services.Reflection;
 using syronex.pocket.services;
 using syronex.pocket.common.util;

@@ -100,6 +100,12 @@ namespace syronex.pocket.personscardparser
         /// <summary>
         /// This is only when the database wants it - is an udef - mandatory
         /// </summary>
-        MandatoryCompanyUdef
+        MandatoryCompanyUdef,
+
+        /// <summary>
+        /// A field mapped by hand to a custom property; it is never removed by type or reported
+        /// to the field delegate
+        /// </summary>
+        Custom
     }
 }

@@ -231,7 +231,7 @@ namespace syronex.pocket.personscardparser
                 // we have an image
                 if (imageData != null && imageData.Length > 0)
                 {
-                    image =  ImageHelper.CreateImage(imageData);
+                    image =  WeldeVel.Native.NativeHelper.ImageHelper.CreateImage(imageData);
                 }
             }
             catch (Exception)

@@ -5,6 +5,7 @@ using syronex.pocket.store.records;
 using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 using syronex.pocket.common.services;
+using AddressType = syronex.pocket.store.records.AddressType;
 
 namespace syronex.pocket.store
 {

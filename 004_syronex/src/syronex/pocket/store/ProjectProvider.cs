@@ -113,7 +113,7 @@ namespace syronex.pocket.store
                 // below then fails whenever a page holds fewer projects than the person has links,
                 // so lastUpdated is MinValue for partial pages.
                 var wherePersonClause = "ProjectId IN (" + string.Join(",", links.Select(l => l.ProjectId)) + ")";
-                wherePersonClause += GetOrderBy("Completed, ProjectId", descending: true);
+                wherePersonClause += GetOrderBy("Completed, ProjectId", false);
                 wherePersonClause += GetPageLimitRestriction(pageIdx, pageCount);
                 var projects = SelectFromTable<ProjectRecord>(wherePersonClause).Select(p => ProjectConverter.FromSQLiteRecordToCarrier(p)).ToArray();
 
@@ -163,7 +163,7 @@ namespace syronex.pocket.store
             // Grouping by ContactId and PersonId keeps one row per contact/person pair, so
             // duplicate member rows for the same pair show up only once.
             string whereClause = "ProjectId = ? GROUP BY ContactId, PersonId";
-            whereClause += GetOrderBy("ProjectMemberId", descending: true);
+            whereClause += GetOrderBy("ProjectMemberId", false);
             whereClause += GetPageLimitRestriction(pageIdx, pageSize);
 
             var records = SelectFromTableWithCustomName<ProjectMemberRecord>(ProjectMemberRecord.TableName, whereClause, projectId);
@@ -230,7 +230,7 @@ namespace syronex.pocket.store
             {
                 string sql = "SELECT * FROM " + ProjectMemberRecord.TableName + " WHERE ";
                 sql += "ProjectId = " + projectId;
-                sql += GetOrderBy("FullName", descending: true);
+                sql += GetOrderBy("FullName", false);
                 sql += GetPageLimitRestriction(pageIdx, pageSize);
 
                 var projectMembers = _dbConnection.Connection.Query<ProjectMemberRecord>(sql);
@@ -276,7 +276,7 @@ namespace syronex.pocket.store
                 if (query.getType() == 140)
                 {
                     var sql = "SELECT * FROM ProjectRecord WHERE AssociateId = ? AND Completed = ?";
-                    sql += GetOrderBy("Updated", descending: false);
+                    sql += GetOrderBy("Updated", true);
                     projectArray = new ProjectArray(
                         _dbConnection.Connection.Query<ProjectRecord>(sql, query.getAssociateId(), false)
                         .Select(record => ProjectConverter.FromSQLiteRecordToCarrier(record))
@@ -296,7 +296,7 @@ namespace syronex.pocket.store
                 var sql = "SELECT * FROM ProjectRecord WHERE AssociateId = ? AND Completed = ?";
                 // Open projects come back newest-updated first; GetProjects orders the same query
                 // oldest first.
-                sql += GetOrderBy("Updated", descending: true);
+                sql += GetOrderBy("Updated", false);
                 projectArray = new ProjectArray(
                     _dbConnection.Connection.Query<ProjectRecord>(sql, associateId, false)
                     .Select(record => ProjectConverter.FromSQLiteRecordToCarrier(record))

@@ -458,23 +458,23 @@ namespace syronex.pocket.store
 		{
 			if (status == null || status.Equals("Unknown", StringComparison.OrdinalIgnoreCase))
 			{
-				return (int)SaleStatus.Unknown;
+				return (int)ZenreTix.Data.SaleStatus.Unknown;
 			}
 			else if (status.Equals("Open", StringComparison.OrdinalIgnoreCase))
 			{
-				return (int)SaleStatus.Open;
+				return (int)ZenreTix.Data.SaleStatus.Open;
 			}
 			else if (status.Equals("Sold", StringComparison.OrdinalIgnoreCase))
 			{
-				return (int)SaleStatus.Sold;
+				return (int)ZenreTix.Data.SaleStatus.Sold;
 			}
 			else if (status.Equals("Lost", StringComparison.OrdinalIgnoreCase))
 			{
-				return (int)SaleStatus.Lost;
+				return (int)ZenreTix.Data.SaleStatus.Lost;
 			}
 			else if (status.Equals("Stalled", StringComparison.OrdinalIgnoreCase))
 			{
-				return (int)SaleStatus.Stalled;
+				return (int)ZenreTix.Data.SaleStatus.Stalled;
 			}
 			else if (status.Equals("SaintAll", StringComparison.OrdinalIgnoreCase))
 			{

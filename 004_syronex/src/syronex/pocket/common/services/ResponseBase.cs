@@ -10,6 +10,15 @@ namespace syronex.pocket.common.services
 	/// </summary>
 	public class ResponseBase : Serializable
 	{
+		/// <summary>
+		/// Login response types that have no request of their own in LoginRequest; the exchange
+		/// server version answer takes the number LoginRequest leaves free between 20 and 40.
+		/// </summary>
+		public static class Responsetype
+		{
+			public const int GetExchangeServerVersionResponse = 30;
+		}
+
 		public int ResponseType { get; protected set; }
 
 		protected string error;

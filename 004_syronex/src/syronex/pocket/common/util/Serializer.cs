@@ -30,7 +30,7 @@ namespace syronex.pocket.common.util
             return result;
         }
 
-        public static byte[] readByteArray(DataInput input)
+        public static byte[] readByteArray(this DataInput input)
         {
             int length = input.readInt();
             byte[] result = null;
@@ -313,7 +313,7 @@ namespace syronex.pocket.common.util
         /// <summary>
         /// Each string goes through writeUTF; the reader returns null for a count of 0.
         /// </summary>
-        public static void writeStringArray(string[] stringArray, DataOutput output)
+        public static void writeStringArray(this string[] stringArray, DataOutput output)
         {
             int size = 0;
             if (stringArray != null)
@@ -331,7 +331,7 @@ namespace syronex.pocket.common.util
             }
         }
 
-        public static string[] readStringArray(DataInput input)
+        public static string[] readStringArray(this DataInput input)
         {
             int size = input.readInt();
             string[] stringArray = null;

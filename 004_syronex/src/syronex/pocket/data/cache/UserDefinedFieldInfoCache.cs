@@ -45,7 +45,7 @@ namespace syronex.pocket.data.cache {
                 // The key is cast through short, which matches the int key read back only while
                 // the owner-type value fits in a short.
                 cacheObject.setObjectId((short)udefInfo.getUdefOwnerType());
-                cacheObject.setEntityItem(ArchiveMessageKey.USER_DEFINED_FIELD_INFO, udefInfo);
+                cacheObject.setEntityItem(syronex.pocket.common.services.CarrierFactory.USERDEFINEDFIELDINFO_RESPONSE, udefInfo);
                 addCacheObject(cacheObject);
             }
         }

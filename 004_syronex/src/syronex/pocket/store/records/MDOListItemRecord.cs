@@ -55,7 +55,7 @@ namespace syronex.pocket.store.records
         /// The record is new, so Selected and OwnerId keep their defaults. ParentId stores the
         /// hierarchy that ChildItems cannot hold.
         /// </summary>
-        public static MDOListItemRecord ToMDOListItemRecord(this MDOListItem carrier, string listName, int parentId)
+        public static MDOListItemRecord ToMDOListItemRecord(this MDOListItem carrier, string listName, int parentId = 0)
         {
             MDOListItemRecord record = null;
             if (carrier != null)

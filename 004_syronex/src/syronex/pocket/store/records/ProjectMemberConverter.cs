@@ -88,8 +88,8 @@ namespace syronex.pocket.store.records
 		{
 			if (record != null)
 			{
-				var contact = SQLiteCache.Instance.ContactProvider.GetContactRecords(record.ContactId).FirstOrDefault();
-				var person = SQLiteCache.Instance.PersonProvider.GetPersonRecords(record.PersonId).FirstOrDefault();
+				var contact = SQLiteCache.Instance.ContactProvider.GetContactRecords(new[] { record.ContactId }).FirstOrDefault();
+				var person = SQLiteCache.Instance.PersonProvider.GetPersonRecords(new[] { record.PersonId }).FirstOrDefault();
 				return FromSQLiteRecordToCarrier(record, contact, person);
 			}
 

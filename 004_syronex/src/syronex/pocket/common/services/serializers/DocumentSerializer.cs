@@ -5,6 +5,7 @@ using syronex.pocket.common.util;
 using ZenreTix.Data;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.util;
+using syronex.pocket.util.ExtensionMethods;
 
 namespace syronex.pocket.common.services.serializers
 {
