@@ -31,11 +31,16 @@ namespace Android.App
         /// <summary>How long the app may stay busy after a step before the screen is printed.</summary>
         public TimeSpan SettleTimeout { get; set; } = TimeSpan.FromSeconds(20);
 
-        /// <summary>Starts the activity marked MainLauncher, as tapping the app's icon does.</summary>
+        /// <summary>Starts the app as tapping its icon does: the application (the app's own, marked
+        /// [Application], or a plain one) is created, then the activity marked MainLauncher.</summary>
         public void Start()
         {
-            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types)
-                .FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            var types = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).ToList();
+            var appType = types.FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null);
+            var application = appType == null ? new Application() : (Application)Activator.CreateInstance(appType);
+            Application.SetCurrent(application);
+            application.OnCreate();
+            var type = types.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             if (type == null)
                 throw new InvalidOperationException("No activity is marked MainLauncher.");
             Application.Context.StartActivity(new Intent(Application.Context, type) { Action = Intent.ActionMain });
@@ -83,7 +88,10 @@ namespace Android.App
                 lines.Add("  text \"" + text.Text + "\" at " + (int)text.Bounds.Left + "," + (int)text.Bounds.Top);
             if (Window != null)
                 ListViews(Window.DecorView, 0, 0, lines);
-            foreach (var dialog in Dialog.Showing.ToList())
+            List<Dialog> dialogs;
+            lock (Dialog.Showing)
+                dialogs = Dialog.Showing.ToList();
+            foreach (var dialog in dialogs)
             {
                 lines.Add("  dialog \"" + dialog.Title + "\"" + (dialog is AlertDialog a ? " \"" + a.Message + "\" buttons: " + string.Join(" | ", a.ButtonTexts) : ""));
             }
@@ -123,9 +131,18 @@ namespace Android.App
             Settle();
         }
 
-        /// <summary>Taps the middle of the first drawn text that holds the given text.</summary>
+        /// <summary>Presses the shown dialog's button of that text, else taps the middle of the
+        /// first drawn text that holds the given text.</summary>
         public bool TapText(string text)
         {
+            AlertDialog dialog;
+            lock (Dialog.Showing)
+                dialog = Dialog.Showing.OfType<AlertDialog>().LastOrDefault();
+            if (dialog != null && dialog.Click(text))
+            {
+                Settle();
+                return true;
+            }
             var op = Texts().FirstOrDefault(o => o.Text == text) ?? Texts().FirstOrDefault(o => o.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
             if (op == null)
                 return false;

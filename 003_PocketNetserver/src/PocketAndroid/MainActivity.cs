@@ -34,6 +34,7 @@ namespace PocketAndroid
 
 		readonly Dictionary<int, Action<Permission>> _permissionCallbacks = new Dictionary<int, Action<Permission>>();
 		ZenreTixMidlet _midlet;
+		bool _paused;
 
 		public static MainActivity getInstance() => _instance;
 
@@ -73,12 +74,17 @@ namespace PocketAndroid
 		protected override void OnResume()
 		{
 			base.OnResume();
-			if (_midlet.IsInitialized)
+			// The first resume follows OnCreate, which has started the midlet already.
+			if (_paused)
+			{
+				_paused = false;
 				AsyncHelper.RunAsync(() => _midlet.ResumeAppAsync());
+			}
 		}
 
 		protected override void OnPause()
 		{
+			_paused = true;
 			_midlet.pauseApp();
 			base.OnPause();
 		}
