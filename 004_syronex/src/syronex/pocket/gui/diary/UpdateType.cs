@@ -5,15 +5,17 @@ namespace syronex.pocket.gui.diary
 	/// <summary>
 	/// The update types the diary tabs switch on in ModelUpdated. Where an appointment response
 	/// carries the same meaning, the value is that response's code (save 60, delete 140, insert
-	/// 150, upcoming appointments); the others are notices no agent sends yet and get codes of
-	/// their own, apart from every response code, so that no switch mistakes one for another.
+	/// 150, and for the upcoming appointments the dates-and-associate answer that
+	/// DiaryModel.getNextAssociateAppointments asks for); the others are notices no agent sends yet
+	/// and get codes of their own, apart from every response code, so that no switch mistakes one
+	/// for another.
 	/// </summary>
 	public static class UpdateType
 	{
-		public const int APPOINTMENT_UPDATED = 60;
-		public const int APPOINTMENT_DELETED = AppointmentRequest.DELETE;
-		public const int APPOINTMENT_CREATED = 150;
-		public const int NEW_UPCOMING_APPOINTMENTS = AppointmentRequest.GET_UPCOMING_APPOINTMENTS;
+		public const int APPOINTMENT_UPDATED = RequestType.SAVE;
+		public const int APPOINTMENT_DELETED = RequestType.DELETED;
+		public const int APPOINTMENT_CREATED = RequestType.INSERTED;
+		public const int NEW_UPCOMING_APPOINTMENTS = OperationConstants.GET_APPOINTMENTS_BY_DATES_AND_ASSOCIATE;
 
 		public const int APPOINTMENT_RESERVATION_UPDATED = 90001;
 		public const int APPOINTMENT_VALIDATIONQUESTIONS_UPDATED = 90002;
