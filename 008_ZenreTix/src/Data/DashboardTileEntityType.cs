@@ -26,15 +26,6 @@ namespace ZenreTix.Data
         [EnumMember]
         WebPanel = 7,
         [EnumMember]
-        Followup,
-        // Names the app's callers use for the members above.
-        OTHER = None,
-        COMPANY = Company,
-        PROJECT = Project,
-        SALE = Sale,
-        PRODUCT = Product,
-        ARCHIVE_ALL = Activity,
-        ARCHIVE_DIARYENTRY = Document,
-        ARCHIVE_SEARCHRESULT = Followup,
+        Followup
     }
 }

@@ -18,7 +18,5 @@ namespace ZenreTix.Data
         List = 3,
         [EnumMember]
         Bignum = 4,
-        // Names the app's callers use for the members above.
-        BigNumber = Bignum,
     }
 }

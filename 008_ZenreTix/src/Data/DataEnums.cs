@@ -30,15 +30,7 @@ namespace ZenreTix.Data
         /// Activity completed.
         /// </summary>
         [EnumMember]
-        Completed   = 3,
-        // Names the app's callers use for the members above.
-        NOT_STARTED = NotStarted,
-        NotCompleted = NotStarted,
-        Waiting = NotStarted,
-        Future = NotStarted,
-        COMPLETED = Completed,
-        Complete = Completed,
-        AcCompleted = Completed,
+        Completed   = 3
     }
 
     /// <summary>
@@ -127,10 +119,7 @@ namespace ZenreTix.Data
         /// <summary>
         /// Bit 4, which is 16.
         /// </summary>
-        SalesMarketingPocket = 0x10,
-        // Names the app's callers use for the members above.
-        availNone = Always,
-        availMobile = SalesMarketingPocket,
+        SalesMarketingPocket = 0x10
     }
 
     /// <summary>
@@ -187,12 +176,7 @@ namespace ZenreTix.Data
         IncomingRecurrenceChangeNotSupported = 4,
         /// <summary>Also populated with a ZenreTix.CRM.Services.Util.ErrorInfo object with code 121. Message is given as information only.</summary>
         [EnumMember]
-        ExternalParticipantsDateTimeMismatch = 5,
-        // Names the app's callers use for the members above.
-        None = OK,
-        InvitationNotInSync = NotInSync,
-        NotifyNotSent = NotNotifiedByEmail,
-        StartEndTimeCrossDateBorder = ExternalParticipantsDateTimeMismatch,
+        ExternalParticipantsDateTimeMismatch = 5
     }
 
     /// <summary>
@@ -265,22 +249,7 @@ namespace ZenreTix.Data
         AssignmentSeen     = 12,
         /// <summary>This activity have been assigned to the participant, and it has been declined</summary>
         [EnumMember]
-        AssignmentDeclined = 13,
-        // Names the app's callers use; each shares its value with the InvitationStatus or AssignmentStatus name of the same meaning.
-        NotAssigned = UnknownOrPostIt,
-        Received = NotStarted,
-        Accepted = Started,
-        Reserved = Completed,
-        Read = Hidden,
-        Sent = Booking,
-        Tentative = BookingMoved,
-        Unconfirmed = BookingSeen,
-        Updated = BookingMovedSeen,
-        Declined = BookingDeclined,
-        Cancelled = BookingDeleted,
-        AcceptedSent = Assignment,
-        DeclinedSent = AssignmentSeen,
-        BookingChild = AssignmentDeclined,
+        AssignmentDeclined = 13
     }
     /// <summary>
     /// Where an appointment row belongs. Stored as short.
@@ -337,10 +306,7 @@ namespace ZenreTix.Data
         /// A final mail merge.
         /// </summary>
         [EnumMember]
-        MergeFinal        = 9,
-        // Names the app's callers use for the members above.
-        Phone = inDiary,
-        Doc = Document,
+        MergeFinal        = 9
     }
     /// <summary>
     /// No explicit values, so Root = 0, Outer = 1, Inner = 2. Reordering the members changes those
@@ -392,29 +358,7 @@ namespace ZenreTix.Data
         /// Equal to 13, the value of AppointmentStatus.AssignmentDeclined.
         /// </summary>
         [EnumMember]
-        Declined           = (int)AppointmentStatus.AssignmentDeclined,
-        // Names the app's callers use for the members above.
-        AttemptToCall = None,
-        NotAssignment = None,
-        Assigned = None,
-        PendingAccept = Assigning,
-        New = Assigning,
-        InProgress = Assigning,
-        NotAvailable = Assigning,
-        Unanswered = Assigning,
-        Resource = Assigning,
-        ResponseJustified = Assigning,
-        Meeting = Assigning,
-        AcceptDeclined = Seen,
-        Viewed = Seen,
-        Associate = Seen,
-        ResponseUnjustified = Seen,
-        MeetingNotAvailable = Seen,
-        Rejected = Declined,
-        DeclinedByInvitee = Declined,
-        AppointmentDeclined = Declined,
-        DeclinedResource = Declined,
-        BookingChild = Declined,
+        Declined           = (int)AppointmentStatus.AssignmentDeclined
     }
 
     /// <summary>
@@ -631,13 +575,7 @@ namespace ZenreTix.Data
         /// The dataObject should be processed by a participant after the booking has been rejected.
         /// </summary>
         [EnumMember]
-        Participant = 3,
-        // Names the app's callers use for the members above.
-        NoBooking = None,
-        Main = Owner,
-        Private = Owner,
-        Booking = Participant,
-        Meeting = Participant,
+        Participant = 3
     }
 
    #endregion

@@ -27,9 +27,6 @@ namespace ZenreTix.Data
     [EnumMember]
     MergeFinal = 8,
     [EnumMember]
-    SavedReport = 9,
-    // Names the app's callers use for the members above.
-    Default = Unknown,
-    DTMergeEmail = Email,
+    SavedReport = 9
   }
 }

@@ -36,8 +36,6 @@ namespace ZenreTix.Data
 		[EnumMember]
 		OpenDocument,
 		[EnumMember]
-		OpenDocumentXml,
-		// Names the app's callers use for the members above.
-		UTF8 = Text,
+		OpenDocumentXml
 	}
 }

@@ -13,8 +13,6 @@ namespace ZenreTix.Data
 		[EnumMember]
 		And = 1,
 		[EnumMember]
-		Or = 2,
-		// Names the app's callers use for the members above.
-		AND = And,
+		Or = 2
 	}
 }

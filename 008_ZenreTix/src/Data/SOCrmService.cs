@@ -147,11 +147,6 @@ namespace ZenreTix.Data {
         Report = 9,
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SaintAll = 10,
-        // Names the app's callers use for the members above.
-        None = Unknown,
-        Normal = Appointment,
-        Phonecall = Phone,
-        Todo = ToDo,
     }
 
     /// <summary>
@@ -658,13 +653,6 @@ namespace ZenreTix.Data {
         Document = 13,
         [System.Runtime.Serialization.EnumMemberAttribute()]
         None = 14,
-        // Names the app's callers use for the members above.
-        udContactPerson = Contact,
-        udPerson = Person,
-        udProject = Project,
-        udSale = Sale,
-        udAppointment = Appointment,
-        udDocument = Document,
     }
 
     /// <summary>
@@ -752,9 +740,6 @@ namespace ZenreTix.Data {
         Associate = 1,
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Group = 2,
-        // Names the app's callers use for the members above.
-        NotSet = All,
-        EveryOne = All,
     }
 
     /// <summary>

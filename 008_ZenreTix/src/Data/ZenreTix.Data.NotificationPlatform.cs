@@ -30,7 +30,5 @@ namespace ZenreTix.Data
 
         [EnumMemberAttribute()]
         GoogleDeveloper = 5,
-        // Names the app's callers use for the members above.
-        GooglePush = Google,
     }
 }

@@ -17,9 +17,5 @@ namespace ZenreTix.Data
 
         [EnumMemberAttribute()]
         DESC = 1,
-        // Names the app's callers use for the members above.
-        Ascending = ASC,
-        ASCENDING = ASC,
-        Descending = DESC,
     }
 }

@@ -35,9 +35,5 @@ namespace ZenreTix.Data
         /// </summary>
         [EnumMemberAttribute()]
         PC = 6,
-        // Names the app's callers use for the members above.
-        ALL_USERS_IN_ALL_ASSOCIATES = Database,
-        ALL_USERS_IN_ASSOCIATE = Group,
-        CURRENT_USER_IN_ALL_ASSOCIATES = Individual,
     }
 }

@@ -23,9 +23,5 @@ namespace ZenreTix.Data
 
         [EnumMemberAttribute()]
         StopRecurrence = 9,
-        // Names the app's callers use for the members above.
-        ThisOnly = OnlyThis,
-        SelfOnly = OnlyThis,
-        All = ThisAndForward,
     }
 }

@@ -29,9 +29,5 @@ namespace ZenreTix.Data
 
         [EnumMemberAttribute()]
         SaintAll = 1000,
-        // Names the app's callers use for the members above.
-        NONE = Unknown,
-        OPEN = Open,
-        STALLED = Stalled,
     }
 }

@@ -23,16 +23,6 @@ namespace ZenreTix.CRM.Services
         /// <summary>
         /// Sorts using the internal FirstName and Name property of each member in list. LastName is the most important.
         /// </summary>
-        LastnameFirstname,
-        // Names the app's callers use for the members above.
-        Date = Alphabetic,
-        SortOrderAlpha = Alphabetic,
-        SortOrderByReferenceNumber = Alphabetic,
-        SortOrderByModifiedTime = ByRank,
-        Firstname = FirstnameLastname,
-        GIVENNAMEFAMILYNAME = FirstnameLastname,
-        Lastname = LastnameFirstname,
-        FAMILYNAMEGIVENNAME = LastnameFirstname,
-        SortOrderAlphaBySurname = LastnameFirstname,
+        LastnameFirstname
     }
 }

@@ -49,16 +49,5 @@ namespace ZenreTix.CRM.Services.Reflection
         /// 8.8.0
         /// </summary>
         Services88 = 88,
-        // Names the app's callers use for the first version that has a feature.
-        V75_010 = Services75,
-        SoSvc_753 = Services80,
-        v9_3_4 = Services80,
-        v2017R4 = Services81,
-        V82_210 = Services82,
-        AddPersonFavorites539 = Services82,
-        Team = Services82,
-        V87_230 = Services87,
-        ERP_2106 = Services87,
-        SoPocketServiceLogin182 = Services87,
     }
 }
