@@ -8,6 +8,7 @@ using syronex.pocket.common.util;
 using syronex.pocket.model;
 using syronex.pocket.util;
 using no.jallafen.net;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace syronex.pocket.services
 {
