@@ -24,6 +24,7 @@ namespace BackEnd.Tests
 		[InlineData("Services84")]
 		[InlineData("Services85")]
 		[InlineData("Services86")]
+		[InlineData("Services87")]
 		[InlineData("Services88")]
 		public void ListAgentSendsItsRequestAndMapsTheAnswer(string version)
 		{

@@ -24,6 +24,7 @@ using Restlayer = Netserver.Services.Rest;
 using SoapVersion80 = Netserver.Wrappers.Soap.Services80;
 using SoapVersion82 = Netserver.Wrappers.Soap.Services82;
 using RestPortable = Netserver.PortableWrappers;
+using StringHelper = syronex.pocket.util.StringHelper;
 
 namespace Netserver {
 

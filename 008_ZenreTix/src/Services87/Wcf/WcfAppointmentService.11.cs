@@ -15,16 +15,15 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		/// <summary>
 		/// Service invocation
 		/// </summary>
+		/// <param name="appointmentEntity"></param>
 		/// <param name="uid"></param>
 
-		public int CreateAppointmentForUID(string uid)
+		public AppointmentEntity CreateAppointmentForUID(AppointmentEntity appointmentEntity, string uid)
 		{
-			// The contract says an unused UID is reserved; a UID already in use gets no new
-			// appointment.
-			var response = CreateAppointmentForUID(new CreateAppointmentForUIDRequest(uid));
-			// Only the int result is passed back; a caller cannot tell an unused-UID reservation
-			// from other outcomes except by this value.
-			return response.CreateAppointmentForUIDResult;
+			// The entity is sent with the UID it is to be found under.
+			var response = CreateAppointmentForUID(new CreateAppointmentForUIDRequest { AppointmentEntity = appointmentEntity, UID = uid });
+			// Only the entity the server sends back is passed on.
+			return response.Response;
 		}
 	}
 }

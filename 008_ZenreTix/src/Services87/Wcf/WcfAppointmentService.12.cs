@@ -8,25 +8,21 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 
 		public CreateDefaultAppointmentEntityByTypeResponse CreateDefaultAppointmentEntityByType()
 		{
-			// Sends a default request, so type and default start and end times are all unset.
+			// Sends a default request, so the task type is unset.
 			return CreateDefaultAppointmentEntityByType(new CreateDefaultAppointmentEntityByTypeRequest());
 		}
 
 		/// <summary>
 		/// Service invocation
 		/// </summary>
-		/// <param name="appointmentType"></param>
-		/// <param name="defaultStartTime"></param>
-		/// <param name="defaultEndTime"></param>
+		/// <param name="type"></param>
 
-		public AppointmentEntity CreateDefaultAppointmentEntityByType(int? appointmentType, System.DateTime? defaultStartTime, System.DateTime? defaultEndTime)
+		public AppointmentEntity CreateDefaultAppointmentEntityByType(TaskType type)
 		{
-			// All three arguments are nullable and go through unchanged, so null means "not given"
-			// and the server picks the value.
-			var response = CreateDefaultAppointmentEntityByType(new CreateDefaultAppointmentEntityByTypeRequest(appointmentType, defaultStartTime, defaultEndTime));
+			var response = CreateDefaultAppointmentEntityByType(new CreateDefaultAppointmentEntityByTypeRequest { Type = type });
 			// The entity comes back unsaved; it still has to go through SaveAppointmentEntity to
 			// be stored.
-			return response.CreateDefaultAppointmentEntityByTypeResult;
+			return response.Response;
 		}
 	}
 }

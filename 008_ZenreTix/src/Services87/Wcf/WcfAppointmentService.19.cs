@@ -8,29 +8,21 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 
 		public CreateDefaultReOpenAppointmentResponse CreateDefaultReOpenAppointment()
 		{
-			// Sends a default request, so the url, appointment, sale and project arguments are all
-			// unset.
+			// Sends a default request, so the sale id is left at its default.
 			return CreateDefaultReOpenAppointment(new CreateDefaultReOpenAppointmentRequest());
 		}
 
 		/// <summary>
 		/// Service invocation
 		/// </summary>
-		/// <param name="url"></param>
-		/// <param name="appointment"></param>
-		/// <param name="dayHourStartName"></param>
-		/// <param name="soSaleInfo"></param>
-		/// <param name="soProjectInfo"></param>
-		/// <param name="sale"></param>
+		/// <param name="saleId"></param>
 
-		public AppointmentEntity CreateDefaultReOpenAppointment(string url, AppointmentEntity appointment, string dayHourStartName, SaleEntity soSaleInfo, ProjectEntity soProjectInfo, SaleEntity sale)
+		public AppointmentEntity CreateDefaultReOpenAppointment(int saleId)
 		{
-			// The six arguments go into the request in this order; soSaleInfo and sale share a
-			// type, so swapping them compiles but sends the wrong sale in each slot.
-			var response = CreateDefaultReOpenAppointment(new CreateDefaultReOpenAppointmentRequest(url, appointment, dayHourStartName, soSaleInfo, soProjectInfo, sale));
-			// The result is a reminder appointment for re-opening a stalled sale; this call does
+			var response = CreateDefaultReOpenAppointment(new CreateDefaultReOpenAppointmentRequest { SaleId = saleId });
+			// The result is a reminder appointment for re-opening the stalled sale; this call does
 			// not store it.
-			return response.CreateDefaultReOpenAppointmentResult;
+			return response.Response;
 		}
 	}
 }

@@ -15,18 +15,13 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		/// <summary>
 		/// Service invocation
 		/// </summary>
-		/// <param name="appointmentId"></param>
-		/// <param name="saleEpoch"></param>
-		/// <param name="documentEpoch"></param>
-		/// <param name="appointmentEpoch"></param>
+		/// <param name="appointmentEntityId"></param>
 
-		public AppointmentEntity GetAppointmentEntity(int appointmentId, int? saleEpoch, int? documentEpoch, int? appointmentEpoch)
+		public AppointmentEntity GetAppointmentEntity(int appointmentEntityId)
 		{
-			// The three epoch values are nullable and go through unchanged; null leaves their
-			// handling to the server.
-			var response = GetAppointmentEntity(new GetAppointmentEntityRequest(appointmentId, saleEpoch, documentEpoch, appointmentEpoch));
+			var response = GetAppointmentEntity(new GetAppointmentEntityRequest { AppointmentEntityId = appointmentEntityId });
 			// Only the entity is passed back to the caller; the rest of the response is dropped.
-			return response.GetAppointmentEntityResult;
+			return response.Response;
 		}
 	}
 }

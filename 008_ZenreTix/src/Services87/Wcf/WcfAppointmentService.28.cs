@@ -17,12 +17,12 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		/// </summary>
 		/// <param name="uid"></param>
 
-		public int GetAppointmentFromUID(string uid)
+		public AppointmentEntity GetAppointmentFromUID(string uid)
 		{
 			// The UID is looked up as given, with no trimming or case change on the client side.
-			var response = GetAppointmentFromUID(new GetAppointmentFromUIDRequest(uid));
-			// Only the int result is passed back to the caller.
-			return response.GetAppointmentFromUIDResult;
+			var response = GetAppointmentFromUID(new GetAppointmentFromUIDRequest { UID = uid });
+			// Only the entity is passed back to the caller.
+			return response.Response;
 		}
 	}
 }

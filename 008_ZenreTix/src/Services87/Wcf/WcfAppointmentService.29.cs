@@ -15,15 +15,15 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		/// <summary>
 		/// Service invocation
 		/// </summary>
-		/// <param name="id"></param>
+		/// <param name="appointmentId"></param>
 
-		public Appointment GetAppointment(int id)
+		public Appointment GetAppointment(int appointmentId)
 		{
 			// This returns the Appointment type, which is a different type from the
 			// AppointmentEntity that GetAppointmentEntity returns.
-			var response = GetAppointment(new GetAppointmentRequest(id));
+			var response = GetAppointment(new GetAppointmentRequest { AppointmentId = appointmentId });
 			// Only the Appointment is passed back to the caller.
-			return response.GetAppointmentResult;
+			return response.Response;
 		}
 	}
 }

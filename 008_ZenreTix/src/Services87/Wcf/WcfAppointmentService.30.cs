@@ -21,9 +21,9 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		{
 			// The contract says an appointment with no participants gives false, the same answer
 			// as participants who are not marked for email.
-			var response = GetAppointmentHaveParticipantsWithEmail(new GetAppointmentHaveParticipantsWithEmailRequest(appointmentId));
+			var response = GetAppointmentHaveParticipantsWithEmail(new GetAppointmentHaveParticipantsWithEmailRequest { AppointmentId = appointmentId });
 			// Only the bool result is passed back to the caller.
-			return response.GetAppointmentHaveParticipantsWithEmailResult;
+			return response.Response;
 		}
 	}
 }

@@ -15,16 +15,16 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		/// <summary>
 		/// Service invocation
 		/// </summary>
-		/// <param name="idArray"></param>
+		/// <param name="appointmentIds"></param>
 
-		public Appointment[] GetAppointmentList(int[] idArray)
+		public Appointment[] GetAppointmentList(int[] appointmentIds)
 		{
 			// The array is sent as given; whether null, empty or duplicate ids are accepted is up
 			// to the server.
-			var response = GetAppointmentList(new GetAppointmentListRequest(idArray));
+			var response = GetAppointmentList(new GetAppointmentListRequest { AppointmentIds = appointmentIds });
 			// Only the array of results is passed back; a caller should not assume it lines up
-			// one-to-one with idArray.
-			return response.GetAppointmentListResult;
+			// one-to-one with appointmentIds.
+			return response.Response;
 		}
 	}
 }

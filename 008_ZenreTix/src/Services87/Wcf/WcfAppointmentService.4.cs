@@ -16,16 +16,16 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		/// Service invocation
 		/// </summary>
 		/// <param name="appointmentId"></param>
-		/// <param name="associateId"></param>
-		/// <param name="personId"></param>
+		/// <param name="participant"></param>
+		/// <param name="updateMode"></param>
 
-		public bool AssignTo(int appointmentId, int associateId, int personId)
+		public AppointmentEntity AssignTo(int appointmentId, ParticipantInfo participant, RecurrenceUpdateMode updateMode)
 		{
-			// The three ids go into the request in this order, so swapping associateId and
-			// personId compiles but assigns to the wrong party.
-			var response = AssignTo(new AssignToRequest(appointmentId, associateId, personId));
-			// Only the bool result is passed back to the caller.
-			return response.AssignToResult;
+			// The participant the appointment is assigned to, and for a recurring appointment which
+			// occurrences change.
+			var response = AssignTo(new AssignToRequest { AppointmentId = appointmentId, Participant = participant, UpdateMode = updateMode });
+			// Only the updated entity is passed back to the caller.
+			return response.Response;
 		}
 	}
 }

@@ -21,9 +21,9 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		{
 			// Only published appointments are looked up here; the plain GetAppointment call is the
 			// one for other appointments.
-			var response = GetPublishedAppointment(new GetPublishedAppointmentRequest(appointmentId));
+			var response = GetPublishedAppointment(new GetPublishedAppointmentRequest { AppointmentId = appointmentId });
 			// Only the Appointment result is passed back to the caller.
-			return response.GetPublishedAppointmentResult;
+			return response.Response;
 		}
 	}
 }

@@ -10,25 +10,20 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 
 		public GetTaskListItemResponse GetTaskListItem()
 		{
-			// Sends a default request, so the item id and isActivity flag are left at their
-			// defaults.
+			// Sends a default request, so the item id is left at its default.
 			return GetTaskListItem(new GetTaskListItemRequest());
 		}
 
 		/// <summary>
 		/// Service invocation
 		/// </summary>
-		/// <param name="itemId"></param>
-		/// <param name="isActivity"></param>
+		/// <param name="taskListItemId"></param>
 
-
-		public TaskListItem GetTaskListItem(int itemId, bool isActivity)
+		public TaskListItem GetTaskListItem(int taskListItemId)
 		{
-			// isActivity goes to the server together with itemId; which kind of record the id
-			// names depends on that flag.
-			var response = GetTaskListItem(new GetTaskListItemRequest(itemId, isActivity));
+			var response = GetTaskListItem(new GetTaskListItemRequest { TaskListItemId = taskListItemId });
 			// Only the TaskListItem is passed back to the caller.
-			return response.GetTaskListItemResult;
+			return response.Response;
 		}
 	}
 

@@ -13,14 +13,13 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		}
 
 		/// <summary>
-		/// The toggle-and-set operation is used here instead of the ToggleAppointmentStatus
-		/// operation, so the target status is sent explicitly rather than flipped.
+		/// The toggle-and-set operation takes the activities by their string identifiers; its
+		/// contract carries no target status.
 		/// </summary>
-		public void ToggleAppointmentStatus(int id, AppointmentStatusEnum toWhat)
+		public string[] ToggleAndSetActivities(string[] activityIdentifiers)
 		{
-			// The single id is wrapped in a one-element array, and the enum is turned into its
-			// string form for the wire; the response is dropped.
-			ToggleAndSetActivities(new ToggleAndSetActivitiesRequest(new int[] { id }, AppointmentStatusEnumExtension.toString(toWhat)));
+			var response = ToggleAndSetActivities(new ToggleAndSetActivitiesRequest { ActivityIdentifiers = activityIdentifiers });
+			return response.Response;
 		}
 	}
 }

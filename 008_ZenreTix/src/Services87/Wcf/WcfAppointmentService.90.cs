@@ -8,19 +8,26 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 
 		public UpdateAppointmentResponse UpdateAppointment()
 		{
-			// Sends a default request, so no appointment record is supplied.
+			// Sends a default request, so no appointment id or values are supplied.
 			return UpdateAppointment(new UpdateAppointmentRequest());
 		}
 
 		/// <summary>
 		/// Service invocation
 		/// </summary>
-		/// <param name="activity"></param>
+		/// <param name="id"></param>
+		/// <param name="startTime"></param>
+		/// <param name="endTime"></param>
+		/// <param name="status"></param>
+		/// <param name="type"></param>
+		/// <param name="associateId"></param>
 
-		public void UpdateAppointment(Appointment activity)
+		public Appointment UpdateAppointment(int id, System.DateTime startTime, System.DateTime endTime, int status, int type, int associateId)
 		{
-			// The response is not returned, so the caller gets nothing back from the server.
-			var response = UpdateAppointment(new UpdateAppointmentRequest(activity));
+			// Moves the appointment and sets its status, type and owner in one call.
+			var response = UpdateAppointment(new UpdateAppointmentRequest { Id = id, StartTime = startTime, EndTime = endTime, Status = status, Type = type, AssociateId = associateId });
+			// Only the updated Appointment is passed back to the caller.
+			return response.Response;
 		}
 	}
 }
