@@ -147,7 +147,7 @@ namespace Netserver.Services.Rest
         public async Task<AppointmentEntity> SaveAppointmentEntityAsync(AppointmentEntity entity)
         {
             // Saves only this occurrence of a recurring appointment and notifies participants.
-            return await SaveAsync(entity, RecurrenceUpdateMode.ThisOnly, true);
+            return await SaveAsync(entity, RecurrenceUpdateMode.OnlyThis, true);
         }
 
         public async Task<AppointmentEntity> SaveAsync(AppointmentEntity entity, RecurrenceUpdateMode updateMode, bool sendEmailToParticipants)
@@ -167,7 +167,7 @@ namespace Netserver.Services.Rest
         public async Task SetSeenAsync(int appointmentId)
         {
             // Marks only this occurrence of a recurring appointment as seen.
-            var content = CreatePayload("AppointmentId,UpdateMode", appointmentId, RecurrenceUpdateMode.ThisOnly);
+            var content = CreatePayload("AppointmentId,UpdateMode", appointmentId, RecurrenceUpdateMode.OnlyThis);
             await PostAsync("SetSeen", content);
         }
 

@@ -160,7 +160,7 @@ namespace syronex.pocket.client
 
 		public SortOrder SortOrderContacts
 		{
-			get => (SortOrder)getIntValue("sortOrderContacts", (int)SortOrder.Date);
+			get => (SortOrder)getIntValue("sortOrderContacts", (int)SortOrder.Alphabetic);
 			set => setValue("sortOrderContacts", (int)value);
 		}
 

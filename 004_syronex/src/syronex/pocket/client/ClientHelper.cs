@@ -2151,7 +2151,7 @@ namespace syronex.pocket.client
             switch (platform)
             {
                 case DevicePlatform.Android:
-                    return NotificationPlatform.GooglePush;
+                    return NotificationPlatform.Google;
                 case DevicePlatform.iOS:
                     return NotificationPlatform.Apple;
             }

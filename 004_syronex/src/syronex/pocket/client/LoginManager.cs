@@ -236,7 +236,7 @@ public class LoginManager
 
                     // Push notifications on NetServer 8.2
                     bool isPushNotificationEnabled = loginResponse.IsPushNotificationEnabled &&
-                                                     netserverHelper.NetserverVersion >= ServiceAgentVersion.V82_210;
+                                                     netserverHelper.NetserverVersion >= ServiceAgentVersion.Services82;
                     // Push is active only when the server allows it, the server version is 8.2 or
                     // later, and the native registration succeeds. The setting stores only the
                     // first two conditions.
@@ -656,7 +656,7 @@ public class LoginManager
         // required.
         if ( this.Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnlineNetserver ||
              this.Session.ServerConnection == WeldeVel.Core.ServerConnectionType.OnPremiseNetserver &&
-             ClientHelper.Instance?.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.V87_230) == true) { 
+             ClientHelper.Instance?.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87) == true) { 
 
             // Pass data to related app extensions
 
@@ -1050,7 +1050,7 @@ public class LoginManager
 
     public virtual void RegisterDeviceForPushNotification(string deviceToken) {
 
-        if (netserverHelper.NetserverVersion >= ServiceAgentVersion.V82_210) {
+        if (netserverHelper.NetserverVersion >= ServiceAgentVersion.Services82) {
             NativeHook.NotificationDeviceToken = deviceToken;
 
             PocketAgentLocal soPocketAgent = new PocketAgentLocal(null);
@@ -1805,7 +1805,7 @@ public class LoginManager
                     return ApplicationSetting.Instance.NetserverVersion;
 
                 // Best guess
-                return ServiceAgentVersion.V75_010;
+                return ServiceAgentVersion.Services75;
             }
         }
 

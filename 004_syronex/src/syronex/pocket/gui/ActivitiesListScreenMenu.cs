@@ -1427,7 +1427,7 @@ namespace syronex.pocket.gui
 
             if (CanShowAcceptAssignment(appointmentEntity, currentUser))
             {
-                if (appointmentEntity != null && appointmentEntity.InvitationStatus == InvitationStatus.New)
+                if (appointmentEntity != null && appointmentEntity.InvitationStatus == InvitationStatus.Invitation)
                 {
                     menuElements.SetElementType(Properties.TASKMENU_ACCEPT_ASSIGNMENT_QUERY, (int)TaskMenuElementType.Footer);
                 }
@@ -1459,7 +1459,7 @@ namespace syronex.pocket.gui
 
             if (CanShowRejectAssignment(appointmentEntity, currentUser))
             {
-                if (appointmentEntity != null && appointmentEntity.AssignmentStatus == AssignmentStatus.Rejected)
+                if (appointmentEntity != null && appointmentEntity.AssignmentStatus == AssignmentStatus.Declined)
                 {
                     menuElements.SetElementType(Properties.TASKMENU_REJECT_ASSIGNMENT_QUERY, (int)TaskMenuElementType.Footer);
                 }
@@ -1481,7 +1481,7 @@ namespace syronex.pocket.gui
             // showInvitationAssignmentTasks therefore decides where the entry is placed.
             if (AppointmentHelper.isAssignment(appointmentEntity) && AppointmentHelper.isAssignmentDeclined(appointmentEntity))
             {
-                if (appointmentEntity != null && appointmentEntity.AssignmentStatus == AssignmentStatus.DeclinedByInvitee)
+                if (appointmentEntity != null && appointmentEntity.AssignmentStatus == AssignmentStatus.Declined)
                 {
                     menuElements.SetElementType(Properties.TASKMENU_ACCEPT_ASSIGNMENT_QUERY, (int)TaskMenuElementType.Footer);
                 }
@@ -1604,7 +1604,7 @@ namespace syronex.pocket.gui
             if (AppointmentHelper.isOwnerOfTheMotherAppointment(appointmentEntity, currentUser != null ? currentUser.SoPrincipal.AssociateId : 0) &&
                 AppointmentHelper.isInvitation(appointmentEntity) && AppointmentHelper.isInvitationDeclined(appointmentEntity))
             {
-                if (appointmentEntity != null && appointmentEntity.InvitationStatus == InvitationStatus.New)
+                if (appointmentEntity != null && appointmentEntity.InvitationStatus == InvitationStatus.Invitation)
                 {
                     menuElements.SetElementType(Properties.APPOINTMENTSCREEN_WIDGET_VALUE_TASKMENU_ACCEPTREJECTED,
                         (int)TaskMenuElementType.Footer);
@@ -1674,7 +1674,7 @@ namespace syronex.pocket.gui
 
             if (CanShowAcceptInvitation(appointmentEntity, currentUser))
             {
-                if (appointmentEntity != null && appointmentEntity.InvitationStatus == InvitationStatus.New)
+                if (appointmentEntity != null && appointmentEntity.InvitationStatus == InvitationStatus.Invitation)
                 {
                     menuElements.SetElementType(Properties.TASKMENU_ACCEPT_INVITATION_QUERY, (int)TaskMenuElementType.Footer);
                 }

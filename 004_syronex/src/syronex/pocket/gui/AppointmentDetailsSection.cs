@@ -30,7 +30,7 @@ namespace syronex.pocket.gui
                 new FieldInfo("Location", ResourceStrings.SR_APPOINTMENT_LOCATION, false, false){DefaultVisible = false, WidgetType = WidgetType.LabelledMultitap, NoValueText = ResourceStrings.SR_NO_LOCATION, ClickDelegate=OnLocationClicked,
                                 ListInfo = new ListInfo(MDOProviderNames.AppointmentLocation){ShowHistory = false, UpdateHistory = false,  SingleLine = true, FetchContentOnRefresh = true /*Should always be fetched*/ }},
                 new FieldInfo("AlarmBefore", ResourceStrings.SR_APPOINTMENT_ALARM, true, false){DefaultVisible = false, ListInfo = new ListInfo(MDOProviderNames.AlarmBefore){ShowHistory = false, SingleLine = true, ShowResultOnly = true, UpdateHistory = false, AllowNoSelection=false, FetchContentOnRefresh = true /*Should always be fetched*/}, FieldRightName = "AlarmLeadTime"  },
-                new FieldInfo("IsFree", ResourceStrings.SR_APPOINTMENT_SHOW_TIME_AS, false, false){DefaultVisible = false, FieldRightName = ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.v9_3_4) ? "IsFree" : "FreeBusy" },
+                new FieldInfo("IsFree", ResourceStrings.SR_APPOINTMENT_SHOW_TIME_AS, false, false){DefaultVisible = false, FieldRightName = ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.Services80) ? "IsFree" : "FreeBusy" },
                 new FieldInfo("Associate", ResourceStrings.SR_SC_OWNER, true, true){DefaultVisible = false, ListInfo = new ListInfo(MDOProviderNames.Associate){SingleLine = true}},               
             };
 

@@ -164,21 +164,21 @@ namespace syronex.pocket.gui
 					_datePage.IsRecurring = entity.Recurrence?.IsRecurrence ?? false;
 					_datePage.HasConflict = entity.HasConflict;
 					// Warnings without a case give an empty message.
-					if (entity.CautionWarning != AppointmentCautionWarning.None)
+					if (entity.CautionWarning != AppointmentCautionWarning.OK)
 					{
 						string message = string.Empty;
 						switch (entity.CautionWarning)
 						{
-							case AppointmentCautionWarning.InvitationNotInSync:
+							case AppointmentCautionWarning.NotInSync:
 								message = WeldeVel.Strings.ResourceStrings.SR_INVITATION_CAUTIONWARNING_NOTINSYNC;
 								break;
-							case AppointmentCautionWarning.NotifyNotSent:
+							case AppointmentCautionWarning.NotNotifiedByEmail:
 								message = WeldeVel.Strings.ResourceStrings.SR_INVITATION_CAUTIONWARNING_NOTNOTIFIED;
 								break;
 							case AppointmentCautionWarning.IncomingRecurrenceChangeNotSupported:
 								message = WeldeVel.Strings.ResourceStrings.SR_INVITATION_CAUTIONWARNING_INCOMINGRECURRENCECHANGENOTSUPPORTED;
 								break;
-							case AppointmentCautionWarning.StartEndTimeCrossDateBorder:
+							case AppointmentCautionWarning.ExternalParticipantsDateTimeMismatch:
 								message = WeldeVel.Strings.ResourceStrings.SR_INVITATION_CAUTIONWARNING_DATETIMEMISMATCH;
 								break;
 						}
@@ -1396,7 +1396,7 @@ namespace syronex.pocket.gui
 			else if (providerName.Equals(MDOProviderNames.VisibleFor) && mdoListItem != null)
 			{
 				VisibleFor visibleFor = new VisibleFor { VisibleId = mdoListItem.Id };
-				Visibility visibility = Visibility.NotSet;
+				Visibility visibility = Visibility.All;
 				// If the type string is not a Visibility name, visibility is set to NotSet.
 				Enum.TryParse(mdoListItem.Type, out visibility);
 				visibleFor.Visibility = visibility;
@@ -1435,7 +1435,7 @@ namespace syronex.pocket.gui
 				associate.AssociateId = mdoListItem.Id;
 				// Changing the owner resets the assignment to Unanswered and drops the old owner
 				// from the participants before the new owner is set.
-				appointment.AssignmentStatus = AssignmentStatus.Unanswered;
+				appointment.AssignmentStatus = AssignmentStatus.Assigning;
 				appointmentModel.removeAssociateFromParticipants(appointment.Associate);
 				appointment.Associate = associate;
 			}
@@ -1560,7 +1560,7 @@ namespace syronex.pocket.gui
 					PersonFullName = document.Person?.FullName,
 					Header = document.Header,
 					AssociateFullName = document.Associate?.FullName,
-					RecordType = document.DocumentTemplate?.RecordType ?? DocTmplType.Default,
+					RecordType = document.DocumentTemplate?.RecordType ?? DocTmplType.Unknown,
 					Type = document.DocumentTemplate?.Name ?? string.Empty,
 					Date = document.Date
 				};

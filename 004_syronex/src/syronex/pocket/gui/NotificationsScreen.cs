@@ -127,7 +127,7 @@ namespace syronex.pocket.gui
 				{
 					// Declined (cancelled) meetings are not opened, but they still fall through to
 					// the status handling below.
-					if(app.InvitationStatus != InvitationStatus.Decline)
+					if(app.InvitationStatus != InvitationStatus.Cancelled)
 					{
                         NewAppointmentScreen appScreen = new NewAppointmentScreen(false, app.AppointmentId);
 						appScreen.setPageReplacesPrevious(false);
@@ -137,18 +137,18 @@ namespace syronex.pocket.gui
 					// Only one status action runs, in this order: rejected entries are accepted,
 					// updates, acceptances and in-progress tasks are marked seen, and
 					// cancellations are deleted.
-					if (app.InvitationStatus == InvitationStatus.Rejected || app.AssignmentStatus == AssignmentStatus.Rejected)
+					if (app.InvitationStatus == InvitationStatus.Declined || app.AssignmentStatus == AssignmentStatus.Declined)
 					{
 						_appointmentModel.acceptRejected(app.AppointmentId, RecurrenceUpdateMode.OnlyThis);
 						
 					}
-					else if(app.InvitationStatus == InvitationStatus.Update || app.InvitationStatus == InvitationStatus.Accepted ||
-						app.AssignmentStatus == AssignmentStatus.InProgress)
+					else if(app.InvitationStatus == InvitationStatus.Moved || app.InvitationStatus == InvitationStatus.Accepted ||
+						app.AssignmentStatus == AssignmentStatus.Assigning)
 					{
 						_appointmentModel.setSeen(app.AppointmentId);
 						
 					}
-					else if (app.InvitationStatus == InvitationStatus.Decline)
+					else if (app.InvitationStatus == InvitationStatus.Cancelled)
 					{
 						_appointmentModel.deleteCanceled(app.AppointmentId);						
 					}

@@ -306,7 +306,7 @@ namespace syronex.pocket.gui
       var widget = GetFieldInfo("Completed")?.Widget as LabelledCheckBox;
       // Unchecked maps to Future, so a sale never gets other activity states from this checkbox.
       if(widget != null)
-        entity.Completed = widget.IsSelected ? ActivityStatus.Completed : ActivityStatus.Future;
+        entity.Completed = widget.IsSelected ? ActivityStatus.Completed : ActivityStatus.NotStarted;
 
 
     }

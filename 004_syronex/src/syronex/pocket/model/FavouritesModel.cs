@@ -232,7 +232,7 @@ namespace syronex.pocket.model
             {
                 // On the newer path the person is only appended locally, so the local cache is not
                 // updated here, unlike the savePersons path.
-                if (ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.AddPersonFavorites539))
+                if (ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.Services82))
                 {
                     // We can just tell the server that this person should be added to the list.
                     PersonAgent.AddPersonFavourite(person.PersonId);
@@ -290,7 +290,7 @@ namespace syronex.pocket.model
         {
             // This check also needs a direct NetServer connection, unlike the add path, which
             // checks only the version.
-            if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.AddPersonFavorites539)
+            if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.Services82)
             {
                 // We can just tell the server that this person should be removed from the list.
                 PersonAgent.RemovePersonFavourite(personToRemove.PersonId);
@@ -477,7 +477,7 @@ namespace syronex.pocket.model
             {
                 // On older or non-direct servers nothing happens here; there is no fallback that
                 // resaves the contact list.
-                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.AddPersonFavorites539)
+                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.Services82)
                 {
                     if (contact is ContactEx)
                     {
@@ -507,7 +507,7 @@ namespace syronex.pocket.model
                 // when the server is not told.
                 _contactPersonFavorites = null;
 
-                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.AddPersonFavorites539)
+                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.Services82)
                 {
                     // We can just tell the server that this contact should be removed from the list.
                     ContactAgent.RemoveContactFavourite(contact.ContactId);
@@ -616,7 +616,7 @@ namespace syronex.pocket.model
             {
                 // Newer direct servers take a single add call; otherwise the full id list plus the
                 // new id is resaved before the project is added locally.
-                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.AddPersonFavorites539)
+                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.Services82)
                 {
                     // We can just tell the server that this project should be added to the list.
                     ProjectAgent.AddProjectFavourite(project.ProjectId);
@@ -717,7 +717,7 @@ namespace syronex.pocket.model
                 var projectToRemove = projects.FirstOrDefault(p => p.ProjectId == project.ProjectId);
                 if (projectToRemove != null)
                 {
-                    if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.AddPersonFavorites539)
+                    if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.Services82)
                     {
                         ProjectAgent.RemoveProjectFavourite(projectToRemove.ProjectId);
                         projects = projects.Where(p => p.ProjectId != projectToRemove.ProjectId).ToList();
@@ -867,7 +867,7 @@ namespace syronex.pocket.model
 
             if (favourite == null)
             {
-                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.AddPersonFavorites539)
+                if (ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.Services82)
                 {
                     if (sale is SaleEx)
                     {
@@ -900,7 +900,7 @@ namespace syronex.pocket.model
             if (saleId > 0 && Sales != null && Sales.Length > 0)
             {
                 var saleToRemove = Sales.FirstOrDefault(s => s.SaleId == saleId);
-                if (saleToRemove != null && ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.AddPersonFavorites539)
+                if (saleToRemove != null && ClientHelper.Instance.IsDirectNetserver && ClientHelper.Instance.CurrentNetserverVersion >= ServiceAgentVersion.Services82)
                 {
                     SaleAgent.RemoveSaleFavourite(saleToRemove.SaleId);
                     Sales = Sales.Where(s => s.SaleId != saleToRemove.SaleId).ToArray();

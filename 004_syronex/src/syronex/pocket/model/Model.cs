@@ -444,7 +444,7 @@ namespace syronex.pocket.model
                                             // server version is below the given login version. On
                                             // newer servers, or when the retry returns false, the
                                             // stored login is reset.
-                                            if (!ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.SoPocketServiceLogin182))
+                                            if (!ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.Services87))
                                             {
                                                 if (!LoginManager.Instance.ReAuthenticate())
                                                 {

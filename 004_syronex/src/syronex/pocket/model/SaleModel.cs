@@ -92,7 +92,7 @@ namespace syronex.pocket.model
             this.lastRequest.setCustomCriteria(new string[]{ SaleHelper.OPEN, SaleHelper.STALLED});
             this.lastRequest.setOwnerType((short) OwnerType.assoc);
             // Sorted by date ascending so the nearest upcoming sale comes first.
-            this.lastRequest.setOrderByInfo(new ArchiveOrderByInfo {Name = "date", Direction = ZenreTix.Data.OrderBySortType.Ascending });
+            this.lastRequest.setOrderByInfo(new ArchiveOrderByInfo {Name = "date", Direction = ZenreTix.Data.OrderBySortType.ASC });
             this.makeRequest();
         }
 
@@ -395,7 +395,7 @@ namespace syronex.pocket.model
             this.lastRequest.setCurrentPage(0);
 
             // Owner lists sort descending, unlike the ascending upcoming list.
-            var sortInfo = new ArchiveOrderByInfo{ Name = orderBy, Direction = ZenreTix.Data.OrderBySortType.Descending };
+            var sortInfo = new ArchiveOrderByInfo{ Name = orderBy, Direction = ZenreTix.Data.OrderBySortType.DESC };
             this.lastRequest.setOrderByInfo(sortInfo);
             // Status criteria here are stored on the query. makeRequest works them out again from
             // the type and skip flag each time, so both switches must be changed together.

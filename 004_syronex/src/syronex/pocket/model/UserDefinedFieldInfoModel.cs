@@ -94,27 +94,27 @@ namespace syronex.pocket.model
         /// </summary>
         private void setUserDefinedFieldInfoBasedOnType(UDefType ownerType, UserDefinedFieldInfo[] userDefinedFieldInfos)
         {
-            if (ownerType == UDefType.udAppointment)
+            if (ownerType == UDefType.Appointment)
             {
                 appointmentUserDefinedFieldInfos = userDefinedFieldInfos;
             }
-            else if (ownerType == UDefType.udContactPerson)
+            else if (ownerType == UDefType.Contact)
             {
                 contactUserDefinedFieldInfos = userDefinedFieldInfos;
             }
-            else if (ownerType == UDefType.udPerson)
+            else if (ownerType == UDefType.Person)
             {
                 personUserDefinedFieldInfos = userDefinedFieldInfos;
             }
-            else if (ownerType == UDefType.udSale)
+            else if (ownerType == UDefType.Sale)
             {
                 saleUserDefinedFieldInfos = userDefinedFieldInfos;
             }
-            else if (ownerType == UDefType.udDocument)
+            else if (ownerType == UDefType.Document)
             {
                 documentUserDefinedFieldInfos = userDefinedFieldInfos;
             }
-            else if (ownerType == UDefType.udProject)
+            else if (ownerType == UDefType.Project)
             {
                 projectUserDefinedFieldInfos = userDefinedFieldInfos;
             }
@@ -134,22 +134,22 @@ namespace syronex.pocket.model
             UserDefinedFieldInfo[] infos = null;
             switch (ownerType)
             {
-                case ZenreTix.Data.UDefType.udAppointment:
+                case ZenreTix.Data.UDefType.Appointment:
                     infos = appointmentUserDefinedFieldInfos;
                     break;
-                case ZenreTix.Data.UDefType.udContactPerson:
+                case ZenreTix.Data.UDefType.Contact:
                     infos = contactUserDefinedFieldInfos;
                     break;
-                case ZenreTix.Data.UDefType.udPerson:
+                case ZenreTix.Data.UDefType.Person:
                     infos = personUserDefinedFieldInfos;
                     break;
-                case ZenreTix.Data.UDefType.udSale:
+                case ZenreTix.Data.UDefType.Sale:
                     infos = saleUserDefinedFieldInfos;
                     break;
-                case ZenreTix.Data.UDefType.udDocument:
+                case ZenreTix.Data.UDefType.Document:
                     infos = documentUserDefinedFieldInfos;
                     break;
-                case ZenreTix.Data.UDefType.udProject:
+                case ZenreTix.Data.UDefType.Project:
                     infos = projectUserDefinedFieldInfos;
                     break;
             }
@@ -175,17 +175,17 @@ namespace syronex.pocket.model
         {
             switch (ownerType)
             {
-                case ZenreTix.Data.UDefType.udAppointment:
+                case ZenreTix.Data.UDefType.Appointment:
                     return appointmentUserDefinedFieldInfos;
-                case ZenreTix.Data.UDefType.udContactPerson:
+                case ZenreTix.Data.UDefType.Contact:
                     return contactUserDefinedFieldInfos;
-                case ZenreTix.Data.UDefType.udPerson:
+                case ZenreTix.Data.UDefType.Person:
                     return personUserDefinedFieldInfos;
-                case ZenreTix.Data.UDefType.udSale:
+                case ZenreTix.Data.UDefType.Sale:
                     return saleUserDefinedFieldInfos;
-                case ZenreTix.Data.UDefType.udDocument:
+                case ZenreTix.Data.UDefType.Document:
                     return documentUserDefinedFieldInfos;
-                case ZenreTix.Data.UDefType.udProject:
+                case ZenreTix.Data.UDefType.Project:
                     return projectUserDefinedFieldInfos;
             }
             return null;

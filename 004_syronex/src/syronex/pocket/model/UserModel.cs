@@ -338,7 +338,7 @@ namespace syronex.pocket.model
 
         public virtual bool HasLicense(string licenseName)
         {
-            if (!ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.v2017R4))
+            if (!ClientHelper.Instance.IsNetserverVersionAtLeast(ServiceAgentVersion.Services81))
                 return true;
 
             if (currentUser != null && currentUser.SoPrincipal != null && currentUser.SoPrincipal.Licenses != null)

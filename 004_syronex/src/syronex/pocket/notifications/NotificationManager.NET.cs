@@ -76,9 +76,9 @@ namespace syronex.pocket.notifications
 		public string GetAlarmTitle( BookingType type )
 		{
 			string title;
-			if( type == BookingType.Meeting){
+			if( type == BookingType.Participant){
 				title = ResourceStrings.SR_APPOINTMENT_ALARM_MEETING;
-			} else if ( type == BookingType.Private ) {
+			} else if ( type == BookingType.Owner ) {
 				title = ResourceStrings.SR_APPOINTMENT_ALARM_MEETING_OWNER;
 			} else {
 				title = ResourceStrings.SR_APPOINTMENT_ALARM_APPOINTMENT;

@@ -67,7 +67,7 @@ namespace syronex.pocket.services {
                             // Removing a task-list invitation marks the participant as
                             // tasklist-accepted. Both other invitation responses, including
                             // decline, store the plain accept status.
-                            InvitationStatus status = appointmentResponse.getType() == ServicesMessageTypes.REMOVE_INVITATION_TASKLIST_RESPONSE ? InvitationStatus.invtnResponseTasklistAccept : InvitationStatus.invtnResponseAccept;
+                            InvitationStatus status = appointmentResponse.getType() == ServicesMessageTypes.REMOVE_INVITATION_TASKLIST_RESPONSE ? InvitationStatus.Hidden : InvitationStatus.Accepted;
                             if (entity != null) {
                                 // Only the current user's participant row is changed. The rest of
                                 // the cached appointment stays as it was.
@@ -134,11 +134,11 @@ namespace syronex.pocket.services {
                             }
 
                             // add uncompleted ones, completed ones are stored separately
-                            SQLiteCache.Instance.AppointmentProvider.AddAppointments(serverAppos.Where((a) => (a.Completed != ActivityStatus.AcCompleted)));
+                            SQLiteCache.Instance.AppointmentProvider.AddAppointments(serverAppos.Where((a) => (a.Completed != ActivityStatus.Completed)));
                             // Completed items go through a separate provider call, so the
                             // non-completed filter above must stay the exact complement of this
                             // one.
-                            SQLiteCache.Instance.AppointmentProvider.AddCompletedTodayChecklistAppointments(serverAppos.Where((a) => a.Completed == ActivityStatus.AcCompleted));
+                            SQLiteCache.Instance.AppointmentProvider.AddCompletedTodayChecklistAppointments(serverAppos.Where((a) => a.Completed == ActivityStatus.Completed));
 
                             // This timestamp is what GetFollowUps reads back through the query's
                             // ObjectId to decide whether the cached result is still fresh. The key
@@ -489,7 +489,7 @@ namespace syronex.pocket.services {
                     DateTime updateTime;
                     AppointmentEntity ae = SQLiteCache.Instance.AppointmentProvider.GetAppointmentEntity(appointmentId, out updateTime);
                     if (ae != null)
-                        SetAppointmentCompletedStatus(appointmentId, !(ae.Completed == ActivityStatus.AcCompleted));
+                        SetAppointmentCompletedStatus(appointmentId, !(ae.Completed == ActivityStatus.Completed));
                 } else {
                     OnlineAgent.ToggleAppointmentStatus(appointmentId);
                 }

@@ -247,7 +247,7 @@ namespace syronex.pocket.services
                         //Reset participant status
                         if (participant.AssociateId != 0 && participant.PersonId != 0) //Person should not have response objects
                         {
-                            participant.InvitationStatus = InvitationStatus.NoStatus; //Activity.STATUS_NA
+                            participant.InvitationStatus = InvitationStatus.None; //Activity.STATUS_NA
                         }
                     }
                 }

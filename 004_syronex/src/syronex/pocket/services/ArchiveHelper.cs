@@ -270,7 +270,7 @@ namespace syronex.pocket.services
             bean.Title = GetColumnDisplayValueString(item, "heading");
             // Any nonzero "completed" value counts as completed here. Follow-up rows only accept
             // exactly 1.
-            bean.Completed = (GetColumnDisplayValueInt(item, "completed") != 0) ? ActivityStatus.Completed : ActivityStatus.Waiting;
+            bean.Completed = (GetColumnDisplayValueInt(item, "completed") != 0) ? ActivityStatus.Completed : ActivityStatus.NotStarted;
             bean.NextDueDate = GetColumnDisplayValueDate(item, "nextDueDate");
 
             return bean;
@@ -339,7 +339,7 @@ namespace syronex.pocket.services
         /// <summary>
         /// Maps one appointment status to an invitation state and an assignment state. Statuses
         /// that are seen from the invitee's side map to their matching invitation state and to
-        /// AttemptToCall. The "sent" replies and BookingChild map to InvitationStatus.First, with
+        /// AttemptToCall. The "sent" replies and BookingChild map to InvitationStatus.None, with
         /// their own assignment state. Any status not listed keeps both outputs at 0.
         /// </summary>
         protected static void GetInvitationAndAssignmentStatus(AppointmentStatus appointmentStatus, out InvitationStatus invitationStatus, out AssignmentStatus assignmentStatus) {
@@ -349,63 +349,63 @@ namespace syronex.pocket.services
             assignmentStatus = (AssignmentStatus)0;
 
             switch (appointmentStatus) {
-                case AppointmentStatus.Sent:
-                case AppointmentStatus.Received:
-                case AppointmentStatus.Reserved:
+                case AppointmentStatus.Booking:
+                case AppointmentStatus.NotStarted:
+                case AppointmentStatus.Completed:
                     invitationStatus = InvitationStatus.Invitation;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
-                case AppointmentStatus.Tentative:
-                    invitationStatus = InvitationStatus.Tentative;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                case AppointmentStatus.BookingMoved:
+                    invitationStatus = InvitationStatus.Moved;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
-                case AppointmentStatus.Unconfirmed:
-                    invitationStatus = InvitationStatus.Unconfirmed;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                case AppointmentStatus.BookingSeen:
+                    invitationStatus = InvitationStatus.Seen;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
-                case AppointmentStatus.Updated:
-                    invitationStatus = InvitationStatus.Updated;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                case AppointmentStatus.BookingMovedSeen:
+                    invitationStatus = InvitationStatus.MovedSeen;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
-                case AppointmentStatus.Cancelled:
+                case AppointmentStatus.BookingDeleted:
                     invitationStatus = InvitationStatus.Cancelled;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
-                case AppointmentStatus.Read:
-                    invitationStatus = InvitationStatus.Read;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                case AppointmentStatus.Hidden:
+                    invitationStatus = InvitationStatus.Hidden;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
-                case AppointmentStatus.Accepted:
+                case AppointmentStatus.Started:
                     invitationStatus = InvitationStatus.Accepted;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
-                case AppointmentStatus.Declined:
+                case AppointmentStatus.BookingDeclined:
                     invitationStatus = InvitationStatus.Declined;
-                    assignmentStatus = AssignmentStatus.AttemptToCall;
+                    assignmentStatus = AssignmentStatus.None;
                     break;
 
                 // These statuses describe the organiser's side. They carry no invitation state of
                 // their own, so First is used together with a specific assignment state.
-                case AppointmentStatus.AcceptedSent:
-                    invitationStatus = InvitationStatus.First;
-                    assignmentStatus = AssignmentStatus.Meeting;
+                case AppointmentStatus.Assignment:
+                    invitationStatus = InvitationStatus.None;
+                    assignmentStatus = AssignmentStatus.Assigning;
                     break;
 
-                case AppointmentStatus.DeclinedSent:
-                    invitationStatus = InvitationStatus.First;
-                    assignmentStatus = AssignmentStatus.MeetingNotAvailable;
+                case AppointmentStatus.AssignmentSeen:
+                    invitationStatus = InvitationStatus.None;
+                    assignmentStatus = AssignmentStatus.Seen;
                     break;
 
-                case AppointmentStatus.BookingChild:
-                    invitationStatus = InvitationStatus.First;
-                    assignmentStatus = AssignmentStatus.BookingChild;
+                case AppointmentStatus.AssignmentDeclined:
+                    invitationStatus = InvitationStatus.None;
+                    assignmentStatus = AssignmentStatus.Declined;
                     break;
             }
         }
@@ -475,7 +475,7 @@ namespace syronex.pocket.services
                     
                     AssignmentStatus = GetAssignmentStatus(GetColumnDisplayValueInt(item, "rawStatus")),
                     IsBooking = bookingStatuses.FirstOrDefault((s) => { return string.Equals(GetColumnDisplayValueString(item, "booking"), s, StringComparison.OrdinalIgnoreCase); }) != null,
-                    Completed = GetColumnDisplayValueInt(item, "completed") == 1 ? ActivityStatus.Completed : ActivityStatus.Waiting,
+                    Completed = GetColumnDisplayValueInt(item, "completed") == 1 ? ActivityStatus.Completed : ActivityStatus.NotStarted,
                     TableRight = item.TableRight,
                     FieldProperties = item.FieldProperties,
                     InvitationStatus = GetInvitationStatus(GetColumnDisplayValueInt(item, "rawStatus"), GetColumnDisplayValueInt(item, "appointmentId"), GetColumnTooltipHintInt(item, "booking", "appointmentMother_id")),
@@ -494,7 +494,7 @@ namespace syronex.pocket.services
         /// higher gives First.
         /// </summary>
         private static InvitationStatus GetInvitationStatus(int rawStatus, int appointmentId, int motherId) {
-            if (GetBookingType(appointmentId, motherId) == BookingType.Booking) {
+            if (GetBookingType(appointmentId, motherId) == BookingType.Participant) {
                 var appointmentStatus = (AppointmentStatus)(short)rawStatus;
                 var invitationStatus = (InvitationStatus)0;
                 var assignmentStatus = (AssignmentStatus)0;
@@ -503,7 +503,7 @@ namespace syronex.pocket.services
 
                 return invitationStatus;
             } else
-                return (rawStatus <= (int)InvitationStatus.Declined) ? (InvitationStatus)rawStatus : InvitationStatus.First;
+                return (rawStatus <= (int)InvitationStatus.Declined) ? (InvitationStatus)rawStatus : InvitationStatus.None;
         }
 
         /// <summary>
@@ -511,12 +511,12 @@ namespace syronex.pocket.services
         /// line up numerically. Values up to Declined give AttemptToCall.
         /// </summary>
         private static AssignmentStatus GetAssignmentStatus(int rawStatus) {
-            return (rawStatus > (int)InvitationStatus.Declined) ? (AssignmentStatus)rawStatus : AssignmentStatus.AttemptToCall;
+            return (rawStatus > (int)InvitationStatus.Declined) ? (AssignmentStatus)rawStatus : AssignmentStatus.None;
         }
 
         /// <summary>
         /// Matches the record type text without regard to case. Unknown or null text gives
-        /// TaskType.None.
+        /// TaskType.Unknown.
         /// </summary>
         private static TaskType GetTaskType(string type) {
             if (string.Equals(type, "appointment", StringComparison.OrdinalIgnoreCase))
@@ -525,7 +525,7 @@ namespace syronex.pocket.services
                 return TaskType.Document;
             else if (string.Equals(type, "email", StringComparison.OrdinalIgnoreCase))
                 return TaskType.Email;
-            return TaskType.None;
+            return TaskType.Unknown;
         }
 
         /// <summary>
@@ -535,12 +535,12 @@ namespace syronex.pocket.services
         private static BookingType GetBookingType(int appointmentId, int motherId) {
 
             if (motherId == 0)
-                return BookingType.NoBooking;
+                return BookingType.None;
 
             else if (motherId == appointmentId)
-                return BookingType.Main;
+                return BookingType.Owner;
             else
-                return BookingType.Booking;
+                return BookingType.Participant;
         }
 
         /// <summary>

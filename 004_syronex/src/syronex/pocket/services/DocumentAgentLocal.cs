@@ -259,7 +259,7 @@ namespace syronex.pocket.services
                     archiveRestrictions.Add(ArchiveHelper.GetRestriction("date", "dateBetween", new string[] {
                         startDate.ToString("[D:MM/dd/yyyy]", System.Globalization.CultureInfo.InvariantCulture),
                         endDate.ToString("[D:MM/dd/yyyy]", System.Globalization.CultureInfo.InvariantCulture)
-                    }, ZenreTix.Data.InterRestrictionOperator.AND));
+                    }, ZenreTix.Data.InterRestrictionOperator.And));
                 }
 
                 ArchiveListItem[] archiveListItems = ArchiveWrapper.GetArchiveListByColumnsAsync("Document", ArchiveHelper.DocumentColumns, orderBy, archiveRestrictions.ToArray(), columns, pageIdx, pageCount).Result;

@@ -452,7 +452,7 @@ namespace syronex.pocket.services
             newDocumentEntity.Date = mail.Sent;
             newDocumentEntity.Header = mail.Subject;
             newDocumentEntity.Name = mail.ServerId + ".somail";
-            newDocumentEntity.Type = AppointmentType.Doc;
+            newDocumentEntity.Type = AppointmentType.Document;
             newDocumentEntity.Completed = ActivityStatus.Completed;
             newDocumentEntity.VisibleFor = new[] { new VisibleFor { Visibility = Visibility.All } };
             if (documentTemplateId != null)

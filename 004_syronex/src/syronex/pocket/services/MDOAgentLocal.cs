@@ -229,8 +229,8 @@ namespace syronex.pocket.services
             // target table.
             ArchiveOrderByInfo[] orderBy =
             {
-                ArchiveHelper.GetOrderBy(props["fullNameColumn"], OrderBySortType.Ascending),
-                ArchiveHelper.GetOrderBy(props["contactNameColumn"], OrderBySortType.Ascending)
+                ArchiveHelper.GetOrderBy(props["fullNameColumn"], OrderBySortType.ASC),
+                ArchiveHelper.GetOrderBy(props["contactNameColumn"], OrderBySortType.ASC)
             };
 
             ArchiveRestrictionInfo[] restrictions =
@@ -601,7 +601,7 @@ namespace syronex.pocket.services
                 // Associate and diary owner lists are enriched with persons only when the server
                 // is at least the Team service version. With no client instance, the
                 // null-conditional yields false and the items are left as they are.
-                if ((ClientHelper.Instance?.IsNetserverVersionAtLeast(ServiceAgentVersion.Team)) ?? false)
+                if ((ClientHelper.Instance?.IsNetserverVersionAtLeast(ServiceAgentVersion.Services82)) ?? false)
                 {
                     AddPersonsToMDOListItems(PersonWrapper, AssociateWrapper, items);
                 }

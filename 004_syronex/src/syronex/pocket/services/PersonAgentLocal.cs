@@ -289,9 +289,9 @@ namespace syronex.pocket.services
 
                 ArchiveOrderByInfo[] orderBy = {
                     ArchiveHelper.GetOrderBy("usergrouplink.person_id.Firstname",
-                    OrderBySortType.ASCENDING),
+                    OrderBySortType.ASC),
                     ArchiveHelper.GetOrderBy("usergrouplink.person_id.Lastname",
-                    OrderBySortType.ASCENDING) };
+                    OrderBySortType.ASC) };
                 
                 // Blocks on the archive call; this runs inside StartNew, so only a worker thread
                 // waits.
@@ -397,29 +397,29 @@ namespace syronex.pocket.services
                 ArchiveOrderByInfo[] orderBy;
                 // The sort follows the user's contact sort setting. Any setting that is neither
                 // given-then-family nor family-then-given falls back to rank, then person id.
-                if (ApplicationSetting.Instance.SortOrderContacts == SortOrder.GIVENNAMEFAMILYNAME)
+                if (ApplicationSetting.Instance.SortOrderContacts == SortOrder.FirstnameLastname)
                 {
                     orderBy = new ArchiveOrderByInfo[]
                     {
-                        ArchiveHelper.GetOrderBy("firstName", OrderBySortType.ASCENDING),
-                        ArchiveHelper.GetOrderBy("lastName", OrderBySortType.ASCENDING)
+                        ArchiveHelper.GetOrderBy("firstName", OrderBySortType.ASC),
+                        ArchiveHelper.GetOrderBy("lastName", OrderBySortType.ASC)
                     };
 
                 }
-                else if (ApplicationSetting.Instance.SortOrderContacts == SortOrder.FAMILYNAMEGIVENNAME)
+                else if (ApplicationSetting.Instance.SortOrderContacts == SortOrder.LastnameFirstname)
                 {
                     orderBy = new ArchiveOrderByInfo[]
                     {
-                        ArchiveHelper.GetOrderBy("lastName", OrderBySortType.ASCENDING),
-                        ArchiveHelper.GetOrderBy("firstName", OrderBySortType.ASCENDING)
+                        ArchiveHelper.GetOrderBy("lastName", OrderBySortType.ASC),
+                        ArchiveHelper.GetOrderBy("firstName", OrderBySortType.ASC)
                     };
                 }
                 else
                 {
                     orderBy = new ArchiveOrderByInfo[]
                     {
-                        ArchiveHelper.GetOrderBy("rank", OrderBySortType.ASCENDING),
-                        ArchiveHelper.GetOrderBy("personId", OrderBySortType.ASCENDING)
+                        ArchiveHelper.GetOrderBy("rank", OrderBySortType.ASC),
+                        ArchiveHelper.GetOrderBy("personId", OrderBySortType.ASC)
                     };
                 }
 
@@ -1033,7 +1033,7 @@ namespace syronex.pocket.services
 
                 foreach (ParticipantInfo participantInfo in appointmentEntity.Participants)
                 {
-                    if (participantInfo != null && participantInfo.PersonId != 0 && participantInfo.InvitationStatus != InvitationStatus.PRESENTATION && !participantIds.Contains(participantInfo.PersonId))
+                    if (participantInfo != null && participantInfo.PersonId != 0 && participantInfo.InvitationStatus != InvitationStatus.Hidden && !participantIds.Contains(participantInfo.PersonId))
                     {
                         participantIds.Add(participantInfo.PersonId);
                     }

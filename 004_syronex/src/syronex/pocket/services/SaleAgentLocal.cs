@@ -145,8 +145,8 @@ namespace syronex.pocket.services
                 var response = new SaleResponse(40);
                 // A new sale coming back with status NONE is shown as OPEN. The earning percent is
                 // preset to 100.
-                if (result != null && result.Status == SaleStatus.NONE)
-                    result.Status = SaleStatus.OPEN;
+                if (result != null && result.Status == SaleStatus.Unknown)
+                    result.Status = SaleStatus.Open;
                 
                 if (result != null) result.EarningPercent = 100.0;
 
@@ -590,7 +590,7 @@ namespace syronex.pocket.services
             var columns = new string[] { "associateId", "saleStatus", "date" };
             var restrictions = new ArchiveRestrictionInfo[] {
                 ArchiveHelper.GetRestriction("associateId", "associateIsOneOf", new string[] {associateID.ToString()}),
-                ArchiveHelper.GetRestriction("saleStatus", "oneOf", new string[] {((int)SaleStatus.OPEN).ToString(), ((int)SaleStatus.STALLED).ToString()}),
+                ArchiveHelper.GetRestriction("saleStatus", "oneOf", new string[] {((int)SaleStatus.Open).ToString(), ((int)SaleStatus.Stalled).ToString()}),
                 ArchiveHelper.GetRestriction("nextDuedate", "dateBetween", new string[] {fromDate.ToString("[D:MM/dd/yyyy]", System.Globalization.CultureInfo.InvariantCulture), toDate.ToString("[D:MM/dd/yyyy]", System.Globalization.CultureInfo.InvariantCulture)})
             };
             var restrictedEntities = new string[] { "sale" };
@@ -800,8 +800,8 @@ namespace syronex.pocket.services
                 }
                 // Reopening sets status OPEN, marks the sale not completed and clears the reopen
                 // date before a single save.
-                saleEntity.Status = SaleStatus.OPEN;
-                saleEntity.Completed = ActivityStatus.NOT_STARTED;
+                saleEntity.Status = SaleStatus.Open;
+                saleEntity.Completed = ActivityStatus.NotStarted;
                 saleEntity.ReopenDate = DateTime.MinValue;
                
                 SaleEntity returnedSaleEntity = SaleWrapper.SaveSaleEntityAsync(saleEntity).CatchAndLogExceptions().Result;
@@ -833,7 +833,7 @@ namespace syronex.pocket.services
 
                 if (saleEntity != null)
                 {
-                    saleEntity.Status = SaleStatus.STALLED;
+                    saleEntity.Status = SaleStatus.Stalled;
                     // The reopen date is taken from the sale's own date.
                     saleEntity.ReopenDate = saleEntity.Saledate;
 
@@ -862,7 +862,7 @@ namespace syronex.pocket.services
                     throw new Exception("Did not find saleId=" + saleId.ToString());
 
                 // Flips between COMPLETED and NOT_STARTED. Any other state becomes COMPLETED.
-                saleEntity.Completed = (saleEntity.Completed == ActivityStatus.COMPLETED) ? ActivityStatus.NOT_STARTED : ActivityStatus.COMPLETED;
+                saleEntity.Completed = (saleEntity.Completed == ActivityStatus.Completed) ? ActivityStatus.NotStarted : ActivityStatus.Completed;
                 saleEntity.UpdatedDate = DateTime.Now;
 
                 saleEntity = SaleWrapper.SaveSaleEntityAsync(saleEntity).CatchAndLogExceptions().Result;

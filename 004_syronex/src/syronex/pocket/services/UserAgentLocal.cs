@@ -437,9 +437,9 @@ namespace syronex.pocket.services
 					// A raw value of 7 sorts lists by modified time. Any other value, including
 					// one that fails to parse, falls back to reference number.
 					if (IntegerHelper.parseInt (preference.RawValue) == 7) {
-						ApplicationSetting.Instance.ListSortOrder = SortOrder.SortOrderByModifiedTime;
+						ApplicationSetting.Instance.ListSortOrder = SortOrder.ByRank;
 					} else {
-						ApplicationSetting.Instance.ListSortOrder = SortOrder.SortOrderByReferenceNumber;
+						ApplicationSetting.Instance.ListSortOrder = SortOrder.Alphabetic;
 					}
 				}
 
@@ -448,11 +448,11 @@ namespace syronex.pocket.services
 					// For contacts, 7 sorts by modified time, 2 sorts alphabetically by surname,
 					// and anything else sorts plainly alphabetically.
 					if (IntegerHelper.parseInt (preference.RawValue) == 7) {
-						ApplicationSetting.Instance.SortOrderContacts = SortOrder.SortOrderByModifiedTime;
+						ApplicationSetting.Instance.SortOrderContacts = SortOrder.ByRank;
 					} else if (IntegerHelper.parseInt (preference.RawValue) == 2) {
-						ApplicationSetting.Instance.SortOrderContacts = SortOrder.SortOrderAlphaBySurname;
+						ApplicationSetting.Instance.SortOrderContacts = SortOrder.LastnameFirstname;
 					} else {
-						ApplicationSetting.Instance.SortOrderContacts = SortOrder.SortOrderAlpha;
+						ApplicationSetting.Instance.SortOrderContacts = SortOrder.Alphabetic;
 					}
 				}
 

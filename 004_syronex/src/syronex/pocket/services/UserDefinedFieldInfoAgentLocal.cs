@@ -91,7 +91,7 @@ namespace syronex.pocket.services
 
 					var orderBys = new List<ArchiveOrderByInfo> ();
 					// Sorted by tab order so that the model receives the fields in input order.
-					orderBys.Add (ArchiveHelper.GetOrderBy ("udeffield.tabOrder", OrderBySortType.Ascending));
+					orderBys.Add (ArchiveHelper.GetOrderBy ("udeffield.tabOrder", OrderBySortType.ASC));
 
 					// Each selected column must match a name read below. A column missing from
 					// this list would come back without a value.

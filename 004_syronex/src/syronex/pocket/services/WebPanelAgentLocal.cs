@@ -88,7 +88,7 @@ namespace syronex.pocket.services
 					String jsonString = Encoding.UTF8.GetString (stream.ToArray (), 0, (int)stream.Length);
 
 					// Substitute varibles
-					string substString = DocumentWrapper.SubstituteTemplateVariablesAsync (jsonString, GeneratorEncoding.UTF8, language, contactId, personId, selectionId, projectId, appointmentId, documentId, saleId).CatchAndLogExceptions().Result;
+					string substString = DocumentWrapper.SubstituteTemplateVariablesAsync (jsonString, GeneratorEncoding.Text, language, contactId, personId, selectionId, projectId, appointmentId, documentId, saleId).CatchAndLogExceptions().Result;
 
 					// deserialize the JSON string back to WebPanel object
 					if (!String.IsNullOrEmpty (substString)) {
@@ -202,7 +202,7 @@ namespace syronex.pocket.services
 								// Blanks the old key instead of deleting it. Setting the index to
 								// -1 then makes the code below pick a free index at the new
 								// location.
-								SaveWebPanelPreference ("PocketTasks", location, "", PreferenceLevel.ALL_USERS_IN_ASSOCIATE);
+								SaveWebPanelPreference ("PocketTasks", location, "", PreferenceLevel.Group);
 								index = -1;
 							} else {
 								key = (WebPanel.getWebPanelLocationKey (panel.Location) + index);
@@ -309,12 +309,12 @@ namespace syronex.pocket.services
 		{
 			switch (visibility) {
 				case 1:
-					return PreferenceLevel.ALL_USERS_IN_ALL_ASSOCIATES;
+					return PreferenceLevel.Database;
 				case 2:
-					return PreferenceLevel.CURRENT_USER_IN_ALL_ASSOCIATES;
+					return PreferenceLevel.Individual;
 				case 0:
 				default:
-					return PreferenceLevel.ALL_USERS_IN_ASSOCIATE;
+					return PreferenceLevel.Group;
 			}
 		}
 

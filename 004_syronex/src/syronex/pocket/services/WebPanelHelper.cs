@@ -265,7 +265,7 @@ namespace syronex.pocket.services
 
 			var sortOrders = new List<ArchiveOrderByInfo>
 			{
-				new ArchiveOrderByInfo { Name = "extapp.rank", Direction = OrderBySortType.Ascending }
+				new ArchiveOrderByInfo { Name = "extapp.rank", Direction = OrderBySortType.ASC }
 			};
 			
 			FindResults items = await FindWrapper.FindFromRestrictionsColumnsOrderByAsync("Dynamic", columns, zzRestrictions.ToArray(), sortOrders.ToArray()).CatchAndLogExceptions();
@@ -339,7 +339,7 @@ namespace syronex.pocket.services
 		private bool shouldPanelBeVisible(AppAvailState availableInState)
 		{
 			// availNone counts as visible, so apps with no state set appear on mobile.
-			return (availableInState & AppAvailState.availMobile) == AppAvailState.availMobile || availableInState == AppAvailState.availNone;
+			return (availableInState & AppAvailState.SalesMarketingPocket) == AppAvailState.SalesMarketingPocket || availableInState == AppAvailState.Always;
 		}
 
 		public static int GetWeldeVelNavigationValue(Navigation extAppNavigationValue)
@@ -398,7 +398,7 @@ namespace syronex.pocket.services
 				Name = name,
 				Operator = restrictionOperator,
 				Values = values,
-				InterOperator = InterRestrictionOperator.AND,
+				InterOperator = InterRestrictionOperator.And,
 				IsActive = true
 			};
 		}

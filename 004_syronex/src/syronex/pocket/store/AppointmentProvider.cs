@@ -172,7 +172,7 @@ namespace syronex.pocket.store
 
         public void SetAppointmentCompleted(int appointmentId, bool completed)
         {
-            ActivityStatus status = completed ? ActivityStatus.Completed : ActivityStatus.NotCompleted;
+            ActivityStatus status = completed ? ActivityStatus.Completed : ActivityStatus.NotStarted;
             using (_dbConnection.LockForWrite())
             {
                 _dbConnection.Connection.Query<AppointmentRecord>("UPDATE AppointmentRecord SET Completed = ? WHERE AppointmentId = ?", status, appointmentId);
@@ -242,7 +242,7 @@ namespace syronex.pocket.store
                 // If the person or contact of a participant is missing locally, or a participant is still undecided,
                 // the participants are returned as outdated.
                 if ((persons.Count() != personIds.Count() || contacts.Count() != contactIds.Count()) ||
-                    participants.FirstOrDefault(p => p.InvitationStatus == InvitationStatus.Undecided) != null)
+                    participants.FirstOrDefault(p => p.InvitationStatus == InvitationStatus.Hidden) != null)
                 {
                     lastUpdated = DateTime.MinValue;
                 }
@@ -419,7 +419,7 @@ namespace syronex.pocket.store
                     // Participants that are not yet in the database are inserted as undecided.
                     AppointmentParticipantRecord[] deleteRecords = participants.Where(participant => !records.Any(e => e.AssociateId != 0 && e.AssociateId == participant.AssociateId || e.PersonId != 0 && e.PersonId == participant.PersonId)).Select(p => {
                         var pRec = p.ToSQLiteRecord(appointmentId);
-                        pRec.InvitationStatus = InvitationStatus.Undecided;
+                        pRec.InvitationStatus = InvitationStatus.Hidden;
                         pRec.LastLocalUpdate = datetimenow;
                         return pRec;
                     }).ToArray();
@@ -474,10 +474,10 @@ namespace syronex.pocket.store
         {
             // Unknown, declined and exception invitations and declined assignments are hidden, the
             // same set GetAssociateDiary filters out in SQL.
-            return appointment.InvitationStatus != InvitationStatus.UknownInvitationStatus
-                    && appointment.InvitationStatus != InvitationStatus.DeclinedJustified
-                    && appointment.AssignmentStatus != AssignmentStatus.AppointmentDeclined
-                    && !(appointment.InvitationStatus == InvitationStatus.Exception);
+            return appointment.InvitationStatus != InvitationStatus.Unknown
+                    && appointment.InvitationStatus != InvitationStatus.Declined
+                    && appointment.AssignmentStatus != AssignmentStatus.Declined
+                    && !(appointment.InvitationStatus == InvitationStatus.Invitation);
         }
 
         /// <summary>
@@ -565,7 +565,7 @@ namespace syronex.pocket.store
 
             using (_dbConnection.LockForRead())
             {
-                matches = _dbConnection.Connection.Query<AppointmentRecord>(sql, assocId, InvitationStatus.Exception, InvitationStatus.MaybeJustified, InvitationStatus.MaybeUnjustified, InvitationStatus.NeedsInfoJustified, InvitationStatus.NeedsInfoUnjustified, AssignmentStatus.ResponseJustified, AssignmentStatus.AppointmentDeclined, AssignmentStatus.ResponseUnjustified).ToArray();
+                matches = _dbConnection.Connection.Query<AppointmentRecord>(sql, assocId, InvitationStatus.Invitation, InvitationStatus.Moved, InvitationStatus.Seen, InvitationStatus.MovedSeen, InvitationStatus.Cancelled, AssignmentStatus.Assigning, AssignmentStatus.Declined, AssignmentStatus.Seen).ToArray();
                 if (matches != null && matches.Length > 0)
                 {
                     return matches;
@@ -604,11 +604,11 @@ namespace syronex.pocket.store
 
                 var matches = _dbConnection.Connection.Query<AppointmentRecord>(sql, assocId, endDate, startDate,
                     //invitation status
-                    InvitationStatus.UknownInvitationStatus,
-                    InvitationStatus.DeclinedJustified,
-                    InvitationStatus.Exception,
+                    InvitationStatus.Unknown,
+                    InvitationStatus.Declined,
+                    InvitationStatus.Invitation,
                     //assignment status
-                    AssignmentStatus.AppointmentDeclined,
+                    AssignmentStatus.Declined,
                     //appointment type
                     AppointmentType.inDiary,
                     AppointmentType.BookingForDiary,

@@ -184,7 +184,7 @@ namespace syronex.pocket.store
             {
                 where += " AND RecordType NOT LIKE ?";
                 // The merge-email type is used as a LIKE pattern and excluded.
-                parameters.Add ( DocTmplType.DTMergeEmail );
+                parameters.Add ( DocTmplType.Email );
             }
 
             where += GetOrderBy ( "Date", false );

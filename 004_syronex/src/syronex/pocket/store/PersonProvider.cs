@@ -172,11 +172,11 @@ namespace syronex.pocket.store
                 string orderByKeyword = " ORDER BY ";
                 // The sort follows the user's contact sort setting; any value other than first
                 // name or last name falls back to Rank, with PersonId to keep ties stable.
-                if (ZenreTix.CRM.Services.SortOrder.Firstname == syronex.pocket.client.ApplicationSetting.Instance.SortOrderContacts)
+                if (ZenreTix.CRM.Services.SortOrder.FirstnameLastname == syronex.pocket.client.ApplicationSetting.Instance.SortOrderContacts)
                 {
                     orderByKeyword += "Firstname COLLATE NOCASE ASC, Lastname COLLATE NOCASE ASC";
                 }
-                else if (ZenreTix.CRM.Services.SortOrder.Lastname == syronex.pocket.client.ApplicationSetting.Instance.SortOrderContacts)
+                else if (ZenreTix.CRM.Services.SortOrder.LastnameFirstname == syronex.pocket.client.ApplicationSetting.Instance.SortOrderContacts)
                 {
                     orderByKeyword += "Lastname COLLATE NOCASE ASC, Firstname COLLATE NOCASE ASC";
                 }

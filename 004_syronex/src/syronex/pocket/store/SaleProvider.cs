@@ -421,7 +421,7 @@ namespace syronex.pocket.store
 					column = "SaleDate";
 				}
 
-				query += GetOrderBy(column, orderBy.Direction == ZenreTix.Data.OrderBySortType.Ascending);
+				query += GetOrderBy(column, orderBy.Direction == ZenreTix.Data.OrderBySortType.ASC);
 			}
 
 			query += GetPageLimitRestriction(pageIdx, pageSize);

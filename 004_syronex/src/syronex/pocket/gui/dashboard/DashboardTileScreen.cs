@@ -49,7 +49,7 @@ namespace syronex.pocket.gui.dashboard
 			{
 				_tilePage = new DashboardChart(innerPage);
 			}
-			else if (_tile.Type == DashboardTileType.BigNumber)
+			else if (_tile.Type == DashboardTileType.Bignum)
 			{
 				_tilePage = new DashboardBigNumber(innerPage, _tile.Config);
 			}

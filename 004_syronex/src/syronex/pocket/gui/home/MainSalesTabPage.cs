@@ -123,7 +123,7 @@ namespace syronex.pocket.gui.home
 
             // The favourites tab is only added when the server version is at least ERP_2106;
             // refreshData fetches sale favourites under the same check.
-            if(_helper.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.ERP_2106))
+            if(_helper.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87))
             {
                 var saleFavouriteTabIcon = _helper.CreateTabIcon(5, TabName.Favourites, WeldeVel.Strings.ResourceStrings.SR_FAVORITES, PocketResources.SVGResources.ADDRESSBOOK_FAVORITES, false);
                 addTab(saleFavouriteTabIcon, null);
@@ -339,7 +339,7 @@ namespace syronex.pocket.gui.home
                 }
             }
 
-            if (_helper.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.ERP_2106))
+            if (_helper.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87))
             {
                 FavouritesModel.getInstance().getSaleFavorites();
             }

@@ -555,7 +555,7 @@ namespace syronex.pocket.gui.threeliner
 		public virtual bool isInvitationSeen()
 		{
 			var seen = false;
-            if (appointment.InvitationStatus == InvitationStatus.Viewedmail || appointment.InvitationStatus == InvitationStatus.Viewedweb)
+            if (appointment.InvitationStatus == InvitationStatus.MovedSeen || appointment.InvitationStatus == InvitationStatus.Seen)
 			{
 				seen = true;
 			}
@@ -566,7 +566,7 @@ namespace syronex.pocket.gui.threeliner
         {
             var seen = false; 
 
-            if (appointment.AssignmentStatus == AssignmentStatus.Viewed)
+            if (appointment.AssignmentStatus == AssignmentStatus.Seen)
             {
                 seen = true;
             }
@@ -577,7 +577,7 @@ namespace syronex.pocket.gui.threeliner
 		public virtual bool isInvitationCancelled()
 		{
 			var cancelled = false;
-			if (appointment.InvitationStatus == InvitationStatus.Cancel)
+			if (appointment.InvitationStatus == InvitationStatus.Cancelled)
 			{
 				cancelled = true;
 			}
@@ -587,7 +587,7 @@ namespace syronex.pocket.gui.threeliner
         public virtual bool isInvitationMoved()
         {
             var moved = false;
-            if (appointment.InvitationStatus == InvitationStatus.ReschedulePerformed)
+            if (appointment.InvitationStatus == InvitationStatus.Moved)
             {
                 moved = true;
             }
@@ -613,18 +613,18 @@ namespace syronex.pocket.gui.threeliner
 			var invitation = false;
 			switch (appointment.InvitationStatus)
 			{
-				case InvitationStatus.Domain:
-				case InvitationStatus.Inactive:
+				case InvitationStatus.Unknown:
+				case InvitationStatus.Hidden:
 				case InvitationStatus.Accepted:
-				case InvitationStatus.Suggesteddate:
-				case InvitationStatus.Cancel:
-				case InvitationStatus.Deleted:
+				case InvitationStatus.None:
+				case InvitationStatus.Cancelled:
+				case InvitationStatus.Declined:
 					invitation = false;
 					break;
-				case InvitationStatus.Pending:
-				case InvitationStatus.ReschedulePerformed:
-				case InvitationStatus.Viewedweb:
-				case InvitationStatus.Viewedmail:
+				case InvitationStatus.Invitation:
+				case InvitationStatus.Moved:
+				case InvitationStatus.Seen:
+				case InvitationStatus.MovedSeen:
 					invitation = true;
 					break;
 				default:
@@ -637,7 +637,7 @@ namespace syronex.pocket.gui.threeliner
 		public virtual bool isRejectedAssignment()
 		{
 			var rejected = false;
-			if (appointment.AssignmentStatus == AssignmentStatus.Rejected)
+			if (appointment.AssignmentStatus == AssignmentStatus.Declined)
 			{
 				rejected = true;
 			}
@@ -648,7 +648,7 @@ namespace syronex.pocket.gui.threeliner
         {
             var isAssignment = false;
             AssignmentStatus assignmentStatus = appointment.AssignmentStatus;
-            if (assignmentStatus == AssignmentStatus.New || assignmentStatus == AssignmentStatus.Viewed)
+            if (assignmentStatus == AssignmentStatus.Assigning || assignmentStatus == AssignmentStatus.Seen)
             {
                 isAssignment = true;
             }

@@ -70,11 +70,11 @@ namespace syronex.pocket.gui.threeliner
             {
                 return ResourceStrings.SR_INVITE_DECLINED;
             }
-            else if (assignmentStatus == AssignmentStatus.Resource || assignmentStatus == AssignmentStatus.Associate)
+            else if (assignmentStatus == AssignmentStatus.Assigning || assignmentStatus == AssignmentStatus.Seen)
             {
                 return ResourceStrings.SR_INVITE_ASSIGNED;
             }
-            else if (assignmentStatus == AssignmentStatus.DeclinedResource)
+            else if (assignmentStatus == AssignmentStatus.Declined)
             {
                 return ResourceStrings.SR_INVITE_ASSIGNMENTDECLINED;
             } 

@@ -465,7 +465,7 @@ namespace syronex.pocket.gui.widgets
 
             // Bold marks an invitation the user has not accepted yet, or one they are not
             // available for.
-            if (Appointment.InvitationStatus == InvitationStatus.NotAccepted || Appointment.InvitationStatus == InvitationStatus.Tentative || Appointment.AssignmentStatus == AssignmentStatus.NotAvailable)
+            if (Appointment.InvitationStatus == InvitationStatus.Invitation || Appointment.InvitationStatus == InvitationStatus.Moved || Appointment.AssignmentStatus == AssignmentStatus.Assigning)
             {
                 titleFont = boldFont;
             }

@@ -406,17 +406,17 @@ namespace syronex.pocket.store.records
 			var assignment = appointment.AssignmentStatus;
 			var completed = appointment.Completed;
 
-			AppointmentStatus status = AppointmentStatus.NotAssigned;
+			AppointmentStatus status = AppointmentStatus.UnknownOrPostIt;
 
-			if (assignment <= AssignmentStatus.Assigned && invitation >= InvitationStatus.Accepted)
+			if (assignment <= AssignmentStatus.None && invitation >= InvitationStatus.Accepted)
 			{
 				status = (AppointmentStatus)invitation;
 			}
-			else if (assignment > AssignmentStatus.Assigned)
+			else if (assignment > AssignmentStatus.None)
 			{
 				status = (AppointmentStatus)assignment;
 			}
-			else if (assignment <= AssignmentStatus.Assigned && invitation <= InvitationStatus.NotAccepted)
+			else if (assignment <= AssignmentStatus.None && invitation <= InvitationStatus.Invitation)
 			{
 				status = (AppointmentStatus)completed;
 			}

@@ -47,11 +47,11 @@ namespace syronex.pocket.store.records
 			}
 			if (string.Equals(seen, "Booking_Not_Seen") || string.Equals(seen, "assignment"))
 			{
-				return InvitationStatus.New;
+				return InvitationStatus.Invitation;
 			}
 			if (string.Equals(seen, "Booking_Rejected") || string.Equals(seen, "Assignment_Declined"))
 			{
-				return InvitationStatus.Rejected;
+				return InvitationStatus.Declined;
 			}
 			if (string.Equals(seen, "Booking_Seen") || string.Equals(seen, "Assignment_Seen"))
 			{
