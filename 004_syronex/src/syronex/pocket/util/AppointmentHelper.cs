@@ -212,7 +212,7 @@ namespace syronex.pocket.util
             // Checked only when someone other than the owner participates, or when the entity is a
             // booking. A null Participants list skips the e-mail warning entirely.
             if (entity.Participants != null &&
-                (entity.Participants.Any(p => p.AssociateId != entity.Associate?.AssociateId) || entity.BookingType == BookingType.Booking))
+                (entity.Participants.Any(p => p.AssociateId != entity.Associate?.AssociateId) || entity.BookingType == BookingType.Owner || entity.BookingType == BookingType.Participant))
             {
                 // Warnings about e-mail apply only to servers newer than this build. Older servers
                 // go straight to the booking reschedule check.
@@ -257,7 +257,7 @@ namespace syronex.pocket.util
             }
             // The e-mail warning takes precedence. An existing booking with no e-mail warning
             // still asks for confirmation, since it is being changed.
-            if (string.IsNullOrEmpty(sendingEmailWarning) && entity.BookingType == BookingType.Booking &&
+            if (string.IsNullOrEmpty(sendingEmailWarning) && (entity.BookingType == BookingType.Owner || entity.BookingType == BookingType.Participant) &&
                 entity.AppointmentId != 0)
             {
                 sendingEmailWarning = ResourceStrings.SR_RESCHEDULE_BOOKING_QUERY;
@@ -338,12 +338,12 @@ namespace syronex.pocket.util
                 delegate(string button)
                 {
                     // Any key other than CANCEL proceeds. Only the ALL key selects the whole
-                    // series, and every other key means SelfOnly.
+                    // series (from this one on), and every other key means OnlyThis.
                     if (button != CANCEL)
                     {
                         changeDelegate(button == ALL ?
-                            RecurrenceUpdateMode.All :
-                            RecurrenceUpdateMode.SelfOnly);
+                            RecurrenceUpdateMode.ThisAndForward :
+                            RecurrenceUpdateMode.OnlyThis);
                     }
                     else
                     {
@@ -432,40 +432,40 @@ namespace syronex.pocket.util
 
         /// <summary>
         /// Checks if the supplied AppointmentEntity is a assignment
-        /// i.e. if its AssignmentStatus != AssignmentStatus.NotAssignment
+        /// i.e. if its AssignmentStatus != AssignmentStatus.None
         /// </summary>
         /// <param name="appointmentEntity"></param>
         /// <returns>true if it's an assignment</returns>
         public static bool isAssignment(AppointmentEntity appointmentEntity)
         {
-            return (appointmentEntity != null) && (appointmentEntity.AssignmentStatus != AssignmentStatus.NotAssignment);
+            return (appointmentEntity != null) && (appointmentEntity.AssignmentStatus != AssignmentStatus.None);
         }
 
         /// <summary>
         /// Checks if the supplied Appointment is a assignment
-        /// i.e. if its AssignmentStatus != AssignmentStatus.NotAssignment
+        /// i.e. if its AssignmentStatus != AssignmentStatus.None
         /// </summary>
         /// <param name="appointment"></param>
         /// <returns>true if it's an assignment</returns>
         public static bool isAssignment(Appointment appointment)
         {
-            return (appointment != null) && (appointment.AssignmentStatus != AssignmentStatus.NotAssignment);
+            return (appointment != null) && (appointment.AssignmentStatus != AssignmentStatus.None);
         }
 
         /// <summary>
         /// Checks if the supplied AppointmentEntity is an invitation
-        /// i.e. if its InvitationStatus != InvitationStatus.NotInvitation
+        /// i.e. if its InvitationStatus != InvitationStatus.None
         /// </summary>
         /// <param name="appointmentEntity"></param>
         /// <returns>true if it's an invitaion</returns>
         public static bool isInvitation(AppointmentEntity appointmentEntity)
         {
-            return appointmentEntity != null && appointmentEntity.InvitationStatus != InvitationStatus.NotInvitation;
+            return appointmentEntity != null && appointmentEntity.InvitationStatus != InvitationStatus.None;
         }
 
         /// <summary>
         /// Checks if the supplied Appointment is an invitation
-        /// i.e. if its InvitationStatus != InvitationStatus.NotInvitation
+        /// i.e. if its InvitationStatus != InvitationStatus.None
         /// </summary>
         /// <param name="appointment"></param>
         /// <returns>true if it's an invitaion</returns>
@@ -475,24 +475,24 @@ namespace syronex.pocket.util
             // invitation.
             return appointment != null &&
                    appointment.MotherId != 0 &&
-                   appointment.InvitationStatus != InvitationStatus.NotInvitation;
+                   appointment.InvitationStatus != InvitationStatus.None;
         }
 
         /// <summary>
-        /// Is the appointment in an  "Unanswered", "Queried", "ConfirmQueried" or "CancelQueried" state the ZenreTix CRM application
+        /// Is the invitation still unanswered: new (Invitation), seen, moved, or moved and seen
         /// </summary>
         /// <param name="appointmentEntity"></param>
         /// <returns></returns>
         public static bool isInvitationPendingAccept(AppointmentEntity appointmentEntity)
         {
-            return appointmentEntity != null && (appointmentEntity.InvitationStatus == InvitationStatus.UnAnswered
-                                             || appointmentEntity.InvitationStatus == InvitationStatus.Queried
-                                             || appointmentEntity.InvitationStatus == InvitationStatus.ConfirmQueried
-                                             || appointmentEntity.InvitationStatus == InvitationStatus.CancelQueried);
+            return appointmentEntity != null && (appointmentEntity.InvitationStatus == InvitationStatus.Invitation
+                                             || appointmentEntity.InvitationStatus == InvitationStatus.Moved
+                                             || appointmentEntity.InvitationStatus == InvitationStatus.Seen
+                                             || appointmentEntity.InvitationStatus == InvitationStatus.MovedSeen);
         }
 
         /// <summary>
-        /// Is the appointment in an  "Unanswered", "Queried", "ConfirmQueried" or "CancelQueried" state the ZenreTix CRM application
+        /// Is the invitation still unanswered: new (Invitation), seen, moved, or moved and seen
         /// </summary>
         /// <param name="appointment"></param>
         /// <returns></returns>
@@ -501,35 +501,35 @@ namespace syronex.pocket.util
             // No null check, so a null appointment throws here, unlike the entity overload.
             switch (appointment.InvitationStatus)
             {
-                case InvitationStatus.UnAnswered:
-                case InvitationStatus.Queried:
-                case InvitationStatus.ConfirmQueried:
-                case InvitationStatus.CancelQueried:
+                case InvitationStatus.Invitation:
+                case InvitationStatus.Moved:
+                case InvitationStatus.Seen:
+                case InvitationStatus.MovedSeen:
                     return true;
             }
             return false;
         }
 
         /// <summary>
-        /// Checks if InvitationStatus is Rejected or Deleted
+        /// Checks if InvitationStatus is Declined or Cancelled
         /// </summary>
         /// <param name="appointmentEntity"></param>
         /// <returns></returns>
         public static bool isInvitationDeclined(AppointmentEntity appointmentEntity)
         {
-            return appointmentEntity != null && (appointmentEntity.InvitationStatus == InvitationStatus.Rejected ||
-                                                appointmentEntity.InvitationStatus == InvitationStatus.Deleted);
+            return appointmentEntity != null && (appointmentEntity.InvitationStatus == InvitationStatus.Declined ||
+                                                appointmentEntity.InvitationStatus == InvitationStatus.Cancelled);
         }
 
         /// <summary>
-        /// Checks if InvitationStatus is Rejected
+        /// Checks if InvitationStatus is Declined
         /// </summary>
         /// <param name="appointment"></param>
         /// <returns></returns>
         public static bool isInvitationDeclined(Appointment appointment)
         {
-            // Only Rejected counts here, while the entity overload also counts Deleted.
-            return appointment.InvitationStatus == InvitationStatus.Rejected;
+            // Only Declined counts here, while the entity overload also counts Cancelled.
+            return appointment.InvitationStatus == InvitationStatus.Declined;
         }
 
         /// <summary>
@@ -543,26 +543,26 @@ namespace syronex.pocket.util
         }
 
         /// <summary>
-        /// Is the appointment in a PTA or PTD state. The appointment can also be in an "ASDeclined" or "AcceptDeclined" state
+        /// Is the assignment still waiting for an answer: assigned (Assigning) or seen
         /// </summary>
         /// <param name="appointmentEntity"></param>
         /// <returns></returns>
         public static bool isAssignmentPendingAccept(AppointmentEntity appointmentEntity)
         {
-            return appointmentEntity != null && (appointmentEntity.AssignmentStatus == AssignmentStatus.PendingAccept ||
-                                                 appointmentEntity.AssignmentStatus == AssignmentStatus.AcceptDeclined);
+            return appointmentEntity != null && (appointmentEntity.AssignmentStatus == AssignmentStatus.Assigning ||
+                                                 appointmentEntity.AssignmentStatus == AssignmentStatus.Seen);
         }
 
         /// <summary>
-        /// Is the appointment in a PTA or PTD state. The appointment can also be in an "ASDeclined" or "AcceptDeclined" state
+        /// Is the assignment still waiting for an answer: assigned (Assigning) or seen
         /// </summary>
         /// <param name="appointment"></param>
         /// <returns></returns>
         public static bool isAssignmentPendingAccept(Appointment appointment)
         {
             // No null check, so a null appointment throws.
-            return (appointment.AssignmentStatus == AssignmentStatus.PendingAccept ||
-                    appointment.AssignmentStatus == AssignmentStatus.AcceptDeclined);
+            return (appointment.AssignmentStatus == AssignmentStatus.Assigning ||
+                    appointment.AssignmentStatus == AssignmentStatus.Seen);
         }
 
         /// <summary>
@@ -659,8 +659,8 @@ namespace syronex.pocket.util
             }
             else
             {
-                // Non-recurring appointments always use SelfOnly.
-                Accept(screen, RecurrenceUpdateMode.SelfOnly, appointmentId, model, onAccept);
+                // Non-recurring appointments always use OnlyThis.
+                Accept(screen, RecurrenceUpdateMode.OnlyThis, appointmentId, model, onAccept);
             }
         }
 
@@ -713,7 +713,7 @@ namespace syronex.pocket.util
             }
             else
             {
-                Reject(screen, RecurrenceUpdateMode.SelfOnly, appointmentId, model, onReject);
+                Reject(screen, RecurrenceUpdateMode.OnlyThis, appointmentId, model, onReject);
             }
         }
 
@@ -727,7 +727,7 @@ namespace syronex.pocket.util
         {
             // true rejects the whole series. The reason screen performs the rejection and then
             // calls onReject.
-            new NewRejectReasonScreen(model, appointmentId, updateMode == RecurrenceUpdateMode.All)
+            new NewRejectReasonScreen(model, appointmentId, updateMode == RecurrenceUpdateMode.ThisAndForward)
             {
                 OnRejectDelegate = onReject
             }.show(screen);

@@ -109,7 +109,7 @@ namespace syronex.pocket.util
                     TaskListItem task = ClientHelper.Instance.ApplicationSetting.getArchiveSMSActivityType();
                     appointmentEntity.Task = task;
 
-                    appointmentEntity.Type = AppointmentType.Phone;
+                    appointmentEntity.Type = AppointmentType.inDiary;
                     appointmentEntity.Description = entity.getMessage();
 
                     List<MessageRecipient> recipients = entity.Recipients;

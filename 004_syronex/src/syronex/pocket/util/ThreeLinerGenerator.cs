@@ -805,7 +805,7 @@ namespace syronex.pocket.util {
 		/// rejected or seen a moved invitation.
 		/// </summary>
 		static bool appointmentIsSeen(ZenreTix.CRM.Services.Appointment appointment) {
-			if (appointment != null && (appointment.AssignmentStatus == AssignmentStatus.Declined || appointment.AssignmentStatus == AssignmentStatus.Seen || appointment.InvitationStatus == InvitationStatus.Accepted || appointment.InvitationStatus == InvitationStatus.Rejected || appointment.InvitationStatus == InvitationStatus.MovedSeen))
+			if (appointment != null && (appointment.AssignmentStatus == AssignmentStatus.Declined || appointment.AssignmentStatus == AssignmentStatus.Seen || appointment.InvitationStatus == InvitationStatus.Accepted || appointment.InvitationStatus == InvitationStatus.Declined || appointment.InvitationStatus == InvitationStatus.MovedSeen))
 				return true;
 			return false;
 		}
@@ -831,9 +831,9 @@ namespace syronex.pocket.util {
 						}
 						dict.Add(id, content);
 
-						// Deleted invitations are listed without accept or decline, since there is
+						// Cancelled invitations are listed without accept or decline, since there is
 						// nothing left to answer.
-						if (appointment.InvitationStatus != InvitationStatus.Deleted) {
+						if (appointment.InvitationStatus != InvitationStatus.Cancelled) {
 							content.addSwipeAction(new AppointmentSwipeAction(content, appointment, model, SwipeAction.CALENDAR_ACCEPT));
 							content.addSwipeAction(new AppointmentSwipeAction(content, appointment, model, SwipeAction.CALENDAR_DECLINE));
 						}
@@ -1128,21 +1128,21 @@ namespace syronex.pocket.util {
 		private static int GetDashboardTileGroupId(DashboardTileEntityType type) {
 			int id = -1;
 			switch (type) {
-				case DashboardTileEntityType.ARCHIVE_ALL:
-				case DashboardTileEntityType.ARCHIVE_DIARYENTRY:
-				case DashboardTileEntityType.ARCHIVE_SEARCHRESULT:
+				case DashboardTileEntityType.Activity:
+				case DashboardTileEntityType.Document:
+				case DashboardTileEntityType.Followup:
 					id = 1;
 					break;
-				case DashboardTileEntityType.COMPANY:
+				case DashboardTileEntityType.Company:
 					id = 2;
 					break;
-				case DashboardTileEntityType.PRODUCT:
+				case DashboardTileEntityType.Product:
 					id = 3;
 					break;
-				case DashboardTileEntityType.PROJECT:
+				case DashboardTileEntityType.Project:
 					id = 4;
 					break;
-				case DashboardTileEntityType.SALE:
+				case DashboardTileEntityType.Sale:
 					id = 5;
 					break;
 				default:
@@ -1156,21 +1156,21 @@ namespace syronex.pocket.util {
 		private static string GetDashboardTileGroupName(DashboardTileEntityType type) {
 			string name = string.Empty;
 			switch (type) {
-				case DashboardTileEntityType.ARCHIVE_ALL:
-				case DashboardTileEntityType.ARCHIVE_DIARYENTRY:
-				case DashboardTileEntityType.ARCHIVE_SEARCHRESULT:
+				case DashboardTileEntityType.Activity:
+				case DashboardTileEntityType.Document:
+				case DashboardTileEntityType.Followup:
 					name = ResourceStrings.SR_DIARYARCHIVE_ARCHIVENAME;
 					break;
-				case DashboardTileEntityType.COMPANY:
+				case DashboardTileEntityType.Company:
 					name = ResourceStrings.SR_COMPANY;
 					break;
-				case DashboardTileEntityType.PRODUCT:
+				case DashboardTileEntityType.Product:
 					name = ResourceStrings.SR_SINGULAR_PRODUCT;
 					break;
-				case DashboardTileEntityType.PROJECT:
+				case DashboardTileEntityType.Project:
 					name = ResourceStrings.SR_PROJECT;
 					break;
-				case DashboardTileEntityType.SALE:
+				case DashboardTileEntityType.Sale:
 					name = ResourceStrings.SR_DIARYARCHIVE_SALE;
 					break;
 				default:
@@ -1188,22 +1188,22 @@ namespace syronex.pocket.util {
 			string name = string.Empty;
 			switch (groupId) {
 				case 1:
-					name = GetDashboardTileGroupName(DashboardTileEntityType.ARCHIVE_ALL);
+					name = GetDashboardTileGroupName(DashboardTileEntityType.Activity);
 					break;
 				case 2:
-					name = GetDashboardTileGroupName(DashboardTileEntityType.COMPANY);
+					name = GetDashboardTileGroupName(DashboardTileEntityType.Company);
 					break;
 				case 3:
-					name = GetDashboardTileGroupName(DashboardTileEntityType.PRODUCT);
+					name = GetDashboardTileGroupName(DashboardTileEntityType.Product);
 					break;
 				case 4:
-					name = GetDashboardTileGroupName(DashboardTileEntityType.PROJECT);
+					name = GetDashboardTileGroupName(DashboardTileEntityType.Project);
 					break;
 				case 5:
-					name = GetDashboardTileGroupName(DashboardTileEntityType.SALE);
+					name = GetDashboardTileGroupName(DashboardTileEntityType.Sale);
 					break;
 				case 6:
-					name = GetDashboardTileGroupName(DashboardTileEntityType.OTHER);
+					name = GetDashboardTileGroupName(DashboardTileEntityType.None);
 					break;
 				default:
 					name = ResourceStrings.SR_OTHER;
