@@ -75,10 +75,10 @@ namespace CrmServer
 			};
 			h["TimeZone/GetBaseTimeZoneId"] = c => _data["timeZones"]["baseTimeZoneId"];
 			h["TimeZone/InitializeTimeZoneData"] = c => _data["timeZones"]["data"];
-			h["Preference/GetPreferences"] = c => new JArray(((JArray)c["Specifications"] ?? new JArray()).Select(s => Preference(c.Me, (string)s["Section"], (string)s["Key"])).Where(p => p != null));
+			h["Preference/GetPreferences"] = c => new JArray(((c["Specifications"] as JArray) ?? new JArray()).Select(s => Preference(c.Me, (string)s["Section"], (string)s["Key"])).Where(p => p != null));
 			h["Preference/GetPreference"] = c => (JToken)Find(Table("Preference"), "UserPreferenceId", c.Int("Id")) ?? NotFound;
 			h["Preference/SavePreferenceEntity"] = c => SavePreference(c.Me, (JObject)c["Preference"]);
-			h["Preference/SavePreferences"] = c => { foreach (JObject p in (JArray)c["Preferences"]) SavePreference(c.Me, p); return null; };
+			h["Preference/SavePreferences"] = c => { foreach (JObject p in (c["Preferences"] as JArray)) SavePreference(c.Me, p); return null; };
 			h["Preference/DeletePreference"] = c => { Find(Table("Preference"), "UserPreferenceId", c.Int("Id"))?.Remove(); return null; };
 			h["User/GetUntrustedCredentials"] = c => new JArray(Table("Credentials").Where(u => (int)u["AssociateId"] == c.Me && (string)u["Type"] == c.Str("Type")).Select(u => u["Credentials"]));
 			h["User/SaveUntrustedCredentials"] = c =>
@@ -88,7 +88,7 @@ namespace CrmServer
 				return null;
 			};
 			h["User/RemoveUntrustedCredentials"] = c => { RemoveCredentials(c.Me, c.Str("Type"), c.Str("PublicValue")); return null; };
-			h["Diagnostics/AddWebAppUsage"] = c => { foreach (var u in (JArray)c["WebAppUsages"]) Table("WebAppUsage").Add(u); return null; };
+			h["Diagnostics/AddWebAppUsage"] = c => { foreach (var u in (c["WebAppUsages"] as JArray)) Table("WebAppUsage").Add(u); return null; };
 
 			// Lists, history, favourites, search.
 			h["MDO/GetList"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), null, c["OnlyHistory"]?.Value<bool>() == true ? History(c.Me, c.Str("Name")) : null);
@@ -96,7 +96,7 @@ namespace CrmServer
 			h["MDO/GetListWithRestriction"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), c.Str("SearchValue"), null);
 			h["MDO/GetListItem"] = c => (JToken)MdoList(c.Str("ListName")).FirstOrDefault(i => (int)i["Id"] == c.Int("Id")) ?? NotFound;
 			h["ViewState/GetCurrent"] = c => (JToken)Table("History").Where(r => (int)r["AssociateId"] == c.Me && (string)r["HistoryName"] == c.Str("HistoryName")).OrderBy(r => (int)r["Rank"]).FirstOrDefault() ?? NotFound;
-			h["ViewState/GetHistoriesByNames"] = c => new JArray(Table("History").Where(r => (int)r["AssociateId"] == c.Me && ((JArray)c["HistoryNames"]).Any(n => (string)n == (string)r["HistoryName"])).OrderBy(r => (int)r["Rank"]));
+			h["ViewState/GetHistoriesByNames"] = c => new JArray(Table("History").Where(r => (int)r["AssociateId"] == c.Me && ((c["HistoryNames"] as JArray)).Any(n => (string)n == (string)r["HistoryName"])).OrderBy(r => (int)r["Rank"]));
 			h["ViewState/SaveCurrent"] = c => SaveHistory(c.Me, (JObject)c["Current"]);
 			h["ViewState/DeleteHistory"] = c =>
 			{
@@ -107,7 +107,7 @@ namespace CrmServer
 			h["Favourite/AddFavourite"] = c => { AddFavourite(c, c.Int("RecordId")); return null; };
 			h["Favourite/AddFavourites"] = c => { foreach (int id in c.Ids("RecordIds")) AddFavourite(c, id); return null; };
 			h["Favourite/RemoveFavourite"] = c => { FindFavourite(c, c.Int("RecordId"))?.Remove(); return null; };
-			h["Archive/GetArchiveListByColumns"] = c => new JArray(Archive(c.Str("ProviderName"), c.Me, (JArray)c["Columns"], (JArray)c["Restriction"], (JArray)c["SortOrder"], (JArray)c["Entities"])
+			h["Archive/GetArchiveListByColumns"] = c => new JArray(Archive(c.Str("ProviderName"), c.Me, (c["Columns"] as JArray), (c["Restriction"] as JArray), (c["SortOrder"] as JArray), (c["Entities"] as JArray))
 				.Skip(c.Int("Page") * Math.Max(1, c.Int("PageSize"))).Take(Math.Max(1, c.Int("PageSize"))));
 			h["Find/FindFromRestrictionsColumns"] = Find;
 			h["Find/FindFromRestrictionsColumnsOrderBy"] = Find;
@@ -125,7 +125,7 @@ namespace CrmServer
 			var now = DateTime.Now;
 			return new JObject
 			{
-				["TableRights"] = new JArray(((JArray)c["Tables"] ?? new JArray()).Select(t => rights?[(string)t] ?? 0)),
+				["TableRights"] = new JArray(((c["Tables"] as JArray) ?? new JArray()).Select(t => rights?[(string)t] ?? 0)),
 				["PocketPreferences"] = new JArray(Table("Preference").Where(p => (int)p["AssociateId"] == c.Me && (string)p["Specification"]["Section"] == "Pocket")),
 				["SystemWebPanels"] = new JArray(Table("WebPanel").Where(w => (bool?)w["OnSalesMarketingPocket"] == true && (bool?)w["Deleted"] != true)),
 				["OverdueSalesCount"] = Table("Sale").Count(s => Ref(s, "Associate") == c.Me && (int)s["Status"] == 1 && Date(s["Saledate"]) < now.Date),

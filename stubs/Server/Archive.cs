@@ -55,7 +55,7 @@ namespace CrmServer
 					items = Table("DashboardTile").Cast<JObject>().Select(t => Item(t["DashboardTileId"], (string)t["Caption"], (string)t["Description"]));
 					break;
 				default:
-					items = ((JArray)_data["lists"]?[list] ?? new JArray()).Cast<JObject>().Select(i => { var item = Item(i["Id"], (string)i["Name"], (string)i["ToolTip"]); item.Merge(i); return item; });
+					items = ((_data["lists"] as JArray)?[list] ?? new JArray()).Cast<JObject>().Select(i => { var item = Item(i["Id"], (string)i["Name"], (string)i["ToolTip"]); item.Merge(i); return item; });
 					break;
 			}
 			var restriction = (additionalInfo ?? "").Split('=');
@@ -188,7 +188,7 @@ namespace CrmServer
 					break;
 				case "participants":
 					foreach (var a in Table("Appointment").Cast<JObject>())
-						foreach (var p in (JArray)a["Participants"] ?? new JArray())
+						foreach (var p in (a["Participants"] as JArray) ?? new JArray())
 						{
 							var row = new Row { Entity = (int?)p["AssociateId"] > 0 ? "associate" : "person", Key = (int?)p["PersonId"] ?? 0, Source = (JObject)p };
 							row.Columns["appointmentId"] = a["AppointmentId"];
@@ -287,7 +287,7 @@ namespace CrmServer
 			var value = Value(row, column, out _);
 			if (value == null && !row.Columns.ContainsKey(column) && !(row.Source?.Properties().Any(p => column.StartsWith(p.Name, StringComparison.OrdinalIgnoreCase)) ?? false))
 				return true;
-			var values = ((JArray)restriction["Values"] ?? new JArray()).Select(x => (string)x).ToList();
+			var values = ((restriction["Values"] as JArray) ?? new JArray()).Select(x => (string)x).ToList();
 			string plain = Plain(value);
 			switch (((string)restriction["Operator"] ?? "").ToLowerInvariant())
 			{
@@ -342,8 +342,8 @@ namespace CrmServer
 
 		private object Find(Call c)
 		{
-			var columns = (JArray)c["DesiredColumns"];
-			var rows = Archive(c.Str("ProviderName"), c.Me, columns, (JArray)c["Restrictions"], (JArray)c["OrderBy"], null).ToList();
+			var columns = (c["DesiredColumns"] as JArray);
+			var rows = Archive(c.Str("ProviderName"), c.Me, columns, (c["Restrictions"] as JArray), (c["OrderBy"] as JArray), null).ToList();
 			int size = c.Int("PageSize") <= 0 ? int.MaxValue : c.Int("PageSize");
 			return new JObject
 			{

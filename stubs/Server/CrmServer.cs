@@ -129,11 +129,60 @@ namespace CrmServer
 					if (result is byte[])
 						return result;
 					if (result == NotFound) { status = 404; return Error("Not found"); }
-					return result == null ? "" : ((JToken)result).ToString(Formatting.None);
+					return result == null ? "" : EnumNames(((JToken)result).DeepClone()).ToString(Formatting.None);
 				}
 			}
 			status = 404;
 			return Error("No such call: " + method + " " + path);
+		}
+
+		// Enums backed by short go out by name, as the client's carriers need them (its enum
+		// reader takes numbers for int enums only); they are stored as the client sends them.
+		private static readonly string[] TaskTypesAll = { "Unknown", "Appointment", "Document", "Email", "Fax", "Phone", "ToDo", "MailMergeDraft", "MailMergeFinal", "Report", "SaintAll" };
+		private static readonly string[] EMailFlags = { "Seen", "Deleted", "Recent", "Flagged", "Draft", "Answered" };
+		private static readonly string[] AppointmentTypes = { "Unknown", "inDiary", "inChecklist", "Note", "Document", "SavedReport", "BookingForDiary", "BookingForChecklist", "MergeDraft", "MergeFinal" };
+		private static readonly string[] Directions = { "Unknown", "Incoming", "Outgoing", "SaintAll" };
+		private static readonly Dictionary<string, string[]> ShortEnums = new Dictionary<string, string[]>
+		{
+			["Private"] = new[] { "Public", "PrivateUser", "PrivateGroup" },
+			["TaskType"] = TaskTypesAll, ["AppointmentType"] = AppointmentTypes,
+			["Type@AppointmentId"] = AppointmentTypes, ["Type@DocumentId"] = AppointmentTypes, ["Type@TaskListItemId"] = TaskTypesAll,
+			["Direction@TaskListItemId"] = Directions, ["Direction@DocumentTemplateId"] = Directions,
+			["RecordType@DocumentTemplateId"] = new[] { "Unknown", "Appointment", "Document", "Email", "Fax", "Phone", "Todo", "MergeDraft", "MergeFinal", "SavedReport" },
+			["QuoteDocType@DocumentTemplateId"] = new[] { "None", "MailBody", "MainDocument", "QuoteLines", "ConfirmationMailBody", "ConfirmationLines" },
+			["VisibleIn"] = new[] { "Activity", "Agent", "Appointment", "AppointmentSeriesDetails", "Archive", "ArchiveSeriesDetails", "Case", "CaseSeriesDetails", "Company", "OpenCompany", "Contact", "OpenContact", "CreateContact", "Documents", "Project", "Sale", "Selection" },
+			["Priority@Subject"] = new[] { "NoPriority", "Highest", "High", "Normal", "Low", "Lowest" },
+			["AtypeIdx"] = new[] { "Unknown", "ContactPostalAddress", "ContactStreetAddress" },
+			["LicenseType"] = new[] { "Unknown", "SiteLicense", "SatelliteLicense", "UserLicense" },
+			["CautionWarning"] = new[] { "OK", "NotInSync", "NotNotifiedByEmail", null, "IncomingRecurrenceChangeNotSupported", "ExternalParticipantsDateTimeMismatch" },
+		};
+
+		private static JToken EnumNames(JToken token)
+		{
+			if (token is JArray array)
+				foreach (var item in array)
+					EnumNames(item);
+			if (!(token is JObject o))
+				return token;
+			foreach (var p in o.Properties().ToList())
+			{
+				if (p.Value.Type != JTokenType.Integer)
+				{
+					EnumNames(p.Value);
+					continue;
+				}
+				int value = (int)p.Value;
+				if (p.Name == "Flags" && o.ContainsKey("Subject"))
+				{
+					p.Value = value == 0 ? "None" : string.Join(", ", EMailFlags.Where((f, i) => (value & (1 << i)) != 0));
+					continue;
+				}
+				string[] names;
+				if (ShortEnums.TryGetValue(p.Name, out names) || o.Properties().Any(k => ShortEnums.TryGetValue(p.Name + "@" + k.Name, out names)))
+					if (value >= 0 && value < names.Length && names[value] != null)
+						p.Value = names[value];
+			}
+			return token;
 		}
 
 		private static string Error(string message)
@@ -196,7 +245,7 @@ namespace CrmServer
 			var tables = (JObject)_data["tables"];
 			if (tables[name] == null)
 				tables[name] = new JArray();
-			return (JArray)tables[name];
+			return (tables[name] as JArray);
 		}
 
 		private static JObject Find(JArray table, string key, int id)

@@ -84,12 +84,12 @@ namespace CrmServer
 			h["Appointment/SetSeen"] = c => { AppointmentRow(c.Int("AppointmentId"))["Seen"] = true; return null; };
 			h["Appointment/SetActivityStatus"] = c =>
 			{
-				foreach (var identifier in (JArray)c["ActivityIdentifier"])
+				foreach (var identifier in (c["ActivityIdentifier"] as JArray))
 					AppointmentRow(int.Parse(((string)identifier).Split('=')[1]))["Completed"] = Math.Max(0, Array.IndexOf(ActivityStatuses, c.Str("ActivityStatus")));
 				return null;
 			};
 			h["Appointment/GetCanInsertForAssociates"] = c => new JArray(c.Ids("AssociateIds").Select(id => Associate(id) != null && (((int?)c.User["tableRights"]?["appointment"] ?? 0) & 4) != 0));
-			h["Appointment/WillSendEmail"] = c => ((JArray)c["Appointment"]?["Participants"])?.Any(p => (bool?)p["SendEmail"] == true) == true;
+			h["Appointment/WillSendEmail"] = c => ((c["Appointment"] as JObject)?["Participants"] as JArray)?.Any(p => (bool?)p["SendEmail"] == true) == true;
 			h["Appointment/GetTaskListItem"] = c => (JToken)Find(Table("TaskListItem"), "TaskListItemId", c.QueryId) ?? NotFound;
 			h["Appointment/GetAlarms"] = c =>
 			{
@@ -135,7 +135,7 @@ namespace CrmServer
 			h["Project/AddProjectMembers"] = c =>
 			{
 				int projectId = c.Int("ProjectEntityId");
-				foreach (JObject m in (JArray)c["ProjectMembers"])
+				foreach (JObject m in (c["ProjectMembers"] as JArray))
 					if (!Table("ProjectMember").Any(x => (int)x["ProjectId"] == projectId && (int)x["PersonId"] == (int)m["PersonId"]))
 						Table("ProjectMember").Add(new JObject { ["ProjectmemberId"] = NextId(Table("ProjectMember"), "ProjectmemberId"), ["ProjectId"] = projectId,
 							["PersonId"] = m["PersonId"], ["ProjectMemberTypeId"] = m["ProjectMemberTypeId"] ?? 0, ["Comment"] = m["Comment"] });
@@ -181,7 +181,7 @@ namespace CrmServer
 			int owner = Ref(saved, "Associate");
 			if ((int?)saved["MotherId"] > 0)
 				return saved;
-			var participants = ((JArray)saved["Participants"] ?? new JArray()).Where(p => (int?)p["AssociateId"] > 0 && (int)p["AssociateId"] != owner).Select(p => (int)p["AssociateId"]).ToList();
+			var participants = ((saved["Participants"] as JArray) ?? new JArray()).Where(p => (int?)p["AssociateId"] > 0 && (int)p["AssociateId"] != owner).Select(p => (int)p["AssociateId"]).ToList();
 			var children = Table("Appointment").Cast<JObject>().Where(a => (int?)a["MotherId"] == id).ToList();
 			foreach (var child in children.Where(x => !participants.Contains(Ref(x, "Associate"))))
 				child["InvitationStatus"] = Cancelled;

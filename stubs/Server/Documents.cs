@@ -58,7 +58,7 @@ namespace CrmServer
 			{
 				var d = DocumentEx(c.Int("DocumentId"));
 				var props = new JObject();
-				foreach (string name in (JArray)c["RequestedProperties"] ?? new JArray())
+				foreach (string name in (c["RequestedProperties"] as JArray) ?? new JArray())
 					props[name] = name == "size" ? (d?["Size"]?.ToString()) : (string)d?[name];
 				return props;
 			};
@@ -85,18 +85,18 @@ namespace CrmServer
 				&& (First(p, "Emails").IndexOf(c.Str("Address") ?? "", StringComparison.OrdinalIgnoreCase) >= 0 || FullName(p).IndexOf(c.Str("Address") ?? "", StringComparison.OrdinalIgnoreCase) >= 0))
 				.Select(p => new JObject { ["PersonId"] = p["PersonId"], ["PersonName"] = FullName(p), ["Name"] = FullName(p), ["Address"] = First(p, "Emails"),
 					["ContactId"] = Ref(p, "Contact"), ["ContactName"] = Str(Contact(Ref(p, "Contact")), "Name") }));
-			h["EMail/Send"] = c => SendMails((JArray)c["Emails"], c.Me);
+			h["EMail/Send"] = c => SendMails((c["Emails"] as JArray), c.Me);
 			h["EMail/SendEMails"] = c =>
 			{
-				var outgoing = (JObject)c["OutgoingConnectionInfo"];
+				var outgoing = c["OutgoingConnectionInfo"] as JObject;
 				if (outgoing != null && !Table("MailServer").Any(s => (string)s["ServerName"] == (string)outgoing["ServerName"] && (string)s["UserName"] == (string)outgoing["UserName"] && (string)s["Password"] == (string)outgoing["Password"]))
 					throw new UnauthorizedAccessException("The mail server refused the user name or password");
-				return SendMails((JArray)c["Emails"], c.Me);
+				return SendMails((c["Emails"] as JArray), c.Me);
 			};
 			h["EMail/Save"] = c => SaveMail((JObject)c["Email"], c.Me, false);
 			h["EMail/GetEMailFromDocumentId"] = c => (JToken)Mail(c.Int("DocumentId"), true) ?? NotFound;
 			h["EMail/GetEMailFromDocumentIdWithoutAttachmentStream"] = c => (JToken)Mail(c.Int("DocumentId"), false) ?? NotFound;
-			h["EMail/GetAttachment"] = c => (JToken)Table("Mail").SelectMany(m => (JArray)m["Attachments"] ?? new JArray()).FirstOrDefault(a => (string)a["Id"] == c.Str("AttachmentId")) ?? NotFound;
+			h["EMail/GetAttachment"] = c => (JToken)Table("Mail").SelectMany(m => (m["Attachments"] as JArray) ?? new JArray()).FirstOrDefault(a => (string)a["Id"] == c.Str("AttachmentId")) ?? NotFound;
 			h["EMail/GetEMailAsStream"] = c =>
 			{
 				var mail = Table("Mail").FirstOrDefault(m => (int?)m["ServerId"] == c.Int("MessageServerId"));
@@ -112,9 +112,9 @@ namespace CrmServer
 		/// <summary>A mail is kept with an archived mail document (its id in EMailSOInfo.DocumentId).</summary>
 		private JObject SaveMail(JObject mail, int me, bool sent)
 		{
-			if (sent && !((JArray)mail["To"] ?? new JArray()).Any())
+			if (sent && !((mail["To"] as JArray) ?? new JArray()).Any())
 				throw new ArgumentException("The mail has no recipient");
-			var to = ((JArray)mail["To"] ?? new JArray()).FirstOrDefault();
+			var to = ((mail["To"] as JArray) ?? new JArray()).FirstOrDefault();
 			var document = Save("Document", new JObject
 			{
 				["Header"] = mail["Subject"], ["Name"] = mail["Subject"], ["Date"] = Now, ["Type"] = 4, ["Associate"] = Associate(me),
@@ -126,7 +126,7 @@ namespace CrmServer
 			mail["ServerId"] = NextId(Table("Mail"), "ServerId");
 			mail["EMailSOInfo"] = new JObject { ["DocumentId"] = document["DocumentId"], ["Archived"] = true };
 			int n = 0;
-			foreach (var a in (JArray)mail["Attachments"] ?? new JArray())
+			foreach (var a in (mail["Attachments"] as JArray) ?? new JArray())
 				a["Id"] = mail["ServerId"] + "." + n++;
 			Table("Mail").Add(mail);
 			return mail;
@@ -134,9 +134,9 @@ namespace CrmServer
 
 		private JObject Mail(int documentId, bool withStreams)
 		{
-			var mail = (JObject)Table("Mail").FirstOrDefault(m => (int?)m["EMailSOInfo"]?["DocumentId"] == documentId)?.DeepClone();
+			var mail = (JObject)Table("Mail").FirstOrDefault(m => (int?)(m["EMailSOInfo"] as JObject)?["DocumentId"] == documentId)?.DeepClone();
 			if (mail != null && !withStreams)
-				foreach (var a in (JArray)mail["Attachments"] ?? new JArray())
+				foreach (var a in (mail["Attachments"] as JArray) ?? new JArray())
 					a["Stream"] = null;
 			return mail;
 		}
@@ -204,7 +204,7 @@ namespace CrmServer
 			h["Dashboard/GetDashboards"] = c => new JArray(Table("Dashboard").Where(d => (int)d["AssociateId"] == c.Int("AssociateId") || (int)d["AssociateId"] == 0).Select(d =>
 			{
 				var dashboard = (JObject)d.DeepClone();
-				dashboard["Tiles"] = new JArray(((JArray)d["TileIds"] ?? new JArray()).Select(id => Find(Table("DashboardTile"), "DashboardTileId", (int)id)).Where(t => t != null));
+				dashboard["Tiles"] = new JArray(((d["TileIds"] as JArray) ?? new JArray()).Select(id => Find(Table("DashboardTile"), "DashboardTileId", (int)id)).Where(t => t != null));
 				dashboard.Remove("TileIds");
 				return dashboard;
 			}));
@@ -215,8 +215,8 @@ namespace CrmServer
 			{
 				var tile = Find(Table("DashboardTile"), "DashboardTileId", c.Int("DashboardTileId")) ?? throw new ArgumentException("No tile " + c.Int("DashboardTileId"));
 				var query = JObject.Parse((string)tile["Config"]);
-				var columns = (JArray)query["Columns"];
-				var rows = Archive((string)query["ProviderName"], c.Me, columns, (JArray)query["Restriction"], (JArray)query["SortOrder"], null).ToList();
+				var columns = (query["Columns"] as JArray);
+				var rows = Archive((string)query["ProviderName"], c.Me, columns, (query["Restriction"] as JArray), (query["SortOrder"] as JArray), null).ToList();
 				return new JArray(new JObject
 				{
 					["Columns"] = new JArray(columns.Select(col => new JObject { ["Name"] = col, ["DisplayName"] = col })),

@@ -60,7 +60,7 @@ namespace CrmServer
 			return new JObject
 			{
 				["AppointmentId"] = a["AppointmentId"], ["StartDate"] = a["StartDate"], ["EndDate"] = a["EndDate"], ["Type"] = a["Type"] ?? 1,
-				["Task"] = Str(a, "Task.Value"), ["TaskType"] = a["Task"]?["Type"] ?? 1, ["Description"] = a["Description"], ["Location"] = a["Location"],
+				["Task"] = Str(a, "Task.Value"), ["TaskType"] = (a["Task"] as JObject)?["Type"] ?? 1, ["Description"] = a["Description"], ["Location"] = a["Location"],
 				["AssociateId"] = Ref(a, "Associate"), ["AssociateFullName"] = Str(a, "Associate.FullName"), ["AssociateName"] = Str(a, "Associate.Name"),
 				["ContactId"] = Ref(a, "Contact"), ["ContactName"] = Str(a, "Contact.Name"),
 				["PersonId"] = Ref(a, "Person"), ["PersonFullName"] = Str(a, "Person.FullName"),
