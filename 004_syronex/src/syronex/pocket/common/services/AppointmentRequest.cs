@@ -301,8 +301,8 @@ namespace syronex.pocket.common.services
         }
 
         /// <summary>
-        /// Task type travels as its enum name. A null string maps to Normal, an unknown string
-        /// throws, and setting Normal or any unlisted value also throws.
+        /// Task type travels as its enum name. A null string maps to Appointment, an unknown string
+        /// throws, and setting an unlisted value also throws.
         /// </summary>
         public virtual TaskType TaskType
         {
@@ -335,7 +335,7 @@ namespace syronex.pocket.common.services
                     // TaskType before setting it throws.
                     throw new Exception("Unknown task type: " + taskType);
                 }
-                return TaskType.Normal;
+                return TaskType.Appointment;
             }
             set
             {
