@@ -17,6 +17,13 @@ namespace syronex.pocket.model {
 	/// the current view-state history, and tells registered views when each response arrives.
 	/// </summary>
 	public class MDOSearchModel:Model {
+		/// <summary>The current history (view state) has arrived.</summary>
+		public const int RESPONSE_TYPE_HISTORY = ZmqRequest.TYPE_VIEWSTATE_GET_CURRENT;
+		/// <summary>The selection members have arrived.</summary>
+		public const int UPDATE_TYPE_PERSONS_FINAL = ZmqRequest.TYPE_GETSELECTIONMEMBERS;
+		/// <summary>The selection members for an SMS have arrived.</summary>
+		public const int RESPONSE_TYPE_SMS = MDORequest.GET_SELECTIONMEMBERS_FOR_SMS;
+
 		MDOListItemArray mdoListItemArray;
 		MDOListItemArray historyItemArray;
 		History currentHistory;

@@ -26,6 +26,11 @@ namespace syronex.pocket.model
 
         public static int NO_ERROR = 0;
         public static int SERVER_REQUEST_FAILED = 1;
+
+        /// <summary>Update type of a fetched mail attachment (the EMail agent's answer).</summary>
+        public const int TYPE_EMAIL_ATTACHMENT = syronex.pocket.common.services.EMailRequest.GET_ATTACHMENT;
+        /// <summary>Update type of a person list image (the blob agent's answer).</summary>
+        public const int TYPE_PERSON_IMAGE = syronex.pocket.common.services.BlobRequest.GET_PERSONLIST_IMAGES;
         protected static int modelInstanceCounter = 0;
 
         protected bool _ForceServerRequest = false;

@@ -41,6 +41,7 @@ namespace syronex.pocket.common.util
         CustomerSupport,
         MailConfigurationImap,
         MailConfigurationSmtp,
-        MailConfigurationAccount
+        MailConfigurationAccount,
+        DetailsOverview
     }
 }
