@@ -1,7 +1,9 @@
 using System;
+using syronex.pocket.util;
 using syronex.pocket.util.ExtensionMethods;
 using Xunit;
 using ZenreTix.CRM.Security;
+using ZenreTix.CRM.Services;
 using ZenreTix.Data;
 
 namespace BackEnd.Tests
@@ -38,6 +40,38 @@ namespace BackEnd.Tests
 			Assert.True(new FieldRight(EFieldRight.Update | EFieldRight.UIHintMandatory).Readable());
 			Assert.False(new FieldRight(EFieldRight.Write).Readable());
 			Assert.False(((FieldRight)null).Readable());
+		}
+
+		[Fact]
+		public void ServerAddressesAreCutBackToTheBaseTheClientTalksTo()
+		{
+			Assert.Equal("https://crm.example/app", StringHelper.GetBaseNetserverUrl("https://crm.example/app/Remote/Services88/Appointment.svc"));
+			Assert.Equal("https://crm.example/app", StringHelper.GetBaseNetserverUrl("https://crm.example/app/api/"));
+			Assert.Equal("http://pocket.example/app", StringHelper.GetBasePocketServerUrl("http://pocket.example/app/servlet"));
+			// Protocol links carry their arguments as a query; keys match in any case.
+			Assert.Equal(12, StringHelper.GetQueryStringPropertyValue("soprotocol://open?screen=contact&id=12", "ID", 0));
+			Assert.Equal(-1, StringHelper.GetQueryStringPropertyValue("soprotocol://open?screen=contact", "id", -1));
+		}
+
+		[Fact]
+		public void InvitationStatesDecideWhetherAnAppointmentAwaitsAnAnswer()
+		{
+			var invitation = new Appointment { AppointmentId = 7, MotherId = 3, InvitationStatus = InvitationStatus.Seen };
+			Assert.True(AppointmentHelper.isInvitation(invitation));
+			Assert.True(AppointmentHelper.isInvitationPendingAccept(invitation));
+			Assert.False(AppointmentHelper.isInvitationDeclined(invitation));
+
+			invitation.InvitationStatus = InvitationStatus.Declined;
+			Assert.False(AppointmentHelper.isInvitationPendingAccept(invitation));
+			Assert.True(AppointmentHelper.isInvitationDeclined(invitation));
+			// An appointment without a mother is never an invitation, and None marks a plain one.
+			Assert.False(AppointmentHelper.isInvitation(new Appointment { MotherId = 0, InvitationStatus = InvitationStatus.Invitation }));
+			Assert.False(AppointmentHelper.isInvitation(new AppointmentEntity { InvitationStatus = InvitationStatus.None }));
+			Assert.True(AppointmentHelper.isInvitationDeclined(new AppointmentEntity { InvitationStatus = InvitationStatus.Cancelled }));
+
+			Assert.True(AppointmentHelper.isAssignmentPendingAccept(new AppointmentEntity { AssignmentStatus = AssignmentStatus.Assigning }));
+			Assert.False(AppointmentHelper.isAssignmentPendingAccept(new AppointmentEntity { AssignmentStatus = AssignmentStatus.Declined }));
+			Assert.False(AppointmentHelper.isAssignment(new Appointment { AssignmentStatus = AssignmentStatus.None }));
 		}
 
 		[Fact]
