@@ -837,7 +837,7 @@ namespace WeldeVel.UI.Widgets
 			SetWidgetState (state, false);
 		}
 
-		public virtual void SetWidgetState (int state, bool updateNative = false)
+		public virtual void SetWidgetState (int state, bool updateNative = true)
 		{
 			if (state != widgetState)
 			{

@@ -27,14 +27,15 @@ namespace syronex.pocket.gui.widgets
 		{
 			alertContent.setVerticalScrollEnabled(false);
 
-			// The close label does not hide the alert itself; its click only records when the user
-			// chose to be reminded later.
+			// The close label does not hide the alert itself; its click first records when the user
+			// chose to be reminded later and then closes the alert.
 			_header = CreateTopRightCloseLabel(container, hideAlertOnClick: false);
 
 			_header.ClickDelegate += () => {
 				// ShouldShowDialog reads this timestamp to hold the dialog back for seven days
 				// after the close label is clicked.
 				ApplicationSetting.Instance.SetCustomSQLiteValue("ShowNewAppSuggestionDialog_LaterClickedDate", DateTime.Now);
+				closeAlert();
 			};
 
 			_textPage = new SOPage(alertContent, "SuggestionTextPage", false) {
