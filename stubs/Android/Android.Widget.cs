@@ -212,7 +212,7 @@ namespace Android.Widget
 
         public static bool Intercept(View view, MotionEvent ev, bool vertical)
         {
-            var last = _last.GetOrCreateValue(view);
+            var last = _last.GetValue(view, v => new float[1]);
             float pos = vertical ? ev.GetY() : ev.GetX();
             if (ev.ActionMasked == MotionEventActions.Down)
             {
@@ -224,7 +224,7 @@ namespace Android.Widget
 
         public static bool Track(View view, MotionEvent e, bool vertical, Action<int> scrollBy)
         {
-            var last = _last.GetOrCreateValue(view);
+            var last = _last.GetValue(view, v => new float[1]);
             float pos = vertical ? e.GetY() : e.GetX();
             switch (e.ActionMasked)
             {
