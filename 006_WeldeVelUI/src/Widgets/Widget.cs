@@ -1057,7 +1057,6 @@ namespace WeldeVel.UI.Widgets
 				{
 					nw.Destroy();
 				});
-				nw = null;
 				NativeWidget = null;
 			}
 
