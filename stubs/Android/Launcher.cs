@@ -160,6 +160,17 @@ namespace Android.App
             return true;
         }
 
+        /// <summary>Empties the focused field, as selecting all and deleting does.</summary>
+        public bool Clear()
+        {
+            if (!(Window?.CurrentFocus is Android.Widget.EditText field))
+                return false;
+            field.SelectAll();
+            field.Type("");
+            Settle();
+            return true;
+        }
+
         public void Back()
         {
             Host.CurrentActivity?.OnBackPressed();
@@ -215,6 +226,10 @@ namespace Android.App
                     if (!Type(arg))
                         output.WriteLine("no field has the focus");
                     break;
+                case "clear":
+                    if (!Clear())
+                        output.WriteLine("no field has the focus");
+                    break;
                 case "back":
                     Back();
                     break;
@@ -226,7 +241,7 @@ namespace Android.App
                     Settle();
                     break;
                 default:
-                    output.WriteLine("commands: tap X Y | tap TEXT | type TEXT | back | open URL | wait | quit");
+                    output.WriteLine("commands: tap X Y | tap TEXT | type TEXT | clear | back | open URL | wait | quit");
                     return true;
             }
             output.WriteLine(Screen());
