@@ -112,7 +112,24 @@ namespace CrmServer
 					break;
 				case "person":
 					foreach (var p in Table("Person").Cast<JObject>())
-						yield return NewRow("person", (int)p["PersonId"], Expand(p));
+					{
+						var row = NewRow((bool?)p["Retired"] == true ? "retiredPerson" : "person", (int)p["PersonId"], Expand(p));
+						var contact = Contact(Ref(p, "Contact"));
+						row.Columns["personContact/name"] = contact?["Name"];
+						row.Columns["personContact/department"] = contact?["Department"];
+						row.Columns["personAssociate/associateDbId"] = Ref(p, "Associate", "AssociateId");
+						row.Columns["personAssociate/fullName"] = Str(Expand(p), "Associate.FullName");
+						row.Columns["personInfo/infoText"] = p["Description"];
+						row.Columns["personDirectPhone/formattedNumber"] = First(p, "OfficePhones");
+						row.Columns["personMobilePhone/formattedNumber"] = First(p, "MobilePhones");
+						row.Columns["personDirectFax/formattedNumber"] = First(p, "Faxes");
+						row.Columns["email/emailAddress"] = First(p, "Emails");
+						row.Columns["position"] = Str(p, "Position.Value");
+						row.Columns["kanaFirstName"] = p["Kanafname"];
+						row.Columns["kanaLastName"] = p["Kanalname"];
+						row.Columns["rank"] = p["Rank"] ?? p["PersonId"];
+						yield return row;
+					}
 					break;
 				case "sale": case "salefiltered":
 					foreach (var s in Table("Sale").Cast<JObject>())
@@ -186,19 +203,6 @@ namespace CrmServer
 						yield return row;
 					}
 					break;
-				case "participants":
-					foreach (var a in Table("Appointment").Cast<JObject>())
-						foreach (var p in (a["Participants"] as JArray) ?? new JArray())
-						{
-							var row = new Row { Entity = (int?)p["AssociateId"] > 0 ? "associate" : "person", Key = (int?)p["PersonId"] ?? 0, Source = (JObject)p };
-							row.Columns["appointmentId"] = a["AppointmentId"];
-							row.Columns["associateId"] = p["AssociateId"];
-							row.Columns["personId"] = p["PersonId"];
-							row.Columns["person/fullName"] = Str(Person((int?)p["PersonId"] ?? 0), "FullName");
-							row.Columns["status"] = p["InvitationStatus"];
-							yield return row;
-						}
-					break;
 				case "dynamic":
 					foreach (var table in (JObject)_data["dynamic"] ?? new JObject())
 						foreach (JObject r in (JArray)table.Value)
@@ -261,7 +265,97 @@ namespace CrmServer
 				case JTokenType.Float: return "[F:" + ((double)v).ToString(CultureInfo.InvariantCulture) + "]";
 				case JTokenType.Boolean: return (bool)v ? "[I:1]" : "[I:0]";
 				case JTokenType.Date: return "[DT:" + ((DateTime)v).ToString("MM/dd/yyyy HH:mm:ss.fffffff", CultureInfo.InvariantCulture) + "]";
+				case JTokenType.Object: return (string)(v["Value"] ?? v["Name"] ?? v["FullName"]) ?? "";
 				default: return v.ToString();
+			}
+		}
+
+		private static readonly string[] InvitationStatuses = { "Unknown", "None", "Accepted", null, "Hidden", "Invitation", "Moved", "Seen", "MovedSeen", "Declined", "Cancelled" };
+
+		private static string InvitationName(JToken value)
+		{
+			int v = value == null || value.Type != JTokenType.Integer ? 0 : (int)value;
+			return v > 0 && v < InvitationStatuses.Length ? InvitationStatuses[v] : "";
+		}
+
+		/// <summary>A restriction value as the client encodes it: "[I:5]" is 5, "[DT:MM/dd/yyyy HH:mm:ss.fffffff]" a date.</summary>
+		private static string Decode(string value)
+		{
+			if (value == null || !value.StartsWith("[") || value.IndexOf(':') < 0)
+				return value;
+			string tag = value.Substring(1, value.IndexOf(':') - 1);
+			if (tag == "D" || tag == "DT")
+				return ArchiveDate(value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+			return value.Substring(value.IndexOf(':') + 1).TrimEnd(']');
+		}
+
+		/// <summary>The links (Link carriers) an entity keeps, the source named by a source*RestrictionId restriction.</summary>
+		private IEnumerable<Row> LinkRows(JArray restrictions)
+		{
+			foreach (var r in restrictions)
+			{
+				string name = (string)r["Name"] ?? "";
+				if (!name.StartsWith("source") || !name.EndsWith("RestrictionId"))
+					continue;
+				string table = name.Substring(6, name.Length - 6 - "RestrictionId".Length);
+				foreach (var id in (r["Values"] as JArray ?? new JArray()).Select(v => int.Parse(Decode((string)v))))
+				{
+					var source = Find(Table(table), table + "Id", id);
+					foreach (JObject link in source?["Links"] as JArray ?? new JArray())
+					{
+						string entity = ((string)link["EntityName"] ?? "").ToLowerInvariant();
+						string target = char.ToUpperInvariant(entity.FirstOrDefault()) + entity.Substring(Math.Min(1, entity.Length));
+						var row = new Row { Entity = entity, Key = (int?)link["Id"] ?? 0, Source = link };
+						var record = Table(target).Cast<JObject>().FirstOrDefault(x => (int?)x[target + "Id"] == row.Key);
+						row.Columns["linkId"] = link["LinkId"];
+						row.Columns["icon"] = row.Columns["type"] = entity;
+						row.Columns["text"] = record == null ? null : record["Header"] ?? record["Heading"] ?? record["Name"] ?? record["Description"];
+						row.Columns["linkDescription"] = link["Description"];
+						row.Columns["document_id"] = entity == "document" ? link["Id"] : null;
+						yield return row;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Participants of an appointment, or candidates (associates and external persons) for one:
+		/// an associate with another appointment in the asked time is marked "[SR_CONFLICT]".
+		/// </summary>
+		private IEnumerable<Row> ParticipantRows(JArray restrictions)
+		{
+			Func<string, List<string>> values = name => restrictions.Where(r => (string)r["Name"] == name)
+				.SelectMany(r => (r["Values"] as JArray ?? new JArray()).Select(x => Decode((string)x))).ToList();
+			int appointmentId = values("appointmentRestrictionId").Select(int.Parse).FirstOrDefault();
+			var appointment = Find(Table("Appointment"), "AppointmentId", appointmentId);
+			var participants = (appointment?["Participants"] as JArray ?? new JArray()).Cast<JObject>().ToList();
+			var associates = values("associateRestrictionId").Select(int.Parse).ToList();
+			var persons = values("externalPersonRestrictionId").Select(int.Parse).ToList();
+			if (appointment != null && associates.Count == 0 && persons.Count == 0)
+			{
+				associates = participants.Where(p => (int?)p["AssociateId"] > 0).Select(p => (int)p["AssociateId"]).ToList();
+				persons = participants.Where(p => !((int?)p["AssociateId"] > 0) && (int?)p["PersonId"] > 0).Select(p => (int)p["PersonId"]).ToList();
+			}
+			var start = values("startTimeInformation").Select(DateTime.Parse).FirstOrDefault();
+			var end = values("endTimeInformation").Select(DateTime.Parse).FirstOrDefault();
+			foreach (var id in associates.Concat(persons.Select(p => -p)))
+			{
+				var associate = id > 0 ? Associate(id) : null;
+				var person = Person(id > 0 ? (int?)associate?["PersonId"] ?? 0 : -id);
+				var participant = participants.FirstOrDefault(p => id > 0 ? (int?)p["AssociateId"] == id : (int?)p["PersonId"] == -id && !((int?)p["AssociateId"] > 0));
+				var row = new Row { Entity = id > 0 ? "associate" : "externalPerson", Key = Math.Abs(id), Source = person ?? new JObject() };
+				row.Columns["participantAssociateId"] = row.Columns["associateDbId"] = id > 0 ? id : 0;
+				row.Columns["participantPersonId"] = row.Columns["personId"] = person?["PersonId"];
+				row.Columns["fullName"] = (string)associate?["FullName"] ?? (string)person?["FullName"];
+				row.Columns["assocTooltip"] = associate?["Name"];
+				row.Columns["contactName"] = person?["ContactName"];
+				row.Columns["contactDepartment"] = person?["ContactDepartment"];
+				row.Columns["email/emailAddress"] = person?["Email"];
+				row.Columns["sendEmail"] = (bool?)participant?["SendEmail"] == true;
+				bool busy = id > 0 && end > start && Appointments(id, start, end).Any(a => Date(a["StartDate"]) < end && Date(a["EndDate"]) > start
+					&& (int)a["AppointmentId"] != appointmentId && !(appointmentId > 0 && (int?)a["MotherId"] == appointmentId));
+				row.Columns["status"] = busy ? "[SR_CONFLICT]" : InvitationName(participant?["InvitationStatus"]);
+				yield return row;
 			}
 		}
 
@@ -287,7 +381,7 @@ namespace CrmServer
 			var value = Value(row, column, out _);
 			if (value == null && !row.Columns.ContainsKey(column) && !(row.Source?.Properties().Any(p => column.StartsWith(p.Name, StringComparison.OrdinalIgnoreCase)) ?? false))
 				return true;
-			var values = ((restriction["Values"] as JArray) ?? new JArray()).Select(x => (string)x).ToList();
+			var values = ((restriction["Values"] as JArray) ?? new JArray()).Select(x => Decode((string)x)).ToList();
 			string plain = Plain(value);
 			switch (((string)restriction["Operator"] ?? "").ToLowerInvariant())
 			{
@@ -314,7 +408,9 @@ namespace CrmServer
 
 		private IEnumerable<JObject> Archive(string provider, int me, JArray columns, JArray restrictions, JArray orderBy, JArray entities)
 		{
-			var rows = Rows(provider ?? "", me, entities).Where(r => (restrictions ?? new JArray()).All(x => Passes(r, x)));
+			var rows = string.Equals(provider, "participants", StringComparison.OrdinalIgnoreCase) ? ParticipantRows(restrictions ?? new JArray())
+				: string.Equals(provider, "links", StringComparison.OrdinalIgnoreCase) ? LinkRows(restrictions ?? new JArray())
+				: Rows(provider ?? "", me, entities).Where(r => (restrictions ?? new JArray()).All(x => Passes(r, x)));
 			if (string.Equals(provider, "dynamic", StringComparison.OrdinalIgnoreCase))
 				rows = rows.Where(r => (columns ?? new JArray()).All(col => r.Columns.ContainsKey((string)col)));
 			var wanted = entities?.Select(e => ((string)e).ToLowerInvariant()).ToList();

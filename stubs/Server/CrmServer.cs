@@ -100,6 +100,11 @@ namespace CrmServer
 			if (path == "/api")
 				return _data["system"].ToString();
 
+			if (!path.StartsWith("/api/"))
+			{
+				status = 404;
+				return Error("No such file: " + path);
+			}
 			if (path == "/api/v1/User/currentToken")
 			{
 				string ticket = Login(authorization);
@@ -128,7 +133,8 @@ namespace CrmServer
 					object result = handler(call);
 					if (result is byte[])
 						return result;
-					if (result == NotFound) { status = 404; return Error("Not found"); }
+					if (result == NoBytes) { status = 404; return Error("Not found"); }
+					if (result == NotFound) return "null";
 					return result == null ? "" : EnumNames(((JToken)result).DeepClone()).ToString(Formatting.None);
 				}
 			}
@@ -236,7 +242,9 @@ namespace CrmServer
 			}
 		}
 
+		// A record that isn't there is answered with null; content that isn't there with 404.
 		private static readonly JToken NotFound = new JValue("not found");
+		private static readonly object NoBytes = new object();
 
 		// ---- tables ----
 

@@ -42,7 +42,7 @@ namespace CrmServer
 			h["Document/GetPersonDocuments"] = c => new JArray(Documents(d => Ref(d, "Person") == c.Int("PersonId")));
 			h["Document/GetProjectDocuments"] = c => new JArray(Documents(d => Ref(d, "Project") == c.Int("ProjectId")).Take(Count(c)));
 			h["Document/GetSaleDocuments"] = c => new JArray(Documents(d => Ref(d, "Sale") == c.Int("SaleId")));
-			h["Document/GetDocumentStream"] = c => (object)Content(c.Int("DocumentId")) ?? NotFound;
+			h["Document/GetDocumentStream"] = c => (object)Content(c.Int("DocumentId")) ?? NoBytes;
 			h["Document/SetDocumentStream"] = c =>
 			{
 				var entity = (JObject)c["DocumentEntity"];
@@ -100,7 +100,7 @@ namespace CrmServer
 			h["EMail/GetEMailAsStream"] = c =>
 			{
 				var mail = Table("Mail").FirstOrDefault(m => (int?)m["ServerId"] == c.Int("MessageServerId"));
-				return mail == null ? NotFound : (object)System.Text.Encoding.UTF8.GetBytes("Subject: " + mail["Subject"] + "\r\n\r\n" + (mail["PlainBody"] ?? mail["HTMLBody"]));
+				return mail == null ? NoBytes : (object)System.Text.Encoding.UTF8.GetBytes("Subject: " + mail["Subject"] + "\r\n\r\n" + (mail["PlainBody"] ?? mail["HTMLBody"]));
 			};
 		}
 
@@ -172,7 +172,7 @@ namespace CrmServer
 				blob["BlobSize"] = blob["OriginalSize"] = Convert.FromBase64String((string)c["Stream"]).Length;
 				return null;
 			};
-			h["Blob/GetBlobStream"] = c => (object)BlobBytes(c.Int("BlobEntityId")) ?? NotFound;
+			h["Blob/GetBlobStream"] = c => (object)BlobBytes(c.Int("BlobEntityId")) ?? NoBytes;
 			foreach (var owner in ImageOwners)
 			{
 				string o = owner;
@@ -184,7 +184,7 @@ namespace CrmServer
 					return null;
 				};
 				h["Blob/GetBlobEntityOn" + o] = c => (JToken)Find(Table("Blob"), "BlobId", ImageBlob(o, c.Int(o + "Id"))) ?? NotFound;
-				h["Blob/Get" + o + "Image"] = h["Blob/Get" + o + "ImageWithSize"] = c => (object)BlobBytes(ImageBlob(o, c.Int(o + "Id"))) ?? NotFound;
+				h["Blob/Get" + o + "Image"] = h["Blob/Get" + o + "ImageWithSize"] = c => (object)BlobBytes(ImageBlob(o, c.Int(o + "Id"))) ?? NoBytes;
 			}
 		}
 

@@ -16,6 +16,7 @@ namespace CrmServer
 
 		private JObject ContactOf(JObject c)
 		{
+			c = Light(c);
 			string department = Str(c, "Department");
 			return new JObject
 			{
@@ -33,6 +34,7 @@ namespace CrmServer
 
 		private JObject PersonOf(JObject p)
 		{
+			p = Light(p);
 			var contact = Find(Table("Contact"), "ContactId", Ref(p, "Contact"));
 			var associate = Table("Associate").Cast<JObject>().FirstOrDefault(a => (int)a["PersonId"] == (int)p["PersonId"]);
 			return new JObject
@@ -57,6 +59,7 @@ namespace CrmServer
 
 		private JObject AppointmentOf(JObject a)
 		{
+			a = Expand(a);
 			return new JObject
 			{
 				["AppointmentId"] = a["AppointmentId"], ["StartDate"] = a["StartDate"], ["EndDate"] = a["EndDate"], ["Type"] = a["Type"] ?? 1,
@@ -80,6 +83,7 @@ namespace CrmServer
 
 		private JObject SaleOf(JObject s)
 		{
+			s = Expand(s);
 			double amount = (double?)s["Amount"] ?? 0;
 			return new JObject
 			{
@@ -97,6 +101,7 @@ namespace CrmServer
 
 		private JObject ProjectOf(JObject p)
 		{
+			p = Light(p);
 			return new JObject
 			{
 				["ProjectId"] = p["ProjectId"], ["Name"] = p["Name"], ["Description"] = p["Description"], ["ProjectNumber"] = p["ProjectNumber"],
@@ -109,6 +114,7 @@ namespace CrmServer
 
 		private JObject DocumentOf(JObject d)
 		{
+			d = Expand(d);
 			return new JObject
 			{
 				["DocumentId"] = d["DocumentId"], ["Header"] = d["Header"], ["Name"] = d["Name"], ["Attention"] = d["Attention"],
@@ -121,20 +127,27 @@ namespace CrmServer
 			};
 		}
 
+		/// <summary>A copy with its associates and country taken fresh from the tables.</summary>
+		private JObject Light(JObject entity)
+		{
+			var e = (JObject)entity.DeepClone();
+			foreach (var name in new[] { "Associate", "CreatedBy", "UpdatedBy", "AssignedBy", "SupportAssociate" })
+				if (Ref(e, name, "AssociateId") > 0)
+					e[name] = Associate(Ref(e, name, "AssociateId"));
+			if (Ref(e, "Country") > 0) e["Country"] = Find(Table("Country"), "CountryId", Ref(e, "Country"))?.DeepClone();
+			return e;
+		}
+
 		/// <summary>A stored entity as read: a copy with its nested carriers taken fresh from the tables.</summary>
 		private JObject Expand(JObject entity)
 		{
 			if (entity == null)
 				return null;
-			var e = (JObject)entity.DeepClone();
-			foreach (var name in new[] { "Associate", "CreatedBy", "UpdatedBy", "AssignedBy", "SupportAssociate" })
-				if (Ref(e, name, "AssociateId") > 0)
-					e[name] = Associate(Ref(e, name, "AssociateId"));
+			var e = Light(entity);
 			if (Ref(e, "Contact") > 0) e["Contact"] = Contact(Ref(e, "Contact"));
 			if (Ref(e, "Person") > 0) e["Person"] = Person(Ref(e, "Person"));
 			if (Ref(e, "Project") > 0 && !e.ContainsKey("ProjectId")) e["Project"] = Project(Ref(e, "Project"));
 			if (Ref(e, "Sale") > 0 && !e.ContainsKey("SaleId")) e["Sale"] = Sale(Ref(e, "Sale"));
-			if (Ref(e, "Country") > 0) e["Country"] = Find(Table("Country"), "CountryId", Ref(e, "Country"))?.DeepClone();
 			if (e.ContainsKey("Persons") || (e.ContainsKey("ContactId") && e.ContainsKey("Phones")))
 				e["Persons"] = new JArray(Table("Person").Cast<JObject>().Where(p => Ref(p, "Contact") == (int)e["ContactId"]).Select(PersonOf));
 			if (e.ContainsKey("Firstname"))

@@ -120,6 +120,17 @@ namespace BackEnd.Tests
 				Assert.Equal(ZenreTix.Data.InvitationStatus.Invitation, invitation.InvitationStatus);
 				Assert.Equal(meeting.AppointmentId, invitation.MotherId);
 
+				// At that time both are busy for another meeting, and not for this one.
+				Func<int, Task<string[]>> statuses = async appointmentId => (await Call<ZenreTix.CRM.Services.ArchiveListItem[]>(anna, "Archive", "GetArchiveListByColumns",
+					anna.CreatePayload("ProviderName,Columns,SortOrder,Restriction,Entities,Page,PageSize", "Participants", new[] { "participantAssociateId", "status" }, null, new[] {
+						new ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo { Name = "associateRestrictionId", Operator = "IN", Values = new[] { "1", "3" }, IsActive = true },
+						new ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo { Name = "appointmentRestrictionId", Operator = "=", Values = new[] { ZenreTix.CRM.Globalization.CultureDataFormatter.EncodeInt(appointmentId) }, IsActive = true },
+						new ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo { Name = "startTimeInformation", Operator = "=", Values = new[] { ZenreTix.CRM.Globalization.CultureDataFormatter.EncodeDateTime(start.AddMinutes(30)) }, IsActive = true },
+						new ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo { Name = "endTimeInformation", Operator = "=", Values = new[] { ZenreTix.CRM.Globalization.CultureDataFormatter.EncodeDateTime(start.AddHours(2)) }, IsActive = true } },
+						new[] { "associate" }, 0, int.MaxValue))).OrderBy(c => c.PrimaryKey).Select(c => c.ColumnData["status"].DisplayValue).ToArray();
+				Assert.Equal(new[] { "[SR_CONFLICT]", "[SR_CONFLICT]" }, await statuses(0));
+				Assert.DoesNotContain("[SR_CONFLICT]", await statuses(meeting.AppointmentId));
+
 				await Call<string>(bjorn, "Appointment", "Reject", bjorn.CreatePayload("AppointmentId,RejectReason,UpdateMode", invitation.AppointmentId, "Busy", ZenreTix.Data.RecurrenceUpdateMode.OnlyThis));
 				Assert.Empty(await Call<Appointment[]>(bjorn, "Appointment", "GetMyDiary", bjorn.CreatePayload("StartTime,EndTime,Count", start.Date, start.Date.AddDays(1), 100)));
 				var responses = await Call<ZenreTix.CRM.Services.ArchiveListItem[]>(anna, "Archive", "GetArchiveListByColumns", anna.CreatePayload("ProviderName,Columns,SortOrder,Restriction,Entities,Page,PageSize",
