@@ -16,6 +16,7 @@ namespace syronex.pocket.model
 		/// <summary>No agent sends it: the number ProjectRequest leaves free between 50 and 70.</summary>
 		public const int DELETE_PROJECT = 60;
 		public const int DELETE_PROJECT_MEMBER = ProjectRequest.REMOVE_PROJECT_MEMBERS;
+		public const int SAVE_PROJECT_MEMBER = ProjectRequest.SAVE_PROJECT_MEMBER_ENTITIES;
 		public const int GET_PROJECT_MEMBERS = ProjectRequest.GET_PROJECT_MEMBERS;
 		public const int UPDATE_PROJECT_MEMBER = ProjectRequest.REFRESH_PROJECT_MEMBER_ENTITY;
 		public const int SAVE_PROJECT = ProjectRequest.SAVE_PROJECT_ENTITY;

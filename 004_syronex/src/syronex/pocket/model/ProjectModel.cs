@@ -110,6 +110,7 @@ namespace syronex.pocket.model
                     break;
 
                 case ModelResponse.DELETE_PROJECT_MEMBER:
+                case ModelResponse.SAVE_PROJECT_MEMBER:
                     notifyModelChanged();
                     informViewsModelSaved(false, responseType, projectResponse.ProjectId);
                     break;
