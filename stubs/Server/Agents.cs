@@ -127,7 +127,11 @@ namespace CrmServer
 			{
 				["TableRights"] = new JArray(((c["Tables"] as JArray) ?? new JArray()).Select(t => rights?[(string)t] ?? 0)),
 				["PocketPreferences"] = new JArray(Table("Preference").Where(p => (int)p["AssociateId"] == c.Me && (string)p["Specification"]["Section"] == "Pocket")),
-				["SystemWebPanels"] = new JArray(Table("WebPanel").Where(w => (bool?)w["OnSalesMarketingPocket"] == true && (bool?)w["Deleted"] != true)),
+				["SystemWebPanels"] = new JArray(((_data["dynamic"]?["extapp"] as JArray) ?? new JArray()).Where(w => (int?)w["deleted"] != 1).Select(w => new JObject
+				{
+					["WebPanelId"] = w["ExtApp_id"], ["Name"] = w["name"], ["Tooltip"] = w["tooltip"], ["Url"] = w["url1"], ["VisibleIn"] = w["navigation"],
+					["Rank"] = w["rank"], ["OnSalesMarketingPocket"] = true, ["Deleted"] = false,
+				})),
 				["OverdueSalesCount"] = Table("Sale").Count(s => Ref(s, "Associate") == c.Me && (int)s["Status"] == 1 && Date(s["Saledate"]) < now.Date),
 				["NotificationsCount"] = Table("Appointment").Count(a => Ref(a, "Associate") == c.Me && (int?)a["InvitationStatus"] == Invitation),
 				["IsPushNotificationEnabled"] = _data["pushNotifications"] ?? false,
