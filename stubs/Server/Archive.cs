@@ -82,6 +82,7 @@ namespace CrmServer
 			public JObject Source;
 			public Dictionary<string, JToken> Columns = new Dictionary<string, JToken>(StringComparer.OrdinalIgnoreCase);
 			public Dictionary<string, string> Hints = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			public Dictionary<string, string> Displays = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		}
 
 		private Row NewRow(string entity, int key, JObject source)
@@ -96,6 +97,9 @@ namespace CrmServer
 					row.Hints[link] = link.ToLowerInvariant() + "_id=" + id;
 				}
 			}
+			// The archive's "completed" is a yes/no: an activity status of Completed (3).
+			if (source["Completed"]?.Type == JTokenType.Integer)
+				row.Columns["completed"] = (int)source["Completed"] == 3;
 			if (row.Columns.ContainsKey("AssociateId"))
 				row.Columns["associate/associateDbId"] = row.Columns["projectAssociate/associateDbId"] = row.Columns["AssociateId"];
 			return row;
@@ -136,6 +140,11 @@ namespace CrmServer
 					{
 						var row = NewRow("sale", (int)s["SaleId"], Expand(s));
 						row.Columns["saleStatus"] = s["Status"];
+						row.Displays["saleStatus"] = new[] { "", "open", "sold", "lost", "stalled" }[Math.Min(4, Math.Max(0, (int?)s["Status"] ?? 0))];
+						row.Columns["probPercent"] = s["Probability"];
+						row.Columns["sale/description"] = s["SaleText"];
+						row.Hints["saleType"] = "saletype_id=" + Ref(s, "SaleType", "Id");
+						row.Columns["userGroup"] = Associate(Ref(s, "Associate", "AssociateId"))?["GroupIdx"];
 						row.Columns["date"] = s["Saledate"];
 						row.Columns["nextDueDate"] = s["NextDueDate"] ?? s["Saledate"];
 						row.Columns["sale/heading"] = row.Columns["heading"] = s["Heading"];
@@ -171,6 +180,7 @@ namespace CrmServer
 					{
 						var row = NewRow("document", (int)d["DocumentId"], Expand(d));
 						row.Columns["document/description"] = d["Description"];
+						row.Columns["sale/heading"] = Str(Find(Table("Sale"), "SaleId", Ref(d, "Sale")), "Heading");
 						row.Columns["subject"] = d["Header"];
 						row.Columns["ourref"] = d["OurRef"];
 						row.Columns["yourref"] = d["YourRef"];
@@ -400,7 +410,7 @@ namespace CrmServer
 				case "datebetween":
 					if (value == null || value.Type != JTokenType.Date) return false;
 					var date = ((DateTime)value).Date;
-					return date >= ArchiveDate(values[0]).Date && date <= ArchiveDate(values[1]).Date;
+					return date >= DateTime.Parse(values[0], CultureInfo.InvariantCulture).Date && date <= DateTime.Parse(values[1], CultureInfo.InvariantCulture).Date;
 				default:
 					throw new ArgumentException("Unknown restriction operator " + restriction["Operator"]);
 			}
@@ -430,7 +440,7 @@ namespace CrmServer
 				foreach (string column in columns ?? new JArray())
 				{
 					var v = Value(row, column, out string hint);
-					data[column] = new JObject { ["DisplayValue"] = Display(v), ["TooltipHint"] = hint, ["RawValue"] = v == null ? null : v.DeepClone() };
+					data[column] = new JObject { ["DisplayValue"] = row.Displays.TryGetValue(column, out var shown) ? shown : Display(v), ["TooltipHint"] = hint, ["RawValue"] = v == null ? null : v.DeepClone() };
 				}
 				yield return new JObject { ["EntityName"] = row.Entity, ["PrimaryKey"] = row.Key, ["ColumnData"] = data };
 			}
