@@ -373,6 +373,7 @@ namespace SQLite.Net
             {
                 case null: return DBNull.Value;
                 case DateTime d: return StoreDateTimeAsTicks ? (object)d.Ticks : d.ToString(DateTimeFormat, CultureInfo.InvariantCulture);
+                case TimeSpan t: return t.Ticks;
                 case bool b: return b ? 1 : 0;
                 case Enum e: return Convert.ToInt64(e);
                 case Guid g: return g.ToString();
@@ -387,6 +388,8 @@ namespace SQLite.Net
                 return value;
             if (type == typeof(DateTime))
                 return value is string s ? DateTime.Parse(s, CultureInfo.InvariantCulture) : new DateTime(Convert.ToInt64(value));
+            if (type == typeof(TimeSpan))
+                return new TimeSpan(Convert.ToInt64(value));
             if (type.IsEnum)
                 return Enum.ToObject(type, Convert.ToInt64(value));
             if (type == typeof(bool))
@@ -406,6 +409,8 @@ namespace SQLite.Net
                 return "integer";
             if (type == typeof(float) || type == typeof(double) || type == typeof(decimal))
                 return "float";
+            if (type == typeof(TimeSpan))
+                return "bigint";
             if (type == typeof(DateTime))
                 return StoreDateTimeAsTicks ? "bigint" : "datetime";
             if (type == typeof(byte[]))

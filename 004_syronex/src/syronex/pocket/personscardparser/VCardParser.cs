@@ -13,9 +13,8 @@ namespace syronex.pocket.personscardparser
         {
             VerifyInput(input);
 
-            // Only '\n' is split on, so CRLF input leaves a '\r' at the end of each line and
-            // "BEGIN:VCARD\r" then falls through to the prefix check.
-            var lines = input.Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            // vCard lines end in CRLF or a bare LF; both are split on.
+            var lines = input.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             VCard = new VCard();
             ParseLines(lines);
         }
