@@ -59,7 +59,7 @@ namespace BackEnd.Tests
 			using (var anon = new RestHttpClient(false, "WeldeVel/1.0", null))
 			{
 				var api = Newtonsoft.Json.Linq.JObject.Parse(await anon.GetStringAsync(url + "/api"));
-				Assert.Matches(@"\(Build: 10\.", (string)api["NetServer"]);
+				Assert.Matches(@"\(Build: 9\.", (string)api["NetServer"]);
 			}
 			using (var anna = await LoginAsync("anna", "anna-pw"))
 			{

@@ -76,11 +76,11 @@ namespace WeldeVel.Json.Converters
 				var val = Convert.ToInt32(reader.Value);
 				try
 				{
-					// The cast to int[] throws for enums not backed by int; the catch then falls
-					// through to the fallback below.
-					if (((int[])Enum.GetValues(t)).Contains(val))
+					// Enum.ToObject takes the number for any underlying type (short, byte, ...).
+					var number = Enum.ToObject(t, val);
+					if (Enum.IsDefined(t, number))
 					{
-						return Enum.Parse(t, val.ToString());
+						return number;
 					}
 				}
 				catch

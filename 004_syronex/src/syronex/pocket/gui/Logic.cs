@@ -1165,7 +1165,8 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// A row of a list goes to listClickAction, any other event to clickAction.
+        /// A row of a list goes to listClickAction, any other event to clickAction; a widget's
+        /// click comes as WIDGET_CLICKED with the widget's name as its value.
         /// </summary>
         public override bool eventActivate(object sender, string name, object value)
         {
@@ -1178,7 +1179,7 @@ namespace syronex.pocket.gui
             {
                 return false;
             }
-            return clickAction(sender, name);
+            return clickAction(sender, name == Properties.WIDGET_CLICKED && value is string clicked ? clicked : name);
         }
 
         /// <summary>
