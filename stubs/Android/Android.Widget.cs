@@ -375,11 +375,15 @@ namespace Android.Widget
                                  ResolveSize(Math.Max(h, Math.Max(MinHeight, MinimumHeight)), heightMeasureSpec));
         }
 
+        /// <summary>The text as the screen shows it: a password field shows a dot a character.</summary>
+        internal string ShownText =>
+            (InputType & (Android.Text.InputTypes)0xfff) == (Android.Text.InputTypes.ClassText | Android.Text.InputTypes.TextVariationPassword) ? new string('\u2022', _text.Length) : _text;
+
         /// <summary>Draws each line of the text (or the hint when empty) from the top left.</summary>
         protected override void OnDraw(Canvas canvas)
         {
             var paint = TextPaint;
-            var text = _text.Length == 0 ? Hint : _text;
+            var text = _text.Length == 0 ? Hint : ShownText;
             if (string.IsNullOrEmpty(text))
                 return;
             if (_text.Length == 0)

@@ -67,10 +67,21 @@ namespace Android.App
                     continue;
                 }
                 var next = Looper.MainLooper.NextDue;
-                if (next == null && DateTime.UtcNow - quietSince > TimeSpan.FromMilliseconds(800))
+                if (BusyWorkers() > 0)
+                    quietSince = DateTime.UtcNow;
+                else if (next == null && DateTime.UtcNow - quietSince > TimeSpan.FromMilliseconds(800))
                     return;
                 System.Threading.Thread.Sleep(next.HasValue && next.Value < TimeSpan.FromMilliseconds(20) ? Math.Max(1, (int)next.Value.TotalMilliseconds) : 20);
             }
+        }
+
+        /// <summary>The pool threads at work now: the app's background tasks (a login, a save)
+        /// that will post to the screen when they end.</summary>
+        static int BusyWorkers()
+        {
+            System.Threading.ThreadPool.GetMaxThreads(out int max, out int maxIo);
+            System.Threading.ThreadPool.GetAvailableThreads(out int available, out int availableIo);
+            return max - available;
         }
 
         Window Window => Host.CurrentActivity?.Window;
@@ -103,7 +114,7 @@ namespace Android.App
 
         static string Describe(View v) =>
             v.GetType().Name + (string.IsNullOrEmpty(v.ContentDescription) ? "" : " '" + v.ContentDescription + "'") +
-            (v is Android.Widget.TextView t && t.Text.Length > 0 ? " \"" + t.Text + "\"" : "");
+            (v is Android.Widget.TextView t && t.Text.Length > 0 ? " \"" + t.ShownText + "\"" : "");
 
         static void ListViews(View v, int x, int y, List<string> lines)
         {
