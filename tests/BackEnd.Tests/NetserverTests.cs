@@ -148,4 +148,85 @@ namespace BackEnd.Tests
 			Assert.Null(back.InnerException.Parameters);
 		}
 	}
+
+	/// <summary>
+	/// NetserverHelper.Setup picks the client layer from what a server on 127.0.0.1 reports: a file
+	/// version above 8.5.7065 on /api takes REST, else the version in /ServiceVersion.xml takes the
+	/// 8.0 or 8.2 SOAP wrappers or, from 8.3, the WCF agents.
+	/// </summary>
+	[Collection("ProxyConfiguration")]
+	public class NetserverSetupTests
+	{
+		[Theory]
+		[InlineData("9.1.8575", "Services86", ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87, typeof(Netserver.Services.Rest.SoPrincipalWrapper))]
+		[InlineData("8.0.6000", "Services80", ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services80, typeof(Netserver.Wrappers.Soap.Services80.SoPrincipalWrapper))]
+		[InlineData("8.2.7000", "Services82", ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services82, typeof(Netserver.Wrappers.Soap.Services82.SoPrincipalWrapper))]
+		[InlineData("8.4.7000", "Services84", ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services84, typeof(Netserver.PortableWrappers.SoPrincipalWrapper))]
+		public void SetupTakesRestSoapOrWcfFromWhatTheServerReports(string fileVersion, string serviceVersion, ZenreTix.CRM.Services.Reflection.ServiceAgentVersion expected, Type principalWrapper)
+		{
+			// The settings store and the cache that the wrappers and Setup reach, on files of their own.
+			Func<string, SQLite.Net.SQLiteConnectionWithLock> open = name => new SQLite.Net.SQLiteConnectionWithLock(new SQLite.Net.Platform.XamarinAndroid.SQLitePlatformAndroid(),
+				new SQLite.Net.SQLiteConnectionString(Path.Combine(Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N") + ".db3"), false));
+			syronex.pocket.data.cache.DataStore.getInstance(new syronex.pocket.store.SQLiteStore(open("store")));
+			syronex.pocket.store.SQLiteCache.CreateWithConnection(new syronex.pocket.store.SQLiteProviderConnectionWithWriteLock(open("cache")));
+			var listener = new HttpListener();
+			var url = "http://127.0.0.1:" + new Random().Next(20000, 40000);
+			listener.Prefixes.Add(url + "/");
+			listener.Start();
+			string posted = null;
+			new System.Threading.Thread(() => {
+				try {
+					while (true) {
+						var context = listener.GetContext();
+						var path = context.Request.Url.AbsolutePath;
+						string body = null;
+						if (context.Request.HttpMethod == "POST") {
+							posted = path;
+							var ns = "http://www.zenretix.net/ws/crm/NetServer/" + path.Split('/')[1];
+							body = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Header><Succeeded xmlns=\"" + ns + "\">true</Succeeded></s:Header>" +
+								"<s:Body><GetSystemInfoResponse xmlns=\"" + ns + "\"><SystemInfo><FileVersion>" + fileVersion + "</FileVersion></SystemInfo></GetSystemInfoResponse></s:Body></s:Envelope>";
+						}
+						else if (path == "/api")
+							body = "{\"NetServer\":\"NetServer (Build: " + fileVersion + ".1-x64)\",\"NetServerVersion\":\"" + fileVersion + "\"}";
+						else if (path == "/ServiceVersion.xml")
+							body = "<services><version versionName=\"" + serviceVersion + "\" endPointRoot=\"" + serviceVersion + "\" released=\"true\" /></services>";
+						if (body == null)
+							context.Response.StatusCode = 404;
+						else {
+							var bytes = Encoding.UTF8.GetBytes(body);
+							context.Response.ContentType = body.StartsWith("{") ? "application/json" : "text/xml; charset=utf-8";
+							context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+						}
+						context.Response.Close();
+					}
+				}
+				catch (Exception) {
+					// the listener was stopped
+				}
+			}) { IsBackground = true }.Start();
+			// The Android hook, as MainActivity sets it: the settings the wrappers read go through it.
+			WeldeVel.NativeHelper.NativeHook = new PocketAndroid.NativeHook(Android.App.Application.Context);
+			try {
+				var session = new WeldeVel.Core.Session { NetserverUrl = url, ServerConnection = WeldeVel.Core.ServerConnectionType.OnPremiseNetserver };
+				var helper = new Netserver.NetserverHelper();
+				helper.Setup(null, session);
+
+				Assert.Equal(expected, helper.NetserverVersion);
+				Assert.IsType(principalWrapper, helper.CreateSoPrincipalService());
+				if (expected == ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services87) {
+					Assert.Equal(url, session.NetserverUrl);
+					Assert.Null(posted);
+				}
+				else {
+					// The proxy path confirms the server through its own principal service.
+					Assert.Equal(url + "/" + serviceVersion, session.NetserverUrl.TrimEnd('/'));
+					Assert.Equal("/" + serviceVersion + "/SoPrincipal.svc", posted);
+				}
+			}
+			finally {
+				WeldeVel.NativeHelper.NativeHook = null;
+				listener.Stop();
+			}
+		}
+	}
 }
