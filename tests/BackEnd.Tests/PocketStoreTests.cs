@@ -6,6 +6,7 @@ using SQLite.Net.Platform.XamarinAndroid;
 using syronex.pocket.common.services;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.store;
+using syronex.pocket.store.records;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -33,6 +34,8 @@ namespace BackEnd.Tests
         {
             using (var db = new SQLiteProviderConnectionWithWriteLock(new SQLiteConnectionWithLock(new SQLitePlatformAndroid(), new SQLiteConnectionString(path, false))))
             {
+                // The rights table is the one SQLiteCache makes before its providers.
+                db.Connection.CreateTable<FieldRightRecord>();
                 var projects = new ProjectProvider(db);
                 projects.AddMyOpenProjects(new ProjectArray(new[] { Project(1, 9, new DateTime(2026, 1, 5)), Project(2, 9, new DateTime(2026, 3, 1)) }), 9);
                 projects.AddProjects(new[] { Project(3, 4, new DateTime(2026, 4, 1)) });
