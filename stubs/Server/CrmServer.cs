@@ -34,6 +34,9 @@ namespace CrmServer
 
 		public string Url { get; private set; }
 
+		/// <summary>Where each call is written with its status (the console when run on its own).</summary>
+		public TextWriter Log { get; set; }
+
 		/// <summary>Listens on 127.0.0.1 only.</summary>
 		public void Start(int port)
 		{
@@ -78,6 +81,8 @@ namespace CrmServer
 				status = 500;
 				body = Error(ex.GetType().Name + ": " + ex.Message);
 			}
+			if (Log != null)
+				Log.WriteLine(request.HttpMethod + " " + request.Url.PathAndQuery + " " + status + (status >= 400 && body is string ? " " + body : ""));
 			try
 			{
 				var bytes = body as byte[] ?? Encoding.UTF8.GetBytes((string)body ?? "");
@@ -352,7 +357,7 @@ namespace CrmServer
 		{
 			int port = args.Length > 0 ? int.Parse(args[0]) : 8090;
 			string data = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json");
-			var server = new Server(data);
+			var server = new Server(data) { Log = Console.Out };
 			server.Start(port);
 			Console.WriteLine("CRM server stand-in listening on " + server.Url);
 			Thread.Sleep(Timeout.Infinite);
