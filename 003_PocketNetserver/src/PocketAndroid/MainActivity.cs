@@ -98,6 +98,19 @@ namespace PocketAndroid
 		}
 
 		/// <summary>
+		/// The back key presses the screen's own back button where it shows one; on any other
+		/// screen it leaves the app, as on Android.
+		/// </summary>
+		public override void OnBackPressed()
+		{
+			var logic = ClientHelper.Instance?.GetCurrentLogic();
+			if (logic != null && logic.getPageHasBackButton())
+				AsyncHelper.RunAsync(() => logic.clickAction(null, syronex.pocket.gui.widgets.WidgetNames.DEFAULT_WIDGET_BUTTON_BACK));
+			else
+				base.OnBackPressed();
+		}
+
+		/// <summary>
 		/// Sends the push token to the server once the user is logged in; NotificationService keeps
 		/// it for a later login.
 		/// </summary>
