@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using syronex.pocket.client;
+using syronex.pocket.j2me;
+using WeldeVel.Json;
+using ZenreTix.CRM.Services;
+using Xunit;
+using Task = System.Threading.Tasks.Task;
+using StringHelper = syronex.pocket.util.StringHelper;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// The cloud login's token exchange: the client's OAuthHelper, with the app's own application id,
+	/// secret and protocol, against the sign-in stand-in (stubs/CloudLogin) over the CRM server
+	/// stand-in, whose ticket the tokens carry.
+	/// </summary>
+	public class CloudLoginTests : IDisposable
+	{
+		readonly CrmServer.Server crm = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+		readonly CloudLogin.Server signIn;
+
+		static int FreePort()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			return port;
+		}
+
+		public CloudLoginTests()
+		{
+			crm.Start(FreePort());
+			signIn = new CloudLogin.Server(crm.Url);
+			signIn.Start(FreePort());
+		}
+
+		public void Dispose()
+		{
+			signIn.Stop();
+			crm.Stop();
+		}
+
+		/// <summary>What the user does in the login page the web view shows: the code comes back in
+		/// the redirect to the app's protocol.</summary>
+		async Task<string> SignInAsync(string user, string password)
+		{
+			using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
+			using (var answer = await browser.PostAsync(signIn.Url + "/common/oauth/authorize", new FormUrlEncodedContent(new Dictionary<string, string> {
+				{ "client_id", ZenreTixMidlet.WeldeVelOnlineApplicationId }, { "redirect_uri", ZenreTixMidlet.ConfigureProtocol + ":login/oauth" },
+				{ "username", user }, { "password", password }, { "remember", "on" } })))
+				return answer.StatusCode == HttpStatusCode.Redirect ? StringHelper.GetQueryStringPropertyValue(answer.Headers.Location.OriginalString, ClientHelper.OAUTH_CODE) : null;
+		}
+
+		[Fact]
+		public async Task A_code_is_exchanged_once_for_a_ticket_the_crm_server_takes_and_the_refresh_token_renews_it()
+		{
+			Assert.Null(await SignInAsync("anna", "wrong"));
+			string code = await SignInAsync("anna", "anna-pw");
+			var oauth = new OAuthHelper(signIn.Url + "/", ZenreTixMidlet.WeldeVelOnlineApplicationId, ZenreTixMidlet.WeldeVelOnlineSecretToken, ZenreTixMidlet.ConfigureProtocol);
+			HttpStatusCode refused = 0;
+
+			OAuthTokens tokens = await oauth.GetAccessTokensAsync(GrantType.AuthorizationCode, code, (status, error) => refused = status);
+			using (var client = new RestHttpClient(false, "WeldeVel/1.0(W/REST1.0)", null) { Ticket = tokens.AccessToken })
+				Assert.Equal(1, (await client.ExecuteAndParseResultAsync<SoPrincipalCarrier>(crm.Url + "/api/v1/User/", "CloudLoginTests", "GET", "currentPrincipal", "application/json", null, true, false, false, false)).AssociateId);
+			Assert.NotNull(tokens.IdToken);
+
+			// A used code is refused as an unknown one is; the refresh token gives the ticket again.
+			Assert.Null(await oauth.GetAccessTokensAsync(GrantType.AuthorizationCode, code, (status, error) => refused = status));
+			Assert.Equal(HttpStatusCode.BadRequest, refused);
+			Assert.Equal(tokens.AccessToken, (await oauth.GetAccessTokensAsync(GrantType.RefreshToken, tokens.RefreshToken, null)).AccessToken);
+		}
+	}
+}
