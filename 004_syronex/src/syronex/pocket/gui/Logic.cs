@@ -248,10 +248,8 @@ namespace syronex.pocket.gui
             {
                 header = createCompleteHeader();
             }
-            if (_screenFeatures.HasInnerPage)
-            {
-                CreateInnerPage();
-            }
+            // Called without an inner page too: a TabScreen puts its tabs on the page then.
+            CreateInnerPage();
             CreateStatusText();
             if (_screenFeatures.HasButtonMenu)
             {
@@ -292,6 +290,10 @@ namespace syronex.pocket.gui
 
         protected virtual void CreateInnerPage()
         {
+            if (!_screenFeatures.HasInnerPage)
+            {
+                return;
+            }
             innerPage = new ProgressiveScrollPage(page, "innerPage", true);
             innerPage.WidthDimension = Dimension.autoParentFill();
             innerPage.HeightDimension = Dimension.autoLayoutRest();

@@ -148,7 +148,7 @@ namespace syronex.pocket.model
                     {
                         try
                         {
-                            using (var s = NetserverHelper.CreateSoPrincipalService())
+                            using (var s = (NetserverHelper ?? WeldeVel.NativeHelper.NetserverHelper).CreateSoPrincipalService())
                             {
                                 license = s.GetLicenseAsync().Result;
                                 if (license != null)

@@ -353,7 +353,9 @@ namespace syronex.pocket.gui.widgets
         protected bool AnimateAlertDelegate(DateTime tickTime)
         {
             SOAlert localPage = this;
-            if (localPage == null || localPage.getWidth() == 0 || this.alertPage.getWidth() == 0)
+            // The alert box needs no layout first: each tick below sets its size (an alert shown
+            // from a background thread is laid out on the UI thread after the first tick).
+            if (localPage == null || localPage.getWidth() == 0)
             {
                 PocketLogger.LogWarning("Aborting alert animation");
                 return false;
