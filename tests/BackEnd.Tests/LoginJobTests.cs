@@ -1,0 +1,83 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// Issue 16's first jobs as a new user runs them: Launcher.exe (as in StartTests) on a fresh
+	/// home, against the CRM server stand-in started in-process (as in ServerTests).
+	/// </summary>
+	public class LoginJobTests
+	{
+		/// <summary>Runs the launcher with the typed commands; the screen printed at the start,
+		/// then the one printed after each command.</summary>
+		static string[] Launch(string home, params string[] commands)
+		{
+			var launcher = Path.Combine(Path.GetDirectoryName(typeof(LoginJobTests).Assembly.Location), "Launcher.exe");
+			var start = new ProcessStartInfo("mono", "\"" + launcher + "\" --size 720x1280")
+			{
+				UseShellExecute = false,
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+			};
+			start.EnvironmentVariables["HOME"] = home;
+			using (var process = Process.Start(start))
+			{
+				foreach (var command in commands)
+					process.StandardInput.WriteLine(command);
+				process.StandardInput.WriteLine("quit");
+				process.StandardInput.Close();
+				var output = process.StandardOutput.ReadToEnd();
+				Assert.True(process.WaitForExit(120000));
+				return output.Split(new[] { "== MainActivity" }, StringSplitOptions.None).Skip(1).ToArray();
+			}
+		}
+
+		/// <summary>
+		/// Server setup on the server URL screen, then log in: a user without the mobile licence
+		/// and a wrong password each get the app's message, anna with auto login reaches the home
+		/// screen, and the next start goes to the home screen with the kept login.
+		/// </summary>
+		[Fact]
+		public void ServerSetupAndLoginReachTheHomeScreenAndTheNextStartKeepsTheLogin()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "login-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				// At 720x1280 the user name field is at y 917..971, the password at 1032..1086
+				// and the auto login switch on the right of its row at 1086..1180.
+				var screens = Launch(home,
+					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type olav", "tap 300 1059", "type olav-pw", "tap Navigate login",
+					"tap Navigate ok", "tap 300 944", "clear", "type anna", "tap 300 1059", "clear", "type wrong", "tap Navigate login",
+					"tap Navigate ok", "tap 300 1059", "clear", "type anna-pw", "tap 600 1133", "tap Navigate login");
+				Assert.Contains("view SOTextView 'username'", screens[5]);
+				Assert.Contains("'AlertTextWidget' \"Alert not allowed login\"", screens[10]);
+				Assert.Contains("'AlertTextWidget' \"Authentication failed\"", screens[18]);
+				Assert.Contains("'TabScreenTabPage'", screens[24]);
+				Assert.DoesNotContain("'LoginScreenPage'", screens[24]);
+
+				var next = Launch(home, "wait");
+				Assert.Contains("'TabScreenTabPage'", next[1]);
+				Assert.DoesNotContain("'LoginScreenPage'", next[0] + next[1]);
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+	}
+}
