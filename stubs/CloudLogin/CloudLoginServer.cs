@@ -8,9 +8,9 @@
 //   a redirect to redirect_uri?code=CODE, a wrong one with the form again (401).
 // - POST {login page}/common/oauth/tokens (OAuthHelper's form): grant_type=authorization_code with
 //   a code issued here, once, for the same client_id and redirect_uri, or grant_type=refresh_token
-//   with a refresh token issued here. The answer holds the CRM server's ticket as access_token, a
-//   new refresh token and an id_token whose claims name the CRM server (so-netserver_url); a
-//   refresh asks the CRM server whether the ticket still holds. Anything else gets 400.
+//   with a refresh token issued here. The answer holds the CRM server's ticket as access_token and
+//   an id_token whose claims name the CRM server (so-netserver_url), a code's answer also a refresh
+//   token; a refresh asks the CRM server whether the ticket still holds. Anything else gets 400.
 // The client secret is not checked: there is no register of applications here.
 using System;
 using System.Collections.Concurrent;
@@ -126,7 +126,7 @@ namespace CloudLogin
 		}
 
 		/// <summary>The token endpoint: a code is good once, for the client and redirect it was
-		/// issued to; a refresh token while the CRM server still holds its ticket.</summary>
+		/// issued to; a refresh token as long as the CRM server still holds its ticket.</summary>
 		private string Tokens(JObject form, HttpListenerResponse response)
 		{
 			Grant grant = null;
@@ -134,7 +134,7 @@ namespace CloudLogin
 			if (grantType == "authorization_code" && _codes.TryRemove(Value(form, "code") ?? "", out grant)
 				&& (grant.ClientId != Value(form, "client_id") || grant.RedirectUri != Value(form, "redirect_uri")))
 				grant = null;
-			else if (grantType == "refresh_token" && _refreshTokens.TryRemove(Value(form, "refresh_token") ?? "", out grant)
+			else if (grantType == "refresh_token" && _refreshTokens.TryGetValue(Value(form, "refresh_token") ?? "", out grant)
 				&& Ticket("SoTicket " + grant.Ticket) == null)
 				grant = null;
 			if (grant == null)
@@ -142,8 +142,6 @@ namespace CloudLogin
 				response.StatusCode = 400;
 				return new JObject { { "error", "invalid_grant" }, { "error_description", "Unknown or used " + (grantType ?? "grant") } }.ToString();
 			}
-			string refreshToken = Guid.NewGuid().ToString("N");
-			_refreshTokens[refreshToken] = grant;
 			var now = DateTimeOffset.UtcNow;
 			var claims = new JObject
 			{
@@ -154,11 +152,19 @@ namespace CloudLogin
 			if (grant.Remember)
 				claims["so-remember_me_expires"] = now.AddDays(30).ToString("yyyyMMddHHmm");
 			string idToken = Base64Url("{\"alg\":\"none\",\"typ\":\"JWT\"}") + "." + Base64Url(claims.ToString()) + ".";
-			return new JObject
+			var tokens = new JObject
 			{
-				{ "access_token", grant.Ticket }, { "token_type", "Bearer" }, { "expires_in", 3600 },
-				{ "refresh_token", refreshToken }, { "id_token", idToken }
-			}.ToString();
+				{ "access_token", grant.Ticket }, { "token_type", "Bearer" }, { "expires_in", 3600 }, { "id_token", idToken }
+			};
+			// The client keeps the refresh token of the code's answer and uses it for every later
+			// sign-in, so a refresh gives no new one.
+			if (grantType == "authorization_code")
+			{
+				string refreshToken = Guid.NewGuid().ToString("N");
+				_refreshTokens[refreshToken] = grant;
+				tokens["refresh_token"] = refreshToken;
+			}
+			return tokens.ToString();
 		}
 
 		/// <summary>The CRM server's ticket for these credentials, or null when it refuses them.</summary>
