@@ -66,11 +66,11 @@ namespace BackEnd.Tests
 				Assert.Contains("view SOTextView 'username'", screens[5]);
 				Assert.Contains("'AlertTextWidget' \"Alert not allowed login\"", screens[10]);
 				Assert.Contains("'AlertTextWidget' \"Authentication failed\"", screens[18]);
-				Assert.Contains("'TabScreenTabPage'", screens[24]);
+				Assert.Contains("'DiaryUpcomingPage'", screens[24]); // the home screen's first tab
 				Assert.DoesNotContain("'LoginScreenPage'", screens[24]);
 
 				var next = Launch(home, "wait");
-				Assert.Contains("'TabScreenTabPage'", next[1]);
+				Assert.Contains("'DiaryUpcomingPage'", next[1]);
 				Assert.DoesNotContain("'LoginScreenPage'", next[0] + next[1]);
 			}
 			finally

@@ -582,6 +582,11 @@ namespace syronex.pocket.gui
             {
                 createPage();
             }
+            // A tab is shown by its TabScreen inside the screen's tab page, not as a screen.
+            if (openingLogic != null && openingLogic == owner && owner is TabScreen)
+            {
+                return;
+            }
             _helper.showScreen(openingLogic, this, animate);
         }
 
@@ -1177,7 +1182,9 @@ namespace syronex.pocket.gui
             {
                 return listClickAction(this, list, content);
             }
-            if (name == ProgressiveScrollPage.PROGRESSIVESCROLL_STARTED || name == ProgressiveScrollPage.PROGRESSIVESCROLL_ENDED)
+            // A list screen that listens to itself (SearchScreen) hears of its own search: no click.
+            if (name == ProgressiveScrollPage.PROGRESSIVESCROLL_STARTED || name == ProgressiveScrollPage.PROGRESSIVESCROLL_ENDED
+                || (sender == this && name == Properties.DEFAULT_WIDGET_BUTTON_SEARCH))
             {
                 return false;
             }

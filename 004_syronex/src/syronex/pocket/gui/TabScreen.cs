@@ -1551,6 +1551,7 @@ namespace syronex.pocket.gui
             if (previousTab != null && previousTab.Logic != null)
             {
                 previousTab.Logic.SetVisible(false, isVisible());
+                previousTab.Logic.getPage().IsVisible = false;
             }
 
             if (newTab.Logic != null)
@@ -1577,6 +1578,7 @@ namespace syronex.pocket.gui
                 //If tab was preloaded, don't update UI models
                 newTab.Logic.BlockUpdates = (previousTab == null);
                 newTab.Logic.show(this);
+                newTab.Logic.getPage().IsVisible = true;
                 newTab.Logic.SetVisible(true, isVisible());
                 newTab.Logic.BlockUpdates = false;
             }
