@@ -65,8 +65,9 @@ namespace CrmServer
 				items = items.Where(i => i.Properties().Any(p => string.Equals(p.Name, key, StringComparison.OrdinalIgnoreCase) && (string)p.Value == restriction[1].Trim())
 					|| !i.Properties().Any(p => string.Equals(p.Name, key, StringComparison.OrdinalIgnoreCase)));
 			}
+			// The client sends a pattern in which % stands for any run of characters ("%fjord%"); plain text matches anywhere.
 			if (!string.IsNullOrEmpty(search))
-				items = items.Where(i => ((string)i["Name"] ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0);
+				items = items.Where(i => System.Text.RegularExpressions.Regex.IsMatch((string)i["Name"] ?? "", "^" + System.Text.RegularExpressions.Regex.Escape(search.Contains("%") ? search : "%" + search + "%").Replace("%", ".*") + "$", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline));
 			if (onlyIds != null)
 				items = onlyIds.Select(id => items.FirstOrDefault(i => (int)i["Id"] == id)).Where(i => i != null).ToList();
 			return new JArray(items);
