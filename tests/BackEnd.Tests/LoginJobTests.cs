@@ -16,7 +16,7 @@ namespace BackEnd.Tests
 	{
 		/// <summary>Runs the launcher with the typed commands; the screen printed at the start,
 		/// then the one printed after each command.</summary>
-		static string[] Launch(string home, params string[] commands)
+		internal static string[] Launch(string home, params string[] commands)
 		{
 			var launcher = Path.Combine(Path.GetDirectoryName(typeof(LoginJobTests).Assembly.Location), "Launcher.exe");
 			var start = new ProcessStartInfo("mono", "\"" + launcher + "\" --size 720x1280")
