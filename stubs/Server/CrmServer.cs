@@ -30,6 +30,12 @@ namespace CrmServer
 		public Server(string dataFile)
 		{
 			_data = JObject.Parse(File.ReadAllText(dataFile));
+			// The data's dates are written as seen on its "dataDay"; they move with today, so that
+			// tomorrow's meeting stays tomorrow's.
+			var shift = DateTime.Today - (DateTime)_data["dataDay"];
+			foreach (var date in _data.Descendants().OfType<JValue>().Where(v => v.Type == JTokenType.Date).ToList())
+				if (date.Path != "system.NetServerDate")
+					date.Value = (DateTime)date + shift;
 		}
 
 		public string Url { get; private set; }

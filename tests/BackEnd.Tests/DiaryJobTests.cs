@@ -14,7 +14,7 @@ namespace BackEnd.Tests
 	{
 		/// <summary>
 		/// After the login the home screen opens on the diary's upcoming page, filled from the
-		/// server: anna's meeting (data.json, 2026-12-14 09:00) with its time, task, company and
+		/// server: anna's meeting (data.json: tomorrow, 09:00) with its time, task, company and
 		/// person.
 		/// </summary>
 		[Fact]
