@@ -62,12 +62,16 @@ namespace BackEnd.Tests
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
 					"tap 300 944", "type olav", "tap 300 1059", "type olav-pw", "tap Navigate login",
 					"tap Navigate ok", "tap 300 944", "clear", "type anna", "tap 300 1059", "clear", "type wrong", "tap Navigate login",
-					"tap Navigate ok", "tap 300 1059", "clear", "type anna-pw", "tap 600 1133", "tap Navigate login");
+					"tap Navigate ok", "tap 300 1059", "clear", "type anna-pw", "tap 600 1133", "tap Navigate login",
+					"tap Navigate close", "tap 48 44");
 				Assert.Contains("view SOTextView 'username'", screens[5]);
 				Assert.Contains("'AlertTextWidget' \"Alert not allowed login\"", screens[10]);
 				Assert.Contains("'AlertTextWidget' \"Authentication failed\"", screens[18]);
 				Assert.Contains("'DiaryUpcomingPage'", screens[24]); // the home screen's first tab
 				Assert.DoesNotContain("'LoginScreenPage'", screens[24]);
+				// The diary's tab bar with its icons; its first icon opens the home screen's tabs.
+				Assert.Contains("view SOImageView 'TabIconImage' [106,11 66x66]", screens[25]);
+				Assert.Contains("'TabIconWidget#Sales'", screens[26]);
 
 				var next = Launch(home, "wait");
 				Assert.Contains("'DiaryUpcomingPage'", next[1]);

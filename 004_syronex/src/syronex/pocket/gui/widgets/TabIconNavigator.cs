@@ -140,8 +140,7 @@ namespace syronex.pocket.gui.widgets
                 }
                 _icons.Add(icon);
             }
-            icon.setOwner(this);
-            append(icon, false);
+            getPageWrapperView().addSubview(icon.getWrapperView());
             icon.listener = this;
             icon.OnIconClicked = OnIconClicked;
             icon.IsActive = icon.Id == ActiveId;
