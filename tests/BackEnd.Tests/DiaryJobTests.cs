@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
@@ -15,10 +16,10 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// After the login the home screen opens on the diary's upcoming page, filled from the
 		/// server: anna's meeting (data.json: tomorrow, 09:00) with its time, task, company and
-		/// person.
+		/// person; a tap on the meeting opens it in the appointment screen.
 		/// </summary>
 		[Fact]
-		public void AfterTheLoginTheDiaryShowsTheUpcomingAppointmentsFromTheServer()
+		public void AfterTheLoginTheDiaryShowsTheUpcomingAppointmentsFromTheServerAndOpensOne()
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -32,8 +33,8 @@ namespace BackEnd.Tests
 			{
 				var screens = LoginJobTests.Launch(home,
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
-					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close");
-				var diary = screens[screens.Length - 1];
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close", "tap Meeting", "wait");
+				var diary = screens.Last(screen => screen.Contains("'HomeScreenTopPage'"));
 				Assert.Contains("'HomeScreenTopPage'", diary);
 				Assert.Contains("view SOPageContainer 'DiaryUpcomingPage'", diary);
 				Assert.Contains("'otherscalendar_label' \"Upcoming:\"", diary);
@@ -41,6 +42,7 @@ namespace BackEnd.Tests
 				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", diary);
 				Assert.Contains("text \"Fjord Fisk AS\"", diary);
 				Assert.Contains("text \"Kari Nordmann\"", diary);
+				Assert.Contains("view SOPageContainer 'NewAppointmentScreen'", screens[screens.Length - 1]);
 			}
 			finally
 			{

@@ -80,7 +80,7 @@ namespace syronex.pocket.gui
         protected string _backButtonText;
 
         protected bool updateNeededMDESV;
-        protected bool refreshDataNeeded;
+        protected bool refreshDataNeeded = true;
         protected bool forceRefreshDataNeeded;
         protected bool pageReplacesPrevious;
         protected bool pageForceSingleScreen;
@@ -682,11 +682,7 @@ namespace syronex.pocket.gui
             {
                 if (_didYouKnowManager == null)
                 {
-                    _didYouKnowManager = new DidYouKnowManager(this);
-                    foreach (var entry in entries)
-                    {
-                        _didYouKnowManager.Entries.Add(entry);
-                    }
+                    _didYouKnowManager = new DidYouKnowManager(this) { Entries = entries };
                 }
                 _didYouKnowManager.OnScreenShown();
             }
@@ -1251,7 +1247,7 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// Opens the screen of the person, company, project or sale a list row stands for.
+        /// Opens the screen of the person, company, project, sale or appointment a list row stands for.
         /// </summary>
         public virtual bool openListContent(ThreeLinerContent content)
         {
@@ -1274,6 +1270,13 @@ namespace syronex.pocket.gui
             if (source is Sale sale)
             {
                 OpenSaleScreen(sale);
+                return true;
+            }
+            if (source is Appointment appointment)
+            {
+                NewAppointmentScreen screen = new NewAppointmentScreen(false, appointment.AppointmentId);
+                screen.setPageReplacesPrevious(false);
+                screen.show(this);
                 return true;
             }
             return false;
