@@ -63,7 +63,7 @@ namespace BackEnd.Tests
 					"tap 300 944", "type olav", "tap 300 1059", "type olav-pw", "tap Navigate login",
 					"tap Navigate ok", "tap 300 944", "clear", "type anna", "tap 300 1059", "clear", "type wrong", "tap Navigate login",
 					"tap Navigate ok", "tap 300 1059", "clear", "type anna-pw", "tap 600 1133", "tap Navigate login",
-					"tap Navigate close", "tap 48 44");
+					"tap Navigate close", "tap 48 44", "tap Sales");
 				Assert.Contains("view SOTextView 'username'", screens[5]);
 				Assert.Contains("'AlertTextWidget' \"Alert not allowed login\"", screens[10]);
 				Assert.Contains("'AlertTextWidget' \"Authentication failed\"", screens[18]);
@@ -72,9 +72,11 @@ namespace BackEnd.Tests
 				// The diary's tab bar with its icons; its first icon opens the home screen's tabs.
 				Assert.Contains("view SOImageView 'TabIconImage' [106,11 66x66]", screens[25]);
 				Assert.Contains("'TabIconWidget#Sales'", screens[26]);
+				Assert.Contains("'MainSalesTabPage'", screens[27]);
+				Assert.DoesNotContain("'DiaryUpcomingPage'", screens[27]);
 
 				var next = Launch(home, "wait");
-				Assert.Contains("'DiaryUpcomingPage'", next[1]);
+				Assert.Contains("'MainSalesTabPage'", next[1]); // the home screen at the tab last shown
 				Assert.DoesNotContain("'LoginScreenPage'", next[0] + next[1]);
 			}
 			finally

@@ -1579,6 +1579,8 @@ namespace syronex.pocket.gui
                 newTab.Logic.BlockUpdates = (previousTab == null);
                 newTab.Logic.show(this);
                 newTab.Logic.getPage().IsVisible = true;
+                // A tab page added after the screen's native widgets were made gets its own here.
+                tabPageContent.DoLayout(true, true);
                 newTab.Logic.SetVisible(true, isVisible());
                 newTab.Logic.BlockUpdates = false;
             }
