@@ -16,7 +16,8 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// After the login the home screen opens on the diary's upcoming page, filled from the
 		/// server: anna's meeting (data.json: tomorrow, 09:00) with its time, task, company and
-		/// person; a tap on the meeting opens it in the appointment screen.
+		/// person; a tap on the meeting opens it in the appointment screen with its time, text and
+		/// person.
 		/// </summary>
 		[Fact]
 		public void AfterTheLoginTheDiaryShowsTheUpcomingAppointmentsFromTheServerAndOpensOne()
@@ -42,7 +43,11 @@ namespace BackEnd.Tests
 				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", diary);
 				Assert.Contains("text \"Fjord Fisk AS\"", diary);
 				Assert.Contains("text \"Kari Nordmann\"", diary);
-				Assert.Contains("view SOPageContainer 'NewAppointmentScreen'", screens[screens.Length - 1]);
+				var appointment = screens[screens.Length - 1];
+				Assert.Contains("view SOPageContainer 'NewAppointmentScreen'", appointment);
+				Assert.Contains("'StartAndEndTimeWidget' \"9:00 - 10:00\"", appointment);
+				Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", appointment);
+				Assert.Contains("'PersonCompany#LabelledTextValue' \"Kari Nordmann - Fjord Fisk AS\"", appointment);
 			}
 			finally
 			{

@@ -902,7 +902,14 @@ namespace syronex.pocket.gui
         {
             if (string.IsNullOrEmpty(text))
             {
-                hideStatusText();
+                if (statusText != null)
+                {
+                    statusText.IsVisible = false;
+                }
+                if (statusIcon != null)
+                {
+                    statusIcon.IsVisible = false;
+                }
             }
             else if (statusText != null)
             {
@@ -926,14 +933,7 @@ namespace syronex.pocket.gui
 
         public virtual void hideStatusText()
         {
-            if (statusText != null)
-            {
-                statusText.IsVisible = false;
-            }
-            if (statusIcon != null)
-            {
-                statusIcon.IsVisible = false;
-            }
+            setStatusText(null, false, false);
         }
 
         public virtual void hideStatusInfo()
