@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -15,8 +17,9 @@ namespace BackEnd.Tests
 	public class LoginJobTests
 	{
 		/// <summary>Runs the launcher with the typed commands; the screen printed at the start,
-		/// then the one printed after each command.</summary>
-		internal static string[] Launch(string home, params string[] commands)
+		/// then the one printed after each command. A step that is an Action runs once the screen
+		/// after the commands before it is printed.</summary>
+		internal static string[] Launch(string home, params object[] steps)
 		{
 			var launcher = Path.Combine(Path.GetDirectoryName(typeof(LoginJobTests).Assembly.Location), "Launcher.exe");
 			var start = new ProcessStartInfo("mono", "\"" + launcher + "\" --size 720x1280")
@@ -28,23 +31,49 @@ namespace BackEnd.Tests
 			start.EnvironmentVariables["HOME"] = home;
 			using (var process = Process.Start(start))
 			{
-				foreach (var command in commands)
-					process.StandardInput.WriteLine(command);
+				var output = new StringBuilder();
+				int printed = 0, sent = 0;
+				process.OutputDataReceived += (sender, e) =>
+				{
+					lock (output)
+					{
+						output.AppendLine(e.Data);
+						if (e.Data == null || e.Data.StartsWith("== "))
+							printed += e.Data == null ? 1000 : 1;
+						Monitor.PulseAll(output);
+					}
+				};
+				process.BeginOutputReadLine();
+				foreach (var step in steps)
+				{
+					if (step is Action action)
+					{
+						lock (output)
+							while (printed <= sent)
+								Assert.True(Monitor.Wait(output, 120000));
+						action();
+						continue;
+					}
+					process.StandardInput.WriteLine(step);
+					sent++;
+				}
 				process.StandardInput.WriteLine("quit");
 				process.StandardInput.Close();
-				var output = process.StandardOutput.ReadToEnd();
 				Assert.True(process.WaitForExit(120000));
-				return output.Split(new[] { "== MainActivity" }, StringSplitOptions.None).Skip(1).ToArray();
+				process.WaitForExit();
+				lock (output)
+					return output.ToString().Split(new[] { "== MainActivity" }, StringSplitOptions.None).Skip(1).ToArray();
 			}
 		}
 
 		/// <summary>
 		/// Server setup on the server URL screen, then log in: a user without the mobile licence
 		/// and a wrong password each get the app's message, anna with auto login reaches the home
-		/// screen, and the next start goes to the home screen with the kept login.
+		/// screen, and the next start goes to the home screen with the kept login, logging in again
+		/// when the server has forgotten its ticket.
 		/// </summary>
 		[Fact]
-		public void ServerSetupAndLoginReachTheHomeScreenAndTheNextStartKeepsTheLogin()
+		public void ServerSetupAndLoginReachTheHomeScreenAndTheNextStartKeepsTheLoginPastA401()
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -75,9 +104,17 @@ namespace BackEnd.Tests
 				Assert.Contains("'MainSalesTabPage'", screens[27]);
 				Assert.DoesNotContain("'DiaryUpcomingPage'", screens[27]);
 
-				var next = Launch(home, "wait");
+				var log = new StringWriter();
+				server.Log = TextWriter.Synchronized(log);
+				var next = Launch(home, "wait", (Action)server.ExpireTickets, "open soprotocol://contacthome.contact?contact_id=2");
 				Assert.Contains("'MainSalesTabPage'", next[1]); // the home screen at the tab last shown
 				Assert.DoesNotContain("'LoginScreenPage'", next[0] + next[1]);
+				// The server forgot the ticket: a call gets 401, the app logs in again with the kept
+				// user name and password, and the company card is fetched.
+				Assert.Contains("'NewContactScreen'", next[2]);
+				string calls = log.ToString();
+				int refused = calls.IndexOf(" 401 "), again = calls.IndexOf("currentToken 200", refused + 1);
+				Assert.True(refused > 0 && again > refused && calls.IndexOf("GetContactEntity?contactEntityId=2 200", again) > again, calls);
 			}
 			finally
 			{
