@@ -30,10 +30,10 @@ namespace CrmServer
 				Func<JObject, JObject> view = name == "Contact" ? ContactOf : name == "Person" ? PersonOf : name == "Sale" ? SaleOf
 					: name == "Project" ? ProjectOf : name == "Document" ? DocumentOf : (Func<JObject, JObject>)AppointmentOf;
 				h[name + "/Get" + name] = c => (JToken)Find(Table(name), key, c.QueryId).Let(view) ?? NotFound;
-				h[name + "/Get" + name + "Entity"] = c => (JToken)Expand(Find(Table(name), key, c.QueryId)) ?? NotFound;
+				h[name + "/Get" + name + "Entity"] = c => (JToken)Rights(c, name, Expand(Find(Table(name), key, c.QueryId))) ?? NotFound;
 				h[name + "/Get" + name + "List"] = c => new JArray(c.Ids().Select(id => Find(Table(name), key, id)).Where(r => r != null).Select(view));
-				h[name + "/Save" + name + "Entity"] = c => Expand(Save(name, (JObject)c.Args, c.Me));
-				h[name + "/CreateDefault" + name + "Entity"] = c => Expand(Default(name, c.Me));
+				h[name + "/Save" + name + "Entity"] = c => Rights(c, name, Expand(Save(name, (JObject)c.Args, c.Me)));
+				h[name + "/CreateDefault" + name + "Entity"] = c => Rights(c, name, Expand(Default(name, c.Me)));
 				h[name + "/Delete" + name + "Entity"] = c => { Find(Table(name), key, c.QueryId)?.Remove(); return null; };
 			}
 			h["Contact/ChangeCountry"] = c => ChangeCountry((JObject)c["ContactEntity"], c.Int("ToCountryId"));
@@ -117,6 +117,14 @@ namespace CrmServer
 			AddBlobs(h);
 			AddDashboards(h);
 			return h;
+		}
+
+		/// <summary>The entity with the caller's rights on its table (the user's tableRights).</summary>
+		private static JObject Rights(Call c, string table, JObject entity)
+		{
+			if (entity != null)
+				entity["TableRight"] = new JObject { ["Mask"] = c.User["tableRights"]?[table.ToLowerInvariant()] ?? 0, ["Reason"] = "" };
+			return entity;
 		}
 
 		private JObject StartupData(Call c)

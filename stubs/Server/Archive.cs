@@ -55,7 +55,7 @@ namespace CrmServer
 					items = Table("DashboardTile").Cast<JObject>().Select(t => Item(t["DashboardTileId"], (string)t["Caption"], (string)t["Description"]));
 					break;
 				default:
-					items = ((_data["lists"] as JArray)?[list] ?? new JArray()).Cast<JObject>().Select(i => { var item = Item(i["Id"], (string)i["Name"], (string)i["ToolTip"]); item.Merge(i); return item; });
+					items = ((_data["lists"] as JObject)?[list] ?? new JArray()).Cast<JObject>().Select(i => { var item = Item(i["Id"], (string)i["Name"], (string)i["ToolTip"]); item.Merge(i); return item; });
 					break;
 			}
 			var restriction = (additionalInfo ?? "").Split('=');

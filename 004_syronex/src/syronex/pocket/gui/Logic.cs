@@ -365,11 +365,11 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// The done button of the edit screens.
+        /// The edit button of a card in view mode (the footer draws its icon; a click is FOOTER_EDIT).
         /// </summary>
         public virtual TaskMenuElement CreateEditFooterElement()
         {
-            return new TaskMenuElement(ResourceStrings.SR_DONE, WidgetNames.DEFAULT_WIDGET_BUTTON_OK, TaskMenuElement.FOOTER_MENU_ITEM);
+            return new TaskMenuElement(string.Empty, Properties.FOOTER_EDIT, TaskMenuElement.FOOTER_MENU_ITEM);
         }
 
         public virtual SOMenu createMenu()

@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// Issue 19's sales jobs through Launcher.exe against the CRM server stand-in, as in
+	/// LoginJobTests; anna holds the sale licence, bjorn doesn't.
+	/// </summary>
+	public class SalesJobTests
+	{
+		/// <summary>Logs the user in on a fresh home against a fresh server, then runs the commands;
+		/// the screens printed (screens[11] is the home screen, screens[11 + i] after commands[i - 1]).</summary>
+		internal static string[] AfterLogin(string user, params string[] commands)
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "sales-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				return LoginJobTests.Launch(home, new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type " + user, "tap 300 1059", "type " + user + "-pw", "tap Navigate login", "tap Navigate close" }.Concat(commands).ToArray());
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+
+		/// <summary>
+		/// The sales tab's pipeline, closed and overdue lists come from the server's sales (data.json:
+		/// Boats open on the 20th, Ropes sold, Nets open and past its date); a tap on Boats opens its
+		/// sale card with the stages of its sale type and the edit button (anna may update sales).
+		/// </summary>
+		[Fact]
+		public void TheSalesListsShowTheServersSalesAndATapOpensTheSaleCard()
+		{
+			// The sales tab bar: pipeline at x 336, closed at 432, overdue at 528.
+			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 432 44", "wait", "tap 528 44", "wait",
+				"tap 336 44", "wait", "tap 12/20", "wait");
+			Assert.Contains("'saleAmount' \"120,000.00 NOK\"", screens[15]);
+			Assert.Contains("'salePerson' \"- Kari Nordmann\"", screens[15]);
+			Assert.DoesNotContain("30,000.00 NOK", screens[15]);
+			Assert.Contains("'saleAmount' \"8,000.00 NOK\"", screens[17]);
+			Assert.Contains("'saleContact' \"Stand-in AS\"", screens[17]);
+			Assert.Contains("'saleAmount' \"30,000.00 NOK\"", screens[19]);
+			Assert.DoesNotContain("120,000.00 NOK", screens[19]);
+			var card = screens[23];
+			Assert.Contains("view SOPageContainer 'NewSaleScreen'", card);
+			Assert.Contains("'title' \"Boats\"", card);
+			Assert.Contains("'Status#LabelledTextValue' \"Offer\"", card);
+			Assert.Contains("text \"Negotiation\"", card); // the next stage on the stage bar
+			Assert.Contains("view SOButton 'edit'", card);
+		}
+
+		/// <summary>The licence gate: bjorn (mobile licence only) gets no Sales tab on the home screen's navigator.</summary>
+		[Fact]
+		public void AUserWithoutTheSaleLicenceGetsNoSalesTab()
+		{
+			var screens = AfterLogin("bjorn", "tap 48 44", "wait");
+			Assert.Contains("'TabIconWidget#Contacts'", screens[13]);
+			Assert.DoesNotContain("'TabIconWidget#Sales'", screens[13]);
+		}
+	}
+}
