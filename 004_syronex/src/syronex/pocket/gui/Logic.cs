@@ -802,7 +802,12 @@ namespace syronex.pocket.gui
 
         public virtual void invalidateLayout()
         {
-            page?.InvalidateSelf(true);
+            // A shown page is laid out again: what an update added (sections, texts) gets its
+            // native widgets and places.
+            if (page?.NativeWidget != null)
+            {
+                page.Update(true);
+            }
         }
 
         public virtual void InvalidateTextLayout(bool update)

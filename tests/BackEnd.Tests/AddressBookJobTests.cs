@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// Issue 18's address book, search, favourites and card jobs through Launcher.exe against the
+	/// CRM server stand-in, as in LoginJobTests.
+	/// </summary>
+	public class AddressBookJobTests
+	{
+		/// <summary>Logs anna in on a fresh home against a fresh server, then runs the commands;
+		/// the screens printed after them.</summary>
+		static string[] AfterLogin(params string[] commands)
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "addressbook-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var login = new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close" };
+				return LoginJobTests.Launch(home, login.Concat(commands).ToArray()).Skip(login.Length + 1).ToArray();
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+
+		/// <summary>
+		/// A company card opened from a link shows the company (data.json's Fjord Fisk AS) in its
+		/// header and its details section, filled from the server once the entity has loaded.
+		/// </summary>
+		[Fact]
+		public void TheCompanyCardOpensFromALinkWithItsNameAndDetails()
+		{
+			var card = AfterLogin("open soprotocol://contacthome.contact?contact_id=2", "wait").Last();
+			Assert.Contains("view SOPageContainer 'NewContactScreen'", card);
+			Assert.Contains("view SOTextLabel 'contactname' \"Fjord Fisk AS\"", card);
+			Assert.Contains("text \"Bergen\"", card);
+			Assert.Contains("'Business#LabelledTextValue' \"Fisheries\"", card);
+			Assert.Contains("'Associate#LabelledTextValue' \"Anna Berg\"", card);
+			Assert.Contains("'Country#LabelledTextValue' \"Norway\"", card);
+		}
+	}
+}
