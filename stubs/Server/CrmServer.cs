@@ -93,7 +93,7 @@ namespace CrmServer
 			{
 				var bytes = body as byte[] ?? Encoding.UTF8.GetBytes((string)body ?? "");
 				response.StatusCode = status;
-				response.ContentType = body is byte[] ? "application/octet-stream" : "application/json; charset=utf-8";
+				response.ContentType = body is byte[] ? "application/octet-stream" : ((string)body).StartsWith("<") ? "text/xml; charset=utf-8" : "application/json; charset=utf-8";
 				response.ContentLength64 = bytes.Length;
 				response.OutputStream.Write(bytes, 0, bytes.Length);
 				response.Close();
@@ -108,6 +108,8 @@ namespace CrmServer
 		internal object Answer(string method, string path, NameValueCollection query, string authorization, string input, ref int status)
 		{
 			path = path.TrimEnd('/');
+			if (Generation != null && (path == "/api" || path == "/ServiceVersion.xml" || path.StartsWith("/" + Generation + "/")))
+				return AnswerGeneration(path, input, ref status);
 			if (path == "/api")
 				return _data["system"].ToString();
 
@@ -363,7 +365,7 @@ namespace CrmServer
 		{
 			int port = args.Length > 0 ? int.Parse(args[0]) : 8090;
 			string data = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json");
-			var server = new Server(data) { Log = Console.Out };
+			var server = new Server(data) { Log = Console.Out, Generation = args.Length > 2 ? args[2] : null };
 			server.Start(port);
 			Console.WriteLine("CRM server stand-in listening on " + server.Url);
 			Thread.Sleep(Timeout.Infinite);

@@ -1,0 +1,164 @@
+// CRM server stand-in: the older generations of the same server, from the same data. With a
+// Generation (e.g. "Services80", the third start argument) /api reports a NetServer of that
+// generation, /ServiceVersion.xml names it, and POST /<Generation>/<Service>.svc takes the SOAP
+// envelopes of the 8.0/8.2 proxies and the 8.3–8.6 WCF agents (BasicHttpBinding): the body's
+// operation and arguments go to the same agent handlers as the REST calls, and the answer is
+// written back with the element names the proxies read (<OpResponse><Response>...).
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using System.Xml.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace CrmServer
+{
+	public partial class Server
+	{
+		/// <summary>Null for the REST server; else the service generation it reports, e.g. "Services80".</summary>
+		public string Generation { get; set; }
+
+		private static readonly XNamespace Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
+		private static readonly XNamespace Arrays = "http://schemas.microsoft.com/2003/10/Serialization/Arrays";
+
+		// Array items are written under their carrier's type name.
+		private static readonly Dictionary<string, string> ItemNames = new Dictionary<string, string>
+		{
+			["Licenses"] = "GrantedModuleLicense", ["TableRights"] = "ETableRight", ["SystemWebPanels"] = "WebPanelEntity", ["PocketPreferences"] = "Preference",
+			["Emails"] = "EntityElement", ["Urls"] = "EntityElement", ["Phones"] = "EntityElement", ["Faxes"] = "EntityElement", ["MobilePhones"] = "EntityElement",
+			["OfficePhones"] = "EntityElement", ["PrivatePhones"] = "EntityElement", ["OtherPhones"] = "EntityElement", ["Pagers"] = "EntityElement",
+			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField",
+			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History",
+		};
+
+		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
+		private static readonly string[] TableRightNames = { "Select", "Update", "Insert", "Delete", "Filtering", "RestrictedUpdate", "Unused1", "Uninitialized" };
+		private static readonly Dictionary<string, string[]> FlagNames = new Dictionary<string, string[]>
+		{
+			["TableRights"] = TableRightNames,
+		};
+		private static readonly Dictionary<string, string[]> SoapEnums = new Dictionary<string, string[]>
+		{
+			["Level"] = new[] { "Undefined", "HardDefault", "SystemWide", "Database", "Group", "Individual", "PC" },
+			["Completed"] = new[] { "Unknown", "NotStarted", "Started", "Completed" },
+			["InvitationStatus"] = new[] { "Unknown", "None", "Accepted", null, "Hidden", "Invitation", "Moved", "Seen", "MovedSeen", "Declined", "Cancelled" },
+			["Type@AssociateId"] = new[] { "Unknown", "InternalAssociate", "ResourceAssociate", "ExternalAssociate", "AnonymousAssociate", "SystemAssociate" },
+		};
+
+		private object AnswerGeneration(string path, string input, ref int status)
+		{
+			if (path == "/api")
+			{
+				var system = (JObject)_data["system"].DeepClone();
+				system["NetServerVersion"] = system["NetServerLabel"] = FileVersion;
+				system["NetServer"] = "NetServer stand-in (Build: " + FileVersion + "-stub)";
+				return system.ToString();
+			}
+			if (path == "/ServiceVersion.xml")
+				return "<services><version versionName=\"" + Generation + "\" endPointRoot=\"" + Generation + "\" released=\"true\" /></services>";
+			var body = XDocument.Parse(input).Root.Element(Envelope + "Body").Elements().First();
+			XNamespace ns = body.Name.Namespace;
+			string service = path.Substring(path.LastIndexOf('/') + 1).Replace(".svc", ""), op = body.Name.LocalName;
+			Log?.WriteLine("  " + service + "/" + op);
+			var args = new JObject();
+			var query = new NameValueCollection();
+			foreach (var arg in body.Elements())
+			{
+				args[arg.Name.LocalName] = FromXml(arg);
+				if (!arg.HasElements)
+					query.Add(arg.Name.LocalName, arg.Value);
+			}
+			var answer = new XElement(ns + (op.StartsWith("Authenticate") ? "AuthenticateResponse" : op + "Response"));
+			if (service == "SoPrincipal" && op == "GetSystemInfo")
+				answer.Add(Xml(ns, "SystemInfo", new JObject { ["FileVersion"] = FileVersion, ["Description"] = "NetServer stand-in" }));
+			else if (service == "SoPrincipal" && op == "AuthenticateUsernamePassword")
+			{
+				string name = (string)args["UserName"], password = (string)args["Password"];
+				string ticket = Login(string.IsNullOrEmpty(password) ? "SoTicket " + name : "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(name + ":" + password)));
+				if (ticket != null)
+					answer.Add(Xml(ns, "Response", _tickets[ticket]["principal"]), new XElement(ns + "Credentials", new XElement(ns + "Ticket", ticket)));
+				answer.Add(new XElement(ns + "AuthenticationSucceeded", ticket != null ? "true" : "false"));
+			}
+			else
+			{
+				var ticket = XDocument.Parse(input).Descendants().FirstOrDefault(e => e.Name.LocalName == "Ticket")?.Value;
+				JObject user;
+				Func<Call, object> handler;
+				if (ticket == null || !_tickets.TryGetValue(ticket, out user))
+					return Fault(ns, "Unauthorized", ref status);
+				if (!Handlers.TryGetValue(service + "/" + op, out handler))
+					return Fault(ns, "No such call: " + service + "/" + op, ref status);
+				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = args, Me = (int)user["principal"]["AssociateId"], User = user });
+				if (result is JToken token && result != NotFound)
+					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op));
+			}
+			return Soap(ns, answer, true);
+		}
+
+		private string FileVersion
+		{
+			get { return "8." + Generation.Substring(9, 1) + ".7000.0"; }
+		}
+
+		private static string Soap(XNamespace ns, XElement body, bool succeeded)
+		{
+			return new XElement(Envelope + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Envelope),
+				new XElement(Envelope + "Header", new XElement(ns + "Succeeded", succeeded ? "true" : "false")),
+				new XElement(Envelope + "Body", body)).ToString(SaveOptions.DisableFormatting);
+		}
+
+		private static string Fault(XNamespace ns, string message, ref int status)
+		{
+			status = 500;
+			return Soap(ns, new XElement(Envelope + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", message)), false);
+		}
+
+		/// <summary>An argument: text, an object of its elements, or an array of like items.</summary>
+		private static JToken FromXml(XElement e)
+		{
+			if (!e.HasElements)
+				return e.Attributes().Any(a => a.Name.LocalName == "nil" && a.Value == "true") ? null : e.Value;
+			var items = e.Elements().ToList();
+			if (items.All(i => i.Name == items[0].Name) && (items.Count > 1 || char.IsLower(items[0].Name.LocalName[0]) || items[0].HasElements))
+				return new JArray(items.Select(FromXml));
+			var o = new JObject();
+			foreach (var item in items)
+				o[item.Name.LocalName] = FromXml(item);
+			return o;
+		}
+
+		/// <summary>A carrier as the proxies' XmlSerializer reads it (an array's items named by its
+		/// property), nulls left out.</summary>
+		private static XElement Xml(XNamespace ns, string name, JToken value, string property = null)
+		{
+			var e = new XElement(ns + name);
+			property = property ?? name;
+			if (value is JObject o)
+			{
+				foreach (var p in o.Properties().Where(p => (p.Value as JValue)?.Value != null || p.Value is JContainer))
+					e.Add(Xml(ns, p.Name, p.Value, o.Properties().Select(k => p.Name + "@" + k.Name).FirstOrDefault(SoapEnums.ContainsKey)));
+			}
+			else if (value is JArray a)
+			{
+				foreach (var item in a)
+					e.Add(ItemNames.TryGetValue(property, out var n) ? Xml(ns, n, item, property) : item is JObject || item is JArray ? Xml(ns, name, item)
+						: Xml(Arrays, item.Type == JTokenType.Integer ? "int" : item.Type == JTokenType.Boolean ? "boolean" : "string", item));
+			}
+			else if (((JValue)value).Value == null)
+				e.Add(new XAttribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "nil", true));
+			else if (value.Type == JTokenType.Date)
+				e.Value = XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.Unspecified);
+			else if (value.Type == JTokenType.Boolean)
+				e.Value = (bool)value ? "true" : "false";
+			else if (value.Type == JTokenType.Integer && FlagNames.TryGetValue(property, out var flags))
+				e.Value = string.Join(" ", flags.Where((f, i) => ((int)value & (1 << i)) != 0));
+			else if (value.Type == JTokenType.Integer && SoapEnums.TryGetValue(property, out var names))
+				e.Value = names[(int)value];
+			else
+				e.Value = (string)value;
+			return e;
+		}
+	}
+}
