@@ -34,6 +34,9 @@ namespace Android.App
         /// <summary>Intents for other apps (a browser, a mail app, the dialer) land here unhandled.</summary>
         public static List<Intent> UnhandledIntents { get; } = new List<Intent>();
 
+        /// <summary>The results of activities that another app started for a result.</summary>
+        public static List<(Result code, Intent data)> Results { get; } = new List<(Result, Intent)>();
+
         public static List<Activity> Activities { get; } = new List<Activity>();
         public static Activity CurrentActivity => Activities.LastOrDefault();
 
@@ -166,6 +169,9 @@ namespace Android.App
                 var top = CurrentActivity;
                 if (activity.Caller != null && Activities.Contains(activity.Caller))
                     activity.Caller.DeliverResult(activity.RequestCode, activity.ResultCode, activity.ResultData);
+                else if (activity.RequestCode >= 0)
+                    lock (Results)
+                        Results.Add((activity.ResultCode, activity.ResultData));
                 if (wasOnTop && top != null && top.State != Activity.LifecycleState.Resumed)
                 {
                     if (top.State == Activity.LifecycleState.Stopped)

@@ -323,6 +323,9 @@ namespace Android.Content
             }
         }
 
+        /// <summary>Opens a file that a FileProvider handed out (content://AUTHORITY/files/PATH).</summary>
+        public System.IO.Stream OpenInputStream(Android.Net.Uri uri) => System.IO.File.OpenRead(uri.Path.Substring("/files".Length));
+
         public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
         {
             lock (_tables)

@@ -1,8 +1,9 @@
 // The host's part of the Android stand-in: what the phone does to run the app, and no more. It
 // starts the activity marked MainLauncher on a window of the given size, runs the main looper,
 // and takes typed input (a tap at a point or on a shown text, typing into the focused field,
-// back, opening a link as an intent), printing what the screen shows after each step: the texts
-// drawn and the views shown. stubs/Android/Launcher/ builds it as Launcher.exe.
+// back, opening a link as an intent, another app's intent for a result), printing what the
+// screen shows after each step: the texts drawn and the views shown. stubs/Android/Launcher/
+// builds it as Launcher.exe.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -201,14 +202,44 @@ namespace Android.App
             return true;
         }
 
+        /// <summary>Starts an activity for a result, as another app does, from an intent URI
+        /// (intent:#Intent;action=ACTION;component=PACKAGE/CLASS;end), and prints the result it
+        /// hands back: its code, its URI and what the URI's file holds.</summary>
+        public bool StartForResult(string url, TextWriter output)
+        {
+            var fields = url.Split(';').Select(f => f.Split(new[] { '=' }, 2)).Where(f => f.Length == 2).ToDictionary(f => f[0], f => f[1]);
+            var component = fields.TryGetValue("component", out var c) ? c.Split('/') : new string[0];
+            var type = component.Length == 2 ? ActivityNamed(component[1].StartsWith(".") ? component[0] + component[1] : component[1]) : null;
+            if (type == null)
+                return false;
+            int results = Host.Results.Count;
+            Host.StartActivity(Application.Context, new Intent(Application.Context, type) { Action = fields.TryGetValue("action", out var action) ? action : null }, 0);
+            Settle();
+            foreach (var (code, data) in Host.Results.Skip(results))
+            {
+                var uri = data?.Data;
+                var header = new byte[15];
+                if (uri != null)
+                    using (var file = Application.Context.ContentResolver.OpenInputStream(uri))
+                        output.WriteLine("result " + code + " " + uri + " (" + file.Length + " bytes: \"" + System.Text.Encoding.ASCII.GetString(header, 0, file.Read(header, 0, 15)) + "\")");
+                else
+                    output.WriteLine("result " + code);
+            }
+            return true;
+        }
+
         Type ActivityForScheme(string scheme)
         {
             if (_manifest == null || !File.Exists(_manifest) || scheme == null)
                 return null;
             XNamespace android = "http://schemas.android.com/apk/res/android";
-            var name = XDocument.Load(_manifest).Descendants("activity")
+            return ActivityNamed(XDocument.Load(_manifest).Descendants("activity")
                 .Where(a => a.Descendants("data").Any(d => (string)d.Attribute(android + "scheme") == scheme))
-                .Select(a => (string)a.Attribute(android + "name")).FirstOrDefault();
+                .Select(a => (string)a.Attribute(android + "name")).FirstOrDefault());
+        }
+
+        static Type ActivityNamed(string name)
+        {
             return name == null ? null : AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t =>
                 typeof(Activity).IsAssignableFrom(t) &&
                 (t.GetCustomAttribute<ActivityAttribute>()?.Name == name || string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase)));
@@ -245,14 +276,14 @@ namespace Android.App
                     Back();
                     break;
                 case "open":
-                    if (!Open(arg))
+                    if (!(arg.StartsWith("intent:") ? StartForResult(arg, output) : Open(arg)))
                         output.WriteLine("no activity opens \"" + arg + "\"");
                     break;
                 case "wait":
                     Settle();
                     break;
                 default:
-                    output.WriteLine("commands: tap X Y | tap TEXT | type TEXT | clear | back | open URL | wait | quit");
+                    output.WriteLine("commands: tap X Y | tap TEXT | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | wait | quit");
                     return true;
             }
             output.WriteLine(Screen());
