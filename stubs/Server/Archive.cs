@@ -33,6 +33,9 @@ namespace CrmServer
 				case "person": case "personwithmail":
 					items = Table("Person").Cast<JObject>().Select(PersonOf).Select(p => Item(p["PersonId"], (string)p["FullName"], (string)p["ContactName"], p["Email"]).Also("ContactId", p["ContactId"]));
 					break;
+				case "combinedcontactpersonsearch":
+					items = MdoList("contact").Cast<JObject>().Select(i => i.Also("Type", "Contact")).Concat(MdoList("person").Cast<JObject>().Select(i => i.Also("Type", "Person")));
+					break;
 				case "associate": case "associatewithmail": case "diaryowner": case "projectassociate":
 					items = Table("Associate").Cast<JObject>().Where(a => (bool?)a["Deleted"] != true).Select(a => Item(a["AssociateId"], (string)a["FullName"], (string)a["Name"]).Also("GroupId", a["GroupIdx"]));
 					break;

@@ -53,5 +53,23 @@ namespace BackEnd.Tests
 			Assert.Contains("'Associate#LabelledTextValue' \"Anna Berg\"", card);
 			Assert.Contains("'Country#LabelledTextValue' \"Norway\"", card);
 		}
+
+		/// <summary>
+		/// The contacts tab's search (Company and person in the home navigator) finds companies
+		/// and persons by name on the server; a tap on a person opens the person card.
+		/// </summary>
+		[Fact]
+		public void TheSearchFindsCompaniesAndPersonsAndOpensThePersonCard()
+		{
+			var screens = AfterLogin("tap 48 44", "tap Company and person", "tap 300 129", "type fjord", "tap 639 129", "wait",
+				"tap 300 129", "clear", "type kari", "tap 639 129", "wait", "tap Kari Nordmann");
+			Assert.Contains("view SOListView 'resultlist_ListView'", screens[5]);
+			Assert.Contains("view SOTextLabel \"Fjord Fisk AS\"", screens[5]);
+			Assert.Contains("view SOTextLabel \"Bergen\"", screens[5]);
+			Assert.Contains("view SOTextLabel 'personName' \"Kari Nordmann\"", screens[10]);
+			Assert.DoesNotContain("\"Bergen\"", screens[10]);
+			Assert.Contains("view SOPageContainer 'NewPersonScreen'", screens[11]);
+			Assert.Contains("\"Buyer\"", screens[11]);
+		}
 	}
 }

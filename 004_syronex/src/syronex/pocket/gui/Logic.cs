@@ -107,6 +107,7 @@ namespace syronex.pocket.gui
         private DidYouKnowManager _didYouKnowManager;
         private UsageTracker _usageTracker;
         private System.Threading.Timer _autoRefreshTimer;
+        private readonly object _updateLock = new object();
 
         public Logic() : this(null)
         {
@@ -741,24 +742,29 @@ namespace syronex.pocket.gui
 
         public virtual void checkUpdateNeeded()
         {
-            if (!updateNeededMDESV || BlockUpdates || logicIsDestroyed)
+            // One update at a time: a model's answer (on its own thread) and the screen's show (on
+            // the UI thread) both update, and two at once build a screen's sections twice.
+            lock (_updateLock)
             {
-                return;
+                if (!updateNeededMDESV || BlockUpdates || logicIsDestroyed)
+                {
+                    return;
+                }
+                updateNeededMDESV = false;
+                if (forceRefreshDataNeeded)
+                {
+                    forceRefreshDataNeeded = false;
+                    refreshDataNeeded = false;
+                    forceRefreshData();
+                }
+                else if (refreshDataNeeded)
+                {
+                    refreshDataNeeded = false;
+                    refreshData();
+                }
+                updatePage();
+                invalidateLayout();
             }
-            updateNeededMDESV = false;
-            if (forceRefreshDataNeeded)
-            {
-                forceRefreshDataNeeded = false;
-                refreshDataNeeded = false;
-                forceRefreshData();
-            }
-            else if (refreshDataNeeded)
-            {
-                refreshDataNeeded = false;
-                refreshData();
-            }
-            updatePage();
-            invalidateLayout();
         }
 
         public virtual void refreshData()
