@@ -13,14 +13,9 @@ namespace BackEnd.Tests
 	/// </summary>
 	public class DiaryJobTests
 	{
-		/// <summary>
-		/// After the login the home screen opens on the diary's upcoming page, filled from the
-		/// server: anna's meeting (data.json: tomorrow, 09:00) with its time, task, company and
-		/// person; a tap on the meeting opens it in the appointment screen with its time, text and
-		/// person.
-		/// </summary>
-		[Fact]
-		public void AfterTheLoginTheDiaryShowsTheUpcomingAppointmentsFromTheServerAndOpensOne()
+		/// <summary>Logs in as user (password user-pw) through Launcher.exe against a fresh server
+		/// stand-in, closes the upgrade suggestion and runs the commands; the screens as Launch.</summary>
+		private static string[] AfterLogin(string user, params string[] commands)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -32,28 +27,69 @@ namespace BackEnd.Tests
 			Directory.CreateDirectory(home);
 			try
 			{
-				var screens = LoginJobTests.Launch(home,
-					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
-					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close", "tap Meeting", "wait");
-				var diary = screens.Last(screen => screen.Contains("'HomeScreenTopPage'"));
-				Assert.Contains("'HomeScreenTopPage'", diary);
-				Assert.Contains("view SOPageContainer 'DiaryUpcomingPage'", diary);
-				Assert.Contains("'otherscalendar_label' \"Upcoming:\"", diary);
-				Assert.Contains("'AppointmentThreeLiner_Time' \"09:00-10:00\"", diary);
-				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", diary);
-				Assert.Contains("text \"Fjord Fisk AS\"", diary);
-				Assert.Contains("text \"Kari Nordmann\"", diary);
-				var appointment = screens[screens.Length - 1];
-				Assert.Contains("view SOPageContainer 'NewAppointmentScreen'", appointment);
-				Assert.Contains("'StartAndEndTimeWidget' \"9:00 - 10:00\"", appointment);
-				Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", appointment);
-				Assert.Contains("'PersonCompany#LabelledTextValue' \"Kari Nordmann - Fjord Fisk AS\"", appointment);
+				return LoginJobTests.Launch(home, new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type " + user, "tap 300 1059", "type " + user + "-pw", "tap Navigate login", "tap Navigate close" }
+					.Concat(commands).ToArray()).Skip(11).ToArray();
 			}
 			finally
 			{
 				server.Stop();
 				Directory.Delete(home, true);
 			}
+		}
+
+		/// <summary>
+		/// After the login the home screen opens on the diary's upcoming page, filled from the
+		/// server: anna's meeting (data.json: tomorrow, 09:00) with its time, task, company and
+		/// person; a tap on the meeting opens it in the appointment screen with its time, text and
+		/// person.
+		/// </summary>
+		[Fact]
+		public void AfterTheLoginTheDiaryShowsTheUpcomingAppointmentsFromTheServerAndOpensOne()
+		{
+			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait");
+			var diary = screens[1];
+			Assert.Contains("'HomeScreenTopPage'", diary);
+			Assert.Contains("view SOPageContainer 'DiaryUpcomingPage'", diary);
+			Assert.Contains("'otherscalendar_label' \"Upcoming:\"", diary);
+			Assert.Contains("'AppointmentThreeLiner_Time' \"09:00-10:00\"", diary);
+			Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", diary);
+			Assert.Contains("text \"Fjord Fisk AS\"", diary);
+			Assert.Contains("text \"Kari Nordmann\"", diary);
+			var appointment = screens[3];
+			Assert.Contains("view SOPageContainer 'NewAppointmentScreen'", appointment);
+			Assert.Contains("'StartAndEndTimeWidget' \"9:00 - 10:00\"", appointment);
+			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", appointment);
+			Assert.Contains("'PersonCompany#LabelledTextValue' \"Kari Nordmann - Fjord Fisk AS\"", appointment);
+		}
+
+		/// <summary>
+		/// The diary's other pages from its tab bar: the checklist lists anna's activities (the
+		/// meeting and yesterday's to-do); in the month view a tap on tomorrow's day lists the
+		/// meeting below the calendar and moves the day and week views to tomorrow, where the
+		/// meeting stands; the headers carry the week number.
+		/// </summary>
+		[Fact]
+		public void TheChecklistAndTheMonthDayAndWeekViewsShowTheAppointmentsOfTheirDays()
+		{
+			// The month grid (calendar at 0,258 720x377, 7 x 6 days) starts on the Monday before the 1st.
+			var today = DateTime.Today;
+			var tomorrow = today.AddDays(1);
+			var lastOfPrevious = today.AddDays(-today.Day);
+			int cell = (tomorrow - lastOfPrevious.AddDays(-(((int)lastOfPrevious.DayOfWeek + 6) % 7))).Days;
+			var screens = AfterLogin("anna", "tap 240 44", "wait", "tap 528 44", "wait",
+				"tap " + (cell % 7 * 720 / 7 + 50) + " " + (258 + cell / 7 * 377 / 6 + 30), "wait", "tap 336 44", "wait", "tap 432 44", "wait");
+			Assert.Contains("'otherscalendar_label' \"Checklist:\"", screens[2]);
+			Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[2]);
+			Assert.Contains("text \"To do\"", screens[2]);
+			Assert.Contains("'monthCalendarScreenTextTransition'", screens[4]);
+			Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[6]);
+			Assert.Contains("'DiaryDayScreen'", screens[8]);
+			Assert.Contains("'DiaryDayPage - " + tomorrow.Day + " " + tomorrow.DayOfWeek + "' [67,", screens[8]);
+			Assert.Contains("text \"Fjord Fisk AS\"", screens[8]);
+			Assert.Matches("'otherscalendar_label' \"Week [0-9]+ \\(", screens[8]);
+			Assert.Contains("'DiaryWeekScreen'", screens[10]);
+			Assert.Contains("'DiaryDayPage - " + tomorrow.Day + " " + tomorrow.DayOfWeek + "'", screens[10]);
 		}
 	}
 }

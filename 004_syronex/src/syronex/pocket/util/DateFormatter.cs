@@ -99,9 +99,13 @@ namespace syronex.pocket.util
             return date.ToString("dddd", culture) + " " + toDayMonth(date);
         }
 
+        /// <summary>
+        /// The callers' patterns are Java's: "w" there is the week of the year.
+        /// </summary>
         public string format(string format, DateTime date)
         {
-            return date.ToString(format, culture);
+            int week = culture.Calendar.GetWeekOfYear(date, culture.DateTimeFormat.CalendarWeekRule, culture.DateTimeFormat.FirstDayOfWeek);
+            return date.ToString(format.Replace("w", "'" + week + "'"), culture);
         }
 
         public string ToLongDate(DateTime date)

@@ -20,7 +20,7 @@ namespace syronex.pocket.common.services
 		public const int GET_DAY_INFORMATION_LIST_BY_DATES_AND_ASSOCIATE = AppointmentRequest.GET_DAY_INFORMATION_LIST_BY_DATES_AND_ASSOCIATE;
 		public const int GET_CHECKLIST_APPOINTMENTS = AppointmentRequest.GET_CHECKLIST_APPOINTMENTS;
 		public const int GET_CHECKLIST_APPOINTMENTS_OLD = 1060;
-		public const int GET_HISTORY_APPOINTMENTS = 1070;
+		public const int GET_HISTORY_APPOINTMENTS = AppointmentRequest.GetChecklistAll;
 		public const int GET_LATEST_ACTIVITIES = 1080;
 		public const int GET_INVITATIONS = AppointmentRequest.GET_INVITATION_LIST;
 		public const int GET_INVITATIONS_COUNT = AppointmentRequest.GET_NEW_INVITATION_COUNT;

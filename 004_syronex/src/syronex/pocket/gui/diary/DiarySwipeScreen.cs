@@ -436,6 +436,12 @@ namespace syronex.pocket.gui.diary
             {
                 contentIsScrollingVertically = false;
             }
+            else if (name.EndsWith("_datechange") && value is DateTime)
+            {
+                // A day picked in a view's calendar becomes the screen's date.
+                setCurrentDate((DateTime)value, true);
+                return true;
+            }
             else if (sender is SOTextTransition && value is string)
             {
                 // Header arrow taps switch the date directly and refresh at once, with no swipe
