@@ -37,7 +37,7 @@ namespace CrmServer
 		private static readonly string[] TableRightNames = { "Select", "Update", "Insert", "Delete", "Filtering", "RestrictedUpdate", "Unused1", "Uninitialized" };
 		private static readonly Dictionary<string, string[]> FlagNames = new Dictionary<string, string[]>
 		{
-			["TableRights"] = TableRightNames,
+			["TableRights"] = TableRightNames, ["Mask"] = TableRightNames,
 		};
 		private static readonly Dictionary<string, string[]> SoapEnums = new Dictionary<string, string[]>
 		{
@@ -156,6 +156,8 @@ namespace CrmServer
 				e.Value = string.Join(" ", flags.Where((f, i) => ((int)value & (1 << i)) != 0));
 			else if (value.Type == JTokenType.Integer && SoapEnums.TryGetValue(property, out var names))
 				e.Value = names[(int)value];
+			else if (System.Text.RegularExpressions.Regex.IsMatch((string)value, @"^\d\d:\d\d:\d\d$"))
+				e.Value = XmlConvert.ToString(TimeSpan.Parse((string)value)); // a TimeSpan, as xs:duration
 			else
 				e.Value = (string)value;
 			return e;

@@ -32,11 +32,12 @@ namespace BackEnd.Tests
 				var screens = LoginJobTests.Launch(home,
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
 					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login",
-					"open soprotocol://contacthome.contact?contact_id=2", "wait");
+					"wait", "open soprotocol://contacthome.contact?contact_id=2", "wait");
 				Assert.Contains("'HomeScreenTopPage'", screens[10]);
-				Assert.Contains("'otherscalendar_label' \"Upcoming:\"", screens[10]);
-				Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[12]);
-				Assert.Contains("'TabIconWidget#Details'", screens[12]);
+				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[11]); // anna's meeting from the diary
+				Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[13]);
+				Assert.Contains("text \"Fjord Fisk AS\"", screens[13]);
+				Assert.Contains("text \"Company category:\"", screens[13]); // its details
 				Assert.Contains("POST /" + generation + "/Contact.svc 200", log.ToString());
 				Assert.DoesNotContain("/api/v1/", log.ToString());
 			}
