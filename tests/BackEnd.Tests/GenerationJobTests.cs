@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -44,6 +46,59 @@ namespace BackEnd.Tests
 			finally
 			{
 				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+
+		/// <summary>
+		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
+		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
+		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
+		/// so nothing answers and the app shows its message.
+		/// </summary>
+		[Fact]
+		public void APocketServerAddressStartsThePocketProtocolHandshake()
+		{
+			var listener = new HttpListener();
+			var url = "http://127.0.0.1:" + new Random().Next(20000, 40000);
+			listener.Prefixes.Add(url + "/");
+			listener.Start();
+			var packets = new List<byte[]>();
+			new System.Threading.Thread(() =>
+			{
+				try
+				{
+					while (true)
+					{
+						var context = listener.GetContext();
+						if (context.Request.HttpMethod == "POST" && context.Request.Url.AbsolutePath == "/servlet")
+							lock (packets)
+								packets.Add(new BinaryReader(context.Request.InputStream).ReadBytes((int)context.Request.ContentLength64));
+						context.Response.StatusCode = 404;
+						context.Response.Close();
+					}
+				}
+				catch (Exception)
+				{
+					// the listener was stopped
+				}
+			}) { IsBackground = true }.Start();
+			var home = Path.Combine(Path.GetTempPath(), "pocket-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home, "tap On premises crm", "tap https://", "clear", "type " + url, "tap Navigate login");
+				Assert.Contains("Could not establish a connection to the specified URL.", screens[5]);
+				lock (packets)
+				{
+					Assert.NotEmpty(packets);
+					// version 0, session 0, length 16, kind 0x00 (ping), then the client's timestamp
+					Assert.Equal(new byte[] { 0, 0, 0, 0, 0, 0, 16, 0 }, packets[0].Take(8));
+				}
+			}
+			finally
+			{
+				listener.Stop();
 				Directory.Delete(home, true);
 			}
 		}
