@@ -107,6 +107,12 @@ namespace Android.App
             {
                 lines.Add("  dialog \"" + dialog.Title + "\"" + (dialog is AlertDialog a ? " \"" + a.Message + "\" buttons: " + string.Join(" | ", a.ButtonTexts) : ""));
             }
+            lock (Host.UnhandledIntents)
+            {
+                foreach (var intent in Host.UnhandledIntents)
+                    lines.Add("  intent " + intent.Action + " " + intent.Data + " " + intent.Type);
+                Host.UnhandledIntents.Clear();
+            }
             var focus = Window?.CurrentFocus;
             if (focus != null)
                 lines.Add("  focus " + Describe(focus));

@@ -1511,7 +1511,7 @@ namespace PocketAndroid
 				if (Context.PackageManager.QueryIntentActivities(intent, PackageInfoFlags.MatchDefaultOnly).Count == 0)
 				{
 					// No app was found to open this specific mimetype! fallback to a wildcard...
-					intent.SetType("*/*");
+					intent.SetDataAndType(uri, "*/*");
 				}
 
 				intent.AddFlags(ActivityFlags.GrantReadUriPermission);

@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// Issue 20's document jobs through Launcher.exe against the CRM server stand-in, as in
+	/// LoginJobTests.
+	/// </summary>
+	public class DocumentJobTests
+	{
+		internal static readonly string[] Login = { "tap On premises crm", "tap https://", "clear", "type {0}", "tap Navigate login",
+			"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close" };
+
+		/// <summary>Logs anna in on a fresh home against a new server, then runs the commands.</summary>
+		internal static string[] Run(params string[] commands)
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "document-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				return LoginJobTests.Launch(home, Login.Select(c => string.Format(c, server.Url)).Concat(commands).ToArray()).Skip(Login.Length + 1).ToArray();
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+
+		/// <summary>
+		/// A document link opens the document card (data.json's offer: title, person, company,
+		/// date and template); its share action fetches the content from the server and hands the
+		/// file to the phone's viewer as a VIEW intent.
+		/// </summary>
+		[Fact]
+		public void TheDocumentCardOpensFromALinkAndHandsItsContentToTheViewer()
+		{
+			var screens = Run("open soprotocol://document?document_id=1", "tap 156 275");
+			Assert.Contains("view SOTextLabel 'header' \"Offer for boats\"", screens[0]);
+			Assert.Contains("'CompanyPerson' \"Kari Nordmann - Fjord Fisk AS\"", screens[0]);
+			Assert.Contains("- Letter\"", screens[0]);
+			var intent = screens[1].Split('\n').Single(l => l.StartsWith("  intent android.intent.action.VIEW content://"));
+			Assert.EndsWith("/offer.txt */*", intent.TrimEnd());
+			var file = intent.Split(' ')[4].Substring("content://pocketandroid.fileprovider/files".Length);
+			Assert.Equal("Dear Kari, here is our offer for two boats.\n", File.ReadAllText(file));
+		}
+	}
+}
