@@ -91,7 +91,7 @@ namespace CrmServer
 			h["Diagnostics/AddWebAppUsage"] = c => { foreach (var u in (c["WebAppUsages"] as JArray)) Table("WebAppUsage").Add(u); return null; };
 
 			// Lists, history, favourites, search.
-			h["MDO/GetList"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), null, c["OnlyHistory"]?.Value<bool>() == true ? History(c.Me, c.Str("Name")) : null);
+			h["MDO/GetList"] = c => c.Str("Name") == "PersonContactFavourite" ? FavouriteList(c.Me) : MdoList(c.Str("Name"), c.Str("AdditionalInfo"), null, c["OnlyHistory"]?.Value<bool>() == true ? History(c.Me, c.Str("Name")) : null);
 			h["MDO/GetListWithHistory"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), null, c["OnlyHistory"]?.Value<bool>() == true ? c.Ids("HistoryItems") : null);
 			h["MDO/GetListWithRestriction"] = c => MdoList(c.Str("Name"), c.Str("AdditionalInfo"), c.Str("SearchValue"), null);
 			h["MDO/GetListItem"] = c => (JToken)MdoList(c.Str("ListName")).FirstOrDefault(i => (int)i["Id"] == c.Int("Id")) ?? NotFound;
@@ -209,6 +209,15 @@ namespace CrmServer
 			if (FindFavourite(c, recordId) == null)
 				Table("Favourite").Add(new JObject { ["TableName"] = c["TableName"], ["RecordId"] = recordId, ["AssociateId"] = c.Int("AssociateId"), ["ExtraInfo"] = c["ExtraInfo"],
 					["Rank"] = Table("Favourite").Count(f => (int)f["AssociateId"] == c.Int("AssociateId")) });
+		}
+
+		/// <summary>The caller's favourite companies and persons (MDO PersonContactFavourite) in their
+		/// order, typed as the client reads them.</summary>
+		private JArray FavouriteList(int me)
+		{
+			return new JArray(Table("Favourite").Cast<JObject>().Where(f => (int)f["AssociateId"] == me && ((string)f["TableName"] == "contact" || (string)f["TableName"] == "person"))
+				.OrderBy(f => (int)f["Rank"]).SelectMany(f => MdoList((string)f["TableName"], null, null, new[] { (int)f["RecordId"] }).Cast<JObject>()
+				.Select(i => i.Also("Type", (string)f["TableName"] == "contact" ? "Contact" : "Person"))));
 		}
 
 		private JObject FindFavourite(Call c, int recordId)
