@@ -118,6 +118,7 @@ namespace syronex.pocket.gui
             this.owner = owner;
             _helper = ClientHelper.Instance;
             _screenFeatures = ScreenFeatures.CreateWithDefaultValues();
+            _screenFeatures.HasFooter = owner == null; // an embedded screen uses its owner's footer
             innerPageMargins = new QuadUnit();
             leftWidgetMargin = Widgets.MARGIN;
             models = new List<Model>();
@@ -1147,8 +1148,9 @@ namespace syronex.pocket.gui
                 taskMenu = createMenu();
             }
             taskMenu.setElements(elements);
+            taskMenu.FooterHeight = getFooterHeight();
             taskMenu.ArrowPosition = arrowPosition;
-            taskMenu.ShowTaskMenu(animate);
+            ThreadHelper.RunOnUIThread(() => taskMenu.ShowTaskMenu(animate)); // it measures its entries' native widgets
         }
 
         public virtual void hideMenu()
@@ -1217,7 +1219,7 @@ namespace syronex.pocket.gui
             }
             if (name == WidgetNames.DEFAULT_WIDGET_BUTTON_TASK)
             {
-                showTaskMenu();
+                GetFirstOwnerWithFooter().showTaskMenu();
                 return true;
             }
             if (name == Properties.WEBPANEL_FULLSCREEN)
