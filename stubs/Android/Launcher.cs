@@ -149,6 +149,23 @@ namespace Android.App
             Settle();
         }
 
+        /// <summary>A finger down at one point, moved in steps to another and up: a scroll.</summary>
+        public void Swipe(float x1, float y1, float x2, float y2)
+        {
+            var decor = Window?.DecorView;
+            if (decor == null)
+                return;
+            long now = Java.Util.Calendar.Instance.TimeInMillis;
+            decor.DispatchTouchEvent(MotionEvent.Obtain(now, now, MotionEventActions.Down, x1, y1, 0));
+            for (int i = 1; i <= 10; i++)
+            {
+                decor.DispatchTouchEvent(MotionEvent.Obtain(now, now + 20 * i, MotionEventActions.Move, x1 + (x2 - x1) * i / 10, y1 + (y2 - y1) * i / 10, 0));
+                Looper.MainLooper.RunPending();
+            }
+            decor.DispatchTouchEvent(MotionEvent.Obtain(now, now + 220, MotionEventActions.Up, x2, y2, 0));
+            Settle();
+        }
+
         /// <summary>Presses the shown dialog's button of that text, else taps the middle of the
         /// first drawn text that holds the given text.</summary>
         public bool TapText(string text)
@@ -270,6 +287,13 @@ namespace Android.App
                     else if (!TapText(arg))
                         output.WriteLine("no text \"" + arg + "\" on the screen");
                     break;
+                case "swipe":
+                    var p = arg.Split(' ').Select(v => float.TryParse(v, out var f) ? f : float.NaN).ToArray();
+                    if (p.Length == 4 && !p.Any(float.IsNaN))
+                        Swipe(p[0], p[1], p[2], p[3]);
+                    else
+                        output.WriteLine("swipe X1 Y1 X2 Y2");
+                    break;
                 case "type":
                     if (!Type(arg))
                         output.WriteLine("no field has the focus");
@@ -289,7 +313,7 @@ namespace Android.App
                     Settle();
                     break;
                 default:
-                    output.WriteLine("commands: tap X Y | tap TEXT | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | wait | quit");
+                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | wait | quit");
                     return true;
             }
             output.WriteLine(Screen());

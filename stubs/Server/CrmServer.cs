@@ -113,6 +113,8 @@ namespace CrmServer
 			if (path == "/api")
 				return _data["system"].ToString();
 
+			if (path == "/Remote/ServiceVersion.xml")
+				return "<services>" + string.Concat(_data["serviceVersions"].Select(v => "<version versionName=\"" + v + "\" endPointRoot=\"" + v + "\" released=\"true\" />")) + "</services>";
 			if (!path.StartsWith("/api/"))
 			{
 				status = 404;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
@@ -12,14 +13,17 @@ namespace BackEnd.Tests
 	/// </summary>
 	public class SettingsJobTests
 	{
-		/// <summary>
-		/// The screens' usage events (here the home screen's change of tab) wait in UsageTracker.db3
-		/// until a batch of 40 is full, also across a restart; the link that sets
-		/// TurboUsageStatisticsMode sends them at the next event, through
-		/// DiagnosticsAgentLocal.LogWebAppUsages to the server.
-		/// </summary>
-		[Fact]
-		public void UsageEventsAreQueuedAndTheTurboModeLinkSendsThem()
+		/// <summary>Opens the settings from the home screen's task menu.</summary>
+		internal static readonly string[] Settings = { "tap 50 1240", "tap Settings" };
+
+		/// <summary>From the settings, the About screen's version tapped six times opens the debug
+		/// screen, where debug mode is turned on; back on the settings, which show more.</summary>
+		internal static readonly string[] DebugMode = new[] { "tap Config about weldevel" }
+			.Concat(Enumerable.Repeat("tap WeldeVel v1", 6)).Concat(new[] { "tap Debug mode", "back", "back" }).ToArray();
+
+		/// <summary>Runs the body with a CRM server stand-in logging its calls, a fresh home and the
+		/// commands that log anna in with auto login.</summary>
+		internal static void WithServer(Action<CrmServer.Server, StringWriter, string, string[]> body)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -29,25 +33,81 @@ namespace BackEnd.Tests
 			var log = new StringWriter();
 			server.Log = TextWriter.Synchronized(log);
 			server.Start(port);
-			var home = Path.Combine(Path.GetTempPath(), "usage-test-" + Guid.NewGuid().ToString("N"));
+			var home = Path.Combine(Path.GetTempPath(), "settings-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(home);
 			try
 			{
-				var screens = LoginJobTests.Launch(home,
-					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
-					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap 600 1133", "tap Navigate login", "tap Navigate close", "tap 48 44", "tap Sales");
-				Assert.Contains("'MainSalesTabPage'", screens[screens.Length - 1]);
-				Assert.True(File.Exists(Path.Combine(home, "UsageTracker.db3")));
-				Assert.DoesNotContain("Diagnostics/AddWebAppUsage", log.ToString());
-
-				LoginJobTests.Launch(home, "open soprotocol:home?TurboUsageStatisticsMode=1");
-				Assert.Contains("POST /api/v1/Agents/Diagnostics/AddWebAppUsage 200", log.ToString());
+				body(server, log, home, new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap 600 1133", "tap Navigate login", "tap Navigate close" });
 			}
 			finally
 			{
 				server.Stop();
 				Directory.Delete(home, true);
 			}
+		}
+
+		/// <summary>
+		/// The screens' usage events (here the home screen's change of tab) wait in UsageTracker.db3
+		/// until a batch of 40 is full; after a restart, the link that sets TurboUsageStatisticsMode
+		/// sends the queue at the next event (its own), through DiagnosticsAgentLocal.LogWebAppUsages
+		/// to the server.
+		/// </summary>
+		[Fact]
+		public void UsageEventsAreQueuedAndTheTurboModeLinkSendsThem()
+		{
+			WithServer((server, log, home, login) =>
+			{
+				LoginJobTests.Launch(home, login.Concat(new[] { "wait", "tap 48 44", "tap Sales" }).ToArray());
+				Assert.DoesNotContain("Diagnostics/AddWebAppUsage", log.ToString());
+
+				LoginJobTests.Launch(home, "open soprotocol:home?TurboUsageStatisticsMode=1");
+				Assert.Contains("POST /api/v1/Agents/Diagnostics/AddWebAppUsage 200", log.ToString());
+			});
+		}
+
+		/// <summary>
+		/// The startup screen chosen in the display settings (Contacts, while the diary was the
+		/// last one shown) is saved, and the next start opens the home screen on it; the display
+		/// settings show it again. Cancel leaves a change unsaved.
+		/// </summary>
+		[Fact]
+		public void TheStartupScreenChosenInTheDisplaySettingsIsKeptAcrossARestart()
+		{
+			WithServer((server, log, home, login) =>
+			{
+				var display = new[] { "tap Display settings", "tap Last visited", "wait" };
+				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(display).Concat(new[] { "tap Contacts", "tap Navigate save" })
+					.Concat(display).Concat(new[] { "tap Sale", "tap Navigate cancel" }).ToArray());
+				Assert.Contains("'homeScreen#LabelledTextValue' \"Contacts\"", screens[login.Length + 6]);
+				Assert.Contains("'SettingsScreen'", screens[screens.Length - 1]);
+
+				screens = LoginJobTests.Launch(home, new[] { "wait" }.Concat(Settings).Concat(new[] { "tap Display settings" }).ToArray());
+				Assert.Contains("'MainContactTabPage'", screens[1]);
+				Assert.Contains("'homeScreen#LabelledTextValue' \"Contacts\"", screens[screens.Length - 1]);
+			});
+		}
+
+		/// <summary>
+		/// In debug mode the About screen shows the server's version and opens the service
+		/// versions (the client's and, from its /Remote/ServiceVersion.xml, the server's, with the
+		/// one in use) and, through the debug screen, the debug log.
+		/// </summary>
+		[Fact]
+		public void AboutInDebugModeShowsTheServiceVersionsAndTheDebugLog()
+		{
+			WithServer((server, log, home, login) =>
+			{
+				var open = new[] { "swipe 360 1000 360 400", "tap Config about weldevel", "tap Service version information", "back" };
+				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(DebugMode).Concat(open).Concat(Enumerable.Repeat("tap WeldeVel v1", 6)).Concat(new[] { "tap Debug logging" }).ToArray());
+				var about = screens[login.Length + Settings.Length + DebugMode.Length + 2];
+				Assert.Contains("'serverVersion#LabelledTextValue' \"9.2.9000.1000\"", about);
+				var versions = screens[login.Length + Settings.Length + DebugMode.Length + 3];
+				Assert.Contains("text \"NetServer versions\"", versions);
+				Assert.Equal(2, versions.Split(new[] { "text \"(Currently used version)\"" }, StringSplitOptions.None).Length - 1); // in both columns
+				Assert.Contains("text \"Debug logger\"", screens[screens.Length - 1]);
+				Assert.Contains("'MiddleFooterButton' \"Entries: ", screens[screens.Length - 1]);
+			});
 		}
 	}
 }

@@ -11,6 +11,31 @@ namespace BackEnd.Tests
 	public class SyncJobTests
 	{
 		/// <summary>
+		/// In debug mode the settings offer Synchronize data, whose Sync fills the cache from the
+		/// server (SyncMyDataScreen.StartSync: each step waits for its answer) and reports it;
+		/// with the server stopped, the next start offers offline mode, which shows the diary's
+		/// meeting from the cache.
+		/// </summary>
+		[Fact]
+		public void SyncFillsTheCacheAndOfflineModeShowsItWithTheServerStopped()
+		{
+			SettingsJobTests.WithServer((server, log, home, login) =>
+			{
+				var screens = LoginJobTests.Launch(home, login.Concat(SettingsJobTests.Settings).Concat(SettingsJobTests.DebugMode)
+					.Concat(new[] { "tap Synchronize data", "tap Sync", "wait" }).ToArray());
+				Assert.Contains("'SOText' \"Synchronization was successful!\"", screens[screens.Length - 1]);
+				Assert.Contains("'SOText' \"Cached data size: ", screens[screens.Length - 1]);
+				Assert.Contains("POST /api/v1/Agents/Sale/GetSummaryByGroup 200", log.ToString());
+
+				server.Stop();
+				screens = LoginJobTests.Launch(home, "tap Offline mode");
+				Assert.Contains("'AlertTextWidget' \"Auth failed retry or offline query\"", screens[0]);
+				Assert.Contains("'AppointmentThreeLiner_Time' \"09:00-10:00\"", screens[1]);
+				Assert.Contains("'offlineIcon'", screens[1]);
+			});
+		}
+
+		/// <summary>
 		/// Another app asks RequestConfigActivity for the cache and the record store: each comes
 		/// back through the manifest's file provider as a content URI of the SQLite file in the
 		/// app's folder; an action it does not serve is cancelled.

@@ -1187,6 +1187,10 @@ namespace syronex.pocket.gui
         public override bool eventActivate(object sender, string name, object value)
         {
             LogClickEvent(sender, name);
+            if (name == Properties.DEFAULT_WIDGET_MENU_TASK && value is string chosen)
+            {
+                return HandleClickAction(sender, chosen);
+            }
             if (sender is ThreeLiner list && value is ThreeLinerContent content)
             {
                 return listClickAction(this, list, content);
@@ -1209,7 +1213,7 @@ namespace syronex.pocket.gui
             {
                 return false;
             }
-            if (name == WidgetNames.DEFAULT_WIDGET_BUTTON_BACK)
+            if (name == WidgetNames.DEFAULT_WIDGET_BUTTON_BACK || name == Properties.DEFAULT_WIDGET_BUTTON_CANCEL)
             {
                 if (_screenFeatures.CanGoBack)
                 {

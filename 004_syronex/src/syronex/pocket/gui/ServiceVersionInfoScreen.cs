@@ -132,7 +132,7 @@ namespace syronex.pocket.gui
 		private Version[] GetPocketSupportedServiceVersions(){
 			// The supported versions come from an XML resource embedded in the proxy assembly; a
 			// renamed resource gives a null stream and the deserializer fails.
-			Stream resourceStream = PReflection.Assembly.Load (new PReflection.AssemblyName ("ZenreTix.Services.Portable.WcfProxy")).GetManifestResourceStream ("ZenreTix.Services.Portable.WcfProxy.ServiceVersion.xml");
+			Stream resourceStream = typeof (ProxyConfiguration).Assembly.GetManifestResourceStream ("ZenreTix.Services.Portable.WcfProxy.ServiceVersion.xml");
 			return GetServiceVersions (resourceStream);
 
 		}

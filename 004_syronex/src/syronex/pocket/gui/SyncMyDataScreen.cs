@@ -483,11 +483,6 @@ namespace syronex.pocket.gui
             return "Contact details (" + progress + "/" + total + ")";
         }
 
-        /// <summary>
-        /// Unlike the other single-request steps, this one never waits on WaitEvent. It detaches at
-        /// once and returns whatever Successfull holds at that moment, which is false unless the
-        /// response arrived synchronously.
-        /// </summary>
         protected bool SyncMycompanySales(widgets.LabelledCheckBox checkbox)
         {
             DisableAllOtherUncheckedCheckboxes(checkbox);
@@ -500,6 +495,7 @@ namespace syronex.pocket.gui
             saleModel.ResponseDelegate = saleModel.ResponseDelegate + responseDelegate.DelegateMethod;
 
             saleModel.getSaleListByOwner(model.UserModel.getInstance().CurrentUser.SoPrincipal.ContactId, false, false, 3, "date");
+            responseDelegate.WaitEvent.WaitOne(SYNC_TIMEOUT);
 
             checkbox.IsSelected = true;
             checkbox.UpdateNativeWidget();
@@ -700,8 +696,8 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// Requests three summaries (week, month, quarter) for each group id in the local cache
-        /// without waiting on any of them. progress counts groups, not requests, so 4 groups show
+        /// Requests three summaries (week, month, quarter) for each group id in the local cache,
+        /// waiting on each. progress counts groups, not requests, so 4 groups show
         /// up to "(4/4)" after 12 requests.
         /// </summary>
         protected bool SyncAllGroupsSaleSummary(widgets.LabelledCheckBox checkbox)
@@ -736,6 +732,7 @@ namespace syronex.pocket.gui
                                             util.DateHelper.getInstance().GetSaleToDate(period),
                                             util.DateHelper.getInstance().GetSaleFutureFromDate(period),
                                             util.DateHelper.getInstance().GetSaleFutureToDate(period));
+                    responseDelegate.WaitEvent.WaitOne(SYNC_TIMEOUT);
 
                     summaryModel.ResponseDelegate = summaryModel.ResponseDelegate - responseDelegate.DelegateMethod;
                 }
@@ -748,14 +745,14 @@ namespace syronex.pocket.gui
             checkbox.IsSelected = true;
             checkbox.UpdateNativeWidget();
 
-            // Reflects only whatever response has arrived by now for the last request; earlier
-            // results are overwritten by each Reset. With zero groups it returns false.
+            // Reflects the last request; earlier results are overwritten by each Reset. With zero
+            // groups it returns false.
             return responseDelegate.Successfull;
         }
 
         /// <summary>
-        /// Same pattern for the current associate alone: three unwaited requests, and the result
-        /// reflects only the last one.
+        /// Same pattern for the current associate alone: three requests, and the result reflects
+        /// only the last one.
         /// </summary>
         protected bool SyncMySaleSummary(widgets.LabelledCheckBox checkbox)
         {
@@ -782,6 +779,7 @@ namespace syronex.pocket.gui
                                             util.DateHelper.getInstance().GetSaleToDate(period),
                                             util.DateHelper.getInstance().GetSaleFutureFromDate(period),
                                             util.DateHelper.getInstance().GetSaleFutureToDate(period));
+                responseDelegate.WaitEvent.WaitOne(SYNC_TIMEOUT);
 
                 summaryModel.ResponseDelegate = summaryModel.ResponseDelegate - responseDelegate.DelegateMethod;
             }

@@ -105,6 +105,10 @@ namespace syronex.pocket.gui.settings
 				Properties.MAINSETTINGSTABPAGE_WIDGET_TASK_CONFIG, ResourceStrings.SR_SETTINGS_WEBPANELS_AND_LINKS);
 			}
 
+			syncCacheWidget = Widgets.CreateClickableText(innerPage, syncCacheWidget, leftWidgetMargin, Properties.MAINSETTINGTABPAGE_WIDGET_SYNC_CACHE, "Synchronize data");
+			syncCacheWidget.setLabelFontColors(Color.Green, Color.LightGreen, Color.GreenYellow);
+			syncCacheWidget.setWidgetState(debugMode ? WidgetState.Visible : WidgetState.Gone);
+
 			clearCacheWidget = Widgets.CreateClickableText(innerPage, clearCacheWidget, leftWidgetMargin,
 				Properties.MAINSETTINGSTABPAGE_WIDGET_CLEAR_CACHE, ResourceStrings.SR_CONFIG_CLEAR_CACHE);
 
