@@ -119,11 +119,20 @@ namespace CrmServer
 			return h;
 		}
 
-		/// <summary>The entity with the caller's rights on its table (the user's tableRights).</summary>
-		private static JObject Rights(Call c, string table, JObject entity)
+		/// <summary>The entity with the caller's rights on its table (the user's tableRights) and on each of its
+		/// fields (its own and a new one's): read, write where the table may be updated, and the mandatory hint
+		/// for data.json's mandatory fields.</summary>
+		private JObject Rights(Call c, string table, JObject entity)
 		{
-			if (entity != null)
-				entity["TableRight"] = new JObject { ["Mask"] = c.User["tableRights"]?[table.ToLowerInvariant()] ?? 0, ["Reason"] = "" };
+			if (entity == null)
+				return null;
+			int mask = (int?)c.User["tableRights"]?[table.ToLowerInvariant()] ?? 0;
+			entity["TableRight"] = new JObject { ["Mask"] = mask, ["Reason"] = "" };
+			var fields = new JObject();
+			foreach (var name in entity.Properties().Concat(((JObject)_data["defaults"]?[table])?.Properties() ?? Enumerable.Empty<JProperty>()).Select(p => p.Name).Distinct())
+				fields[name] = new JObject { ["FieldRight"] = new JObject { ["Mask"] = ((mask & 2) != 0 ? "Read, Write" : "Read")
+					+ ((_data["mandatory"]?[table] as JArray)?.Any(f => (string)f == name) == true ? ", UIHintMandatory" : "") }, ["FieldLength"] = 255 };
+			entity["FieldProperties"] = fields;
 			return entity;
 		}
 

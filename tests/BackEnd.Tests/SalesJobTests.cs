@@ -63,6 +63,24 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOButton 'edit'", card);
 		}
 
+		/// <summary>
+		/// The edit button opens the sale in NewEditSaleScreen; saving it with its heading emptied gets
+		/// the app's message for a mandatory field (the server marks the heading so), a new heading is
+		/// saved, and the card opened again from the list shows it.
+		/// </summary>
+		[Fact]
+		public void ASaleIsEditedAndSavedAndAnEmptyHeadingGetsTheAppsMessage()
+		{
+			// The card's edit button is in the middle of the footer, the heading field at the top of the edit screen.
+			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 12/20", "wait", "tap 360 1239", "wait",
+				"tap 360 279", "clear", "tap Navigate save", "tap Navigate ok", "type Two boats", "tap Navigate save", "wait", "back", "wait", "tap 12/20", "wait");
+			Assert.Contains("view SOPageContainer 'NewEditSaleScreen'", screens[19]);
+			Assert.Contains("'Heading_multitap' \"Boats\"", screens[20]);
+			Assert.Contains("'AlertTextWidget' \"SALES OPPORTUNITIES THIS MONTH Alert empty field\"", screens[22]);
+			Assert.Contains("view SOPageContainer 'NewSaleScreen'", screens[30]);
+			Assert.Contains("'title' \"Two boats\"", screens[30]);
+		}
+
 		/// <summary>The licence gate: bjorn (mobile licence only) gets no Sales tab on the home screen's navigator.</summary>
 		[Fact]
 		public void AUserWithoutTheSaleLicenceGetsNoSalesTab()

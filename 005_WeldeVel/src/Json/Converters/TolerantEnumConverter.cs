@@ -53,7 +53,7 @@ namespace WeldeVel.Json.Converters
                         var fromValueToCast = FromValue(t, innerChunk);
                         if (fromValueToCast != null)
                         {
-                            var castValue = Convert.ChangeType(fromValueToCast, t);
+                            dynamic castValue = Convert.ChangeType(fromValueToCast, t);
                             if (enumValue != null)
                             {
                                 enumValue |= castValue;
