@@ -75,7 +75,9 @@ namespace CrmServer
 			};
 			h["TimeZone/GetBaseTimeZoneId"] = c => _data["timeZones"]["baseTimeZoneId"];
 			h["TimeZone/InitializeTimeZoneData"] = c => _data["timeZones"]["data"];
-			h["Preference/GetPreferences"] = c => new JArray(((c["Specifications"] as JArray) ?? new JArray()).Select(s => Preference(c.Me, (string)s["Section"], (string)s["Key"])).Where(p => p != null));
+			// Key "*" asks for every key of the section (the web panels' PocketTasks).
+			h["Preference/GetPreferences"] = c => new JArray(((c["Specifications"] as JArray) ?? new JArray()).SelectMany(s => ((string)s["Key"] == "*" ? Table("Preference").Where(p => (string)p["Specification"]["Section"] == (string)s["Section"]).Select(p => (string)p["Specification"]["Key"]).Distinct() : new[] { (string)s["Key"] })
+				.Select(key => Preference(c.Me, (string)s["Section"], key))).Where(p => p != null));
 			h["Preference/GetPreference"] = c => (JToken)Find(Table("Preference"), "UserPreferenceId", c.Int("Id")) ?? NotFound;
 			h["Preference/SavePreferenceEntity"] = c => SavePreference(c.Me, (JObject)c["Preference"]);
 			h["Preference/SavePreferences"] = c => { foreach (JObject p in (c["Preferences"] as JArray)) SavePreference(c.Me, p); return null; };

@@ -48,5 +48,42 @@ namespace BackEnd.Tests
 				Directory.Delete(home, true);
 			}
 		}
+
+		/// <summary>
+		/// Settings → Web panels and links lists the server's panels (an extapp panel, read-only,
+		/// and anna's own from her preferences); its editor refuses to save without a name and URL
+		/// (the app's message), and a panel saved there is listed from the server.
+		/// </summary>
+		[Fact]
+		public void TheWebPanelListShowsTheServersPanelsAndOneAddedInItsEditor()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "taskmenu-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home,
+					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"tap 50 1240", "tap Settings", "tap Web panels and links", "wait", "tap Navigate add", "tap Navigate save", "tap Navigate ok",
+					"tap 400 119", "type Fjord report", "tap 400 185", "clear", "type http://fjordfisk.example/report?person=<fullname>", "tap Navigate save", "wait");
+				Assert.Contains("view SOTextLabel \"Company web\"", screens[15]);
+				Assert.Contains("view SOImageView 'TaskLock'", screens[15]); // the extapp panel is read-only
+				Assert.Contains("view SOTextLabel \"Team news\"", screens[15]);
+				Assert.Contains("view SOTextLabel 'AlertTextWidget' \"Task required fields\"", screens[17]);
+				Assert.Contains("view SOTextLabel \"Fjord report\"", screens[25]);
+				Assert.Contains("view SOTextLabel \"http://fjordfisk.example/report?person=<fullname>\"", screens[25]);
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
 	}
 }

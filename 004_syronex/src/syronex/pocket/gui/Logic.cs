@@ -1182,7 +1182,8 @@ namespace syronex.pocket.gui
 
         /// <summary>
         /// A row of a list goes to listClickAction, any other event to clickAction; a widget's
-        /// click comes as WIDGET_CLICKED with the widget's name as its value.
+        /// click comes as WIDGET_CLICKED (a button menu's as DEFAULT_WIDGET_MENU_TASK) with the
+        /// widget's name as its value.
         /// </summary>
         public override bool eventActivate(object sender, string name, object value)
         {
@@ -1201,7 +1202,7 @@ namespace syronex.pocket.gui
             {
                 return false;
             }
-            return clickAction(sender, name == Properties.WIDGET_CLICKED && value is string clicked ? clicked : name);
+            return clickAction(sender, (name == Properties.WIDGET_CLICKED || name == Properties.DEFAULT_WIDGET_MENU_TASK) && value is string clicked ? clicked : name);
         }
 
         /// <summary>
@@ -1461,8 +1462,8 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// A notification from a model this screen is registered with goes to its callback; one
-        /// from another model of a listened type only refreshes the screen.
+        /// A notification from a model this screen is registered with, and any save, goes to its
+        /// callback; one from another model of a listened type also refreshes the screen.
         /// </summary>
         public virtual void NotifyModelUpdated(int notificationType, Model notifier, int responseType, int id, bool responseFromCache)
         {
@@ -1470,7 +1471,8 @@ namespace syronex.pocket.gui
             {
                 return;
             }
-            if (models.Contains(notifier))
+            // A save is told to every screen too: a list hears of what an editor's model saved.
+            if (models.Contains(notifier) || notificationType == ClientHelper.NOTIFICATION_SAVED)
             {
                 if (notificationType == ClientHelper.NOTIFICATION_SAVED)
                 {
@@ -1485,7 +1487,7 @@ namespace syronex.pocket.gui
                     ModelUpdated(notifier, responseType, id, responseFromCache);
                 }
             }
-            else if (IsListeningTo(notifier))
+            if (!models.Contains(notifier) && IsListeningTo(notifier))
             {
                 bool skip = notificationType == ClientHelper.NOTIFICATION_SAVED ? SkipModelSavedRefresh
                     : notificationType == ClientHelper.NOTIFICATION_DELETED ? SkipModelDeletedRefresh
