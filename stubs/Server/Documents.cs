@@ -65,7 +65,7 @@ namespace CrmServer
 			// Content is served by this server itself; the address carries the caller's ticket.
 			h["Document/GetDocumentUrl"] = c => Find(Table("Document"), "DocumentId", c.Int("DocumentId")) == null ? NotFound
 				: (JToken)(Url + "/api/v1/Agents/Document/GetDocumentStream?documentId=" + c.Int("DocumentId"));
-			h["Document/SubstituteTemplateVariables"] = c => Substitute(c.Str("Source"), c);
+			h["Document/SubstituteTemplateVariables"] = c => (JToken)Substitute(c.Str("Source"), c);
 
 			h["EMail/CreateDefaultEMailConnectionInfo"] = c => new JObject { ["ServerName"] = "", ["UserName"] = "", ["Password"] = "", ["Folder"] = "INBOX", ["UseSSL"] = true };
 			h["EMail/GetCurrentAccount"] = c => (JToken)Find(Table("EMailAccount"), "AssociateId", c.Me) ?? new JObject { ["EMailAccountId"] = 0, ["AssociateId"] = c.Me };
@@ -153,9 +153,10 @@ namespace CrmServer
 				["firstname"] = Str(person, "Firstname"), ["lastname"] = Str(person, "Lastname"), ["fullname"] = Str(person, "FullName"), ["email"] = Str(person, "Email"),
 				["associate"] = Str(me, "Name"), ["associatefullname"] = Str(me, "FullName"),
 				["project"] = Str(Project(c.Int("ProjectId")), "Name"), ["sale"] = Str(Sale(c.Int("SaleId")), "Title"),
-				["date"] = DateTime.Today.ToString("yyyy-MM-dd"),
+				["date"] = DateTime.Today.ToString("yyyy-MM-dd"), ["cuid"] = contact == null ? "" : c.Int("ContactId").ToString(),
 			};
-			return Regex.Replace(source ?? "", @"\{(\w+)\}", m => values.TryGetValue(m.Groups[1].Value.ToLowerInvariant(), out var v) ? v ?? "" : m.Value);
+			// {name} in documents, <name> in web panel URLs
+			return Regex.Replace(source ?? "", @"[{<](\w+)[>}]", m => values.TryGetValue(m.Groups[1].Value.ToLowerInvariant(), out var v) ? v ?? "" : m.Value);
 		}
 
 		private static readonly string[] ImageOwners = { "Contact", "Person", "Project", "Product" };

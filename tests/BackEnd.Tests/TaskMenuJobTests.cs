@@ -73,11 +73,45 @@ namespace BackEnd.Tests
 					"tap 50 1240", "tap Settings", "tap Web panels and links", "wait", "tap Navigate add", "tap Navigate save", "tap Navigate ok",
 					"tap 400 119", "type Fjord report", "tap 400 185", "clear", "type http://fjordfisk.example/report?person=<fullname>", "tap Navigate save", "wait");
 				Assert.Contains("view SOTextLabel \"Company web\"", screens[15]);
+				Assert.Contains("view SOTextLabel \"http://crm-web.example/company?id=<cuid>\"", screens[15]);
 				Assert.Contains("view SOImageView 'TaskLock'", screens[15]); // the extapp panel is read-only
 				Assert.Contains("view SOTextLabel \"Team news\"", screens[15]);
 				Assert.Contains("view SOTextLabel 'AlertTextWidget' \"Task required fields\"", screens[17]);
 				Assert.Contains("view SOTextLabel \"Fjord report\"", screens[25]);
 				Assert.Contains("view SOTextLabel \"http://fjordfisk.example/report?person=<fullname>\"", screens[25]);
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+
+		/// <summary>
+		/// The company card of Fjord Fisk AS gets a tab for the server's company web panel; the
+		/// tab opens the panel in the web view with its url's &lt;cuid&gt; replaced by the company's
+		/// id (TaskModel.requestURLSubstitution → Document/SubstituteTemplateVariables).
+		/// </summary>
+		[Fact]
+		public void TheCompanyCardsWebPanelOpensWithItsUrlVariablesSubstituted()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "taskmenu-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home,
+					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 700 519", "wait");
+				Assert.Contains("view SOPageContainer 'TabIconWidget#WebPanel#0' [672,", screens[13]);
+				Assert.Contains("view SOPageContainer 'WebPanelScreen'", screens[15]);
+				Assert.Contains("view SOWebView 'WebPanelWidget' http://crm-web.example/company?id=2 ", screens[15]);
 			}
 			finally
 			{

@@ -771,6 +771,10 @@ namespace syronex.pocket.gui
         public virtual void refreshData()
         {
             refreshDataNeeded = false;
+            if (taskModel?.WebPanels?.Any() == true)
+            {
+                requestURLSubstitution();
+            }
         }
 
         public virtual void forceRefreshData()
@@ -1575,6 +1579,7 @@ namespace syronex.pocket.gui
             if (taskModel == null)
             {
                 taskModel = new TaskModel(this);
+                taskModel.getWebPanels(webPanelLocation);
             }
         }
 
@@ -1617,14 +1622,24 @@ namespace syronex.pocket.gui
             return GetWebPanels(types);
         }
 
+        /// <summary>
+        /// The ids a web panel url's template variables take (Contact, Person, Sale, Project ...):
+        /// an embedded screen's are its owner's.
+        /// </summary>
         protected virtual Dictionary<string, int> GetTemplateVariableValues()
         {
-            return new Dictionary<string, int>();
+            return owner?.GetTemplateVariableValues() ?? new Dictionary<string, int>();
         }
 
         protected virtual void requestURLSubstitution()
         {
             webPanelTemplateVariablesUpdated = ReplaceTemplateVariables;
+            if (webPanelTemplateVariablesUpdated && taskModel != null)
+            {
+                var values = GetTemplateVariableValues();
+                Func<string, int> id = name => values.TryGetValue(name, out int value) ? value : 0;
+                taskModel.requestURLSubstitution(id("Contact"), id("Person"), id("Selection"), id("Sale"), id("Document"), id("Appointment"), id("Project"));
+            }
         }
 
         public virtual void ResetWebPanel()
