@@ -89,24 +89,56 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// In debug mode the About screen shows the server's version and opens the service
-		/// versions (the client's and, from its /Remote/ServiceVersion.xml, the server's, with the
-		/// one in use) and, through the debug screen, the debug log.
+		/// A company card's details section configures its visible fields: Company business
+		/// turned off and saved is gone from the card, also at the next start, whose card comes
+		/// from the cache first (the addresses' localized lines are kept there by their type).
 		/// </summary>
 		[Fact]
-		public void AboutInDebugModeShowsTheServiceVersionsAndTheDebugLog()
+		public void TheVisibleFieldsChosenForACardAreKeptAcrossARestart()
 		{
 			WithServer((server, log, home, login) =>
 			{
-				var open = new[] { "swipe 360 1000 360 400", "tap Config about weldevel", "tap Service version information", "back" };
-				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(DebugMode).Concat(open).Concat(Enumerable.Repeat("tap WeldeVel v1", 6)).Concat(new[] { "tap Debug logging" }).ToArray());
-				var about = screens[login.Length + Settings.Length + DebugMode.Length + 2];
-				Assert.Contains("'serverVersion#LabelledTextValue' \"9.2.9000.1000\"", about);
-				var versions = screens[login.Length + Settings.Length + DebugMode.Length + 3];
-				Assert.Contains("text \"NetServer versions\"", versions);
-				Assert.Equal(2, versions.Split(new[] { "text \"(Currently used version)\"" }, StringSplitOptions.None).Length - 1); // in both columns
-				Assert.Contains("text \"Debug logger\"", screens[screens.Length - 1]);
-				Assert.Contains("'MiddleFooterButton' \"Entries: ", screens[screens.Length - 1]);
+				const string card = "open soprotocol://contacthome.contact?contact_id=2";
+				var screens = LoginJobTests.Launch(home, login.Concat(new[] { card, "wait", "tap 670 625", "wait", "tap Company business", "tap Navigate save", "wait" }).ToArray());
+				Assert.Contains("text \"Company business:\"", screens[login.Length + 2]);
+				Assert.Contains("text \"Visiblefields configure\"", screens[login.Length + 4]);
+				Assert.Contains("text \"Company category:\"", screens[screens.Length - 1]);
+				Assert.DoesNotContain("Company business", screens[screens.Length - 1]);
+
+				screens = LoginJobTests.Launch(home, card, "wait");
+				Assert.Contains("text \"Company category:\"", screens[2]);
+				Assert.DoesNotContain("Company business", screens[2]);
+			});
+		}
+
+		/// <summary>
+		/// The settings open the tips settings; in debug mode the About screen shows the server's
+		/// version and opens the service versions (the client's and, from its
+		/// /Remote/ServiceVersion.xml, the server's, with the one in use) and, through the debug
+		/// screen, the debug log; the My Day settings show the widget's server; Reset feedbacks
+		/// clears the feedback counts with the app's message.
+		/// </summary>
+		[Fact]
+		public void TheToolsShowTipsServiceVersionsAndTheDebugLogAndResetTheFeedbacks()
+		{
+			WithServer((server, log, home, login) =>
+			{
+				var tips = new[] { "tap Didyouknow settings label", "wait", "back" };
+				var about = new[] { "swipe 360 1000 360 400", "tap Config about weldevel", "tap Service version information", "back" };
+				var debugLog = Enumerable.Repeat("tap WeldeVel v1", 6).Concat(new[] { "tap Debug logging", "back", "back", "back" });
+				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(tips).Concat(DebugMode).Concat(about).Concat(debugLog)
+					.Concat(new[] { "swipe 360 1000 360 400", "tap MyDay settings", "wait", "back", "tap Reset feedbacks", "wait" }).ToArray());
+				int at = login.Length + Settings.Length;
+				Assert.Contains("text \"Tips and help heading\"", screens[at + 2]);
+				at += tips.Length + DebugMode.Length;
+				Assert.Contains("'serverVersion#LabelledTextValue' \"9.2.9000.1000\"", screens[at + 2]);
+				Assert.Contains("text \"NetServer versions\"", screens[at + 3]);
+				Assert.Equal(2, screens[at + 3].Split(new[] { "text \"(Currently used version)\"" }, StringSplitOptions.None).Length - 1); // both columns
+				at += about.Length + 7;
+				Assert.Contains("text \"Debug logger\"", screens[at]);
+				Assert.Contains("'MiddleFooterButton' \"Entries: ", screens[at]);
+				Assert.Contains("'netserverurl#LabelledTextValue' \"" + server.Url + "\"", screens[at + 6]);
+				Assert.Contains("'AlertTextWidget' \"Values have been reset\"", screens[screens.Length - 1]);
 			});
 		}
 	}
