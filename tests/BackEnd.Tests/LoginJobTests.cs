@@ -98,7 +98,7 @@ namespace BackEnd.Tests
 		/// Server setup on the server URL screen, then log in: a user without the mobile licence
 		/// and a wrong password each get the app's message, anna with auto login reaches the home
 		/// screen, and the next start goes to the home screen with the kept login, logging in again
-		/// when the server has forgotten its ticket.
+		/// when the server has forgotten its ticket; a configuration link sets the server.
 		/// </summary>
 		[Fact]
 		public void ServerSetupAndLoginReachTheHomeScreenAndTheNextStartKeepsTheLoginPastA401()
@@ -143,6 +143,16 @@ namespace BackEnd.Tests
 				string calls = log.ToString();
 				int refused = calls.IndexOf(" 401 "), again = calls.IndexOf("currentToken 200", refused + 1);
 				Assert.True(refused > 0 && again > refused && calls.IndexOf("GetContactEntity?contactEntityId=2 200", again) > again, calls);
+
+				// The configuration link a QR code holds, handed over as the scanner would (the
+				// phone has no camera, so the server URL screen offers no scan): a new user gets
+				// the login screen for that server.
+				Directory.Delete(home, true);
+				Directory.CreateDirectory(home);
+				var configured = Launch(home, "open soprotocol:login?netserverUrl=" + server.Url,
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login");
+				Assert.Contains("'LoginScreenPage'", configured[1]);
+				Assert.Contains("'DiaryUpcomingPage'", configured[6]);
 			}
 			finally
 			{
