@@ -47,6 +47,42 @@ namespace CrmServer
 			["Type@AssociateId"] = new[] { "Unknown", "InternalAssociate", "ResourceAssociate", "ExternalAssociate", "AnonymousAssociate", "SystemAssociate" },
 		};
 
+		// The 8.3+ agents read with the DataContractSerializer, which takes a carrier's members in their
+		// contract's order only (a member out of order is dropped): the carriers' orders, after the
+		// members of their base Carrier, and the carrier of a property whose name is not its type's.
+		private static readonly Dictionary<string, string> Types = new Dictionary<string, string>
+		{
+			["CreatedBy"] = "Associate", ["UpdatedBy"] = "Associate", ["SupportAssociate"] = "Associate", ["CorrespondingAssociate"] = "Associate",
+			["SupportPerson"] = "Person", ["Specification"] = "PreferenceSpec", ["GetSystemInfo"] = "SoSystemInfoCarrier",
+			["AuthenticateUsernamePassword"] = "SoPrincipalCarrier", ["GetPocketStartupData"] = "PocketStartupData",
+			["GetPersonEntity"] = "PersonEntity", ["GetContactEntity"] = "ContactEntity",
+		};
+		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
+		{
+			["SoPrincipalCarrier"] = "UserType Associate AssociateId IsPerson PersonId CountryId HomeCountryId ContactId GroupId BusinessId CategoryId ContactOwner RoleId RoleName RoleDescription RoleType Licenses FullName EMailAddress FunctionRights EjUserId EjAccessLevel EjUserStatus ProvidedCredentials SecondaryGroups DatabaseContextIdentifier",
+			["GrantedModuleLicense"] = "OwnerId OwnerName OwnerDescription ModuleId Name Description Version LicenseType ExtraFlags SortOrder LicenseNumber IsHidden IsUnrestricted ExpiryDate",
+			["SoSystemInfoCarrier"] = "License WarningEnglish WarningResource BranchName BuildLabel AssemblyVersion AccumulatedNextCheckDate FileVersion Description DaysUntilNetServerExpiry BuildType DatabaseVersion IsUnicode CompanyName CompanyId DatabaseType DatabaseMinor DatabaseName IsOnTravel IsSatellite",
+			["PocketStartupData"] = "TableRights PhoneLocaleTimeZoneData BaseLocaleTimeZoneData OverdueSalesCount NotificationsCount SystemWebPanels PocketPreferences IsPushNotificationEnabled",
+			["Preference"] = "Level RawValue Specification DisplayValue DisplayTooltip DisplayType TabOrder TargetId PrefDescId TableName UserPreferenceId",
+			["PreferenceSpec"] = "Section Key",
+			["Appointment"] = "AppointmentId StartDate EndDate Type Task AssociateFullName ContactName Description PersonFullName PersonId ContactId ProjectId ProjectName IsPublished AssociateId ColorIndex IsFree HasAlarm IsAlldayEvent Private PriorityId PriorityName TaskType IsBookingMain IsRecurrence IsBooking ActiveDate AssignmentStatus InvitationStatus BookingType Completed RecurringPattern RecurringStartDate RecurringEndDate MotherId AssignedBy AssignedByFullName RejectReason Location AlarmLeadTime SaleId SaleName AssociateName CreatedDate CreatedBy CreatedByFullName CreatedByAssociateId",
+			["PersonEntity"] = "PersonId Firstname MiddleName Lastname Mrmrs Title UpdatedDate CreatedDate BirthDate CreatedBy Emails Description IsAssociate PrivatePhones Faxes MobilePhones OfficePhones OtherPhones Position UpdatedBy Contact Country Interests PersonNumber FullName NoMailing UsePersonAddress Retired Urls FormalName Address Post3 Post2 Post1 Kanalname Kanafname CorrespondingAssociate Category Business Associate Salutation ActiveInterests SupportAssociate TicketPriority CustomerLanguage DbiAgentId DbiKey DbiLastModified DbiLastSyncronized SentInfo ShowContactTickets UserInfo ChatEmails InternetPhones Source ActiveErpLinks ShipmentTypes Consents UserDefinedFields ExtraFields",
+			["ContactEntity"] = "ContactId Name Department OrgNr Number1 Number2 UpdatedDate CreatedDate Emails Interests Urls Phones Faxes Description UpdatedBy CreatedBy Associate Business Category Country Persons NoMailing Kananame Xstop ActiveInterests GroupId ActiveStatusMonitorId SupportAssociate TicketPriority CustomerLanguage Deleted DbiAgentId DbiLastSyncronized DbiKey DbiLastModified SupportPerson Address Source ActiveErpLinks UserDefinedFields ExtraFields",
+			["EntityElement"] = "Value StrippedValue Description",
+			["Associate"] = "AssociateId Name PersonId Rank Tooltip Type GroupIdx FullName FormalName Deleted EjUserId",
+			["Country"] = "CountryId Name CurrencyId EnglishName TwoLetterISOCountry ThreeLetterISOCountry ImageDescription OrgNrText InterAreaPrefix DialInPrefix ZipPrefix DomainName AddressLayoutId DomesticAddressLayoutId ForeignAddressLayoutId Rank Tooltip Deleted",
+			["Address"] = "Wgs84Latitude Wgs84Longitude LocalizedAddress",
+			["LocalizedField"] = "Name Value Tooltip Label ValueLength AddressType",
+			["TableRight"] = "Mask Reason",
+			["Business"] = "Id Value Tooltip",
+			["Category"] = "Id Value Tooltip",
+			["Person"] = "Position PersonId Mrmrs Firstname Lastname MiddleName Title Description Email FullName DirectPhone FormalName CountryId ContactId ContactName Retired Rank ActiveInterests ContactDepartment ContactCountryId ContactOrgNr FaxPhone MobilePhone ContactPhone AssociateName AssociateId UsePersonAddress ContactFax Kanafname Kanalname Post1 Post2 Post3 EmailName ContactFullName ActiveErpLinks TicketPriorityId SupportLanguageId",
+			["Contact"] = "ContactId Name OrgNr Department URL City DirectPhone AssociateId CountryId EmailAddress Kananame EmailAddressName URLName AssociateFullName BusinessName CategoryName CountryName Address FormattedAddress FullName IsOwnerContact ActiveErpLinks",
+			["SelectableMDOListItem"] = "Id Name ToolTip Deleted Rank Type ColorBlock IconHint Selected LastChanged ChildItems ExtraInfo StyleHint Hidden FullName",
+			["MDOListItem"] = "Id Name ToolTip Deleted Rank Type ChildItems IconHint ColorBlock ExtraInfo StyleHint FullName",
+			["History"] = "Rank Id HistoryName HistoryId AssociateId Name ItemInfo",
+		};
+
 		private object AnswerGeneration(string path, string input, ref int status)
 		{
 			if (path == "/api")
@@ -72,13 +108,13 @@ namespace CrmServer
 			}
 			var answer = new XElement(ns + (op.StartsWith("Authenticate") ? "AuthenticateResponse" : op + "Response"));
 			if (service == "SoPrincipal" && op == "GetSystemInfo")
-				answer.Add(Xml(ns, "SystemInfo", new JObject { ["FileVersion"] = FileVersion, ["Description"] = "NetServer stand-in" }));
+				answer.Add(Xml(ns, "SystemInfo", new JObject { ["FileVersion"] = FileVersion, ["Description"] = "NetServer stand-in" }, op, Types[op]));
 			else if (service == "SoPrincipal" && op == "AuthenticateUsernamePassword")
 			{
 				string name = (string)args["UserName"], password = (string)args["Password"];
 				string ticket = Login(string.IsNullOrEmpty(password) ? "SoTicket " + name : "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(name + ":" + password)));
 				if (ticket != null)
-					answer.Add(Xml(ns, "Response", _tickets[ticket]["principal"]), new XElement(ns + "Credentials", new XElement(ns + "Ticket", ticket)));
+					answer.Add(Xml(ns, "Response", _tickets[ticket]["principal"], op, Types[op]), new XElement(ns + "Credentials", new XElement(ns + "Ticket", ticket)));
 				answer.Add(new XElement(ns + "AuthenticationSucceeded", ticket != null ? "true" : "false"));
 			}
 			else
@@ -92,7 +128,7 @@ namespace CrmServer
 					return Fault(ns, "No such call: " + service + "/" + op, ref status);
 				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = args, Me = (int)user["principal"]["AssociateId"], User = user });
 				if (result is JToken token && result != NotFound)
-					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op));
+					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op, Types.TryGetValue(op, out var type) ? type : null));
 			}
 			return Soap(ns, answer, true);
 		}
@@ -131,14 +167,17 @@ namespace CrmServer
 
 		/// <summary>A carrier as the proxies' XmlSerializer reads it (an array's items named by its
 		/// property), nulls left out.</summary>
-		private static XElement Xml(XNamespace ns, string name, JToken value, string property = null)
+		private static XElement Xml(XNamespace ns, string name, JToken value, string property = null, string type = null)
 		{
 			var e = new XElement(ns + name);
 			property = property ?? name;
 			if (value is JObject o)
 			{
-				foreach (var p in o.Properties().Where(p => (p.Value as JValue)?.Value != null || p.Value is JContainer))
-					e.Add(Xml(ns, p.Name, p.Value, o.Properties().Select(k => p.Name + "@" + k.Name).FirstOrDefault(SoapEnums.ContainsKey)));
+				var order = ("TableRight FieldProperties " + (Orders.TryGetValue(type ?? name, out var members) ? members : "")).Split(' ');
+				foreach (var p in o.Properties().Where(p => (p.Value as JValue)?.Value != null || p.Value is JContainer)
+					.OrderBy(p => Array.IndexOf(order, p.Name) is int i && i >= 0 ? i : order.Length))
+					e.Add(Xml(ns, p.Name, p.Value, o.Properties().Select(k => p.Name + "@" + k.Name).FirstOrDefault(SoapEnums.ContainsKey),
+						Types.TryGetValue(p.Name, out var t) ? t : p.Name));
 			}
 			else if (value is JArray a)
 			{

@@ -11,13 +11,15 @@ namespace BackEnd.Tests
 	/// <summary>
 	/// Issue 25: the login and the company card through the older server generations, as a user
 	/// runs them: Launcher.exe against the CRM server stand-in reporting that generation, so that
-	/// NetserverHelper.Setup takes its SOAP wrappers and every call goes to its .svc services.
+	/// NetserverHelper.Setup takes its 8.0/8.2 SOAP wrappers or (8.4) the WCF agents built by
+	/// ClassFactory, and every call goes to its .svc services.
 	/// </summary>
 	public class GenerationJobTests
 	{
 		[Theory]
 		[InlineData("Services80")]
 		[InlineData("Services82")]
+		[InlineData("Services84")]
 		public void LoginReachesTheHomeScreenAndOpensTheCompanyCard(string generation)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
