@@ -116,6 +116,8 @@ namespace CrmServer
 				if (ticket != null)
 					answer.Add(Xml(ns, "Response", _tickets[ticket]["principal"], op, Types[op]), new XElement(ns + "Credentials", new XElement(ns + "Ticket", ticket)));
 				answer.Add(new XElement(ns + "AuthenticationSucceeded", ticket != null ? "true" : "false"));
+				if (ticket == null)
+					return Soap(ns, answer, "Authentication failed", "ZenreTix.Exceptions.SoAuthenticationException");
 			}
 			else
 			{
@@ -123,14 +125,14 @@ namespace CrmServer
 				JObject user;
 				Func<Call, object> handler;
 				if (ticket == null || !_tickets.TryGetValue(ticket, out user))
-					return Fault(ns, "Unauthorized", ref status);
+					return Soap(ns, answer, "Unauthorized", "ZenreTix.Exceptions.SoSessionException");
 				if (!Handlers.TryGetValue(service + "/" + op, out handler))
 					return Fault(ns, "No such call: " + service + "/" + op, ref status);
 				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = args, Me = (int)user["principal"]["AssociateId"], User = user });
 				if (result is JToken token && result != NotFound)
 					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op, Types.TryGetValue(op, out var type) ? type : null));
 			}
-			return Soap(ns, answer, true);
+			return Soap(ns, answer);
 		}
 
 		private string FileVersion
@@ -138,17 +140,20 @@ namespace CrmServer
 			get { return "8." + Generation.Substring(9, 1) + ".7000.0"; }
 		}
 
-		private static string Soap(XNamespace ns, XElement body, bool succeeded)
+		/// <summary>The answer; a failure goes in the headers (Succeeded false and its ExceptionInfo), as the wrappers read it.</summary>
+		private static string Soap(XNamespace ns, XElement body, string failure = null, string exceptionType = null)
 		{
-			return new XElement(Envelope + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Envelope),
-				new XElement(Envelope + "Header", new XElement(ns + "Succeeded", succeeded ? "true" : "false")),
+			var header = new XElement(Envelope + "Header", new XElement(ns + "Succeeded", failure == null ? "true" : "false"));
+			if (failure != null)
+				header.Add(new XElement(ns + "ExceptionInfo", new XElement(ns + "Message", failure), new XElement(ns + "ExceptionType", exceptionType)));
+			return new XElement(Envelope + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Envelope), header,
 				new XElement(Envelope + "Body", body)).ToString(SaveOptions.DisableFormatting);
 		}
 
 		private static string Fault(XNamespace ns, string message, ref int status)
 		{
 			status = 500;
-			return Soap(ns, new XElement(Envelope + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", message)), false);
+			return Soap(ns, new XElement(Envelope + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", message)), message);
 		}
 
 		/// <summary>An argument: text, an object of its elements, or an array of like items.</summary>

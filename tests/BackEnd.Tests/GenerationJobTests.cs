@@ -12,7 +12,8 @@ namespace BackEnd.Tests
 	/// Issue 25: the login and the company card through the older server generations, as a user
 	/// runs them: Launcher.exe against the CRM server stand-in reporting that generation, so that
 	/// NetserverHelper.Setup takes its 8.0/8.2 SOAP wrappers or (8.4) the WCF agents built by
-	/// ClassFactory, and every call goes to its .svc services.
+	/// ClassFactory, and every call goes to its .svc services; a wrong password first gets the
+	/// app's message.
 	/// </summary>
 	public class GenerationJobTests
 	{
@@ -35,13 +36,15 @@ namespace BackEnd.Tests
 			{
 				var screens = LoginJobTests.Launch(home,
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
-					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type wrong", "tap Navigate login",
+					"tap Navigate ok", "tap 300 1059", "clear", "type anna-pw", "tap Navigate login",
 					"wait", "open soprotocol://contacthome.contact?contact_id=2", "wait");
-				Assert.Contains("'HomeScreenTopPage'", screens[10]);
-				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[11]); // anna's meeting from the diary
-				Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[13]);
-				Assert.Contains("text \"Fjord Fisk AS\"", screens[13]);
-				Assert.Contains("text \"Company category:\"", screens[13]); // its details
+				Assert.Contains("'AlertTextWidget' \"Authentication failed\"", screens[10]);
+				Assert.Contains("'HomeScreenTopPage'", screens[15]);
+				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[16]); // anna's meeting from the diary
+				Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[18]);
+				Assert.Contains("text \"Fjord Fisk AS\"", screens[18]);
+				Assert.Contains("text \"Company category:\"", screens[18]); // its details
 				Assert.Contains("POST /" + generation + "/Contact.svc 200", log.ToString());
 				Assert.DoesNotContain("/api/v1/", log.ToString());
 			}

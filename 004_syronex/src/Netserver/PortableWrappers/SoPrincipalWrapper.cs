@@ -51,8 +51,8 @@ namespace Netserver.PortableWrappers
             return CreateTask(() =>
             {
                 var authResponse = this.principalService.AuthenticateUsernamePassword(username, password);
-                // A failed sign-in gives a task result of null instead of an exception, so callers
-                // must test for null.
+                // A failed sign-in gives a task result of null instead of an exception; the
+                // delegate hears of it with no ticket and no principal, as the REST wrapper's does.
                 if (authResponse.AuthenticationSucceeded) {
                     // Raise credentials available event: allow all other wrappers to get the auth data
                     if (OnAuthenticatedDelegate != null) {
@@ -62,6 +62,7 @@ namespace Netserver.PortableWrappers
                     }
                     return authResponse.Response;
                 } else {
+                    OnAuthenticatedDelegate?.Invoke(null, null);
                     return null;
                 }
             });
