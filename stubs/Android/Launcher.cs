@@ -121,7 +121,8 @@ namespace Android.App
 
         static string Describe(View v) =>
             v.GetType().Name + (string.IsNullOrEmpty(v.ContentDescription) ? "" : " '" + v.ContentDescription + "'") +
-            (v is Android.Widget.TextView t && t.Text.Length > 0 ? " \"" + t.ShownText + "\"" : "") + (v is Android.Webkit.WebView w ? " " + w.Url : "");
+            (v is Android.Widget.TextView t && t.Text.Length > 0 ? " \"" + t.ShownText + "\"" : "") +
+            (v is Android.Webkit.WebView w ? " " + w.Url + (w.LoadedData != null ? " <" + w.LoadedData + ">" : "") : "");
 
         static void ListViews(View v, int x, int y, List<string> lines)
         {

@@ -117,7 +117,7 @@ namespace CrmServer
 			var to = ((mail["To"] as JArray) ?? new JArray()).FirstOrDefault();
 			var document = Save("Document", new JObject
 			{
-				["Header"] = mail["Subject"], ["Name"] = mail["Subject"], ["Date"] = Now, ["Type"] = 4, ["Associate"] = Associate(me),
+				["Header"] = mail["Subject"], ["Name"] = mail["Subject"] + ".somail", ["Date"] = Now, ["Type"] = 4, ["Associate"] = Associate(me),
 				["Contact"] = (int?)to?["ContactId"] > 0 ? Contact((int)to["ContactId"]) : null, ["Person"] = (int?)to?["PersonId"] > 0 ? Person((int)to["PersonId"]) : null,
 				["IsMail"] = true,
 			}, me);

@@ -1269,7 +1269,8 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// Opens the screen of the person, company, project, sale or appointment a list row stands for.
+        /// Opens the screen of the person, company, project, sale, appointment or document (a mail in
+        /// the mail screen) a list row stands for.
         /// </summary>
         public virtual bool openListContent(ThreeLinerContent content)
         {
@@ -1299,6 +1300,11 @@ namespace syronex.pocket.gui
                 NewAppointmentScreen screen = new NewAppointmentScreen(false, appointment.AppointmentId);
                 screen.setPageReplacesPrevious(false);
                 screen.show(this);
+                return true;
+            }
+            if (source is syronex.pocket.common.services.carriers.DocumentEx document)
+            {
+                (DocumentHelper.IsEmail(document) ? new syronex.pocket.gui.mail.NewViewMailScreen(document.DocumentId) : (Logic)DocumentHelper.CreateDocumentScreen(false, document.DocumentId)).show(this);
                 return true;
             }
             return false;

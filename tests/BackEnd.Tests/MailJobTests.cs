@@ -1,0 +1,29 @@
+using System.Linq;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// Issue 20's e-mail jobs through Launcher.exe against the CRM server stand-in, whose mails are
+	/// archived mail documents (DocumentJobTests.Run: a fresh server and anna's login).
+	/// </summary>
+	public class MailJobTests
+	{
+		/// <summary>
+		/// Kari's person card lists her documents, her archived mail among them; a tap on the mail
+		/// opens it in the mail screen: sender, recipient, subject and body from the server.
+		/// </summary>
+		[Fact]
+		public void AMailInAPersonsDocumentsOpensInTheMailScreen()
+		{
+			var screens = DocumentJobTests.Run("open soprotocol://person?person_id=3", "tap 240 475", "wait", "tap Re: Offer for boats", "wait");
+			Assert.Contains("text \"Offer for boats\"", screens[2]);
+			var mail = screens.Last();
+			Assert.Contains("view SOPageContainer 'NewViewMailScreen'", mail);
+			Assert.Contains("'from#LabelledTextValue' \"Kari Nordmann - Fjord Fisk AS\"", mail);
+			Assert.Contains("'to#LabelledTextValue' \"Anna Berg\"", mail);
+			Assert.Contains("'subject' \"Re: Offer for boats\"", mail);
+			Assert.Contains("Thank you, Anna. We take both boats.>", mail);
+		}
+	}
+}
