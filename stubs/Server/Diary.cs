@@ -54,7 +54,7 @@ namespace CrmServer
 				int type = Math.Max(0, Array.IndexOf(TaskTypes, c.Str("Type")));
 				entity["Task"] = Table("TaskListItem").FirstOrDefault(t => (int)t["Type"] == type)?.DeepClone();
 				entity["Type"] = type == 6 ? 2 : 1; // a to-do goes in the checklist, the others in the diary
-				return Expand(entity);
+				return Rights(c, "Appointment", Expand(entity));
 			};
 			h["Appointment/Save"] = c => Expand(SaveAppointment((JObject)c["AppointmentEntity"], c.Me));
 			h["Appointment/Delete"] = c =>

@@ -91,5 +91,22 @@ namespace BackEnd.Tests
 			Assert.Contains("'DiaryWeekScreen'", screens[10]);
 			Assert.Contains("'DiaryDayPage - " + tomorrow.Day + " " + tomorrow.DayOfWeek + "'", screens[10]);
 		}
+
+		/// <summary>
+		/// A new appointment from the app's own link (the new-appointment shortcut): saved without
+		/// its description, which the server's field rights mark mandatory, it gets the app's
+		/// message; with one typed in it is saved and the checklist lists it today.
+		/// </summary>
+		[Fact]
+		public void ANewAppointmentNeedsItsDescriptionAndOnceSavedStandsInTheDiary()
+		{
+			var screens = AfterLogin("anna", "wait", "open soprotocol://diaryhome.day?newappointment", "wait", "tap Navigate save", "wait",
+				"tap Navigate ok", "tap 360 416", "type Lunch with Kari", "tap Navigate save", "wait", "tap 240 44", "wait", "wait");
+			Assert.Contains("'NewAppointmentScreen'", screens[3]);
+			Assert.Contains("'AlertTextWidget' \"Description Alert empty field\"", screens[5]);
+			Assert.Contains("'Description_multitap' \"Lunch with Kari\"", screens[8]);
+			Assert.DoesNotContain("'NewAppointmentScreen'", screens[10]);
+			Assert.Contains("'AppointmentThreeLiner_Date' \"Today\"", screens[13]);
+		}
 	}
 }
