@@ -68,23 +68,27 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The startup screen chosen in the display settings (Contacts, while the diary was the
-		/// last one shown) is saved, and the next start opens the home screen on it; the display
-		/// settings show it again. Cancel leaves a change unsaved.
+		/// last one shown) and the 12-hour clock chosen in the system settings are saved: the next
+		/// start opens the home screen on Contacts, and both settings show them again. Cancel
+		/// leaves a change unsaved.
 		/// </summary>
 		[Fact]
-		public void TheStartupScreenChosenInTheDisplaySettingsIsKeptAcrossARestart()
+		public void TheDisplayAndSystemSettingsAreKeptAcrossARestart()
 		{
 			WithServer((server, log, home, login) =>
 			{
-				var display = new[] { "tap Display settings", "tap Last visited", "wait" };
-				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(display).Concat(new[] { "tap Contacts", "tap Navigate save" })
-					.Concat(display).Concat(new[] { "tap Sale", "tap Navigate cancel" }).ToArray());
+				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(new[] {
+					"tap Display settings", "tap Last visited", "wait", "tap Contacts", "tap Navigate save",
+					"tap Display settings", "tap Contacts", "wait", "tap Sale", "tap Navigate cancel",
+					"tap System settings", "tap 24", "wait", "tap 12", "tap Navigate save" }).ToArray());
 				Assert.Contains("'homeScreen#LabelledTextValue' \"Contacts\"", screens[login.Length + 6]);
-				Assert.Contains("'SettingsScreen'", screens[screens.Length - 1]);
+				Assert.Contains("'homeScreen#LabelledTextValue' \"Sale\"", screens[login.Length + 11]);
+				Assert.Contains("'SettingsScreen'", screens[login.Length + 12]);
 
-				screens = LoginJobTests.Launch(home, new[] { "wait" }.Concat(Settings).Concat(new[] { "tap Display settings" }).ToArray());
+				screens = LoginJobTests.Launch(home, new[] { "wait" }.Concat(Settings).Concat(new[] { "tap Display settings", "back", "tap System settings" }).ToArray());
 				Assert.Contains("'MainContactTabPage'", screens[1]);
-				Assert.Contains("'homeScreen#LabelledTextValue' \"Contacts\"", screens[screens.Length - 1]);
+				Assert.Contains("'homeScreen#LabelledTextValue' \"Contacts\"", screens[4]);
+				Assert.Contains("'clock#LabelledTextValue' \"12\"", screens[6]);
 			});
 		}
 
@@ -112,8 +116,9 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// The settings open the tips settings; in debug mode the About screen shows the server's
-		/// version and opens the service versions (the client's and, from its
+		/// The settings open the push notification settings (the app's message: this device has no
+		/// tags on the server) and the tips settings; in debug mode the About screen shows the
+		/// server's version and opens the service versions (the client's and, from its
 		/// /Remote/ServiceVersion.xml, the server's, with the one in use) and, through the debug
 		/// screen, the debug log; the My Day settings show the widget's server; Reset feedbacks
 		/// clears the feedback counts with the app's message.
@@ -123,13 +128,14 @@ namespace BackEnd.Tests
 		{
 			WithServer((server, log, home, login) =>
 			{
-				var tips = new[] { "tap Didyouknow settings label", "wait", "back" };
+				var tips = new[] { "tap Push notification settings", "wait", "back", "tap Didyouknow settings label", "wait", "back" };
 				var about = new[] { "swipe 360 1000 360 400", "tap Config about weldevel", "tap Service version information", "back" };
 				var debugLog = Enumerable.Repeat("tap WeldeVel v1", 6).Concat(new[] { "tap Debug logging", "back", "back", "back" });
 				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(tips).Concat(DebugMode).Concat(about).Concat(debugLog)
 					.Concat(new[] { "swipe 360 1000 360 400", "tap MyDay settings", "wait", "back", "tap Reset feedbacks", "wait" }).ToArray());
 				int at = login.Length + Settings.Length;
-				Assert.Contains("text \"Tips and help heading\"", screens[at + 2]);
+				Assert.Contains("'statusText' \"Your Personal CRM server has no notification settings.", screens[at + 2]);
+				Assert.Contains("text \"Tips and help heading\"", screens[at + 5]);
 				at += tips.Length + DebugMode.Length;
 				Assert.Contains("'serverVersion#LabelledTextValue' \"9.2.9000.1000\"", screens[at + 2]);
 				Assert.Contains("text \"NetServer versions\"", screens[at + 3]);
