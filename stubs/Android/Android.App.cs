@@ -127,11 +127,28 @@ namespace Android.App
             var type = intent.Component?.ManagedType;
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
             {
+                if (intent.Action == Intent.ActionGetContent && requestCode >= 0)
+                    _pick = (from as Activity, requestCode);
                 lock (UnhandledIntents)
                     UnhandledIntents.Add(intent);
                 return;
             }
             new Handler(Looper.MainLooper).Post(() => Launch(type, intent, from as Activity, requestCode));
+        }
+
+        static (Activity caller, int requestCode) _pick;
+
+        /// <summary>The gallery's answer to the last pick of content: the file, as the user chose
+        /// it there; false when no pick waits.</summary>
+        public static bool Pick(string path)
+        {
+            var (caller, requestCode) = _pick;
+            _pick = (null, 0);
+            if (caller == null)
+                return false;
+            var data = new Intent { Data = Android.Net.Uri.FromFile(new Java.IO.File(System.IO.Path.GetFullPath(path))) };
+            new Handler(Looper.MainLooper).Post(() => caller.DeliverResult(requestCode, Result.Ok, data));
+            return true;
         }
 
         static void Launch(Type type, Intent intent, Activity caller, int requestCode)

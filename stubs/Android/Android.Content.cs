@@ -171,9 +171,11 @@ namespace Android.Content
         public bool GetBooleanExtra(string name, bool defaultValue) => _extras == null ? defaultValue : _extras.GetBoolean(name, defaultValue);
         public bool HasExtra(string name) => _extras?.ContainsKey(name) == true;
 
-        /// <summary>The component that handles this intent: an explicit one, or null as no other
-        /// app is installed here.</summary>
-        public ComponentName ResolveActivity(PM.PackageManager pm) => Component;
+        /// <summary>The component that handles this intent: an explicit one, the gallery for a
+        /// pick of content (the launcher answers it, see Host.Pick), or null as no other app is
+        /// installed here.</summary>
+        public ComponentName ResolveActivity(PM.PackageManager pm) =>
+            Component ?? (Action == ActionGetContent ? new ComponentName("gallery", "pick") : null);
 
         public static Intent CreateChooser(Intent target, string title)
         {
@@ -403,7 +405,8 @@ namespace Android.Content.PM
     {
     }
 
-    /// <summary>Knows this app only: no other app and no camera are installed here.</summary>
+    /// <summary>Knows this app and a gallery (a pick of content, which the launcher answers): no
+    /// other app and no camera are installed here.</summary>
     public class PackageManager : Java.Lang.Object
     {
         public const string FeatureCamera = "android.hardware.camera";
@@ -415,7 +418,7 @@ namespace Android.Content.PM
             new ApplicationInfo { PackageName = packageName, TargetSdkVersion = Android.OS.BuildVersionCodes.P };
 
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags) =>
-            intent.Component == null ? new List<ResolveInfo>() : new List<ResolveInfo> { new ResolveInfo() };
+            intent.ResolveActivity(this) == null ? new List<ResolveInfo>() : new List<ResolveInfo> { new ResolveInfo() };
 
         public bool HasSystemFeature(string name) => false;
     }

@@ -1,8 +1,8 @@
 // Stand-in for Android.Graphics and Android.Graphics.Drawables of Mono.Android. A Canvas does not
 // rasterize: it records what is drawn on it (Canvas.Operations, in device coordinates, after
 // translation and clipping), so a launcher can print the screen. A Bitmap keeps its size and an
-// ARGB pixel array; Compress writes it as a PNG, and decoding reads the size of a PNG or JPEG
-// (the pixels of decoded images stay blank). Text is measured with fixed proportions of the text
+// ARGB pixel array; Compress writes it as a PNG, and decoding hands a PNG or JPEG on to
+// System.Drawing (Mono's libgdiplus) for its pixels. Text is measured with fixed proportions of the text
 // size. Called members only.
 using System;
 using System.Collections.Generic;
@@ -389,8 +389,6 @@ namespace Android.Graphics
             return true;
         }
 
-        internal static Bitmap Blank(int width, int height) => new Bitmap(width, height, Config.Argb8888);
-
         public sealed class Config : Java.Lang.Object
         {
             Config(string name) { Name = name; }
@@ -499,8 +497,8 @@ namespace Android.Graphics
             public Bitmap.Config InPreferredConfig { get; set; }
         }
 
-        /// <summary>A blank bitmap of the image's size (divided by the sample size), or null if the
-        /// data is no PNG or JPEG.</summary>
+        /// <summary>The image's pixels at its size divided by the sample size, or null if the data
+        /// is no PNG or JPEG.</summary>
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length, Options opts = null)
         {
             var size = data == null ? null : Png.ReadSize(data, offset, length);
@@ -515,7 +513,16 @@ namespace Android.Graphics
                 if (opts.InJustDecodeBounds)
                     return null;
             }
-            return Bitmap.Blank(w, h);
+            using (var image = new System.Drawing.Bitmap(new MemoryStream(data, offset, length)))
+            using (var scaled = new System.Drawing.Bitmap(image, w, h))
+            {
+                var bits = scaled.LockBits(new System.Drawing.Rectangle(0, 0, w, h), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+                var pixels = new int[w * h];
+                for (int row = 0; row < h; row++)
+                    System.Runtime.InteropServices.Marshal.Copy(bits.Scan0 + row * bits.Stride, pixels, row * w, w);
+                scaled.UnlockBits(bits);
+                return Bitmap.CreateBitmap(pixels, w, h, Bitmap.Config.Argb8888);
+            }
         }
 
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => DecodeByteArray(data, offset, length, null);
@@ -541,8 +548,14 @@ namespace Android.Graphics
 
         public static BitmapRegionDecoder NewInstance(byte[] data, int offset, int length, bool isShareable) => new BitmapRegionDecoder(data, offset, length);
 
-        public Bitmap DecodeRegion(Rect rect, BitmapFactory.Options options) =>
-            BitmapFactory.DecodeByteArray(_data, _offset, _length) == null ? null : Bitmap.Blank(Math.Max(1, rect.Width()), Math.Max(1, rect.Height()));
+        public Bitmap DecodeRegion(Rect rect, BitmapFactory.Options options)
+        {
+            var image = BitmapFactory.DecodeByteArray(_data, _offset, _length);
+            if (image == null)
+                return null;
+            int x = Math.Max(0, Math.Min(rect.Left, image.Width - 1)), y = Math.Max(0, Math.Min(rect.Top, image.Height - 1));
+            return Bitmap.CreateBitmap(image, x, y, Math.Max(1, Math.Min(rect.Width(), image.Width - x)), Math.Max(1, Math.Min(rect.Height(), image.Height - y)));
+        }
     }
 
     public enum Format

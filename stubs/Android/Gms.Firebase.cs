@@ -1,8 +1,8 @@
 // Stand-in for Google Play Services Vision (Android.Gms.Vision, .Barcodes) and Firebase
 // (Firebase.Iid, Firebase.Messaging). No camera and no Google services run here: a camera source
-// never delivers frames, the barcode detector finds nothing in a frame, the instance id has no
-// token until one is handed in (as the push service would), and messages arrive only when a
-// launcher or test hands them to the messaging service. Called members only.
+// never delivers frames, the barcode detector reads a QR code in a bitmap (handed on to ZXing.Net),
+// the instance id has no token until one is handed in (as the push service would), and messages
+// arrive only when a launcher or test hands them to the messaging service. Called members only.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -89,10 +89,26 @@ namespace Android.Gms.Vision.Barcodes
         public BarcodeFormat Format { get; set; }
     }
 
-    /// <summary>No decoder here: no barcode is found in any frame.</summary>
+    /// <summary>Finds a QR code in a frame's bitmap, handed on to ZXing.Net.</summary>
     public class BarcodeDetector : Android.Gms.Vision.Detector
     {
-        public override Android.Util.SparseArray Detect(Android.Gms.Vision.Frame frame) => new Android.Util.SparseArray();
+        public override Android.Util.SparseArray Detect(Android.Gms.Vision.Frame frame)
+        {
+            var found = new Android.Util.SparseArray();
+            var bitmap = frame.Bitmap;
+            if (bitmap == null)
+                return found;
+            var pixels = new int[bitmap.Width * bitmap.Height];
+            bitmap.GetPixels(pixels, 0, bitmap.Width, 0, 0, bitmap.Width, bitmap.Height);
+            var bytes = new byte[pixels.Length * 4];
+            Buffer.BlockCopy(pixels, 0, bytes, 0, bytes.Length);
+            var reader = new ZXing.BarcodeReaderGeneric();
+            reader.Options.PossibleFormats = new[] { ZXing.BarcodeFormat.QR_CODE };
+            var result = reader.Decode(new ZXing.RGBLuminanceSource(bytes, bitmap.Width, bitmap.Height, ZXing.RGBLuminanceSource.BitmapFormat.BGRA32));
+            if (result != null)
+                found.Put(0, new Barcode { RawValue = result.Text, DisplayValue = result.Text, Format = BarcodeFormat.QrCode });
+            return found;
+        }
 
         public class Builder : Java.Lang.Object
         {

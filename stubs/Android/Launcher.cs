@@ -1,9 +1,9 @@
 // The host's part of the Android stand-in: what the phone does to run the app, and no more. It
 // starts the activity marked MainLauncher on a window of the given size, runs the main looper,
 // and takes typed input (a tap at a point or on a shown text, typing into the focused field,
-// back, opening a link as an intent, another app's intent for a result), printing what the
-// screen shows after each step: the texts drawn and the views shown. stubs/Android/Launcher/
-// builds it as Launcher.exe.
+// back, opening a link as an intent, another app's intent for a result, allowing a permission,
+// picking a file in the gallery), printing what the screen shows after each step: the texts
+// drawn and the views shown. stubs/Android/Launcher/ builds it as Launcher.exe.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -310,11 +310,19 @@ namespace Android.App
                     if (!(arg.StartsWith("intent:") ? StartForResult(arg, output) : Open(arg)))
                         output.WriteLine("no activity opens \"" + arg + "\"");
                     break;
+                case "grant":
+                    Host.GrantedPermissions.Add(arg);
+                    break;
+                case "pick":
+                    if (!Host.Pick(arg))
+                        output.WriteLine("no pick of content waits");
+                    Settle();
+                    break;
                 case "wait":
                     Settle();
                     break;
                 default:
-                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | wait | quit");
+                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | grant PERMISSION | pick FILE | wait | quit");
                     return true;
             }
             output.WriteLine(Screen());

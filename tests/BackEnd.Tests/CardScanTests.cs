@@ -110,5 +110,54 @@ namespace BackEnd.Tests
 			Assert.Equal("+47 91234567", parser.GetValue(FieldType.MobilePhone));
 			Assert.Equal("+47 22334455", parser.GetValue(FieldType.DirectPhone));
 		}
+
+		/// <summary>The app's settings as a new install has them (ApplicationSetting keeps one
+		/// instance a process; the launched app reads these from its RecordStore).</summary>
+		class NewSettings : ApplicationSetting { }
+
+		/// <summary>
+		/// The scan from the program's start, through the launcher: the contacts tab's task menu
+		/// offers it; without the gallery permission the app says so, with it the gallery's
+		/// picture goes to the scanning service, which the app's CentralServicesURL setting points
+		/// at, and the person read from it is saved and shown; a card's QR code gives its vCard.
+		/// </summary>
+		[Fact]
+		public void AScannedCardFromTheGalleryBecomesANewPerson()
+		{
+			new NewSettings { CentralServicesURL = scan.Url }.Save();
+			var picture = Path.Combine(folder, "card.png");
+			using (var file = File.Create(picture))
+				Card("Per Hansen", "Sales Manager", "Fjord Fisk AS", "per.hansen@fjordfisk.no", "Mobile: +47 91234567").CopyTo(file);
+			// A card that carries its vCard as a QR code.
+			var qr = Path.Combine(folder, "qr.png");
+			var code = new ZXing.BarcodeWriterPixelData { Format = ZXing.BarcodeFormat.QR_CODE, Options = { Width = 400, Height = 400 } }.Write(
+				"BEGIN:VCARD\nVERSION:3.0\nN:Lie;Eva\nORG:Fjord Fisk AS\nTITLE:Buyer\nEMAIL:eva.lie@fjordfisk.no\nTEL;TYPE=CELL:+47 99887766\nEND:VCARD");
+			using (var bitmap = new Bitmap(code.Width, code.Height, PixelFormat.Format32bppRgb))
+			{
+				var bits = bitmap.LockBits(new Rectangle(0, 0, code.Width, code.Height), ImageLockMode.WriteOnly, PixelFormat.Format32bppRgb);
+				System.Runtime.InteropServices.Marshal.Copy(code.Pixels, 0, bits.Scan0, code.Pixels.Length);
+				bitmap.UnlockBits(bits);
+				bitmap.Save(qr, ImageFormat.Png);
+			}
+			var denied = LoginJobTests.Launch(folder,
+				"tap On premises crm", "tap https://", "clear", "type " + crm.Url, "tap Navigate login",
+				"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap 600 1133", "tap Navigate login", "tap Navigate close",
+				"tap 48 44", "tap Company and person", "tap 50 1240", "tap Scan business card");
+			Assert.Contains("text \"Gallery permission denied\"", denied[16]);
+
+			var screens = LoginJobTests.Launch(folder, "grant android.permission.READ_EXTERNAL_STORAGE", "tap 50 1240",
+				"tap Scan business card", "pick " + picture, "tap Businesscard add person to company 'Fjord Fisk AS'", "tap Navigate save");
+			Assert.Contains("text \"Per Hansen\"", screens[5]);
+			Assert.Contains("'NewPersonScreen'", screens[6]);
+			Assert.Contains("text \"Sales Manager\"", screens[6]);
+			Assert.Contains("text \"Fjord Fisk AS\"", screens[6]);
+
+			// The vCard of a card's QR code gives the fields as they are written.
+			var vcard = LoginJobTests.Launch(folder, "grant android.permission.READ_EXTERNAL_STORAGE", "tap 50 1240", "tap Scan business card", "pick " + qr,
+				"tap Businesscard add person to company 'Fjord Fisk AS'");
+			Assert.Contains("text \"Eva Lie\"", vcard[5]);
+			Assert.Contains("text \"eva.lie@fjordfisk.no\"", vcard[5]);
+			Assert.Contains("text \"+47 99887766\"", vcard[5]);
+		}
 	}
 }
