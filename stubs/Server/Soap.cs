@@ -187,7 +187,7 @@ namespace CrmServer
 			else if (value is JArray a)
 			{
 				foreach (var item in a)
-					e.Add(ItemNames.TryGetValue(property, out var n) ? Xml(ns, n, item, property) : item is JObject || item is JArray ? Xml(ns, name, item)
+					e.Add(ItemNames.TryGetValue(property, out var n) ? Xml(ns, n, item, item is JArray ? n : property) : item is JObject || item is JArray ? Xml(ns, name, item)
 						: Xml(Arrays, item.Type == JTokenType.Integer ? "int" : item.Type == JTokenType.Boolean ? "boolean" : "string", item));
 			}
 			else if (((JValue)value).Value == null)

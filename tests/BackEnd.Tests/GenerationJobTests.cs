@@ -44,6 +44,7 @@ namespace BackEnd.Tests
 				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[16]); // anna's meeting from the diary
 				Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[18]);
 				Assert.Contains("text \"Fjord Fisk AS\"", screens[18]);
+				Assert.Contains("text \"Bergen\"", screens[18]); // the city from its localized address
 				Assert.Contains("text \"Company category:\"", screens[18]); // its details
 				Assert.Contains("POST /" + generation + "/Contact.svc 200", log.ToString());
 				Assert.DoesNotContain("/api/v1/", log.ToString());
