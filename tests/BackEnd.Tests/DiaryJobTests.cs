@@ -108,5 +108,19 @@ namespace BackEnd.Tests
 			Assert.DoesNotContain("'NewAppointmentScreen'", screens[10]);
 			Assert.Contains("'AppointmentThreeLiner_Date' \"Today\"", screens[13]);
 		}
+
+		/// <summary>
+		/// The meeting's edit button opens it in edit mode; a new description typed in place is
+		/// saved, and the meeting opened again from the diary shows it.
+		/// </summary>
+		[Fact]
+		public void AnAppointmentIsEditedAndSaved()
+		{
+			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait", "tap 360 1239", "wait", "tap 300 418", "clear",
+				"type Meeting with Kari in Bergen", "tap Navigate save", "wait", "back", "wait", "tap Meeting", "wait");
+			Assert.Contains("'Button_Save' \"Navigate save\"", screens[5]);
+			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[5]);
+			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[14]);
+		}
 	}
 }
