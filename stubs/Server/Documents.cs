@@ -211,18 +211,23 @@ namespace CrmServer
 			}));
 			h["Dashboard/GetDashboardTile"] = c => (JToken)Find(Table("DashboardTile"), "DashboardTileId", c.QueryId) ?? NotFound;
 			h["Dashboard/GetDashboardTiles"] = c => new JArray(c.Ids("DashboardTileIds").Select(id => Find(Table("DashboardTile"), "DashboardTileId", id)).Where(t => t != null));
-			// A tile's data is its archive query (provider, columns, restrictions in the tile's Config) run now.
+			// A tile's data: each of the queries the client sends (Restrictions: the tile's Config Queries with
+			// its options filled in) run now on the archive provider and columns of the tile's Config.
 			h["Dashboard/GetDataWithSelection"] = c =>
 			{
 				var tile = Find(Table("DashboardTile"), "DashboardTileId", c.Int("DashboardTileId")) ?? throw new ArgumentException("No tile " + c.Int("DashboardTileId"));
 				var query = JObject.Parse((string)tile["Config"]);
 				var columns = (query["Columns"] as JArray);
-				var rows = Archive((string)query["ProviderName"], c.Me, columns, (query["Restriction"] as JArray), (query["SortOrder"] as JArray), null).ToList();
-				return new JArray(new JObject
+				return new JArray(JArray.Parse(c.Str("Restrictions") ?? "[{}]").Select(q =>
 				{
-					["Columns"] = new JArray(columns.Select(col => new JObject { ["Name"] = col, ["DisplayName"] = col })),
-					["Result"] = new JObject { ["Rows"] = new JArray(rows), ["RowCount"] = rows.Count },
-				});
+					var restrictions = new JArray(((q["restrictions"] as JArray) ?? new JArray()).Select(r => new JObject { ["Name"] = r["name"], ["Operator"] = r["operator"], ["Values"] = r["values"] }));
+					var rows = Archive((string)query["ProviderName"], c.Me, columns, restrictions, (query["SortOrder"] as JArray), null).ToList();
+					return new JObject
+					{
+						["Columns"] = new JArray(columns.Select(col => new JObject { ["Name"] = col, ["DisplayName"] = col })),
+						["Result"] = new JObject { ["Rows"] = new JArray(rows), ["RowCount"] = rows.Count },
+					};
+				}));
 			};
 		}
 	}

@@ -1186,8 +1186,7 @@ namespace syronex.pocket.gui
 
         /// <summary>
         /// A row of a list goes to listClickAction, any other event to clickAction; a widget's
-        /// click comes as WIDGET_CLICKED (a button menu's as DEFAULT_WIDGET_MENU_TASK) with the
-        /// widget's name as its value.
+        /// click comes as WIDGET_CLICKED with the widget's name as its value.
         /// </summary>
         public override bool eventActivate(object sender, string name, object value)
         {
@@ -1206,7 +1205,7 @@ namespace syronex.pocket.gui
             {
                 return false;
             }
-            return clickAction(sender, (name == Properties.WIDGET_CLICKED || name == Properties.DEFAULT_WIDGET_MENU_TASK) && value is string clicked ? clicked : name);
+            return clickAction(sender, name == Properties.WIDGET_CLICKED && value is string clicked ? clicked : name);
         }
 
         /// <summary>
@@ -1269,8 +1268,8 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// Opens the screen of the person, company, project, sale, appointment or document (a mail in
-        /// the mail screen) a list row stands for.
+        /// Opens the screen of the person, company, project, sale, dashboard tile, appointment or
+        /// document (a mail in the mail screen) a list row stands for.
         /// </summary>
         public virtual bool openListContent(ThreeLinerContent content)
         {
@@ -1293,6 +1292,11 @@ namespace syronex.pocket.gui
             if (source is Sale sale)
             {
                 OpenSaleScreen(sale);
+                return true;
+            }
+            if (source is DashboardTile tile)
+            {
+                new dashboard.DashboardTileScreen(tile).show(this);
                 return true;
             }
             if (source is Appointment appointment)

@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// Issue 21's dashboard jobs through Launcher.exe against the CRM server stand-in, as in
+	/// LoginJobTests.
+	/// </summary>
+	public class DashboardJobTests
+	{
+		/// <summary>
+		/// The home screen's Dashboard tab finds the server's tile "My open sales" (a list tile);
+		/// tapping it shows anna's open sales with their dates and amounts from the tile's query
+		/// (Dashboard/GetDataWithSelection), its star makes it a favourite, and the Favorites tab
+		/// lists it.
+		/// </summary>
+		[Fact]
+		public void AListTileShowsItsQuerysRowsAndItsStarPutsItInTheFavourites()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "dashboard-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home,
+					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"tap 48 44", "tap 100 487", "tap 300 129", "tap 639 129", "wait", "tap My open sales", "wait", "wait",
+					"tap 660 85", "wait", "tap 660 1239", "wait", "tap 240 44", "wait", "wait");
+				var tile = screens[19];
+				Assert.Contains("view SOPageContainer 'DashboardTileScreen'", tile);
+				Assert.Contains("text \"Boats\" at 126,", tile);
+				Assert.Contains("text \"120000\"", tile);
+				Assert.Contains("text \"Nets\" at 126,", tile);
+				Assert.DoesNotContain("Ropes", tile); // the sold sale
+				Assert.Contains("view SOImageView 'header_favorite_star_on'", screens[21]);
+				Assert.Contains("view SOPageContainer 'DashboardFavoriteScreen'", screens[26]);
+				Assert.Contains("text \"My open sales\" at 124,", screens[26]);
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+	}
+}
