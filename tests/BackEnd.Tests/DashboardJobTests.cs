@@ -52,5 +52,39 @@ namespace BackEnd.Tests
 				Directory.Delete(home, true);
 			}
 		}
+
+		/// <summary>
+		/// The other tile types from the server's data: a big number (the first row of its query,
+		/// anna's largest open sale), a web tile (its URL in the web view) and a chart (its chart
+		/// page in the web view; the chart itself is drawn by the page's script).
+		/// </summary>
+		[Fact]
+		public void BigNumberWebAndChartTilesShowTheirData()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Start(port);
+			var home = Path.Combine(Path.GetTempPath(), "dashboard-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home,
+					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"tap 48 44", "tap 100 487", "tap 300 129", "tap 639 129", "wait", "tap Largest open sale", "wait", "wait",
+					"tap 660 1239", "wait", "tap Company news", "wait", "tap 660 1239", "wait", "tap Open sales by amount", "wait", "wait");
+				Assert.Contains("text \"120,000\"", screens[19]);
+				Assert.Contains("view SOWebView 'DashboardWeb' http://intranet.example/dashboard ", screens[22]);
+				Assert.Contains("view SOWebView 'DashboardTileCart'", screens[28]);
+			}
+			finally
+			{
+				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
 	}
 }
