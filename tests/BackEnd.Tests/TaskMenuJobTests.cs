@@ -15,10 +15,10 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// The home screen's task button (footer, bottom left) opens the home screen's task menu
 		/// above the footer, with the entries of the home screen and its diary tab; Settings opens
-		/// the settings screen.
+		/// the settings screen, Logout logs out after asking.
 		/// </summary>
 		[Fact]
-		public void TheHomeScreensTaskButtonShowsItsTaskMenuAndSettingsOpens()
+		public void TheHomeScreensTaskButtonShowsItsTaskMenuWhoseEntriesOpenSettingsAndLogOut()
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -33,7 +33,7 @@ namespace BackEnd.Tests
 				var screens = LoginJobTests.Launch(home,
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
 					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
-					"tap 50 1240", "tap Settings");
+					"tap 50 1240", "tap Settings", "tap 660 1239", "tap 50 1240", "tap Logout", "wait", "tap Yes", "wait");
 				var menu = screens[12];
 				Assert.Contains("view SOPageContainer 'taskmenu' [0,0 720x1280]", menu);
 				Assert.Contains("view SOButton 'settings' \"Settings\"", menu);
@@ -41,6 +41,9 @@ namespace BackEnd.Tests
 				Assert.Contains("view SOButton 'newappointment' \"New appointment\"", menu);
 				Assert.Contains("view SOImageView 'menuArrow' [45,1142 54x54]", menu); // above the footer
 				Assert.Contains("view SOPageContainer 'SettingsScreen'", screens[13]);
+				// Back on the home screen, the menu's Logout asks first and then logs out.
+				Assert.Contains("view SOTextLabel 'AlertTextWidget' \"Alert logout\"", screens[17]);
+				Assert.Contains("view SOPageContainer 'LoginScreenPage'", screens[19]);
 			}
 			finally
 			{

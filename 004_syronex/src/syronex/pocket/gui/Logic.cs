@@ -1205,7 +1205,10 @@ namespace syronex.pocket.gui
             {
                 return false;
             }
-            return clickAction(sender, name == Properties.WIDGET_CLICKED && value is string clicked ? clicked : name);
+            // A task menu entry goes to the innermost tab (TabScreen.showTaskMenu); what it leaves
+            // is for the screens it is embedded in, the menu's own.
+            return clickAction(sender, name == Properties.WIDGET_CLICKED && value is string clicked ? clicked : name)
+                || (sender is SOTaskMenuEntry && owner != null && owner.eventActivate(sender, name, value));
         }
 
         /// <summary>
