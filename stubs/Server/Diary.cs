@@ -122,8 +122,8 @@ namespace CrmServer
 				var stages = MdoList("SaleStage", "saletype_id=" + Ref(sale, "SaleType", "Id")).Select(s => (int)s["Id"]).ToList();
 				int at = stages.IndexOf(Ref(sale, "Rating", "Id"));
 				if (c["IncludeCurrentStage"]?.Value<bool>() == true && at >= 0)
-					return stages[at];
-				return at + 1 < stages.Count ? stages[at + 1] : 0;
+					return (JToken)stages[at];
+				return (JToken)(at + 1 < stages.Count ? stages[at + 1] : 0);
 			};
 			h["Sale/GetSummaryByAssociate"] = c => Summary(Table("Sale").Cast<JObject>().Where(s => Ref(s, "Associate") == c.Int("AssociateId")), c);
 			h["Sale/GetSummaryByGroup"] = c => Summary(Table("Sale").Cast<JObject>().Where(s => (int?)Associate(Ref(s, "Associate"))?["GroupIdx"] == c.Int("GroupId")), c);

@@ -81,6 +81,26 @@ namespace BackEnd.Tests
 			Assert.Contains("'title' \"Two boats\"", screens[30]);
 		}
 
+		/// <summary>
+		/// The sale card's stage action (SaleModel.MoveToNextStage, MoveToPreviousStage, setAsSold): Boats
+		/// moves from Offer to Negotiation, its last stage (no next stage is offered then), back to Offer,
+		/// and is set as sold.
+		/// </summary>
+		[Fact]
+		public void ASaleMovesToTheNextAndPreviousStageAndIsSetAsSold()
+		{
+			// The stage action is the last of the card's header actions.
+			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 12/20", "wait",
+				"tap 604 387", "tap Taskmenu move sale to next stage", "wait", "tap 604 387", "wait", "tap Taskmenu move sale to previous stage", "wait",
+				"tap 604 387", "wait", "tap Set as sold", "wait");
+			Assert.Contains("view SOPageContainer 'stage#3'", screens[20]);
+			Assert.DoesNotContain("'stage#2'", screens[20]);
+			Assert.DoesNotContain("'moveToNextStage'", screens[22]);
+			Assert.Contains("view SOButton 'moveToPreviousStage'", screens[22]);
+			Assert.Contains("view SOPageContainer 'stage#2'", screens[24]);
+			Assert.Contains("'Status#LabelledTextValue' \"Sold\"", screens[28]);
+		}
+
 		/// <summary>The licence gate: bjorn (mobile licence only) gets no Sales tab on the home screen's navigator.</summary>
 		[Fact]
 		public void AUserWithoutTheSaleLicenceGetsNoSalesTab()
