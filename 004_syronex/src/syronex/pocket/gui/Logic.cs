@@ -1517,9 +1517,13 @@ namespace syronex.pocket.gui
             }
         }
 
+        /// <summary>
+        /// A change made through another screen's model (a save) refreshes the screens that listen
+        /// to its type or show data of their own model of that type (a list behind the edited card).
+        /// </summary>
         public virtual void RefreshViewsDependentOnModel(Model notifier, int responseType)
         {
-            if (IsListeningTo(notifier))
+            if (IsListeningTo(notifier) || models.Any(model => model.GetType() == notifier?.GetType()))
             {
                 RefreshDataNeeded = true;
                 updateNeeded();

@@ -1,0 +1,47 @@
+using Xunit;
+
+namespace BackEnd.Tests
+{
+	/// <summary>
+	/// Issue 19's project jobs through Launcher.exe against the CRM server stand-in (SalesJobTests.AfterLogin);
+	/// anna holds the project licence.
+	/// </summary>
+	public class ProjectJobTests
+	{
+		/// <summary>
+		/// The home navigator's Project tab lists anna's open project from the server (data.json: New office,
+		/// in progress); a tap opens its card with the status stages, and the members tab lists its member.
+		/// </summary>
+		[Fact]
+		public void TheProjectListOpensTheProjectCardWithItsMembers()
+		{
+			// The project tab bar: my open projects at x 336; the card's tabs: details at x 48, members at 144.
+			var screens = SalesJobTests.AfterLogin("anna", "tap 48 44", "tap Project", "wait", "tap 336 44", "wait", "wait",
+				"tap New office", "wait", "tap 144 502", "wait", "tap 48 502", "wait");
+			Assert.Contains("'projectName' \"New office\"", screens[17]);
+			Assert.Contains("'projectStatus' \"In progress\"", screens[17]);
+			Assert.Contains("view SOPageContainer 'NewProjectScreen'", screens[19]);
+			Assert.Contains("text \"Done\"", screens[19]); // the next status on the stage bar
+			Assert.Contains("'person' \"Kari Nordmann\"", screens[21]);
+			Assert.Contains("'function' \"Member\"", screens[21]);
+			Assert.Contains("view SOButton 'edit'", screens[23]);
+		}
+
+		/// <summary>
+		/// The card's edit button opens NewEditProjectScreen; an emptied name gets the app's message for a
+		/// mandatory field, a new name is saved, and the project list behind the card shows it (the save
+		/// through the edit screen's model refreshes the list's model of the same type).
+		/// </summary>
+		[Fact]
+		public void AProjectIsEditedAndSavedAndAnEmptyNameGetsTheAppsMessage()
+		{
+			var screens = SalesJobTests.AfterLogin("anna", "tap 48 44", "tap Project", "wait", "tap 336 44", "wait", "wait",
+				"tap New office", "wait", "tap 144 502", "wait", "tap 48 502", "wait", "tap 360 1239", "wait",
+				"tap 360 279", "clear", "tap Navigate save", "tap Navigate ok", "type New head office", "tap Navigate save", "wait",
+				"back", "wait", "tap New head office", "wait");
+			Assert.Contains("'AlertTextWidget' \"Project name Alert empty field\"", screens[28]);
+			Assert.Contains("'projectName' \"New head office\"", screens[34]);
+			Assert.Contains("'name' \"New head office\"", screens[36]);
+		}
+	}
+}
