@@ -150,7 +150,8 @@ namespace CrmServer
 						row.Hints["saleType"] = "saletype_id=" + Ref(s, "SaleType", "Id");
 						row.Columns["userGroup"] = Associate(Ref(s, "Associate", "AssociateId"))?["GroupIdx"];
 						row.Columns["date"] = s["Saledate"];
-						row.Columns["nextDueDate"] = s["NextDueDate"] ?? s["Saledate"];
+						// A sale saved by the client carries an unset next due date (year 1): the sale date stands for it.
+						row.Columns["nextDueDate"] = Date(s["NextDueDate"]).Year > 1 ? s["NextDueDate"] : s["Saledate"];
 						row.Columns["sale/heading"] = row.Columns["heading"] = s["Heading"];
 						row.Columns["stage"] = Str(s, "Rating.Value");
 						yield return row;

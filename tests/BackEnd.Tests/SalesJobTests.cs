@@ -101,13 +101,14 @@ namespace BackEnd.Tests
 			Assert.Contains("'Status#LabelledTextValue' \"Sold\"", screens[28]);
 		}
 
-		/// <summary>The licence gate: bjorn (mobile licence only) gets no Sales tab on the home screen's navigator.</summary>
+		/// <summary>The licence gates: bjorn (mobile licence only) gets no Sales and no Project tab on the home screen's navigator.</summary>
 		[Fact]
-		public void AUserWithoutTheSaleLicenceGetsNoSalesTab()
+		public void AUserWithoutTheSaleAndProjectLicencesGetsNoSalesOrProjectTab()
 		{
 			var screens = AfterLogin("bjorn", "tap 48 44", "wait");
 			Assert.Contains("'TabIconWidget#Contacts'", screens[13]);
 			Assert.DoesNotContain("'TabIconWidget#Sales'", screens[13]);
+			Assert.DoesNotContain("'TabIconWidget#Projects'", screens[13]);
 		}
 	}
 }
