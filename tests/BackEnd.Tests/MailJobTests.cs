@@ -25,5 +25,23 @@ namespace BackEnd.Tests
 			Assert.Contains("'subject' \"Re: Offer for boats\"", mail);
 			Assert.Contains("Thank you, Anna. We take both boats.>", mail);
 		}
+
+		/// <summary>
+		/// With the app's own mail client chosen in the mail settings (the phone has no mail app),
+		/// the document card's send-as-mail action opens a new mail to the document's person with
+		/// the document attached; sending goes through EMailAgent to the server with anna's mail
+		/// account (data.json) and the app says the message is sent.
+		/// </summary>
+		[Fact]
+		public void ADocumentIsSentAsAMailWithTheAppsOwnMailClient()
+		{
+			var screens = DocumentJobTests.Run("tap 50 1240", "tap Settings", "tap Config mailsettings", "tap System default", "tap ZenreTix",
+				"open soprotocol://document?document_id=1", "tap 360 275", "wait", "tap Navigate send", "wait");
+			Assert.Contains("text \"ZenreTix\"", screens[4]);
+			Assert.Contains("text \"New email\"", screens[7]);
+			Assert.Contains("text \"Kari Nordmann\"", screens[7]);
+			Assert.Contains("text \"offer.txt\"", screens[7]);
+			Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[9]);
+		}
 	}
 }
