@@ -55,5 +55,30 @@ namespace BackEnd.Tests
 			var file = intent.Split(' ')[4].Substring("content://pocketandroid.fileprovider/files".Length);
 			Assert.Equal("Dear Kari, here is our offer for two boats.\n", File.ReadAllText(file));
 		}
+
+		/// <summary>
+		/// The person card's image opens the person image screen; its gallery button (reading
+		/// storage allowed) asks the phone's gallery for a picture, and the picked file goes through
+		/// MainActivity's activity result to the crop screen.
+		/// </summary>
+		[Fact]
+		public void APersonImageFromTheGalleryReachesTheCropScreen()
+		{
+			var picture = Path.Combine(Path.GetTempPath(), "gallery-" + Guid.NewGuid().ToString("N") + ".png");
+			File.WriteAllBytes(picture, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAQAAAAECAIAAAAmkwkpAAAAEElEQVR4nGNocFCAIwbiOAByQw4BrIL1vQAAAABJRU5ErkJggg=="));
+			try
+			{
+				var screens = Run("grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3", "tap 360 90", "tap Add image from gallery", "pick " + picture);
+				Assert.Contains("'PersonImageTab'", screens[2]);
+				Assert.Contains("view SOButton 'chooseFromGallery' \"Add image from gallery\"", screens[2]);
+				Assert.Contains("intent android.intent.action.GET_CONTENT", screens[3]);
+				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[4]);
+				Assert.Contains("view SOImageView 'image' [0,0 720x1086]", screens[4]);
+			}
+			finally
+			{
+				File.Delete(picture);
+			}
+		}
 	}
 }
