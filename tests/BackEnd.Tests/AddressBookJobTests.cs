@@ -28,7 +28,7 @@ namespace BackEnd.Tests
 			try
 			{
 				var login = new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
-					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close" };
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close", "wait" };
 				return LoginJobTests.Launch(home, login.Concat(commands).ToArray()).Skip(login.Length + 1).ToArray();
 			}
 			finally
@@ -87,6 +87,21 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOImageView 'header_favorite_star_off'", screens[10]);
 			Assert.Contains("\"Favorites\"", screens[12]);
 			Assert.DoesNotContain("Fjord Fisk AS", screens[12]);
+		}
+
+		/// <summary>
+		/// The company card's edit: an emptied name (mandatory for the server stand-in's user) gets
+		/// the app's message and is not saved; a new name is saved and the card shows it.
+		/// </summary>
+		[Fact]
+		public void TheCompanyCardEditRefusesAnEmptyNameAndSavesANewOne()
+		{
+			var screens = AfterLogin("open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 360 1239", "wait",
+				"tap 300 279", "clear", "tap Navigate save", "tap Navigate ok", "tap 300 279", "type Fjord Fisk ASA", "tap Navigate save", "wait",
+				"open soprotocol://contacthome.contact?contact_id=1", "wait", "open soprotocol://contacthome.contact?contact_id=2", "wait");
+			Assert.Contains("view SOPageContainer 'NewEditContactScreen'", screens[3]);
+			Assert.Contains("text \"Company name Alert empty field\"", screens[6]);
+			Assert.Contains("view SOTextLabel 'contactname' \"Fjord Fisk ASA\"", screens[15]);
 		}
 	}
 }
