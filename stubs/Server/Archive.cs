@@ -227,6 +227,20 @@ namespace CrmServer
 								row.Columns[table.Key + "." + f.Name] = f.Value;
 							yield return row;
 						}
+					// The user groups' members (usergrouplink) with their persons, as the Colleagues page reads them.
+					foreach (JObject a in Table("Associate").Cast<JObject>().Where(a => (bool?)a["Deleted"] != true))
+					{
+						var p = Person((int)a["PersonId"]);
+						var row = new Row { Entity = "usergrouplink", Key = (int)a["AssociateId"], Source = new JObject() };
+						string link = "usergrouplink.assoc_id";
+						row.Columns["usergrouplink.usergroup_id"] = row.Columns[link + ".group_idx"] = a["GroupIdx"];
+						row.Columns[link] = a["AssociateId"];
+						row.Columns[link + ".name"] = a["Name"];
+						foreach (var f in new[] { ":PersonId", ".firstname:Firstname", ".middleName:MiddleName", ".lastname:Lastname", ".fullName:FullName", ".title:Title", ".retired:Retired", ".mrmrs:Mrmrs",
+							".position_idx.name:Position", ".mobile/formattedNumber:MobilePhone", ".emailAddress:Email", ".rank:Rank", ".contact_id:ContactId", ".contact_id.name:ContactName", ".contact_id.department:ContactDepartment" })
+							row.Columns[link + ".person_id" + f.Split(':')[0]] = p?[f.Split(':')[1]];
+						yield return row;
+					}
 					break;
 			}
 		}

@@ -103,5 +103,19 @@ namespace BackEnd.Tests
 			Assert.Contains("text \"Company name Alert empty field\"", screens[6]);
 			Assert.Contains("view SOTextLabel 'contactname' \"Fjord Fisk ASA\"", screens[15]);
 		}
+
+		/// <summary>
+		/// The contacts tab's Colleagues page lists the members of anna's user group with their
+		/// company and department, read from the server's archive (usergrouplink).
+		/// </summary>
+		[Fact]
+		public void TheColleaguesPageListsTheUserGroupsMembers()
+		{
+			var colleagues = AfterLogin("tap 48 44", "tap Company and person", "tap 336 44", "wait").Last();
+			Assert.Contains("view SOPageContainer 'Colleagues'", colleagues);
+			Assert.Contains("text \"Bjørn Dahl\"", colleagues);
+			Assert.Contains("text \"Olav Lie\"", colleagues);
+			Assert.Contains("text \"Stand-in AS\"", colleagues);
+		}
 	}
 }
