@@ -122,5 +122,21 @@ namespace BackEnd.Tests
 			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[5]);
 			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[14]);
 		}
+
+		/// <summary>
+		/// The meeting's task menu (the footer's task button) offers its delete, a footer menu item;
+		/// confirmed, the server deletes it: the diary and the checklist no longer list it.
+		/// </summary>
+		[Fact]
+		public void AnAppointmentIsDeletedFromItsTaskMenu()
+		{
+			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait", "tap 50 1240", "tap Appointment delete", "tap Yes", "wait",
+				"tap 240 44", "wait");
+			Assert.Contains("view SOButton 'delete' \"Appointment delete\"", screens[4]);
+			Assert.Contains("'AlertTextWidget' \"Alert delete appointment\"", screens[5]);
+			Assert.Contains("text \"Appointment no scheduled\"", screens[7]);
+			Assert.Contains("text \"To do\"", screens[9]);
+			Assert.DoesNotContain("'AppointmentThreeLiner_Type' \"Meeting\"", screens[9]);
+		}
 	}
 }

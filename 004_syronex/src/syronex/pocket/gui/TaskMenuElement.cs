@@ -259,9 +259,13 @@ namespace syronex.pocket.gui
 			return taskMenuElementType == 60;
 		}
 
+		/// <summary>
+		/// An item of the footer's menu (FOOTER_MENU_ITEM, e.g. a card's delete) is an entry of the
+		/// task menu that the footer's task button opens, as a TASK_MENU_ITEM_ALWAYS is.
+		/// </summary>
 		virtual public bool isTaskMenuElement()
 		{
-			return taskMenuElementType == TASK_MENU_ITEM_ALWAYS;
+			return taskMenuElementType == TASK_MENU_ITEM_ALWAYS || taskMenuElementType == FOOTER_MENU_ITEM;
 		}
 
 		virtual public string getTaskMenuElementTypeName(int type)
