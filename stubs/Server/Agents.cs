@@ -42,7 +42,7 @@ namespace CrmServer
 			{
 				var person = Default("Person", c.Me);
 				person["Contact"] = Contact(c.Int("ContactId"));
-				return Expand(person);
+				return Rights(c, "Person", Expand(person));
 			};
 			h["Person/GetPersonsFromProject"] = c => new JArray(ProjectMembers(c.Int("ProjectId")).Select(m => Person((int)m["PersonId"])).Where(p => p != null));
 			h["Person/GetColleaguesByDepartment"] = c => new JArray(Table("Associate").Where(a => c.Int("DepartmentId") == 0 || (int)a["GroupIdx"] == c.Int("DepartmentId"))

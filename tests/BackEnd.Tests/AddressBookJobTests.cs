@@ -117,5 +117,23 @@ namespace BackEnd.Tests
 			Assert.Contains("text \"Olav Lie\"", colleagues);
 			Assert.Contains("text \"Stand-in AS\"", colleagues);
 		}
+
+		/// <summary>
+		/// The company card's persons tab offers a new person in its task menu; its editor refuses
+		/// a person without a name with the app's message, and saves a named one at the server,
+		/// whose card opens and whom the company's persons tab then lists.
+		/// </summary>
+		[Fact]
+		public void ANewPersonFromTheCompanyCardNeedsANameAndIsSaved()
+		{
+			var screens = AfterLogin("open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 144 519", "wait", "tap 59 1239",
+				"tap Company add new person", "wait", "tap Navigate save", "tap Navigate ok", "tap 300 344", "type Per", "tap 300 409", "type Hansen",
+				"tap Navigate save", "wait", "back", "wait");
+			Assert.Contains("view SOButton 'newperson' \"Company add new person\"", screens[4]);
+			Assert.Contains("view SOPageContainer 'NewEditPersonScreen'", screens[6]);
+			Assert.Contains("text \"Alert person required name\"", screens[7]);
+			Assert.Contains("view SOTextLabel 'personFullname' \"Per Hansen\"", screens[14]);
+			Assert.Contains("view SOTextLabel 'personName' \"Per Hansen\"", screens[16]);
+		}
 	}
 }

@@ -2,6 +2,7 @@ using System.Linq;
 using static WeldeVel.NativeHelper;
 using syronex.pocket.client;
 using syronex.pocket.common.services;
+using syronex.pocket.common.util;
 using syronex.pocket.common.services.carriers;
 using syronex.pocket.gui.mail;
 using syronex.pocket.gui.widgets;
@@ -276,8 +277,8 @@ namespace syronex.pocket.gui
             }
 
             menuElements = elements;
-            // Tab ids are screen-specific. The documents tab is 3 here but 4 on the contact and
-            // project screens, so a case cannot be copied between screens unchanged.
+            // Tab ids are screen-specific. The documents tab is 3 here but 4 on the project
+            // screen, so a case cannot be copied between screens unchanged.
             switch (activeTabId)
             {
                 case 3:
@@ -420,33 +421,33 @@ namespace syronex.pocket.gui
             menuElements = elements;
             switch (activeTabId)
             {
-                case 1:
+                case (int)TabName.Details:
                     showNewContact(tableRight);
                     break;
-                case 4:
+                case (int)TabName.Documents:
                     showViewOnlyMineDocuments();
                     showHideEmail();
                     showViewOnlyOpenDocuments();
                     showViewAllDocuments();
                     ShowAddDocument();
                     break;
-                case 3:
+                case (int)TabName.Activities:
                     showViewOnlyMineFollowups();
                     showHideTasks();
                     showViewOnlyOpenFollowups();
                     showViewAllFollowUps();
                     break;
-                case 2:
+                case (int)TabName.Persons:
                     showNewPerson(null);
                     showShowRetired();
                     break;
-                case 5:
+                case (int)TabName.Sales:
                     showViewOnlyMineSales();
                     showViewOnlyOpenSales();
                     showViewAllSales();
                     ShowNewSale();
                     break;
-                case 8:
+                case (int)TabName.Projects:
                     ShowNewProject();
                     break;
             }
