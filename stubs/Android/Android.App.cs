@@ -129,6 +129,13 @@ namespace Android.App
             {
                 if (intent.Action == Intent.ActionGetContent && requestCode >= 0)
                     _pick = (from as Activity, requestCode);
+                if (intent.Action == Provider.MediaStore.ActionImageCapture && CameraPicture != null && from is Activity camera)
+                {
+                    // The camera takes its picture into the file of the output URI (a file provider's content://AUTHORITY/files/PATH).
+                    System.IO.File.Copy(CameraPicture, ((Android.Net.Uri)intent.Extras.Get(Provider.MediaStore.ExtraOutput)).Path.Substring("/files".Length), true);
+                    new Handler(Looper.MainLooper).Post(() => camera.DeliverResult(requestCode, Result.Ok, null));
+                    return;
+                }
                 lock (UnhandledIntents)
                     UnhandledIntents.Add(intent);
                 return;
@@ -137,6 +144,10 @@ namespace Android.App
         }
 
         static (Activity caller, int requestCode) _pick;
+
+        /// <summary>What the phone's camera sees (a picture file): null as long as the phone has no
+        /// camera.</summary>
+        public static string CameraPicture { get; set; }
 
         /// <summary>The gallery's answer to the last pick of content: the file, as the user chose
         /// it there; false when no pick waits.</summary>

@@ -175,7 +175,7 @@ namespace Android.Content
         /// pick of content (the launcher answers it, see Host.Pick), or null as no other app is
         /// installed here.</summary>
         public ComponentName ResolveActivity(PM.PackageManager pm) =>
-            Component ?? (Action == ActionGetContent ? new ComponentName("gallery", "pick") : null);
+            Component ?? (Action == ActionGetContent ? new ComponentName("gallery", "pick") : Action == Android.Provider.MediaStore.ActionImageCapture && Host.CameraPicture != null ? new ComponentName("camera", "capture") : null);
 
         public static Intent CreateChooser(Intent target, string title)
         {
@@ -405,8 +405,8 @@ namespace Android.Content.PM
     {
     }
 
-    /// <summary>Knows this app and a gallery (a pick of content, which the launcher answers): no
-    /// other app and no camera are installed here.</summary>
+    /// <summary>Knows this app, a gallery (a pick of content, which the launcher answers) and a
+    /// camera once the launcher gives it a picture: no other app is installed here.</summary>
     public class PackageManager : Java.Lang.Object
     {
         public const string FeatureCamera = "android.hardware.camera";
@@ -420,7 +420,7 @@ namespace Android.Content.PM
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags) =>
             intent.ResolveActivity(this) == null ? new List<ResolveInfo>() : new List<ResolveInfo> { new ResolveInfo() };
 
-        public bool HasSystemFeature(string name) => false;
+        public bool HasSystemFeature(string name) => name == FeatureCamera && Host.CameraPicture != null;
     }
 }
 

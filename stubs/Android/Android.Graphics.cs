@@ -583,7 +583,7 @@ namespace Android.Graphics
                 (Text != null ? " \"" + Text + "\"" : "") + " #" + Color.ToString("X8");
         }
 
-        struct State { public float Dx, Dy; public RectF Clip; }
+        struct State { public float Dx, Dy; public RectF Clip; public int Width, Height; }
 
         readonly Stack<State> _saved = new Stack<State>();
         State _state;
@@ -594,14 +594,14 @@ namespace Android.Graphics
 
         Canvas(int width, int height)
         {
-            Width = width;
-            Height = height;
+            _state.Width = width;
+            _state.Height = height;
             _state.Clip = new RectF(0, 0, width, height);
         }
 
         public Bitmap Bitmap { get; }
-        public int Width { get; }
-        public int Height { get; }
+        public int Width => _state.Width;
+        public int Height => _state.Height;
         public List<Operation> Operations { get; } = new List<Operation>();
 
         /// <summary>Canvases that views are drawn on while a launcher renders a screen.</summary>
@@ -635,6 +635,13 @@ namespace Android.Graphics
         }
 
         public int SaveCount => _saved.Count + 1;
+
+        /// <summary>A view draws on a canvas of its own size, as a hardware-accelerated view's canvas is.</summary>
+        internal void SetViewSize(int width, int height)
+        {
+            _state.Width = width;
+            _state.Height = height;
+        }
 
         public void Translate(float dx, float dy)
         {
@@ -682,7 +689,7 @@ namespace Android.Graphics
         public void DrawRoundRect(float left, float top, float right, float bottom, float rx, float ry, Paint paint) => Record("roundrect", left, top, right, bottom, paint.Color);
         public void DrawRoundRect(RectF rect, float rx, float ry, Paint paint) => DrawRoundRect(rect.Left, rect.Top, rect.Right, rect.Bottom, rx, ry, paint);
         public void DrawArc(RectF oval, float startAngle, float sweepAngle, bool useCenter, Paint paint) => Record("arc", oval.Left, oval.Top, oval.Right, oval.Bottom, paint.Color);
-        public void DrawCircle(float cx, float cy, float radius, Paint paint) => Record("circle", cx - radius, cy - radius, cx + radius, cy + radius, paint.Color);
+        public void DrawCircle(float cx, float cy, float radius, Paint paint) => Record("circle", cx - radius, cy - radius, cx + radius, cy + radius, paint.Color, null, (paint.Shader as BitmapShader)?.Bitmap);
         public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint) => Record("line", startX, startY, stopX, stopY, paint.Color);
         public void DrawPath(Path path, Paint paint)
         {

@@ -818,6 +818,7 @@ namespace Android.Views
                 return false;
             canvas.Save();
             canvas.Translate(child.Left + child.TranslationX - ScrollX, child.Top + child.TranslationY - ScrollY);
+            canvas.SetViewSize(child.Width, child.Height);
             if (ClipChildren)
                 canvas.ClipRect(0, 0, child.Width, child.Height);
             child.Draw(canvas);

@@ -2,8 +2,8 @@
 // starts the activity marked MainLauncher on a window of the given size, runs the main looper,
 // and takes typed input (a tap at a point or on a shown text, typing into the focused field,
 // back, opening a link as an intent, another app's intent for a result, allowing a permission,
-// picking a file in the gallery), printing what the screen shows after each step: the texts
-// drawn and the views shown. stubs/Android/Launcher/ builds it as Launcher.exe.
+// picking a file in the gallery, the picture a camera takes), printing what the screen shows
+// after each step: the texts and round images drawn and the views shown. stubs/Android/Launcher/ builds it as Launcher.exe.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -98,6 +98,8 @@ namespace Android.App
             lines.Add("== " + (activity == null ? "(no activity)" : activity.GetType().Name) + " " + Host.DisplayMetrics.WidthPixels + "x" + Host.DisplayMetrics.HeightPixels);
             foreach (var text in Texts())
                 lines.Add("  text \"" + text.Text + "\" at " + (int)text.Bounds.Left + "," + (int)text.Bounds.Top);
+            foreach (var image in Window == null ? new List<Canvas.Operation>() : Window.Render().Operations.Where(o => o.Kind == "circle" && o.Bitmap != null))
+                lines.Add("  round image " + image.Bitmap.Width + "x" + image.Bitmap.Height + " #" + image.Bitmap.GetPixel(image.Bitmap.Width / 2, image.Bitmap.Height / 2).ToString("X8") + " at " + (int)image.Bounds.Left + "," + (int)image.Bounds.Top);
             if (Window != null)
                 ListViews(Window.DecorView, 0, 0, lines);
             List<Dialog> dialogs;
@@ -313,6 +315,9 @@ namespace Android.App
                 case "grant":
                     Host.GrantedPermissions.Add(arg);
                     break;
+                case "camera":
+                    Host.CameraPicture = System.IO.Path.GetFullPath(arg);
+                    break;
                 case "pick":
                     if (!Host.Pick(arg))
                         output.WriteLine("no pick of content waits");
@@ -322,7 +327,7 @@ namespace Android.App
                     Settle();
                     break;
                 default:
-                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | grant PERMISSION | pick FILE | wait | quit");
+                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | grant PERMISSION | pick FILE | camera FILE | wait | quit");
                     return true;
             }
             output.WriteLine(Screen());

@@ -56,24 +56,65 @@ namespace BackEnd.Tests
 			Assert.Equal("Dear Kari, here is our offer for two boats.\n", File.ReadAllText(file));
 		}
 
+		/// <summary>A red 8x8 picture in a file, as the gallery or the camera hands it over.</summary>
+		static string Picture()
+		{
+			var picture = Path.Combine(Path.GetTempPath(), "picture-" + Guid.NewGuid().ToString("N") + ".png");
+			File.WriteAllBytes(picture, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAgAAAAICAIAAABLbSncAAAAEUlEQVR4nGM4IaeBFTEMLQkAiE5DgcTIHLQAAAAASUVORK5CYII="));
+			return picture;
+		}
+
+		const string RedHeaderImage = "round image 143x143 #FFC81E28 at 289,19";
+
 		/// <summary>
 		/// The person card's image opens the person image screen; its gallery button (reading
-		/// storage allowed) asks the phone's gallery for a picture, and the picked file goes through
-		/// MainActivity's activity result to the crop screen.
+		/// storage allowed) asks the phone's gallery, the picked picture goes to the crop screen,
+		/// whose OK saves it through BlobAgent and the card's header shows it; the card's task
+		/// menu removes it again (the initials come back).
 		/// </summary>
 		[Fact]
-		public void APersonImageFromTheGalleryReachesTheCropScreen()
+		public void APersonImageFromTheGalleryIsCroppedSavedAndRemoved()
 		{
-			var picture = Path.Combine(Path.GetTempPath(), "gallery-" + Guid.NewGuid().ToString("N") + ".png");
-			File.WriteAllBytes(picture, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAQAAAAECAIAAAAmkwkpAAAAEElEQVR4nGNocFCAIwbiOAByQw4BrIL1vQAAAABJRU5ErkJggg=="));
+			var picture = Picture();
 			try
 			{
-				var screens = Run("grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3", "tap 360 90", "tap Add image from gallery", "pick " + picture);
+				var screens = Run("grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3", "tap 360 90", "tap Add image from gallery",
+					"pick " + picture, "tap Navigate ok", "wait", "tap 50 1240", "tap Remove image", "tap Yes", "wait");
+				Assert.Contains("round image 143x143 #FF3D3D3D at 289,19", screens[1]);
 				Assert.Contains("'PersonImageTab'", screens[2]);
-				Assert.Contains("view SOButton 'chooseFromGallery' \"Add image from gallery\"", screens[2]);
 				Assert.Contains("intent android.intent.action.GET_CONTENT", screens[3]);
 				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[4]);
-				Assert.Contains("view SOImageView 'image' [0,0 720x1086]", screens[4]);
+				Assert.Contains("view SOButton 'Button_Ok' \"Navigate ok\"", screens[4]);
+				Assert.Contains(RedHeaderImage, screens[6]);
+				Assert.Contains("text \"Person remove image warning\"", screens[8]);
+				Assert.Contains("round image 143x143 #FF3D3D3D at 289,19", screens[10]);
+			}
+			finally
+			{
+				File.Delete(picture);
+			}
+		}
+
+		/// <summary>
+		/// A phone with a camera (the launcher's camera sees the picture): without the camera
+		/// permission the company image screen shows the app's message; with it the project's and
+		/// the company's pictures are taken, cropped, saved and shown on their cards.
+		/// </summary>
+		[Fact]
+		public void ProjectAndCompanyImagesFromTheCameraAreSavedAndShown()
+		{
+			var picture = Picture();
+			try
+			{
+				var screens = Run("camera " + picture, "open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 360 90", "tap Add image from camera", "tap Navigate ok",
+					"grant android.permission.CAMERA", "tap Add image from camera", "tap Navigate ok", "wait",
+					"open soprotocol://project?project_id=1", "wait", "tap 360 90", "tap Add image from camera", "tap Navigate ok", "wait");
+				Assert.Contains("'AlertTextWidget' \"Camera permission denied\"", screens[4]);
+				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[7]);
+				Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[9]);
+				Assert.Contains(RedHeaderImage, screens[9]);
+				Assert.Contains("view SOPageContainer 'NewProjectScreen'", screens[15]);
+				Assert.Contains(RedHeaderImage, screens[15]);
 			}
 			finally
 			{

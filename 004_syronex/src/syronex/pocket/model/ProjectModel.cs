@@ -50,6 +50,7 @@ namespace syronex.pocket.model
 
                 case ModelResponse.SAVE_PROJECT_IMAGE:
                     notifyModelChanged();
+                    informViewsModelSaved(true, responseType, blobResponse.OwnerId);
                     informViews(false, responseType, blobResponse.OwnerId, blobResponse.IsFromCache);
                     return true;
 

@@ -55,20 +55,21 @@ namespace syronex.pocket.services
 			{
 				if (UsePocketOfflineCache)
 				{
+					// A save's answer carries the uploaded picture, which the owner's card shows from
+					// the store; the other sizes are emptied, so the old picture is not served.
+					byte[] uploaded = blobResponse.HasImage ? blobResponse.Image : (blobResponse.HasThumbnail ? blobResponse.ImageThumbnail : null);
 					if (blobResponse.getType() == TYPE_SAVE_PROJECT)
 					{
-						// A save response carries no new bytes, so null is stored for every size
-						// of this project. The old picture is then not served from the store.
-						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.ProjectImage, null);
+						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.ProjectImage, uploaded);
 						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.ProjectListThumbnail, null);
 					}
 					if (blobResponse.getType() == TYPE_SAVE_CONTACT)
 					{
-						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.ContactImage, null);
+						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.ContactImage, uploaded);
 					}
 					else if (blobResponse.getType() == TYPE_SAVE_PERSON)
 					{
-						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.PersonThumbnail, null);
+						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.PersonThumbnail, uploaded);
 						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.PersonListThumbnail, null);
 						SQLiteCache.Instance.BlobProvider.SetData(blobResponse.OwnerId, BlobOwnerType.PersonImageFullsize, null);
 					}

@@ -388,6 +388,8 @@ namespace syronex.pocket.gui.widgets {
                             WeldeVel.Utils.PocketLogger.LogWarning("Failed to add action button to a row: " + rowIndex + "/" + this.pageRows.Count);
                         }
                     }
+                    // Rows are made in a layout pass, after its native widgets were created: create theirs.
+                    (this.NativeWidget as INativePageWidget)?.CreateNativeWidgetRecursively(false);
                 }
             }
 
