@@ -43,5 +43,23 @@ namespace BackEnd.Tests
 			Assert.Contains("'projectName' \"New head office\"", screens[34]);
 			Assert.Contains("'name' \"New head office\"", screens[36]);
 		}
+
+		/// <summary>
+		/// The project tab's right task menu (the footer's right button, "New") offers New project, which
+		/// opens NewEditProjectScreen; saved with a name, the project is created at the server and my open
+		/// projects list it and open its card. (An empty name: the edit test above.)
+		/// </summary>
+		[Fact]
+		public void ANewProjectFromTheRightTaskMenuIsCreatedAtTheServer()
+		{
+			var screens = SalesJobTests.AfterLogin("anna", "tap 48 44", "tap Project", "wait", "tap 670 1240", "tap New project", "wait",
+				"tap 360 279", "type Warehouse", "tap Navigate save", "wait", "back", "wait", "tap 336 44", "wait", "wait", "tap Warehouse", "wait");
+			Assert.Contains("view SOButton 'newProject' \"New project\"", screens[15]);
+			Assert.Contains("view SOPageContainer 'NewEditProjectScreen'", screens[17]);
+			Assert.Contains("'name' \"Warehouse\"", screens[21]);
+			Assert.Contains("'projectName' \"Warehouse\"", screens[26]);
+			Assert.Contains("view SOPageContainer 'NewProjectScreen'", screens[28]);
+			Assert.Contains("'name' \"Warehouse\"", screens[28]);
+		}
 	}
 }

@@ -101,6 +101,24 @@ namespace BackEnd.Tests
 			Assert.Contains("'Status#LabelledTextValue' \"Sold\"", screens[28]);
 		}
 
+		/// <summary>
+		/// The sales tab's right task menu: the footer's right button ("New") opens it, its New sale
+		/// opens NewEditSaleScreen, and the sale saved with a heading is created at the server: the
+		/// pipeline lists it today and opens its card. (An empty heading: the edit test above.)
+		/// </summary>
+		[Fact]
+		public void ANewSaleFromTheRightTaskMenuIsCreatedAtTheServer()
+		{
+			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 670 1240", "tap 360 946", "wait", "tap 360 279", "type Sails",
+				"tap Navigate save", "wait", "back", "wait", "tap 336 44", "wait", "tap Today", "wait");
+			Assert.Contains("view SOButton 'rightTaskMenu' \"New\"", screens[13]);
+			Assert.Contains("view SOButton 'sales_create'", screens[14]);
+			Assert.Contains("view SOPageContainer 'NewEditSaleScreen'", screens[16]);
+			Assert.Contains("'title' \"Sails\"", screens[20]);
+			Assert.Contains("view SOPageContainer 'NewSaleScreen'", screens[26]);
+			Assert.Contains("'title' \"Sails\"", screens[26]);
+		}
+
 		/// <summary>The licence gates: bjorn (mobile licence only) gets no Sales and no Project tab on the home screen's navigator.</summary>
 		[Fact]
 		public void AUserWithoutTheSaleAndProjectLicencesGetsNoSalesOrProjectTab()

@@ -69,6 +69,7 @@ namespace syronex.pocket.gui
         protected Footer _footer;
         protected SOButtonMenu soButtonMenu;
         protected SOMenu taskMenu;
+        private bool showingRightTaskMenu;
         protected TaskMenuElements taskElements;
         protected TaskMenuElement leftFooterButton;
         protected TaskMenuElement rightFooterButton;
@@ -1038,7 +1039,17 @@ namespace syronex.pocket.gui
             {
                 return null;
             }
-            return rightFooterButton;
+            return rightFooterButton ?? getRightTaskMenuButton();
+        }
+
+        /// <summary>
+        /// A screen with a right task menu (HasRightTaskMenu) opens it from the footer's right
+        /// button, named by its first visible entry's short text (e.g. "New").
+        /// </summary>
+        protected TaskMenuElement getRightTaskMenuButton()
+        {
+            TaskMenuElement first = _screenFeatures.HasRightTaskMenu ? taskElements?.getFirstRightTaskMenuElement() : null;
+            return first == null ? null : new TaskMenuElement(first.getShortDisplayText(), Properties.DEFAULT_WIDGET_RIGHT_TASK_MENU, TaskMenuElement.FOOTER_MENU_ITEM);
         }
 
         /// <summary>
@@ -1137,11 +1148,7 @@ namespace syronex.pocket.gui
 
         public virtual void showRightTaskMenu()
         {
-            if (taskMenu == null)
-            {
-                taskMenu = createMenu();
-            }
-            taskMenu.setRightTaskMenuMode(true);
+            showingRightTaskMenu = true;
             showTaskMenu();
         }
 
@@ -1153,7 +1160,9 @@ namespace syronex.pocket.gui
             }
             taskMenu.setElements(elements);
             taskMenu.FooterHeight = getFooterHeight();
-            taskMenu.ArrowPosition = arrowPosition;
+            taskMenu.setRightTaskMenuMode(showingRightTaskMenu);
+            taskMenu.ArrowPosition = showingRightTaskMenu ? TaskMenuArrowPosition.BottomRight : arrowPosition;
+            showingRightTaskMenu = false;
             ThreadHelper.RunOnUIThread(() => taskMenu.ShowTaskMenu(animate)); // it measures its entries' native widgets
         }
 
@@ -1212,7 +1221,7 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// Handles the footer's back and task buttons and the web panel menu entries.
+        /// Handles the footer's back, task and right task menu buttons and the web panel menu entries.
         /// </summary>
         public virtual bool clickAction(object sender, string name)
         {
@@ -1231,6 +1240,11 @@ namespace syronex.pocket.gui
             if (name == WidgetNames.DEFAULT_WIDGET_BUTTON_TASK)
             {
                 GetFirstOwnerWithFooter().showTaskMenu();
+                return true;
+            }
+            if (name == Properties.DEFAULT_WIDGET_RIGHT_TASK_MENU)
+            {
+                GetFirstOwnerWithFooter().showRightTaskMenu();
                 return true;
             }
             if (name == Properties.WEBPANEL_FULLSCREEN)

@@ -2158,12 +2158,12 @@ namespace syronex.pocket.gui
                         }
                     }
                 }
-                updateAllTaskElements(invalidate);
             }
             if (!ok && innerPage != null)
             {
                 innerPage.EnablePullToRefresh = getEnableRefreshOnPull();
             }
+            updateAllTaskElements(invalidate);
         }
     }
 }
