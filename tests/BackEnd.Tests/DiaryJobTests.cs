@@ -111,7 +111,8 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The meeting's edit button opens it in edit mode; a new description typed in place is
-		/// saved, and the meeting opened again from the diary shows it.
+		/// saved, the meeting shown again after the save shows it, and so does the meeting opened again
+		/// from the diary.
 		/// </summary>
 		[Fact]
 		public void AnAppointmentIsEditedAndSaved()
@@ -120,6 +121,7 @@ namespace BackEnd.Tests
 				"type Meeting with Kari in Bergen", "tap Navigate save", "wait", "back", "wait", "tap Meeting", "wait");
 			Assert.Contains("'Button_Save' \"Navigate save\"", screens[5]);
 			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[5]);
+			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[10]);
 			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[14]);
 		}
 

@@ -29,8 +29,8 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The card's edit button opens NewEditProjectScreen; an emptied name gets the app's message for a
-		/// mandatory field, a new name is saved, and the project list behind the card shows it (the save
-		/// through the edit screen's model refreshes the list's model of the same type).
+		/// mandatory field, a new name is saved, and the card and the project list behind it show it (the
+		/// save through the edit screen's model refreshes the screens holding a model of the same type).
 		/// </summary>
 		[Fact]
 		public void AProjectIsEditedAndSavedAndAnEmptyNameGetsTheAppsMessage()
@@ -38,10 +38,10 @@ namespace BackEnd.Tests
 			var screens = SalesJobTests.AfterLogin("anna", "tap 48 44", "tap Project", "wait", "tap 336 44", "wait", "wait",
 				"tap New office", "wait", "tap 144 502", "wait", "tap 48 502", "wait", "tap 360 1239", "wait",
 				"tap 360 279", "clear", "tap Navigate save", "tap Navigate ok", "type New head office", "tap Navigate save", "wait",
-				"back", "wait", "tap New head office", "wait");
+				"back", "wait");
 			Assert.Contains("'AlertTextWidget' \"Project name Alert empty field\"", screens[28]);
+			Assert.Contains("'name' \"New head office\"", screens[32]);
 			Assert.Contains("'projectName' \"New head office\"", screens[34]);
-			Assert.Contains("'name' \"New head office\"", screens[36]);
 		}
 
 		/// <summary>

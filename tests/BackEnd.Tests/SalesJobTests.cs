@@ -15,13 +15,16 @@ namespace BackEnd.Tests
 	{
 		/// <summary>Logs the user in on a fresh home against a fresh server, then runs the commands;
 		/// the screens printed (screens[11] is the home screen, screens[11 + i] after commands[i - 1]).</summary>
-		internal static string[] AfterLogin(string user, params string[] commands)
+		internal static string[] AfterLogin(string user, params string[] commands) => AfterLoginTo(null, user, commands);
+
+		/// <summary>As AfterLogin, against a server stand-in answering as the given generation (null: REST).</summary>
+		internal static string[] AfterLoginTo(string generation, string user, params string[] commands)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")) { Generation = generation };
 			server.Start(port);
 			var home = Path.Combine(Path.GetTempPath(), "sales-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(home);
@@ -66,7 +69,7 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// The edit button opens the sale in NewEditSaleScreen; saving it with its heading emptied gets
 		/// the app's message for a mandatory field (the server marks the heading so), a new heading is
-		/// saved, and the card opened again from the list shows it.
+		/// saved, the card shown again shows it, and so does the card opened again from the list.
 		/// </summary>
 		[Fact]
 		public void ASaleIsEditedAndSavedAndAnEmptyHeadingGetsTheAppsMessage()
@@ -77,6 +80,7 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOPageContainer 'NewEditSaleScreen'", screens[19]);
 			Assert.Contains("'Heading_multitap' \"Boats\"", screens[20]);
 			Assert.Contains("'AlertTextWidget' \"SALES OPPORTUNITIES THIS MONTH Alert empty field\"", screens[22]);
+			Assert.Contains("'title' \"Two boats\"", screens[26]);
 			Assert.Contains("view SOPageContainer 'NewSaleScreen'", screens[30]);
 			Assert.Contains("'title' \"Two boats\"", screens[30]);
 		}
@@ -84,21 +88,47 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// The sale card's stage action (SaleModel.MoveToNextStage, MoveToPreviousStage, setAsSold): Boats
 		/// moves from Offer to Negotiation, its last stage (no next stage is offered then), back to Offer,
-		/// and is set as sold.
+		/// and is set as sold, then lost, open again and stalled (SetAsLost, SaveSaleEntity; no reason asked).
 		/// </summary>
 		[Fact]
-		public void ASaleMovesToTheNextAndPreviousStageAndIsSetAsSold()
+		public void ASaleMovesToTheNextAndPreviousStageAndIsSetAsSoldLostAndStalled()
 		{
 			// The stage action is the last of the card's header actions.
 			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 12/20", "wait",
 				"tap 604 387", "tap Taskmenu move sale to next stage", "wait", "tap 604 387", "wait", "tap Taskmenu move sale to previous stage", "wait",
-				"tap 604 387", "wait", "tap Set as sold", "wait");
+				"tap 604 387", "wait", "tap Set as sold", "wait", "tap 604 387", "wait", "tap Set as lost", "wait",
+				"tap 604 387", "wait", "tap Set as open", "wait", "tap 604 387", "wait", "tap Menu list mark as stalled", "wait");
 			Assert.Contains("view SOPageContainer 'stage#3'", screens[20]);
 			Assert.DoesNotContain("'stage#2'", screens[20]);
 			Assert.DoesNotContain("'moveToNextStage'", screens[22]);
 			Assert.Contains("view SOButton 'moveToPreviousStage'", screens[22]);
 			Assert.Contains("view SOPageContainer 'stage#2'", screens[24]);
 			Assert.Contains("'Status#LabelledTextValue' \"Sold\"", screens[28]);
+			Assert.Contains("'Status#LabelledTextValue' \"Lost\"", screens[32]);
+			Assert.Contains("'Status#LabelledTextValue' \"Open\"", screens[36]);
+			Assert.Contains("'Status#LabelledTextValue' \"Stalled\"", screens[40]);
+		}
+
+		/// <summary>
+		/// The sale summary chart (SummaryChartScreen, SummaryModel → Sale/GetSummaryByAssociate) is the
+		/// Dashboard tab's page only where dashboards are not (NetServer before 8.3): through an 8.2 server
+		/// it shows anna's open sales weighted and her sold ones for the previous, this and the next
+		/// quarter (data.json, moved with today: Boats 120,000 at 50% in 7 days, Nets 30,000 at 30% 13
+		/// days ago; Ropes sold for 8,000 8 days ago).
+		/// </summary>
+		[Fact]
+		public void TheSaleSummaryChartShowsTheQuartersSalesThroughAn82Server()
+		{
+			var chart = AfterLoginTo("Services82", "anna", "tap 48 44", "tap Dashboard", "wait")[14];
+			Func<DateTime, int> quarter = day => day.Year * 4 + (day.Month - 1) / 3;
+			Func<int, int> column = days => quarter(DateTime.Today.AddDays(days)) - quarter(DateTime.Today) + 1;
+			int[] open = new int[3], sold = new int[3];
+			open[column(7)] += 60000;
+			open[column(-13)] += 9000;
+			sold[column(-8)] += 8000;
+			Assert.Contains("view SOPageContainer 'SummaryChartScreen'", chart);
+			Assert.Contains("color: '#A5A5A5',\n     data: [" + string.Join(", ", open) + "]", chart);
+			Assert.Contains("color: '#70AD47',\n     data: [" + string.Join(", ", sold) + "]", chart);
 		}
 
 		/// <summary>

@@ -639,6 +639,12 @@ namespace syronex.pocket.gui
         {
             if (_visible == visible)
             {
+                // A screen shown again that was left visible under a page replacing it (an edit
+                // screen) still runs the update asked for meanwhile (a save made there).
+                if (visible)
+                {
+                    checkUpdateNeeded();
+                }
                 return;
             }
             _visible = visible;
@@ -1539,7 +1545,7 @@ namespace syronex.pocket.gui
         {
             if (IsListeningTo(notifier) || models.Any(model => model.GetType() == notifier?.GetType()))
             {
-                RefreshDataNeeded = true;
+                ForceRefreshDataNeeded = true;
                 updateNeeded();
             }
         }
