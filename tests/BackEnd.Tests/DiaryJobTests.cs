@@ -140,5 +140,26 @@ namespace BackEnd.Tests
 			Assert.Contains("text \"To do\"", screens[9]);
 			Assert.DoesNotContain("'AppointmentThreeLiner_Type' \"Meeting\"", screens[9]);
 		}
+
+		/// <summary>
+		/// The meeting's add-participant button opens AddParticipantsScreen; its colleagues tab
+		/// marks Olav, who has another appointment then (data.json), with the server's conflict
+		/// status; a tap selects Bjørn, and Save saves the appointment with its participants: the
+		/// server's answer counts them (anna, Kari and Bjørn).
+		/// </summary>
+		[Fact]
+		public void ParticipantsAreAddedWithTheirConflictsAndSaved()
+		{
+			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait", "tap Appointment add participant", "wait", "tap 427 129", "wait", "wait",
+				"tap Bjørn Dahl", "tap 50 1239", "wait");
+			Assert.Contains("'AddParticipantsScreen'", screens[5]);
+			var colleagues = screens[8];
+			int conflict = colleagues.IndexOf("'Conflict'");
+			Assert.InRange(conflict, colleagues.IndexOf("'personName' \"Olav Lie\""), colleagues.Length);
+			Assert.Equal(conflict, colleagues.LastIndexOf("'Conflict'"));
+			Assert.Contains("'Button_Save' \"Navigate save\"", screens[9]);
+			Assert.Contains("'NumberOfParticipants' \"3\"", screens[11]);
+			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[11]);
+		}
 	}
 }

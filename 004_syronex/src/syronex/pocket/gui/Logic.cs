@@ -1220,10 +1220,10 @@ namespace syronex.pocket.gui
             {
                 return false;
             }
-            // A task menu entry goes to the innermost tab (TabScreen.showTaskMenu); what it leaves
-            // is for the screens it is embedded in, the menu's own.
+            // A task menu entry or footer button goes to the innermost tab (TabScreen.showTaskMenu,
+            // updateFooter); what it leaves is for the screens it is embedded in, the menu's own.
             return clickAction(sender, name == Properties.WIDGET_CLICKED && value is string clicked ? clicked : name)
-                || (sender is SOTaskMenuEntry && owner != null && owner.eventActivate(sender, name, value));
+                || ((sender is SOTaskMenuEntry || (sender as Widget)?.listener is Footer) && owner != null && owner.eventActivate(sender, name, value));
         }
 
         /// <summary>
@@ -1285,9 +1285,10 @@ namespace syronex.pocket.gui
         {
         }
 
+        /// <summary>A row the screen leaves is for the screen it is embedded in (a selection's tabs).</summary>
         public virtual bool listClickAction(Logic logic, ThreeLiner threeliner, ThreeLinerContent content)
         {
-            return false;
+            return owner != null && owner.listClickAction(logic, threeliner, content);
         }
 
         /// <summary>
