@@ -173,6 +173,16 @@ namespace CrmServer
 			if (country == null)
 				throw new ArgumentException("No country " + countryId);
 			entity["Country"] = country.DeepClone();
+			// The address laid out as the new country writes it (data.json addressLayouts: rows of fields), each field
+			// of the street and postal parts keeping its value.
+			var rows = _data["addressLayouts"]?[countryId.ToString()] as JArray;
+			var fields = (entity["Address"]?["LocalizedAddress"] as JArray)?.SelectMany(row => row).ToList();
+			if (rows != null && fields != null)
+				entity["Address"]["LocalizedAddress"] = new JArray(fields.Select(f => (string)f["AddressType"]).Distinct().SelectMany(type => rows.Select(row => new JArray(row.Select(field =>
+				{
+					string name = (type.EndsWith("PostalAddress") ? "Postal" : "Street") + (string)field["Name"];
+					return new JObject { ["AddressType"] = type, ["Name"] = name, ["Label"] = field["Label"], ["Value"] = fields.FirstOrDefault(f => (string)f["Name"] == name)?["Value"] ?? "" };
+				})))));
 			return entity;
 		}
 

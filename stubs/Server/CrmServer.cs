@@ -330,6 +330,10 @@ namespace CrmServer
 			string key = table + "Id";
 			int id = (int?)record[key] ?? 0;
 			var existing = id > 0 ? Find(rows, key, id) : null;
+			// An interest (de)selected by this save is stamped with the time of its change.
+			foreach (JObject interest in (record["Interests"] as JArray ?? new JArray()))
+				if ((bool?)interest["Selected"] != ((bool?)(existing?["Interests"] as JArray)?.FirstOrDefault(i => (int)i["Id"] == (int)interest["Id"])?["Selected"] ?? false))
+					interest["LastChanged"] = Now;
 			if (existing == null)
 			{
 				if (id <= 0)
@@ -369,9 +373,6 @@ namespace CrmServer
 					record[date] = DateTime.Today.AddHours(date == "StartDate" ? 9 : 0);
 			if (record.ContainsKey("EndDate") && record.ContainsKey("StartDate"))
 				record["EndDate"] = DateTime.Today.AddHours(10);
-			string interests = entity == "Contact" ? "contactinterest" : entity == "Person" ? "personinterest" : null;
-			if (interests != null)
-				record["Interests"] = new JArray(MdoList(interests).Select(i => new JObject { ["Id"] = i["Id"], ["Name"] = i["Name"], ["Selected"] = false, ["ChildItems"] = new JArray() }));
 			return record;
 		}
 

@@ -152,6 +152,16 @@ namespace CrmServer
 				e["Persons"] = new JArray(Table("Person").Cast<JObject>().Where(p => Ref(p, "Contact") == (int)e["ContactId"]).Select(PersonOf));
 			if (e.ContainsKey("Firstname"))
 				e["FullName"] = FullName(e);
+			// A company's or person's interests, and a person's e-marketing shipment types and consents: every
+			// item of its list, selected as last saved.
+			Func<string, JArray> selectable = list => new JArray(MdoList(list).Cast<JObject>().Select(i => i.Also("Selected", false).Also("StyleHint", "")));
+			bool person = e.ContainsKey("PersonId") && e.ContainsKey("Firstname");
+			if (!e.ContainsKey("Interests") && (person || e.ContainsKey("ContactId") && e.ContainsKey("Phones")))
+				e["Interests"] = selectable(person ? "personinterest" : "contactinterest");
+			if (person && !e.ContainsKey("ShipmentTypes"))
+				e["ShipmentTypes"] = selectable("shipmenttype");
+			if (person && !e.ContainsKey("Consents"))
+				e["Consents"] = new JArray();
 			if (e.ContainsKey("ProjectId") && e.ContainsKey("ProjectStatus"))
 				e["ProjectMembers"] = new JArray(ProjectMembers((int)e["ProjectId"]));
 			return e;

@@ -135,5 +135,85 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOTextLabel 'personFullname' \"Per Hansen\"", screens[14]);
 			Assert.Contains("view SOTextLabel 'personName' \"Per Hansen\"", screens[16]);
 		}
+
+		/// <summary>
+		/// The person card's edit saves a new last name; the card, open behind the editor, shows it
+		/// once the editor closes.
+		/// </summary>
+		[Fact]
+		public void ThePersonCardShowsTheNameItsEditorSaved()
+		{
+			var screens = AfterLogin("open soprotocol://person?person_id=3", "wait", "tap 360 1239", "wait", "tap 300 409", "clear", "type Nordvik",
+				"tap Navigate save", "wait");
+			Assert.Contains("view SOTextView 'Lastname_multitap' \"Nordmann\"", screens[3]);
+			Assert.Contains("view SOPageContainer 'NewPersonScreen'", screens[8]);
+			Assert.Contains("view SOTextLabel 'personFullname' \"Kari Nordvik\"", screens[8]);
+		}
+
+		/// <summary>
+		/// The company card's interests tab edits the company's interests (EditContactInterestsScreen,
+		/// the server's list); a chosen one is saved and listed with the date of its change.
+		/// </summary>
+		[Fact]
+		public void ACompanysInterestIsChosenAndListed()
+		{
+			var screens = AfterLogin("open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 624 519", "wait", "tap 360 1239", "wait",
+				"tap Newsletter", "tap Navigate save", "wait");
+			Assert.Contains("text \"No active interests\"", screens[3]);
+			Assert.Contains("view SOPageContainer 'EditContactInterestsScreen'", screens[5]);
+			Assert.Contains("text \"Events\"", screens[5]);
+			Assert.Contains("text \"Newsletter (", screens[8]);
+			Assert.DoesNotContain("No active interests", screens[8]);
+		}
+
+		/// <summary>
+		/// The person card's interests tab: its task menu edits the person's interests and, for a
+		/// user who may manage consents, the e-marketing subscriptions; both are saved and listed.
+		/// </summary>
+		[Fact]
+		public void APersonsInterestAndSubscriptionAreChosenAndListed()
+		{
+			var screens = AfterLogin("open soprotocol://person?person_id=3", "wait", "tap 528 475", "wait", "tap 59 1239", "tap Edit interests", "wait",
+				"tap Sailing", "tap Navigate save", "wait", "tap 59 1239", "tap Person edit subscriptions", "wait", "tap Emarketing header",
+				"tap Seafood news", "tap Navigate save", "wait");
+			Assert.Contains("text \"Emarketing unsubscribed\"", screens[3]);
+			Assert.Contains("view SOPageContainer 'EditPersonInterestsScreen'", screens[6]);
+			Assert.Contains("text \"Sailing (", screens[9]);
+			Assert.Contains("view SOPageContainer 'EditPersonSubscriptionsScreen'", screens[12]);
+			Assert.Contains("text \"Offers\"", screens[13]);
+			Assert.Contains("text \"Seafood news\"", screens[16]);
+			Assert.DoesNotContain("Emarketing unsubscribed", screens[16]);
+		}
+
+		/// <summary>
+		/// A new country in the company editor lays its address out anew (the server's ChangeCountry):
+		/// the United Kingdom's address has a county and the postcode last; the country is saved.
+		/// </summary>
+		[Fact]
+		public void ACompanysNewCountryLaysOutItsAddress()
+		{
+			var screens = AfterLogin("open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 360 1239", "wait", "tap 300 867", "wait",
+				"tap 300 86", "type kingdom", "tap 639 86", "wait", "tap United Kingdom", "wait", "tap Navigate save", "wait");
+			Assert.Contains("view SOTextView 'addressFieldWidgetStreetZipcode_multitap' \"5003\"", screens[3]);
+			Assert.DoesNotContain("addressFieldWidgetStreetCounty", screens[3]);
+			Assert.Contains("view SOTextLabel 'Country#LabelledTextValue' \"United Kingdom\"", screens[11]);
+			Assert.Contains("view SOTextLabel 'addressFieldWidgetStreetCounty_label' \"County:\"", screens[11]);
+			Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[13]);
+			Assert.Contains("'Country#LabelledTextValue' \"United Kingdom\"", screens[13]);
+		}
+
+		/// <summary>
+		/// The rows of the company card's tabs open what they stand for: a document its card, a
+		/// person the person card.
+		/// </summary>
+		[Fact]
+		public void TheCompanyCardsRowsOpenTheDocumentAndThePerson()
+		{
+			var screens = AfterLogin("open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 336 519", "wait", "tap Offer for boats", "wait",
+				"back", "wait", "tap 144 519", "wait", "tap Kari Nordmann", "wait");
+			Assert.Contains("view SOPageContainer 'NewDocumentScreen'", screens[5]);
+			Assert.Contains("view SOPageContainer 'NewPersonScreen'", screens[11]);
+			Assert.Contains("view SOTextLabel 'personFullname' \"Kari Nordmann\"", screens[11]);
+		}
 	}
 }

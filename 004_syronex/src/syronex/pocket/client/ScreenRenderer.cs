@@ -540,6 +540,7 @@ namespace syronex.pocket.client
                         if (leftLogicDidChange)
                         {
                             mainLogic.SetVisible(true);
+                            mainLogic.checkUpdateNeeded();
                             mainLogic.OnScreenWasShown();
                         }
                     }

@@ -1131,6 +1131,15 @@ namespace syronex.pocket.gui
 		}
 
 
+		/// <summary>
+		/// A row of the card's lists opens what it stands for, as on the other cards.
+		/// </summary>
+		public override bool listClickAction(Logic logic, ThreeLiner threeliner, ThreeLinerContent content)
+		{
+			return base.listClickAction(logic, threeliner, content) || openListContent(content);
+		}
+
+
 		void OpenDocument(ThreeLinerContent threelinerContent, int documentId)
 		{
 			// The tapped row is kept so the DOCUMENT_CONTENT response can display the document
