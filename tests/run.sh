@@ -8,16 +8,8 @@ out=$(mktemp)
 set +e
 mono "$runner" tests/BackEnd.Tests/bin/Debug/net48/BackEnd.Tests.dll -noshadow "$@" | tee "$out"
 rc=${PIPESTATUS[0]}
-# The launcher tests read a screen once the app has settled; on a loaded machine one can read too
-# early. The tests that failed run once more, and their second run decides.
-failed=$(grep -oE '^\s+BackEnd\.Tests\.\S+ \[FAIL\]' "$out" | awk '{ print "-method " $1 }')
-if [ $rc -ne 0 ] && [ -n "$failed" ]; then
-  echo "once more: $failed"
-  mono "$runner" tests/BackEnd.Tests/bin/Debug/net48/BackEnd.Tests.dll -noshadow $failed | tee -a "$out"
-  rc=${PIPESTATUS[0]}
-fi
 set -e
-# xunit's summary as the plain closing line: "N passed, N failed" (the failed: those of the last run)
-grep -oE 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' "$out" |
-  awk -F'[:,] *' 'NR == 1 { t = $2; s = $8 } { f = $4 + $6 } END { printf "tests: %d passed, %d failed, %d skipped\n", t - f - s, f, s }'
+# xunit's summary as the plain closing line: "N passed, N failed"
+grep -oE 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' "$out" | tail -1 |
+  awk -F'[:,] *' '{ printf "tests: %d passed, %d failed, %d skipped\n", $2-$4-$6-$8, $4+$6, $8 }'
 exit $rc

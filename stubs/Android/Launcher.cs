@@ -55,7 +55,7 @@ namespace Android.App
         }
 
         /// <summary>Runs the main looper until the app has had nothing to do for a while: no
-        /// posted work, no work coming from other threads.</summary>
+        /// posted work, no work coming from other threads, no answer on its way.</summary>
         public void Settle()
         {
             var end = DateTime.UtcNow + SettleTimeout;
@@ -68,7 +68,7 @@ namespace Android.App
                     continue;
                 }
                 var next = Looper.MainLooper.NextDue;
-                if (BusyWorkers() > 0)
+                if (BusyWorkers() > 0 || AwaitedAnswers() > 0)
                     quietSince = DateTime.UtcNow;
                 else if (next == null && DateTime.UtcNow - quietSince > TimeSpan.FromMilliseconds(800))
                     return;
@@ -84,6 +84,23 @@ namespace Android.App
             System.Threading.ThreadPool.GetAvailableThreads(out int available, out int availableIo);
             return max - available;
         }
+
+        /// <summary>The app's calls whose answer is on its way (which occupies no thread): its TCP
+        /// connections being made, or that sent data and have received none since (the kernel's
+        /// TCP_INFO: state, ms since the last data sent and received, data segments in and out).</summary>
+        static int AwaitedAnswers()
+        {
+            var info = new byte[160];
+            return Directory.GetFiles("/proc/self/fd").Count(fd =>
+            {
+                int length = info.Length;
+                return int.TryParse(System.IO.Path.GetFileName(fd), out int n) && getsockopt(n, 6, 11, info, ref length) == 0 && // IPPROTO_TCP, TCP_INFO
+                    (info[0] == 2 || info[0] == 1 && (BitConverter.ToUInt32(info, 44) < BitConverter.ToUInt32(info, 52) || BitConverter.ToUInt32(info, 152) == 0 && BitConverter.ToUInt32(info, 156) > 0)); // SYN_SENT; ESTABLISHED
+            });
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int getsockopt(int fd, int level, int name, byte[] value, ref int length);
 
         Window Window => Host.CurrentActivity?.Window;
 

@@ -56,22 +56,10 @@ namespace CrmServer
 				{
 					HttpListenerContext context;
 					try { context = _listener.GetContext(); } catch { return; }
-					Interlocked.Increment(ref _busy);
-					Interlocked.Increment(ref _calls);
-					ThreadPool.QueueUserWorkItem(_ =>
-					{
-						try { Serve(context); } finally { Interlocked.Decrement(ref _busy); }
-					});
+					ThreadPool.QueueUserWorkItem(_ => Serve(context));
 				}
 			}) { IsBackground = true }.Start();
 		}
-
-		private static int _busy, _calls;
-
-		/// <summary>The calls being answered now, and all calls taken, by every server of this
-		/// process (a test waits for the answers before it reads the screen, as a user does).</summary>
-		public static int Busy => _busy;
-		public static int Calls => _calls;
 
 		public void Stop()
 		{

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -19,9 +18,7 @@ namespace BackEnd.Tests
 	{
 		/// <summary>Runs the launcher with the typed commands; the screen printed at the start,
 		/// then the one printed after each command. A step that is an Action runs once the screen
-		/// after the commands before it is printed. A screen printed while the CRM server stand-in
-		/// was still answering, or before it took more calls, is printed again once it is done
-		/// (the launcher settles on the app's own threads, and an answer on its way is none).</summary>
+		/// after the commands before it is printed.</summary>
 		internal static string[] Launch(string home, params object[] steps)
 		{
 			var launcher = Path.Combine(Path.GetDirectoryName(typeof(LoginJobTests).Assembly.Location), "Launcher.exe");
@@ -34,63 +31,38 @@ namespace BackEnd.Tests
 			start.EnvironmentVariables["HOME"] = home;
 			using (var process = Process.Start(start))
 			{
-				var screens = new List<StringBuilder>();
-				bool ended = false, busyAtPrint = false;
-				int callsAtPrint = 0, sent = 0;
+				var output = new StringBuilder();
+				int printed = 0, sent = 0;
 				process.OutputDataReceived += (sender, e) =>
 				{
-					lock (screens)
+					lock (output)
 					{
-						if (e.Data == null)
-							ended = true;
-						else if (e.Data.StartsWith("== "))
-						{
-							screens.Add(new StringBuilder());
-							busyAtPrint = CrmServer.Server.Busy > 0;
-							callsAtPrint = CrmServer.Server.Calls;
-						}
-						if (e.Data != null && screens.Count > 0)
-							screens[screens.Count - 1].AppendLine(e.Data);
-						Monitor.PulseAll(screens);
+						output.AppendLine(e.Data);
+						if (e.Data == null || e.Data.StartsWith("== "))
+							printed += e.Data == null ? 1000 : 1;
+						Monitor.PulseAll(output);
 					}
 				};
 				process.BeginOutputReadLine();
-				void Settled()
-				{
-					while (true)
-					{
-						lock (screens)
-							while (screens.Count <= sent && !ended)
-								Assert.True(Monitor.Wait(screens, 120000));
-						SpinWait.SpinUntil(() => CrmServer.Server.Busy == 0, 60000);
-						Thread.Sleep(100);
-						lock (screens)
-						{
-							if (ended || (!busyAtPrint && callsAtPrint == CrmServer.Server.Calls && CrmServer.Server.Busy == 0))
-								break;
-							screens.RemoveAt(screens.Count - 1);
-						}
-						process.StandardInput.WriteLine("wait");
-					}
-				}
 				foreach (var step in steps)
 				{
-					Settled();
 					if (step is Action action)
-						action();
-					else
 					{
-						process.StandardInput.WriteLine(step);
-						sent++;
+						lock (output)
+							while (printed <= sent)
+								Assert.True(Monitor.Wait(output, 120000));
+						action();
+						continue;
 					}
+					process.StandardInput.WriteLine(step);
+					sent++;
 				}
-				Settled();
 				process.StandardInput.WriteLine("quit");
 				process.StandardInput.Close();
 				Assert.True(process.WaitForExit(120000));
 				process.WaitForExit();
-				lock (screens)
-					return string.Concat(screens).Split(new[] { "== MainActivity" }, StringSplitOptions.None).Skip(1).ToArray();
+				lock (output)
+					return output.ToString().Split(new[] { "== MainActivity" }, StringSplitOptions.None).Skip(1).ToArray();
 			}
 		}
 
