@@ -540,7 +540,6 @@ namespace syronex.pocket.client
                         if (leftLogicDidChange)
                         {
                             mainLogic.SetVisible(true);
-                            mainLogic.checkUpdateNeeded();
                             mainLogic.OnScreenWasShown();
                         }
                     }
