@@ -34,6 +34,9 @@ namespace Android.App
         /// <summary>Intents for other apps (a browser, a mail app, the dialer) land here unhandled.</summary>
         public static List<Intent> UnhandledIntents { get; } = new List<Intent>();
 
+        /// <summary>The messaging app's sent messages, one per recipient: the number and the text.</summary>
+        public static List<string> Messages { get; } = new List<string>();
+
         /// <summary>The results of activities that another app started for a result.</summary>
         public static List<(Result code, Intent data)> Results { get; } = new List<(Result, Intent)>();
 
@@ -127,6 +130,13 @@ namespace Android.App
             var type = intent.Component?.ManagedType;
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
             {
+                if (intent.Action == Intent.ActionView && intent.Data?.Scheme == "smsto")
+                {
+                    lock (Messages)
+                        foreach (var number in intent.Data.ToString().Substring(6).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                            Messages.Add(number + " \"" + intent.GetStringExtra("sms_body")?.Replace("\n", "\\n") + "\"");
+                    return;
+                }
                 if (intent.Action == Intent.ActionGetContent && requestCode >= 0)
                     _pick = (from as Activity, requestCode);
                 if (intent.Action == Provider.MediaStore.ActionImageCapture && CameraPicture != null && from is Activity camera)

@@ -172,10 +172,12 @@ namespace Android.Content
         public bool HasExtra(string name) => _extras?.ContainsKey(name) == true;
 
         /// <summary>The component that handles this intent: an explicit one, the gallery for a
-        /// pick of content (the launcher answers it, see Host.Pick), or null as no other app is
+        /// pick of content (the launcher answers it, see Host.Pick), the messaging app for a
+        /// message to "smsto:" numbers (it keeps each, see Host.Messages), or null as no other app is
         /// installed here.</summary>
         public ComponentName ResolveActivity(PM.PackageManager pm) =>
-            Component ?? (Action == ActionGetContent ? new ComponentName("gallery", "pick") : Action == Android.Provider.MediaStore.ActionImageCapture && Host.CameraPicture != null ? new ComponentName("camera", "capture") : null);
+            Component ?? (Action == ActionGetContent ? new ComponentName("gallery", "pick") : Action == Android.Provider.MediaStore.ActionImageCapture && Host.CameraPicture != null ? new ComponentName("camera", "capture")
+                : Action == ActionView && Data?.Scheme == "smsto" ? new ComponentName("messaging", "compose") : null);
 
         public static Intent CreateChooser(Intent target, string title)
         {
@@ -310,6 +312,9 @@ namespace Android.Content
                         var row = new Dictionary<string, object>(op.Values);
                         foreach (var back in op.BackReferences)
                             row[back.Key] = results[back.Value].Uri.LastPathSegment;
+                        // The contacts provider joins each raw contact into a contact of its own.
+                        if (row.ContainsKey("raw_contact_id"))
+                            row["contact_id"] = row["raw_contact_id"];
                         var id = _nextId++;
                         row["_id"] = id.ToString();
                         Table(op.Uri).Add(row);

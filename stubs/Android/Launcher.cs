@@ -132,6 +132,12 @@ namespace Android.App
                     lines.Add("  intent " + intent.Action + " " + intent.Data + " " + intent.Type);
                 Host.UnhandledIntents.Clear();
             }
+            lock (Host.Messages)
+                lines.AddRange(Host.Messages.Select(m => "  sms " + m));
+            var contacts = Host.ContentResolver.Query(Android.Provider.ContactsContract.Data.ContentUri, null, null, null, null);
+            while (contacts.MoveToNext())
+                lines.Add("  contact " + contacts.GetString(contacts.GetColumnIndex("contact_id")) + " " + contacts.GetString(contacts.GetColumnIndex("mimetype")).Split('/').Last()
+                    + " \"" + contacts.GetString(contacts.GetColumnIndex("data1")) + "\"");
             var focus = Window?.CurrentFocus;
             if (focus != null)
                 lines.Add("  focus " + Describe(focus));

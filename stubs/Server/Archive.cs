@@ -37,13 +37,13 @@ namespace CrmServer
 					items = MdoList("contact").Cast<JObject>().Select(i => i.Also("Type", "Contact")).Concat(MdoList("person").Cast<JObject>().Select(i => i.Also("Type", "Person")));
 					break;
 				case "associate": case "associatewithmail": case "diaryowner": case "projectassociate":
-					items = Table("Associate").Cast<JObject>().Where(a => (bool?)a["Deleted"] != true).Select(a => Item(a["AssociateId"], (string)a["FullName"], (string)a["Name"]).Also("GroupId", a["GroupIdx"]));
+					items = Table("Associate").Cast<JObject>().Where(a => (bool?)a["Deleted"] != true).Select(a => Item(a["AssociateId"], (string)a["FullName"], (string)a["Name"]).Also("GroupId", a["GroupIdx"]).Also("Type", "Associate"));
 					break;
 				case "project":
-					items = Table("Project").Cast<JObject>().Select(p => Item(p["ProjectId"], (string)p["Name"], (string)p["ProjectNumber"]));
+					items = Table("Project").Cast<JObject>().Select(p => Item(p["ProjectId"], (string)p["Name"], (string)p["ProjectNumber"]).Also("Type", "Project"));
 					break;
 				case "sale": case "sale_new":
-					items = Table("Sale").Cast<JObject>().Select(s => Item(s["SaleId"], (string)s["Heading"], Str(Contact(Ref(s, "Contact")), "Name")));
+					items = Table("Sale").Cast<JObject>().Select(s => Item(s["SaleId"], (string)s["Heading"], Str(Contact(Ref(s, "Contact")), "Name")).Also("Type", "Sale"));
 					break;
 				case "selection":
 					items = Table("Selection").Cast<JObject>().Select(s => Item(s["SelectionId"], (string)s["Name"], (string)s["Description"]));
@@ -215,6 +215,23 @@ namespace CrmServer
 							row.Columns["AssociateId"] = organiser;
 							row.Hints["AssociateId"] = "associate_id=" + organiser;
 						}
+						yield return row;
+					}
+					break;
+				case "contactselection":
+					// A selection's members: a person (with its company) or a company alone.
+					foreach (JObject m in Table("SelectionMember").Cast<JObject>())
+					{
+						var p = Person((int?)m["PersonId"] ?? 0);
+						var c = Contact(p != null ? (int)p["ContactId"] : (int?)m["ContactId"] ?? 0);
+						var source = p ?? new JObject { ["PersonId"] = 0 };
+						source.Merge(new JObject { ["SelectionId"] = m["SelectionId"], ["ContactId"] = c?["ContactId"] ?? 0, ["Name"] = c?["Name"], ["Department"] = c?["Department"] });
+						var row = new Row { Entity = p != null ? "staticPerson" : "staticContact", Key = p != null ? (int)p["PersonId"] : (int)c["ContactId"], Source = source };
+						row.Columns["personAssociate/associateDbId"] = p?["AssociateId"];
+						row.Columns["personEmail/emailAddress"] = p?["Email"];
+						row.Columns["personMobilePhone/formattedNumber"] = p?["MobilePhone"];
+						row.Columns["contactEmail/emailAddress"] = c?["EmailAddress"];
+						row.Columns["contactPhone/formattedNumber"] = c?["DirectPhone"];
 						yield return row;
 					}
 					break;

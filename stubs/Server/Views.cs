@@ -162,6 +162,8 @@ namespace CrmServer
 				e["ShipmentTypes"] = selectable("shipmenttype");
 			if (person && !e.ContainsKey("Consents"))
 				e["Consents"] = new JArray();
+			foreach (var mail in (e["Emails"] as JArray ?? new JArray()).OfType<JObject>())
+				mail["StrippedValue"] = mail["StrippedValue"] ?? mail["Value"];
 			if (e.ContainsKey("ProjectId") && e.ContainsKey("ProjectStatus"))
 				e["ProjectMembers"] = new JArray(ProjectMembers((int)e["ProjectId"]));
 			return e;

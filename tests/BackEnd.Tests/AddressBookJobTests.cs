@@ -215,5 +215,104 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOPageContainer 'NewPersonScreen'", screens[11]);
 			Assert.Contains("view SOTextLabel 'personFullname' \"Kari Nordmann\"", screens[11]);
 		}
+
+		/// <summary>
+		/// The sales and project tabs' searches find a sale and a project on the server (the MDO
+		/// rows carry their type, so the client fetches the sale and project) and open their cards.
+		/// </summary>
+		[Fact]
+		public void TheSaleAndProjectSearchesFindAndOpenTheirCards()
+		{
+			var screens = AfterLogin("tap 48 44", "tap Sales", "tap 300 129", "type bo", "tap 639 129", "wait", "tap 12/20", "wait", "back",
+				"tap 48 44", "tap Project", "wait", "tap 300 129", "type off", "tap 639 129", "wait", "tap New office", "wait");
+			Assert.Contains("text \"120,000.00 NOK\"", screens[5]);
+			Assert.Contains("view SOPageContainer 'NewSaleScreen'", screens[7]);
+			Assert.Contains("text \"Boats\"", screens[7]);
+			Assert.Contains("text \"In progress\"", screens[15]);
+			Assert.Contains("view SOPageContainer 'NewProjectScreen'", screens[17]);
+			Assert.Contains("'name' \"New office\"", screens[17]);
+		}
+
+		/// <summary>
+		/// The pipeline's owner opens the group or associate picker (SelectAssociateOrGroup): a
+		/// search for no group finds none, the Sales group found is picked as the owner. The meeting's
+		/// participants picker searches the resources and picks a room.
+		/// </summary>
+		[Fact]
+		public void TheGroupAndResourceSearchesPickWhatTheyFind()
+		{
+			var screens = AfterLogin("tap 48 44", "tap Sales", "tap 336 44", "wait", "tap Anna Berg", "wait", "tap 300 120", "type xyz", "tap 639 120", "wait",
+				"tap 300 120", "clear", "type sal", "tap 639 120", "wait", "tap Sales", "wait",
+				"open soprotocol://diaryhome.appointment?appointment_id=1", "wait", "tap 360 1239", "wait", "tap Appointment add participant", "wait",
+				"tap 528 129", "wait", "tap 300 215", "type room", "tap 639 215", "wait", "tap Meeting room Fjord", "tap 48 129", "wait");
+			Assert.Contains("view SOPageContainer 'SelectAssociateOrGroup'", screens[5]);
+			Assert.Contains("text \"No items to show\"", screens[9]);
+			Assert.Contains("'PipeLine'", screens[16]);
+			Assert.Contains("'textWidget#LabelledTextValue' \"Sales\"", screens[16]);
+			Assert.Contains("text \"Meeting room Fjord\"", screens[28]);
+			Assert.Contains("text \"Selected participants\"", screens[31]);
+			Assert.Contains("text \"Meeting room Fjord\"", screens[31]);
+		}
+
+		/// <summary>
+		/// The contacts tab's project members and selection pages: the project and the selection
+		/// picked from the header's search list their members from the server.
+		/// </summary>
+		[Fact]
+		public void TheProjectMembersAndSelectionPagesListTheirMembers()
+		{
+			var screens = AfterLogin("tap 48 44", "tap Company and person", "tap 432 44", "wait", "tap Project:", "wait", "tap 300 86", "type new", "tap 639 86", "wait",
+				"tap New office", "wait", "wait", "tap 528 44", "wait", "tap Selection:", "wait", "tap 300 86", "type cust", "tap 639 86", "wait", "tap Customers west", "wait", "wait");
+			Assert.Contains("text \"No data available\"", screens[3]);
+			Assert.Contains("'ProjectMemberThreeLiner_ListView'", screens[12]);
+			Assert.Contains("text \"Kari Nordmann\"", screens[12]);
+			Assert.Contains("'SelectionMemberThreeLiner_ListView'", screens[23]);
+			Assert.Contains("text \"Stand-in AS\"", screens[23]);
+			Assert.Contains("text \"Kari Nordmann\"", screens[23]);
+		}
+
+		/// <summary>
+		/// An SMS to a selection's members, to a person (the card's header action) and to a
+		/// project's members (PersonAgent.SendSMSToProjectMembers) goes to the phone's messaging
+		/// app with the mobile numbers and the user's signature; colleagues without a mobile number
+		/// get the app's message.
+		/// </summary>
+		[Fact]
+		public void AnSmsGoesToASelectionAPersonAndAProjectsMembers()
+		{
+			var screens = AfterLogin("tap 48 44", "tap Company and person", "tap 336 44", "wait", "tap Sms send to all", "wait", "tap Navigate ok",
+				"tap 528 44", "wait", "tap Selection:", "wait", "tap 300 86", "type cust", "tap 639 86", "wait", "tap Customers west", "wait", "wait", "tap Sms send to all", "wait",
+				"open soprotocol://contacthome.person?person_id=3", "wait", "tap 441 363", "wait",
+				"open soprotocol://projecthome.project?project_id=1", "wait", "tap 144 502", "wait", "tap 50 1240", "tap Sms send to all", "wait");
+			const string sms = "sms +47 900 00 003 \"\\n\\n-\\nAnna Berg\"";
+			Func<int, int> sent = i => screens[i].Split('\n').Count(line => line.Contains(sms));
+			Assert.Contains("\"Contact no mobile number\"", screens[5]);
+			Assert.Equal(0, sent(5));
+			Assert.Equal(1, sent(19));
+			Assert.Equal(2, sent(23));
+			Assert.Equal(3, sent(screens.Length - 1));
+		}
+
+		/// <summary>
+		/// The person card's "Add to phone contacts" gets the app's message while the contacts
+		/// permission is not granted; with it Kari is inserted into the phone's contacts (name,
+		/// company, mobile, e-mail), and adding her again asks before it replaces her.
+		/// </summary>
+		[Fact]
+		public void APersonIsAddedToThePhonesContacts()
+		{
+			var screens = AfterLogin("open soprotocol://contacthome.person?person_id=3", "wait", "tap 50 1240", "tap Add to phone contacts", "wait", "tap Navigate ok",
+				"grant android.permission.WRITE_CONTACTS", "grant android.permission.READ_CONTACTS", "tap 50 1240", "tap Add to phone contacts", "wait",
+				"tap Email account local", "wait", "tap Navigate ok", "tap 50 1240", "tap Add to phone contacts", "wait", "tap Yes", "wait");
+			Assert.Contains("\"Contactlist permission denied\"", screens[4]);
+			Assert.DoesNotContain("  contact ", screens[4]);
+			Assert.Contains("'SelectFromListScreen'", screens[10]);
+			Assert.Contains("\"Contact added to phone\"", screens[12]);
+			foreach (var data in new[] { "name \"Kari Nordmann\"", "organization \"Fjord Fisk AS\"", "phone_v2 \"+47 900 00 003\"", "email_v2 \"kari@fjordfisk.example\"" })
+				Assert.Contains(data, screens[12]);
+			Assert.Contains("\"Contact exists\"", screens[16]);
+			Assert.Contains("\"Contact added to phone\"", screens[18]);
+			Assert.Single(screens[18].Split('\n'), line => line.Contains(" name \"Kari Nordmann\""));
+		}
 	}
 }

@@ -482,7 +482,8 @@ namespace syronex.pocket.gui
                     if (owner != null)
                     {
                         // When embedded, this screen tries to open the row first, then its owner.
-                        // After that come the listener's click handler, a "udef:"-prefixed event
+                        // After that come the listener's click handler (a screen that listens to itself
+                        // hands the row to the screen it is embedded in), a "udef:"-prefixed event
                         // for udef lists, and finally a plain provider-name event, in that order.
                         if (openListContent(content) || owner.openListContent(content))
                         {
@@ -490,7 +491,7 @@ namespace syronex.pocket.gui
                         }
                     }
 
-                    if (!openedContent && listener != null && content != null && listener.listClickAction(logic, threeliner, content))
+                    if (!openedContent && listener != null && content != null && (listener != this ? listener.listClickAction(logic, threeliner, content) : base.listClickAction(logic, threeliner, content)))
                     {
                         openedContent = true;
                     }
