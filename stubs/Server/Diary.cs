@@ -132,14 +132,17 @@ namespace CrmServer
 			h["Project/GetProjectMembers"] = c => new JArray(ProjectMembers(c.Int("ProjectId")));
 			h["Project/GetProjectMember"] = c => (JToken)Table("ProjectMember").Select(m => ProjectMembers((int)m["ProjectId"]).First(x => (int)x["ProjectmemberId"] == (int)m["ProjectmemberId"]))
 				.FirstOrDefault(m => (int)m["ProjectmemberId"] == c.QueryId) ?? NotFound;
-			h["Project/AddProjectMembers"] = c =>
+			h["Project/AddProjectMembers"] = c => AddProjectMembers(c.Int("ProjectEntityId"), (c["ProjectMembers"] as JArray).Cast<JObject>());
+			// A project saved with its members (the members picker): the member table follows them.
+			h["Project/SaveProjectEntity"] = c =>
 			{
-				int projectId = c.Int("ProjectEntityId");
-				foreach (JObject m in (c["ProjectMembers"] as JArray))
-					if (!Table("ProjectMember").Any(x => (int)x["ProjectId"] == projectId && (int)x["PersonId"] == (int)m["PersonId"]))
-						Table("ProjectMember").Add(new JObject { ["ProjectmemberId"] = NextId(Table("ProjectMember"), "ProjectmemberId"), ["ProjectId"] = projectId,
-							["PersonId"] = m["PersonId"], ["ProjectMemberTypeId"] = m["ProjectMemberTypeId"] ?? 0, ["Comment"] = m["Comment"] });
-				return null;
+				var members = ((c.Args["ProjectMembers"] as JArray) ?? new JArray()).Cast<JObject>().ToList();
+				var saved = Save("Project", (JObject)c.Args, c.Me);
+				int projectId = (int)saved["ProjectId"];
+				saved.Remove("ProjectMembers");
+				Table("ProjectMember").Where(m => (int)m["ProjectId"] == projectId && !members.Any(x => (int)x["PersonId"] == (int)m["PersonId"])).ToList().ForEach(m => m.Remove());
+				AddProjectMembers(projectId, members);
+				return Rights(c, "Project", Expand(saved));
 			};
 			h["Project/DeleteProjectMembers"] = c =>
 			{
@@ -157,6 +160,15 @@ namespace CrmServer
 				row["Comment"] = m["Comment"];
 				return ProjectMembers((int)row["ProjectId"]).First(x => (int)x["ProjectmemberId"] == (int)row["ProjectmemberId"]);
 			};
+		}
+
+		private object AddProjectMembers(int projectId, IEnumerable<JObject> members)
+		{
+			foreach (JObject m in members)
+				if (!Table("ProjectMember").Any(x => (int)x["ProjectId"] == projectId && (int)x["PersonId"] == (int)m["PersonId"]))
+					Table("ProjectMember").Add(new JObject { ["ProjectmemberId"] = NextId(Table("ProjectMember"), "ProjectmemberId"), ["ProjectId"] = projectId,
+						["PersonId"] = m["PersonId"], ["ProjectMemberTypeId"] = m["ProjectMemberTypeId"] ?? 0, ["Comment"] = m["Comment"] });
+			return null;
 		}
 
 		private static int Count(Call c)

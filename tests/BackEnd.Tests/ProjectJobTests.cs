@@ -61,5 +61,46 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOPageContainer 'NewProjectScreen'", screens[28]);
 			Assert.Contains("'name' \"Warehouse\"", screens[28]);
 		}
+
+		/// <summary>
+		/// The project status (NewProjectScreen, ProjectModel.SetStatus): a tap on the next status on the
+		/// card's stage bar asks the app's question and, answered yes, sets New office to Done (the last
+		/// status); the header's status action then offers only the previous status, which moves it back.
+		/// </summary>
+		[Fact]
+		public void AProjectsStatusIsSetFromTheStageBarAndMovedBackFromTheStatusAction()
+		{
+			var screens = SalesJobTests.AfterLogin("anna", "tap 48 44", "tap Project", "wait", "tap 336 44", "wait", "wait",
+				"tap New office", "wait", "tap Done", "wait", "tap Yes", "wait", "tap 604 390", "wait", "tap Taskmenu move project to previous status", "wait");
+			Assert.Contains("'AlertTextWidget' \"Do you want to set new status to: 'Done'?\"", screens[21]);
+			Assert.DoesNotContain("'stage#2'", screens[23]);
+			Assert.Contains("view SOPageContainer 'stage#3'", screens[23]);
+			Assert.DoesNotContain("Taskmenu move project to next status", screens[25]);
+			Assert.Contains("view SOPageContainer 'stage#2'", screens[27]);
+		}
+
+		/// <summary>
+		/// Project members: the members tab's task menu Edit opens SelectProjectMembersScreen; Bjørn Dahl
+		/// picked on its colleagues tab joins Kari among the current members and Save stores the project
+		/// with both (SaveProjectEntity). The new member's link (soprotocol ...projectmember_id=2) opens
+		/// his member card (ProjectMemberScreen), whose Edit members opens EditProjectMemberScreen; the
+		/// comment typed there is saved (UpdateProjectMember) and the member card shows it.
+		/// </summary>
+		[Fact]
+		public void AMemberIsAddedFromTheMembersPickerAndHisCommentIsEdited()
+		{
+			// The picker's tab bar: current members at x 48, colleagues at 432.
+			var screens = SalesJobTests.AfterLogin("anna", "tap 48 44", "tap Project", "wait", "tap 336 44", "wait", "wait",
+				"tap New office", "wait", "tap 144 502", "wait", "tap 50 1240", "tap Edit", "wait", "tap 432 129", "wait", "wait",
+				"tap Bjørn Dahl", "wait", "tap 48 129", "wait", "tap 60 1239", "wait",
+				"open soprotocol://projecthome.projectmember?projectmember_id=2", "wait", "tap Edit members", "wait",
+				"tap 500 486", "type Site visits", "tap Navigate save", "wait");
+			Assert.Contains("view SOPageContainer 'SelectProjectMembersScreen'", screens[31]);
+			Assert.Contains("'person' \"Kari Nordmann\"", screens[31]);
+			Assert.Contains("'person' \"Bjørn Dahl\"", screens[31]);
+			Assert.Contains("'projectmemberperson#LabelledTextValue' \"Bjørn Dahl\"", screens[35]);
+			Assert.Contains("view SOPageContainer 'EditProjectMemberScreen'", screens[37]);
+			Assert.Contains("'projectmemberdesc#LabelledTextValue' \"Site visits\"", screens[41]);
+		}
 	}
 }

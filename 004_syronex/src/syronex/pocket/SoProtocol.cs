@@ -176,7 +176,7 @@ namespace syronex.pocket
 			{
 				// Only these keys survive; any other query pair is discarded and never reaches
 				// GetParameterValue.
-				var allowedParams = new string[] { "person_id", "contact_id", "project_id", "sale_id", "appointment_id", "document_id", "mail_id", "callnumber", "date", "time", "source" };
+				var allowedParams = new string[] { "person_id", "contact_id", "project_id", "sale_id", "appointment_id", "document_id", "mail_id", "projectmember_id", "callnumber", "date", "time", "source" };
 				List<string> parameters = new List<string>();
 				var processParams = GetQueryParameters(query);
 				for (var i = 0; i < processParams.Length; ++i)

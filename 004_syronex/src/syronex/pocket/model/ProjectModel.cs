@@ -463,10 +463,9 @@ namespace syronex.pocket.model
         public virtual void setProjectMemberEntity(ProjectMemberEntity projectMemberEntity, bool isFromCache)
         {
             // With the offline cache on, a cached member must not overwrite a member already
-            // loaded for the same id. It is still replaced when the current one came from cache,
-            // is null, or has a different projectMemberId. Passing null only clears it when one of
-            // the first three conditions holds.
-            if (!ClientHelper.UsesOfflineCache || ProjectMemberEntityIsFromCache ||
+            // loaded for the same id. It is still replaced by one from the server, and when the
+            // current one came from cache, is null, or has a different projectMemberId.
+            if (!ClientHelper.UsesOfflineCache || !isFromCache || ProjectMemberEntityIsFromCache ||
                 this.projectMemberEntity == null ||
                 (projectMemberEntity != null && projectMemberEntity.projectMemberId != this.projectMemberEntity.projectMemberId))
             {

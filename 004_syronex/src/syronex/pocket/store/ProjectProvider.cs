@@ -212,6 +212,10 @@ namespace syronex.pocket.store
         {
             var record = GetRecords<ProjectMemberRecord>().FirstOrDefault(record1 => record1.ProjectmemberId == projectMemberId);
             var member = ProjectMemberConverter.FromSQLiteRecordToEntity(record);
+            if (member == null)
+            {
+                return null;
+            }
             if (member.getPerson() == null)
             {
                 member.setPerson(SQLiteCache.Instance.PersonProvider.GetPerson(record.PersonId));
