@@ -56,6 +56,53 @@ namespace BackEnd.Tests
 			Assert.Equal("Dear Kari, here is our offer for two boats.\n", File.ReadAllText(file));
 		}
 
+		/// <summary>
+		/// A new document from a picture: the person card's documents tab offers New document in
+		/// its task menu; the gallery's picture goes through the crop screen to the archive screen
+		/// (the server's picture template preset), which refuses a document without a title (the
+		/// app's message); with a title and the Letter template chosen from the server's templates
+		/// it is archived (SaveDocumentEntity, SetDocumentStream) and the card's documents tab
+		/// lists it.
+		/// </summary>
+		[Fact]
+		public void ANewDocumentFromAPictureAndATemplateIsArchivedAndListed()
+		{
+			var picture = Picture();
+			try
+			{
+				var screens = Run("grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3", "tap 240 475", "wait", "tap 50 1240",
+					"tap New document", "tap Add image from gallery", "pick " + picture, "tap Navigate ok", "wait", "tap Navigate save", "tap Navigate ok",
+					"tap 400 695", "type Boat photo", "tap 400 775", "wait", "type L", "tap 639 86", "wait", "tap Letter", "wait", "tap Navigate save", "wait", "wait");
+				Assert.Contains("text \"New document\"", screens[4]);
+				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[7]);
+				Assert.Contains("'Person#LabelledTextValue' \"Kari Nordmann\"", screens[9]);
+				Assert.Contains("text \"Picture\" at 266,746", screens[9]); // the server's template for a jpg
+				Assert.Contains("'AlertTextWidget' \"Alert need title and company\"", screens[10]);
+				Assert.Contains("text \"Letter\" at 266,746", screens[20]);
+				var card = screens.Last();
+				Assert.Contains("view SOPageContainer 'NewPersonScreen'", card);
+				Assert.Contains("text \"Boat photo\"", card);
+			}
+			finally
+			{
+				File.Delete(picture);
+			}
+		}
+
+		/// <summary>
+		/// The sale card's links section shows its linked document (data.json: the offer); a tap
+		/// lists the links in LinksScreen, and a tap on the link opens the document card.
+		/// </summary>
+		[Fact]
+		public void ASalesLinksListItsDocumentWhichOpensInTheDocumentCard()
+		{
+			var screens = Run("open soprotocol://sale?sale_id=1", "wait", "swipe 360 1100 360 300", "wait", "tap 360 1080", "wait", "tap Offer for boats", "wait");
+			Assert.Contains("'LinkDescription' \"Offer for boats\"", screens[3]);
+			Assert.Contains("\"Appointment links\"", screens[5]);
+			Assert.Contains("view SOListView 'LinkList_ListView'", screens[5]);
+			Assert.Contains("view SOTextLabel 'header' \"Offer for boats\"", screens[7]);
+		}
+
 		/// <summary>A red 8x8 picture in a file, as the gallery or the camera hands it over.</summary>
 		static string Picture()
 		{

@@ -419,12 +419,10 @@ namespace syronex.pocket.gui.image
             }
             else if (providerName.Equals(MDOProviderNames.DocumentTemplate))
             {
-                // Unlike sale and project, this does not call updateNeeded, so the template field
-                // shows the new name only on the next page update.
                 template = new DocumentTemplate();
                 template.Name = mdoListItem.Name;
                 template.DocumentTemplateId = mdoListItem.Id;
-                
+                updateNeeded();
             }
         }
 
@@ -566,9 +564,10 @@ namespace syronex.pocket.gui.image
                         finally
                         {
                             documentModel.DocumentAgent.ResponseDelegate = orgResponseDelegate;
-                            if (!error)
+                            if (!error && Images != null)
                             {
-                                // The screen is closed only when every image was stored.
+                                // Queued images close the screen once every image was stored; a
+                                // single image's screen is closed by its save's reply (modelSaved).
                                 switchToPreviousScreen();
                             }
                             setEnableWaitMode(false);
