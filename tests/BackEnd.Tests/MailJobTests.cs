@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -42,6 +43,37 @@ namespace BackEnd.Tests
 			Assert.Contains("text \"Kari Nordmann\"", screens[7]);
 			Assert.Contains("text \"offer.txt\"", screens[7]);
 			Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[9]);
+		}
+
+		/// <summary>
+		/// Kari's mail carries an attachment (data.json: order.txt); a tap on it in the mail screen
+		/// fetches it (EMailAgent.GetAttachment) and hands the file to the phone's viewer.
+		/// </summary>
+		[Fact]
+		public void AMailsAttachmentIsFetchedAndHandedToTheViewer()
+		{
+			var screens = DocumentJobTests.Run("open soprotocol://person?person_id=3", "tap 240 475", "wait", "tap Re: Offer for boats", "wait", "tap order.txt (24 bytes)", "wait");
+			Assert.Contains("'attachments#LabelledTextValue' \"order.txt (24 bytes)\"", screens[4]);
+			var intent = string.Join("\n", screens.Skip(5)).Split('\n').Single(l => l.StartsWith("  intent android.intent.action.VIEW content://"));
+			Assert.EndsWith("/order.txt */*", intent.TrimEnd());
+			Assert.Equal("Two boats: NOK 120,000.\n", File.ReadAllText(intent.Split(' ')[4].Substring("content://pocketandroid.fileprovider/files".Length)));
+		}
+
+		/// <summary>
+		/// A new mail to Kari from her card's task menu: the recipient field opens the recipient
+		/// picker, a colleague tapped on its colleagues tab is added, and its back button keeps the
+		/// recipients (SelectMailRecipientsScreen saves on close): the mail goes to both.
+		/// </summary>
+		[Fact]
+		public void RecipientsChosenInThePickerAreKeptAndTheMailIsSent()
+		{
+			var screens = DocumentJobTests.Run("tap 50 1240", "tap Settings", "tap Config mailsettings", "tap System default", "tap ZenreTix",
+				"open soprotocol://person?person_id=3", "wait", "tap 50 1240", "tap Person send mail", "wait", "tap 360 237", "wait", "tap 427 130", "wait",
+				"tap Bjørn Dahl", "wait", "tap 680 1239", "wait", "tap Navigate send", "wait");
+			Assert.Contains("'to#LabelledTextValue' \"Kari Nordmann\"", screens[9]);
+			Assert.Contains("'personName' \"Bjørn Dahl\"", screens[13]);
+			Assert.Contains("'to#LabelledTextValue' \"Kari Nordmann + 1\"", screens[17]);
+			Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[19]);
 		}
 	}
 }

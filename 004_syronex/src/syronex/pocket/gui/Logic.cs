@@ -1239,7 +1239,7 @@ namespace syronex.pocket.gui
             {
                 if (_screenFeatures.CanGoBack)
                 {
-                    switchToPreviousScreen();
+                    GetFirstOwnerWithFooter().switchToPreviousScreen();
                 }
                 return true;
             }

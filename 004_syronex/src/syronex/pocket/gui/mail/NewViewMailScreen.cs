@@ -259,8 +259,9 @@ namespace syronex.pocket.gui.mail
             {
                 updateNeeded();
             }
-            else if (model == _emailModel && responseType == 130)
+            else if (model == _emailModel && responseType == 130 && (_attachmentsSection.GetFieldWidget("attachments") as LabelledText)?.ServerRequestPending != true)
             {
+                // The document entity's answer; an attachment asked for (pending) has the same type.
                 updateNeeded();
             }
             else if (model == _emailModel && responseType == 130)
