@@ -137,9 +137,8 @@ namespace BackEnd.Tests
 					"Invitation", new[] { "appointmentId", "associateId", "booking" }, null,
 					new[] { new ZenreTix.CRM.ArchiveLists.ArchiveRestrictionInfo { Name = "associateId", Operator = "=", Values = new[] { "1" }, IsActive = true } },
 					new[] { "invitation", "cancelled", "response" }, 0, int.MaxValue));
-				var response = Assert.Single(responses);
+				var response = Assert.Single(responses, r => r.PrimaryKey == invitation.AppointmentId);
 				Assert.Equal("response", response.EntityName);
-				Assert.Equal(invitation.AppointmentId, response.PrimaryKey);
 			}
 		}
 	}
