@@ -740,7 +740,8 @@ namespace Android.Accounts
 
 namespace Android.Appwidget
 {
-    /// <summary>The home screen: widgets placed on it, by id, and the views last sent to each.</summary>
+    /// <summary>The home screen: widgets placed on it, by id, the views last sent to each, and
+    /// the list factories of their remote adapters, whose data it reloads when told.</summary>
     public class AppWidgetManager : Java.Lang.Object
     {
         static readonly AppWidgetManager _instance = new AppWidgetManager();
@@ -754,9 +755,30 @@ namespace Android.Appwidget
         public int[] GetAppWidgetIds(ComponentName provider) =>
             Placed.Where(p => p.Value.ClassName == provider.ClassName).Select(p => p.Key).ToArray();
 
-        public void UpdateAppWidget(int appWidgetId, Android.Widget.RemoteViews views) => Views[appWidgetId] = views;
+        public Dictionary<(int id, int viewId), Android.Widget.RemoteViewsService.IRemoteViewsFactory> Factories { get; } =
+            new Dictionary<(int, int), Android.Widget.RemoteViewsService.IRemoteViewsFactory>();
 
-        public void NotifyAppWidgetViewDataChanged(int[] appWidgetIds, int viewId) => DataChanged.Add((appWidgetIds, viewId));
+        /// <summary>Keeps the views; a list first bound to its adapter gets its factory from the
+        /// adapter's service, which loads its data off the main thread.</summary>
+        public void UpdateAppWidget(int appWidgetId, Android.Widget.RemoteViews views)
+        {
+            Views[appWidgetId] = views;
+            foreach (var adapter in views.Adapters.Where(a => !Factories.ContainsKey((appWidgetId, a.Key))))
+            {
+                var service = (Android.Widget.RemoteViewsService)Activator.CreateInstance(adapter.Value.Component.ManagedType);
+                var factory = Factories[(appWidgetId, adapter.Key)] = service.OnGetViewFactory(adapter.Value);
+                factory.OnCreate();
+                System.Threading.Tasks.Task.Run(() => factory.OnDataSetChanged());
+            }
+        }
+
+        public void NotifyAppWidgetViewDataChanged(int[] appWidgetIds, int viewId)
+        {
+            DataChanged.Add((appWidgetIds, viewId));
+            foreach (var id in appWidgetIds)
+                if (Factories.TryGetValue((id, viewId), out var factory))
+                    System.Threading.Tasks.Task.Run(() => factory.OnDataSetChanged());
+        }
     }
 
     public class AppWidgetProvider : BroadcastReceiver

@@ -1,8 +1,8 @@
 // Stand-in for Google Play Services Vision (Android.Gms.Vision, .Barcodes) and Firebase
 // (Firebase.Iid, Firebase.Messaging). No camera and no Google services run here: a camera source
 // never delivers frames, the barcode detector reads a QR code in a bitmap (handed on to ZXing.Net),
-// the instance id has no token until one is handed in (as the push service would), and messages
-// arrive only when a launcher or test hands them to the messaging service. Called members only.
+// the instance id issues a token for the install on first use, and messages arrive only when a
+// launcher or test hands them to the messaging service. Called members only.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -152,8 +152,10 @@ namespace Firebase.Iid
     {
         public static FirebaseInstanceId Instance { get; } = new FirebaseInstanceId();
 
-        /// <summary>The push token of this install; none until the push service hands one in.</summary>
-        public string Token { get; set; }
+        string _token;
+
+        /// <summary>The push token of this install, issued on first use.</summary>
+        public string Token => _token ?? (_token = "install-" + Guid.NewGuid().ToString("N"));
     }
 
     public class FirebaseInstanceIdService : Android.App.Service

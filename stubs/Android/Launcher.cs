@@ -1,9 +1,12 @@
 // The host's part of the Android stand-in: what the phone does to run the app, and no more. It
 // starts the activity marked MainLauncher on a window of the given size, runs the main looper,
-// and takes typed input (a tap at a point or on a shown text, typing into the focused field,
-// back, opening a link as an intent, another app's intent for a result, allowing a permission,
-// picking a file in the gallery, the picture a camera takes), printing what the screen shows
-// after each step: the texts and round images drawn and the views shown. stubs/Android/Launcher/ builds it as Launcher.exe.
+// and takes typed input (a tap at a point or on a shown text or notification, typing into the
+// focused field, back, opening a link as an intent, another app's intent for a result, allowing a
+// permission, picking a file in the gallery, the picture a camera takes, a push message handed to
+// the app's messaging service, placing the app's widget on the home screen), printing what the
+// screen shows after each step: the texts and round images drawn, the views shown, the
+// notifications posted, the app icon's badge count, the alarm clocks set and the widget's views
+// and rows. stubs/Android/Launcher/ builds it as Launcher.exe.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,6 +23,14 @@ namespace Android.App
     public class Launcher
     {
         readonly string _manifest;
+        readonly BadgeReceiver _badge = new BadgeReceiver();
+
+        /// <summary>The home screen's part: keeps the badge count the app sets on its icon.</summary>
+        sealed class BadgeReceiver : BroadcastReceiver
+        {
+            public int Count = -1;
+            public override void OnReceive(Context context, Intent intent) => Count = intent.GetIntExtra("badge_count", 0);
+        }
 
         /// <param name="manifest">The app's AndroidManifest.xml: the intent filters for links.</param>
         public Launcher(int width, int height, float density, string manifest)
@@ -27,6 +38,7 @@ namespace Android.App
             _manifest = manifest;
             Host.SetWindowSize(width, height, density);
             Looper.PrepareMainLooper();
+            Host.RegisterReceiver(_badge, new IntentFilter("android.intent.action.BADGE_COUNT_UPDATE"));
         }
 
         /// <summary>How long the app may stay busy after a step before the screen is printed.</summary>
@@ -138,11 +150,42 @@ namespace Android.App
             while (contacts.MoveToNext())
                 lines.Add("  contact " + contacts.GetString(contacts.GetColumnIndex("contact_id")) + " " + contacts.GetString(contacts.GetColumnIndex("mimetype")).Split('/').Last()
                     + " \"" + contacts.GetString(contacts.GetColumnIndex("data1")) + "\"");
+            foreach (var n in Notifications())
+                lines.Add("  notification \"" + n.Title + "\" \"" + n.Text + "\"" + (n.Actions.Count > 0 ? " actions: " + string.Join(" | ", n.Actions.Select(a => a.Title)) : ""));
+            if (_badge.Count >= 0)
+                lines.Add("  badge " + _badge.Count);
+            var alarms = (AlarmManager)Host.GetSystemService(Context.AlarmService);
+            lock (alarms.Alarms)
+                foreach (var time in alarms.Alarms.Values.OrderBy(t => t))
+                    lines.Add("  alarm clock " + DateTimeOffset.FromUnixTimeMilliseconds(time).LocalDateTime.ToString("yyyy-MM-dd HH:mm"));
+            var widgets = Appwidget.AppWidgetManager.GetInstance(Application.Context);
+            foreach (var widget in widgets.Views)
+            {
+                lines.Add("  widget " + widget.Key + " " + Describe(widget.Value));
+                foreach (var list in widgets.Factories.Where(f => f.Key.id == widget.Key))
+                    for (int i = 0; i < list.Value.Count; i++)
+                        lines.Add("    row " + Describe(list.Value.GetViewAt(i)));
+            }
             var focus = Window?.CurrentFocus;
             if (focus != null)
                 lines.Add("  focus " + Describe(focus));
             return string.Join(System.Environment.NewLine, lines);
         }
+
+        static List<Notification> Notifications()
+        {
+            var manager = (NotificationManager)Host.GetSystemService(Context.NotificationService);
+            lock (manager.Posted)
+                return manager.Posted.Values.ToList();
+        }
+
+        /// <summary>A widget's views: each text and each view that takes a tap, by its id's name.</summary>
+        static string Describe(Android.Widget.RemoteViews views) =>
+            string.Join(" ", views.Texts.Select(t => "'" + IdName(t.Key) + "' \"" + t.Value + "\"").Concat(views.ClickIntents.Keys.Select(id => "'" + IdName(id) + "' tap")));
+
+        static string IdName(int id) =>
+            AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).Where(t => t.Name == "Id" && t.DeclaringType?.Name == "Resource").SelectMany(t => t.GetFields())
+                .FirstOrDefault(f => f.IsLiteral && f.GetRawConstantValue() is int value && value == id)?.Name ?? id.ToString();
 
         static string Describe(View v) =>
             v.GetType().Name + (string.IsNullOrEmpty(v.ContentDescription) ? "" : " '" + v.ContentDescription + "'") +
@@ -192,8 +235,10 @@ namespace Android.App
             Settle();
         }
 
-        /// <summary>Presses the shown dialog's button of that text, else taps the middle of the
-        /// first drawn text that holds the given text.</summary>
+        /// <summary>Presses the shown dialog's button of that text, else a posted notification's
+        /// action or the notification of that title, else a widget's view of that id name or its
+        /// list row that shows that text, else taps the middle of the first drawn text that holds
+        /// the given text.</summary>
         public bool TapText(string text)
         {
             AlertDialog dialog;
@@ -201,6 +246,34 @@ namespace Android.App
                 dialog = Dialog.Showing.OfType<AlertDialog>().LastOrDefault();
             if (dialog != null && dialog.Click(text))
             {
+                Settle();
+                return true;
+            }
+            var manager = (NotificationManager)Host.GetSystemService(Context.NotificationService);
+            KeyValuePair<int, Notification> posted;
+            lock (manager.Posted)
+                posted = manager.Posted.FirstOrDefault(p => p.Value.Title == text || p.Value.Actions.Any(a => a.Title == text));
+            if (posted.Value != null)
+            {
+                var n = posted.Value;
+                if (n.Title == text && n.AutoCancel)
+                    manager.Cancel(posted.Key);
+                (n.Title == text ? n.ContentIntent : n.Actions.First(a => a.Title == text).Intent).Send();
+                Settle();
+                return true;
+            }
+            var widgets = Appwidget.AppWidgetManager.GetInstance(Application.Context);
+            foreach (var widget in widgets.Views)
+            {
+                var click = widget.Value.ClickIntents.FirstOrDefault(c => IdName(c.Key) == text).Value;
+                var row = widgets.Factories.Where(f => f.Key.id == widget.Key).SelectMany(f => Enumerable.Range(0, f.Value.Count).Select(i => (f.Key.viewId, views: f.Value.GetViewAt(i))))
+                    .FirstOrDefault(r => r.views.Texts.ContainsValue(text) && r.views.FillInIntents.Count > 0 && widget.Value.ClickTemplates.ContainsKey(r.viewId));
+                if (click == null && row.views == null)
+                    continue;
+                if (click != null)
+                    click.Send();
+                else
+                    widget.Value.ClickTemplates[row.viewId].Send(row.views.FillInIntents.Values.First());
                 Settle();
                 return true;
             }
@@ -294,6 +367,35 @@ namespace Android.App
                 (t.GetCustomAttribute<ActivityAttribute>()?.Name == name || string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase)));
         }
 
+        /// <summary>Hands a push message, its data written as key=value&amp;key=value (values
+        /// URL-encoded), to the app's messaging service, as the push service does.</summary>
+        public bool Push(string data)
+        {
+            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t => t.IsSubclassOf(typeof(Firebase.Messaging.FirebaseMessagingService)));
+            if (type == null)
+                return false;
+            var values = data.Split('&').Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => p.Length > 1 ? System.Uri.UnescapeDataString(p[1]) : "");
+            var service = (Firebase.Messaging.FirebaseMessagingService)Activator.CreateInstance(type);
+            service.OnCreate();
+            service.OnMessageReceived(new Firebase.Messaging.RemoteMessage("launcher", values));
+            Settle();
+            return true;
+        }
+
+        /// <summary>Places the app's home-screen widget (its AppWidgetProvider) on the home screen,
+        /// which asks the provider for its views.</summary>
+        public bool PlaceWidget()
+        {
+            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t => t.IsSubclassOf(typeof(Appwidget.AppWidgetProvider)));
+            if (type == null)
+                return false;
+            var widgets = Appwidget.AppWidgetManager.GetInstance(Application.Context);
+            widgets.Placed[widgets.Placed.Count + 1] = new ComponentName(Application.Context, type);
+            Application.Context.SendBroadcast(new Intent(Application.Context, type) { Action = Appwidget.AppWidgetProvider.ActionAppwidgetUpdate });
+            Settle();
+            return true;
+        }
+
         /// <summary>Carries out one typed command; false for "quit".</summary>
         public bool Command(string line, TextWriter output)
         {
@@ -346,11 +448,19 @@ namespace Android.App
                         output.WriteLine("no pick of content waits");
                     Settle();
                     break;
+                case "push":
+                    if (!Push(arg))
+                        output.WriteLine("no service takes push messages");
+                    break;
+                case "widget":
+                    if (!PlaceWidget())
+                        output.WriteLine("the app has no widget");
+                    break;
                 case "wait":
                     Settle();
                     break;
                 default:
-                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | grant PERMISSION | pick FILE | camera FILE | wait | quit");
+                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | grant PERMISSION | pick FILE | camera FILE | push DATA | widget | wait | quit");
                     return true;
             }
             output.WriteLine(Screen());

@@ -18,7 +18,7 @@ namespace BackEnd.Tests
 		public void ASoprotocolLinkOpensTheDiaryDayItNames()
 		{
 			var tomorrow = DateTime.Today.AddDays(1);
-			var screens = NotificationJobTests.Run("open soprotocol://diaryhome.day?date=" + tomorrow.ToString("yyyy-MM-dd"));
+			var screens = NotificationJobTests.Run(null, "login", "open soprotocol://diaryhome.day?date=" + tomorrow.ToString("yyyy-MM-dd"));
 			var day = screens[screens.Length - 1];
 			Assert.Contains("view SOPageContainer 'DiaryDayScreen'", day);
 			Assert.Contains("view SOPageContainer 'DiaryDayPage - " + tomorrow.Day + " " + tomorrow.DayOfWeek + "' [67,", day);

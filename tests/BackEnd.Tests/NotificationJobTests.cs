@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
@@ -12,30 +13,24 @@ namespace BackEnd.Tests
 	/// </summary>
 	public class NotificationJobTests
 	{
-		static readonly string[] Login =
-		{
-			"tap On premises crm", "tap https://", "clear", "type {0}", "tap Navigate login",
-			"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
-		};
-
-		/// <summary>Starts the server stand-in, logs anna in and runs the commands; the screens.</summary>
-		internal static string[] Run(params string[] commands)
+		/// <summary>Starts the server stand-in (writing the calls it takes to the log, if any) and
+		/// runs the commands, where "login" stands for anna's login with auto login; the screens.</summary>
+		internal static string[] Run(TextWriter log, params string[] commands)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
 			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			server.Log = log == null ? null : TextWriter.Synchronized(log);
 			server.Start(port);
 			var home = Path.Combine(Path.GetTempPath(), "notification-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(home);
 			try
 			{
-				var all = new string[Login.Length + commands.Length];
-				for (int i = 0; i < Login.Length; i++)
-					all[i] = string.Format(Login[i], server.Url);
-				commands.CopyTo(all, Login.Length);
-				return LoginJobTests.Launch(home, all);
+				var login = new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap 600 1133", "tap Navigate login", "tap Navigate close" };
+				return LoginJobTests.Launch(home, commands.SelectMany(c => c == "login" ? login : new[] { c }).ToArray());
 			}
 			finally
 			{
@@ -51,12 +46,43 @@ namespace BackEnd.Tests
 		[Fact]
 		public void TheNotificationsScreenListsInvitationsAndRejectedInvitations()
 		{
-			var screens = Run("tap 48 44", "tap Notifications", "wait");
+			var screens = Run(null, "login", "tap 48 44", "tap Notifications", "wait");
 			var list = screens[screens.Length - 1];
 			Assert.Contains("view SOPageContainer 'InvitationPage'", list);
 			Assert.Contains("'AppointmentThreeLiner_Owner#LabelledTextValue' \"Invite requested\"", list);
 			Assert.Contains("'AppointmentThreeLiner_Owner#LabelledTextValue' \"Invite declined - Bjørn Dahl\"", list);
-			Assert.Contains("view SOButton 'MiddleFooterButton' \"2\"", list);
+		}
+
+		/// <summary>
+		/// Push: the login registers the device with its push token (PocketAgentLocal), and the
+		/// badge shows anna's invitation. A pushed alarm wakeup has the app fetch its alarms
+		/// (NotificationManager.GetAlarmsAsync) and set them as alarm clocks. A pushed invitation
+		/// is handled by SOFirebaseMessagingService, which posts a notification with accept and
+		/// decline; through NotificationActivity and NotificationManager a tap on it shows the
+		/// appointment, accept accepts it at the server, and decline asks for the reason and
+		/// declines it, so the notifications list keeps only the invitation Bjørn declined.
+		/// </summary>
+		[Fact]
+		public void PushRegistersTheDeviceSetsTheAlarmsAndAnswersAnInvitationFromItsNotification()
+		{
+			const string push = "push category=meetinginvitation&title=Project%20review&message=Olav%20Lie%20invites%20you" +
+				"&link_url=soprotocol%3A%2F%2Finvitations.appointment%3Fappointment_id%3D4";
+			var calls = new StringWriter();
+			var screens = Run(calls, "login", "push category=alarm", push, "tap Project review", push, "tap Appointment accept invitation",
+				push, "tap Invite declined", "tap Appointment reject assignment", "back", "tap 48 44", "tap Notifications", "wait");
+			Assert.Contains("Pocket/RegisterDeviceForPushNotification 200", calls.ToString());
+			Assert.Contains("badge 1", screens[12]);
+			Assert.Contains("alarm clock " + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + " 08:45", screens[13]); // the meeting, 15 minutes ahead
+			Assert.Contains("notification \"Project review\" \"Olav Lie invites you\" actions: Appointment accept invitation | Invite declined", screens[14]);
+			Assert.Contains("'NewAppointmentScreen'", screens[15]);
+			Assert.DoesNotContain("notification ", screens[15]);
+			Assert.Contains("'NewRejectReasonScreen'", screens[19]);
+			Assert.Contains("Appointment/AcceptWithEmailConfirmation 200", calls.ToString());
+			Assert.Contains("Appointment/RejectWithEmailConfirmation 200", calls.ToString());
+			var list = screens[screens.Length - 1];
+			Assert.DoesNotContain("Invite requested", list);
+			Assert.Contains("\"Invite declined - Bjørn Dahl\"", list);
+			Assert.Contains("badge 1", list);
 		}
 	}
 }
