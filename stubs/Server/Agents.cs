@@ -59,7 +59,10 @@ namespace CrmServer
 			h["Pocket/RegisterDeviceForPushNotification"] = c =>
 			{
 				var device = (JObject)c["DeviceInfo"];
-				Table("Device").Where(d => (string)d["DeviceIdentifier"] == (string)device["DeviceIdentifier"]).ToList().ForEach(d => d.Remove());
+				var known = Table("Device").Where(d => (string)d["DeviceIdentifier"] == (string)device["DeviceIdentifier"]).ToList();
+				// A device keeps its tags; a new one gets the server's notification settings.
+				device["Tags"] = known.Select(d => d["Tags"]).FirstOrDefault() ?? _data["pushTags"];
+				known.ForEach(d => d.Remove());
 				device["AssociateId"] = c.Me;
 				Table("Device").Add(device);
 				return null;

@@ -84,5 +84,28 @@ namespace BackEnd.Tests
 			Assert.Contains("\"Invite declined - Bjørn Dahl\"", list);
 			Assert.Contains("badge 1", list);
 		}
+
+		/// <summary>
+		/// Push tags: the server gives the registered device its notification settings, shown in
+		/// the push notification settings (UserModel.GetPushNotificationTags); turning the alarm
+		/// off and saving sets the device's tags at the server (SetPushNotificationTags), clears
+		/// the alarm clocks (NotificationManager.GetAlarmsAsync reads app_alarm=0), and the
+		/// settings read back from the server show the alarm off.
+		/// </summary>
+		[Fact]
+		public void ThePushSettingsAreKeptAsTheDevicesTagsAtTheServer()
+		{
+			var calls = new StringWriter();
+			var screens = Run(calls, "login", "push category=alarm", "tap 50 1240", "tap Settings", "tap Push notification settings", "wait",
+				"tap Alarm:", "tap Navigate save", "wait", "tap Push notification settings", "wait");
+			Assert.Contains("alarm clock ", screens[13]);
+			Assert.Contains("text \"Pushnotification alarm for all appointments:\"", screens[17]);
+			Assert.Contains("Pocket/SetPushNotificationTagsForDevice 200", calls.ToString());
+			Assert.Contains("'SettingsScreen'", screens[20]);
+			Assert.DoesNotContain("alarm clock ", screens[20]);
+			var settings = screens[screens.Length - 1];
+			Assert.Contains("text \"Alarm:\"", settings);
+			Assert.DoesNotContain("Pushnotification alarm for all appointments:", settings);
+		}
 	}
 }

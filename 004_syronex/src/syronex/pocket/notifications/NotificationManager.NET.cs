@@ -125,7 +125,7 @@ namespace syronex.pocket.notifications
 
 		public async Task<MultiAlarmData> GetAlarmsAsync(int timeoutInMilliseconds) {
 			try {
-				int appAlarmValue = StringHelper.GetPropertyValue(ApplicationSetting.Instance.PushNotificationTags, "app_alarm", -1);
+				int appAlarmValue = StringHelper.GetPropertyValue(ApplicationSetting.Instance.PushNotificationTags, "app_alarm", -1, ',');
 				// -1 means the tag is absent and alarms stay on; only an explicit 0 disables them,
 				// returning an empty list rather than null.
 				if (appAlarmValue != -1 && appAlarmValue == 0) {
