@@ -60,8 +60,8 @@ namespace CrmServer
 			{
 				var device = (JObject)c["DeviceInfo"];
 				var known = Table("Device").Where(d => (string)d["DeviceIdentifier"] == (string)device["DeviceIdentifier"]).ToList();
-				// A device keeps its tags; a new one gets the server's notification settings.
-				device["Tags"] = known.Select(d => d["Tags"]).FirstOrDefault() ?? _data["pushTags"];
+				// A device keeps its tags; a new one gets the user's notification settings on the server.
+				device["Tags"] = known.Select(d => d["Tags"]).FirstOrDefault() ?? c.User["pushTags"];
 				known.ForEach(d => d.Remove());
 				device["AssociateId"] = c.Me;
 				Table("Device").Add(device);

@@ -127,7 +127,8 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The meeting's task menu (the footer's task button) offers its delete, a footer menu item;
-		/// confirmed, the server deletes it: the diary and the checklist no longer list it.
+		/// confirmed, the server deletes it: the diary and the checklist no longer list it (tomorrow
+		/// 09:00), only anna's other appointments.
 		/// </summary>
 		[Fact]
 		public void AnAppointmentIsDeletedFromItsTaskMenu()
@@ -136,9 +137,10 @@ namespace BackEnd.Tests
 				"tap 240 44", "wait");
 			Assert.Contains("view SOButton 'delete' \"Appointment delete\"", screens[4]);
 			Assert.Contains("'AlertTextWidget' \"Alert delete appointment\"", screens[5]);
-			Assert.Contains("text \"Appointment no scheduled\"", screens[7]);
+			Assert.Contains("'AppointmentThreeLiner_Time' \"10:00-11:00\"", screens[7]);
+			Assert.DoesNotContain("\"09:00-10:00\"", screens[7]);
 			Assert.Contains("text \"To do\"", screens[9]);
-			Assert.DoesNotContain("'AppointmentThreeLiner_Type' \"Meeting\"", screens[9]);
+			Assert.DoesNotContain("\"09:00-10:00\"", screens[9]);
 		}
 
 		/// <summary>

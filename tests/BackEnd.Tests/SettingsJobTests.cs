@@ -116,8 +116,8 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// The settings open the push notification settings (the app's message: this device has no
-		/// tags on the server) and the tips settings; in debug mode the About screen shows the
+		/// Bjørn's settings open the push notification settings (the app's message: the server has no
+		/// notification settings for his device) and the tips settings; in debug mode the About screen shows the
 		/// server's version and opens the service versions (the client's and, from its
 		/// /Remote/ServiceVersion.xml, the server's, with the one in use) and, through the debug
 		/// screen, the debug log; the My Day settings show the widget's server; Reset feedbacks
@@ -131,7 +131,7 @@ namespace BackEnd.Tests
 				var tips = new[] { "tap Push notification settings", "wait", "back", "tap Didyouknow settings label", "wait", "back" };
 				var about = new[] { "swipe 360 1000 360 400", "tap Config about weldevel", "tap Service version information", "back" };
 				var debugLog = Enumerable.Repeat("tap WeldeVel v1", 6).Concat(new[] { "tap Debug logging", "back", "back", "back" });
-				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(tips).Concat(DebugMode).Concat(about).Concat(debugLog)
+				var screens = LoginJobTests.Launch(home, login.Select(c => c.Replace("anna", "bjorn")).Concat(Settings).Concat(tips).Concat(DebugMode).Concat(about).Concat(debugLog)
 					.Concat(new[] { "swipe 360 1000 360 400", "tap MyDay settings", "wait", "back", "tap Reset feedbacks", "wait" }).ToArray());
 				int at = login.Length + Settings.Length;
 				Assert.Contains("'statusText' \"Your Personal CRM server has no notification settings.", screens[at + 2]);

@@ -51,14 +51,16 @@ namespace syronex.pocket.services {
                             appointmentResponse.getType() == ServicesMessageTypes.SETAPPOINTMENTENTITYUPDATERECURRENCE_RESPONSE ||
                             appointmentResponse.getType() == ServicesMessageTypes.DELETE_APPOINTMENT_RESPONSE) {
                             // Delete responses may carry only AppointmentId and no entity, so the
-                            // id falls back to that field. Removing the row makes the next read
-                            // miss the cache and go to the server, instead of storing a possibly
-                            // partial saved entity.
+                            // id falls back to that field. Removing the row and the lists'
+                            // freshness stamps makes the next read miss the cache and go to the
+                            // server, instead of storing a possibly partial saved entity (a list
+                            // read keeps the cache while any of its other rows stays).
                             int appointmentId = appointmentResponse.getAppointmentEntity() != null ? appointmentResponse.getAppointmentEntity().AppointmentId : appointmentResponse.AppointmentId;
                             // An id of 0 means no appointment could be identified, so nothing is
                             // removed.
                             if (appointmentId != 0) {
                                 SQLiteCache.Instance.AppointmentProvider.DeleteAppointment(appointmentId);
+                                SQLiteCache.Instance.DeleteCustomValue("GetFollowUpRequest-%");
                             }
                         } else if (appointmentResponse.getType() == ServicesMessageTypes.CHANGE_INVITATION_RESPONSE ||
                             appointmentResponse.getType() == ServicesMessageTypes.DECLINE_INVITATION_RESPONSE ||
