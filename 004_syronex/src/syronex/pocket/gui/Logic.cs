@@ -1599,7 +1599,10 @@ namespace syronex.pocket.gui
         public virtual void ModelCachedDataNotAvailable(Model model, ResponseBase response)
         {
             hideStatusInfo();
-            setStatusText(NoDataAvailableText, false, true);
+            // With the server's answer on its way the screen waits for it: a screen holding the
+            // model's tab (the home screen) would keep this text over the tab the answer fills.
+            if (!response.ServerRequestPending)
+                setStatusText(NoDataAvailableText, false, true);
         }
 
         public virtual void requestReplyError(bool timeout)
