@@ -12,18 +12,21 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// After the login, a soprotocol link handed to SOProtocolActivity opens the screen it
 		/// names (ClientHelper.HandleProtocolRequestAsync → HomeScreen.OpenProtocol): the diary's
-		/// day page on tomorrow's date, with anna's meeting (data.json) on it.
+		/// day page on tomorrow's date, with anna's meeting (data.json) on it. A link to an
+		/// appointment that is no longer there gets the app's message.
 		/// </summary>
 		[Fact]
 		public void ASoprotocolLinkOpensTheDiaryDayItNames()
 		{
 			var tomorrow = DateTime.Today.AddDays(1);
-			var screens = NotificationJobTests.Run(null, "login", "open soprotocol://diaryhome.day?date=" + tomorrow.ToString("yyyy-MM-dd"));
-			var day = screens[screens.Length - 1];
+			var screens = NotificationJobTests.Run(null, "login", "open soprotocol://diaryhome.day?date=" + tomorrow.ToString("yyyy-MM-dd"),
+				"open soprotocol://diaryhome.appointment?appointment_id=999", "wait");
+			var day = screens[screens.Length - 3];
 			Assert.Contains("view SOPageContainer 'DiaryDayScreen'", day);
 			Assert.Contains("view SOPageContainer 'DiaryDayPage - " + tomorrow.Day + " " + tomorrow.DayOfWeek + "' [67,", day);
 			Assert.Contains("text \"Fjord Fisk AS\" at 77,", day); // the meeting, 09:00-10:00
 			Assert.DoesNotContain("'DiaryUpcomingPage'", day);
+			Assert.Contains("'AlertTextWidget' \"Alert appointment deleted\"", screens[screens.Length - 1]);
 		}
 	}
 }
