@@ -568,8 +568,8 @@ namespace Android.App
 
     public sealed class AlarmManager : Java.Lang.Object
     {
-        /// <summary>The alarms set, by pending intent, with their time in Unix milliseconds. No
-        /// clock fires them here.</summary>
+        /// <summary>The alarms set, by pending intent, with their time in Unix milliseconds. The
+        /// launcher's clock sends the first one's intent when told its time has come.</summary>
         public Dictionary<PendingIntent, long> Alarms { get; } = new Dictionary<PendingIntent, long>();
 
         public void SetAlarmClock(AlarmClockInfo info, PendingIntent operation)

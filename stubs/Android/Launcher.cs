@@ -3,7 +3,8 @@
 // and takes typed input (a tap at a point or on a shown text or notification, typing into the
 // focused field, back, opening a link as an intent, another app's intent for a result, allowing a
 // permission, picking a file in the gallery, the picture a camera takes, a push message handed to
-// the app's messaging service, placing the app's widget on the home screen), printing what the
+// the app's messaging service, placing the app's widget on the home screen, the time of an alarm
+// clock coming), printing what the
 // screen shows after each step: the texts and round images drawn, the views shown, the
 // notifications posted, the app icon's badge count, the alarm clocks set and the widget's views
 // and rows. stubs/Android/Launcher/ builds it as Launcher.exe.
@@ -382,6 +383,24 @@ namespace Android.App
             return true;
         }
 
+        /// <summary>The time of the first alarm clock set comes: the alarm manager sends its
+        /// pending intent, as the phone's clock does.</summary>
+        public bool RingAlarm()
+        {
+            var alarms = (AlarmManager)Host.GetSystemService(Context.AlarmService);
+            PendingIntent first;
+            lock (alarms.Alarms)
+            {
+                first = alarms.Alarms.OrderBy(a => a.Value).FirstOrDefault().Key;
+                if (first == null)
+                    return false;
+                alarms.Alarms.Remove(first);
+            }
+            first.Send();
+            Settle();
+            return true;
+        }
+
         /// <summary>Places the app's home-screen widget (its AppWidgetProvider) on the home screen,
         /// which asks the provider for its views.</summary>
         public bool PlaceWidget()
@@ -452,6 +471,10 @@ namespace Android.App
                     if (!Push(arg))
                         output.WriteLine("no service takes push messages");
                     break;
+                case "alarm":
+                    if (!RingAlarm())
+                        output.WriteLine("no alarm clock is set");
+                    break;
                 case "widget":
                     if (!PlaceWidget())
                         output.WriteLine("the app has no widget");
@@ -460,7 +483,7 @@ namespace Android.App
                     Settle();
                     break;
                 default:
-                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | grant PERMISSION | pick FILE | camera FILE | push DATA | widget | wait | quit");
+                    output.WriteLine("commands: tap X Y | tap TEXT | swipe X1 Y1 X2 Y2 | type TEXT | clear | back | open URL | open intent:#Intent;action=A;component=P/C;end | grant PERMISSION | pick FILE | camera FILE | push DATA | widget | alarm | wait | quit");
                     return true;
             }
             output.WriteLine(Screen());

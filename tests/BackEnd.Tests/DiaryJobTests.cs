@@ -163,5 +163,58 @@ namespace BackEnd.Tests
 			Assert.Contains("'NumberOfParticipants' \"3\"", screens[11]);
 			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[11]);
 		}
+
+		/// <summary>
+		/// anna's invitation from Olav (data.json, in three days at 13:00) opened from the diary:
+		/// its task menu accepts it at the server, then offers only its reject, whose reason screen
+		/// (NewRejectReasonScreen) takes a typed reason; the declined invitation leaves anna's diary.
+		/// </summary>
+		[Fact]
+		public void AnInvitationIsAcceptedAndThenRejectedWithAReason()
+		{
+			var screens = AfterLogin("anna", "wait", "tap 13:00-14:00", "wait", "tap 50 1240", "tap Appointment accept invitation", "wait",
+				"tap 50 1240", "tap Appointment reject invitation", "tap 360 600", "type Busy with a customer", "tap Appointment reject assignment", "wait",
+				"back", "wait");
+			Assert.Contains("'Description_multitap' \"Project review\"", screens[3]);
+			Assert.Contains("view SOButton 'rejectInvitationQuery' \"Appointment reject invitation\"", screens[4]);
+			Assert.DoesNotContain("'acceptInvitationQuery'", screens[7]);
+			Assert.Contains("'NewRejectReasonScreen'", screens[8]);
+			Assert.Contains("'RejectReasonMultitap' \"Busy with a customer\"", screens[10]);
+			Assert.Contains("text \"09:00-10:00\"", screens[14]);
+			Assert.DoesNotContain("text \"13:00-14:00\"", screens[14]);
+		}
+
+		/// <summary>
+		/// Seen: Bjørn's decline of anna's Sales training (data.json) in her notifications opens
+		/// the appointment and is marked seen at the server (AcceptRejected): back on the list,
+		/// only Olav's invitation is left.
+		/// </summary>
+		[Fact]
+		public void ADeclineOpenedFromTheNotificationsIsMarkedSeen()
+		{
+			var screens = AfterLogin("anna", "wait", "tap 48 44", "tap Notifications", "wait", "tap Invite declined - Bjørn Dahl", "wait", "back", "wait");
+			Assert.Contains("text \"Invite declined - Bjørn Dahl\"", screens[4]);
+			Assert.Contains("'Description_multitap' \"Sales training\"", screens[6]);
+			Assert.Contains("text \"Invite requested\"", screens[8]);
+			Assert.DoesNotContain("Invite declined", screens[8]);
+		}
+
+		/// <summary>
+		/// An appointment alarm: a pushed alarm wakeup has NativeHook.UpdateAlarmsAsync set the
+		/// meeting's alarm clock (15 minutes ahead); when its time comes (the launcher's alarm),
+		/// AlarmBroadcastReceiver posts the alarm notification, and a tap on it opens the meeting.
+		/// </summary>
+		[Fact]
+		public void AnAppointmentAlarmRaisesItsNotificationWhichOpensTheAppointment()
+		{
+			var screens = NotificationJobTests.Run(null, "login", "push category=alarm", "alarm", "tap Appointment alarm appointment", "wait");
+			Assert.Contains("alarm clock " + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + " 08:45", screens[13]);
+			Assert.Contains("notification \"Appointment alarm appointment\" \"Appointment start: ", screens[14]);
+			Assert.Contains("Meeting at Fjord Fisk\"", screens[14]);
+			Assert.DoesNotContain("alarm clock " + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), screens[14]);
+			Assert.Contains("'NewAppointmentScreen'", screens[16]);
+			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[16]);
+			Assert.DoesNotContain("notification ", screens[16]);
+		}
 	}
 }

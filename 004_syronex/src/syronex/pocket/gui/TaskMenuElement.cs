@@ -265,7 +265,7 @@ namespace syronex.pocket.gui
 		/// </summary>
 		virtual public bool isTaskMenuElement()
 		{
-			return taskMenuElementType == TASK_MENU_ITEM_ALWAYS || taskMenuElementType == FOOTER_MENU_ITEM;
+			return taskMenuElementType == TASK_MENU_ITEM_ALWAYS || taskMenuElementType == FOOTER_MENU_ITEM || IsTopActionButton();
 		}
 
 		virtual public string getTaskMenuElementTypeName(int type)
