@@ -129,7 +129,7 @@ namespace syronex.pocket.services
 						}
 
 						//Store templates
-						else if (dResponse.ResponseType == 130 &&
+						if (dResponse.ResponseType == 130 &&
                             dResponse.DocumentTemplates != null)
                         {
                             SQLiteCache.Instance.DocumentProvider.SetDocumentTemplates(dResponse.DocumentTemplates);

@@ -311,13 +311,12 @@ namespace syronex.pocket.gui.image
                 if (documentModel.DocumentTemplate != null && documentModel.DocumentTemplate.Deleted == 0)
                 {
                     template = documentModel.DocumentTemplate;
+                    updateNeeded();
                 }
                 else
                 {
                     template = null;
                 }
-
-                updateNeeded();
             }
             else
             {
