@@ -37,7 +37,7 @@ namespace CrmServer
 
 		private void AddDocuments(Dictionary<string, Func<Call, object>> h)
 		{
-			h["Document/GetDocumentEntity"] = c => (JToken)DocumentEx(c.QueryId) ?? NotFound;
+			h["Document/GetDocumentEntity"] = c => (JToken)Rights(c, "Document", DocumentEx(c.QueryId)) ?? NotFound;
 			h["Document/GetContactDocuments"] = c => new JArray(Documents(d => Ref(d, "Contact") == c.Int("ContactId")).Take(Count(c)));
 			h["Document/GetPersonDocuments"] = c => new JArray(Documents(d => Ref(d, "Person") == c.Int("PersonId")));
 			h["Document/GetProjectDocuments"] = c => new JArray(Documents(d => Ref(d, "Project") == c.Int("ProjectId")).Take(Count(c)));

@@ -103,6 +103,25 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOTextLabel 'header' \"Offer for boats\"", screens[7]);
 		}
 
+		/// <summary>
+		/// A document opened from the person card's documents tab is deleted from its task menu
+		/// (the footer's delete entry, confirmed): the app leaves the card, whose documents tab,
+		/// read again from the server, lists only the person's other document; its link then
+		/// opens to the app's "Alert document deleted".
+		/// </summary>
+		[Fact]
+		public void ADocumentIsDeletedFromItsTaskMenuAndIsGoneFromTheLists()
+		{
+			var screens = Run("open soprotocol://person?person_id=3", "tap 240 475", "wait", "tap Offer for boats", "wait", "tap 50 1240",
+				"tap Menu  list delete document", "tap Yes", "wait", "open soprotocol://document?document_id=1");
+			Assert.Contains("text \"Offer for boats\"", screens[2]);
+			Assert.Contains("text \"Alert delete document\"", screens[6]);
+			Assert.Contains("view SOPageContainer 'NewPersonScreen'", screens[8]);
+			Assert.Contains("text \"Re: Offer for boats\"", screens[8]);
+			Assert.DoesNotContain("text \"Offer for boats\"", screens[8]);
+			Assert.Contains("text \"Alert document deleted\"", screens[9]);
+		}
+
 		/// <summary>A red 8x8 picture in a file, as the gallery or the camera hands it over.</summary>
 		static string Picture()
 		{
