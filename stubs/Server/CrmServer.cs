@@ -108,7 +108,7 @@ namespace CrmServer
 		internal object Answer(string method, string path, NameValueCollection query, string authorization, string input, ref int status)
 		{
 			path = path.TrimEnd('/');
-			if (Generation != null && (path == "/api" || path == "/ServiceVersion.xml" || path.StartsWith("/" + Generation + "/")))
+			if (Generation != null && (path == "/api" || path == "/ServiceVersion.xml" || path.StartsWith("/" + EndPoint + "/")))
 				return AnswerGeneration(path, input, ref status);
 			if (path == "/api")
 				return _data["system"].ToString();

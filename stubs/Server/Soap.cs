@@ -30,7 +30,7 @@ namespace CrmServer
 			["Emails"] = "EntityElement", ["Urls"] = "EntityElement", ["Phones"] = "EntityElement", ["Faxes"] = "EntityElement", ["MobilePhones"] = "EntityElement",
 			["OfficePhones"] = "EntityElement", ["PrivatePhones"] = "EntityElement", ["OtherPhones"] = "EntityElement", ["Pagers"] = "EntityElement",
 			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField",
-			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History",
+			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History", ["GetUntrustedCredentials"] = "UntrustedCredentials",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -106,7 +106,7 @@ namespace CrmServer
 				if (!arg.HasElements)
 					query.Add(arg.Name.LocalName, arg.Value);
 			}
-			var answer = new XElement(ns + (op.StartsWith("Authenticate") ? "AuthenticateResponse" : op + "Response"));
+			var answer = new XElement(ns + (service == "SoPrincipal" && op.StartsWith("Authenticate") ? "AuthenticateResponse" : op + "Response"));
 			if (service == "SoPrincipal" && op == "GetSystemInfo")
 				answer.Add(Xml(ns, "SystemInfo", new JObject { ["FileVersion"] = FileVersion, ["Description"] = "NetServer stand-in" }, op, Types[op]));
 			else if (service == "SoPrincipal" && op == "AuthenticateUsernamePassword")
@@ -129,15 +129,21 @@ namespace CrmServer
 				if (!Handlers.TryGetValue(service + "/" + op, out handler))
 					return Fault(ns, "No such call: " + service + "/" + op, ref status);
 				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = args, Me = (int)user["principal"]["AssociateId"], User = user });
-				if (result is JToken token && result != NotFound)
+				if ((result is bool ? new JValue(result) : result) is JToken token && result != NotFound) // a bool too (a mail server's check)
 					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op, Types.TryGetValue(op, out var type) ? type : null));
 			}
 			return Soap(ns, answer);
 		}
 
+		// An 8.1 server (build 6400, older than the mail account's server-side setup) serves the 8.0 endpoints, which the app maps 8.1 to.
 		private string FileVersion
 		{
-			get { return "8." + Generation.Substring(9, 1) + ".7000.0"; }
+			get { return Generation == "Services81" ? "8.1.6400.0" : "8." + Generation.Substring(9, 1) + ".7000.0"; }
+		}
+
+		private string EndPoint
+		{
+			get { return Generation == "Services81" ? "Services80" : Generation; }
 		}
 
 		/// <summary>The answer; a failure goes in the headers (Succeeded false and its ExceptionInfo), as the wrappers read it.</summary>

@@ -39,6 +39,7 @@ namespace BackEnd.Tests
 			var screens = DocumentJobTests.Run("tap 50 1240", "tap Settings", "tap Config mailsettings", "tap System default", "tap ZenreTix",
 				"open soprotocol://document?document_id=1", "tap 360 275", "wait", "tap Navigate send", "wait");
 			Assert.Contains("text \"ZenreTix\"", screens[4]);
+			Assert.Contains("'EmailAccountField_multitap' \"anna@example.com\"", screens[4]); // the server's current account (9.2: one tab)
 			Assert.Contains("text \"New email\"", screens[7]);
 			Assert.Contains("text \"Kari Nordmann\"", screens[7]);
 			Assert.Contains("text \"offer.txt\"", screens[7]);
@@ -74,6 +75,30 @@ namespace BackEnd.Tests
 			Assert.Contains("'personName' \"Bjørn Dahl\"", screens[13]);
 			Assert.Contains("'to#LabelledTextValue' \"Kari Nordmann + 1\"", screens[17]);
 			Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[19]);
+		}
+
+		/// <summary>
+		/// On an 8.1 server (build 6400, older than 8.1.6493) the mail settings have incoming and
+		/// outgoing tabs: a wrong incoming password gets the app's message, the right one connects,
+		/// the save stores both at the server (UntrustedCredentials), and the reopened screen shows
+		/// them read back; its test connects with the saved passwords.
+		/// </summary>
+		[Fact]
+		public void TheMailServersAreTestedSavedAndReadBackOnAnOlderServer()
+		{
+			var screens = SalesJobTests.AfterLoginTo("Services81", "anna", "tap 50 1240", "tap Settings", "tap Config mailsettings", "wait",
+				"tap 480 118", "type mail.example.com", "tap 430 184", "type anna@example.com", "tap 430 250", "type wrong", "tap Mail outgoing settings", "wait",
+				"tap 450 118", "type mail.example.com", "tap 430 184", "type anna@example.com", "tap 430 250", "type mail-pw", "tap 360 1030", "wait",
+				"tap Navigate ok", "tap Mail incoming settings", "tap 430 250", "clear", "type mail-pw", "tap 360 1030", "wait",
+				"tap Navigate ok", "tap Navigate save", "wait", "tap Config mailsettings", "wait", "tap Mail outgoing settings", "wait", "tap 360 1030", "wait");
+			Assert.Contains("text \"Mail outgoing settings\"", screens[15]);
+			Assert.Contains("'AlertTextWidget' \"Mail authentication failed for incoming server\"", screens[31]);
+			Assert.Contains("'AlertTextWidget' \"Mail connection successfull\"", screens[38]);
+			Assert.Contains("view SOPageContainer 'SettingsScreen'", screens[41]);
+			Assert.Contains("'IMAPServer_multitap' \"mail.example.com\"", screens[43]);
+			Assert.Contains("'IMAPUsername_multitap' \"anna@example.com\"", screens[43]);
+			Assert.Contains("'SMTPServer_multitap' \"mail.example.com\"", screens[45]);
+			Assert.Contains("'AlertTextWidget' \"Mail connection successfull\"", screens[47]);
 		}
 	}
 }

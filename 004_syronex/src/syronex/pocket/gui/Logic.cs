@@ -1206,9 +1206,10 @@ namespace syronex.pocket.gui
         public override bool eventActivate(object sender, string name, object value)
         {
             LogClickEvent(sender, name);
+            // A button a tab leaves is for the screens it is embedded in (the mail settings' test connection).
             if (name == Properties.DEFAULT_WIDGET_MENU_TASK && value is string chosen)
             {
-                return HandleClickAction(sender, chosen);
+                return HandleClickAction(sender, chosen) || (owner != null && owner.eventActivate(sender, name, value));
             }
             if (sender is ThreeLiner list && value is ThreeLinerContent content)
             {

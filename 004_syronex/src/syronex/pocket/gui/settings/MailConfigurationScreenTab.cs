@@ -251,8 +251,8 @@ namespace syronex.pocket.gui.settings
 
 
         /// <summary>
-        /// Builds IMAP connection values from what is on screen. When the password box gives null
-        /// text, the stored password is used, so an untouched box keeps the saved password.
+        /// Builds IMAP connection values from what is on screen. When the password box is empty
+        /// (no text), the stored password is used, so an untouched box keeps the saved password.
         /// </summary>
         internal ZenreTix.CRM.Services.EMailConnectionInfo getIMAPValues()
         {
@@ -262,7 +262,7 @@ namespace syronex.pocket.gui.settings
             WidgetFactory.saveValuesForMailConfig(innerPage, FieldNames.MailConfig_IMAP_Username, connectionInfo);
 
             var imapPasswordMultiTap = innerPage.findWidget(FieldNames.MailConfig_IMAP_Password) as LabelledMultitap;
-            if (imapPasswordMultiTap != null && imapPasswordMultiTap.getText() != null)
+            if (imapPasswordMultiTap != null && imapPasswordMultiTap.getText().Length > 0)
             {
                 connectionInfo.Password = imapPasswordMultiTap.getText();
             }
@@ -317,7 +317,7 @@ namespace syronex.pocket.gui.settings
 
                 var smtpPasswordMultiTap = innerPage.findWidget(FieldNames.MailConfig_SMTP_Password) as LabelledMultitap;
 
-                if (smtpPasswordMultiTap != null && smtpPasswordMultiTap.getText() != null)
+                if (smtpPasswordMultiTap != null && smtpPasswordMultiTap.getText().Length > 0)
                 {
                     connectionInfo.Password = smtpPasswordMultiTap.getText();
                }
