@@ -165,6 +165,21 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// The participants picker's contact search finds Bjørn; a tap picks him (the row is the
+		/// picker's, not the person card's), and Save saves the meeting with him: three participants.
+		/// </summary>
+		[Fact]
+		public void AParticipantFoundByTheContactSearchIsAddedAndSaved()
+		{
+			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait", "tap Appointment add participant", "wait", "tap 144 129", "wait",
+				"tap 300 215", "type bj", "tap 639 215", "wait", "tap Bjørn Dahl", "tap 50 1239", "wait");
+			Assert.Contains("'personName' \"Bjørn Dahl\"", screens[11]);
+			Assert.Contains("'AddParticipantsScreen'", screens[12]);
+			Assert.DoesNotContain("'NewPersonScreen'", screens[12]);
+			Assert.Contains("'NumberOfParticipants' \"3\"", screens[14]);
+		}
+
+		/// <summary>
 		/// anna's invitation from Olav (data.json, in three days at 13:00) opened from the diary:
 		/// its task menu accepts it at the server, then offers only its reject, whose reason screen
 		/// (NewRejectReasonScreen) takes a typed reason; the declined invitation leaves anna's diary.

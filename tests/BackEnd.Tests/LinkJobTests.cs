@@ -13,7 +13,7 @@ namespace BackEnd.Tests
 		/// After the login, a soprotocol link handed to SOProtocolActivity opens the screen it
 		/// names (ClientHelper.HandleProtocolRequestAsync → HomeScreen.OpenProtocol): the diary's
 		/// day page on tomorrow's date, with anna's meeting (data.json) on it. A link to an
-		/// appointment that is no longer there gets the app's message.
+		/// appointment that is no longer there gets the app's message, once.
 		/// </summary>
 		[Fact]
 		public void ASoprotocolLinkOpensTheDiaryDayItNames()
@@ -26,7 +26,7 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOPageContainer 'DiaryDayPage - " + tomorrow.Day + " " + tomorrow.DayOfWeek + "' [67,", day);
 			Assert.Contains("text \"Fjord Fisk AS\" at 77,", day); // the meeting, 09:00-10:00
 			Assert.DoesNotContain("'DiaryUpcomingPage'", day);
-			Assert.Contains("'AlertTextWidget' \"Alert appointment deleted\"", screens[screens.Length - 1]);
+			Assert.Single(System.Text.RegularExpressions.Regex.Matches(screens[screens.Length - 1], "'AlertTextWidget' \"Alert appointment deleted\""));
 		}
 	}
 }

@@ -481,11 +481,12 @@ namespace syronex.pocket.gui
                     bool openedContent = false;
                     if (owner != null)
                     {
-                        // When embedded, this screen tries to open the row first, then its owner.
+                        // When embedded, the owner takes the row first (a picker picks it), else this
+                        // screen tries to open it, then its owner.
                         // After that come the listener's click handler (a screen that listens to itself
                         // hands the row to the screen it is embedded in), a "udef:"-prefixed event
                         // for udef lists, and finally a plain provider-name event, in that order.
-                        if (openListContent(content) || owner.openListContent(content))
+                        if (owner.listClickAction(logic, threeliner, content) || openListContent(content) || owner.openListContent(content))
                         {
                             openedContent = true;
                         }

@@ -354,8 +354,9 @@ namespace syronex.pocket.gui.widgets
         {
             SOAlert localPage = this;
             // The alert box needs no layout first: each tick below sets its size (an alert shown
-            // from a background thread is laid out on the UI thread after the first tick).
-            if (localPage == null || localPage.getWidth() == 0)
+            // from a background thread is laid out on the UI thread after the first tick). An
+            // alert the screen renderer refused (one of that name is shown) or hid has no owner.
+            if (localPage == null || localPage.getWidth() == 0 || localPage.getOwner() == null)
             {
                 PocketLogger.LogWarning("Aborting alert animation");
                 return false;
