@@ -147,13 +147,13 @@ namespace BackEnd.Tests
 		/// The meeting's add-participant button opens AddParticipantsScreen; its colleagues tab
 		/// marks Olav, who has another appointment then (data.json), with the server's conflict
 		/// status; a tap selects Bjørn, and Save saves the appointment with its participants: the
-		/// server's answer counts them (anna, Kari and Bjørn).
+		/// server's answer counts them (anna, Kari and Bjørn), and so does the meeting opened again.
 		/// </summary>
 		[Fact]
 		public void ParticipantsAreAddedWithTheirConflictsAndSaved()
 		{
 			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait", "tap Appointment add participant", "wait", "tap 427 129", "wait", "wait",
-				"tap Bjørn Dahl", "tap 50 1239", "wait");
+				"tap Bjørn Dahl", "tap 50 1239", "wait", "back", "wait", "tap Meeting", "wait");
 			Assert.Contains("'AddParticipantsScreen'", screens[5]);
 			var colleagues = screens[8];
 			int conflict = colleagues.IndexOf("'Conflict'");
@@ -162,6 +162,7 @@ namespace BackEnd.Tests
 			Assert.Contains("'Button_Save' \"Navigate save\"", screens[9]);
 			Assert.Contains("'NumberOfParticipants' \"3\"", screens[11]);
 			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[11]);
+			Assert.Contains("'NumberOfParticipants' \"3\"", screens[15]);
 		}
 
 		/// <summary>

@@ -82,9 +82,10 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// Project members: the members tab's task menu Edit opens SelectProjectMembersScreen; Bjørn Dahl
 		/// picked on its colleagues tab joins Kari among the current members and Save stores the project
-		/// with both (SaveProjectEntity). The new member's link (soprotocol ...projectmember_id=2) opens
-		/// his member card (ProjectMemberScreen), whose Edit members opens EditProjectMemberScreen; the
-		/// comment typed there is saved (UpdateProjectMember) and the member card shows it.
+		/// with both (SaveProjectEntity): the card's members tab lists him at once. The new member's link
+		/// (soprotocol ...projectmember_id=2) opens his member card (ProjectMemberScreen), whose Edit members
+		/// opens EditProjectMemberScreen; the comment typed there is saved (UpdateProjectMember) and the member
+		/// card shows it.
 		/// </summary>
 		[Fact]
 		public void AMemberIsAddedFromTheMembersPickerAndHisCommentIsEdited()
@@ -98,6 +99,8 @@ namespace BackEnd.Tests
 			Assert.Contains("view SOPageContainer 'SelectProjectMembersScreen'", screens[31]);
 			Assert.Contains("'person' \"Kari Nordmann\"", screens[31]);
 			Assert.Contains("'person' \"Bjørn Dahl\"", screens[31]);
+			Assert.Contains("view SOPageContainer 'NewProjectScreen'", screens[33]);
+			Assert.Contains("'person' \"Bjørn Dahl\"", screens[33]);
 			Assert.Contains("'projectmemberperson#LabelledTextValue' \"Bjørn Dahl\"", screens[35]);
 			Assert.Contains("view SOPageContainer 'EditProjectMemberScreen'", screens[37]);
 			Assert.Contains("'projectmemberdesc#LabelledTextValue' \"Site visits\"", screens[41]);

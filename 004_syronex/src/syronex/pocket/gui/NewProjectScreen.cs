@@ -1087,6 +1087,13 @@ namespace syronex.pocket.gui
                 }
                 UpdateSection(_statusSection, true);
             }
+            else if (model == _projectModel && updateType == ModelResponse.SAVE_PROJECT && id == Carrier.ProjectId)
+            {
+                // Members saved through this card's model (SelectProjectMembersScreen) are not in
+                // its member list, which a save leaves as it was: the lists are read again.
+                ForceRefreshDataNeeded = true;
+                updateNeeded();
+            }
             else if (updateType == RequestType.SAVE)
             {
                 _displayedFollowups = null;

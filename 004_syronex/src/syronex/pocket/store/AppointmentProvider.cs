@@ -54,6 +54,8 @@ namespace syronex.pocket.store
         public void DeleteAppointment(int appointmentId)
         {
             this.DeleteRecord(appointmentId);
+            // Its entity's field rights go with it: a row a list adds again is not a whole entity.
+            DeleteFromTableWithCustomName<FieldRightRecord>("FieldRightRecord", "Owner = ? AND RecordId = ?", FieldRightOwner.AppointmentEntity, appointmentId);
         }
 
         public void DeleteAppointmentsExceptIncoming(DateTime startDate, DateTime endDate, int associateId, Appointment[] incomingAppointments)
