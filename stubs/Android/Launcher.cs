@@ -49,12 +49,12 @@ namespace Android.App
         /// [Application], or a plain one) is created, then the activity marked MainLauncher.</summary>
         public void Start()
         {
-            var types = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).ToList();
+            var types = AppTypes.Value;
             var appType = types.FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null);
             var application = appType == null ? new Application() : (Application)Activator.CreateInstance(appType);
             Application.SetCurrent(application);
             application.OnCreate();
-            var type = types.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+            var type = types.FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             if (type == null)
                 throw new InvalidOperationException("No activity is marked MainLauncher.");
             Application.Context.StartActivity(new Intent(Application.Context, type) { Action = Intent.ActionMain });
@@ -66,6 +66,11 @@ namespace Android.App
             try { return assembly.GetTypes(); }
             catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
         }
+
+        /// <summary>The types of the loaded assemblies and the views' id names (Resource.Id), looked up once.</summary>
+        static readonly Lazy<List<Type>> AppTypes = new Lazy<List<Type>>(() => AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).ToList());
+        static readonly Lazy<ILookup<int, string>> IdNames = new Lazy<ILookup<int, string>>(() => AppTypes.Value.Where(t => t.Name == "Id" && t.DeclaringType?.Name == "Resource")
+            .SelectMany(t => t.GetFields()).Where(f => f.IsLiteral && f.GetRawConstantValue() is int).ToLookup(f => (int)f.GetRawConstantValue(), f => f.Name));
 
         /// <summary>Runs the main looper until the app has had nothing to do for a while: no
         /// posted work, no work coming from other threads, no answer on its way.</summary>
@@ -184,9 +189,7 @@ namespace Android.App
         static string Describe(Android.Widget.RemoteViews views) =>
             string.Join(" ", views.Texts.Select(t => "'" + IdName(t.Key) + "' \"" + t.Value + "\"").Concat(views.ClickIntents.Keys.Select(id => "'" + IdName(id) + "' tap")));
 
-        static string IdName(int id) =>
-            AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).Where(t => t.Name == "Id" && t.DeclaringType?.Name == "Resource").SelectMany(t => t.GetFields())
-                .FirstOrDefault(f => f.IsLiteral && f.GetRawConstantValue() is int value && value == id)?.Name ?? id.ToString();
+        static string IdName(int id) => IdNames.Value[id].FirstOrDefault() ?? id.ToString();
 
         static string Describe(View v) =>
             v.GetType().Name + (string.IsNullOrEmpty(v.ContentDescription) ? "" : " '" + v.ContentDescription + "'") +
@@ -363,7 +366,7 @@ namespace Android.App
 
         static Type ActivityNamed(string name)
         {
-            return name == null ? null : AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t =>
+            return name == null ? null : AppTypes.Value.FirstOrDefault(t =>
                 typeof(Activity).IsAssignableFrom(t) &&
                 (t.GetCustomAttribute<ActivityAttribute>()?.Name == name || string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase)));
         }
@@ -372,7 +375,7 @@ namespace Android.App
         /// URL-encoded), to the app's messaging service, as the push service does.</summary>
         public bool Push(string data)
         {
-            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t => t.IsSubclassOf(typeof(Firebase.Messaging.FirebaseMessagingService)));
+            var type = AppTypes.Value.FirstOrDefault(t => t.IsSubclassOf(typeof(Firebase.Messaging.FirebaseMessagingService)));
             if (type == null)
                 return false;
             var values = data.Split('&').Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => p.Length > 1 ? System.Uri.UnescapeDataString(p[1]) : "");
@@ -405,7 +408,7 @@ namespace Android.App
         /// which asks the provider for its views.</summary>
         public bool PlaceWidget()
         {
-            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Types).FirstOrDefault(t => t.IsSubclassOf(typeof(Appwidget.AppWidgetProvider)));
+            var type = AppTypes.Value.FirstOrDefault(t => t.IsSubclassOf(typeof(Appwidget.AppWidgetProvider)));
             if (type == null)
                 return false;
             var widgets = Appwidget.AppWidgetManager.GetInstance(Application.Context);
