@@ -167,7 +167,8 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The participants picker's contact search finds Bjørn; a tap picks him (the row is the
-		/// picker's, not the person card's), and Save saves the meeting with him: three participants.
+		/// picker's, not the person card's) and shows Save, which saves the meeting with him: three
+		/// participants.
 		/// </summary>
 		[Fact]
 		public void AParticipantFoundByTheContactSearchIsAddedAndSaved()
@@ -177,6 +178,7 @@ namespace BackEnd.Tests
 			Assert.Contains("'personName' \"Bjørn Dahl\"", screens[11]);
 			Assert.Contains("'AddParticipantsScreen'", screens[12]);
 			Assert.DoesNotContain("'NewPersonScreen'", screens[12]);
+			Assert.Contains("'Button_Save' \"Navigate save\"", screens[12]);
 			Assert.Contains("'NumberOfParticipants' \"3\"", screens[14]);
 		}
 

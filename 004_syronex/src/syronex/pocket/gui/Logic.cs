@@ -1075,7 +1075,7 @@ namespace syronex.pocket.gui
             changed |= middle != null ? footer.setMiddleButton(middle) : footer.hideMiddleButton();
             TaskMenuElement right = getRightFooterElement();
             changed |= right != null ? footer.setRightButton(right) : footer.hideRightButton();
-            if (changed && invalidate)
+            if (invalidate)
             {
                 footer.InvalidateSelf(true);
             }
