@@ -1,5 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -78,27 +81,64 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// On an 8.1 server (build 6400, older than 8.1.6493) the mail settings have incoming and
+		/// The app's own mail client chosen on a 9.2 server is kept on the phone; logged in on an 8.1
+		/// server (build 6400, older than 8.1.6493) by its link, the mail settings have incoming and
 		/// outgoing tabs: a wrong incoming password gets the app's message, the right one connects,
 		/// the save stores both at the server (UntrustedCredentials), and the reopened screen shows
-		/// them read back; its test connects with the saved passwords.
+		/// them read back; its test connects with the saved passwords. A mail to Kari is then sent
+		/// with the saved servers (EMail/SendEMails) and the app says the message is sent.
 		/// </summary>
 		[Fact]
 		public void TheMailServersAreTestedSavedAndReadBackOnAnOlderServer()
 		{
-			var screens = SalesJobTests.AfterLoginTo("Services81", "anna", "tap 50 1240", "tap Settings", "tap Config mailsettings", "wait",
-				"tap 480 118", "type mail.example.com", "tap 430 184", "type anna@example.com", "tap 430 250", "type wrong", "tap Mail outgoing settings", "wait",
-				"tap 450 118", "type mail.example.com", "tap 430 184", "type anna@example.com", "tap 430 250", "type mail-pw", "tap 360 1030", "wait",
-				"tap Navigate ok", "tap Mail incoming settings", "tap 430 250", "clear", "type mail-pw", "tap 360 1030", "wait",
-				"tap Navigate ok", "tap Navigate save", "wait", "tap Config mailsettings", "wait", "tap Mail outgoing settings", "wait", "tap 360 1030", "wait");
-			Assert.Contains("text \"Mail outgoing settings\"", screens[15]);
-			Assert.Contains("'AlertTextWidget' \"Mail authentication failed for incoming server\"", screens[31]);
-			Assert.Contains("'AlertTextWidget' \"Mail connection successfull\"", screens[38]);
-			Assert.Contains("view SOPageContainer 'SettingsScreen'", screens[41]);
-			Assert.Contains("'IMAPServer_multitap' \"mail.example.com\"", screens[43]);
-			Assert.Contains("'IMAPUsername_multitap' \"anna@example.com\"", screens[43]);
-			Assert.Contains("'SMTPServer_multitap' \"mail.example.com\"", screens[45]);
-			Assert.Contains("'AlertTextWidget' \"Mail connection successfull\"", screens[47]);
+			Func<string, CrmServer.Server> start = generation =>
+			{
+				var probe = new TcpListener(IPAddress.Loopback, 0);
+				probe.Start();
+				int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+				probe.Stop();
+				var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")) { Generation = generation };
+				server.Start(port);
+				return server;
+			};
+			CrmServer.Server server92 = start(null), server81 = start("Services81");
+			var log = new StringWriter();
+			server81.Log = TextWriter.Synchronized(log);
+			var home = Path.Combine(Path.GetTempPath(), "mail-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home, "tap On premises crm", "tap https://", "clear", "type " + server92.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"tap 50 1240", "tap Settings", "tap Config mailsettings", "tap System default", "tap ZenreTix", "tap 660 1239", "tap 660 1239",
+					"tap 50 1240", "tap Logout", "wait", "tap Yes", "wait",
+					"open soprotocol:login?netserverUrl=" + server81.Url, "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"tap 50 1240", "tap Settings", "tap Config mailsettings", "wait",
+					"tap 480 118", "type mail.example.com", "tap 430 184", "type anna@example.com", "tap 430 250", "type wrong", "tap Mail outgoing settings", "wait",
+					"tap 450 118", "type mail.example.com", "tap 430 184", "type anna@example.com", "tap 430 250", "type mail-pw", "tap 360 1030", "wait",
+					"tap Navigate ok", "tap Mail incoming settings", "tap 430 250", "clear", "type mail-pw", "tap 360 1030", "wait",
+					"tap Navigate ok", "tap Navigate save", "wait", "tap Config mailsettings", "wait", "tap Mail outgoing settings", "wait", "tap 360 1030", "wait",
+					"tap Navigate ok", "open soprotocol://person?person_id=3", "wait", "tap 50 1240", "tap Person send mail", "wait",
+					"tap 360 470", "type Boats on their way", "tap Navigate send", "wait");
+				Assert.Contains("'mailclient#LabelledTextValue' \"ZenreTix\"", screens[16]);
+				Assert.Contains("text \"Mail outgoing settings\"", screens[32]);
+				Assert.Contains("'AlertTextWidget' \"Mail authentication failed for incoming server\"", screens[48]);
+				Assert.Contains("'AlertTextWidget' \"Mail connection successfull\"", screens[55]);
+				Assert.Contains("view SOPageContainer 'SettingsScreen'", screens[58]);
+				Assert.Contains("'IMAPServer_multitap' \"mail.example.com\"", screens[60]);
+				Assert.Contains("'IMAPUsername_multitap' \"anna@example.com\"", screens[60]);
+				Assert.Contains("'SMTPServer_multitap' \"mail.example.com\"", screens[62]);
+				Assert.Contains("'AlertTextWidget' \"Mail connection successfull\"", screens[64]);
+				Assert.Contains("'subject_multitap' \"Boats on their way\"", screens[72]);
+				Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[74]);
+				Assert.Contains("EMail/SendEMails", log.ToString());
+			}
+			finally
+			{
+				server92.Stop();
+				server81.Stop();
+				Directory.Delete(home, true);
+			}
 		}
 	}
 }
