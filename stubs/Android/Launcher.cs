@@ -86,7 +86,7 @@ namespace Android.App
                     continue;
                 }
                 var next = Looper.MainLooper.NextDue;
-                if (BusyWorkers() > 0 || AwaitedAnswers() > 0)
+                if (BusyWorkers() > 0 || AwaitedAnswers() > 0 || DueTimers() > 0)
                     quietSince = DateTime.UtcNow;
                 else if (next == null && DateTime.UtcNow - quietSince > TimeSpan.FromMilliseconds(800))
                     return;
@@ -101,6 +101,20 @@ namespace Android.App
             System.Threading.ThreadPool.GetMaxThreads(out int max, out int maxIo);
             System.Threading.ThreadPool.GetAvailableThreads(out int available, out int availableIo);
             return max - available;
+        }
+
+        /// <summary>The app's one-shot timers (Task.Delay, a Timer without period) due within 5 s: work
+        /// it does after a wait, which occupies no thread until then (Mono's Timer.Scheduler list).</summary>
+        static int DueTimers()
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+            var scheduler = typeof(System.Threading.Timer).GetNestedType("Scheduler", flags);
+            var instance = scheduler.GetField("instance", flags).GetValue(null);
+            Func<System.Threading.Timer, string, object> field = (timer, name) => typeof(System.Threading.Timer).GetField(name, flags).GetValue(timer);
+            long now = (long)typeof(System.Threading.Timer).GetMethod("GetTimeMonotonic", flags).Invoke(null, null);
+            lock (instance)
+                return ((List<System.Threading.Timer>)scheduler.GetField("list", flags).GetValue(instance)).Count(t => (long)field(t, "period_ms") <= 0 && !(bool)field(t, "disposed") &&
+                    (long)field(t, "next_run") - now < TimeSpan.TicksPerSecond * 5);
         }
 
         /// <summary>The app's calls whose answer is on its way (which occupies no thread): its TCP
