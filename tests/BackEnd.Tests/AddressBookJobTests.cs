@@ -223,7 +223,7 @@ namespace BackEnd.Tests
 		[Fact]
 		public void TheSaleAndProjectSearchesFindAndOpenTheirCards()
 		{
-			var screens = AfterLogin("tap 48 44", "tap Sales", "tap 300 129", "type bo", "tap 639 129", "wait", "tap 12/20", "wait", "back",
+			var screens = AfterLogin("tap 48 44", "tap Sales", "tap 300 129", "type bo", "tap 639 129", "wait", "tap " + SalesJobTests.BoatsDate, "wait", "back",
 				"tap 48 44", "tap Project", "wait", "tap 300 129", "type off", "tap 639 129", "wait", "tap New office", "wait");
 			Assert.Contains("text \"120,000.00 NOK\"", screens[5]);
 			Assert.Contains("view SOPageContainer 'NewSaleScreen'", screens[7]);

@@ -15,6 +15,9 @@ namespace BackEnd.Tests
 	{
 		/// <summary>Logs the user in on a fresh home against a fresh server, then runs the commands;
 		/// the screens printed (screens[11] is the home screen, screens[11 + i] after commands[i - 1]).</summary>
+		/// <summary>The Boats sale's date as the list shows it: data.json's 12/20, a week after its dataDay, moves with today.</summary>
+		internal static readonly string BoatsDate = DateTime.Today.AddDays(7).ToString("M/d", System.Globalization.CultureInfo.InvariantCulture);
+
 		internal static string[] AfterLogin(string user, params string[] commands) => AfterLoginTo(null, user, commands);
 
 		/// <summary>As AfterLogin, against a server stand-in answering as the given generation (null: REST).</summary>
@@ -50,7 +53,7 @@ namespace BackEnd.Tests
 		{
 			// The sales tab bar: pipeline at x 336, closed at 432, overdue at 528.
 			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 432 44", "wait", "tap 528 44", "wait",
-				"tap 336 44", "wait", "tap 12/20", "wait");
+				"tap 336 44", "wait", "tap " + BoatsDate, "wait");
 			Assert.Contains("'saleAmount' \"120,000.00 NOK\"", screens[15]);
 			Assert.Contains("'salePerson' \"- Kari Nordmann\"", screens[15]);
 			Assert.DoesNotContain("30,000.00 NOK", screens[15]);
@@ -75,8 +78,8 @@ namespace BackEnd.Tests
 		public void ASaleIsEditedAndSavedAndAnEmptyHeadingGetsTheAppsMessage()
 		{
 			// The card's edit button is in the middle of the footer, the heading field at the top of the edit screen.
-			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 12/20", "wait", "tap 360 1239", "wait",
-				"tap 360 279", "clear", "tap Navigate save", "tap Navigate ok", "type Two boats", "tap Navigate save", "wait", "back", "wait", "tap 12/20", "wait");
+			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap " + BoatsDate, "wait", "tap 360 1239", "wait",
+				"tap 360 279", "clear", "tap Navigate save", "tap Navigate ok", "type Two boats", "tap Navigate save", "wait", "back", "wait", "tap " + BoatsDate, "wait");
 			Assert.Contains("view SOPageContainer 'NewEditSaleScreen'", screens[19]);
 			Assert.Contains("'Heading_multitap' \"Boats\"", screens[20]);
 			Assert.Contains("'AlertTextWidget' \"SALES OPPORTUNITIES THIS MONTH Alert empty field\"", screens[22]);
@@ -94,7 +97,7 @@ namespace BackEnd.Tests
 		public void ASaleMovesToTheNextAndPreviousStageAndIsSetAsSoldLostAndStalled()
 		{
 			// The stage action is the last of the card's header actions.
-			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 12/20", "wait",
+			var screens = AfterLogin("anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap " + BoatsDate, "wait",
 				"tap 604 387", "tap Taskmenu move sale to next stage", "wait", "tap 604 387", "wait", "tap Taskmenu move sale to previous stage", "wait",
 				"tap 604 387", "wait", "tap Set as sold", "wait", "tap 604 387", "wait", "tap Set as lost", "wait",
 				"tap 604 387", "wait", "tap Set as open", "wait", "tap 604 387", "wait", "tap Menu list mark as stalled", "wait");
