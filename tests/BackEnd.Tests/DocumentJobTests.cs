@@ -72,7 +72,7 @@ namespace BackEnd.Tests
 			{
 				var screens = Run("grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3", "tap 240 475", "wait", "tap 50 1240",
 					"tap New document", "tap Add image from gallery", "pick " + picture, "tap Navigate ok", "wait", "tap Navigate save", "tap Navigate ok",
-					"tap 400 695", "type Boat photo", "tap 400 775", "wait", "type L", "tap 639 86", "wait", "tap Letter", "wait", "tap Navigate save", "wait", "wait");
+					"tap 400 695", "type Boat photo", "tap 400 775", "wait", "type L", "tap 639 86", "wait", "tap Letter", "wait", "tap Navigate save", "wait", "wait", "wait", "wait");
 				Assert.Contains("text \"New document\"", screens[4]);
 				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[7]);
 				Assert.Contains("'Person#LabelledTextValue' \"Kari Nordmann\"", screens[9]);
