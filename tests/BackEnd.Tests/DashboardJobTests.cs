@@ -56,7 +56,7 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// The other tile types from the server's data: a big number (the first row of its query,
 		/// anna's largest open sale), a web tile (its URL in the web view) and a chart (its chart
-		/// page in the web view; the chart itself is drawn by the page's script).
+		/// page in the web view, with the query's sales and amounts; the page's script draws it).
 		/// </summary>
 		[Fact]
 		public void BigNumberWebAndChartTilesShowTheirData()
@@ -79,6 +79,8 @@ namespace BackEnd.Tests
 				Assert.Contains("text \"120,000\"", screens[19]);
 				Assert.Contains("view SOWebView 'DashboardWeb' http://intranet.example/dashboard ", screens[22]);
 				Assert.Contains("view SOWebView 'DashboardTileCart'", screens[28]);
+				Assert.Contains("categories: ['Boats','Nets']", screens[28]);
+				Assert.Contains("data: [120000, 30000]", screens[28]);
 			}
 			finally
 			{
