@@ -311,13 +311,21 @@ namespace CrmServer
 			return (JObject)Find(Table("Associate"), "AssociateId", id)?.DeepClone();
 		}
 
-		/// <summary>Saves a record: a new id when it has none, created/updated stamps, then the fresh copy.</summary>
+		/// <summary>The lists of an entity's list items, by the item's name.</summary>
+		private static readonly Dictionary<string, string> ItemLists = new Dictionary<string, string> { ["Rating"] = "salestage", ["SaleType"] = "saletype", ["Source"] = "salesource",
+			["Reason"] = "reason", ["ReasonSold"] = "reasonsold", ["ReasonStalled"] = "reasonstalled", ["Competitor"] = "comptr", ["Business"] = "business", ["Category"] = "category",
+			["Position"] = "perspos", ["ProjectStatus"] = "projectstatus", ["ProjectType"] = "projecttype" };
+
+		/// <summary>Saves a record: a new id when it has none, its list items filled from their lists, created/updated stamps, then the fresh copy.</summary>
 		private JObject Save(string table, JObject record, int me)
 		{
 			var rows = Table(table);
 			string key = table + "Id";
 			int id = (int?)record[key] ?? 0;
 			var existing = id > 0 ? Find(rows, key, id) : null;
+			// A list item is saved by its id (SaleAgentLocal.SetSaleStage's Rating); its name comes from its list.
+			foreach (var item in ItemLists.Where(l => Ref(record, l.Key, "Id") > 0))
+				record[item.Key]["Value"] = (string)MdoList(item.Value).FirstOrDefault(i => (int)i["Id"] == Ref(record, item.Key, "Id"))?["Name"] ?? record[item.Key]["Value"];
 			// An interest (de)selected by this save is stamped with the time of its change.
 			foreach (JObject interest in (record["Interests"] as JArray ?? new JArray()))
 				if ((bool?)interest["Selected"] != ((bool?)(existing?["Interests"] as JArray)?.FirstOrDefault(i => (int)i["Id"] == (int)interest["Id"])?["Selected"] ?? false))

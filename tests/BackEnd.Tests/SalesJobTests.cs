@@ -90,8 +90,9 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The sale card's stage action (SaleModel.MoveToNextStage, MoveToPreviousStage, setAsSold): Boats
-		/// moves from Offer to Negotiation, its last stage (no next stage is offered then), back to Offer,
-		/// and is set as sold, then lost, open again and stalled (SetAsLost, SaveSaleEntity; no reason asked).
+		/// moves from Offer to Negotiation, its last stage (no next stage is offered then), back to Offer (its
+		/// status names the stage, whose name the server fills in the saved Rating), and is set as sold, then
+		/// lost, open again and stalled (SetAsLost, SaveSaleEntity; no reason asked).
 		/// </summary>
 		[Fact]
 		public void ASaleMovesToTheNextAndPreviousStageAndIsSetAsSoldLostAndStalled()
@@ -102,13 +103,15 @@ namespace BackEnd.Tests
 				"tap 604 387", "wait", "tap Set as sold", "wait", "tap 604 387", "wait", "tap Set as lost", "wait",
 				"tap 604 387", "wait", "tap Set as open", "wait", "tap 604 387", "wait", "tap Menu list mark as stalled", "wait");
 			Assert.Contains("view SOPageContainer 'stage#3'", screens[20]);
+			Assert.Contains("'Status#LabelledTextValue' \"Negotiation\"", screens[20]);
 			Assert.DoesNotContain("'stage#2'", screens[20]);
 			Assert.DoesNotContain("'moveToNextStage'", screens[22]);
 			Assert.Contains("view SOButton 'moveToPreviousStage'", screens[22]);
 			Assert.Contains("view SOPageContainer 'stage#2'", screens[24]);
+			Assert.Contains("'Status#LabelledTextValue' \"Offer\"", screens[24]);
 			Assert.Contains("'Status#LabelledTextValue' \"Sold\"", screens[28]);
 			Assert.Contains("'Status#LabelledTextValue' \"Lost\"", screens[32]);
-			Assert.Contains("'Status#LabelledTextValue' \"Open\"", screens[36]);
+			Assert.Contains("'Status#LabelledTextValue' \"Offer\"", screens[36]); // open again, at its stage
 			Assert.Contains("'Status#LabelledTextValue' \"Stalled\"", screens[40]);
 		}
 
