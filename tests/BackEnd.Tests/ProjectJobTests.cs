@@ -22,6 +22,7 @@ namespace BackEnd.Tests
 			Assert.Contains("'projectStatus' \"In progress\"", screens[17]);
 			Assert.Contains("view SOPageContainer 'NewProjectScreen'", screens[19]);
 			Assert.Contains("text \"Done\"", screens[19]); // the next status on the stage bar
+			Assert.Contains("view SOButton 'edit'", screens[19]);
 			Assert.Contains("'person' \"Kari Nordmann\"", screens[21]);
 			Assert.Contains("'function' \"Member\"", screens[21]);
 			Assert.Contains("view SOButton 'edit'", screens[23]);

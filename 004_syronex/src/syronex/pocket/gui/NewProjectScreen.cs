@@ -700,7 +700,7 @@ namespace syronex.pocket.gui
             // connection.
             if (getCurrentTabId() == 1)
             {
-                var tableRight = Entity?.TableRight;
+                var tableRight = _projectModel.ProjectEntity?.TableRight;
 
                 if (tableRight != null &&
                     tableRight.HasUpdate &&
