@@ -254,6 +254,17 @@ namespace PocketAndroid
 
 		public override void ShowNativeDialog(string title, string message, Dictionary<string, string> buttons, Action<string> buttonAction)
 		{
+			_MainActivity.RunOnUiThread(() =>
+			{
+				var dialog = new Android.App.AlertDialog.Builder(_MainActivity).SetTitle(title).SetMessage(message).Create();
+				int which = (int)DialogButtonType.Positive;
+				foreach (var button in buttons)
+				{
+					string key = button.Key;
+					dialog.SetButton(which--, button.Value, (sender, e) => buttonAction(key));
+				}
+				dialog.Show();
+			});
 		}
 
 		public override void ScheduleLocalNotification(PocketNotificationMessage message, DateTime when)
