@@ -76,5 +76,28 @@ namespace BackEnd.Tests
 			Assert.Equal(HttpStatusCode.BadRequest, refused);
 			Assert.Equal(tokens.AccessToken, (await oauth.GetAccessTokensAsync(GrantType.RefreshToken, tokens.RefreshToken, null)).AccessToken);
 		}
+
+		/// <summary>In the app (Launcher.exe, as in LoginJobTests): olav's code is refused by the
+		/// licence check, and after OK the login page is loaded again (issue 37).</summary>
+		[Fact]
+		public async Task A_user_the_licence_check_refuses_gets_the_login_page_again()
+		{
+			string code = await SignInAsync("olav", "olav-pw");
+			var home = Path.Combine(Path.GetTempPath(), "cloud-login-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home, "open soprotocol:login?loginPageUrl=" + WebUtility.UrlEncode(signIn.Url) + "&loginProvider=crm",
+					"open soprotocol:login/oauth?code=" + code, "tap Navigate ok");
+				string page = "view SOWebView 'WeldeVelOnlineLoginPage' " + signIn.Url + "/common/oauth/authorize?";
+				Assert.Contains(page, screens[1]);
+				Assert.Contains("'AlertTextWidget' \"Alert not allowed login\"", screens[2]);
+				Assert.Contains(page, screens[3]);
+			}
+			finally
+			{
+				Directory.Delete(home, true);
+			}
+		}
 	}
 }

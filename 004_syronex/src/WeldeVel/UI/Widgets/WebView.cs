@@ -119,13 +119,10 @@ namespace WeldeVel.UI.Widgets
 			{
 				_url = validatedUrl;
 				PocketLogger.LogInfo("Loading webview url: " + _url);
-				var widget = this.NativeWebWidget;
-				if (widget != null)
-				{
-					// The lambda reads _url when it runs, so a later SetURL before the UI thread
-					// runs it makes this load the newer value.
-					ThreadHelper.RunOnUIThread(() => widget.SetUrl(_url));
-				}
+				// The native widget is read on the UI thread: from a worker thread, a widget not
+				// created yet is only queued for creation there. The lambda reads _url when it
+				// runs, so a later SetURL before the UI thread runs it makes this load the newer value.
+				ThreadHelper.RunOnUIThread(() => this.NativeWebWidget?.SetUrl(_url));
 			}
 			else
 			{
