@@ -74,19 +74,22 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The star on the company card adds it to anna's favourites, which the contacts tab's
-		/// Favourites page lists from the server; the star on the card opened from there removes it.
+		/// Favourites page, empty before and shown again, lists (issue 33); the star on the card
+		/// opened from there removes it.
 		/// </summary>
 		[Fact]
 		public void TheCardsStarAddsAndRemovesAFavouriteListedOnTheFavouritesPage()
 		{
-			var screens = AfterLogin("open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 660 57", "back",
-				"tap 48 44", "tap Company and person", "tap 240 44", "wait", "tap Fjord Fisk AS", "wait", "tap 660 57", "back", "wait");
-			Assert.Contains("view SOImageView 'header_favorite_star_on'", screens[2]);
-			Assert.Contains("view SOTextLabel \"Fjord Fisk AS\"", screens[7]);
-			Assert.Contains("view SOImageView 'favoriteImage'", screens[7]);
-			Assert.Contains("view SOImageView 'header_favorite_star_off'", screens[10]);
-			Assert.Contains("\"Favorites\"", screens[12]);
-			Assert.DoesNotContain("Fjord Fisk AS", screens[12]);
+			var screens = AfterLogin("tap 48 44", "tap Company and person", "tap 240 44", "wait", "open soprotocol://contacthome.contact?contact_id=2", "wait",
+				"tap 660 57", "back", "wait", "tap Fjord Fisk AS", "wait", "tap 660 57", "back", "wait");
+			Assert.Contains("text \"No data available\"", screens[3]);
+			Assert.Contains("view SOImageView 'header_favorite_star_on'", screens[6]);
+			Assert.Contains("view SOTextLabel \"Fjord Fisk AS\"", screens[8]);
+			Assert.Contains("view SOImageView 'favoriteImage'", screens[8]);
+			Assert.DoesNotContain("No data available", screens[8]);
+			Assert.Contains("view SOImageView 'header_favorite_star_off'", screens[11]);
+			Assert.Contains("\"Favorites\"", screens[13]);
+			Assert.DoesNotContain("Fjord Fisk AS", screens[13]);
 		}
 
 		/// <summary>

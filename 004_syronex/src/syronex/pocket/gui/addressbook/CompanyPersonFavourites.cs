@@ -173,6 +173,17 @@ namespace syronex.pocket.gui.addressbook
             if (addressBookItems != null)
             {
                 _displayedFavorites = addressBookItems;
+                // As in updatePage, which then finds nothing changed: hiding the status shows the
+                // list again that an earlier empty status hid.
+                if (addressBookItems.Item1?.Length == 0 && addressBookItems.Item2?.Length == 0)
+                {
+                    setStatusText(ResourceStrings.SR_NO_DATA_AVAILABLE, false, false);
+                }
+                else
+                {
+                    hideStatusText();
+                }
+
                 var contents = getThreeLinerContent(addressBookItems);
 
                 SetContent(contents);
