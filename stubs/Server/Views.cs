@@ -166,7 +166,7 @@ namespace CrmServer
 			foreach (var list in person ? new[] { "Emails", "MobilePhones", "OfficePhones", "PrivatePhones", "Faxes", "OtherPhones", "InternetPhones", "Urls", "ChatEmails" } : new string[0])
 				e[list] = e[list] ?? new JArray();
 			foreach (var mail in (e["Emails"] as JArray ?? new JArray()).OfType<JObject>())
-				mail["StrippedValue"] = mail["StrippedValue"] ?? mail["Value"];
+				mail["StrippedValue"] = Str(mail, "StrippedValue") ?? mail["Value"];
 			if (e.ContainsKey("ProjectId") && e.ContainsKey("ProjectStatus"))
 				e["ProjectMembers"] = new JArray(ProjectMembers((int)e["ProjectId"]));
 			return e;

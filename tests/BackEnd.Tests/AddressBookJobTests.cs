@@ -141,16 +141,19 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The person card's edit saves a new last name; the card, open behind the editor, shows it
-		/// once the editor closes.
+		/// once the editor closes, and the phone contact made from it keeps her e-mail (issue 33).
 		/// </summary>
 		[Fact]
 		public void ThePersonCardShowsTheNameItsEditorSaved()
 		{
 			var screens = AfterLogin("open soprotocol://person?person_id=3", "wait", "tap 360 1239", "wait", "tap 300 409", "clear", "type Nordvik",
-				"tap Navigate save", "wait");
+				"tap Navigate save", "wait", "grant android.permission.WRITE_CONTACTS", "grant android.permission.READ_CONTACTS", "tap 50 1240",
+				"tap Add to phone contacts", "wait", "tap Email account local", "wait");
 			Assert.Contains("view SOTextView 'Lastname_multitap' \"Nordmann\"", screens[3]);
 			Assert.Contains("view SOPageContainer 'NewPersonScreen'", screens[8]);
 			Assert.Contains("view SOTextLabel 'personFullname' \"Kari Nordvik\"", screens[8]);
+			Assert.Contains("contact 1 name \"Kari Nordvik\"", screens.Last());
+			Assert.Contains("contact 1 email_v2 \"kari@fjordfisk.example\"", screens.Last());
 		}
 
 		/// <summary>
