@@ -976,6 +976,7 @@ namespace syronex.pocket.model
                 {
                     this.personAgent = CreatePersonAgent();
                 }
+                this.personAgent.ResponseDelegate = ResponseDelegate;
 
                 return this.personAgent;
             }
@@ -1094,7 +1095,7 @@ namespace syronex.pocket.model
         {
             // Each new agent takes the current ResponseDelegate, ForceServerRequest and
             // UsesPocketServer values. Changing ResponseDelegate later does not reach agents that
-            // already exist.
+            // already exist, but for the person agent, which takes it at each use.
             return new AppointmentAgentCached(this, UsesPocketServer) { ResponseDelegate = ResponseDelegate, ForceServerRequest = ForceServerRequest };
         }
 
