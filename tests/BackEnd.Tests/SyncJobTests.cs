@@ -12,26 +12,29 @@ namespace BackEnd.Tests
 	{
 		/// <summary>
 		/// In debug mode the settings offer Synchronize data, whose Sync fills the cache from the
-		/// server (SyncMyDataScreen.StartSync: each step waits for its answer) and reports it;
-		/// with the server stopped, the next start offers offline mode, which shows the diary's
-		/// meeting from the cache.
+		/// server (SyncMyDataScreen.StartSync: each step waits for its answer) and reports it, also
+		/// after the contacts tab made the favourites' person agent; with the server stopped, the
+		/// next start offers offline mode, which shows the contacts tab last seen, anna's Sales
+		/// and Project by her cached licences and the diary's meeting from the cache.
 		/// </summary>
 		[Fact]
 		public void SyncFillsTheCacheAndOfflineModeShowsItWithTheServerStopped()
 		{
 			SettingsJobTests.WithServer((server, log, home, login) =>
 			{
-				var screens = LoginJobTests.Launch(home, login.Concat(SettingsJobTests.Settings).Concat(SettingsJobTests.DebugMode)
+				var screens = LoginJobTests.Launch(home, login.Concat(new[] { "tap 48 44", "tap Company and person" }).Concat(SettingsJobTests.Settings).Concat(SettingsJobTests.DebugMode)
 					.Concat(new[] { "tap Synchronize data", "tap Sync", "wait" }).ToArray());
 				Assert.Contains("'SOText' \"Synchronization was successful!\"", screens[screens.Length - 1]);
 				Assert.Contains("'SOText' \"Cached data size: ", screens[screens.Length - 1]);
 				Assert.Contains("POST /api/v1/Agents/Sale/GetSummaryByGroup 200", log.ToString());
 
 				server.Stop();
-				screens = LoginJobTests.Launch(home, "tap Offline mode");
+				screens = LoginJobTests.Launch(home, "tap Offline mode", "tap 48 44", "tap Label");
 				Assert.Contains("'AlertTextWidget' \"Auth failed retry or offline query\"", screens[0]);
-				Assert.Contains("'AppointmentThreeLiner_Time' \"09:00-10:00\"", screens[1]);
 				Assert.Contains("'offlineIcon'", screens[1]);
+				Assert.Contains("text \"Sales\"", screens[2]);
+				Assert.Contains("text \"Project\"", screens[2]);
+				Assert.Contains("'AppointmentThreeLiner_Time' \"09:00-10:00\"", screens[3]);
 			});
 		}
 
