@@ -31,6 +31,7 @@ namespace CrmServer
 			["OfficePhones"] = "EntityElement", ["PrivatePhones"] = "EntityElement", ["OtherPhones"] = "EntityElement", ["Pagers"] = "EntityElement",
 			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField",
 			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History", ["GetUntrustedCredentials"] = "UntrustedCredentials",
+			["ColumnData"] = "ColumnDataKeyValuePair", ["GetArchiveListByColumns"] = "ArchiveListItem",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -182,6 +183,8 @@ namespace CrmServer
 		{
 			var e = new XElement(ns + name);
 			property = property ?? name;
+			if (name == "ColumnData" && value is JObject columns) // an archive row's dictionary, as its key and value pairs
+				value = new JArray(columns.Properties().Select(p => new JObject { ["Key"] = p.Name, ["Value"] = p.Value }));
 			if (value is JObject o)
 			{
 				var order = ("TableRight FieldProperties " + (Orders.TryGetValue(type ?? name, out var members) ? members : "")).Split(' ');

@@ -13,7 +13,7 @@ namespace BackEnd.Tests
 	/// runs them: Launcher.exe against the CRM server stand-in reporting that generation, so that
 	/// NetserverHelper.Setup takes its 8.0/8.2 SOAP wrappers or (8.4) the WCF agents built by
 	/// ClassFactory, and every call goes to its .svc services; a wrong password first gets the
-	/// app's message.
+	/// app's message. Issue 38: the company's persons tab lists its persons from Archive.svc.
 	/// </summary>
 	public class GenerationJobTests
 	{
@@ -38,7 +38,8 @@ namespace BackEnd.Tests
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
 					"tap 300 944", "type anna", "tap 300 1059", "type wrong", "tap Navigate login",
 					"tap Navigate ok", "tap 300 1059", "clear", "type anna-pw", "tap Navigate login",
-					"wait", "open soprotocol://contacthome.contact?contact_id=2", "wait");
+					"wait", "open soprotocol://contacthome.contact?contact_id=2", "wait",
+					"open soprotocol://contacthome.contact?contact_id=1", "wait", "tap 144 519", "wait");
 				Assert.Contains("'AlertTextWidget' \"Authentication failed\"", screens[10]);
 				Assert.Contains("'HomeScreenTopPage'", screens[15]);
 				Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[16]); // anna's meeting from the diary
@@ -46,6 +47,7 @@ namespace BackEnd.Tests
 				Assert.Contains("text \"Fjord Fisk AS\"", screens[18]);
 				Assert.Contains("text \"Bergen\"", screens[18]); // the city from its localized address
 				Assert.Contains("text \"Company category:\"", screens[18]); // its details
+				Assert.Contains("'personName' \"Bjørn Dahl\"", screens[22]); // Stand-in AS's persons tab, from the archive
 				Assert.Contains("POST /" + generation + "/Contact.svc 200", log.ToString());
 				Assert.DoesNotContain("/api/v1/", log.ToString());
 			}
