@@ -55,7 +55,8 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// Settings → Web panels and links lists the server's panels (an extapp panel, read-only,
 		/// and anna's own from her preferences); its editor refuses to save without a name and URL
-		/// (the app's message), and a panel saved there is listed from the server.
+		/// (the app's message), takes a location picked from its list, and a panel saved there is
+		/// listed from the server and opens on Kari's card with her company's name and id.
 		/// </summary>
 		[Fact]
 		public void TheWebPanelListShowsTheServersPanelsAndOneAddedInItsEditor()
@@ -74,14 +75,19 @@ namespace BackEnd.Tests
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
 					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
 					"tap 50 1240", "tap Settings", "tap Web panels and links", "wait", "tap Navigate add", "tap Navigate save", "tap Navigate ok",
-					"tap 400 119", "type Fjord report", "tap 400 185", "clear", "type http://fjordfisk.example/report?person=<fullname>", "tap Navigate save", "wait");
+					"tap 500 350", "wait", "tap Home screen - Company and person", "wait", "tap 500 350", "wait", "tap Person", "wait",
+					"tap 400 119", "type Fjord report", "tap 400 185", "clear", "type http://fjordfisk.example/report?person=<fullname>&co=<name>&id=<cuid>", "tap Navigate save", "wait",
+					"open soprotocol://contacthome.person?person_id=3", "wait", "tap 624 475", "wait");
 				Assert.Contains("view SOTextLabel \"Company web\"", screens[15]);
 				Assert.Contains("view SOTextLabel \"http://crm-web.example/company?id=<cuid>\"", screens[15]);
 				Assert.Contains("view SOImageView 'TaskLock'", screens[15]); // the extapp panel is read-only
 				Assert.Contains("view SOTextLabel \"Team news\"", screens[15]);
 				Assert.Contains("view SOTextLabel 'AlertTextWidget' \"Task required fields\"", screens[17]);
-				Assert.Contains("view SOTextLabel \"Fjord report\"", screens[25]);
-				Assert.Contains("view SOTextLabel \"http://fjordfisk.example/report?person=<fullname>\"", screens[25]);
+				Assert.Contains("view SOTextLabel 'taskLocation#LabelledTextValue' \"Home screen - Company and person\"", screens[21]);
+				Assert.Contains("view SOTextLabel 'taskLocation#LabelledTextValue' \"Person\"", screens[25]);
+				Assert.Contains("view SOTextLabel \"Fjord report\"", screens[33]);
+				Assert.Contains("view SOTextLabel \"http://fjordfisk.example/report?person=<fullname>&co=<name>&id=<cuid>\"", screens[33]);
+				Assert.Contains("view SOWebView 'WebPanelWidget' http://fjordfisk.example/report?person=Kari Nordmann&co=Fjord Fisk AS&id=2 ", screens[37]);
 			}
 			finally
 			{

@@ -1200,7 +1200,8 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// A row of a list goes to listClickAction, any other event to clickAction; a widget's
+        /// A row of a list goes to listClickAction, a row picked on a list screen the screen listens
+        /// to is left to its override, any other event goes to clickAction; a widget's
         /// click comes as WIDGET_CLICKED with the widget's name as its value.
         /// </summary>
         public override bool eventActivate(object sender, string name, object value)
@@ -1214,6 +1215,11 @@ namespace syronex.pocket.gui
             if (sender is ThreeLiner list && value is ThreeLinerContent content)
             {
                 return listClickAction(this, list, content);
+            }
+            // No click: the list's name is the widget's that opens it (TaskConfigurationScreen's location).
+            if (sender is MDOListScreen && value is ThreeLinerContent)
+            {
+                return false;
             }
             // A list screen that listens to itself (SearchScreen) hears of its own search: no click.
             if (name == ProgressiveScrollPage.PROGRESSIVESCROLL_STARTED || name == ProgressiveScrollPage.PROGRESSIVESCROLL_ENDED

@@ -1192,7 +1192,8 @@ namespace syronex.pocket.gui
 	    protected override Dictionary<string, int> GetTemplateVariableValues()
 	    {
 		    var values = base.GetTemplateVariableValues();
-		    values["Contact"] = Person.ContactId;
+		    // A card opened by person id has a carrier without the company: it comes from the loaded person.
+		    values["Contact"] = _personModel.PersonEntity?.Contact?.ContactId ?? Person.ContactId;
 		    values["Person"] = Person.PersonId;
 		    return values;
 	    }
