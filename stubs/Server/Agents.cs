@@ -148,7 +148,7 @@ namespace CrmServer
 			return new JObject
 			{
 				["TableRights"] = new JArray(((c["Tables"] as JArray) ?? new JArray()).Select(t => rights?[(string)t] ?? 0)),
-				["PocketPreferences"] = new JArray(Table("Preference").Where(p => (int)p["AssociateId"] == c.Me && (string)p["Specification"]["Section"] == "Pocket")),
+				["PocketPreferences"] = new JArray(Table("Preference").Where(p => (int)p["AssociateId"] == c.Me && ((string)p["Specification"]["Section"]).StartsWith("Pocket"))), // the Pocket and PocketTasks (web panels) sections
 				["SystemWebPanels"] = new JArray(((_data["dynamic"]?["extapp"] as JArray) ?? new JArray()).Where(w => (int?)w["deleted"] != 1).Select(w => new JObject
 				{
 					["WebPanelId"] = w["ExtApp_id"], ["Name"] = w["name"], ["Tooltip"] = w["tooltip"], ["Url"] = w["url1"], ["VisibleIn"] = w["navigation"],

@@ -97,7 +97,8 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// The company card of Fjord Fisk AS gets a tab for the server's company web panel; the
+		/// The home navigator gets a tab for anna's home screen panel, which opens it; the company
+		/// card of Fjord Fisk AS gets a tab for the server's company web panel; the
 		/// tab opens the panel in the web view with its url's &lt;cuid&gt; replaced by the company's
 		/// id (TaskModel.requestURLSubstitution → Document/SubstituteTemplateVariables).
 		/// </summary>
@@ -117,10 +118,13 @@ namespace BackEnd.Tests
 				var screens = LoginJobTests.Launch(home,
 					"tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
 					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"tap 48 44", "tap 100 811", "wait",
 					"open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 700 519", "wait");
-				Assert.Contains("view SOPageContainer 'TabIconWidget#WebPanel#0' [672,", screens[13]);
-				Assert.Contains("view SOPageContainer 'WebPanelScreen'", screens[15]);
-				Assert.Contains("view SOWebView 'WebPanelWidget' http://crm-web.example/company?id=2 ", screens[15]);
+				Assert.Contains("view SOPageContainer 'TabIconWidget#WebPanel' [0,757 ", screens[12]);
+				Assert.Contains("view SOWebView 'WebPanelWidget' http://intranet.example/news?user=ANNA ", screens[14]);
+				Assert.Contains("view SOPageContainer 'TabIconWidget#WebPanel#0' [672,", screens[16]);
+				Assert.Contains("view SOPageContainer 'WebPanelScreen'", screens[18]);
+				Assert.Contains("view SOWebView 'WebPanelWidget' http://crm-web.example/company?id=2 ", screens[18]);
 			}
 			finally
 			{

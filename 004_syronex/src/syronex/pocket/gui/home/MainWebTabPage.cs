@@ -27,6 +27,14 @@ namespace syronex.pocket.gui.home
             createPage();
         }
 
+        /// <summary>
+        /// Its tabs are the home screen's web panels (location 1), from the home screen's task model.
+        /// </summary>
+        protected override bool ShouldShowWebPanel(common.services.WebPanel webPanel)
+        {
+            return webPanel != null && webPanel.Location == 1;
+        }
+
         public override void createPage()
         {
             base.createPage();
