@@ -63,6 +63,16 @@ namespace BackEnd.Tests
 			Assert.Contains("'PersonCompany#LabelledTextValue' \"Kari Nordmann - Fjord Fisk AS\"", appointment);
 		}
 
+		/// <summary>The month page's tap on tomorrow: its grid (calendar at 0,258 720x377, 7 x 6 days)
+		/// starts on the Monday before the 1st.</summary>
+		private static string TapTomorrowInTheMonth()
+		{
+			var today = DateTime.Today;
+			var lastOfPrevious = today.AddDays(-today.Day);
+			int cell = (today.AddDays(1) - lastOfPrevious.AddDays(-(((int)lastOfPrevious.DayOfWeek + 6) % 7))).Days;
+			return "tap " + (cell % 7 * 720 / 7 + 50) + " " + (258 + cell / 7 * 377 / 6 + 30);
+		}
+
 		/// <summary>
 		/// The diary's other pages from its tab bar: the checklist lists anna's activities (the
 		/// meeting and yesterday's to-do); in the month view a tap on tomorrow's day lists the
@@ -72,13 +82,8 @@ namespace BackEnd.Tests
 		[Fact]
 		public void TheChecklistAndTheMonthDayAndWeekViewsShowTheAppointmentsOfTheirDays()
 		{
-			// The month grid (calendar at 0,258 720x377, 7 x 6 days) starts on the Monday before the 1st.
-			var today = DateTime.Today;
-			var tomorrow = today.AddDays(1);
-			var lastOfPrevious = today.AddDays(-today.Day);
-			int cell = (tomorrow - lastOfPrevious.AddDays(-(((int)lastOfPrevious.DayOfWeek + 6) % 7))).Days;
-			var screens = AfterLogin("anna", "tap 240 44", "wait", "tap 528 44", "wait",
-				"tap " + (cell % 7 * 720 / 7 + 50) + " " + (258 + cell / 7 * 377 / 6 + 30), "wait", "tap 336 44", "wait", "tap 432 44", "wait");
+			var tomorrow = DateTime.Today.AddDays(1);
+			var screens = AfterLogin("anna", "tap 240 44", "wait", "tap 528 44", "wait", TapTomorrowInTheMonth(), "wait", "tap 336 44", "wait", "tap 432 44", "wait");
 			Assert.Contains("'otherscalendar_label' \"Checklist:\"", screens[2]);
 			Assert.Contains("'AppointmentThreeLiner_Type' \"Meeting\"", screens[2]);
 			Assert.Contains("text \"To do\"", screens[2]);
@@ -126,21 +131,28 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// The meeting's task menu (the footer's task button) offers its delete, a footer menu item;
-		/// confirmed, the server deletes it: the diary and the checklist no longer list it (tomorrow
-		/// 09:00), only anna's other appointments.
+		/// The meeting opened from tomorrow's day view: its task menu (the footer's task button)
+		/// offers its delete, a footer menu item; confirmed, the server deletes it and the day view
+		/// returned to no longer lists it; nor does the checklist, whose to-do deleted the same way
+		/// leaves it too, nor the upcoming page (tomorrow 09:00), only anna's other appointments.
 		/// </summary>
 		[Fact]
 		public void AnAppointmentIsDeletedFromItsTaskMenu()
 		{
-			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait", "tap 50 1240", "tap Appointment delete", "tap Yes", "wait",
-				"tap 240 44", "wait");
-			Assert.Contains("view SOButton 'delete' \"Appointment delete\"", screens[4]);
-			Assert.Contains("'AlertTextWidget' \"Alert delete appointment\"", screens[5]);
-			Assert.Contains("'AppointmentThreeLiner_Time' \"10:00-11:00\"", screens[7]);
-			Assert.DoesNotContain("\"09:00-10:00\"", screens[7]);
-			Assert.Contains("text \"To do\"", screens[9]);
-			Assert.DoesNotContain("\"09:00-10:00\"", screens[9]);
+			var screens = AfterLogin("anna", "tap 528 44", "wait", TapTomorrowInTheMonth(), "wait", "tap 336 44", "wait",
+				"tap Meeting at Fjord Fisk", "tap 100 430", "wait", "tap 50 1240", "tap Appointment delete", "tap Yes", "wait",
+				"tap 240 44", "wait", "tap To do", "wait", "tap 50 1240", "tap Appointment delete", "tap Yes", "wait", "tap 144 44", "wait");
+			Assert.Contains("text \"Meeting at Fjord Fisk\"", screens[6]);
+			Assert.Contains("view SOButton 'delete' \"Appointment delete\"", screens[10]);
+			Assert.Contains("'AlertTextWidget' \"Alert delete appointment\"", screens[11]);
+			Assert.Contains("'DiaryDayScreen'", screens[13]);
+			Assert.DoesNotContain("Meeting at Fjord Fisk", screens[13]);
+			Assert.Contains("text \"To do\"", screens[15]);
+			Assert.DoesNotContain("\"09:00-10:00\"", screens[15]);
+			Assert.Contains("'otherscalendar_label' \"Checklist:\"", screens[21]);
+			Assert.DoesNotContain("text \"To do\"", screens[21]);
+			Assert.Contains("'AppointmentThreeLiner_Time' \"10:00-11:00\"", screens[23]);
+			Assert.DoesNotContain("\"09:00-10:00\"", screens[23]);
 		}
 
 		/// <summary>

@@ -48,6 +48,7 @@ namespace syronex.pocket.gui.diary
 			}
 			
 			diaryModel = new DiaryModel(this);
+			addDataModelListener (typeof(AppointmentModel));
 
 			calendarHeaderLabel = ResourceStrings.SR_DIARY_CHECKLIST + Properties.COLON_STRING;
 

@@ -52,6 +52,7 @@ namespace syronex.pocket.gui.diary
         {
             tabHasHeaderLine = false;
             _diaryModel = new DiaryModel(this);
+            addDataModelListener(typeof(AppointmentModel));
             NoDataAvailableText = ResourceStrings.SR_APPOINTMENT_NO_SCHEDULED;
             verticalLineSeperatorWidth = 1;
         }
