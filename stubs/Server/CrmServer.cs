@@ -150,7 +150,7 @@ namespace CrmServer
 						return result;
 					if (result == NoBytes) { status = 404; return Error("Not found"); }
 					if (result == NotFound) return "null";
-					return result == null ? "" : EnumNames(((JToken)result).DeepClone()).ToString(Formatting.None);
+					return result == null ? "" : EnumNames(((JToken)(result is bool ? new JValue(result) : result)).DeepClone()).ToString(Formatting.None);
 				}
 			}
 			status = 404;

@@ -115,19 +115,23 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// The meeting's edit button opens it in edit mode; a new description typed in place is
-		/// saved, the meeting shown again after the save shows it, and so does the meeting opened again
-		/// from the diary.
+		/// The meeting's edit button opens it in edit mode; a new description typed in place and
+		/// Bjørn added as participant are saved after the app's question about the invitation mail
+		/// the server will send (WillSendEmail): the meeting shown again after the save shows them,
+		/// and so does the meeting opened again from the diary.
 		/// </summary>
 		[Fact]
 		public void AnAppointmentIsEditedAndSaved()
 		{
 			var screens = AfterLogin("anna", "wait", "tap Meeting", "wait", "tap 360 1239", "wait", "tap 300 418", "clear",
-				"type Meeting with Kari in Bergen", "tap Navigate save", "wait", "back", "wait", "tap Meeting", "wait");
+				"type Meeting with Kari in Bergen", "tap Appointment add participant", "wait", "tap 427 129", "wait", "wait",
+				"tap Bjørn Dahl", "tap 50 1239", "wait", "tap Navigate save", "wait", "tap Yes", "wait", "back", "wait", "tap Meeting", "wait");
 			Assert.Contains("'Button_Save' \"Navigate save\"", screens[5]);
 			Assert.Contains("'Description_multitap' \"Meeting at Fjord Fisk\"", screens[5]);
-			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[10]);
-			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[14]);
+			Assert.Contains("'AlertTextWidget' \"Booking changed no mail warning\"", screens[18]);
+			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[20]);
+			Assert.Contains("'Description_multitap' \"Meeting with Kari in Bergen\"", screens[24]);
+			Assert.Contains("'NumberOfParticipants' \"3\"", screens[24]);
 		}
 
 		/// <summary>
