@@ -41,12 +41,14 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// A document link opens the document card (data.json's offer: title, person, company,
 		/// date and template); its share action fetches the content from the server and hands the
-		/// file to the phone's viewer as a VIEW intent.
+		/// file to the phone's viewer as a VIEW intent. Kari's documents tab, opened after the card,
+		/// lists her mail too (the card's cached row does not stand for her list).
 		/// </summary>
 		[Fact]
 		public void TheDocumentCardOpensFromALinkAndHandsItsContentToTheViewer()
 		{
-			var screens = Run("open soprotocol://document?document_id=1", "tap 156 275");
+			var screens = Run("open soprotocol://document?document_id=1", "tap 156 275", "open soprotocol://person?person_id=3", "tap 240 475", "wait");
+			Assert.Contains("text \"Re: Offer for boats\"", screens[4]);
 			Assert.Contains("view SOTextLabel 'header' \"Offer for boats\"", screens[0]);
 			Assert.Contains("'CompanyPerson' \"Kari Nordmann - Fjord Fisk AS\"", screens[0]);
 			Assert.Contains("- Letter\"", screens[0]);

@@ -117,6 +117,7 @@ namespace syronex.pocket.services
 									break;
 							}
 
+							SQLiteCache.Instance.SetCustomValue("GetDocumentsRequest-" + dResponse.getDocumentArray().getObjectId(), DateTime.Now);
 							DocumentEx[] arrayServerDocuments = dResponse.getDocumentArray().getDocuments();
 							// Local documents on this page that the server did not return are
 							// removed, so the cache matches the server for the same page, size and
@@ -177,13 +178,21 @@ namespace syronex.pocket.services
 			if (!ForceServerRequest)
 			{
 				DocumentArray result = null;
+				string[] additionalParameters = null;
+				// The mail filter is part of the cache key, so hidden and shown mail results are
+				// kept apart.
+				if (hideEmails)
+					additionalParameters = new string[] {"isMail", "set", "0"};
+
+				int objectId = ArchiveQuery.GetObjectId(requestType, ownerType, 0, associateId, additionalParameters, ownerId,
+													   skipCompleted, startDate, endDate, pageIdx, pageCount);
 
 				if (UsePocketOfflineCache)
 				{
 					DateTime cacheTime;
 
 					// Owner types 4, 3, 6 and 5 select person, contact, project and sale; any
-					// other type sets a minimum cache time so the cache counts as stale.
+					// other type reads no rows, so the cache counts as stale.
 					if (ownerType == 4)
 						result = SQLiteCache.Instance.DocumentProvider
 							.GetDocumentsForPerson(ownerId, skipCompleted, associateId, hideEmails, pageCount, pageIdx, out cacheTime);
@@ -198,18 +207,12 @@ namespace syronex.pocket.services
 							.GetDocumentsForSale(ownerId, skipCompleted, associateId, hideEmails, pageCount, pageIdx, out cacheTime);
 					else cacheTime = DateTime.MinValue;
 
-					cacheValid = IsCacheTimeValid(cacheTime);
+					// The list keeps its own time, as GetLinks does: a row written by a single
+					// document's read does not make the list look fresh.
+					cacheValid = result != null && IsCacheTimeValid(SQLiteCache.Instance.GetCustomValue("GetDocumentsRequest-" + objectId, DateTime.MinValue));
 				}
 				else
 				{
-					string[] additionalParameters = null;
-					// The mail filter is part of the in-memory cache key, so hidden and shown mail
-					// results are stored apart.
-					if (hideEmails)
-						additionalParameters = new string[] {"isMail", "set", "0"};
-
-					int objectId = ArchiveQuery.GetObjectId(requestType, ownerType, 0, associateId, additionalParameters, ownerId,
-														   skipCompleted, startDate, endDate, pageIdx, pageCount);
 					result = DocumentArrayCache.getInstance().getArray(objectId);
 					cacheValid = result != null && !DocumentArrayCache.getInstance().cacheItemExpired(objectId);
                 }

@@ -513,6 +513,7 @@ namespace syronex.pocket.store
                 CurrentDatabase.Connection.Query<KeyValueRecord>("DELETE FROM KeyValueRecord WHERE Key LIKE 'GetFollowUpRequest%'");
                 CurrentDatabase.Connection.Query<KeyValueRecord>("DELETE FROM KeyValueRecord WHERE Key LIKE 'GetPersonsFromContactRequest%'");
                 CurrentDatabase.Connection.Query<KeyValueRecord>("DELETE FROM KeyValueRecord WHERE Key LIKE 'GetLinksRequest%'");
+                CurrentDatabase.Connection.Query<KeyValueRecord>("DELETE FROM KeyValueRecord WHERE Key LIKE ?", "GetDocumentsRequest%");
                 CurrentDatabase.Connection.Query<KeyValueRecord>("DELETE FROM KeyValueRecord WHERE Key LIKE 'PocketStartupData'");
                 // Matches per-area favourite ordering keys with any prefix.
                 CurrentDatabase.Connection.Query<KeyValueRecord>("DELETE FROM KeyValueRecord WHERE Key LIKE '%_orderedFavouriteIds'");
