@@ -64,7 +64,7 @@ namespace BackEnd.Tests
 		/// (the server's picture template preset), which refuses a document without a title (the
 		/// app's message); with a title and the Letter template chosen from the server's templates
 		/// it is archived (SaveDocumentEntity, SetDocumentStream) and the card's documents tab
-		/// lists it.
+		/// lists it; its card shows Kari's company, saved with it.
 		/// </summary>
 		[Fact]
 		public void ANewDocumentFromAPictureAndATemplateIsArchivedAndListed()
@@ -74,16 +74,18 @@ namespace BackEnd.Tests
 			{
 				var screens = Run("grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3", "tap 240 475", "wait", "tap 50 1240",
 					"tap New document", "tap Add image from gallery", "pick " + picture, "tap Navigate ok", "wait", "tap Navigate save", "tap Navigate ok",
-					"tap 400 695", "type Boat photo", "tap 400 775", "wait", "type L", "tap 639 86", "wait", "tap Letter", "wait", "tap Navigate save", "wait", "wait", "wait", "wait");
+					"tap 400 695", "type Boat photo", "tap 400 775", "wait", "type L", "tap 639 86", "wait", "tap Letter", "wait", "tap Navigate save", "wait", "wait", "wait", "wait",
+					"tap Boat photo", "wait");
 				Assert.Contains("text \"New document\"", screens[4]);
 				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[7]);
 				Assert.Contains("'Person#LabelledTextValue' \"Kari Nordmann\"", screens[9]);
 				Assert.Contains("text \"Picture\" at 266,746", screens[9]); // the server's template for a jpg
 				Assert.Contains("'AlertTextWidget' \"Alert need title and company\"", screens[10]);
 				Assert.Contains("text \"Letter\" at 266,746", screens[20]);
-				var card = screens.Last();
+				var card = screens[screens.Length - 3];
 				Assert.Contains("view SOPageContainer 'NewPersonScreen'", card);
 				Assert.Contains("text \"Boat photo\"", card);
+				Assert.Contains("'CompanyPerson' \"Kari Nordmann - Fjord Fisk AS\"", screens.Last());
 			}
 			finally
 			{

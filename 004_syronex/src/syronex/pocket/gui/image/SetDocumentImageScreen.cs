@@ -147,6 +147,12 @@ namespace syronex.pocket.gui.image
             this.documentImage = documentImage;
             this.person = person;
             _personId = person != null ? person.PersonId : 0;
+            // The person's company is shown (CompanyPersonWidget.SetPerson) and saved with the
+            // document.
+            if (person != null && person.ContactId != 0)
+            {
+                contact = new Contact { ContactId = person.ContactId, Name = person.ContactName };
+            }
 
             Initialize();
         }
