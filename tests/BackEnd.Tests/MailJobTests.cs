@@ -34,19 +34,21 @@ namespace BackEnd.Tests
 		/// With the app's own mail client chosen in the mail settings (the phone has no mail app),
 		/// the document card's send-as-mail action opens a new mail to the document's person with
 		/// the document attached; sending goes through EMailAgent to the server with anna's mail
-		/// account (data.json) and the app says the message is sent.
+		/// account (data.json) and the app says the message is sent. The attachment's row stays
+		/// after the recipient picker.
 		/// </summary>
 		[Fact]
 		public void ADocumentIsSentAsAMailWithTheAppsOwnMailClient()
 		{
 			var screens = DocumentJobTests.Run("tap 50 1240", "tap Settings", "tap Config mailsettings", "tap System default", "tap ZenreTix",
-				"open soprotocol://document?document_id=1", "tap 360 275", "wait", "tap Navigate send", "wait");
+				"open soprotocol://document?document_id=1", "tap 360 275", "wait", "tap 360 237", "wait", "tap 680 1239", "wait", "tap Navigate send", "wait");
 			Assert.Contains("text \"ZenreTix\"", screens[4]);
 			Assert.Contains("'EmailAccountField_multitap' \"anna@example.com\"", screens[4]); // the server's current account (9.2: one tab)
 			Assert.Contains("text \"New email\"", screens[7]);
 			Assert.Contains("text \"Kari Nordmann\"", screens[7]);
 			Assert.Contains("text \"offer.txt\"", screens[7]);
-			Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[9]);
+			Assert.Contains("text \"offer.txt\"", screens[11]);
+			Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[13]);
 		}
 
 		/// <summary>

@@ -1047,7 +1047,10 @@ namespace syronex.pocket.gui.mail
             if (entity != null && entity.Attachments?.Count > 0)
             {
                 SOPage? attachmentPage = section.GetFieldWidget("attachments") as SOPage;
-                if (attachmentPage != null)
+                // The rows are built on the UI thread, where their native widgets measure them: an
+                // update on another thread (the return from the recipient picker, on its back
+                // click's thread) only queues those, and each row measured 0 high.
+                if (attachmentPage != null) WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThread(() =>
                 {
                     attachmentPage.RemoveAllWidgets(true);
                     int lastY = 0, index = 0;
@@ -1099,7 +1102,8 @@ namespace syronex.pocket.gui.mail
                         index++;
                     }
                     attachmentPage.HeightDimension.SetFixedSize(lastY);
-                }
+                    invalidateLayout();
+                });
                 return true;
             }
 
