@@ -120,7 +120,8 @@ namespace BackEnd.Tests
 		/// notification settings for his device) and the tips settings; in debug mode the About screen shows the
 		/// server's version and opens the service versions (the client's and, from its
 		/// /Remote/ServiceVersion.xml, the server's, with the one in use) and, through the debug
-		/// screen, the debug log; the My Day settings show the widget's server; Reset feedbacks
+		/// screen, the debug log, whose diagnostics logging at level Info logs the level's change and,
+		/// after a restart, the start; the My Day settings show the widget's server; Reset feedbacks
 		/// clears the feedback counts with the app's message.
 		/// </summary>
 		[Fact]
@@ -130,7 +131,7 @@ namespace BackEnd.Tests
 			{
 				var tips = new[] { "tap Push notification settings", "wait", "back", "tap Didyouknow settings label", "wait", "back" };
 				var about = new[] { "swipe 360 1000 360 400", "tap Config about weldevel", "tap Service version information", "back" };
-				var debugLog = Enumerable.Repeat("tap WeldeVel v1", 6).Concat(new[] { "tap Debug logging", "back", "back", "back" });
+				var debugLog = Enumerable.Repeat("tap WeldeVel v1", 6).Concat(new[] { "tap Debug logging", "tap Enable diagnostics logging", "tap Application loglevel", "tap Info", "back", "back", "back" });
 				var screens = LoginJobTests.Launch(home, login.Select(c => c.Replace("anna", "bjorn")).Concat(Settings).Concat(tips).Concat(DebugMode).Concat(about).Concat(debugLog)
 					.Concat(new[] { "swipe 360 1000 360 400", "tap MyDay settings", "wait", "back", "tap Reset feedbacks", "wait" }).ToArray());
 				int at = login.Length + Settings.Length;
@@ -143,8 +144,13 @@ namespace BackEnd.Tests
 				at += about.Length + 7;
 				Assert.Contains("text \"Debug logger\"", screens[at]);
 				Assert.Contains("'MiddleFooterButton' \"Entries: ", screens[at]);
-				Assert.Contains("'netserverurl#LabelledTextValue' \"" + server.Url + "\"", screens[at + 6]);
+				Assert.Contains("INFO - Loglevel changed to: Info\"", screens[at + 3]);
+				Assert.Contains("'netserverurl#LabelledTextValue' \"" + server.Url + "\"", screens[at + 9]);
 				Assert.Contains("'AlertTextWidget' \"Values have been reset\"", screens[screens.Length - 1]);
+
+				// The diagnostics logging and its level are kept: the next start is logged.
+				screens = LoginJobTests.Launch(home, new[] { "wait" }.Concat(Settings).Concat(about.Take(2)).Concat(debugLog.Take(7)).ToArray());
+				Assert.Contains("INFO - LoginManager.Authenticate\"", screens[screens.Length - 1]);
 			});
 		}
 	}

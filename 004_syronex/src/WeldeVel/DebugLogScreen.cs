@@ -46,11 +46,11 @@ namespace WeldeVel
 				
 			_enableLogging = WidgetFactory.CreateCheckBox (innerPage, "enableLogging", "Enable diagnostics logging", leftWidgetMargin);
 			_enableLogging.IsSelected = ApplicationSetting.Instance.DiagnosticsLoggingEnabled;
-			// The new checkbox state is saved as soon as it is clicked.
+			// The new checkbox state is saved and applied as soon as it is clicked.
 			_enableLogging.ClickDelegate += () => {
 				
 				ApplicationSetting.Instance.DiagnosticsLoggingEnabled = _enableLogging.IsSelected;
-				ApplicationSetting.Instance.Save();
+				ClientHelper.Instance.setApplicationSetting(ApplicationSetting.Instance, true);
 			};
 
 			var logLevel = ApplicationSetting.Instance.DebugLogLevel;

@@ -1534,6 +1534,7 @@ namespace syronex.pocket.client
             }
 
             DiagnosticsLoggingEnabled = applicationSetting.DiagnosticsLoggingEnabled;
+            PocketLogger.LogLevel = applicationSetting.DebugLogLevel;
 
             // Theme
             UpdateCurrentTheme(false);
