@@ -364,6 +364,11 @@ namespace CrmServer
 			var principal = (JObject)_data["users"].First(u => (int)u["principal"]["AssociateId"] == me)["principal"];
 			if (record.ContainsKey("Country"))
 				record["Country"] = Find(Table("Country"), "CountryId", (int)principal["CountryId"])?.DeepClone();
+			// The address laid out as the user's country writes it (data.json addressLayouts, as in ChangeCountry), its
+			// street and postal parts empty.
+			if (record["Address"] is JObject address && _data["addressLayouts"]?[(string)principal["CountryId"]] is JArray rows)
+				address["LocalizedAddress"] = new JArray(new[] { "Street", "Postal" }.SelectMany(part => rows.Select(row => new JArray(row.Select(field => new JObject {
+					["AddressType"] = entity + part + "Address", ["Name"] = part + (string)field["Name"], ["Label"] = field["Label"], ["Value"] = address[part]?[(string)field["Name"]] ?? "" })))));
 			foreach (var date in new[] { "Saledate", "Date", "StartDate" })
 				if (record.ContainsKey(date))
 					record[date] = DateTime.Today.AddHours(date == "StartDate" ? 9 : 0);

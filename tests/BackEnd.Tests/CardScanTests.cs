@@ -158,6 +158,15 @@ namespace BackEnd.Tests
 			Assert.Contains("text \"Eva Lie\"", vcard[5]);
 			Assert.Contains("text \"eva.lie@fjordfisk.no\"", vcard[5]);
 			Assert.Contains("text \"+47 99887766\"", vcard[5]);
+
+			// A card of a company not yet known: the company saved with the person opens by its link.
+			using (var file = File.Create(picture))
+				Card("Ola Berg", "Manager", "Havbris AS", "ola.berg@havbris.no").CopyTo(file);
+			var company = LoginJobTests.Launch(folder, "grant android.permission.READ_EXTERNAL_STORAGE", "tap 50 1240", "tap Scan business card", "pick " + picture,
+				"tap Businesscard add new person and company", "tap Navigate save", "wait", "tap Havbris As", "wait");
+			Assert.Contains("'NewPersonScreen'", company[6]);
+			Assert.Contains("'NewContactScreen'", company[9]);
+			Assert.Contains("text \"Havbris As\"", company[9]);
 		}
 	}
 }
