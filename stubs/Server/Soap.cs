@@ -31,7 +31,7 @@ namespace CrmServer
 			["OfficePhones"] = "EntityElement", ["PrivatePhones"] = "EntityElement", ["OtherPhones"] = "EntityElement", ["Pagers"] = "EntityElement",
 			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField",
 			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History", ["GetUntrustedCredentials"] = "UntrustedCredentials",
-			["ColumnData"] = "ColumnDataKeyValuePair", ["GetArchiveListByColumns"] = "ArchiveListItem",
+			["ColumnData"] = "ColumnDataKeyValuePair", ["GetArchiveListByColumns"] = "ArchiveListItem", ["FieldProperties"] = "FieldPropertyDictionaryKeyValuePair",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -44,6 +44,7 @@ namespace CrmServer
 		{
 			["Level"] = new[] { "Undefined", "HardDefault", "SystemWide", "Database", "Group", "Individual", "PC" },
 			["Completed"] = new[] { "Unknown", "NotStarted", "Started", "Completed" },
+			["Status@SaleId"] = new[] { "Unknown", "Open", "Sold", "Lost", "Stalled" },
 			["InvitationStatus"] = new[] { "Unknown", "None", "Accepted", null, "Hidden", "Invitation", "Moved", "Seen", "MovedSeen", "Declined", "Cancelled" },
 			["Type@AssociateId"] = new[] { "Unknown", "InternalAssociate", "ResourceAssociate", "ExternalAssociate", "AnonymousAssociate", "SystemAssociate" },
 		};
@@ -103,7 +104,7 @@ namespace CrmServer
 			var query = new NameValueCollection();
 			foreach (var arg in body.Elements())
 			{
-				args[arg.Name.LocalName] = FromXml(arg);
+				args[arg.Name.LocalName] = EnumNumbers(FromXml(arg));
 				if (!arg.HasElements)
 					query.Add(arg.Name.LocalName, arg.Value);
 			}
@@ -129,7 +130,8 @@ namespace CrmServer
 					return Soap(ns, answer, "Unauthorized", "ZenreTix.Exceptions.SoSessionException");
 				if (!Handlers.TryGetValue(service + "/" + op, out handler))
 					return Fault(ns, "No such call: " + service + "/" + op, ref status);
-				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = args, Me = (int)user["principal"]["AssociateId"], User = user });
+				// Save<X>Entity takes its entity, as the REST call's body is.
+				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = op.StartsWith("Save") && op.EndsWith("Entity") && args[op.Substring(4)] is JObject entity ? entity : args, Me = (int)user["principal"]["AssociateId"], User = user });
 				if ((result is bool ? new JValue(result) : result) is JToken token && result != NotFound) // a bool too (a mail server's check)
 					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op, Types.TryGetValue(op, out var type) ? type : null));
 			}
@@ -163,11 +165,12 @@ namespace CrmServer
 			return Soap(ns, new XElement(Envelope + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", message)), message);
 		}
 
-		/// <summary>An argument: text, an object of its elements, or an array of like items.</summary>
+		/// <summary>An argument: text (or a date), an object of its elements, or an array of like items.</summary>
 		private static JToken FromXml(XElement e)
 		{
 			if (!e.HasElements)
-				return e.Attributes().Any(a => a.Name.LocalName == "nil" && a.Value == "true") ? null : e.Value;
+				return e.Attributes().Any(a => a.Name.LocalName == "nil" && a.Value == "true") ? null
+					: System.Text.RegularExpressions.Regex.IsMatch(e.Value, @"^\d{4}-\d\d-\d\dT") ? XmlConvert.ToDateTime(e.Value, XmlDateTimeSerializationMode.RoundtripKind) : (JToken)e.Value; // a date, as the REST call's JSON gives it
 			var items = e.Elements().ToList();
 			if (items.All(i => i.Name == items[0].Name) && (items.Count > 1 || char.IsLower(items[0].Name.LocalName[0]) || items[0].HasElements))
 				return new JArray(items.Select(FromXml));
@@ -177,13 +180,22 @@ namespace CrmServer
 			return o;
 		}
 
+		/// <summary>An argument's enum names (SoapEnums) as the numbers the handlers keep.</summary>
+		private static JToken EnumNumbers(JToken token)
+		{
+			foreach (var p in (token as JContainer)?.Descendants().OfType<JProperty>().Where(p => p.Value.Type == JTokenType.String).ToList() ?? new List<JProperty>())
+				if (((JObject)p.Parent).Properties().Select(k => p.Name + "@" + k.Name).Append(p.Name).FirstOrDefault(SoapEnums.ContainsKey) is string key && Array.IndexOf(SoapEnums[key], (string)p.Value) is int i && i >= 0)
+					p.Value = i;
+			return token;
+		}
+
 		/// <summary>A carrier as the proxies' XmlSerializer reads it (an array's items named by its
 		/// property), nulls left out.</summary>
 		private static XElement Xml(XNamespace ns, string name, JToken value, string property = null, string type = null)
 		{
 			var e = new XElement(ns + name);
 			property = property ?? name;
-			if (name == "ColumnData" && value is JObject columns) // an archive row's dictionary, as its key and value pairs
+			if ((name == "ColumnData" || name == "FieldProperties") && value is JObject columns) // a dictionary (an archive row's, an entity's field rights), as its key and value pairs
 				value = new JArray(columns.Properties().Select(p => new JObject { ["Key"] = p.Name, ["Value"] = p.Value }));
 			if (value is JObject o)
 			{
@@ -212,7 +224,7 @@ namespace CrmServer
 			else if (System.Text.RegularExpressions.Regex.IsMatch((string)value, @"^\d\d:\d\d:\d\d$"))
 				e.Value = XmlConvert.ToString(TimeSpan.Parse((string)value)); // a TimeSpan, as xs:duration
 			else
-				e.Value = (string)value;
+				e.Value = property == "Mask" ? ((string)value).Replace(",", "") : (string)value; // a field right's flags, as the list of their names
 			return e;
 		}
 	}

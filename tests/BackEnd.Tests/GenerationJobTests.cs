@@ -59,6 +59,22 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
+		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
+		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
+		/// </summary>
+		[Fact]
+		public void TheSalesListsAndANewSaleRunThroughAn82Server()
+		{
+			var screens = SalesJobTests.AfterLoginTo("Services82", "anna", "tap 48 44", "tap Sales", "tap 336 44", "wait", "tap 670 1240", "tap 360 946", "wait",
+				"tap 360 279", "type Sails", "tap Navigate save", "wait", "back", "wait", "tap 240 44", "wait", "tap Today", "wait");
+			Assert.Contains("'saleAmount' \"8,000.00 NOK\"", screens[15]); // the closed list: Ropes
+			Assert.Contains("'title' \"Sails\"", screens[22]);
+			Assert.Contains("'saleAmount' \"0.00 NOK\"", screens[26]); // the pipeline: Boats and Sails
+			Assert.Contains("'title' \"Sails\"", screens[28]);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
