@@ -167,6 +167,9 @@ namespace CrmServer
 				e[list] = e[list] ?? new JArray();
 			foreach (var mail in (e["Emails"] as JArray ?? new JArray()).OfType<JObject>())
 				mail["StrippedValue"] = Str(mail, "StrippedValue") ?? mail["Value"];
+			// A participant who is an associate carries that associate's person.
+			foreach (var p in (e["Participants"] as JArray ?? new JArray()).OfType<JObject>().Where(p => (int?)p["AssociateId"] > 0))
+				p["PersonId"] = Associate((int)p["AssociateId"])?["PersonId"] ?? p["PersonId"];
 			if (e.ContainsKey("ProjectId") && e.ContainsKey("ProjectStatus"))
 				e["ProjectMembers"] = new JArray(ProjectMembers((int)e["ProjectId"]));
 			return e;

@@ -114,6 +114,7 @@ namespace BackEnd.Tests
 				meeting.EndDate = start.AddHours(1);
 				meeting.Participants = new[] { new ParticipantInfo { AssociateId = 1 }, new ParticipantInfo { AssociateId = 3 } };
 				meeting = await Call<AppointmentEntity>(anna, "Appointment", "Save", anna.CreatePayload("AppointmentEntity,UpdateMode,SendEmailToParticipants", meeting, ZenreTix.Data.RecurrenceUpdateMode.OnlyThis, false));
+				Assert.Equal(new[] { 1, 4 }, meeting.Participants.Select(p => p.PersonId)); // an associate participant carries his person
 
 				var diary = await Call<Appointment[]>(bjorn, "Appointment", "GetMyDiary", bjorn.CreatePayload("StartTime,EndTime,Count", start.Date, start.Date.AddDays(1), 100));
 				var invitation = Assert.Single(diary);
