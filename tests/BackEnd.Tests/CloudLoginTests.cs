@@ -88,11 +88,11 @@ namespace BackEnd.Tests
 			try
 			{
 				var screens = LoginJobTests.Launch(home, "open soprotocol:login?loginPageUrl=" + WebUtility.UrlEncode(signIn.Url) + "&loginProvider=crm",
-					"open soprotocol:login/oauth?code=" + code, "tap Navigate ok");
+					"open soprotocol:login/oauth?code=" + code, "wait", "tap Navigate ok");
 				string page = "view SOWebView 'WeldeVelOnlineLoginPage' " + signIn.Url + "/common/oauth/authorize?";
 				Assert.Contains(page, screens[1]);
-				Assert.Contains("'AlertTextWidget' \"Alert not allowed login\"", screens[2]);
-				Assert.Contains(page, screens[3]);
+				Assert.Contains("'AlertTextWidget' \"Alert not allowed login\"", screens[3]);
+				Assert.Contains(page, screens[4]);
 			}
 			finally
 			{
