@@ -996,11 +996,13 @@ namespace syronex.pocket.gui
             }
             else
             {
-                if (disableInputPage != null)
+                // Taken from the field once: a save's task and its reply's screen switch may end
+                // the wait mode at the same time on two threads.
+                var overlay = System.Threading.Interlocked.Exchange(ref disableInputPage, null);
+                if (overlay != null)
                 {
-                    disableInputPage.hide();
-                    disableInputPage.destroy();
-                    disableInputPage = null;
+                    overlay.hide();
+                    overlay.destroy();
                 }
                 _helper.HideBusySymbol();
             }
