@@ -172,21 +172,9 @@ namespace syronex.pocket.gui.addressbook
             var addressBookItems = _favouritesModel?.PersonContactFavourites;
             if (addressBookItems != null)
             {
-                _displayedFavorites = addressBookItems;
                 // As in updatePage, which then finds nothing changed: hiding the status shows the
                 // list again that an earlier empty status hid.
-                if (addressBookItems.Item1?.Length == 0 && addressBookItems.Item2?.Length == 0)
-                {
-                    setStatusText(ResourceStrings.SR_NO_DATA_AVAILABLE, false, false);
-                }
-                else
-                {
-                    hideStatusText();
-                }
-
-                var contents = getThreeLinerContent(addressBookItems);
-
-                SetContent(contents);
+                ShowFavourites(addressBookItems);
             }
 
             base.PreviewInMemoryData();
@@ -204,24 +192,28 @@ namespace syronex.pocket.gui.addressbook
                 // next update always rebuilds.
                 if (addressBook != null && _displayedFavorites != addressBook)
                 {
-                    _displayedFavorites = addressBook;
-                    // The empty status is shown only when both arrays are present and empty. If
-                    // either array is null, the status text is hidden.
-                    if (addressBook?.Item1?.Length == 0 && addressBook?.Item2?.Length == 0)
-                    {
-                        setStatusText(ResourceStrings.SR_NO_DATA_AVAILABLE, false, false);
-                    }
-                    else
-                    {
-                        hideStatusText();
-                    }
-
-                    var contents = getThreeLinerContent(addressBook);
-                    SetContent(contents);
-
+                    ShowFavourites(addressBook);
                     UpdateImages();
                 }
             }
+        }
+
+        private void ShowFavourites(Tuple<MDOListItemEx[], MDOListItemEx[]> addressBook)
+        {
+            _displayedFavorites = addressBook;
+            // The empty status is shown only when both arrays are present and empty. If
+            // either array is null, the status text is hidden.
+            if (addressBook.Item1?.Length == 0 && addressBook.Item2?.Length == 0)
+            {
+                setStatusText(ResourceStrings.SR_NO_DATA_AVAILABLE, false, false);
+            }
+            else
+            {
+                hideStatusText();
+            }
+
+            var contents = getThreeLinerContent(addressBook);
+            SetContent(contents);
         }
 
         /// <summary>
