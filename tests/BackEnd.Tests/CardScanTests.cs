@@ -112,7 +112,8 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>The app's settings as a new install has them (ApplicationSetting keeps one
-		/// instance a process; the launched app reads these from its RecordStore).</summary>
+		/// instance a process; the launched app reads these from its RecordStore), the tips off as
+		/// LoginJobTests.Launch turns them off.</summary>
 		class NewSettings : ApplicationSetting { }
 
 		/// <summary>
@@ -124,7 +125,7 @@ namespace BackEnd.Tests
 		[Fact]
 		public void AScannedCardFromTheGalleryBecomesANewPerson()
 		{
-			new NewSettings { CentralServicesURL = scan.Url }.Save();
+			new NewSettings { CentralServicesURL = scan.Url, EnableDidYouKnowTips = false }.Save();
 			var picture = Path.Combine(folder, "card.png");
 			using (var file = File.Create(picture))
 				Card("Per Hansen", "Sales Manager", "Fjord Fisk AS", "per.hansen@fjordfisk.no", "Mobile: +47 91234567").CopyTo(file);

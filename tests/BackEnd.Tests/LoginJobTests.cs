@@ -6,6 +6,11 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using SQLite.Net;
+using SQLite.Net.Platform.XamarinAndroid;
+using syronex.pocket.client;
+using syronex.pocket.data.cache;
+using syronex.pocket.store;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -21,6 +26,8 @@ namespace BackEnd.Tests
 		/// after the commands before it is printed.</summary>
 		internal static string[] Launch(string home, params object[] steps)
 		{
+			if (!File.Exists(Path.Combine(home, "RecordStore.db3")))
+				TurnTipsOff(home);
 			var launcher = Path.Combine(Path.GetDirectoryName(typeof(LoginJobTests).Assembly.Location), "Launcher.exe");
 			var start = new ProcessStartInfo("mono", "\"" + launcher + "\" --size 720x1280")
 			{
@@ -64,6 +71,24 @@ namespace BackEnd.Tests
 				lock (output)
 					return output.ToString().Split(new[] { "== MainActivity" }, StringSplitOptions.None).Skip(1).ToArray();
 			}
+		}
+
+		/// <summary>A new install's settings, as its first start makes them (setDefaults) but read
+		/// from no store: ApplicationSetting keeps one store and one instance a process.</summary>
+		class NewInstallSettings : ApplicationSetting
+		{
+			public override void Load() => setDefaults();
+		}
+
+		/// <summary>A new install with the tips turned off (the tips settings' switch), written to
+		/// its record store as the app writes its settings: a tip is drawn at random on one card
+		/// screen in four, and its bubble would take the taps meant for the card.</summary>
+		static void TurnTipsOff(string home)
+		{
+			var record = new java.io.ByteArrayOutputStream();
+			new NewInstallSettings { EnableDidYouKnowTips = false }.serialize(new java.io.DataOutputStream(record));
+			using (var connection = new SQLiteConnectionWithLock(new SQLitePlatformAndroid(), new SQLiteConnectionString(Path.Combine(home, "RecordStore.db3"), false)))
+				new DataStore(new SQLiteStore(connection)).writeSerializedDataObject(1, ApplicationSetting.STORENAME, record);
 		}
 
 		/// <summary>

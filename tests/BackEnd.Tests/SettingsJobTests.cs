@@ -153,5 +153,23 @@ namespace BackEnd.Tests
 				Assert.Contains("INFO - LoginManager.Authenticate\"", screens[screens.Length - 1]);
 			});
 		}
+
+		/// <summary>
+		/// Tips turned on in the tips settings (a new install's are off, LoginJobTests.Launch): a
+		/// person card opened again and again shows a tip's bubble, drawn at random on one card
+		/// screen in four (30 openings miss it about once in 5000 runs).
+		/// </summary>
+		[Fact]
+		public void TipsTurnedOnShowTheirBubbleOnAPersonCard()
+		{
+			WithServer((server, log, home, login) =>
+			{
+				var tipsOn = new[] { "tap Didyouknow settings label", "tap Didyouknow enable global:", "tap Navigate save" };
+				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(tipsOn)
+					.Concat(Enumerable.Repeat("open soprotocol://contacthome.person?person_id=3", 30)).ToArray());
+				Assert.Contains(screens.Skip(login.Length + Settings.Length + tipsOn.Length + 1),
+					screen => screen.Contains("'BubbleDialog'") && screen.Contains("'SOText' \"Handy tip\""));
+			});
+		}
 	}
 }

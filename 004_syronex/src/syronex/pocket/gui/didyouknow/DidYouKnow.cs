@@ -215,7 +215,7 @@ namespace syronex.pocket.gui.didyouknow
             if(_entries != null && _entries.Count > 0 && ShouldWeShowATip) {
                 // Waits a second so the screen can finish its layout first, because the anchor's
                 // visibility and position are read only after the delay. The continuation runs on
-                // a pool thread, and any exception is logged here instead of being lost in the
+                // a pool thread, and an exception of the pick is logged here instead of being lost in the
                 // task.
                 Task.Delay(1000).ContinueWith(t => {
                     try {
@@ -244,7 +244,9 @@ namespace syronex.pocket.gui.didyouknow
                             }
                         }
                         if(tip != null) {
-                            ShowTip(tip);
+                            // The bubble is built and measured on the UI thread, where its texts'
+                            // native widgets are made at once (from here they would only be posted).
+                            WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThread(() => ShowTip(tip));
                         } else {
                             PocketLogger.LogInfo("Could not find any tip to show");
                         }
