@@ -157,7 +157,8 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// Tips turned on in the tips settings (a new install's are off, LoginJobTests.Launch): a
 		/// person card opened again and again shows a tip's bubble, drawn at random on one card
-		/// screen in four (30 openings miss it about once in 5000 runs).
+		/// screen in four and then among the card's tips that apply (in ten tries the first came
+		/// after 1 to 15 openings, so 60 miss it about once in 10000 runs).
 		/// </summary>
 		[Fact]
 		public void TipsTurnedOnShowTheirBubbleOnAPersonCard()
@@ -166,7 +167,7 @@ namespace BackEnd.Tests
 			{
 				var tipsOn = new[] { "tap Didyouknow settings label", "tap Didyouknow enable global:", "tap Navigate save" };
 				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(tipsOn)
-					.Concat(Enumerable.Repeat("open soprotocol://contacthome.person?person_id=3", 30)).ToArray());
+					.Concat(Enumerable.Repeat("open soprotocol://contacthome.person?person_id=3", 60)).ToArray());
 				Assert.Contains(screens.Skip(login.Length + Settings.Length + tipsOn.Length + 1),
 					screen => screen.Contains("'BubbleDialog'") && screen.Contains("'SOText' \"Handy tip\""));
 			});
