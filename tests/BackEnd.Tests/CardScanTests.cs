@@ -111,11 +111,6 @@ namespace BackEnd.Tests
 			Assert.Equal("+47 22334455", parser.GetValue(FieldType.DirectPhone));
 		}
 
-		/// <summary>The app's settings as a new install has them (ApplicationSetting keeps one
-		/// instance a process; the launched app reads these from its RecordStore), the tips off as
-		/// LoginJobTests.Launch turns them off.</summary>
-		class NewSettings : ApplicationSetting { }
-
 		/// <summary>
 		/// The scan from the program's start, through the launcher: the contacts tab's task menu
 		/// offers it; without the gallery permission the app says so, with it the gallery's
@@ -125,7 +120,7 @@ namespace BackEnd.Tests
 		[Fact]
 		public void AScannedCardFromTheGalleryBecomesANewPerson()
 		{
-			new NewSettings { CentralServicesURL = scan.Url, EnableDidYouKnowTips = false }.Save();
+			LoginJobTests.WriteNewInstallSettings(folder, settings => settings.CentralServicesURL = scan.Url);
 			var picture = Path.Combine(folder, "card.png");
 			using (var file = File.Create(picture))
 				Card("Per Hansen", "Sales Manager", "Fjord Fisk AS", "per.hansen@fjordfisk.no", "Mobile: +47 91234567").CopyTo(file);

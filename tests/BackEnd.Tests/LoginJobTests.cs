@@ -27,7 +27,7 @@ namespace BackEnd.Tests
 		internal static string[] Launch(string home, params object[] steps)
 		{
 			if (!File.Exists(Path.Combine(home, "RecordStore.db3")))
-				TurnTipsOff(home);
+				WriteNewInstallSettings(home);
 			var launcher = Path.Combine(Path.GetDirectoryName(typeof(LoginJobTests).Assembly.Location), "Launcher.exe");
 			var start = new ProcessStartInfo("mono", "\"" + launcher + "\" --size 720x1280")
 			{
@@ -80,13 +80,16 @@ namespace BackEnd.Tests
 			public override void Load() => setDefaults();
 		}
 
-		/// <summary>A new install with the tips turned off (the tips settings' switch), written to
-		/// its record store as the app writes its settings: a tip is drawn at random on one card
-		/// screen in four, and its bubble would take the taps meant for the card.</summary>
-		static void TurnTipsOff(string home)
+		/// <summary>A new install with the tips turned off (the tips settings' switch) and the
+		/// given settings, written to its record store as the app writes its settings: a tip is
+		/// drawn at random on one card screen in four, and its bubble would take the taps meant
+		/// for the card.</summary>
+		internal static void WriteNewInstallSettings(string home, Action<ApplicationSetting> set = null)
 		{
+			var settings = new NewInstallSettings { EnableDidYouKnowTips = false };
+			set?.Invoke(settings);
 			var record = new java.io.ByteArrayOutputStream();
-			new NewInstallSettings { EnableDidYouKnowTips = false }.serialize(new java.io.DataOutputStream(record));
+			settings.serialize(new java.io.DataOutputStream(record));
 			using (var connection = new SQLiteConnectionWithLock(new SQLitePlatformAndroid(), new SQLiteConnectionString(Path.Combine(home, "RecordStore.db3"), false)))
 				new DataStore(new SQLiteStore(connection)).writeSerializedDataObject(1, ApplicationSetting.STORENAME, record);
 		}
