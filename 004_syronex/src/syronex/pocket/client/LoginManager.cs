@@ -375,7 +375,10 @@ public class LoginManager
 
         if (this.IsOnline)
         {
-            AsyncHelper.RunAsync(async () => await StartCloudLoginAsync(false, false, false));
+            // Started on this thread, where it runs to its end (no auto login, nothing awaited),
+            // before the caller's message box: from another task the screen's switch and the
+            // message box's alert were added to the same page at once, and the alert was lost.
+            _ = StartCloudLoginAsync(false, false, false);
         }
         else
         {
