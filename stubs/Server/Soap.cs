@@ -98,7 +98,7 @@ namespace CrmServer
 				return "<services><version versionName=\"" + Generation + "\" endPointRoot=\"" + Generation + "\" released=\"true\" /></services>";
 			var body = XDocument.Parse(input).Root.Element(Envelope + "Body").Elements().First();
 			XNamespace ns = body.Name.Namespace;
-			string service = path.Substring(path.LastIndexOf('/') + 1).Replace(".svc", ""), op = body.Name.LocalName;
+			string service = path.Substring(path.LastIndexOf('/') + 1).Replace(".svc", "").Replace("BLOB", "Blob"), op = body.Name.LocalName; // BLOB.svc: the Blob agent
 			Log?.WriteLine("  " + service + "/" + op);
 			var args = new JObject();
 			var query = new NameValueCollection();
@@ -132,7 +132,7 @@ namespace CrmServer
 					return Fault(ns, "No such call: " + service + "/" + op, ref status);
 				// Save<X>Entity takes its entity, as the REST call's body is.
 				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = op.StartsWith("Save") && op.EndsWith("Entity") && args[op.Substring(4)] is JObject entity ? entity : args, Me = (int)user["principal"]["AssociateId"], User = user });
-				if ((result is bool ? new JValue(result) : result) is JToken token && result != NotFound) // a bool too (a mail server's check)
+				if ((result is bool || result is byte[] ? new JValue(result) : result) is JToken token && result != NotFound) // a bool too (a mail server's check), and bytes (a picture) as base64
 					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op, Types.TryGetValue(op, out var type) ? type : null));
 			}
 			return Soap(ns, answer);

@@ -127,14 +127,14 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>A red 8x8 picture in a file, as the gallery or the camera hands it over.</summary>
-		static string Picture()
+		internal static string Picture()
 		{
 			var picture = Path.Combine(Path.GetTempPath(), "picture-" + Guid.NewGuid().ToString("N") + ".png");
 			File.WriteAllBytes(picture, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAgAAAAICAIAAABLbSncAAAAEUlEQVR4nGM4IaeBFTEMLQkAiE5DgcTIHLQAAAAASUVORK5CYII="));
 			return picture;
 		}
 
-		const string RedHeaderImage = "round image 143x143 #FFC81E28 at 289,19";
+		internal const string RedHeaderImage = "round image 143x143 #FFC81E28 at 289,19";
 
 		/// <summary>
 		/// The person card's image opens the person image screen; its gallery button (reading

@@ -75,6 +75,31 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 43, point 2: pictures go through BLOB.svc, the Blob agent's calls: Kari's picture
+		/// from the gallery is cropped, saved (SaveBlobEntity, SetBlobStream, ChangePersonImage) and
+		/// shown in her card's header, as on REST (DocumentJobTests).
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void APersonsPictureIsSavedAndShown(string generation)
+		{
+			var picture = DocumentJobTests.Picture();
+			try
+			{
+				var screens = SalesJobTests.AfterLoginTo(generation, "anna", "grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3",
+					"tap 360 90", "tap Add image from gallery", "pick " + picture, "tap Navigate ok", "wait");
+				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[16]);
+				Assert.Contains(DocumentJobTests.RedHeaderImage, screens[18]);
+			}
+			finally
+			{
+				File.Delete(picture);
+			}
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
