@@ -31,7 +31,14 @@ namespace CrmServer
 			["OfficePhones"] = "EntityElement", ["PrivatePhones"] = "EntityElement", ["OtherPhones"] = "EntityElement", ["Pagers"] = "EntityElement",
 			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField",
 			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History", ["GetUntrustedCredentials"] = "UntrustedCredentials",
-			["ColumnData"] = "ColumnDataKeyValuePair", ["GetArchiveListByColumns"] = "ArchiveListItem", ["FieldProperties"] = "FieldPropertyDictionaryKeyValuePair",
+			["ColumnData"] = "ColumnDataKeyValuePair", ["ShipmentTypes"] = "SelectableMDOListItem", ["GetArchiveListByColumns"] = "ArchiveListItem", ["FieldProperties"] = "FieldPropertyDictionaryKeyValuePair",
+			["GetList"] = "MDOListItem", ["GetListWithHistory"] = "MDOListItem", ["GetListWithRestriction"] = "MDOListItem", ["ChildItems"] = "MDOListItem",
+			["GetMyDiary"] = "Appointment", ["GetPersonDiary"] = "Appointment", ["GetAppointmentList"] = "Appointment", ["GetDayInformationListByDatesAndAssociate"] = "DayInformationListItem",
+			["GetContactList"] = "Contact", ["GetPersonList"] = "Person", ["GetPersonsFromProject"] = "Person", ["GetColleaguesByDepartment"] = "Person", ["GetAssociateList"] = "Associate",
+			["GetProjectList"] = "Project", ["GetProjectMembers"] = "ProjectMember", ["GetSaleList"] = "Sale", ["GetSaleStakeholders"] = "SaleStakeholder", ["GetFavourites"] = "Favourite",
+			["GetDocumentList"] = "Document", ["GetContactDocuments"] = "Document", ["GetPersonDocuments"] = "Document", ["GetProjectDocuments"] = "Document", ["GetSaleDocuments"] = "Document",
+			["GetCountries"] = "Country", ["GetDocumentTemplates"] = "DocumentTemplate", ["InitializeTimeZoneData"] = "TimeZoneData", ["GetRegisteredDevices"] = "PocketDeviceInfo",
+			["FindAddress"] = "EMailAddress", ["SendEMails"] = "EMailEntity", ["Send"] = "EMailEntity", ["GetDocumentProperties"] = "StringKeyValuePair",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -195,7 +202,7 @@ namespace CrmServer
 		{
 			var e = new XElement(ns + name);
 			property = property ?? name;
-			if ((name == "ColumnData" || name == "FieldProperties") && value is JObject columns) // a dictionary (an archive row's, an entity's field rights), as its key and value pairs
+			if (value is JObject columns && ItemNames.TryGetValue(property, out var pair) && pair.EndsWith("KeyValuePair") && pair != name) // a dictionary (an archive row's, an entity's field rights, a document's properties), as its key and value pairs
 				value = new JArray(columns.Properties().Select(p => new JObject { ["Key"] = p.Name, ["Value"] = p.Value }));
 			if (value is JObject o)
 			{

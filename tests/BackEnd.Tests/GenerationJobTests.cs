@@ -59,6 +59,21 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 43 (1): the contacts tab's search through each generation finds Stand-in AS, as on
+		/// REST: the MDO list's items come under their carrier's type (MDOListItem), as the proxies read them.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void TheSearchFindsTheCompany(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 48 44", "tap Company and person", "tap 300 129", "type stand", "tap 639 129", "wait");
+			Assert.Contains("view SOListView 'resultlist_ListView'", screens[17]);
+			Assert.Contains("\"Stand-in AS\"", screens[17]);
+		}
+
+		/// <summary>
 		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
 		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
 		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
