@@ -64,7 +64,7 @@ namespace CrmServer
 			["CreatedBy"] = "Associate", ["UpdatedBy"] = "Associate", ["SupportAssociate"] = "Associate", ["CorrespondingAssociate"] = "Associate",
 			["SupportPerson"] = "Person", ["Specification"] = "PreferenceSpec", ["GetSystemInfo"] = "SoSystemInfoCarrier",
 			["AuthenticateUsernamePassword"] = "SoPrincipalCarrier", ["GetPocketStartupData"] = "PocketStartupData",
-			["GetPersonEntity"] = "PersonEntity", ["GetContactEntity"] = "ContactEntity",
+			["GetPersonEntity"] = "PersonEntity", ["GetContactEntity"] = "ContactEntity", ["GetSaleEntity"] = "SaleEntity",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{
@@ -77,6 +77,7 @@ namespace CrmServer
 			["Appointment"] = "AppointmentId StartDate EndDate Type Task AssociateFullName ContactName Description PersonFullName PersonId ContactId ProjectId ProjectName IsPublished AssociateId ColorIndex IsFree HasAlarm IsAlldayEvent Private PriorityId PriorityName TaskType IsBookingMain IsRecurrence IsBooking ActiveDate AssignmentStatus InvitationStatus BookingType Completed RecurringPattern RecurringStartDate RecurringEndDate MotherId AssignedBy AssignedByFullName RejectReason Location AlarmLeadTime SaleId SaleName AssociateName CreatedDate CreatedBy CreatedByFullName CreatedByAssociateId",
 			["PersonEntity"] = "PersonId Firstname MiddleName Lastname Mrmrs Title UpdatedDate CreatedDate BirthDate CreatedBy Emails Description IsAssociate PrivatePhones Faxes MobilePhones OfficePhones OtherPhones Position UpdatedBy Contact Country Interests PersonNumber FullName NoMailing UsePersonAddress Retired Urls FormalName Address Post3 Post2 Post1 Kanalname Kanafname CorrespondingAssociate Category Business Associate Salutation ActiveInterests SupportAssociate TicketPriority CustomerLanguage DbiAgentId DbiKey DbiLastModified DbiLastSyncronized SentInfo ShowContactTickets UserInfo ChatEmails InternetPhones Source ActiveErpLinks ShipmentTypes Consents UserDefinedFields ExtraFields",
 			["ContactEntity"] = "ContactId Name Department OrgNr Number1 Number2 UpdatedDate CreatedDate Emails Interests Urls Phones Faxes Description UpdatedBy CreatedBy Associate Business Category Country Persons NoMailing Kananame Xstop ActiveInterests GroupId ActiveStatusMonitorId SupportAssociate TicketPriority CustomerLanguage Deleted DbiAgentId DbiLastSyncronized DbiKey DbiLastModified SupportPerson Address Source ActiveErpLinks UserDefinedFields ExtraFields",
+			["SaleEntity"] = "Appointment Associate UpdatedBy CreatedBy Contact Project SaleText Person Currency Competitor Credited Rating Reason Source Status Saledate Amount SaleId Earning EarningPercent Heading Number Probability CreatedDate UpdatedDate Completed ActiveLinks Links NextDueDate Postit SaleType ReasonSold ReasonStalled ReopenDate SaleStakeholders ActiveErpLinks UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished VisibleFor",
 			["EntityElement"] = "Value StrippedValue Description",
 			["Associate"] = "AssociateId Name PersonId Rank Tooltip Type GroupIdx FullName FormalName Deleted EjUserId",
 			["Country"] = "CountryId Name CurrencyId EnglishName TwoLetterISOCountry ThreeLetterISOCountry ImageDescription OrgNrText InterAreaPrefix DialInPrefix ZipPrefix DomainName AddressLayoutId DomesticAddressLayoutId ForeignAddressLayoutId Rank Tooltip Deleted",

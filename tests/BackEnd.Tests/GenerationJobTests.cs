@@ -115,6 +115,22 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44: the Boats sale opened by its link shows its card, its amount in its currency and
+		/// Kari Nordmann, as on REST; through 8.4 its carrier is read in its contract's member order.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void TheBoatsSaleOpensByItsLink(string generation)
+		{
+			var card = SalesJobTests.AfterLoginTo(generation, "anna", "wait", "open soprotocol://sale?sale_id=1", "wait")[14];
+			Assert.Contains("'title' \"Boats\"", card);
+			Assert.Contains("'headeramount' \"NOK 120,000.00 - ", card);
+			Assert.Contains("'personName' \"Kari Nordmann\"", card);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
