@@ -131,6 +131,20 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 43, point 3: the diary's task menu's New appointment opens the appointment screen
+		/// filled from the server's default entity (CreateDefaultAppointmentEntityByTypeAndAssociate):
+		/// its task and time, as on REST.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		public void ANewAppointmentOpensWithTheServersDefault(string generation)
+		{
+			var screen = SalesJobTests.AfterLoginTo(generation, "anna", "wait", "tap 50 1240", "tap New appointment", "wait")[15];
+			Assert.Contains("'Task#LabelledTextValue' \"Meeting\"", screen);
+			Assert.Contains("'StartAndEndTimeWidget' \"9:00 - 10:00\"", screen);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
