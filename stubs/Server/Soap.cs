@@ -66,6 +66,7 @@ namespace CrmServer
 			["AuthenticateUsernamePassword"] = "SoPrincipalCarrier", ["GetPocketStartupData"] = "PocketStartupData",
 			["GetPersonEntity"] = "PersonEntity", ["GetContactEntity"] = "ContactEntity", ["GetSaleEntity"] = "SaleEntity",
 			["CreateDefaultAppointmentEntityByTypeAndAssociate"] = "AppointmentEntity", ["GetAppointmentEntity"] = "AppointmentEntity", ["SaveAppointmentEntity"] = "AppointmentEntity",
+			["GetProjectEntity"] = "ProjectEntity",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{
@@ -80,6 +81,7 @@ namespace CrmServer
 			["ContactEntity"] = "ContactId Name Department OrgNr Number1 Number2 UpdatedDate CreatedDate Emails Interests Urls Phones Faxes Description UpdatedBy CreatedBy Associate Business Category Country Persons NoMailing Kananame Xstop ActiveInterests GroupId ActiveStatusMonitorId SupportAssociate TicketPriority CustomerLanguage Deleted DbiAgentId DbiLastSyncronized DbiKey DbiLastModified SupportPerson Address Source ActiveErpLinks UserDefinedFields ExtraFields",
 			["SaleEntity"] = "Appointment Associate UpdatedBy CreatedBy Contact Project SaleText Person Currency Competitor Credited Rating Reason Source Status Saledate Amount SaleId Earning EarningPercent Heading Number Probability CreatedDate UpdatedDate Completed ActiveLinks Links NextDueDate Postit SaleType ReasonSold ReasonStalled ReopenDate SaleStakeholders ActiveErpLinks UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished VisibleFor",
 			["AppointmentEntity"] = "Associate Contact CreatedBy UpdatedBy CreatedDate AppointmentId Description StartDate EndDate InvitedPerson Person MotherId Priority Private Project Type UpdatedDate Completed ActiveLinks Links AlarmLeadTime HasAlarm ColorIndex IsFree IsAlldayEvent LagTime LeadTime Location RejectCounter RejectReason Recurrence Participants AssignmentStatus InvitationStatus BookingType ActiveDate HasConflict AssignedBy MotherAssociate Task PreferredTZLocation Sale SuggestedAppointmentId IsMileStone UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished VisibleFor",
+			["ProjectEntity"] = "ProjectId Name ProjectNumber ProjectMembers Urls CreatedDate UpdatedDate Description Postit CreatedBy UpdatedBy Associate ProjectStatus ProjectType HasImage ImageDescription ActiveStatusMonitorId Links ActiveLinks Completed NextMilestoneDate NmdAppointmentId EndDate ActiveErpLinks UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished",
 			["EntityElement"] = "Value StrippedValue Description",
 			["Associate"] = "AssociateId Name PersonId Rank Tooltip Type GroupIdx FullName FormalName Deleted EjUserId",
 			["Country"] = "CountryId Name CurrencyId EnglishName TwoLetterISOCountry ThreeLetterISOCountry ImageDescription OrgNrText InterAreaPrefix DialInPrefix ZipPrefix DomainName AddressLayoutId DomesticAddressLayoutId ForeignAddressLayoutId Rank Tooltip Deleted",

@@ -164,6 +164,33 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 2: a project picture from the camera (New office's image tab, cropped)
+		/// brings the project card back with its details and the picture; its entity's Urls list,
+		/// which the server always carries, came without it and the card's url section ended the app.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void AProjectPictureFromTheCameraBringsBackTheProjectCard(string generation)
+		{
+			var picture = DocumentJobTests.Picture();
+			try
+			{
+				var screens = SalesJobTests.AfterLoginTo(generation, "anna", "camera " + picture, "grant android.permission.CAMERA",
+					"open soprotocol://project?project_id=1", "wait", "tap 360 90", "tap Add image from camera", "tap Navigate ok", "wait");
+				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[17]);
+				Assert.Contains("'name' \"New office\"", screens[19]);
+				Assert.Contains("'ProjectType#LabelledTextValue' \"Internal\"", screens[19]);
+				Assert.Contains(DocumentJobTests.RedHeaderImage, screens[19]);
+			}
+			finally
+			{
+				File.Delete(picture);
+			}
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
