@@ -29,7 +29,7 @@ namespace CrmServer
 			["Licenses"] = "GrantedModuleLicense", ["TableRights"] = "ETableRight", ["SystemWebPanels"] = "WebPanelEntity", ["PocketPreferences"] = "Preference",
 			["Emails"] = "EntityElement", ["Urls"] = "EntityElement", ["Phones"] = "EntityElement", ["Faxes"] = "EntityElement", ["MobilePhones"] = "EntityElement",
 			["OfficePhones"] = "EntityElement", ["PrivatePhones"] = "EntityElement", ["OtherPhones"] = "EntityElement", ["Pagers"] = "EntityElement",
-			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField",
+			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField", ["Alarms"] = "AlarmData",
 			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History", ["GetUntrustedCredentials"] = "UntrustedCredentials",
 			["ColumnData"] = "ColumnDataKeyValuePair", ["ShipmentTypes"] = "SelectableMDOListItem", ["GetArchiveListByColumns"] = "ArchiveListItem", ["FieldProperties"] = "FieldPropertyDictionaryKeyValuePair",
 			["GetList"] = "MDOListItem", ["GetListWithHistory"] = "MDOListItem", ["GetListWithRestriction"] = "MDOListItem", ["ChildItems"] = "MDOListItem",
@@ -182,7 +182,8 @@ namespace CrmServer
 		{
 			if (!e.HasElements)
 				return e.Attributes().Any(a => a.Name.LocalName == "nil" && a.Value == "true") ? null
-					: System.Text.RegularExpressions.Regex.IsMatch(e.Value, @"^\d{4}-\d\d-\d\dT") ? XmlConvert.ToDateTime(e.Value, XmlDateTimeSerializationMode.RoundtripKind) : (JToken)e.Value; // a date, as the REST call's JSON gives it
+					: System.Text.RegularExpressions.Regex.IsMatch(e.Value, @"^\d{4}-\d\d-\d\dT") ? XmlConvert.ToDateTime(e.Value, XmlDateTimeSerializationMode.RoundtripKind) // a date, as the REST call's JSON gives it
+					: System.Text.RegularExpressions.Regex.IsMatch(e.Value, @"^-?P(?=.*\d)(\d+D)?(T(\d+H)?(\d+M)?(\d+(\.\d+)?S)?)?$") ? XmlConvert.ToTimeSpan(e.Value).ToString() : (JToken)e.Value; // an xs:duration, as its TimeSpan text
 			var items = e.Elements().ToList();
 			if (items.All(i => i.Name == items[0].Name) && (items.Count > 1 || char.IsLower(items[0].Name.LocalName[0]) || items[0].HasElements))
 				return new JArray(items.Select(FromXml));
@@ -233,7 +234,7 @@ namespace CrmServer
 				e.Value = string.Join(" ", flags.Where((f, i) => ((int)value & (1 << i)) != 0));
 			else if (value.Type == JTokenType.Integer && SoapEnums.TryGetValue(property, out var names))
 				e.Value = names[(int)value];
-			else if (System.Text.RegularExpressions.Regex.IsMatch((string)value, @"^\d\d:\d\d:\d\d$"))
+			else if (System.Text.RegularExpressions.Regex.IsMatch((string)value, @"^(\d+\.)?\d\d:\d\d:\d\d$"))
 				e.Value = XmlConvert.ToString(TimeSpan.Parse((string)value)); // a TimeSpan, as xs:duration
 			else
 				e.Value = property == "Mask" ? ((string)value).Replace(",", "") : (string)value; // a field right's flags, as the list of their names

@@ -191,6 +191,21 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 43: Sales training's alarm set to 30 minutes and saved; a pushed alarm wakeup has the
+		/// app fetch its alarms (GetAlarms) and set its alarm clock at 09:30, as on REST (DiaryJobTests).
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		public void AnAlarmSetOnAnAppointmentSetsItsAlarmClock(string generation)
+		{
+			var screens = NotificationJobTests.RunTo(generation, null, "login", "open soprotocol://diaryhome.appointment?appointment_id=5", "wait", "tap 360 1239", "wait",
+				"tap 359 945", "tap 360 876", "wait", "tap 30 Appointment alarm minutes before suffix", "tap Navigate save", "wait", "push category=alarm");
+			Assert.Contains("'AlarmBefore#LabelledTextValue' \"30 Appointment alarm minutes before suffix\"", screens[20]);
+			Assert.Contains("alarm clock " + DateTime.Today.AddDays(4).ToString("yyyy-MM-dd") + " 09:30", screens[23]);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),

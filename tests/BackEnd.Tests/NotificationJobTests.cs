@@ -15,13 +15,16 @@ namespace BackEnd.Tests
 	{
 		/// <summary>Starts the server stand-in (writing the calls it takes to the log, if any) and
 		/// runs the commands, where "login" stands for anna's login with auto login; the screens.</summary>
-		internal static string[] Run(TextWriter log, params string[] commands)
+		internal static string[] Run(TextWriter log, params string[] commands) => RunTo(null, log, commands);
+
+		/// <summary>As Run, against a server stand-in answering as the given generation (null: REST).</summary>
+		internal static string[] RunTo(string generation, TextWriter log, params string[] commands)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")) { Generation = generation };
 			server.Log = log == null ? null : TextWriter.Synchronized(log);
 			server.Start(port);
 			var home = Path.Combine(Path.GetTempPath(), "notification-test-" + Guid.NewGuid().ToString("N"));
