@@ -39,6 +39,7 @@ namespace CrmServer
 			["GetDocumentList"] = "Document", ["GetContactDocuments"] = "Document", ["GetPersonDocuments"] = "Document", ["GetProjectDocuments"] = "Document", ["GetSaleDocuments"] = "Document",
 			["GetCountries"] = "Country", ["GetDocumentTemplates"] = "DocumentTemplate", ["InitializeTimeZoneData"] = "TimeZoneData", ["GetRegisteredDevices"] = "PocketDeviceInfo",
 			["FindAddress"] = "EMailAddress", ["SendEMails"] = "EMailEntity", ["Send"] = "EMailEntity", ["GetDocumentProperties"] = "StringKeyValuePair",
+			["To"] = "EMailAddress", ["Cc"] = "EMailAddress", ["Bcc"] = "EMailAddress", ["Attachments"] = "EMailAttachment",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -67,6 +68,7 @@ namespace CrmServer
 			["GetPersonEntity"] = "PersonEntity", ["GetContactEntity"] = "ContactEntity", ["GetSaleEntity"] = "SaleEntity",
 			["CreateDefaultAppointmentEntityByTypeAndAssociate"] = "AppointmentEntity", ["GetAppointmentEntity"] = "AppointmentEntity", ["SaveAppointmentEntity"] = "AppointmentEntity",
 			["GetProjectEntity"] = "ProjectEntity",
+			["GetEMailFromDocumentId"] = "EMailEntity", ["GetEMailFromDocumentIdWithoutAttachmentStream"] = "EMailEntity", ["GetAttachment"] = "EMailAttachment", ["From"] = "EMailAddress",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{
@@ -82,6 +84,10 @@ namespace CrmServer
 			["SaleEntity"] = "Appointment Associate UpdatedBy CreatedBy Contact Project SaleText Person Currency Competitor Credited Rating Reason Source Status Saledate Amount SaleId Earning EarningPercent Heading Number Probability CreatedDate UpdatedDate Completed ActiveLinks Links NextDueDate Postit SaleType ReasonSold ReasonStalled ReopenDate SaleStakeholders ActiveErpLinks UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished VisibleFor",
 			["AppointmentEntity"] = "Associate Contact CreatedBy UpdatedBy CreatedDate AppointmentId Description StartDate EndDate InvitedPerson Person MotherId Priority Private Project Type UpdatedDate Completed ActiveLinks Links AlarmLeadTime HasAlarm ColorIndex IsFree IsAlldayEvent LagTime LeadTime Location RejectCounter RejectReason Recurrence Participants AssignmentStatus InvitationStatus BookingType ActiveDate HasConflict AssignedBy MotherAssociate Task PreferredTZLocation Sale SuggestedAppointmentId IsMileStone UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished VisibleFor",
 			["ProjectEntity"] = "ProjectId Name ProjectNumber ProjectMembers Urls CreatedDate UpdatedDate Description Postit CreatedBy UpdatedBy Associate ProjectStatus ProjectType HasImage ImageDescription ActiveStatusMonitorId Links ActiveLinks Completed NextMilestoneDate NmdAppointmentId EndDate ActiveErpLinks UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished",
+			["EMailEntity"] = "To Cc Bcc Subject HTMLBody From Sent Size Priority Flags MessageID PlainBody IsSent EMailSOInfo ServerId Attachments CustomHeaderList FolderName EmailItemId AccountId ReceivedAt InReplyTo RepliedAt",
+			["EMailAddress"] = "ContactId ContactName PersonId PersonName AssociateId Address EmailId DuplicatePersonIds Name",
+			["EMailAttachment"] = "Description Filename Size Type Encoding Id Disposition Stream",
+			["EMailSOInfo"] = "DocumentId AppointmentId ProjectId SaleId Archived ArchivedAt ArchivedBy ArchivedDisplayName",
 			["EntityElement"] = "Value StrippedValue Description",
 			["Associate"] = "AssociateId Name PersonId Rank Tooltip Type GroupIdx FullName FormalName Deleted EjUserId",
 			["Country"] = "CountryId Name CurrencyId EnglishName TwoLetterISOCountry ThreeLetterISOCountry ImageDescription OrgNrText InterAreaPrefix DialInPrefix ZipPrefix DomainName AddressLayoutId DomesticAddressLayoutId ForeignAddressLayoutId Rank Tooltip Deleted",

@@ -74,6 +74,25 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: Kari's archived mail opened from her documents tab shows its recipient
+		/// and its attachment, which a tap fetches and hands to the viewer, as on REST (MailJobTests):
+		/// the mail's address and attachment lists are read by their carriers' item names and, on 8.4,
+		/// in their contracts' member order.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void AMailShowsItsRecipientAndFetchesItsAttachment(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "open soprotocol://person?person_id=3", "tap 240 475", "wait",
+				"tap Re: Offer for boats", "wait", "tap order.txt (24 bytes)", "wait");
+			Assert.Contains("'to#LabelledTextValue' \"Anna Berg\"", screens[16]);
+			Assert.Contains("'attachments#LabelledTextValue' \"order.txt (24 bytes)\"", screens[16]);
+			Assert.Contains(string.Join("\n", screens.Skip(17)).Split('\n'), l => l.StartsWith("  intent android.intent.action.VIEW content://") && l.TrimEnd().EndsWith("/order.txt */*"));
+		}
+
+		/// <summary>
 		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
 		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
 		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
