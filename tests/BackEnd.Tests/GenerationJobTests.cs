@@ -111,7 +111,8 @@ namespace BackEnd.Tests
 		/// <summary>
 		/// Issue 43, point 2: pictures go through BLOB.svc, the Blob agent's calls: Kari's picture
 		/// from the gallery is cropped, saved (SaveBlobEntity, SetBlobStream, ChangePersonImage) and
-		/// shown in her card's header, as on REST (DocumentJobTests).
+		/// shown in her card's header, as on REST (DocumentJobTests), and again, read from the server,
+		/// when her card is opened anew (8.2 has no sized image call: the image in its own size).
 		/// </summary>
 		[Theory]
 		[InlineData("Services80")]
@@ -123,9 +124,11 @@ namespace BackEnd.Tests
 			try
 			{
 				var screens = SalesJobTests.AfterLoginTo(generation, "anna", "grant android.permission.READ_EXTERNAL_STORAGE", "open soprotocol://person?person_id=3",
-					"tap 360 90", "tap Add image from gallery", "pick " + picture, "tap Navigate ok", "wait");
+					"tap 360 90", "tap Add image from gallery", "pick " + picture, "tap Navigate ok", "wait", "back", "open soprotocol://person?person_id=2", "wait",
+					"open soprotocol://person?person_id=3", "wait");
 				Assert.Contains("view SOPageContainer 'CropImageScreen'", screens[16]);
 				Assert.Contains(DocumentJobTests.RedHeaderImage, screens[18]);
+				Assert.Contains(DocumentJobTests.RedHeaderImage, screens[23]);
 			}
 			finally
 			{

@@ -199,7 +199,8 @@ namespace Netserver.Wrappers.Soap.Services82
 		}
 
 		/// <summary>
-		/// As in the 8.0 adapter, contact images and sized image variants are not offered here.
+		/// As in the 8.0 adapter, contact images are not offered here; the sized image variants
+		/// answer the image in its original size, as this server has no sized call.
 		/// </summary>
 		public Task ChangeContactImageAsync(int contactId, int blobId)
 		{
@@ -218,12 +219,12 @@ namespace Netserver.Wrappers.Soap.Services82
 
 		public Task<Byte[]> GetPersonImageAsync(int personId, int width, int height)
 		{
-			throw new NotImplementedException();
+			return GetPersonImageAsync(personId);
 		}
 
 		public Task<Byte[]> GetProjectImageAsync(int projectId, int width, int height)
 		{
-			throw new NotImplementedException();
+			return GetProjectImageAsync(projectId);
 		}
 
 
