@@ -69,6 +69,7 @@ namespace CrmServer
 			["CreateDefaultAppointmentEntityByTypeAndAssociate"] = "AppointmentEntity", ["GetAppointmentEntity"] = "AppointmentEntity", ["SaveAppointmentEntity"] = "AppointmentEntity",
 			["GetProjectEntity"] = "ProjectEntity",
 			["GetEMailFromDocumentId"] = "EMailEntity", ["GetEMailFromDocumentIdWithoutAttachmentStream"] = "EMailEntity", ["GetAttachment"] = "EMailAttachment", ["From"] = "EMailAddress",
+			["GetDocumentEntity"] = "DocumentEntity",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{
@@ -88,6 +89,10 @@ namespace CrmServer
 			["EMailAddress"] = "ContactId ContactName PersonId PersonName AssociateId Address EmailId DuplicatePersonIds Name",
 			["EMailAttachment"] = "Description Filename Size Type Encoding Id Disposition Stream",
 			["EMailSOInfo"] = "DocumentId AppointmentId ProjectId SaleId Archived ArchivedAt ArchivedBy ArchivedDisplayName",
+			["DocumentEntity"] = "DocumentId UpdatedBy CreatedBy Attention Header Name OurRef YourRef CreatedDate UpdatedDate Description DocumentTemplate Person Associate Contact Project Date ExternalRef Completed ActiveLinks Type Links LockSemantics Sale SuggestedDocumentId UserDefinedFields ExtraFields PublishEventDate PublishTo PublishFrom IsPublished VisibleFor",
+			["DocumentTemplate"] = "DocumentTemplateId Name Tooltip SaveInDb Filename DefaultOref RecordType Deleted Direction AutoeventId QuoteDocType",
+			["Sale"] = "ContactName SaleDate SaleId Probability Title Amount Currency ProjectName AssociateFullName Description Status WeightedAmount ProjectId EarningPercent Earning ContactId AssociateId PersonId SaleTypeId SaleTypeName PersonFullName Completed ActiveErpLinks NextDueDate",
+			["Link"] = "EntityName Id Description ExtraInfo LinkId",
 			["EntityElement"] = "Value StrippedValue Description",
 			["Associate"] = "AssociateId Name PersonId Rank Tooltip Type GroupIdx FullName FormalName Deleted EjUserId",
 			["Country"] = "CountryId Name CurrencyId EnglishName TwoLetterISOCountry ThreeLetterISOCountry ImageDescription OrgNrText InterAreaPrefix DialInPrefix ZipPrefix DomainName AddressLayoutId DomesticAddressLayoutId ForeignAddressLayoutId Rank Tooltip Deleted",
@@ -219,7 +224,7 @@ namespace CrmServer
 			if (value is JObject o)
 			{
 				var order = ("TableRight FieldProperties " + (Orders.TryGetValue(type ?? name, out var members) ? members : "")).Split(' ');
-				foreach (var p in o.Properties().Where(p => (p.Value as JValue)?.Value != null || p.Value is JContainer)
+				foreach (var p in o.Properties().Where(p => (p.Value as JValue)?.Value != null || p.Value is JContainer || p.Name == "Value" && o.ContainsKey("Key")) // a dictionary pair's null value as nil
 					.OrderBy(p => Array.IndexOf(order, p.Name) is int i && i >= 0 ? i : order.Length))
 					e.Add(Xml(ns, p.Name, p.Value, o.Properties().Select(k => p.Name + "@" + k.Name).FirstOrDefault(SoapEnums.ContainsKey),
 						Types.TryGetValue(p.Name, out var t) ? t : p.Name));

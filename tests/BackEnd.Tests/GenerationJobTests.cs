@@ -93,6 +93,24 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: the offer's document card (its link) shows its person, company and
+		/// template, and its share action fetches the content and hands offer.txt to the viewer, as
+		/// on REST (DocumentJobTests); on 8.4 the entity is read in its contract's member order and
+		/// the document's properties with their null values.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void TheDocumentCardShowsItsPersonAndHandsItsContentToTheViewer(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "open soprotocol://document?document_id=1", "wait", "tap 156 275", "wait");
+			Assert.Contains("'CompanyPerson' \"Kari Nordmann - Fjord Fisk AS\"", screens[13]);
+			Assert.Contains("- Letter\"", screens[13]);
+			Assert.Contains(string.Join("\n", screens.Skip(14)).Split('\n'), l => l.StartsWith("  intent android.intent.action.VIEW content://") && l.TrimEnd().EndsWith("/offer.txt */*"));
+		}
+
+		/// <summary>
 		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
 		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
 		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
