@@ -27,13 +27,13 @@ namespace CrmServer
 			IEnumerable<JObject> items;
 			switch (list)
 			{
-				case "contact": case "contactwithpersonsearch":
+				case "contact":
 					items = Table("Contact").Cast<JObject>().Select(ContactOf).Select(c => Item(c["ContactId"], (string)c["Name"], (string)c["Department"], c["ContactId"]).Also("ContactId", c["ContactId"]));
 					break;
 				case "person": case "personwithmail":
 					items = Table("Person").Cast<JObject>().Select(PersonOf).Select(p => Item(p["PersonId"], (string)p["FullName"], (string)p["ContactName"], p["Email"]).Also("ContactId", p["ContactId"]).Also("Type", "Person"));
 					break;
-				case "combinedcontactpersonsearch":
+				case "combinedcontactpersonsearch": case "contactwithpersonsearch":
 					items = MdoList("contact").Cast<JObject>().Select(i => i.Also("Type", "Contact")).Concat(MdoList("person").Cast<JObject>().Select(i => i.Also("Type", "Person")));
 					break;
 				case "associate": case "associatewithmail": case "diaryowner": case "projectassociate":

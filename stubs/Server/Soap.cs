@@ -106,6 +106,15 @@ namespace CrmServer
 			["SelectableMDOListItem"] = "Id Name ToolTip Deleted Rank Type ColorBlock IconHint Selected LastChanged ChildItems ExtraInfo StyleHint Hidden FullName",
 			["MDOListItem"] = "Id Name ToolTip Deleted Rank Type ChildItems IconHint ColorBlock ExtraInfo StyleHint FullName",
 			["History"] = "Rank Id HistoryName HistoryId AssociateId Name ItemInfo",
+			["Sale"] = "ContactName SaleDate SaleId Probability Title Amount Currency ProjectName AssociateFullName Description Status WeightedAmount ProjectId EarningPercent Earning ContactId AssociateId PersonId SaleTypeId SaleTypeName PersonFullName Completed ActiveErpLinks NextDueDate",
+			["Project"] = "ProjectId Name Description URL Type AssociateId AssociateFullName TypeId Updated StatusId Status TextId PublishTo PublishFrom IsPublished URLName ProjectNumber ActiveErpLinks",
+			["Document"] = "DocumentId Attention Header Name OurRef YourRef Description DocumentTemplate IsPublished PersonId PersonFullName AssociateFullName ContactId ContactName ProjectId ProjectName AssociateId",
+			["ProjectMember"] = "ContactId ProjectId ContactName EmailId EmailAddress CountryId Firstname MiddleName Lastname PersonId Mrmrs ProjectMemberTypeName Phone PhoneId ProjectMemberTypeId EmailAddressName Comment ProjectmemberId FullName",
+			["SaleStakeholder"] = "StakeholderRoleName Comment StakeholderRoleId CountryId PersonId EmailDescription EmailId EmailAddress PhoneId ContactName ContactId SaleId Mrmrs Firstname MiddleName Lastname SaleStakeholderId Rank Phone",
+			["DocumentTemplate"] = "DocumentTemplateId Name Tooltip SaveInDb Filename DefaultOref RecordType Deleted Direction AutoeventId QuoteDocType",
+			["EMailAddress"] = "ContactId ContactName PersonId PersonName AssociateId Address EmailId DuplicatePersonIds Name",
+			["DayInformationListItem"] = "ActivityInformation RedLetterInformation Date",
+			["Favourite"] = "TableName RecordId AssociateId ExtraInfo",
 		};
 
 		private object AnswerGeneration(string path, string input, ref int status)
@@ -153,8 +162,9 @@ namespace CrmServer
 					return Soap(ns, answer, "Unauthorized", "ZenreTix.Exceptions.SoSessionException");
 				if (!Handlers.TryGetValue(service + "/" + op, out handler))
 					return Fault(ns, "No such call: " + service + "/" + op, ref status);
-				// Save<X>Entity takes its entity, as the REST call's body is.
-				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = op.StartsWith("Save") && op.EndsWith("Entity") && args[op.Substring(4)] is JObject entity ? entity : args, Me = (int)user["principal"]["AssociateId"], User = user });
+				// Save<X>Entity takes its entity, and Get<X>List its <X>Ids, as the REST call's body is.
+				var result = handler(new Call { Agent = service, Op = op, Query = query, Args = op.StartsWith("Save") && op.EndsWith("Entity") && args[op.Substring(4)] is JObject entity ? entity
+					: op.StartsWith("Get") && op.EndsWith("List") && args[op.Substring(3, op.Length - 7) + "Ids"] is JArray ids ? ids : args, Me = (int)user["principal"]["AssociateId"], User = user });
 				if ((result is bool || result is byte[] ? new JValue(result) : result) is JToken token && result != NotFound) // a bool too (a mail server's check), and bytes (a picture) as base64
 					answer.Add(Xml(ns, "Response", EnumNames(token.DeepClone()), op, Types.TryGetValue(op, out var type) ? type : null));
 			}

@@ -60,17 +60,23 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// Issue 43 (1): the contacts tab's search through each generation finds Stand-in AS, as on
-		/// REST: the MDO list's items come under their carrier's type (MDOListItem), as the proxies read them.
+		/// REST (the MDO list's items come under their carrier's type, MDOListItem, and the company
+		/// rows are filled from GetContactList), and opens its card; from 8.2 on the card's star
+		/// adds it to the favourites page (8.0's card has no star).
 		/// </summary>
 		[Theory]
 		[InlineData("Services80")]
 		[InlineData("Services82")]
 		[InlineData("Services84")]
-		public void TheSearchFindsTheCompany(string generation)
+		public void TheSearchFindsTheCompanyAndItsStarMakesItAFavourite(string generation)
 		{
-			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 48 44", "tap Company and person", "tap 300 129", "type stand", "tap 639 129", "wait");
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 48 44", "tap Company and person", "tap 300 129", "type stand", "tap 639 129", "wait",
+				"tap Stand-in AS", "wait", "tap 660 57", "back", "wait", "tap 240 44", "wait");
 			Assert.Contains("view SOListView 'resultlist_ListView'", screens[17]);
-			Assert.Contains("\"Stand-in AS\"", screens[17]);
+			Assert.Contains("text \"Sales\"", screens[17]); // its department, from the contact
+			Assert.Contains("view SOPageContainer 'NewContactScreen'", screens[19]);
+			Assert.Contains("'contactname' \"Stand-in AS\"", screens[19]);
+			Assert.Contains(generation == "Services80" ? "\"No data available\"" : "view SOTextLabel \"Stand-in AS\"", screens[24]);
 		}
 
 		/// <summary>
