@@ -40,6 +40,7 @@ namespace CrmServer
 			["GetCountries"] = "Country", ["GetDocumentTemplates"] = "DocumentTemplate", ["InitializeTimeZoneData"] = "TimeZoneData", ["GetRegisteredDevices"] = "PocketDeviceInfo",
 			["FindAddress"] = "EMailAddress", ["SendEMails"] = "EMailEntity", ["Send"] = "EMailEntity", ["GetDocumentProperties"] = "StringKeyValuePair",
 			["To"] = "EMailAddress", ["Cc"] = "EMailAddress", ["Bcc"] = "EMailAddress", ["Attachments"] = "EMailAttachment",
+			["ProjectMembers"] = "ProjectMember",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -70,6 +71,7 @@ namespace CrmServer
 			["GetProjectEntity"] = "ProjectEntity",
 			["GetEMailFromDocumentId"] = "EMailEntity", ["GetEMailFromDocumentIdWithoutAttachmentStream"] = "EMailEntity", ["GetAttachment"] = "EMailAttachment", ["From"] = "EMailAddress",
 			["GetDocumentEntity"] = "DocumentEntity",
+			["GetProjectMember"] = "ProjectMember", ["GetPerson"] = "Person",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{
@@ -93,6 +95,7 @@ namespace CrmServer
 			["DocumentTemplate"] = "DocumentTemplateId Name Tooltip SaveInDb Filename DefaultOref RecordType Deleted Direction AutoeventId QuoteDocType",
 			["Sale"] = "ContactName SaleDate SaleId Probability Title Amount Currency ProjectName AssociateFullName Description Status WeightedAmount ProjectId EarningPercent Earning ContactId AssociateId PersonId SaleTypeId SaleTypeName PersonFullName Completed ActiveErpLinks NextDueDate",
 			["Link"] = "EntityName Id Description ExtraInfo LinkId",
+			["ProjectMember"] = "ContactId ProjectId ContactName EmailId EmailAddress CountryId Firstname MiddleName Lastname PersonId Mrmrs ProjectMemberTypeName Phone PhoneId ProjectMemberTypeId EmailAddressName Comment ProjectmemberId FullName",
 			["EntityElement"] = "Value StrippedValue Description",
 			["Associate"] = "AssociateId Name PersonId Rank Tooltip Type GroupIdx FullName FormalName Deleted EjUserId",
 			["Country"] = "CountryId Name CurrencyId EnglishName TwoLetterISOCountry ThreeLetterISOCountry ImageDescription OrgNrText InterAreaPrefix DialInPrefix ZipPrefix DomainName AddressLayoutId DomesticAddressLayoutId ForeignAddressLayoutId Rank Tooltip Deleted",

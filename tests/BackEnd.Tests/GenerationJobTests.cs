@@ -117,6 +117,29 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: New office's members tab lists Kari with her company and function, its
+		/// task menu's Edit opens the members picker with her among the current members, and her
+		/// member card's Edit members saves a comment, as on REST (ProjectJobTests): the project's
+		/// members are read by their carrier's item name, and on 8.4 a member and a person in their
+		/// contracts' member order.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void TheProjectsMembersArePickedAndAMembersCommentIsSaved(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "open soprotocol://project?project_id=1", "wait", "tap 144 502", "wait", "tap 50 1240", "tap Edit", "wait",
+				"open soprotocol://projecthome.projectmember?projectmember_id=1", "wait", "tap Edit members", "wait", "tap 500 486", "type Site visits", "tap Navigate save", "wait");
+			Assert.Contains("'company' \"Fjord Fisk AS\"", screens[14]);
+			Assert.Contains("'function' \"Member\"", screens[14]);
+			Assert.Contains("view SOListView 'PersonList_ListView'", screens[17]); // the picker's current members
+			Assert.Contains("'person' \"Kari Nordmann\"", screens[17]);
+			Assert.Contains("'projectmembercontact#LabelledTextValue' \"Fjord Fisk AS\"", screens[19]);
+			Assert.Contains("'projectmemberdesc#LabelledTextValue' \"Site visits\"", screens[26]);
+		}
+
+		/// <summary>
 		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
 		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
 		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
