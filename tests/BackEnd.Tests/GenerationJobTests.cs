@@ -140,6 +140,21 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: through 8.4 the mail settings (the app's own mail client) show anna's
+		/// account from the server, read in its carrier's member order, and the offer sent from its
+		/// card as a mail is sent with it, as on REST (MailJobTests).
+		/// </summary>
+		[Theory]
+		[InlineData("Services84")]
+		public void TheMailSettingsShowTheServersAccountAndADocumentIsSentWithIt(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 50 1240", "tap Settings", "tap Config mailsettings", "tap System default", "tap ZenreTix",
+				"open soprotocol://document?document_id=1", "tap 360 275", "wait", "tap Navigate send", "wait");
+			Assert.Contains("'EmailAccountField_multitap' \"anna@example.com\"", screens[16]);
+			Assert.Contains("'AlertTextWidget' \"Message sent\"", screens[21]);
+		}
+
+		/// <summary>
 		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
 		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
 		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
