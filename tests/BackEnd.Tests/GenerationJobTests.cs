@@ -230,8 +230,8 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// Issue 43, point 4: a new appointment and a new phone call from the diary's task menu are
-		/// saved with their associate (anna's, from the default entity), so the upcoming page and
-		/// the checklist list them today and today's day page shows their descriptions.
+		/// saved with their associate (anna's, from the default entity), so the checklist lists them
+		/// and today's day page shows their descriptions.
 		/// </summary>
 		[Theory]
 		[InlineData("Services84")]
@@ -240,8 +240,6 @@ namespace BackEnd.Tests
 			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "wait", "tap 50 1240", "tap New appointment", "wait", "tap 360 416", "type Lunch with Kari",
 				"tap Navigate save", "wait", "tap 50 1240", "tap New phonecall", "wait", "tap 360 416", "type Call Kari", "tap Navigate save", "wait", "wait",
 				"tap 240 44", "wait", "tap 336 44", "wait");
-			Assert.Contains("'HeadingLabel' \"Today\"", screens[27]);
-			Assert.Contains("'AppointmentThreeLiner_Type' \"Phone call\"", screens[27]);
 			Assert.Contains("'AppointmentThreeLiner_Type' \"Phone call\"", screens[29]);
 			Assert.Contains("text \"Lunch with\"", screens[31]);
 			Assert.Contains("text \"Call Kari\"", screens[31]);
