@@ -73,6 +73,7 @@ namespace CrmServer
 			["GetEMailFromDocumentId"] = "EMailEntity", ["GetEMailFromDocumentIdWithoutAttachmentStream"] = "EMailEntity", ["GetAttachment"] = "EMailAttachment", ["From"] = "EMailAddress",
 			["GetDocumentEntity"] = "DocumentEntity",
 			["GetProjectMember"] = "ProjectMember", ["GetPerson"] = "Person",
+			["CreateDefaultContactEntity"] = "ContactEntity",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{
@@ -148,7 +149,7 @@ namespace CrmServer
 			}
 			var answer = new XElement(ns + (service == "SoPrincipal" && op.StartsWith("Authenticate") ? "AuthenticateResponse" : op + "Response"));
 			if (service == "SoPrincipal" && op == "GetSystemInfo")
-				answer.Add(Xml(ns, "SystemInfo", new JObject { ["FileVersion"] = FileVersion, ["Description"] = "NetServer stand-in" }, op, Types[op]));
+				answer.Add(Xml(ns, "SystemInfo", new JObject { ["License"] = _data["license"][0]["Current"], ["FileVersion"] = FileVersion, ["Description"] = "NetServer stand-in" }, op, Types[op]));
 			else if (service == "SoPrincipal" && op == "AuthenticateUsernamePassword")
 			{
 				string name = (string)args["UserName"], password = (string)args["Password"];

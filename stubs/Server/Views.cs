@@ -162,9 +162,9 @@ namespace CrmServer
 				e["ShipmentTypes"] = selectable("shipmenttype");
 			if (person && !e.ContainsKey("Consents"))
 				e["Consents"] = new JArray();
-			// A person's address lists it has none of come empty, as a SOAP server sends them (not left out: read as null).
+			// A person's address lists it has none of (left out, or saved as nil) come empty, as a SOAP server sends them (not left out: read as null).
 			foreach (var list in person ? new[] { "Emails", "MobilePhones", "OfficePhones", "PrivatePhones", "Faxes", "OtherPhones", "InternetPhones", "Urls", "ChatEmails" } : new string[0])
-				e[list] = e[list] ?? new JArray();
+				e[list] = e[list] as JArray ?? new JArray();
 			foreach (var mail in (e["Emails"] as JArray ?? new JArray()).OfType<JObject>())
 				mail["StrippedValue"] = Str(mail, "StrippedValue") ?? mail["Value"];
 			// A participant who is an associate carries that associate's person.

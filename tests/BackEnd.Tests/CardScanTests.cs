@@ -32,7 +32,7 @@ namespace BackEnd.Tests
 		readonly CardScan.Server scan = new CardScan.Server();
 		readonly CrmServer.Server crm = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
 
-		static int FreePort()
+		internal static int FreePort()
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -67,7 +67,7 @@ namespace BackEnd.Tests
 			Directory.Delete(folder, true);
 		}
 
-		static MemoryStream Card(params string[] lines)
+		internal static MemoryStream Card(params string[] lines)
 		{
 			var image = new MemoryStream();
 			using (var bitmap = new Bitmap(1000, 80 + 60 * lines.Length))

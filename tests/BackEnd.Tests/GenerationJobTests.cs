@@ -59,6 +59,48 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44: the business-card scan through each generation, as on REST (CardScanTests): the
+		/// scan needs the licence, which the proxies read from the system info (its License); the
+		/// person and the new company read from the card are saved, the person card opens (her phone
+		/// lists saved as nil come back empty) and the company's by its link (through 8.4 its default
+		/// entity is read in its contract's member order, lists and id included).
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void AScannedCardBecomesANewPersonOfANewCompany(string generation)
+		{
+			var scan = new CardScan.Server();
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")) { Generation = generation };
+			var home = Path.Combine(Path.GetTempPath(), "generation-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			scan.Start(CardScanTests.FreePort());
+			server.Start(CardScanTests.FreePort());
+			try
+			{
+				LoginJobTests.WriteNewInstallSettings(home, settings => settings.CentralServicesURL = scan.Url);
+				var picture = Path.Combine(home, "card.png");
+				using (var file = File.Create(picture))
+					CardScanTests.Card("Ola Berg", "Manager", "Havbris AS", "ola.berg@havbris.no").CopyTo(file);
+				var screens = LoginJobTests.Launch(home, "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close", "tap 48 44", "tap Company and person",
+					"grant android.permission.READ_EXTERNAL_STORAGE", "tap 50 1240", "tap Scan business card", "pick " + picture,
+					"tap Businesscard add new person and company", "tap Navigate save", "wait", "tap Havbris As", "wait");
+				Assert.Contains("text \"Ola Berg\"", screens[18]);
+				Assert.Contains("'NewPersonScreen'", screens[20]);
+				Assert.Contains("'NewContactScreen'", screens[22]);
+				Assert.Contains("'Country#LabelledTextValue' \"Norway\"", screens[22]);
+			}
+			finally
+			{
+				server.Stop();
+				scan.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+
+		/// <summary>
 		/// Issue 43 (1): the contacts tab's search through each generation finds Stand-in AS, as on
 		/// REST (the MDO list's items come under their carrier's type, MDOListItem, and the company
 		/// rows are filled from GetContactList), and opens its card; from 8.2 on the card's star
