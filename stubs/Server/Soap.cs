@@ -30,6 +30,7 @@ namespace CrmServer
 			["Emails"] = "EntityElement", ["Urls"] = "EntityElement", ["Phones"] = "EntityElement", ["Faxes"] = "EntityElement", ["MobilePhones"] = "EntityElement",
 			["OfficePhones"] = "EntityElement", ["PrivatePhones"] = "EntityElement", ["OtherPhones"] = "EntityElement", ["Pagers"] = "EntityElement",
 			["Interests"] = "SelectableMDOListItem", ["Persons"] = "Person", ["LocalizedAddress"] = "ArrayOfLocalizedField", ["ArrayOfLocalizedField"] = "LocalizedField", ["Alarms"] = "AlarmData",
+			["Consents"] = "ConsentInfo",
 			["GetPreferences"] = "Preference", ["GetAssociateDiary"] = "Appointment", ["GetHistoriesByNames"] = "History", ["GetUntrustedCredentials"] = "UntrustedCredentials",
 			["ColumnData"] = "ColumnDataKeyValuePair", ["ShipmentTypes"] = "SelectableMDOListItem", ["GetArchiveListByColumns"] = "ArchiveListItem", ["FieldProperties"] = "FieldPropertyDictionaryKeyValuePair",
 			["GetList"] = "MDOListItem", ["GetListWithHistory"] = "MDOListItem", ["GetListWithRestriction"] = "MDOListItem", ["ChildItems"] = "MDOListItem",
@@ -73,7 +74,7 @@ namespace CrmServer
 			["GetEMailFromDocumentId"] = "EMailEntity", ["GetEMailFromDocumentIdWithoutAttachmentStream"] = "EMailEntity", ["GetAttachment"] = "EMailAttachment", ["From"] = "EMailAddress",
 			["GetDocumentEntity"] = "DocumentEntity",
 			["GetProjectMember"] = "ProjectMember", ["GetPerson"] = "Person",
-			["CreateDefaultContactEntity"] = "ContactEntity",
+			["CreateDefaultByContactId"] = "PersonEntity", ["CreateDefaultContactEntity"] = "ContactEntity",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{
@@ -111,6 +112,7 @@ namespace CrmServer
 			["Person"] = "Position PersonId Mrmrs Firstname Lastname MiddleName Title Description Email FullName DirectPhone FormalName CountryId ContactId ContactName Retired Rank ActiveInterests ContactDepartment ContactCountryId ContactOrgNr FaxPhone MobilePhone ContactPhone AssociateName AssociateId UsePersonAddress ContactFax Kanafname Kanalname Post1 Post2 Post3 EmailName ContactFullName ActiveErpLinks TicketPriorityId SupportLanguageId",
 			["Contact"] = "ContactId Name OrgNr Department URL City DirectPhone AssociateId CountryId EmailAddress Kananame EmailAddressName URLName AssociateFullName BusinessName CategoryName CountryName Address FormattedAddress FullName IsOwnerContact ActiveErpLinks",
 			["SelectableMDOListItem"] = "Id Name ToolTip Deleted Rank Type ColorBlock IconHint Selected LastChanged ChildItems ExtraInfo StyleHint Hidden FullName",
+			["ConsentInfo"] = "ConsentPersonId Comment Registered RegisteredAssociateId Updated UpdatedAssociateId LegalBaseId LegalBaseKey LegalBaseName ConsentPurposeId ConsentPurposeKey ConsentPurposeName ConsentSourceId ConsentSourceKey ConsentSourceName",
 			["MDOListItem"] = "Id Name ToolTip Deleted Rank Type ChildItems IconHint ColorBlock ExtraInfo StyleHint FullName",
 			["History"] = "Rank Id HistoryName HistoryId AssociateId Name ItemInfo",
 			["Sale"] = "ContactName SaleDate SaleId Probability Title Amount Currency ProjectName AssociateFullName Description Status WeightedAmount ProjectId EarningPercent Earning ContactId AssociateId PersonId SaleTypeId SaleTypeName PersonFullName Completed ActiveErpLinks NextDueDate",

@@ -197,6 +197,25 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44: through 8.4 a new person from the company card's persons tab opens with the
+		/// server's default entity (CreateDefaultByContactId, read in its contract's member order) and
+		/// is saved, and Kari's e-marketing subscription is saved and listed (her consents read as
+		/// ConsentInfo items), as on REST (AddressBookJobTests).
+		/// </summary>
+		[Theory]
+		[InlineData("Services84")]
+		public void ANewPersonAndASubscriptionAreSaved(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 144 519", "wait",
+				"tap 59 1239", "tap Company add new person", "wait", "tap 300 344", "type Per", "tap 300 409", "type Hansen", "tap Navigate save", "wait",
+				"open soprotocol://person?person_id=3", "wait", "tap 528 475", "wait", "tap 59 1239", "tap Person edit subscriptions", "wait",
+				"tap Emarketing header", "tap Seafood news", "tap Navigate save", "wait");
+			Assert.Contains("'personFullname' \"Per Hansen\"", screens[24]);
+			Assert.Contains("text \"Seafood news\"", screens[35]);
+			Assert.DoesNotContain("Emarketing unsubscribed", screens[35]);
+		}
+
+		/// <summary>
 		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
 		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
 		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
