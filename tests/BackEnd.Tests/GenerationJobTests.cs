@@ -197,6 +197,20 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44: Synchronize data (the settings in debug mode) through 8.2 fills the cache and
+		/// reports it, as on REST (SyncJobTests): the associates' list history is read without the
+		/// persons the app adds to an associate list from 8.3 on, where the associate service it asks
+		/// for them is (NetserverHelper has none for 8.0 and 8.2).
+		/// </summary>
+		[Theory]
+		[InlineData("Services82")]
+		public void SynchronizeDataFillsTheCache(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", SettingsJobTests.Settings.Concat(SettingsJobTests.DebugMode).Concat(new[] { "tap Synchronize data", "tap Sync", "wait" }).ToArray());
+			Assert.Contains("'SOText' \"Synchronization was successful!\"", screens.Last());
+		}
+
+		/// <summary>
 		/// Issue 44: through 8.4 a new person from the company card's persons tab opens with the
 		/// server's default entity (CreateDefaultByContactId, read in its contract's member order) and
 		/// is saved, and Kari's e-marketing subscription is saved and listed (her consents read as

@@ -601,7 +601,7 @@ namespace syronex.pocket.services
                 // Associate and diary owner lists are enriched with persons only when the server
                 // is at least the Team service version. With no client instance, the
                 // null-conditional yields false and the items are left as they are.
-                if ((ClientHelper.Instance?.IsNetserverVersionAtLeast(ServiceAgentVersion.Services82)) ?? false)
+                if ((ClientHelper.Instance?.IsNetserverVersionAtLeast(ServiceAgentVersion.Services83)) ?? false)
                 {
                     AddPersonsToMDOListItems(PersonWrapper, AssociateWrapper, items);
                 }
