@@ -42,6 +42,7 @@ namespace CrmServer
 			["FindAddress"] = "EMailAddress", ["SendEMails"] = "EMailEntity", ["Send"] = "EMailEntity", ["GetDocumentProperties"] = "StringKeyValuePair",
 			["To"] = "EMailAddress", ["Cc"] = "EMailAddress", ["Bcc"] = "EMailAddress", ["Attachments"] = "EMailAttachment",
 			["ProjectMembers"] = "ProjectMember",
+			["Links"] = "Link", ["Participants"] = "ParticipantInfo", ["ArchiveRows"] = "ArchiveListItem", ["ArchiveColumns"] = "ArchiveColumnInfo", ["Tiles"] = "DashboardTile",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -115,15 +116,14 @@ namespace CrmServer
 			["ConsentInfo"] = "ConsentPersonId Comment Registered RegisteredAssociateId Updated UpdatedAssociateId LegalBaseId LegalBaseKey LegalBaseName ConsentPurposeId ConsentPurposeKey ConsentPurposeName ConsentSourceId ConsentSourceKey ConsentSourceName",
 			["MDOListItem"] = "Id Name ToolTip Deleted Rank Type ChildItems IconHint ColorBlock ExtraInfo StyleHint FullName",
 			["History"] = "Rank Id HistoryName HistoryId AssociateId Name ItemInfo",
-			["Sale"] = "ContactName SaleDate SaleId Probability Title Amount Currency ProjectName AssociateFullName Description Status WeightedAmount ProjectId EarningPercent Earning ContactId AssociateId PersonId SaleTypeId SaleTypeName PersonFullName Completed ActiveErpLinks NextDueDate",
 			["Project"] = "ProjectId Name Description URL Type AssociateId AssociateFullName TypeId Updated StatusId Status TextId PublishTo PublishFrom IsPublished URLName ProjectNumber ActiveErpLinks",
 			["Document"] = "DocumentId Attention Header Name OurRef YourRef Description DocumentTemplate IsPublished PersonId PersonFullName AssociateFullName ContactId ContactName ProjectId ProjectName AssociateId",
-			["ProjectMember"] = "ContactId ProjectId ContactName EmailId EmailAddress CountryId Firstname MiddleName Lastname PersonId Mrmrs ProjectMemberTypeName Phone PhoneId ProjectMemberTypeId EmailAddressName Comment ProjectmemberId FullName",
 			["SaleStakeholder"] = "StakeholderRoleName Comment StakeholderRoleId CountryId PersonId EmailDescription EmailId EmailAddress PhoneId ContactName ContactId SaleId Mrmrs Firstname MiddleName Lastname SaleStakeholderId Rank Phone",
-			["DocumentTemplate"] = "DocumentTemplateId Name Tooltip SaveInDb Filename DefaultOref RecordType Deleted Direction AutoeventId QuoteDocType",
-			["EMailAddress"] = "ContactId ContactName PersonId PersonName AssociateId Address EmailId DuplicatePersonIds Name",
 			["DayInformationListItem"] = "ActivityInformation RedLetterInformation Date",
 			["Favourite"] = "TableName RecordId AssociateId ExtraInfo",
+			["ParticipantInfo"] = "AssociateId PersonId ContactId EmailId SendEmail InvitationStatus",
+			["ArchiveColumnInfo"] = "DisplayName DisplayTooltip DisplayType CanOrderBy Name CanRestrictBy RestrictionType RestrictionListName IsVisible Width IconHint HeadingIconHint",
+			["DashboardTile"] = "DashboardTileId Caption Description ChartName ChartId IsDefault AssociateId GroupId SelectionId Config Type EntityType Options VisibleFor",
 		};
 
 		private object AnswerGeneration(string path, string input, ref int status)

@@ -122,6 +122,22 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 43 (1), the arrays inside an answer: anna's Sales training shows its one invited
+		/// colleague through each generation, as on REST (the entity's Participants come under their
+		/// carrier's type, ParticipantInfo, and on 8.4 in its contract's member order).
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void AMeetingShowsItsParticipant(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "open soprotocol://diaryhome.appointment?appointment_id=5", "wait");
+			Assert.Contains("'Description_multitap' \"Sales training\"", screens[13]);
+			Assert.Contains("'NumberOfParticipants' \"1\"", screens[13]);
+		}
+
+		/// <summary>
 		/// Issue 44, point 3: Kari's archived mail opened from her documents tab shows its recipient
 		/// and its attachment, which a tap fetches and hands to the viewer, as on REST (MailJobTests):
 		/// the mail's address and attachment lists are read by their carriers' item names and, on 8.4,
