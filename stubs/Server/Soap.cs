@@ -75,7 +75,7 @@ namespace CrmServer
 			["GetEMailFromDocumentId"] = "EMailEntity", ["GetEMailFromDocumentIdWithoutAttachmentStream"] = "EMailEntity", ["GetAttachment"] = "EMailAttachment", ["From"] = "EMailAddress",
 			["GetDocumentEntity"] = "DocumentEntity",
 			["GetProjectMember"] = "ProjectMember", ["GetPerson"] = "Person",
-			["CreateDefaultByContactId"] = "PersonEntity", ["CreateDefaultContactEntity"] = "ContactEntity",
+			["CreateDefaultByContactId"] = "PersonEntity", ["CreateDefaultPersonEntity"] = "PersonEntity", ["CreateDefaultContactEntity"] = "ContactEntity",
 		};
 		private static readonly Dictionary<string, string> Orders = new Dictionary<string, string>
 		{

@@ -227,22 +227,25 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44: through 8.4 a new person from the company card's persons tab opens with the
-		/// server's default entity (CreateDefaultByContactId, read in its contract's member order) and
-		/// is saved, and Kari's e-marketing subscription is saved and listed (her consents read as
-		/// ConsentInfo items), as on REST (AddressBookJobTests).
+		/// Issue 44: through 8.4 the contacts tab's New person and a new person from the company card's
+		/// persons tab open with the server's default entity (CreateDefaultPersonEntity and
+		/// CreateDefaultByContactId, read in their contract's member order), the latter is saved, and
+		/// Kari's e-marketing subscription is saved and listed (her consents read as ConsentInfo
+		/// items), as on REST (AddressBookJobTests).
 		/// </summary>
 		[Theory]
 		[InlineData("Services84")]
 		public void ANewPersonAndASubscriptionAreSaved(string generation)
 		{
-			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 144 519", "wait",
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 48 44", "tap Company and person", "tap 50 1240", "tap New person", "wait", "tap Navigate cancel",
+				"open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 144 519", "wait",
 				"tap 59 1239", "tap Company add new person", "wait", "tap 300 344", "type Per", "tap 300 409", "type Hansen", "tap Navigate save", "wait",
 				"open soprotocol://person?person_id=3", "wait", "tap 528 475", "wait", "tap 59 1239", "tap Person edit subscriptions", "wait",
 				"tap Emarketing header", "tap Seafood news", "tap Navigate save", "wait");
-			Assert.Contains("'personFullname' \"Per Hansen\"", screens[24]);
-			Assert.Contains("text \"Seafood news\"", screens[35]);
-			Assert.DoesNotContain("Emarketing unsubscribed", screens[35]);
+			Assert.Contains("text \"Person firstname\"", screens[16]);
+			Assert.Contains("'personFullname' \"Per Hansen\"", screens[30]);
+			Assert.Contains("text \"Seafood news\"", screens[41]);
+			Assert.DoesNotContain("Emarketing unsubscribed", screens[41]);
 		}
 
 		/// <summary>
