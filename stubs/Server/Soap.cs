@@ -43,6 +43,7 @@ namespace CrmServer
 			["To"] = "EMailAddress", ["Cc"] = "EMailAddress", ["Bcc"] = "EMailAddress", ["Attachments"] = "EMailAttachment",
 			["ProjectMembers"] = "ProjectMember",
 			["Links"] = "Link", ["Participants"] = "ParticipantInfo", ["ArchiveRows"] = "ArchiveListItem", ["ArchiveColumns"] = "ArchiveColumnInfo", ["Tiles"] = "DashboardTile",
+			["Participants"] = "ParticipantInfo",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.

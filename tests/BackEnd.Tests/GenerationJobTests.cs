@@ -382,6 +382,22 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: Bjørn picked in the meeting's participants picker is saved with it, and
+		/// the meeting shown again and opened again from the diary counts three participants.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void AParticipantAddedToAMeetingIsSavedAndCounted(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "wait", "tap Meeting", "wait", "tap Appointment add participant", "wait", "tap 427 129", "wait", "wait",
+				"tap Bjørn Dahl", "tap 50 1239", "wait", "back", "wait", "tap Meeting", "wait");
+			Assert.Contains("'NumberOfParticipants' \"3\"", screens[22]);
+			Assert.Contains("'NumberOfParticipants' \"3\"", screens[26]);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
