@@ -44,6 +44,7 @@ namespace CrmServer
 			["ProjectMembers"] = "ProjectMember",
 			["Links"] = "Link", ["Participants"] = "ParticipantInfo", ["ArchiveRows"] = "ArchiveListItem", ["ArchiveColumns"] = "ArchiveColumnInfo", ["Tiles"] = "DashboardTile",
 			["Participants"] = "ParticipantInfo",
+			["ArchiveColumns"] = "ArchiveColumnInfo", ["ArchiveRows"] = "ArchiveListItem",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -125,6 +126,7 @@ namespace CrmServer
 			["ParticipantInfo"] = "AssociateId PersonId ContactId EmailId SendEmail InvitationStatus",
 			["ArchiveColumnInfo"] = "DisplayName DisplayTooltip DisplayType CanOrderBy Name CanRestrictBy RestrictionType RestrictionListName IsVisible Width IconHint HeadingIconHint",
 			["DashboardTile"] = "DashboardTileId Caption Description ChartName ChartId IsDefault AssociateId GroupId SelectionId Config Type EntityType Options VisibleFor",
+			["WebPanelEntity"] = "Deleted Icon Name OnCentral OnSalesMarketingPocket OnSalesMarketingWeb OnSatellite OnTravel ProgId Rank ShowInAddressBar ShowInMenuBar ShowInStatusBar ShowInToolBar Tooltip Url UrlEncoding VisibleIn WebPanelId WindowName", // members without an Order: by name
 		};
 
 		private object AnswerGeneration(string path, string input, ref int status)

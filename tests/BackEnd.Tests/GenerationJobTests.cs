@@ -398,6 +398,23 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: Fjord Fisk AS's card gets a tab for the server's company panel, which
+		/// opens its URL, and Settings → Web panels and links lists the panel (its extapp row, read-only).
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void TheServersWebPanelIsListedAndOpensOnTheCompanyCard(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "open soprotocol://contacthome.contact?contact_id=2", "wait", "tap 700 519", "wait",
+				"back", "wait", "tap 50 1240", "tap Settings", "tap Web panels and links", "wait");
+			Assert.Contains("view SOWebView 'WebPanelWidget' http://crm-web.example/company?id=2 ", screens[15]);
+			Assert.Contains("view SOTextLabel \"Company web\"", screens[21]);
+			Assert.Contains("view SOImageView 'TaskLock'", screens[21]);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
