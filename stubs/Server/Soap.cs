@@ -45,6 +45,7 @@ namespace CrmServer
 			["Links"] = "Link", ["Participants"] = "ParticipantInfo", ["ArchiveRows"] = "ArchiveListItem", ["ArchiveColumns"] = "ArchiveColumnInfo", ["Tiles"] = "DashboardTile",
 			["Participants"] = "ParticipantInfo",
 			["ArchiveColumns"] = "ArchiveColumnInfo", ["ArchiveRows"] = "ArchiveListItem",
+			["GetDashboardTiles"] = "DashboardTile", ["GetDataWithSelection"] = "TileData", ["Columns"] = "ArchiveColumnInfo", ["Rows"] = "ArchiveListItem",
 		};
 
 		// Enums kept as numbers (the REST client reads them so) are written by name; flags as their names' list.
@@ -59,6 +60,8 @@ namespace CrmServer
 			["Completed"] = new[] { "Unknown", "NotStarted", "Started", "Completed" },
 			["Status@SaleId"] = new[] { "Unknown", "Open", "Sold", "Lost", "Stalled" },
 			["InvitationStatus"] = new[] { "Unknown", "None", "Accepted", null, "Hidden", "Invitation", "Moved", "Seen", "MovedSeen", "Declined", "Cancelled" },
+			["Type@DashboardTileId"] = new[] { "None", "Chart", "Web", "List", "Bignum" },
+			["EntityType"] = new[] { "None", "Company", "Project", "Sale", "Product", "Activity", "Document", "WebPanel" },
 			["Type@AssociateId"] = new[] { "Unknown", "InternalAssociate", "ResourceAssociate", "ExternalAssociate", "AnonymousAssociate", "SystemAssociate" },
 		};
 

@@ -415,6 +415,20 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: the dashboards (from 8.3 on) through an 8.4 server: the search lists the
+		/// server's tiles, and the list tile "My open sales" shows anna's open sales from its query.
+		/// </summary>
+		[Theory]
+		[InlineData("Services84")]
+		public void ADashboardListTileShowsItsQuerysRows(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 48 44", "tap Dashboard", "tap 300 129", "tap 639 129", "wait", "tap My open sales", "wait", "wait");
+			Assert.Contains("view SOPageContainer 'DashboardTileScreen'", screens[19]);
+			Assert.Contains("text \"Boats\" at 126,", screens[19]);
+			Assert.Contains("text \"120000\"", screens[19]);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
