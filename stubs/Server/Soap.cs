@@ -73,6 +73,7 @@ namespace CrmServer
 			["CreatedBy"] = "Associate", ["UpdatedBy"] = "Associate", ["SupportAssociate"] = "Associate", ["CorrespondingAssociate"] = "Associate",
 			["SupportPerson"] = "Person", ["Specification"] = "PreferenceSpec", ["GetSystemInfo"] = "SoSystemInfoCarrier",
 			["AuthenticateUsernamePassword"] = "SoPrincipalCarrier", ["GetPocketStartupData"] = "PocketStartupData",
+			["CreateDefaultSaleEntity"] = "SaleEntity", ["CreateDefaultProjectEntity"] = "ProjectEntity",
 			["GetPersonEntity"] = "PersonEntity", ["GetContactEntity"] = "ContactEntity", ["GetSaleEntity"] = "SaleEntity",
 			["CreateDefaultAppointmentEntityByTypeAndAssociate"] = "AppointmentEntity", ["GetAppointmentEntity"] = "AppointmentEntity", ["SaveAppointmentEntity"] = "AppointmentEntity",
 			["GetCurrentAccount"] = "EMailAccount", ["SaveEMailAccount"] = "EMailAccount", ["IncomingCredentials"] = "ServiceAuth", ["OutgoingCredentials"] = "ServiceAuth",

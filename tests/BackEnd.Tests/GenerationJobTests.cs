@@ -198,6 +198,26 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: through an 8.4 server a new sale from the sales tab's task menu opens
+		/// with the default currency and is saved open and owned by anna, and a new project from
+		/// the project tab's opens and is saved, as on REST (SalesJobTests, ProjectJobTests): the
+		/// new entities are read in their contracts' member order.
+		/// </summary>
+		[Theory]
+		[InlineData("Services84")]
+		public void ANewSaleAndANewProjectAreCreated(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 48 44", "tap Sales", "tap 670 1240", "tap 360 946", "wait", "tap 360 279", "type Sails",
+				"tap Navigate save", "wait", "back", "wait", "tap 48 44", "tap Project", "wait", "tap 670 1240", "tap New project", "wait",
+				"tap 360 279", "type Warehouse", "tap Navigate save", "wait");
+			Assert.Contains("'Currency#LabelledTextValue' \"NOK\"", screens[15]);
+			Assert.Contains("'headeramount' \"NOK 0.00 - Today\"", screens[19]);
+			Assert.Contains("'Associate#LabelledTextValue' \"Anna Berg\"", screens[19]);
+			Assert.Contains("'ProjectStatus#LabelledTextValue' \"Planned\"", screens[28]);
+			Assert.Contains("'name' \"Warehouse\"", screens[32]);
+		}
+
+		/// <summary>
 		/// Issue 44, point 3: through 8.4 the mail settings (the app's own mail client) show anna's
 		/// account from the server, read in its carrier's member order, and the offer sent from its
 		/// card as a mail is sent with it, as on REST (MailJobTests).
