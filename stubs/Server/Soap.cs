@@ -43,8 +43,6 @@ namespace CrmServer
 			["To"] = "EMailAddress", ["Cc"] = "EMailAddress", ["Bcc"] = "EMailAddress", ["Attachments"] = "EMailAttachment",
 			["ProjectMembers"] = "ProjectMember",
 			["Links"] = "Link", ["Participants"] = "ParticipantInfo", ["ArchiveRows"] = "ArchiveListItem", ["ArchiveColumns"] = "ArchiveColumnInfo", ["Tiles"] = "DashboardTile",
-			["Participants"] = "ParticipantInfo",
-			["ArchiveColumns"] = "ArchiveColumnInfo", ["ArchiveRows"] = "ArchiveListItem",
 			["GetDashboardTiles"] = "DashboardTile", ["GetDataWithSelection"] = "TileData", ["Columns"] = "ArchiveColumnInfo", ["Rows"] = "ArchiveListItem",
 		};
 
