@@ -56,7 +56,7 @@ namespace CrmServer
 				entity["Type"] = type == 6 ? 2 : 1; // a to-do goes in the checklist, the others in the diary
 				return Rights(c, "Appointment", Expand(entity));
 			};
-			h["Appointment/Save"] = c => Rights(c, "Appointment", Expand(SaveAppointment((JObject)c["AppointmentEntity"], c.Me)));
+			h["Appointment/Save"] = h["Appointment/SaveAppointmentEntity"] = c => Rights(c, "Appointment", Expand(SaveAppointment((JObject)(c["AppointmentEntity"] ?? c.Args), c.Me)));
 			h["Appointment/Delete"] = c =>
 			{
 				var a = AppointmentRow(c.Int("AppointmentId"));

@@ -418,6 +418,39 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: anna's meeting saved with Bjørn as participant (SaveAppointmentEntity)
+		/// puts an invitation in his notifications, as Appointment/Save does through REST.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		[InlineData("Services84")]
+		public void AParticipantAddedToAMeetingIsInvited(string generation)
+		{
+			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")) { Generation = generation };
+			server.Start(CardScanTests.FreePort());
+			try
+			{
+				string[] screens = null;
+				foreach (var user in new[] { "anna", "bjorn" })
+				{
+					var home = Path.Combine(Path.GetTempPath(), "generation-test-" + Guid.NewGuid().ToString("N"));
+					Directory.CreateDirectory(home);
+					screens = LoginJobTests.Launch(home, new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
+						"tap 300 944", "type " + user, "tap 300 1059", "type " + user + "-pw", "tap Navigate login", "tap Navigate close" }.Concat(user == "anna"
+						? new[] { "wait", "tap Meeting", "wait", "tap Appointment add participant", "wait", "tap 427 129", "wait", "wait", "tap Bjørn Dahl", "tap 50 1239", "wait" }
+						: new[] { "wait", "tap 48 44", "tap Notifications", "wait" }).ToArray());
+					Directory.Delete(home, true);
+				}
+				Assert.Contains("'AppointmentThreeLiner_Owner#LabelledTextValue' \"Invite requested\"", screens[screens.Length - 1]);
+			}
+			finally
+			{
+				server.Stop();
+			}
+		}
+
+		/// <summary>
 		/// Issue 44, point 3: Fjord Fisk AS's card gets a tab for the server's company panel, which
 		/// opens its URL, and Settings → Web panels and links lists the panel (its extapp row, read-only).
 		/// </summary>
