@@ -28,14 +28,16 @@ namespace WeldeVel.UI.Layout
 		/// </summary>
 		public virtual IEnumerable<SingleView> getSubviewListCopy()
 		{
-			if (subviewsCopy == null) {
+			var copy = subviewsCopy;
+			if (copy == null) {
 				lock (subviews) {
-					subviewsCopy = new List<SingleView>(subviews.Count);
-					subviewsCopy.AddRange(subviews);
+					copy = new List<SingleView>(subviews.Count);
+					copy.AddRange(subviews);
+					subviewsCopy = copy;
 				}
 			}
 
-			return subviewsCopy;
+			return copy;
 		}
 
 		public virtual bool hasSubviews()
