@@ -37,6 +37,9 @@ namespace Android.App
         public Launcher(int width, int height, float density, string manifest)
         {
             _manifest = manifest;
+            // Each home is a device of its own: launchers running side by side keep their external
+            // storage (the documents handed to a viewer) apart.
+            Host.DataDirectory = System.IO.Path.Combine(Host.DataDirectory, System.IO.Path.GetFileName(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)));
             Host.SetWindowSize(width, height, density);
             Looper.PrepareMainLooper();
             Host.RegisterReceiver(_badge, new IntentFilter("android.intent.action.BADGE_COUNT_UPDATE"));
