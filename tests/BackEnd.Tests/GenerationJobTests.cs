@@ -468,6 +468,26 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 44, point 3: a web panel saved for Person in the web panel editor is listed with the
+		/// server's panels and opens on Kari's card. On 8.0 and 8.2 each call of a wrapper creates
+		/// and destroys its one service connection, and the editor's and the list's preference calls
+		/// overlapped, so one call lost its connection and the list came back empty.
+		/// </summary>
+		[Theory]
+		[InlineData("Services80")]
+		[InlineData("Services82")]
+		public void AWebPanelSavedInTheEditorIsListedAndOpensOnThePersonCard(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 50 1240", "tap Settings", "tap Web panels and links", "wait", "tap Navigate add",
+				"tap 500 350", "wait", "tap Home screen - Company and person", "wait", "tap 500 350", "wait", "tap Person", "wait",
+				"tap 400 119", "type Fjord report", "tap 400 185", "clear", "type http://fjordfisk.example/report?id=<cuid>", "tap Navigate save", "wait",
+				"open soprotocol://contacthome.person?person_id=3", "wait", "tap 624 475", "wait");
+			Assert.Contains("view SOTextLabel \"Company web\"", screens[31]);
+			Assert.Contains("view SOTextLabel \"Fjord report\"", screens[31]);
+			Assert.Contains("view SOWebView 'WebPanelWidget' http://fjordfisk.example/report?id=2 ", screens[35]);
+		}
+
+		/// <summary>
 		/// Issue 44, point 3: the dashboards (from 8.3 on) through an 8.4 server: the search lists the
 		/// server's tiles, and the list tile "My open sales" shows anna's open sales from its query.
 		/// </summary>

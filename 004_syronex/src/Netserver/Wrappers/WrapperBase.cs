@@ -38,6 +38,11 @@ namespace Netserver.Wrappers
         /// instead of retrying, until another ReAuthenticate succeeds.
         /// </summary>
         private static bool ReAuthenticatingFailed = false;
+        /// <summary>
+        /// A wrapper holds one service connection, so its calls take turns: each holds it from
+        /// creating the connection until the connection is destroyed.
+        /// </summary>
+        private readonly System.Threading.SemaphoreSlim connectionTurn = new System.Threading.SemaphoreSlim(1, 1);
 
         /// <summary>
         /// Creates the service conneciton.
@@ -129,7 +134,7 @@ namespace Netserver.Wrappers
                     NativeHelper.NativeHook.ShowBusySymbol();
 
                 var task =
-                    CreateServiceTask.ContinueWith((t) =>
+                    connectionTurn.WaitAsync().ContinueWith((w) => CreateServiceTask).Unwrap().ContinueWith((t) =>
                         {
                             bool keepTrying = false;
 
@@ -192,6 +197,7 @@ namespace Netserver.Wrappers
                     {
                         if (NativeHelper.NativeHook != null)
                             NativeHelper.NativeHook.hideBusySymbol();
+                        connectionTurn.Release();
                     }
 
                 });
