@@ -431,17 +431,8 @@ namespace BackEnd.Tests
 			server.Start(CardScanTests.FreePort());
 			try
 			{
-				string[] screens = null;
-				foreach (var user in new[] { "anna", "bjorn" })
-				{
-					var home = Path.Combine(Path.GetTempPath(), "generation-test-" + Guid.NewGuid().ToString("N"));
-					Directory.CreateDirectory(home);
-					screens = LoginJobTests.Launch(home, new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
-						"tap 300 944", "type " + user, "tap 300 1059", "type " + user + "-pw", "tap Navigate login", "tap Navigate close" }.Concat(user == "anna"
-						? new[] { "wait", "tap Meeting", "wait", "tap Appointment add participant", "wait", "tap 427 129", "wait", "wait", "tap Bjørn Dahl", "tap 50 1239", "wait" }
-						: new[] { "wait", "tap 48 44", "tap Notifications", "wait" }).ToArray());
-					Directory.Delete(home, true);
-				}
+				SalesJobTests.LoginTo(server, "anna", "wait", "tap Meeting", "wait", "tap Appointment add participant", "wait", "tap 427 129", "wait", "wait", "tap Bjørn Dahl", "tap 50 1239", "wait");
+				var screens = SalesJobTests.LoginTo(server, "bjorn", "wait", "tap 48 44", "tap Notifications", "wait");
 				Assert.Contains("'AppointmentThreeLiner_Owner#LabelledTextValue' \"Invite requested\"", screens[screens.Length - 1]);
 			}
 			finally

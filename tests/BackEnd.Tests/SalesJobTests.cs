@@ -29,6 +29,19 @@ namespace BackEnd.Tests
 			probe.Stop();
 			var server = new CrmServer.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")) { Generation = generation };
 			server.Start(port);
+			try
+			{
+				return LoginTo(server, user, commands);
+			}
+			finally
+			{
+				server.Stop();
+			}
+		}
+
+		/// <summary>Logs the user in on a fresh home against the given server, then runs the commands.</summary>
+		internal static string[] LoginTo(CrmServer.Server server, string user, params string[] commands)
+		{
 			var home = Path.Combine(Path.GetTempPath(), "sales-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(home);
 			try
@@ -38,7 +51,6 @@ namespace BackEnd.Tests
 			}
 			finally
 			{
-				server.Stop();
 				Directory.Delete(home, true);
 			}
 		}
