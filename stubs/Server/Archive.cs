@@ -467,7 +467,7 @@ namespace CrmServer
 			{
 				string name = (string)o["Name"];
 				bool desc = (string)o["Direction"] == "1" || string.Equals((string)o["Direction"], "DESC", StringComparison.OrdinalIgnoreCase);
-				Func<Row, IComparable> key = r => { var v = Value(r, name, out _); return v == null || v.Type == JTokenType.Null ? "" : v.Type == JTokenType.Date ? ((DateTime)v).ToString("s") : v.Type == JTokenType.Integer ? ((long)v).ToString("D12") : v.ToString(); };
+				Func<Row, IComparable> key = r => { var v = Value(r, name, out _); return v == null || v.Type == JTokenType.Null ? "" : v.Type == JTokenType.Date ? ((DateTime)v).ToString("s") : v.Type == JTokenType.Integer || v.Type == JTokenType.Float ? ((decimal)v).ToString("000000000000.########", CultureInfo.InvariantCulture) : v.ToString(); }; // a number by its value
 				ordered = ordered == null ? (desc ? rows.OrderByDescending(key) : rows.OrderBy(key)) : (desc ? ordered.ThenByDescending(key) : ordered.ThenBy(key));
 			}
 			foreach (var row in (IEnumerable<Row>)ordered ?? rows)

@@ -7,6 +7,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml;
@@ -154,6 +155,7 @@ namespace CrmServer
 				if (!arg.HasElements)
 					query.Add(arg.Name.LocalName, arg.Value);
 			}
+			Typed(args);
 			var answer = new XElement(ns + (service == "SoPrincipal" && op.StartsWith("Authenticate") ? "AuthenticateResponse" : op + "Response"));
 			if (service == "SoPrincipal" && op == "GetSystemInfo")
 				answer.Add(Xml(ns, "SystemInfo", new JObject { ["License"] = _data["license"][0]["Current"], ["FileVersion"] = FileVersion, ["Description"] = "NetServer stand-in" }, op, Types[op]));
@@ -234,6 +236,24 @@ namespace CrmServer
 			foreach (var p in (token as JContainer)?.Descendants().OfType<JProperty>().Where(p => p.Value.Type == JTokenType.String).ToList() ?? new List<JProperty>())
 				if (((JObject)p.Parent).Properties().Select(k => p.Name + "@" + k.Name).Append(p.Name).FirstOrDefault(SoapEnums.ContainsKey) is string key && Array.IndexOf(SoapEnums[key], (string)p.Value) is int i && i >= 0)
 					p.Value = i;
+			return token;
+		}
+
+		private HashSet<string> _typedNames;
+
+		/// <summary>An argument's numbers and yes/no values, which the XML gives as text, with the JSON type
+		/// that the stand-in's tables keep under their names, as a REST call's body has them.</summary>
+		private JToken Typed(JToken token)
+		{
+			_typedNames = _typedNames ?? new HashSet<string>(new[] { (JContainer)_data["tables"], (JContainer)_data["defaults"] }.SelectMany(t => t.Descendants()).OfType<JProperty>().Where(p => p.Value is JValue v && v.Value != null)
+				.GroupBy(p => p.Name).Where(g => g.All(p => p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float) || g.All(p => p.Value.Type == JTokenType.Boolean)).Select(g => g.Key));
+			foreach (var p in (token as JContainer)?.Descendants().OfType<JProperty>().Where(p => p.Value.Type == JTokenType.String && _typedNames.Contains(p.Name)).ToList() ?? new List<JProperty>())
+				if (long.TryParse((string)p.Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var whole))
+					p.Value = whole;
+				else if (double.TryParse((string)p.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out var number))
+					p.Value = number;
+				else if (bool.TryParse((string)p.Value, out var yes))
+					p.Value = yes;
 			return token;
 		}
 

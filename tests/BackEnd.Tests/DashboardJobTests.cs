@@ -88,5 +88,18 @@ namespace BackEnd.Tests
 				Directory.Delete(home, true);
 			}
 		}
+
+		/// <summary>
+		/// Issue 47: after a new sale of 7,500 (its amount a float in the app's JSON) the big number
+		/// tile still shows the largest open sale, Boats: the query's rows are sorted by the amount's value.
+		/// </summary>
+		[Fact]
+		public void TheLargestOpenSaleTileShowsTheLargestAfterANewSale()
+		{
+			var screens = SalesJobTests.AfterLogin("anna", "tap 48 44", "tap Sales", "tap 670 1240", "tap 360 946", "wait", "tap 360 279", "type Mooring buoys",
+				"tap 460 438", "clear", "type 7500", "tap Navigate save", "wait", "back", "wait", "tap 48 44", "tap Dashboard", "tap 300 129", "tap 639 129", "wait",
+				"tap Largest open sale", "wait", "wait");
+			Assert.Contains("text \"120,000\"", screens[33]);
+		}
 	}
 }

@@ -493,6 +493,20 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// Issue 47: a sale's amount saved through 8.4 (SaveSaleEntity) is kept as a number, as a REST
+		/// save keeps it: the big number tile "Largest open sale" shows the new largest sale.
+		/// </summary>
+		[Theory]
+		[InlineData("Services84")]
+		public void ANewSalesAmountCountsOnTheLargestOpenSaleTile(string generation)
+		{
+			var screens = SalesJobTests.AfterLoginTo(generation, "anna", "tap 48 44", "tap Sales", "tap 670 1240", "tap 360 946", "wait", "tap 360 279", "type Trawler",
+				"tap 460 438", "clear", "type 245000", "tap Navigate save", "wait", "back", "wait", "tap 48 44", "tap Dashboard", "tap 300 129", "tap 639 129", "wait",
+				"tap Largest open sale", "wait", "wait");
+			Assert.Contains("text \"245,000\"", screens[33]);
+		}
+
+		/// <summary>
 		/// An address that is no NetServer is taken for a Pocket Server: the app opens the 002
 		/// protocol through MBricksServerConnection and posts its handshake's first packet, a ping,
 		/// to {url}/servlet. There is no Pocket Server here (and the app's RSA key is a placeholder),
