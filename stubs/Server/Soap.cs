@@ -241,20 +241,19 @@ namespace CrmServer
 
 		private HashSet<string> _typedNames;
 
-		/// <summary>An argument's numbers and yes/no values, which the XML gives as text, with the JSON type
+		/// <summary>The arguments' numbers and yes/no values, which the XML gives as text, with the JSON type
 		/// that the stand-in's tables keep under their names, as a REST call's body has them.</summary>
-		private JToken Typed(JToken token)
+		private void Typed(JObject args)
 		{
 			_typedNames = _typedNames ?? new HashSet<string>(new[] { (JContainer)_data["tables"], (JContainer)_data["defaults"] }.SelectMany(t => t.Descendants()).OfType<JProperty>().Where(p => p.Value is JValue v && v.Value != null)
 				.GroupBy(p => p.Name).Where(g => g.All(p => p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float) || g.All(p => p.Value.Type == JTokenType.Boolean)).Select(g => g.Key));
-			foreach (var p in (token as JContainer)?.Descendants().OfType<JProperty>().Where(p => p.Value.Type == JTokenType.String && _typedNames.Contains(p.Name)).ToList() ?? new List<JProperty>())
+			foreach (var p in args.Descendants().OfType<JProperty>().Where(p => p.Value.Type == JTokenType.String && _typedNames.Contains(p.Name)).ToList())
 				if (long.TryParse((string)p.Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var whole))
 					p.Value = whole;
 				else if (double.TryParse((string)p.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out var number))
 					p.Value = number;
 				else if (bool.TryParse((string)p.Value, out var yes))
 					p.Value = yes;
-			return token;
 		}
 
 		/// <summary>A carrier as the proxies' XmlSerializer reads it (an array's items named by its
