@@ -40,9 +40,12 @@ namespace java.lang
 		/// </summary>
 		public virtual void notify()
 		{
-			if (notify_count >= wait_count)
-				return; // Not waiting: silently ignore (c.f. CLDC1.0 spec section 3.5.2)
-			notify_count++;
+			lock (countLock)
+			{
+				if (notify_count >= wait_count)
+					return; // Not waiting: silently ignore (c.f. CLDC1.0 spec section 3.5.2)
+				notify_count++;
+			}
 		}
 
 		public virtual string toString()
@@ -57,7 +60,8 @@ namespace java.lang
 
 		#region internal methods
 
-		protected int wait_count, notify_count;
+		protected volatile int wait_count, notify_count;
+		private readonly object countLock = new object();
 		protected object _lockObject;
 		protected object LockObject
 		{
@@ -81,7 +85,8 @@ namespace java.lang
 				throw new IllegalArgumentException();
 			}
 			Monitor.Exit(LockObject);
-			wait_count++;
+			lock (countLock)
+				wait_count++;
 
 			// nanos is at most 999999, so nanos/1000000 is always 0 and only whole milliseconds
 			// count. The cast to int also truncates very large timeouts.
@@ -106,11 +111,14 @@ namespace java.lang
 			}
 
 			// Each Wait that returns uses up at most one pending notify.
-			if (notify_count > 0)
+			lock (countLock)
 			{
-				notify_count--;
+				if (notify_count > 0)
+				{
+					notify_count--;
+				}
+				wait_count--;
 			}
-			wait_count--;
 			Monitor.Enter(LockObject);
 		}
 		#endregion
