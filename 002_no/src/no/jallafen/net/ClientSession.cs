@@ -116,17 +116,20 @@ namespace no.jallafen.net
         /// </summary>
         public virtual void enqueuePacket(byte[] bytes, int priority)
         {
-            switch (priority)
+            lock (this)
             {
-                case 1:
-                    lowPriorityQueue.Add(bytes);
-                    break;
-                case 2:
-                    normalPriorityQueue.Add(bytes);
-                    break;
-                case 3:
-                    highPriorityQueue.Add(bytes);
-                    break;
+                switch (priority)
+                {
+                    case 1:
+                        lowPriorityQueue.Add(bytes);
+                        break;
+                    case 2:
+                        normalPriorityQueue.Add(bytes);
+                        break;
+                    case 3:
+                        highPriorityQueue.Add(bytes);
+                        break;
+                }
             }
             // notify must be called while holding the thread's monitor, or the Java-style
             // wait/notify throws.
@@ -142,12 +145,15 @@ namespace no.jallafen.net
         }
 
         /// <summary>
-        /// Unlike enqueuePacket, this neither locks nor wakes the communication thread, so the
+        /// Unlike enqueuePacket, this does not wake the communication thread, so the
         /// packet waits for the next poll.
         /// </summary>
         public virtual void sendServicePacket(byte[] bytes)
         {
-            serviceQueue.Add(bytes);
+            lock (this)
+            {
+                serviceQueue.Add(bytes);
+            }
         }
 
         public virtual bool availablePackets()
