@@ -256,7 +256,7 @@ namespace no.jallafen.net
                 message = messageFactories[mf].messageFactory(actualMessageId);
                 if (message != null)
                 {
-                    message.setMessageId(actualMessageId);
+                    message.setMessageId(actualMessageId & 0xFFFFF);
                     message.setPriority((byte)priority);
                     message.setMessageCounter(messageCounter);
                     // 134217728 is the reliable bit (bit 27), copied from the received header.

@@ -36,11 +36,11 @@ namespace syronex.pocket.common.message {
 
         /// <summary>
         /// The message id is reduced to its service and response bits to choose the payload. The
-        /// DataMessage keeps the full id.
+        /// DataMessage keeps the id without the class bits.
         /// </summary>
         public virtual Message messageFactory(int messageType) {
             Serializable request = createMessageObject(getWebServiceTypeAndResponseOrRequest(messageType));
-            return createDataMessage(messageType, (Serializable)request);
+            return createDataMessage(messageType & 0xFFFFF, (Serializable)request);
         }
 
         /// <summary>
