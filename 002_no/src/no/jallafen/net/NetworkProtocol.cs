@@ -230,6 +230,10 @@ namespace no.jallafen.net
                     if (isServer == false && connectionState == CONNECTION_UNINITIALIZED)
                     {
                         createSession();
+                        initializeEncryptionEngines();
+                        engine = priority == NetworkProtocol.PRIORITY_LOW ? encryptionEngineLowFromClient
+                            : priority == NetworkProtocol.PRIORITY_NORMAL ? encryptionEngineNormalFromClient
+                            : encryptionEngineHighFromClient;
                     }
 
                     byte[] data;
