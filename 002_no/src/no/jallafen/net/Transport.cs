@@ -160,10 +160,11 @@ namespace no.jallafen.net
                     {
                     }
                 }
-                // References are dropped so the next open creates fresh threads.
-                this.comWatcher = null;
-                this.comThread = null;
-                this.keepAliveThread = null;
+                // References to stopped threads are dropped so the next open creates fresh ones; a
+                // thread still finishing is kept so the next open does not start a duplicate.
+                if (this.comWatcher != null && !this.comWatcher.isRunning()) this.comWatcher = null;
+                if (this.comThread != null && !this.comThread.isRunning()) this.comThread = null;
+                if (this.keepAliveThread != null && !this.keepAliveThread.isRunning()) this.keepAliveThread = null;
             }
             catch (System.Exception)
             {
@@ -256,7 +257,7 @@ namespace no.jallafen.net
         {
             int i = 0;
             // The buffer is sized once when the thread starts, so a later setChunkSize only takes
-            // effect after the transport is reopened.
+            // effect once a fresh sender thread starts.
             byte[] buffer = new byte[thisOuter.chunkSize];
             bool exitLoop = false;
             while (thisOuter.active && !exitLoop)
@@ -297,16 +298,17 @@ namespace no.jallafen.net
                             // unless allResponsesReceived is called during this round.
                             thisOuter.gotEnd = false;
                             var success = thisOuter.transmitAsync(buffer, 0, i, "");
-                            if (success.IsFaulted || !success.Wait(thisOuter.messageTimeOut) || !success.Result)
+                            if (!((System.IAsyncResult)success).AsyncWaitHandle.WaitOne(thisOuter.messageTimeOut) || success.Status != System.Threading.Tasks.TaskStatus.RanToCompletion || !success.Result)
                             {
                                 thisOuter.handleTransmitError(buffer, i);
                                 java.lang.Thread.sleep(1000L);
-                                // After a failed chunk the current packet is neither copied nor
-                                // re-queued; the loop leaves and the buffered bytes still go out
-                                // through the flush below.
-                                break;
+                                // After a failed chunk the buffered bytes are left to the error
+                                // handler and the current packet starts a fresh chunk.
                             }
-                            thisOuter.numberOfTransmitErrors = 0;
+                            else
+                            {
+                                thisOuter.numberOfTransmitErrors = 0;
+                            }
                             this.counter++;
                             i = 0;
                         }
@@ -328,7 +330,7 @@ namespace no.jallafen.net
                         }
                         thisOuter.gotEnd = false;
                         var success = thisOuter.transmitAsync(buffer, 0, i, "");
-                        if (success.IsFaulted || !success.Wait(thisOuter.messageTimeOut) || !success.Result)
+                        if (!((System.IAsyncResult)success).AsyncWaitHandle.WaitOne(thisOuter.messageTimeOut) || success.Status != System.Threading.Tasks.TaskStatus.RanToCompletion || !success.Result)
                         {
                             thisOuter.handleTransmitError(buffer, i);
                             java.lang.Thread.sleep(1000L);
@@ -474,7 +476,7 @@ namespace no.jallafen.net
                         // The keep-alive is sent without its 4-byte header to the "/Response" URI
                         // and may wait up to 30 seconds, independent of messageTimeOut.
                         var success = thisOuter.transmitAsync(packet, 4, packet.Length - 4, "/Response");
-                        if (!success.Wait(30000) || !success.Result)
+                        if (!((System.IAsyncResult)success).AsyncWaitHandle.WaitOne(30000) || success.Status != System.Threading.Tasks.TaskStatus.RanToCompletion || !success.Result)
                         {
                             // The post-increment compares the old count, so event 11 fires from
                             // the failure after the count passes maxRetries, and on every failure
