@@ -353,8 +353,13 @@ namespace Netserver {
 				// A null ticket is passed, so this never takes the "8A:" or ticket-only branches.
 				// It uses the refresh token if one is set, otherwise the stored username and
 				// password.
-				await AuthenticateAsync(this.session.Username, this.session.Password, null, null);
-				return this.session?.Ticket;
+				bool authenticated = true;
+				await AuthenticateAsync(this.session.Username, this.session.Password, null, (ticket, principal) => {
+					if (string.IsNullOrEmpty(ticket)) {
+						authenticated = false;
+					}
+				});
+				return authenticated ? this.session?.Ticket : null;
 			}
 
 			PocketLogger.LogWarning("Reauthentication attempted without a session");
