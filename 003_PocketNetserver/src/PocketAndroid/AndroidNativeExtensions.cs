@@ -216,7 +216,7 @@ namespace PocketAndroid
                 if (widthHint == -1)
                 {
                     // no constraint, use width of text as width
-                    width = (int)System.Math.Ceiling(paint.MeasureText(text));
+                    width = (int)System.Math.Ceiling(splittedText.Max(line => paint.MeasureText(line)));
                     rectsCount = splittedText.Length;
                 }
                 else if (maxLineCount == 1)
