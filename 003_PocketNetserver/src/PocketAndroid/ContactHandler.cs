@@ -77,7 +77,7 @@ namespace PocketAndroid
 
             // delete all contact data
             opList.Add( ContentProviderOperation.NewDelete(ContactsContract.Data.ContentUri)
-                    .WithSelection("contact_id=?", new string[]{contactId.ToString()}).Build());
+                    .WithSelection("raw_contact_id=?", new string[]{rawContactId.ToString()}).Build());
 
             // delete raw contact data
             opList.Add( ContentProviderOperation.NewDelete(ContactsContract.RawContacts.ContentUri)
@@ -228,6 +228,10 @@ namespace PocketAndroid
             string selection = "data1 = ?";
             string[] projection = null;
             string[] selectionArgs = new string[] { company };
+            if (string.IsNullOrEmpty(company)) {
+                selection = "mimetype = ?";
+                selectionArgs = new string[] { "vnd.android.cursor.item/name" };
+            }
             string sortOrder = null;
             ICursor cur = ContentResolver.Query(uri, projection, selection, selectionArgs, sortOrder);
             if (cur != null) {
