@@ -232,7 +232,13 @@ namespace PocketAndroid {
 
             // Any tap may change which end is being edited, so the pickers are reloaded from that
             // end's date.
+            if (_TimePicker != null) {
+                _TimePicker.SetOnTimeChangedListener(null);
+            }
             UpdateDateAndTimeSelector();
+            if (_TimePicker != null) {
+                _TimePicker.SetOnTimeChangedListener(this);
+            }
             UpdateDatePreview();
         }
 
