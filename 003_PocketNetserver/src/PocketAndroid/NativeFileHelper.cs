@@ -39,7 +39,7 @@ namespace PocketAndroid
         {
             // Passing true for tryParents makes a culture with no own resources fall back to its
             // parent culture's set.
-            ResourceSet rs = ResourceStrings.ResourceManager.GetResourceSet(ResourceStrings.Culture, false, true);
+            ResourceSet rs = ResourceStrings.ResourceManager.GetResourceSet(ResourceStrings.Culture, true, true);
 
             System.Collections.IDictionaryEnumerator enumerator = rs.GetEnumerator();
             while (enumerator.MoveNext())
