@@ -132,11 +132,13 @@ namespace PocketAndroid
                 this._graphics = new SOGraphics ();
             }
 
-            // The paint may be shared by the graphics object, so a letter spacing set here can
-            // stay on it for later measurements of this font.
+            // The paint may be shared by the graphics object, so a letter spacing set here is
+            // put back once the text has been measured.
             var paint = this._graphics.GetPaintForFont (font);
+            float previousLetterSpacing = 0f;
 
             if (letterSpacing != 0f) {
+                previousLetterSpacing = paint.LetterSpacing;
                 paint.LetterSpacing = letterSpacing;
             }
 
@@ -146,6 +148,9 @@ namespace PocketAndroid
 
             // measure text
             paint.GetTextBounds (text, 0, text.Length, this.boundsRect);
+            if (letterSpacing != 0f) {
+                paint.LetterSpacing = previousLetterSpacing;
+            }
 
             // Return only the rectangle
             return new WeldeVel.Rectangle((float)boundsRect.Left, boundsRect.Top + font.Ascent, (float)boundsRect.Width (), (float)boundsRect.Height ());
