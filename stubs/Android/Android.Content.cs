@@ -398,6 +398,7 @@ namespace Android.Content.PM
         public string PackageName { get; internal set; }
         public string VersionName { get; internal set; }
         public long LongVersionCode { get; internal set; }
+        public int VersionCode => (int)LongVersionCode;
     }
 
     public class ApplicationInfo : Java.Lang.Object

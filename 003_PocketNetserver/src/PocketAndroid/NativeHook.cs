@@ -672,6 +672,10 @@ namespace PocketAndroid
 			WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThreadAsync(() =>
 			{
 				var visibleInfos = infos.Where(info => info.Widget?.IsVisible ?? false);
+				if (!visibleInfos.Any())
+				{
+					callback?.Invoke();
+				}
 				foreach (var info in visibleInfos)
 				{
 					var view = info.Widget?.NativeWidget?.NativeObjectContainer as Android.Views.View;
@@ -945,7 +949,8 @@ namespace PocketAndroid
 		{
 			get
 			{
-				return Context.PackageManager.GetPackageInfo(Context.PackageName, 0).LongVersionCode.ToString();
+				var packageInfo = Context.PackageManager.GetPackageInfo(Context.PackageName, 0);
+				return (Build.VERSION.SdkInt >= BuildVersionCodes.P ? packageInfo.LongVersionCode : packageInfo.VersionCode).ToString();
 			}
 		}
 
@@ -1646,6 +1651,8 @@ namespace PocketAndroid
 			hash += (width << 2);
 			hash += (height << 3);
 			hash += layer?.GetHashCode() ?? 0;
+			hash += (scale.GetHashCode() << 4);
+			hash += scaledOnDpi ? 1 : 0;
 
 			if (svgCache.ContainsKey(hash))
 			{
