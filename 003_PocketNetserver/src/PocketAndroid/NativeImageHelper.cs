@@ -196,12 +196,17 @@ namespace PocketAndroid
             
             WeldeVel.Image img = null;
 			try{
-				// Rotation always decodes from SourceBuffer, not from the current bitmap.
-				Bitmap bmp = BitmapFactory.DecodeByteArray(image.SourceBuffer, 0, image.SourceBuffer.Length);
+				// Rotation decodes from SourceBuffer when present, otherwise it uses the current bitmap.
+				Bitmap bmp = image.SourceBuffer != null
+					? BitmapFactory.DecodeByteArray(image.SourceBuffer, 0, image.SourceBuffer.Length)
+					: image.NativeImage as Bitmap;
+				if (bmp == null)
+					return null;
 				Matrix m = new Matrix();
 				m.SetRotate(angle, bmp.Width / 2, bmp.Height / 2);
 				Bitmap rbmp = Bitmap.CreateBitmap(bmp, 0, 0, bmp.Width, bmp.Height, m, true);
-				bmp.Recycle();
+				if (image.SourceBuffer != null)
+					bmp.Recycle();
 				bmp = null;
 				img = new WeldeVel.Image(rbmp, rbmp.Width, rbmp.Height);
 			}catch(Java.Lang.OutOfMemoryError)
