@@ -295,7 +295,7 @@ namespace PocketAndroid
 				// The default typeface is left in place only when the font is plain regular System
 				// and no typeface has been set.
 				if (typeFace.Style != 0 || Typeface != null || ButtonWidget.font.Weight != WeldeVel.FontWeight.Default || ButtonWidget.font.FontFamily != WeldeVel.FontFamily.Default) {
-					if (Typeface == null || Typeface.Style != typeFace.Style) {
+					if (Typeface != typeFace) {
 						Typeface = typeFace;
 					}				
 				}
