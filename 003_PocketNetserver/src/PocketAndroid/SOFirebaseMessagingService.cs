@@ -233,10 +233,13 @@ namespace PocketAndroid
             bundle.PutInt(NotificationActivity.NOTIFICATION_ID, notificationId);
             notificationIntent.PutExtras(bundle);
 
-            // The URL also becomes the intent data, so intents for different links count as
-            // different PendingIntents even with the same request code.
-            var uri = Android.Net.Uri.Parse(url);
-            notificationIntent.SetData(uri);
+            // The URL, when present, also becomes the intent data, so intents for different links
+            // count as different PendingIntents even with the same request code.
+            if (url != null)
+            {
+                var uri = Android.Net.Uri.Parse(url);
+                notificationIntent.SetData(uri);
+            }
             notificationIntent.SetFlags(ActivityFlags.SingleTop);
             
             // Request code 0 is shared with the accept intent, but the different data and action
