@@ -111,7 +111,7 @@ namespace PocketAndroid
 			if (_widget != null && _widget.HandleTouchEvent(e))
 				handledEvent = true;
 
-			if (e.Action == Android.Views.MotionEventActions.Up)
+			if (_widget != null && e.Action == Android.Views.MotionEventActions.Up)
 			{
 				// Image has no pressed state, but can have animations
 				if (_widget.ClickAnimation != ImageAnimation.None && !_widget.Disabled)
@@ -411,6 +411,7 @@ namespace PocketAndroid
 						if (image != _currentImage || _BitmapShader == null)
 						{
 							_currentImage = image;
+							SetImageBitmap(image);
 							_BitmapShader = new BitmapShader(_currentImage, Shader.TileMode.Clamp, Shader.TileMode.Clamp);
 							_BitmapPaint.SetShader(_BitmapShader);
 							this.Invalidate();
