@@ -108,10 +108,13 @@ namespace PocketAndroid {
         }
         public void OnMoved(int fromPos, int toPos) {
             // The new row takes the group of the row just above the target, and position 0 maps to
-            // group 0. For example, with toPos 5 the group comes from item 4 of the threeliner's
-            // content.
-            int groupId = toPos == 0 ? 0 : toPos <= 0 ? 0 : _threeliner.getContent().Skip(toPos - 1)?.FirstOrDefault()?.GroupType ?? 0;
-            _threeliner.OnRowMoved(fromPos, toPos, groupId);
+            // group 0. For example, with toPos 5 the group comes from item 4 of the visible
+            // rows.
+            int groupId = toPos == 0 ? 0 : toPos <= 0 ? 0 : _content.Skip(toPos - 1)?.FirstOrDefault()?.GroupType ?? 0;
+            // The threeliner moves rows by their index in its whole content, collapsed rows
+            // included, so the visible positions are mapped to those indices.
+            var allContent = _threeliner.getContent();
+            _threeliner.OnRowMoved(Array.IndexOf(allContent, _content[fromPos]), Array.IndexOf(allContent, _content[toPos]), groupId);
             // The filtered copy is rebuilt after the move so that it matches the threeliner before
             // RecyclerView is told about the move.
             _content = _threeliner.getContent()?.Where(r => r != null && (r.IsHeading || !r.IsCollapsed)).ToArray();
