@@ -77,9 +77,9 @@ namespace PocketAndroid
 
         public void Clicked(float x)
         {
-            // Integer division here, unlike the rounded-up width in OnDraw; for example, 100/3
-            // gives 33, so a tap at x=99 yields index 3 and only logs a warning.
-            int sectionWidth = Width / SwipeActions.Length;
+            // Rounded up like the width in OnDraw; for example, 100/3 gives 34, so a tap at
+            // x=99 yields index 2, the last action.
+            int sectionWidth = (int)Math.Ceiling((float)Width / SwipeActions.Length);
             int index = (int)(x / sectionWidth);
             if (index >= 0 && index < SwipeActions.Length)
                 SwipeActions[index].clicked();
@@ -102,7 +102,7 @@ namespace PocketAndroid
             // Mark selected action pressed
             if (pressed)
             {
-                int sectionWidth = Width / SwipeActions.Length;
+                int sectionWidth = (int)Math.Ceiling((float)Width / SwipeActions.Length);
                 int index = (int)(x / sectionWidth);
                 if (index >= 0 && index < SwipeActions.Length)
                 {
