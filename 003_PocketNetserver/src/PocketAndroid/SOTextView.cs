@@ -148,6 +148,7 @@ namespace PocketAndroid
                 if (e.Action == MotionEventActions.Up && IsInsideClearArea(e.GetX(), e.GetY()))
                 {
                     ClearText();
+                    _pressInside = false;
                 }
                 if (clearIconIsPressed)
                 {
@@ -160,8 +161,8 @@ namespace PocketAndroid
             // inside the field, so the parent is asked not to take the drag.
             if (Widget.MaxNumberOfLines > 1 && Text.Split(new char[] { '\n' }).Length > Widget.MaxNumberOfLines)
                 Parent.RequestDisallowInterceptTouchEvent(true);
-            // The click fires only on Up, and only while _pressInside is still set. Cancel and any
-            // scroll clear that flag, and it is cleared again after firing.
+            // The click fires only on Up, and only while _pressInside is still set. Cancel, any
+            // scroll and a tap on the clear icon clear that flag, and it is cleared again after firing.
             if (_pressInside && !clearIconIsPressed && e.Action == MotionEventActions.Up && Widget.ClickDelegate != null)
             {
                 Widget.ClickDelegate();
