@@ -33,6 +33,8 @@ namespace PocketAndroid
                     // The minute NumberPicker has no public accessor, so its id is read by
                     // reflection from the platform's internal R.id; if anything is missing the
                     // setter silently does nothing.
+                    try
+                    {
                     var id = Java.Lang.Class.ForName("com.android.internal.R$id");
                     if (id != null)
                     {
@@ -54,6 +56,10 @@ namespace PocketAndroid
                                 minutePicker.SetDisplayedValues(displayedValues.ToArray());
                             }
                         }
+                    }
+                    }
+                    catch (Java.Lang.Exception)
+                    {
                     }
                 }
                 else
