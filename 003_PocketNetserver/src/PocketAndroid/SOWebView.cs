@@ -265,12 +265,18 @@ namespace PocketAndroid
                 var val = result as Java.Lang.String;
                 if (val != null)
                 {
-                    ContentHandler(val.ToString());
+                    ContentHandler(DecodeJsResult(val.ToString()));
                 }
                 else
                 {
                     ContentHandler(String.Empty);
                 }
+            }
+
+            private static string DecodeJsResult(string json)
+            {
+                // The result comes as a JSON value: a string in quotes with its escapes.
+                return Newtonsoft.Json.JsonConvert.DeserializeObject(json) as string ?? String.Empty;
             }
         }
 
