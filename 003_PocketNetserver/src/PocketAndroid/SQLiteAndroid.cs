@@ -33,7 +33,7 @@ namespace PocketAndroid {
 
         public long GetDatabaseSize(string name) {
             FileInfo info = new System.IO.FileInfo(GetDataBasePath(name));
-            if (info == null)
+            if (info == null || !info.Exists)
                 return 0;
             // FileInfo.Length throws FileNotFoundException when the database file does not exist
             // yet.
