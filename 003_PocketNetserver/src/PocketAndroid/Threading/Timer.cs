@@ -22,9 +22,9 @@ namespace PocketAndroid.Threading
         {
             if (_timer != null)
             {
-                // This reschedules the timer to fire at once before it is disposed, so one last
-                // callback may run.
-                _timer.Change(0, int.MaxValue);
+                // This halts the timer before it is disposed, so no further callback is
+                // scheduled.
+                _timer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
                 _timer.Dispose();
                 _timer = null;
             }
