@@ -22,7 +22,9 @@ namespace PocketNetserver.Converters.Services80.List
 
         public static Netserver.Soap.Services80.List.Navigation[] ToServices80(this ZenreTix.Data.Navigation[] source)
         {
-            // There is no null check, so a null array throws NullReferenceException.
+            // A null array is passed through as null.
+            if (source == null)
+                return null;
             var target = new Netserver.Soap.Services80.List.Navigation[source.Length];
             for (var i = 0; i < source.Length; i++) 
                 target[i] = source[i].ToServices80();
@@ -31,7 +33,9 @@ namespace PocketNetserver.Converters.Services80.List
 
         public static ZenreTix.Data.Navigation[] FromServices80(this Netserver.Soap.Services80.List.Navigation[] source)
         {
-            // Element-wise numeric cast with order and length kept. A null array throws.
+            // Element-wise numeric cast with order and length kept. A null array returns null.
+            if (source == null)
+                return null;
             var target = new ZenreTix.Data.Navigation[source.Length];
             for (var i = 0; i < source.Length; i++) 
                 target[i] = source[i].FromServices80();
