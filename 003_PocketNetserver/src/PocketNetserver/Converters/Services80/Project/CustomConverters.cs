@@ -38,9 +38,9 @@ namespace PocketNetserver.Converters.Services80.Project
         if ( syronex.pocket.client.LoginManager.Instance.CurrentNetserverBuild != null &&
              syronex.pocket.client.ClientHelper.IsFirstVersionLargerThanSecond( "8.0.5795", syronex.pocket.client.LoginManager.Instance.CurrentNetserverBuild ) )
         {
-          // Grants select, insert and delete so the client does not treat the record as read-only;
-          // any update bit is not included.
-          target.TableRight = new ZenreTix.CRM.Security.TableRight( ZenreTix.Data.ETableRight.Select | ZenreTix.Data.ETableRight.Insert | ZenreTix.Data.ETableRight.Delete );
+          // Grants select, update, insert and delete so the client does not treat the record as
+          // read-only.
+          target.TableRight = new ZenreTix.CRM.Security.TableRight( ZenreTix.Data.ETableRight.Select | ZenreTix.Data.ETableRight.Update | ZenreTix.Data.ETableRight.Insert | ZenreTix.Data.ETableRight.Delete );
         }
       }
     }

@@ -32,7 +32,7 @@ namespace PocketNetserver.Converters.Services82.Project
                 // The default only applies when the current build is known and "8.0.5795" compares
                 // larger than it; otherwise a zero mask is kept.
                 if (LoginManager.Instance.CurrentNetserverBuild != null && ClientHelper.IsFirstVersionLargerThanSecond("8.0.5795", LoginManager.Instance.CurrentNetserverBuild))
-                    target.TableRight = new TableRight(ZenreTix.Data.ETableRight.Select | ZenreTix.Data.ETableRight.Insert | ZenreTix.Data.ETableRight.Delete); 
+                    target.TableRight = new TableRight(ZenreTix.Data.ETableRight.Select | ZenreTix.Data.ETableRight.Update | ZenreTix.Data.ETableRight.Insert | ZenreTix.Data.ETableRight.Delete); 
             }
         }
 
