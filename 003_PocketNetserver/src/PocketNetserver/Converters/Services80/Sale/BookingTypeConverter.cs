@@ -22,7 +22,7 @@ namespace PocketNetserver.Converters.Services80.Sale
         }
 
         /// <summary>
-        /// The array overloads have no null check, so a null array throws NullReferenceException
+        /// The ToServices80 array overload has no null check, so a null array throws NullReferenceException
         /// instead of returning null.
         /// </summary>
         public static Netserver.Soap.Services80.Sale.BookingType[] ToServices80(this ZenreTix.Data.BookingType[] source)
@@ -37,6 +37,8 @@ namespace PocketNetserver.Converters.Services80.Sale
 
         public static ZenreTix.Data.BookingType[] FromServices80(this Netserver.Soap.Services80.Sale.BookingType[] source)
         {
+            if (source == null)
+                return null;
             ZenreTix.Data.BookingType[] target = new ZenreTix.Data.BookingType[source.Length];
             for(int i=0; i<source.Length ; i++)
             {
