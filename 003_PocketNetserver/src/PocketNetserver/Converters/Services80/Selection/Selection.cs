@@ -325,6 +325,9 @@ namespace PocketNetserver.Converters.Services80.Selection
         /// </summary>
         public static Netserver.Soap.Services80.Selection.ActivityStatus[] ToServices80(this ZenreTix.Data.ActivityStatus[] source)
         {
+            if (source == null)
+                return null;
+
             Netserver.Soap.Services80.Selection.ActivityStatus[] destination = new Netserver.Soap.Services80.Selection.ActivityStatus[source.Length];
             for (int i = 0; i < source.Length; i++)
             {
@@ -339,6 +342,9 @@ namespace PocketNetserver.Converters.Services80.Selection
         /// </summary>
         public static ZenreTix.Data.ActivityStatus[] FromServices80(this Netserver.Soap.Services80.Selection.ActivityStatus[] source)
         {
+            if (source == null)
+                return null;
+
             ZenreTix.Data.ActivityStatus[] destination = new ZenreTix.Data.ActivityStatus[source.Length];
             for (int i = 0; i < source.Length; i++)
             {
