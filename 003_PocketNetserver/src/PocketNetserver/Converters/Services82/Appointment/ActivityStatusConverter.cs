@@ -35,6 +35,10 @@ namespace PocketNetserver.Converters.Services82.Appointment
 
         public static ZenreTix.Data.ActivityStatus[] FromServices82(this Netserver.Soap.Services82.Appointment.ActivityStatus[] source)
         {
+            if (source == null)
+            {
+                return null;
+            }
             var returnthis = new ZenreTix.Data.ActivityStatus[source.Length];
             for (var i = 0; i < source.Length; i++)
             {
