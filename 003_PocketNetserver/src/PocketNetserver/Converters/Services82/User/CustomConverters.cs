@@ -179,11 +179,11 @@ namespace PocketNetserver.Converters.Services82.User {
         }
 
         public static FieldProperty FromServices82(this Netserver.Soap.Services82.User.FieldProperty source) {
-            // A null FieldType string gets past the null check here, so it must be handled by
-            // Type.GetType.
+            // A null FieldType string gets past the null check here, so it is mapped to a null
+            // type before Type.GetType is called.
             return source == null
                 ? null
-                : new FieldProperty(source.FieldRight.FromServices82(), Type.GetType(source.FieldType), source.FieldLength);
+                : new FieldProperty(source.FieldRight.FromServices82(), source.FieldType != null ? Type.GetType(source.FieldType) : null, source.FieldLength);
         }
 
         public static Netserver.Soap.Services82.User.FieldProperty[] ToServices82(this FieldProperty[] source) {
