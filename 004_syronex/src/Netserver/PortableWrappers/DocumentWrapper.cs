@@ -105,7 +105,8 @@ namespace Netserver.PortableWrappers
             // outputStream untouched. progressListener is not used here.
             return CreateTask(() =>
 			{
-                documentService.GetDocumentStream(documentId)?.CopyTo(outputStream);
+                using (var stream = documentService.GetDocumentStream(documentId))
+                    stream?.CopyTo(outputStream);
             });
         }
         public Task DeleteDocumentEntityAsync(int docId)
