@@ -332,9 +332,9 @@ namespace Netserver.Services.Rest
                 session.Ticket = ticket; 
                 try
                 {
-                  // Retry passes false for retrying and no output stream, so there is at most one
+                  // Retry passes false for retrying, so there is at most one
                   // reauthentication per call.
-                  return await this.Client.ExecuteAndParseResultAsync<T>(NetserverAgentRestURL, this.GetType().Name, method, service, acceptEncoding, content, false, useCompression, broadcastProgress, onlyReturnHeaders);
+                  return await this.Client.ExecuteAndParseResultAsync<T>(NetserverAgentRestURL, this.GetType().Name, method, service, acceptEncoding, content, false, useCompression, broadcastProgress, onlyReturnHeaders, outputStream);
                 }
                 catch (Exception e)
                 {
