@@ -458,12 +458,13 @@ namespace WeldeVel
 					    
                         // client configure received from server
                         string clientConfig;
-                        // A config URI that is not valid makes new Uri throw here, outside the
-                        // try. A handled request ends the handshake without marking the connection
+                        // A config value that is not a valid absolute URI is skipped. A handled
+                        // request ends the handshake without marking the connection
                         // established.
-                        if (properties.TryGetValue(LoginResponse.CLIENT_CONFIGURE, out clientConfig))
+                        Uri uri;
+                        if (properties.TryGetValue(LoginResponse.CLIENT_CONFIGURE, out clientConfig) &&
+                            Uri.TryCreate(clientConfig, UriKind.Absolute, out uri))
                         {
-                            Uri uri = new Uri(clientConfig);
                             var task = Task.Run(() =>
                             {
                                 try
