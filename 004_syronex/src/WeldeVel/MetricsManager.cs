@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Globalization;
 using static WeldeVel.NativeHelper;
 using syronex.pocket.client;
 using WeldeVel.Threading;
@@ -182,6 +183,12 @@ namespace WeldeVel
 							extraprops_dict.Add(tuple.Item1, tuple.Item2);
 						}
 					}
+				}
+
+				foreach (var timing in timings_dict)
+				{
+					if (!extraprops_dict.ContainsKey(timing.Key))
+						extraprops_dict.Add(timing.Key, timing.Value.ToString(CultureInfo.InvariantCulture));
 				}
 
 				// Blocks the caller until the enabled check completes.
