@@ -250,7 +250,7 @@ namespace WeldeVel.UI.Widgets
 				// then re-encoded for HTML.
 				htmlContent += "URL: " + System.Net.WebUtility.HtmlEncode(System.Net.WebUtility.UrlDecode(url)) + "<BR>";
 				htmlContent += "<P><BR><BUTTON onclick=\"parent.location='";
-				htmlContent += url;
+				htmlContent += System.Net.WebUtility.HtmlEncode(url.Replace("\\", "\\\\").Replace("'", "\\'"));
 				htmlContent += "'\">";
 				htmlContent += WeldeVel.Strings.ResourceStrings.SR_TRY_AGAIN;
 				htmlContent += "</BUTTON>";
