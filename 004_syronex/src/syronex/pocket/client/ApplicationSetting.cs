@@ -1477,8 +1477,8 @@ namespace syronex.pocket.client
 		}
 
 		/// <summary>
-		/// A serialize error is logged and the write still happens. The store may then receive a
-		/// partial record, which the next Load will reject at the revision check.
+		/// A serialize error is logged and nothing is written, so the stored record stays as it
+		/// was.
 		/// </summary>
 		public virtual void Save()
 		{
@@ -1495,6 +1495,7 @@ namespace syronex.pocket.client
 			catch (Exception ex)
 			{
 				PocketLogger.LogError($"Error saving application settings: {ex.Message}");
+				return;
 			}
 
 			// Store serialized data
