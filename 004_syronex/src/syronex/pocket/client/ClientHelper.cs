@@ -1975,9 +1975,9 @@ namespace syronex.pocket.client
             int[] versionFirst = GetVersionArrayFromString(firstVersion);
             int[] versionSecond = GetVersionArrayFromString(secondVersion);
 
-            bool firstIsNewer = versionFirst[0] > versionSecond[0] || (versionFirst[0] == versionSecond[0] && versionFirst[1] >= versionSecond[1]);
             bool patchNewer = versionFirst[2] > versionSecond[2];
-            return firstIsNewer && patchNewer;
+            bool firstIsNewer = versionFirst[0] > versionSecond[0] || (versionFirst[0] == versionSecond[0] && versionFirst[1] > versionSecond[1]) || (versionFirst[0] == versionSecond[0] && versionFirst[1] == versionSecond[1] && patchNewer);
+            return firstIsNewer;
         }
 
         public static int[] GetVersionArrayFromString(string version)
