@@ -100,8 +100,7 @@ namespace syronex.pocket.common.services
             // reading.
             appointmentIds = readIntArray(input, length);
 
-            // The count is kept in numAssociateIds so serialize can reuse it if associateIds is
-            // later cleared.
+            // The count is kept in numAssociateIds; serialize recomputes it from associateIds.
             numAssociateIds = input.readInt();
             associateIds = readIntArray(input, numAssociateIds);
 
@@ -158,11 +157,9 @@ namespace syronex.pocket.common.services
             for (int i = 0; i < length; i++)
                 output.writeInt(appointmentIds[i]);
 
-            // When associateIds is null, the previous numAssociateIds is written. After a
-            // deserialize that read a count it was set from, that count matches the array's
-            // length.
-            if (associateIds != null)
-                numAssociateIds = associateIds.Length;
+            // When associateIds is null, a zero count is written, so the reader gets an empty
+            // array.
+            numAssociateIds = associateIds != null ? associateIds.Length : 0;
             output.writeInt(numAssociateIds);
             for (int i = 0; i < numAssociateIds; i++)
                 output.writeInt(associateIds[i]);

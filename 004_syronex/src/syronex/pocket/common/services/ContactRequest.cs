@@ -42,8 +42,8 @@ namespace syronex.pocket.common.services
 
             this.updatedDate = input.readLong();
             this.countryId = input.readInt();
-            // numContactIds is kept so serialize can write it again. A count of zero leaves
-            // contactIds unchanged, possibly null.
+            // A count of zero leaves contactIds unchanged, possibly null; serialize recomputes
+            // the count from contactIds.
             this.numContactIds = input.readInt();
             if (numContactIds > 0)
             {
@@ -78,10 +78,8 @@ namespace syronex.pocket.common.services
             output.writeLong(this.updatedDate);
             output.writeInt(this.countryId);
 
-            // A null contactIds array keeps the previous count. That count must be zero, or the
-            // loop below throws on the null array.
-            if (contactIds != null)
-                numContactIds = contactIds.Length;
+            // A null contactIds array writes a zero count.
+            numContactIds = contactIds != null ? contactIds.Length : 0;
 
             output.writeInt(this.numContactIds);
 
