@@ -435,9 +435,9 @@ namespace syronex.pocket.common.services
 				case ACTIVITY_FILTER:
 					ActivityFilterSerializer.serialize((ActivityFilter) obj, output);
 					break;
-				// FIELDRIGHT is written with the table-right serializer, not a field-right one.
+				// FIELDRIGHT is written with the field-right serializer, matching the reader.
 				case FIELDRIGHT:
-					TableRightSerializer.serialize((TableRight) obj, output);
+					FieldRightSerializer.serialize((FieldRight) obj, output);
 					break;
 				case APPOINTMENT_ENTITY:
 					AppointmentEntitySerializer.serialize((AppointmentEntity) obj, output);
