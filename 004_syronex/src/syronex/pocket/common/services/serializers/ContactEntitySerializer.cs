@@ -29,11 +29,11 @@ namespace syronex.pocket.common.services.serializers
 				{
 					foreach (LocalizedField fld in fields) 
 					{
-						// PostalCity is kept only as a fallback; a StreetCity later in the same
+						// PostalCity is kept only as a fallback; a non-empty StreetCity later in the same
 						// row overrides it.
 						if (fld.Name == "PostalCity")
 							city = fld.Value;
-						else if (fld.Name == "StreetCity") 
+						else if (fld.Name == "StreetCity" && !string.IsNullOrEmpty(fld.Value)) 
 						{
 							city = fld.Value;
 							// StreetCity ends the row at once, so it takes priority over any
