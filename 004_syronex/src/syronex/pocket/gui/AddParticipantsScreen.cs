@@ -696,9 +696,9 @@ namespace syronex.pocket.gui
                     // so they are kept even though no ParticipantInfo lists them.
                     if (participant.Seen == "NEW") continue;
                     // A participant matches an entry by associate id when that id is non-zero,
-                    // otherwise by person id, so resources and external persons with associate id
-                    // 0 are matched on person id alone.
-                    var pi = infos.FirstOrDefault(i => (i.AssociateId != 0 && i.AssociateId == participant.AssociateId) || i.PersonId == participant.PersonId);
+                    // or by its person id when that is non-zero, so external persons with
+                    // associate id 0 are matched on person id alone and resources on associate id.
+                    var pi = infos.FirstOrDefault(i => (i.AssociateId != 0 && i.AssociateId == participant.AssociateId) || (participant.PersonId != 0 && i.PersonId == participant.PersonId));
                     if (pi == null)
                     {
                         // Every row with the same associate, person and contact ids is removed, so
