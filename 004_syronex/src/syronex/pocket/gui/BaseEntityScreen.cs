@@ -550,6 +550,12 @@ namespace syronex.pocket.gui
             {
                 getCurrentTransitionPage();
 
+                // Bail if no collapsable header
+                if (_collapsableHeader == null)
+                {
+                    return;
+                }
+
                 // Snap rule: an open header dragged more than a quarter of the way closes fully,
                 // and a collapsed header opened past a quarter (percentage at or below 0.75) opens
                 // fully. Anything else returns to its previous state.
