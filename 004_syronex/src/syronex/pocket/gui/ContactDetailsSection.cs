@@ -93,8 +93,8 @@ namespace syronex.pocket.gui
         }
 
         /// <summary>
-        /// Copies widget values back onto the entity. Number1, Number2, OrgNr and Associate are
-        /// always overwritten. Business, Category and Country change only when a selection exists.
+        /// Copies widget values back onto the entity. Number1, Number2 and OrgNr are always
+        /// overwritten. Business, Category, Associate and Country change only when a selection exists.
         /// </summary>
         public void SetValuesToEntity(ContactEntity entity)
         {
@@ -130,10 +130,13 @@ namespace syronex.pocket.gui
                 WeldeVel.Utils.PocketLogger.LogInfo("Unable to update Category field. NS < Services85?");
             }
 
-            // Unlike Business, Category and Country there is no null check here: GetAssociate
-            // dereferences the item, so a missing Associate selection throws rather than keeping
-            // the old value.
-            entity.Associate = GetAssociate(GetFieldWidgetMDOValue("Associate"));
+            // As with Business, Category and Country, a missing Associate selection keeps the old
+            // value, since GetAssociate dereferences the item.
+            obj = GetFieldWidgetMDOValue("Associate");
+            if((object)obj != null)
+            {
+                entity.Associate = GetAssociate(obj);
+            }
             entity.OrgNr = GetFieldWidgetString("OrgNr");
 
             // An empty Country selection leaves entity.Country unchanged, and nothing is logged.
