@@ -288,8 +288,11 @@ namespace syronex.pocket.gui
             ProjectEntity entity = _projectModel.getProjectEntity();
             // Mandatory flags from the custom-field info are applied before validation, so
             // validateWidgets can check them.
-            UserDefinedFieldHelper.SetMandatoryRightsOnUdefFields (entity.FieldProperties,
-                userDefinedFieldHelper.getUserDefinedFieldInfo (false));
+            if (entity != null)
+            {
+                UserDefinedFieldHelper.SetMandatoryRightsOnUdefFields (entity.FieldProperties,
+                    userDefinedFieldHelper.getUserDefinedFieldInfo (false));
+            }
 			
             if (entity != null && validateWidgets(entity.FieldProperties))
             {
