@@ -340,7 +340,7 @@ namespace syronex.pocket.gui
             {
                 var textPrefix = GetTodayDateInfoText();
 
-                if (!oldText.Trim().StartsWith(textPrefix.Trim(), StringComparison.OrdinalIgnoreCase))
+                if (!(oldText ?? string.Empty).Trim().StartsWith(textPrefix.Trim(), StringComparison.OrdinalIgnoreCase))
                 {
                     text = textPrefix + oldText;
                 }
