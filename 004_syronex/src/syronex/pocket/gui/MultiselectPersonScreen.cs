@@ -275,13 +275,12 @@ namespace syronex.pocket.gui
 					_companyScreen = new addressbook.CompanyPersonScreen(this);
 					// If there is no current contact, or its id is 0, the company tab opens on the
 					// company of the current person.
-					if (CurrentContact?.ContactId != 0)
+					if (CurrentContact != null && CurrentContact.ContactId != 0)
 					{
-						// A null CurrentContact also passes the != 0 test here and is assigned as
-						// is.
+						// Only a current contact with a nonzero id is assigned here.
 						_companyScreen.CurrentContact = CurrentContact;
 					}
-					else if (CurrentPerson?.ContactId != 0)
+					else if (CurrentPerson != null && CurrentPerson.ContactId != 0)
 					{
 						_companyScreen.CurrentContact = new Contact
 						{
@@ -496,7 +495,7 @@ namespace syronex.pocket.gui
 				if (person != null)
 				{
 					// Single Select Single People mode
-					if (CurrentPerson?.PersonId == person.PersonId)
+					if (CurrentPerson?.PersonId == person.PersonId && (person.PersonId != 0 || CurrentPerson.AssociateId == person.AssociateId))
 					{ 
 						CurrentPerson = null;
 						CurrentContact = null;
