@@ -347,6 +347,7 @@ namespace syronex.pocket.gui
                         // is owned elsewhere; callers must not reuse it afterwards.
                         item.destroy();
                         content = newContent;
+                        this.content = newContent;
 
                         break;
                     }
