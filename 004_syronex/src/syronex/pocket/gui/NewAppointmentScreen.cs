@@ -496,7 +496,7 @@ namespace syronex.pocket.gui
 
 				if (IsCompleted != null)
 				{
-					entity.Completed = ActivityStatus.Completed;
+					entity.Completed = IsCompleted.Value ? ActivityStatus.Completed : ActivityStatus.NotStarted;
 					IsCompleted = null;
 				}
 
@@ -1128,9 +1128,9 @@ namespace syronex.pocket.gui
 			{
 				Logic previousLogic = ClientHelper.Instance.getPreviousLogic();
 				IEnumerable<AppointmentModel> datamodels = previousLogic?.getDataModels()?.Where(model => model is AppointmentModel)?.Select(model => model as AppointmentModel);
-				// First() throws if the previous logic has no AppointmentModel, because the ?.
-				// only guards against a null sequence, not an empty one.
-				AppointmentModel appointmentModelOfPreviousLogic = datamodels?.First();
+				// FirstOrDefault() gives null if the previous logic has no AppointmentModel, and
+				// this screen's own model is used instead.
+				AppointmentModel appointmentModelOfPreviousLogic = datamodels?.FirstOrDefault();
 				if (appointmentModelOfPreviousLogic != null)
 				{
 					appointmentModelOfPreviousLogic.cleanUpBookingDeleted(appointmentModel.AppointmentEntity.AppointmentId);
