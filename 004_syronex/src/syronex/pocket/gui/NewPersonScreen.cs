@@ -237,12 +237,9 @@ namespace syronex.pocket.gui
 				}
 
 				// Each field prefers the loaded entity over the carrier. ContactId and ContactName
-				// are reassigned from the loaded entity's contact, giving 0 and null whenever no
-				// entity is loaded.
+				// come from the contact chosen above and stay 0 and null when there is none.
 				person.PersonId = loadedPerson?.PersonId ?? Person.PersonId;
 				person.FullName = loadedPerson?.FullName ?? Person.FullName;
-				person.ContactId = loadedPerson?.Contact?.ContactId ?? 0;
-				person.ContactName = loadedPerson?.Contact?.Name;
                 var appointmentScreen = AppointmentLogic.createNewAppointmentForPerson(this, person, TaskType.Appointment);
 				if (appointmentScreen != null)
 				{
