@@ -1085,7 +1085,10 @@ namespace syronex.pocket.gui
                 {
                     Entity = _projectModel.ProjectEntity;
                 }
-                UpdateSection(_statusSection, true);
+                if (_statusSection != null)
+                {
+                    UpdateSection(_statusSection, true);
+                }
             }
             else if (model == _projectModel && updateType == ModelResponse.SAVE_PROJECT && id == Carrier.ProjectId)
             {
