@@ -203,7 +203,8 @@ namespace syronex.pocket.gui
             {
                 // Removal is keyed by project id and the member's PersonId, not by
                 // _projectMemberId.
-                _projectModel.removeProjectMember(this._projectId, _projectModel.getProjectMemberEntity().getPerson().PersonId);
+                var memberPerson = _projectModel.getProjectMemberEntity().getPerson();
+                _projectModel.removeProjectMember(this._projectId, memberPerson != null ? memberPerson.PersonId : 0);
                 return true;
             }
 
