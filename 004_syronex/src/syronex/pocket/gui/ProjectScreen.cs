@@ -429,7 +429,7 @@ namespace syronex.pocket.gui
 
                 // The responsible person's screen does not open when the user has the hide-company
                 // function right.
-                if (project != null && !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight("hide-company"))
+                if (project != null && project.Associate != null && !UserModel.getInstance().CurrentUser.SoPrincipal.HasFunctionRight("hide-company"))
                 {
                     PersonHelper.CreatePersonScreen(null, new Person() { PersonId = project.Associate.PersonId, FullName = project.Associate.FullName }, 0).show(this);
                 }
@@ -1211,7 +1211,7 @@ namespace syronex.pocket.gui
                 {
                     NativeHelper.NativeHook.sendSMS(message, new SMSListener());
                 }
-                else if (persons.Any(person => person.PersonId == currentUserPersonId))
+                else if (persons != null && persons.Any(person => person != null && person.PersonId == currentUserPersonId))
                 {
                     _helper.showMessageBox(this, Properties.WARNING, ResourceStrings.SR_SMS_SEND_TO_ALL_NO_PERSONS_EXCEPT_CURRENTUSER, 2);
                 }
