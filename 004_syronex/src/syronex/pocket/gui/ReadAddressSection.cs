@@ -24,8 +24,8 @@ namespace syronex.pocket.gui
         private const string PrivateAddress = "privateaddress";
 
         /// <summary>
-        /// Last country name seen; appended when a tapped address is shown on the map. It is never
-        /// cleared, so an entity without a country keeps the previous one.
+        /// Country name of the entity last shown; appended when a tapped address is shown on the
+        /// map. An entity without a country clears it.
         /// </summary>
         private string _country;
 
@@ -100,6 +100,10 @@ namespace syronex.pocket.gui
             {
                 _country = entity.Country.Name;
             }
+            else
+            {
+                _country = null;
+            }
 
             // True only if at least one address field got a non-empty value, so the caller can
             // tell whether anything was shown.
@@ -140,6 +144,10 @@ namespace syronex.pocket.gui
             if (entity?.Country != null)
             {
                 _country = entity.Country.Name;
+            }
+            else
+            {
+                _country = null;
             }
 
             return hadAnyValues;
