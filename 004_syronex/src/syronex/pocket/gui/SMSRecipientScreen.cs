@@ -193,7 +193,7 @@ namespace syronex.pocket.gui
 
 						if (value == null || value.Length == 0) {
 							// delete
-							RemoveItem (personId);
+							entity.RemovePersonRecipient (personId);
 						} else {
 							recipient.Address = value;
 						}
@@ -217,7 +217,7 @@ namespace syronex.pocket.gui
 
 						if (value == null || value.Length == 0) {
 							// delete
-							RemoveItem (contactId);
+							entity.RemoveContactRecipient (contactId);
 						} else {
 							recipient.Address = value;
 						}
