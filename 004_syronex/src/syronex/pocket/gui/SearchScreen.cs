@@ -58,7 +58,7 @@ namespace syronex.pocket.gui
             // Reapplied after base.createPage, which may have reset these from the base screen's
             // own state.
             EnableToggleFavorites = EnableRowActions;
-            EnableTaskElements = EnableTaskElements;
+            EnableTaskElements = EnableRowActions;
 
             setSelectionListener(this);
 
