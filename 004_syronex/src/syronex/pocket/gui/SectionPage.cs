@@ -341,14 +341,17 @@ namespace syronex.pocket.gui
                         }
                         else
                         {
-                            PocketLogger.LogInfo("Unknown widget type: " + widget.GetType().Name + " - " + widget.name);
+                            PocketLogger.LogInfo("Unknown widget type: " + widget?.GetType().Name + " - " + widget?.name);
                         }
                     }
                     else
                     {
                         PocketLogger.LogInfo("Not allowed to read field: " + fieldInfo.Name);
                         // Fields the user may not read are hidden, not just disabled.
-                        widget.IsVisible = false;
+                        if (widget != null)
+                        {
+                            widget.IsVisible = false;
+                        }
                     }
 
                     // Runs for every field that has a property, both readable and hidden.
