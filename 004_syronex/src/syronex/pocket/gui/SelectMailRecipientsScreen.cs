@@ -129,6 +129,10 @@ namespace syronex.pocket.gui
 				// The type changes even when the index is out of range and the row is not
 				// reinserted.
 				recipient.Type = GetTypeFromGroup(newGroupType);
+				// Put the flat list in the displayed order (To, Cc, Bcc) so the index matches.
+				var ordered = _recipients.OrderBy (r => r.Type == RecipientType.To ? 0 : r.Type == RecipientType.Cc ? 1 : 2).ToList ();
+				_recipients.Clear ();
+				_recipients.AddRange (ordered);
 				int index = newIndex - newGroupType;
 				if (index >= 0 && index < _recipients.Count) {
 					_recipients.Remove (recipient);
