@@ -295,11 +295,16 @@ namespace syronex.pocket.gui.dashboard
             }
 
             //String replace normal parameters like {someoption}
-            string jsonString = ReplaceOptionParameters(newConfig.ToString(), options);
-            // Replacing placeholders in the serialized text and parsing it again means an option
-            // value containing quotes or braces can change the JSON structure or make the parse
-            // fail.
-            newConfig = JToken.Parse(jsonString);
+            // Placeholders are replaced inside each string value of the config, so option values
+            // are stored as plain text and cannot change the JSON structure.
+            var stringValues = (newConfig as JContainer)?.Descendants().OfType<JValue>().Where(v => v.Type == JTokenType.String).ToList();
+            if (stringValues != null)
+            {
+                foreach (var stringValue in stringValues)
+                {
+                    stringValue.Value = ReplaceOptionParameters(stringValue.Value<string>(), options);
+                }
+            }
 
             return newConfig;
         }
