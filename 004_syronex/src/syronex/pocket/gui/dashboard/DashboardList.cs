@@ -65,8 +65,8 @@ namespace syronex.pocket.gui.dashboard
                 foreach (TileData queryData in data)
                 {
                     // Rank field names are matched to queries by position, so the n-th query uses
-                    // the n-th name; a list with fewer names than queries makes ElementAt throw.
-                    String rankFieldName = rankFieldNames != null ? rankFieldNames.ElementAt(queryCount) : null;
+                    // the n-th name; queries beyond the end of the list get no rank name.
+                    String rankFieldName = rankFieldNames != null ? rankFieldNames.ElementAtOrDefault(queryCount) : null;
 
                     if (queryData.Result != null && queryData.Result.Rows != null)
                     {
@@ -213,8 +213,8 @@ namespace syronex.pocket.gui.dashboard
                 return;
 
             var imageIds = new List<int>();
+            var personImageIds = new List<int>();
             ThreeLinerContent[] _threelinerContent = _threeliner.getContent();
-            bool userImages = false;
 
             foreach (ThreeLinerContent c in _threelinerContent)
             {
@@ -231,7 +231,10 @@ namespace syronex.pocket.gui.dashboard
 
                         if (image == null)
                         {
-                            imageIds.Add(content.ImageId);
+                            if (content.IsPerson)
+                                personImageIds.Add(content.ImageId);
+                            else
+                                imageIds.Add(content.ImageId);
                             // The placeholder is created once and its kind depends on the first
                             // missing row, so one placeholder is shared by both person and product
                             // rows.
@@ -255,19 +258,15 @@ namespace syronex.pocket.gui.dashboard
                         if (invalidate)
                             content.InvalidateSelf(true);
                     }
-
-                    // Takes the value from the last content row, so one fetch call covers every
-                    // missing id, either all as person images or all as product images.
-                    userImages = content.IsPerson;
                 }
+            }
+            if (personImageIds.Count > 0)
+            {
+                _model.GetPersonImages(personImageIds.ToArray());
             }
             if (imageIds.Count > 0)
             {
-                if (userImages)
-                    _model.GetPersonImages(imageIds.ToArray());
-                else
-                    _model.GetProductImages(imageIds.ToArray());
-
+                _model.GetProductImages(imageIds.ToArray());
             }
         }
         public override bool ShouldShowFetchingDataAnimation
