@@ -64,7 +64,7 @@ namespace syronex.pocket.gui.dashboard
 			else
 			{
 				// An unknown tile type leaves _tilePage null. Later steps check for null before
-				// using it, but ModelUpdated type 20 calls it without a check.
+				// using it.
 				setStatusText("Chart type not supported: " + _tile.Type, false, false);
 			}
 
@@ -115,7 +115,7 @@ namespace syronex.pocket.gui.dashboard
 					return;
 				}
 
-				_tilePage.UpdateData(_model.TileData);
+				_tilePage?.UpdateData(_model.TileData);
 				if (page != null && isReallyVisible())
 				{
 					page.Update(true);
