@@ -324,9 +324,9 @@ namespace syronex.pocket.gui.diary
 		{
 			if(base.UpdateTaskElements(taskElements))
 			{
-				// Shows only the entry that matches the current view state.
-				taskElements.showElement (Properties.DIARYCHECKLISTSCREEN_WIDGET_VIEWSTATE_ALL, currentViewState == VIEW_ALL_CHECKLIST_ITEMS);
-				taskElements.showElement (Properties.DIARYCHECKLISTSCREEN_WIDGET_VIEWSTATE_SHOWHIDETASKS, currentViewState == SHOW_HIDE_TASKS_CHECKLIST_ITEMS);
+				// Shows only the entry that switches away from the current view state.
+				taskElements.showElement (Properties.DIARYCHECKLISTSCREEN_WIDGET_VIEWSTATE_ALL, currentViewState != VIEW_ALL_CHECKLIST_ITEMS);
+				taskElements.showElement (Properties.DIARYCHECKLISTSCREEN_WIDGET_VIEWSTATE_SHOWHIDETASKS, currentViewState == VIEW_ALL_CHECKLIST_ITEMS);
 				return true;
 			}
 			return false;
