@@ -63,7 +63,7 @@ namespace syronex.pocket.gui.diary
 		{
 			// The offset is one month in milliseconds, based on the length of the month of today's
 			// date, not the displayed month. For example, a 30-day month gives 2,592,000,000.
-			entryOffset = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month) * 24 * 60 * 60 * 1000;
+			entryOffset = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month) * 24L * 60 * 60 * 1000;
 			_screenFeatures.HasScrollDimming = false;
 			_screenFeatures.EnableRefreshOnPull = false;
             addDataModelListener(typeof(AppointmentModel));
