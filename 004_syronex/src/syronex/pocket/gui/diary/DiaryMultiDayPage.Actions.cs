@@ -101,7 +101,7 @@ namespace syronex.pocket.gui.diary
                 _selectedAppointment.SetWidgetState ( 2, true );
 
                 _delayedCreateNewAppointment = true;
-                Task.Delay ( CreateNewAppointmentDelay ).ContinueWith ( ( t ) =>
+                Task.Delay ( CreateNewAppointmentDelay ).ContinueWith ( ( t ) => ThreadHelper.RunOnUIThread ( () =>
                 {
                     if ( _delayedCreateNewAppointment )
                     {
@@ -117,7 +117,7 @@ namespace syronex.pocket.gui.diary
                             PocketLogger.LogException ( ex );
                         }
                     }
-                } );
+                } ) );
                 
                 if ( AppointmentSelectedDelegate != null )
                     AppointmentSelectedDelegate ( null );
