@@ -365,7 +365,7 @@ namespace syronex.pocket.gui.diary
                         // Converts the scroll offset into a fractional column so the box follows
                         // horizontal scrolling.
                         float currentScrollIndex2 = this.dayIndexFocused + offsetX2 / this.columnWidth;
-                        float posOfCurrentDayColumn = leftMarginColumnWidth - 1 - offsetX2 + currentScrollIndex2 * this.columnWidth;
+                        float posOfCurrentDayColumn = x1 + leftMarginColumnWidth - 1 - offsetX2 + currentScrollIndex2 * this.columnWidth;
 
                         pen.StrokeWidth = lineWidth;
                         pen.Color = Theme.Current.PageBorderColor;

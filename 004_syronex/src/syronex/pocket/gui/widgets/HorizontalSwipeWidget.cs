@@ -214,7 +214,7 @@ namespace syronex.pocket.gui.widgets
             // columnIndexFloat adds the scroll offset, counted in columns, to the visible index.
             // Its integer part picks the data column, and x places that column on screen.
             float columnIndexFloat = (visibleColumnIndex + offset / this.columnWidth);
-            float x = this.leftMarginColumnWidth - 1 - offset + columnIndexFloat * this.columnWidth;
+            float x = this.x1 + this.leftMarginColumnWidth - 1 - offset + columnIndexFloat * this.columnWidth;
 
             if (IsColumnIndexToday(visibleColumnIndex))
             {
