@@ -35,12 +35,11 @@ namespace syronex.pocket.gui.feedback
     }
 
 		/// <summary>
-		/// Clicking outside resets the trigger count for the new-appointment feedback type only,
-		/// whatever type this dialog was opened with.
+		/// Clicking outside resets the trigger count for the feedback type this dialog was opened with.
 		/// </summary>
 		protected override void OnClickedOutside()
 	  {
-		  var countKey = FeedbackType.NewAppointmentScreen.ToString() + "FeedbackTriggerCount";
+		  var countKey = _feedbackInfo.Type.ToString() + "FeedbackTriggerCount";
 		  SQLiteCache.Instance.SetCustomValue<int>(countKey, 0);
 		  base.OnClickedOutside();
 	  }
