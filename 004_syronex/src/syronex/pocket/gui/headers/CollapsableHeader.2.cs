@@ -421,18 +421,24 @@ namespace syronex.pocket.gui.headers
             {
                 //IS COLLAPSED
 
-                _topImage.IsVisible = false;
+                if (_topImage != null)
+                {
+                    _topImage.IsVisible = false;
+                }
 
                 if (_favoriteWidget != null)
                 {
                     _favoriteWidget.IsVisible = false;
                 }
 
-                _actionPage.IsVisible = _actionButtons.Count > 0;
-                _actionPage.setLayoutMargin(0, _actionPageMinimumMargin, 0, _actionPageMinimumMargin);
-                _actionPage.NativeUpdateNeeded = true;
+                if (_actionPage != null)
+                {
+                    _actionPage.IsVisible = _actionButtons.Count > 0;
+                    _actionPage.setLayoutMargin(0, _actionPageMinimumMargin, 0, _actionPageMinimumMargin);
+                    _actionPage.NativeUpdateNeeded = true;
+                }
 
-                if (!_actionPage.IsVisible)
+                if (_actionPage == null || !_actionPage.IsVisible)
                 {
                     int spacer = Widgets.BOTTOM_MARGIN;
                     if (_bottomSpacer == null)
@@ -454,8 +460,11 @@ namespace syronex.pocket.gui.headers
                     _bottomSpacer.IsVisible = false;
                 }
 
-                _topImage.setLayoutMargin(0, (int)topMargin, 0, (int)bottomMargin);
-                _topImage.NativeUpdateNeeded = true;
+                if (_topImage != null)
+                {
+                    _topImage.setLayoutMargin(0, (int)topMargin, 0, (int)bottomMargin);
+                    _topImage.NativeUpdateNeeded = true;
+                }
 
                 foreach (SOText w in _collapsableWidgets)
                 {
@@ -467,8 +476,11 @@ namespace syronex.pocket.gui.headers
             else
             {
                 //ENLARGE
-                _topImage.IsVisible = true;
-                if (_resizeTopImageOnCollapse)
+                if (_topImage != null)
+                {
+                    _topImage.IsVisible = true;
+                }
+                if (_resizeTopImageOnCollapse && _topImage != null)
                 {
                     _topImage.WidthDimension.SetFixedSize((int)(_topImageSize.Width - (_topImageSize.Width * percentage)));
                     _topImage.HeightDimension.SetFixedSize((int)(_topImageSize.Height - (_topImageSize.Height * percentage)));
@@ -481,8 +493,11 @@ namespace syronex.pocket.gui.headers
                     topMargin -= (_topImageSize.Height * percentage);
                 }
                 
-                _topImage.setLayoutMargin(0, (int)topMargin, 0, (int)bottomMargin);
-                _topImage.NativeUpdateNeeded = true;
+                if (_topImage != null)
+                {
+                    _topImage.setLayoutMargin(0, (int)topMargin, 0, (int)bottomMargin);
+                    _topImage.NativeUpdateNeeded = true;
+                }
 
                 if (_favoriteWidget != null)
                 {
@@ -491,12 +506,15 @@ namespace syronex.pocket.gui.headers
                     _favoriteWidget.NativeUpdateNeeded = true;
                 }
 
-                _actionPage.IsVisible = _actionButtons.Count > 0;
-                // The action margin never drops below the minimum; with a margin of 2×MARGIN and a
-                // percentage of 0.75 it would be 0.5×MARGIN, so MARGIN is used.
-                float actionPageMargin = Math.Max(_actionPageMinimumMargin, _actionPageMargin - (_actionPageMargin * _collapsePercentage));
-                _actionPage.setLayoutMargin(0, (int)actionPageMargin, 0, (int)actionPageMargin);
-                _actionPage.NativeUpdateNeeded = true;
+                if (_actionPage != null)
+                {
+                    _actionPage.IsVisible = _actionButtons.Count > 0;
+                    // The action margin never drops below the minimum; with a margin of 2×MARGIN and a
+                    // percentage of 0.75 it would be 0.5×MARGIN, so MARGIN is used.
+                    float actionPageMargin = Math.Max(_actionPageMinimumMargin, _actionPageMargin - (_actionPageMargin * _collapsePercentage));
+                    _actionPage.setLayoutMargin(0, (int)actionPageMargin, 0, (int)actionPageMargin);
+                    _actionPage.NativeUpdateNeeded = true;
+                }
 
                 foreach (SOText w in _collapsableWidgets)
                 {
