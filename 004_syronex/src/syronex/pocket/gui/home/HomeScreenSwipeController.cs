@@ -6,6 +6,7 @@ using syronex.pocket.gui.widgets;
 using syronex.pocket.util;
 using WeldeVel;
 using static WeldeVel.NativeHelper;
+using static WeldeVel.Native.NativeHelper;
 using WeldeVel.UI.Layout;
 using WeldeVel.UI.Widgets;
 using WeldeVel.Utils;
@@ -333,7 +334,7 @@ namespace syronex.pocket.gui.home
 				// The 250 ms pause lets the tab change be seen before closing. The close is
 				// skipped if another show began in the meantime.
 				if (hideNavigatorWhenAnimationIsFinished)
-					Task.Delay(250).ContinueWith(_ =>
+					Task.Delay(250).ContinueWith(_ => ThreadHelper.RunOnUIThread(() =>
 					{
 						try
 						{
@@ -342,11 +343,11 @@ namespace syronex.pocket.gui.home
 						}
 						catch (Exception ex)
 						{
-							// The continuation runs off the calling thread, so its exceptions are
+							// The continuation runs after a delay, so its exceptions are
 							// logged here instead of being lost.
 							PocketLogger.LogException(ex);
 						}
-					});
+					}));
 			});
 		}
 
