@@ -229,11 +229,11 @@ namespace syronex.pocket.gui.image
                 }
 
                 // Brings the angle into 0..360. For example, -90 becomes 270 and 450 becomes 90.
-                // Exactly 360 is left as it is and falls into the 180 branch below.
+                // Exactly 360 becomes 0.
                 while (rotation < 0) {
                     rotation += 360;
                 }
-                while (rotation > 360) {
+                while (rotation >= 360) {
                     rotation -= 360;
                 }
 
