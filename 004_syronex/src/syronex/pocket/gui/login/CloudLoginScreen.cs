@@ -216,7 +216,7 @@ namespace syronex.pocket.gui.login
                 "response_type=code" +
     		    "&client_id=" + ClientHelper.WeldeVelOnlineApplicationId +
     		    "&scope=openid" +
-    		    "&nonce=12345678-1234-1234-1234-123456789123" +
+    		    "&nonce=" + Guid.NewGuid().ToString() +
     		    "&redirect_uri=" + WebUtility.UrlEncode(ClientHelper.ConfigureProtocol + ":login/oauth");
         }
 
