@@ -31,7 +31,7 @@ namespace syronex.pocket.gui.login
 		protected SOButton _loginButton;
 		protected WebView _webPanel;
 		/// <summary>
-		/// Ensures the blocking certificate probe in DisplayVerifyURLMessage runs at most once per
+		/// Ensures the background certificate probe in DisplayVerifyURLMessage starts at most once per
 		/// failed confirmation; ConfirmURL clears it before each new failure message.
 		/// </summary>
 		bool _checkedForSSLError = false;
@@ -315,7 +315,7 @@ namespace syronex.pocket.gui.login
 
         /// <summary>
         /// Sets and shows or hides the address hint. When showing it for an https address, it may
-        /// first make a blocking request and replace the hint with a certificate message.
+        /// also start a background request that may later replace the hint with a certificate message.
         /// </summary>
         private void DisplayVerifyURLMessage(bool display, bool invalidate)
         {
@@ -330,14 +330,16 @@ namespace syronex.pocket.gui.login
             {
                 this._checkedForSSLError = true;
 
+                AsyncHelper.RunAsync(async () =>
+                {
                 try
                 {
                     using (var httpclient = NativeHook.CreateHttpConnection())
                     {
                         httpclient.Timeout = TimeSpan.FromSeconds(10);
 
-                        // .Result blocks the calling thread for up to the 10-second timeout.
-                        using (HttpResponseMessage response = httpclient.GetAsync(serverURL).Result)
+                        // The request is awaited so the calling thread is not held during the 10-second timeout.
+                        using (HttpResponseMessage response = await httpclient.GetAsync(serverURL))
                         {
                             PocketLogger.LogDebug("Connection status code: " + response.StatusCode);
                         }
@@ -355,10 +357,18 @@ namespace syronex.pocket.gui.login
                             || ex.Message.Contains("TLS")
                             || ex.Message.Contains("Certificate"))
                         {
-                            verifyURLMessage = "Please verify the SSL/TLS certificate";
+                            WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThread(() =>
+                            {
+                                this.enterCorrectServerURLTextWidget.Text = "Please verify the SSL/TLS certificate";
+                                if (invalidate)
+                                {
+                                    invalidateLayout();
+                                }
+                            });
                         }
                     }
                 }
+                });
             }
 
             this.enterCorrectServerURLTextWidget.Text = verifyURLMessage;
