@@ -74,6 +74,7 @@ namespace syronex.pocket.gui.mail
             {
                 var content = ThreeLinerGenerator.getContentFromMailAttachments(attachments);
                 attachmentList.setContent(content);
+                attachmentList.IsVisible = true;
                 hideStatusText();
                 attachmentList.setWidgetState(WidgetState.Visible);
             }
