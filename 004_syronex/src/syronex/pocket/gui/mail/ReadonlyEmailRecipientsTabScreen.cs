@@ -76,6 +76,7 @@ namespace syronex.pocket.gui.mail
             var content = ThreeLinerGenerator.getContentFromReadOnlyEmailRecipients(EMailEntity.From, EMailEntity.To, EMailEntity.Cc, EMailEntity.Bcc);
             if (content != null && content.Length > 0)
             {
+                recipientsList.IsVisible = true;
                 recipientsList.setContent(content);
                 hideStatusText();
                 recipientsList.setWidgetState(WidgetState.Visible);
