@@ -143,9 +143,12 @@ namespace syronex.pocket.gui.project
 				_favouritesModel.removeProject((ZenreTix.CRM.Services.Project)content.SourceObject);
 				_favoriteList.removeRow(content);
 				updateAllTaskElements(true);
-				// Status text is set even if other rows remain; setting it here is assumed to
-				// leave the remaining rows in place.
-				setStatusText(ResourceStrings.SR_FAVORITES_NONE, false, false);
+				// Status text is set only when no rows remain.
+				var remaining = _favoriteList.getContent();
+				if (remaining == null || remaining.Length == 0)
+				{
+					setStatusText(ResourceStrings.SR_FAVORITES_NONE, false, false);
+				}
 				SetNumberOfFavourites();
 			}
 		}
