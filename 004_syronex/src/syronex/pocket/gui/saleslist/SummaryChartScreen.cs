@@ -459,8 +459,12 @@ namespace syronex.pocket.gui.saleslist
 			base.refreshData();
 			var selectedSaleOwner = UserModel.getInstance().getSelectedSalesChartOwner();
 
-			// Throws if no owner is selected or the owner has no Type, since refreshData does not
-			// check for null.
+			// Nothing is fetched if no owner is selected or the owner has no Type.
+			if (selectedSaleOwner == null || selectedSaleOwner.Type == null)
+			{
+				return;
+			}
+
 			if (selectedSaleOwner.Type.Equals(MDOListItemHelper.GROUP, StringComparison.OrdinalIgnoreCase) || selectedSaleOwner.Type.Equals(MDOListItemHelper.USER_GROUP, StringComparison.OrdinalIgnoreCase))
 			{
 				int groupId = 0;
