@@ -98,9 +98,12 @@ namespace syronex.pocket.gui.settings
                 signature.setValue(model.getSignature());
                 signature.IsVisible = addSign.IsSelected;
             }
-            // This runs whether or not the template widget was created. It relies on the factory
-            // returning a LabelledText for this field and on the model already holding a template.
-            documentTemplateWidget.setId(model.getDocumentTemplate().getDocumentTemplateItemId());
+            // This runs only when the factory returned a LabelledText for this field and the model
+            // already holds a template.
+            if (documentTemplateWidget != null && model.getDocumentTemplate() != null)
+            {
+                documentTemplateWidget.setId(model.getDocumentTemplate().getDocumentTemplateItemId());
+            }
 
 
             //Label for showing a message if no valid ZenreTix email is found.
