@@ -112,10 +112,14 @@ namespace syronex.pocket.gui.settings
 			clearCacheWidget = Widgets.CreateClickableText(innerPage, clearCacheWidget, leftWidgetMargin,
 				Properties.MAINSETTINGSTABPAGE_WIDGET_CLEAR_CACHE, ResourceStrings.SR_CONFIG_CLEAR_CACHE);
 
+			bool helpTipsIsNew = helpTipsWidget == null;
 			helpTipsWidget = Widgets.CreateClickableText(innerPage, helpTipsWidget, leftWidgetMargin, "helpTips", ResourceStrings.SR_DIDYOUKNOW_SETTINGS_LABEL);
-			// This handler is added on every updatePage call. Whether repeated updates stack up
-			// extra handlers depends on whether CreateClickableText returns the same widget.
-			helpTipsWidget.ClickDelegate += () => new TipsSettingsScreen().show(this);
+			// This handler is added only when the widget is first created, so repeated updates
+			// do not stack up extra handlers.
+			if (helpTipsIsNew)
+			{
+				helpTipsWidget.ClickDelegate += () => new TipsSettingsScreen().show(this);
+			}
 			
 			// The widget is created when the feature toggle is on, but it is only shown in debug
 			// mode. With the toggle on and debug mode off, it exists but stays hidden.
