@@ -361,7 +361,7 @@ namespace syronex.pocket.gui.settings
             }
 
             // central services
-            if (appSetting.CentralServicesURL != centralServicesValue)
+            if (centralServices != null && appSetting.CentralServicesURL != centralServicesValue)
             {
                 appSetting.CentralServicesURL = centralServicesValue;
             }
