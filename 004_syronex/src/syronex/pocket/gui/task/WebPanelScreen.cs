@@ -94,14 +94,14 @@ namespace syronex.pocket.gui.task
                                 domain = to.GetDomainValue();
                             }
                             // With no query, or when GetDomainValue yields nothing, the address
-                            // part is taken up to the first '&', or the whole remainder when there
-                            // is none.
+                            // part is taken up to the first '?' or '&', or the whole remainder when
+                            // there is none.
                             if (String.IsNullOrEmpty(domain))
                             {
-                                int lastIndexOfAmpersand = to.IndexOf('&');
-                                if (lastIndexOfAmpersand != -1)
+                                int endOfAddress = to.IndexOfAny(new[] { '?', '&' });
+                                if (endOfAddress != -1)
                                 {
-                                    domain = to.Substring(0, lastIndexOfAmpersand);
+                                    domain = to.Substring(0, endOfAddress);
                                 }
                                 else
                                 {
