@@ -166,6 +166,14 @@ namespace syronex.pocket.gui.threeliner
         /// </summary>
         private WeldeVel.Image GetExpandCollapseImage(bool pressed)
         {
+            if (_imageCollapse == null)
+                _imageCollapse = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_COLLAPSE_COLORED);
+            if (_imageExpand == null)
+                _imageExpand = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_EXPAND_COLORED);
+            if (_imageCollapseWhite == null)
+                _imageCollapseWhite = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_COLLAPSE_WHITE);
+            if (_imageExpandWhite == null)
+                _imageExpandWhite = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_EXPAND_WHITE);
             if (IsCollapsed)
             {
                 if (!pressed)
