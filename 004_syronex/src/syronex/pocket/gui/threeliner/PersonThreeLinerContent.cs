@@ -205,6 +205,7 @@ namespace syronex.pocket.gui.threeliner
 			}
 
 			bool personExists = false;
+			bool emailPlaced = false;
 			if (StringHelper.isNotEmpty(personName.getText()))
 			{
 				addWidgetToLine(personName, 1);
@@ -218,12 +219,14 @@ namespace syronex.pocket.gui.threeliner
 				if (!personExists)
 				{
 					addWidgetToLine(email, 1);
+					emailPlaced = true;
 				}
 				else
 				{
 					if (visibleLines > 1)
 					{
 						addWidgetToLine(email, 2);
+						emailPlaced = true;
 					}
 				}
 
@@ -271,7 +274,7 @@ namespace syronex.pocket.gui.threeliner
 				{
 					addWidgetToLine(phone, 3);
 				}
-				else if (showEmail && StringHelper.isNotEmpty(email.getText()))
+				else if (showEmail && !emailPlaced && StringHelper.isNotEmpty(email.getText()))
 				{
 					addWidgetToLine(email, 3);
 				}
