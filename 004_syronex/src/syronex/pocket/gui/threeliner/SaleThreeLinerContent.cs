@@ -91,6 +91,8 @@ namespace syronex.pocket.gui.threeliner
             if (visibleLines == 1)
             {
                 addWidgetToLine(title, 1);
+                if (icon != null)
+                    addRightTopIcon(icon);
                 return;
             }
 
