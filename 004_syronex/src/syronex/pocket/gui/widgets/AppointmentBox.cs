@@ -727,7 +727,7 @@ namespace syronex.pocket.gui.widgets
 
 		protected WeldeVel.Color GetTextColorDark(short colorIndex)
 		{
-			if (AppointmentBox.textDarkColors.Length > (int)colorIndex)
+			if (colorIndex >= 0 && AppointmentBox.textDarkColors.Length > (int)colorIndex)
 			{
 				return AppointmentBox.textDarkColors[(int)colorIndex];
 			}
@@ -741,7 +741,7 @@ namespace syronex.pocket.gui.widgets
 
 		protected WeldeVel.Color GetTextColorLight(short colorIndex)
 		{
-			if (AppointmentBox.textLightColors.Length > (int)colorIndex)
+			if (colorIndex >= 0 && AppointmentBox.textLightColors.Length > (int)colorIndex)
 			{
 				return AppointmentBox.textLightColors[(int)colorIndex];
 			}
