@@ -175,7 +175,7 @@ namespace syronex.pocket.gui.widgets
             if (paintArea != null)
             {
                 pen.setColor(backgroundColor);
-                pen.filledBox(paintArea.getX1(), paintArea.getY1(), paintArea.getX2(), paintArea.getY2());
+                pen.filledBox(paintArea.getX1(), yPos + paintArea.getY1(), paintArea.getX2(), yPos + paintArea.getY2());
                 pen.Font = font;
                 pen.setColor(fontColor);
                 int x = 0;
