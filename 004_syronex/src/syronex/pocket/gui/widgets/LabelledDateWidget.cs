@@ -193,8 +193,8 @@ namespace syronex.pocket.gui.widgets
             thisOuter.InvalidateSelf(true);
             if (thisOuter.listener != null)
             {
-                thisOuter.listener.eventActivate(this, thisOuter.getName(), 
-                    LabelledDateWidget.EVENT_DATE_CHANGED);
+                thisOuter.listener.eventActivate(thisOuter, LabelledDateWidget.EVENT_DATE_CHANGED, 
+                    thisOuter.getName());
             }
         }
     }
