@@ -228,8 +228,8 @@ namespace syronex.pocket.gui.widgets
             var clickPos = _releaseClickPosition;
             // Tapping a non-editable field, the new-screen indicator, or anywhere left of the
             // value area skips the focusing step, so the tap goes straight to the click handlers.
-            if (!ValueWidget.Editable || (clickPos != null && newScreenIndicator != null &&
-                                          ((clickPos.X > newScreenIndicator.x1 && clickPos.X < newScreenIndicator.x2)
+            if (!ValueWidget.Editable || (clickPos != null &&
+                                          ((newScreenIndicator != null && clickPos.X > newScreenIndicator.x1 && clickPos.X < newScreenIndicator.x2)
                                            || clickPos.X < ValueWidget.x1)))
             {
                 FirstClickEventHandled = true;
