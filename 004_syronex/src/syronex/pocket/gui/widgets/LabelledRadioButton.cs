@@ -158,7 +158,7 @@ namespace syronex.pocket.gui.widgets
 				}
 				else
 				{
-					last = getX1() + label.getWidth() + Widgets.LEFT_TEXT_MARGIN;
+					last = label.getWidth() + Widgets.LEFT_TEXT_MARGIN;
 				}
 				for (int i = 0; i < elements.Length; i++)
 				{
