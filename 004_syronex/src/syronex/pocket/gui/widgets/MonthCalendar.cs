@@ -42,6 +42,8 @@ namespace syronex.pocket.gui.widgets
             IsAccessibilityElement = true;
             HasCustomRendering = true;
             GridSize = 1f * NativeHook.getScale();
+            _currentDate = currentDate.Date;
+            UpdateRowAndColumnValues();
         }
 
         public DateTime CurrentDate
@@ -240,16 +242,15 @@ namespace syronex.pocket.gui.widgets
             float barWidth = rowHeight * 0.125f;
             float dateXOffset = GridSize / 2f + 5.5f * NativeHook.getScale();
             float dateYOffset = GridSize / 2f + 1.05f * NativeHook.getScale();
-            for (int column = 0; column < ColumnCount; column++)
+            for (int column = 0; column < 7; column++)
             {
-                yPosition = 0;
+                yPosition = ShowDayNames ? rowHeight : 0;
 
-                for (int row = 0; row < RowCount; row++)
+                for (int row = 0; row < 6; row++)
                 {
-                    // Cells are read row-major with ColumnCount as the stride, but only 42 exist;
-                    // when week numbers or day names add a column or row, the index runs past the
-                    // list and GetCell returns null for the missing cells.
-                    var dayCell = GetCell(row * ColumnCount + column);
+                    // Cells are read row-major with seven days per row; the week-number column and
+                    // the day-name row are skipped by the starting positions.
+                    var dayCell = GetCell(row * 7 + column);
                     if (dayCell != null)
                     {
                         if (dayCell.BusyPercentage > 0)
@@ -395,12 +396,12 @@ namespace syronex.pocket.gui.widgets
             graphics.StrokeWidth = 0.0f;
             var today = DateTime.Today;
 
-            for (int column = 0; column < ColumnCount; column++)
+            for (int column = 0; column < 7; column++)
             {
-                yStart = 0;
-                for (int row = 0; row < RowCount; row++)
+                yStart = ShowDayNames ? rowHeight : 0;
+                for (int row = 0; row < 6; row++)
                 {
-                    var dayCell = GetCell(row * ColumnCount + column);
+                    var dayCell = GetCell(row * 7 + column);
                     var day = (dayCell == null) ? DateTime.MinValue : (DateTime)dayCell.Date;
                     if (dayCell != null)
                     {
@@ -472,7 +473,7 @@ namespace syronex.pocket.gui.widgets
                 return null;
             }
 
-            return GetCell(row * ColumnCount + column);
+            return GetCell((row - (ShowDayNames ? 1 : 0)) * 7 + column - (ShowWeekNumbers ? 1 : 0));
         }
 
         public override bool PointerReleased(Point position)
