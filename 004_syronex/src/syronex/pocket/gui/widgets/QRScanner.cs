@@ -50,7 +50,7 @@ namespace syronex.pocket.gui.widgets
             {
                 WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThread(() =>
                     {
-                        // A start failure is swallowed, and ErrorHandler is not called from here.
+                        // A start failure is reported through ErrorHandler.
                         try
                         {
                             if (!nativeScanner.StartScanning())
@@ -58,8 +58,13 @@ namespace syronex.pocket.gui.widgets
                                 throw new Exception("Failed to start capture session");
                             }
                         }
-                        catch (Exception)
+                        catch (Exception e)
                         {
+                            var handler = ErrorHandler;
+                            if (handler != null)
+                            {
+                                handler(e.Message);
+                            }
                         }
                     });
             }
