@@ -143,7 +143,8 @@ namespace syronex.pocket.gui.widgets
             headerCloseLabel.Clickable = true;
             headerCloseLabel.ClickDelegate += () =>
             {
-                this.OpeningLogic.LogClickEvent(this, this.name + "_" + headerCloseLabel.name);
+                if (this.OpeningLogic != null)
+                    this.OpeningLogic.LogClickEvent(this, this.name + "_" + headerCloseLabel.name);
                 if (hideAlertOnClick)
                     this.closeAlert();
             };
