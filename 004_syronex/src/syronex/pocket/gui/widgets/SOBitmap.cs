@@ -276,11 +276,11 @@ namespace syronex.pocket.gui.widgets
 
         public void StartAnimation()
         {
-            // Starting on the last index makes the first step wrap around to frame 0. The hash
-            // code makes the event key unique per instance, so StopAnimation removes only this
-            // widget's timer.
+            // Starting on the last index, with no step taken yet, makes the first tick wrap
+            // around to frame 0. The hash code makes the event key unique per instance, so
+            // StopAnimation removes only this widget's timer.
             _lastAnimationIndex = AnimationImages?.Count-1 ?? -1;
-            _lastAnimationStep  = DateTime.Now;
+            _lastAnimationStep  = DateTime.MinValue;
             EventScheduler.Instance.AddEvent("SOBitmapAnimation" + GetHashCode(), AnimationStep, 16);
         }
 
@@ -298,28 +298,27 @@ namespace syronex.pocket.gui.widgets
             {
                 if ((step - _lastAnimationStep).TotalMilliseconds > AnimationTime)
                 {
-                    // Inside the pause window, the frame is cleared once so the static image
-                    // shows. Later ticks in the window do nothing.
+                    // After the last frame, the frame is cleared once so the static image
+                    // shows. Later ticks in the pause window do nothing.
                     if ((step - _lastAnimationStep).TotalMilliseconds < AnimationTime + RepeatTime)
                     {
-                        if (_lastAnimationIndex != -1)
+                        if (_lastAnimationIndex == c - 1)
                         {
                             _lastAnimationIndex = -1;
                             // Time to stop for a while.. (the RepeatTime);
                             UpdateNativeWidget();
                             return ok;
                         }
-                        else
+                        else if (_lastAnimationIndex == -1)
                             return true;
                     }
                 }
                 // Continue animation step..
-                if ((step - _lastAnimationStep).TotalMilliseconds > AnimationTime)
-                {
-                    // The timestamp moves only once a full AnimationTime has passed, so the timing
-                    // is measured from the start of a cycle, not from each tick.
-                    _lastAnimationStep = step;
-                }
+                if ((step - _lastAnimationStep).TotalMilliseconds <= AnimationTime)
+                    return true;
+                // The timestamp moves only once a full AnimationTime has passed, so the timing
+                // is measured from the start of a cycle, not from each tick.
+                _lastAnimationStep = step;
                 _lastAnimationIndex++;
                 if (_lastAnimationIndex >= c)
                     _lastAnimationIndex = 0;
