@@ -108,6 +108,7 @@ namespace syronex.pocket.gui.widgets
         public virtual void setImage(Image image)
 		{
 			this._image = image;
+			this.NativeUpdateNeeded = true;
 		}
 
         public virtual Image Image
