@@ -159,10 +159,10 @@ namespace syronex.pocket.gui.widgets {
                 // buttons in more than one row
                 if (widthHint > 2 && maxButtonWidth > 0f) {
                     // Integer division happens first: widthHint / maxButtonWidth is float
-                    // division, but Math.Floor then drops the fraction. buttonRows itself is not
-                    // rounded. With 5 buttons at width 300 and max button 100, buttonRows = 5 / 3
-                    // ≈ 1.67. The height is then scaled by that fraction.
-                    float buttonRows = (float)Math.Max(1, (double)this.buttons.Count / Math.Floor((double)(widthHint / maxButtonWidth)));
+                    // division, but Math.Floor then drops the fraction, and at least one button
+                    // fits per row. buttonRows is rounded up. With 5 buttons at width 300 and max
+                    // button 100, buttonRows = 5 / 3 rounded up to 2.
+                    float buttonRows = (float)Math.Max(1, Math.Ceiling((double)this.buttons.Count / Math.Max(1, Math.Floor((double)(widthHint / maxButtonWidth)))));
                     // Height is the top margin, plus buttonRows button heights, plus one MARGIN
                     // gap between each pair of rows, plus the bottom margin.
                     float preferredHeight = this.TopMargin + ((((buttonRows * maxButtonHeigth) + ((buttonRows - 1f) * Widgets.MARGIN))) + this.BottomMargin);
