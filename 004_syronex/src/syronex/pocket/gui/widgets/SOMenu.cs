@@ -468,7 +468,7 @@ namespace syronex.pocket.gui.widgets
 
 			// display
 			previousCurrentPage = PageController.getInstance().getPage();
-			page.getPageWrapperView().addSubview(getWrapperView());
+			page?.getPageWrapperView().addSubview(getWrapperView());
 
 			if (animate)
 			{
