@@ -358,10 +358,14 @@ namespace syronex.pocket.gui.widgets
 
 		public override void insertTextAtPosition(string text, int position, bool updateCaretPosition)
 		{
-            // A maxLength of -1 means no limit. The check is on the length before insertion, so a
-            // long paste into a field under the limit can still exceed it.
+            // A maxLength of -1 means no limit. Inserted text beyond the remaining room is cut off,
+            // so the content never exceeds the limit.
             if (maxLength == -1 || _content.Length < maxLength)
             {
+                if (maxLength != -1 && text != null && _content.Length + text.Length > maxLength)
+                {
+                    text = text.Substring(0, maxLength - _content.Length);
+                }
                 base.insertTextAtPosition(text, position, updateCaretPosition);
                 OnTextChanged();
             }
