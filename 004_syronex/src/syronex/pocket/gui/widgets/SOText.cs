@@ -242,7 +242,7 @@ namespace syronex.pocket.gui.widgets
                 if (position < _content.Length)
                 {
                     _content = _content.Remove(position, 1);
-                    if (caretPosition > 0)
+                    if (position < caretPosition)
                     {
                         setCurrentCaretPosition(caretPosition - 1);
                     }
