@@ -99,7 +99,7 @@ namespace syronex.pocket.gui.widgets
 				if (type == "image") {
 					var value = jtoken.Value<string>("value");
 					var culture = CultureInfo.CurrentCulture;
-					while (!culture.IsNeutralCulture) culture = culture.Parent;
+					while (!culture.IsNeutralCulture && !CultureInfo.InvariantCulture.Equals(culture)) culture = culture.Parent;
 					var resourceName = String.Join(".", "WeldeVel.StartupTips.Images", culture.Name.ToLowerInvariant(), value);
 					var thisAssembly = Assembly.Load(new AssemblyName("WeldeVel"));
 					var resourceNames = thisAssembly.GetManifestResourceNames();
