@@ -749,10 +749,11 @@ namespace syronex.pocket.gui.widgets {
             }
             if (ShowImage) {
                 Size imageSize = GetImageSize();
-                width += imageSize.Width;
                 if (RightAlignText) {
+                    width += imageSize.Width;
                     height = Math.Max(height, imageSize.Height);
                 } else {
+                    width = Math.Max(width, imageSize.Width);
                     height += imageSize.Height + (ShowText ? TextMargin : 0);
                 }
             }
