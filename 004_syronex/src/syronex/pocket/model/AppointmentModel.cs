@@ -234,8 +234,8 @@ namespace syronex.pocket.model
 			// The single remaining participant is dropped from the count when they are the
 			// appointment's own associate, so an appointment whose only participant is its owner
 			// counts 0, while two participants still count 2 even if one is the owner.
-			if (participants == 1 && appointmentEntity.Participants.Length == 1 &&  // Participant = 1 and in addition: 
-				appointmentEntity.Participants [0].AssociateId == appointmentEntity.Associate.AssociateId) 
+			if (participants == 1 && appEntity.Participants.Length == 1 && appEntity.Associate != null &&  // Participant = 1 and in addition: 
+				appEntity.Participants [0].AssociateId == appEntity.Associate.AssociateId) 
 			{ 	//Participant is the associatee of the appointment:
 				participants = 0;	
 			}
@@ -560,8 +560,10 @@ namespace syronex.pocket.model
 					break;
 
 				case RequestType.DIARY_CONFLICT:
-					AppointmentEntity.HasConflict = appointmentResponse.HasConflict;
+					if (AppointmentEntity != null)
+						AppointmentEntity.HasConflict = appointmentResponse.HasConflict;
 					informViews (false, appointmentResponse.getType (), 0, appointmentResponse.IsFromCache);
+					handled = true;
 					break;
 
 				case RequestType.TASKLISTITEM:
