@@ -237,6 +237,8 @@ namespace syronex.pocket.model
                     // We can just tell the server that this person should be added to the list.
                     PersonAgent.AddPersonFavourite(person.PersonId);
 
+                    _contactPersonFavorites = null;
+
                     if (persons == null)
                     {
                         persons = new Person[] { person };
