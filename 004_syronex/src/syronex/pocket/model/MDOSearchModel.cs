@@ -161,7 +161,8 @@ namespace syronex.pocket.model {
 
 		public void GetHistoryList(String name, String additionalInfo) {
 			reset();
-			lastPageReached = false;
+			// The history list is fetched whole, without paging, so no further page is requested.
+			lastPageReached = true;
 			lastRequest.setType(ZmqRequest.TYPE_HISTORYLIST);
 			lastRequest.setCurrentPage(0);
 			lastRequest.setPageSize(this.PageSize);
