@@ -427,18 +427,19 @@ namespace syronex.pocket.model
                         {
                             // The flag is set before the background task starts, so replies
                             // arriving in the meantime skip the renewal branch. The finally block
-                            // clears it on every exit, including the early return and a swallowed
-                            // exception.
+                            // clears it on every exit, including the early return and an exception,
+                            // which is logged and resets the login.
                             IsReAuthenticating = true;
                             Task.Run(() =>
                             {
+                                Logic CurrentLogic = null;
                                 try
                                 {
                                     LoginManager.Instance.ResetSession();
                                     informViewsModelRequestFailed(response);
                                     if (NativeHook.IsNetworkAvailable)
                                     {
-                                        Logic CurrentLogic = ClientHelper.Instance?.GetCurrentLogic();
+                                        CurrentLogic = ClientHelper.Instance?.GetCurrentLogic();
                                         // When there is no current screen, or the login screen is
                                         // already showing, no wait dialog is shown and the login
                                         // is reset directly.
@@ -473,8 +474,11 @@ namespace syronex.pocket.model
                                     }
                                     return;
                                 }
-                                catch (Exception)
+                                catch (Exception e)
                                 {
+                                    PocketLogger.LogError("Error renewing session: " + e.Message);
+                                    CurrentLogic?.setEnableWaitMode(false);
+                                    ResetLogin(responseMessage);
                                 }
                                 finally
                                 {
