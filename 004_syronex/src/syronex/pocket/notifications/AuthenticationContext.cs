@@ -83,7 +83,7 @@ public class AuthenticationContext : IDisposable {
     /// </summary>
     public AuthenticationContext()
     {
-        OnlineLoginUrl = ApplicationSetting.Instance.getLoginPageURL();
+        OnlineLoginUrl = LoginManager.Instance.IsOnline ? ClientHelper.getOnlineLoginURL() : ApplicationSetting.Instance.getLoginPageURL();
         session = new Session();
         session.NetserverUrl = ApplicationSetting.Instance.NetserverURL;
         session.TimeZoneId = ApplicationSetting.Instance.getTimeZoneId();
@@ -114,9 +114,6 @@ public class AuthenticationContext : IDisposable {
                 session.Password = SQLiteCache.Instance.GetPassword();
             }
         } else {
-            // The online login URL is replaced after Setup has already run with the configured
-            // one, so the proxy keeps the earlier URL.
-            OnlineLoginUrl = ClientHelper.getOnlineLoginURL();
             DateTime expires;
             session.RefreshToken = SQLiteCache.Instance.GetRefreshToken(out expires);
             if (String.IsNullOrEmpty(session.RefreshToken)) {
