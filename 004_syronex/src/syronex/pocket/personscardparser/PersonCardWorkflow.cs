@@ -659,9 +659,9 @@ namespace syronex.pocket.personscardparser
                         {
                             throw new Exception(missingFields + Properties.SPACE_STRING + ResourceStrings.SR_ALERT_EMPTY_FIELD);
                         }
-                        if (UserSelectedContact != null)
+                        if (contact != null)
                         {
-                            ParseDelegate.SavePerson(GetPopulatedPersonEntity(new ContactEntity() { ContactId = UserSelectedContact.ContactId, Name = UserSelectedContact.Name }));
+                            ParseDelegate.SavePerson(GetPopulatedPersonEntity(new ContactEntity() { ContactId = contact.ContactId, Name = contact.Name }));
                         }
                         else
                         {
