@@ -32,21 +32,25 @@ namespace syronex.pocket.personscardparser.rules {
 
 			string trimmedValue = Generalise (value);
 
-			// Matching is by lowercase substring, so "UK" also hits words containing "uk"; entry
-			// order decides which name GetValue returns.
+			// Matching is by lowercase whole word or phrase, so "UK" does not hit words containing
+			// "uk"; entry order decides which name GetValue returns.
 			if (!string.IsNullOrEmpty (trimmedValue) && trimmedValue.Length < MaxLength && 
-				knownCountries.Any(country => trimmedValue.Contains(country.ToLower()))){
+				knownCountries.Any(country => ContainsCountry(trimmedValue, country))){
 				// The int.MaxValue weight lets a known country outrank any other rule's score.
 				return CreateFieldMatch (fieldType, scannedIndex, true, int.MaxValue, GetValue(trimmedValue));
 			}
 			return null;
 		}
 
+		private static bool ContainsCountry(string text, string country) {
+			return Regex.IsMatch(text, @"\b" + Regex.Escape(country.ToLower()) + @"\b");
+		}
+
 		public override string GetValue(string value) {
 			string pvalue = Generalise (value);
 
 			foreach (string country in knownCountries) {
-				if (pvalue.Contains (country.ToLower ())) {
+				if (ContainsCountry (pvalue, country)) {
 					return country;
 				}
 			}
