@@ -145,7 +145,7 @@ namespace syronex.pocket.personscardparser.rules {
 				}
 
 				if (score > 0)
-					return CreateFieldMatch (fieldType, scannedIndex, false, (float)((float)score / 10f), GetValue (pvalue));
+					return CreateFieldMatch (fieldType, scannedIndex, false, (float)((float)score / 10f), GetValue (value));
 			}
 			return null;
 		}
