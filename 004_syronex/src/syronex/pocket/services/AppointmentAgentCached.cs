@@ -67,13 +67,18 @@ namespace syronex.pocket.services {
                             appointmentResponse.getType() == ServicesMessageTypes.REMOVE_INVITATION_TASKLIST_RESPONSE) {
                             AppointmentEntity entity = appointmentResponse.getAppointmentEntity();
                             // Removing a task-list invitation marks the participant as
-                            // tasklist-accepted. Both other invitation responses, including
-                            // decline, store the plain accept status.
+                            // tasklist-accepted. A change response stores the plain accept status.
+                            // A decline removes the cached appointment so the next read goes to
+                            // the server.
                             InvitationStatus status = appointmentResponse.getType() == ServicesMessageTypes.REMOVE_INVITATION_TASKLIST_RESPONSE ? InvitationStatus.Hidden : InvitationStatus.Accepted;
                             if (entity != null) {
-                                // Only the current user's participant row is changed. The rest of
-                                // the cached appointment stays as it was.
-                                SQLiteCache.Instance.AppointmentProvider.SetAppointmentParticipantStatus(entity.AppointmentId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, status);
+                                if (appointmentResponse.getType() == ServicesMessageTypes.DECLINE_INVITATION_RESPONSE) {
+                                    SQLiteCache.Instance.AppointmentProvider.DeleteAppointment(entity.AppointmentId);
+                                } else {
+                                    // Only the current user's participant row is changed. The rest of
+                                    // the cached appointment stays as it was.
+                                    SQLiteCache.Instance.AppointmentProvider.SetAppointmentParticipantStatus(entity.AppointmentId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, status);
+                                }
                             }
                         } else if (appointmentResponse.getType() == ServicesMessageTypes.UPDATE_PARTICIPANTS_RESPONSE) {
                             AppointmentEntity entity = appointmentResponse.getAppointmentEntity();
