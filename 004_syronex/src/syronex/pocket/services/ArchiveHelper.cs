@@ -42,7 +42,7 @@ namespace syronex.pocket.services
             if (column.Value == null)
                 return false;
 
-            return column.Value.LinkHint?.Contains(property) == false;
+            return column.Value.LinkHint?.Contains(property) == true;
         }
 
         /// <summary>
