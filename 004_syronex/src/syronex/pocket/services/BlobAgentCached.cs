@@ -214,6 +214,12 @@ namespace syronex.pocket.services
 							}
 						}
 					}
+					else if (blobResponse.getType() == TYPE_SAVE_CONTACT || blobResponse.getType() == TYPE_DELETE_CONTACT)
+					{
+						int contactId = blobResponse.OwnerId;
+						if (contactId != 0)
+							ImageCache.getInstance().deleteImage(ImageCache.CONTACT_IMAGE, contactId);
+					}
 					if (blobResponse.getImages() != null)
 					{
 						// A type that is not in this list leaves this null, and the images in the
@@ -334,6 +340,8 @@ namespace syronex.pocket.services
 					imageCacheType = ImageCache.PROJECT_IMAGE;
 				if (ownerType == BlobOwnerType.ProjectListThumbnail)
 					imageCacheType = ImageCache.PROJECT_LIST_THUMBNAIL;
+				if (ownerType == BlobOwnerType.ContactImage)
+					imageCacheType = ImageCache.CONTACT_IMAGE;
 				// Owner id 0 is skipped, and 0 from FirstOrDefault means every remaining id is
 				// already cached.
 				int uncachedOwnerId = ownerIds.FirstOrDefault(ownerId => ownerId != 0 && !ImageCache.getInstance().isImageCached(imageCacheType,ownerId));
