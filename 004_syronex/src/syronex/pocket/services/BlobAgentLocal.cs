@@ -97,10 +97,12 @@ namespace syronex.pocket.services
                         }
 
                         byte[] buffer = NativeHelper.ImageHelper.GetJpegData(image);
-                        var setStreamtask = BlobWrapper.SetBlobStreamAsync(newBlobEntity.BlobId, buffer).CatchAndLogExceptions();
+                        var setStreamtask = BlobWrapper.SetBlobStreamAsync(newBlobEntity.BlobId, buffer);
+                        setStreamtask.CatchAndLogExceptions();
                         // Each step waits at most _timeout. The error handler gets twice that, so
                         // the whole upload has room for both waits.
-                        setStreamtask.Wait(AgentLocal._timeout);
+                        if (!setStreamtask.Wait(AgentLocal._timeout))
+                            throw new Exception("Timed out writing blob stream for project=" + projectId);
 
                         var changeProjectImageTask = BlobWrapper.ChangeProjectImageAsync(projectId, newBlobEntity.BlobId).CatchAndLogExceptions();
                         changeProjectImageTask.Wait(AgentLocal._timeout);
@@ -439,8 +441,10 @@ namespace syronex.pocket.services
 
                     byte[] buffer = NativeHelper.ImageHelper.GetJpegData(image);
 
-                    var setStreamTask = BlobWrapper.SetBlobStreamAsync(newBlobEntity.BlobId, buffer).CatchAndLogExceptions();
-                    setStreamTask.Wait(AgentLocal._timeout);
+                    var setStreamTask = BlobWrapper.SetBlobStreamAsync(newBlobEntity.BlobId, buffer);
+                    setStreamTask.CatchAndLogExceptions();
+                    if (!setStreamTask.Wait(AgentLocal._timeout))
+                        throw new Exception("Timed out writing blob stream for person id=" + personId);
 
                     var changePersonImageTask = BlobWrapper.ChangePersonImageAsync(personId, newBlobEntity.BlobId).CatchAndLogExceptions();
                     changePersonImageTask.Wait(AgentLocal._timeout);
@@ -495,11 +499,14 @@ namespace syronex.pocket.services
 
                         byte[] buffer = NativeHelper.ImageHelper.GetJpegData(image);
                         var setStreamTask = BlobWrapper.SetBlobStreamAsync(newBlobEntity.BlobId, buffer).CatchAndLogExceptions();
-                        setStreamTask.Wait(AgentLocal._timeout);
+                        if (!setStreamTask.Wait(AgentLocal._timeout))
+                            throw new Exception("Timed out writing blob stream for contact_id=" + contactId);
 
-                        // The link call is not awaited. The uploaded response is sent whether or
-                        // not the company has been re-pointed to the new blob.
-                        BlobWrapper.ChangeContactImageAsync(contactId, newBlobEntity.BlobId);
+                        // The link call is waited for. The uploaded response is sent only after
+                        // the company has been re-pointed to the new blob.
+                        var changeContactImageTask = BlobWrapper.ChangeContactImageAsync(contactId, newBlobEntity.BlobId);
+                        if (!changeContactImageTask.Wait(AgentLocal._timeout))
+                            throw new Exception("Timed out changing image for contact_id=" + contactId);
 
                         var response = new BlobResponse(CommandId.BlobOpContactImageUploaded);
                         response.OwnerId = contactId;
