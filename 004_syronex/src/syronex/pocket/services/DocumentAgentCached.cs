@@ -48,6 +48,12 @@ namespace syronex.pocket.services
 						if (dResponse.getType() == 120)
 							return true;
 
+						if (dResponse.getType() == 90)
+						{
+							SQLiteCache.Instance.DocumentProvider.DeleteDocument(dResponse.DocumentId);
+							return true;
+						}
+
 						if (dResponse.getDocumentEntity() != null)
 						{
 							DocumentEntity documentEntity = dResponse.getDocumentEntity();
