@@ -676,7 +676,7 @@ namespace syronex.pocket.services
                     {
                         var fullDocuments = await ArchiveWrapper.GetArchiveListByColumnsAsync("Document", ArchiveHelper.DocumentColumns, null,
                             new[] { ArchiveHelper.GetRestriction("documentId", "oneOf", documentIds.Select(id => id.ToString()).ToArray()) }, entities, 0, documentIds.Length).CatchAndLogExceptions();
-                        DocumentEx[] documents = fullDocuments.Select(item => ArchiveHelper.CreateClientDocumentBean(item)).ToArray();
+                        DocumentEx[] documents = (fullDocuments ?? new ArchiveListItem[0]).Select(item => ArchiveHelper.CreateClientDocumentBean(item)).ToArray();
                         if (!documents.Any(d => !string.IsNullOrEmpty(d.Name)))
                         {
                             // The current schema takes only a limited number of joins, so we need to fetch the name separately
