@@ -48,9 +48,9 @@ namespace syronex.pocket.services
                     if (emailResponse.getType() == (int)JSONServiceCommands.EMail_SendEMail)
                     {
                         int documentId = emailResponse.getDocumentId();
-                        // A send reply may carry no entities. The null-conditional covers a null
-                        // array but not an empty one. A document id of 0 means nothing is stored.
-                        EMailEntity fullEMail = emailResponse.getEmailEntities()?[0];
+                        // A send reply may carry no entities. The length check covers both a null
+                        // array and an empty one. A document id of 0 means nothing is stored.
+                        EMailEntity fullEMail = emailResponse.getEmailEntities()?.Length > 0 ? emailResponse.getEmailEntities()[0] : null;
                         if (fullEMail != null && documentId != 0)
                         {
                             SQLiteCache.Instance.EMailProvider.SetEMail(fullEMail, documentId);
