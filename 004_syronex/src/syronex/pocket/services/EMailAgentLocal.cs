@@ -238,7 +238,7 @@ namespace syronex.pocket.services
 
         /// <summary>
         /// Fills in attachment bytes. An id of the form "documentId=N" without bytes loads the
-        /// content of document N; existing bytes whose Base64 text starts with "documentid=" are
+        /// content of document N; existing bytes whose text starts with "documentid=" are
         /// replaced with attachment number Id of the mail stored in that document.
         /// </summary>
         private void PopulateAttachmentStream(EMailAttachment attachment)
@@ -272,7 +272,7 @@ namespace syronex.pocket.services
             }
             else if (attachment.Stream != null)
             {
-                id = Convert.ToBase64String(attachment.Stream);
+                id = System.Text.Encoding.UTF8.GetString(attachment.Stream);
                 if (id != null && id.ToLower().StartsWith("documentid=", StringComparison.OrdinalIgnoreCase))
                 {
                     int documentId = int.Parse(id.Substring("documentId=".Length));
