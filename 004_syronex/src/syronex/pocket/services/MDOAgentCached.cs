@@ -873,19 +873,19 @@ namespace syronex.pocket.services
                         mdoItem.Id = selectionMember.RecordId;
 
                         // Members that are neither persons nor contacts keep only their record id.
-                        // These lookups assume the person or contact is in the local store; a
-                        // missing record fails when its name is read.
+                        // A person or contact missing from the local store leaves the name
+                        // unset.
                         if (selectionMember.SelectionOwnerType == SelectionOwnerType.Person)
                         {
                             mdoItem.Type = MDOListItemHelper.PERSON;
                             mdoItem.Person = SQLiteCache.Instance.PersonProvider.GetPerson(selectionMember.RecordId);
-                            mdoItem.Name = mdoItem.Person.FullName;
+                            mdoItem.Name = mdoItem.Person?.FullName;
                         }
                         if (selectionMember.SelectionOwnerType == SelectionOwnerType.Contact)
                         {
                             mdoItem.Type = MDOListItemHelper.CONTACT;
                             mdoItem.Contact = SQLiteCache.Instance.ContactProvider.GetContact(selectionMember.RecordId);
-                            mdoItem.Name = mdoItem.Contact.Name;
+                            mdoItem.Name = mdoItem.Contact?.Name;
                         }
 
                         items[i++] = mdoItem;
