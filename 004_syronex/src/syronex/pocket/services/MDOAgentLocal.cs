@@ -870,7 +870,7 @@ namespace syronex.pocket.services
                 // ToDictionary throws on a repeated SaleId or item Id. The sale path relies on the
                 // Id de-duplication at the top of CreateResponse.
                 Dictionary<int, Sale> sales = saleWrapper.GetSaleListAsync(saleIds).Result.ToDictionary(sale => sale.SaleId);
-                Dictionary<int, MDOListItemEx> itemlookup = items.ToDictionary(item => item.Id);
+                Dictionary<int, MDOListItemEx> itemlookup = items.Where(item => IsSale(item)).ToDictionary(item => item.Id);
                 foreach (int saleId in sales.Keys)
                 {
                     // Every returned sale is written back through its item Id. This assumes each
