@@ -174,7 +174,8 @@ namespace syronex.pocket.services
                     }
                     else if (personResponse.getType() == (int)ResponseType.PERSON_SEARCH)
                     {
-                        SQLiteCache.Instance.PersonProvider.AddPersons(personResponse.getPersonArray().getPersons());
+                        if (personResponse.getPersonArray() != null)
+                            SQLiteCache.Instance.PersonProvider.AddPersons(personResponse.getPersonArray().getPersons());
                         // do not save contact response data, only the two above should be used to get necessary historical data. 
                     }
                     else if (personResponse.getType() == (int)ResponseType.PERSON_FAVORITES)
