@@ -123,13 +123,19 @@ namespace syronex.pocket.services
                         // CurrentPage == 0 tells the provider that this is the first page, so it
                         // can start the contact's list afresh. Later pages add to the list
                         // instead.
-                        SQLiteCache.Instance.ProjectProvider.SetProjectOnContact(pr.RecordId, pr.getProjectArray().getProjects(), pr.CurrentPage == 0);
+                        if (pr.getProjectArray() != null)
+                        {
+                            SQLiteCache.Instance.ProjectProvider.SetProjectOnContact(pr.RecordId, pr.getProjectArray().getProjects(), pr.CurrentPage == 0);
+                        }
                         return true;
                     }
                     else if (pr.getType() == RequestType.RT_GET_PROJECTS_FROM_PERSON)
                     {
                         // Same paging rule as for contacts: page 0 starts the person's list again.
-                        SQLiteCache.Instance.ProjectProvider.SetProjectOnPerson(pr.RecordId, pr.getProjectArray().getProjects(), pr.CurrentPage == 0);
+                        if (pr.getProjectArray() != null)
+                        {
+                            SQLiteCache.Instance.ProjectProvider.SetProjectOnPerson(pr.RecordId, pr.getProjectArray().getProjects(), pr.CurrentPage == 0);
+                        }
                         return true;
                     }
                     else if (pr.getProjectArray() != null)
