@@ -307,7 +307,7 @@ namespace syronex.pocket.services
 					// The key uses the full date range and Int32.MaxValue as page count, so it
 					// names the whole stage list for this sale type.
 					int objectId = ArchiveQuery.GetObjectId((int)ResponseType.MDO_LIST_ITEM, 0, 0, 0, new string[] { MDOProviderNames.SaleStage, addInfo, String.Empty, MDOProviderNames.SaleStage }, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), 0, Int32.MaxValue);
-					stageItems = MDOListItemArrayCache.getInstance().getMDOListItemArray(objectId).getMdoListItems();
+					stageItems = MDOListItemArrayCache.getInstance().getMDOListItemArray(objectId)?.getMdoListItems();
 				}
 
 				// Fresh only when the entity is present and its in-memory entry has not expired.
