@@ -777,8 +777,8 @@ namespace syronex.pocket.services
                 }
                 
                 // A sale with a stage re-applies that stage, which resets the probability, without
-                // saving yet. Otherwise the first history entry becomes the stage; that lookup is
-                // keyed on SaleId in the sale-type restriction, and a null Rating throws.
+                // saving yet. Otherwise the first history entry for the sale's type becomes the
+                // stage, and a missing Rating is created for it.
                 if (saleEntity.Rating?.Id > 0)
                 {
                     var mdo = MDOWrapper.GetListItem(MDOProviderNames.SaleStage, saleEntity.Rating.Id).Result;
@@ -789,10 +789,11 @@ namespace syronex.pocket.services
                 }
                 else
                 {
-                    var status = MDOWrapper.GetHistoryListAsync(MDOProviderNames.SaleStage, MDOListItemHelper.SaleStageSaleTypeId + "=" + saleEntity.SaleId.ToString()).Result;
+                    var status = MDOWrapper.GetHistoryListAsync(MDOProviderNames.SaleStage, MDOListItemHelper.SaleStageSaleTypeId + "=" + saleEntity.SaleType?.Id.ToString()).Result;
                     if (status!=null && status.Length > 0)
                     {
                         var mdo = status[0];
+                        saleEntity.Rating = saleEntity.Rating ?? new Rating();
                         saleEntity.Rating.Id = mdo.Id;
                         saleEntity.Rating.Value = mdo.Name;
                         saleEntity.Rating.Tooltip = mdo.ExtraInfo;
@@ -882,8 +883,8 @@ namespace syronex.pocket.services
             Task task = Task.Run(() => {
 
                 // The stage is changed only in memory and nothing is saved. The history lookup
-                // uses the SaleId as the sale-type value, as SetAsOpen does.
-                var status = MDOWrapper.GetHistoryListAsync(MDOProviderNames.SaleStage, MDOListItemHelper.SaleStageSaleTypeId + "=" + saleEntity.SaleId.ToString()).Result;
+                // is restricted to the sale's type, as SetAsOpen does.
+                var status = MDOWrapper.GetHistoryListAsync(MDOProviderNames.SaleStage, MDOListItemHelper.SaleStageSaleTypeId + "=" + saleEntity.SaleType?.Id.ToString()).Result;
                 if (status != null && status.Length > 0)
                 {
                     var mdo = status[0];
