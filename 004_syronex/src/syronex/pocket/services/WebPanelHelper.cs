@@ -160,36 +160,25 @@ namespace syronex.pocket.services
 				webPanel.ReadOnly = ((preference.Level != PreferenceLevel.Individual) && (preference.Level != PreferenceLevel.Undefined));
 
 				// parse preference.RawValue and find property values
-				var partitioning = new Dictionary<Int32, String>
-				{ 
-					{ preference.RawValue.IndexOf("Name="), "Name" },
-					{ preference.RawValue.IndexOf("URL="), "URL" },
-					{ preference.RawValue.IndexOf("Type="), "Type" },
-					{ preference.RawValue.IndexOf("SubLocation="), "SubLocation" }
-				};
+				var partitioning = new[] { "Name", "URL", "Type", "SubLocation" }
+					.Select(keyword => new KeyValuePair<Int32, String>(preference.RawValue.IndexOf(keyword + "="), keyword))
+					.Where(pair => pair.Key >= 0)
+					.ToDictionary(pair => pair.Key, pair => pair.Value);
 				// Sorting the keyword positions lets the four fields appear in any order; each
 				// value runs from after "Key=" to one character before the next keyword.
 				var split = partitioning.Keys.OrderBy(key => key).ToArray();
 
 				// For "Name=A;URL=B;Type=1;SubLocation=2" Name starts at 5 with length 1 (URL at
 				// 7, minus 1, minus 5), giving "A".
-				var index1 = split[0] + partitioning[split[0]].Length + 1;
-				var index2 = (split[1] - 1) - index1;
-				var index3 = split[1] + partitioning[split[1]].Length + 1;
-				var index4 = (split[2] - 1) - index3;
-				var index5 = split[2] + partitioning[split[2]].Length + 1;
-				var index6 = (split[3] - 1) - index5;
-				var index7 = split[3] + partitioning[split[3]].Length + 1;
-
-				// A missing keyword has position -1, collides in the dictionary or yields a bad
-				// substring, and the catch then returns a partly filled panel.
-				var values = new Dictionary<string, string>
+				// Missing keywords are left out, so only the fields present are read.
+				var values = new Dictionary<string, string>();
+				for (int i = 0; i < split.Length; i++)
 				{
-					{ partitioning[split[0]], preference.RawValue.Substring(index1, index2) },
-					{ partitioning[split[1]], preference.RawValue.Substring(index3, index4) },
-					{ partitioning[split[2]], preference.RawValue.Substring(index5, index6) },
-					{ partitioning[split[3]], preference.RawValue.Substring(index7) }
-				};
+					var start = split[i] + partitioning[split[i]].Length + 1;
+					values[partitioning[split[i]]] = (i + 1 < split.Length)
+						? preference.RawValue.Substring(start, (split[i + 1] - 1) - start)
+						: preference.RawValue.Substring(start);
+				}
 
 				String name;
 
@@ -311,9 +300,8 @@ namespace syronex.pocket.services
 			if (mDOListPref.RawValue == "1")
 			{
 				var spc = currentUser.SoPrincipal;
-				// The primary group is added to the secondary groups; with no secondary groups the
-				// result is null and the method returns null, hiding all external panels.
-				var allGroups = spc.SecondaryGroups?.Concat(new int[] { spc.GroupId }).Distinct().ToArray();
+				// The primary group is added to the secondary groups, which may be absent.
+				var allGroups = (spc.SecondaryGroups ?? Enumerable.Empty<int>()).Concat(new int[] { spc.GroupId }).Distinct().ToArray();
 
 				if (allGroups != null && allGroups.Length > 0)
 				{
