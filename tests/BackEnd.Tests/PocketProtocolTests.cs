@@ -180,6 +180,24 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void AMessageResentAfterAFailedHandshakeStartsASessionTheServerCanAnswer()
+		{
+			var client = new Side(false);
+			client.Protocol.setConnectionState(NetworkProtocol.CONNECTION_UNINITIALIZED);
+			// what the message system does with a traced message after a transmit error
+			var message = Text("resent");
+			message.setPriority((byte)NetworkProtocol.PRIORITY_HIGH);
+			client.Messages.sendMessageToProtocol(message, NetworkProtocol.PRIORITY_HIGH);
+			var server = ServerOf(client);
+
+			client.Protocol.dataReceived(SynAck(server.Protocol, client.Protocol.clientId, 77), 0, 42);
+			Assert.True(client.Protocol.isConnected());
+			byte[] wire = client.Wire();
+			server.Protocol.dataReceived(wire, 0, wire.Length);
+			Assert.Equal("resent", Assert.Single(server.Inbox.Messages).Text);
+		}
+
+		[Fact]
 		public void EncryptedHmacedMessageCrossesInFramedPacketsAndIsAcked()
 		{
 			string text = new string('x', 2500) + " é€";
