@@ -118,6 +118,36 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public async Task ADocumentAskedForWithAnExpiredTicketIsWrittenWholeAfterLoggingInAgain()
+		{
+			byte[] content = Encoding.UTF8.GetBytes("Minutes of the meeting");
+			// The first answer says the ticket has expired; the retry after logging in again gets the document.
+			var served = Task.Run(async () =>
+			{
+				foreach (int status in new[] { 401, 200 })
+				{
+					var context = await listener.GetContextAsync();
+					requests.Add((context.Request.Url.AbsolutePath, null));
+					context.Response.StatusCode = status;
+					context.Response.ContentType = "application/octet-stream";
+					if (status == 200)
+					{
+						context.Response.ContentLength64 = content.Length;
+						context.Response.OutputStream.Write(content, 0, content.Length);
+					}
+					context.Response.Close();
+				}
+			});
+			var document = new MemoryStream();
+
+			await new DocumentWrapper(session, () => Task.FromResult("7T:new-ticket")).GetDocumentContentAsync(7, document, null);
+
+			await served;
+			Assert.Equal(new[] { "/api/v1/Agents/Document/GetDocumentStream", "/api/v1/Agents/Document/GetDocumentStream" }, requests.Select(r => r.Path).ToArray());
+			Assert.Equal(content, document.ToArray());
+		}
+
+		[Fact]
 		public async Task AFindAsksForTheWholeResultOfTheListWithItsRestrictionsAndColumns()
 		{
 			Answer("{\"RowCount\":0}");
