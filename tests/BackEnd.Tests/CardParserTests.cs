@@ -43,6 +43,16 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void ANameHoldingTheLettersOfACountryCodeIsNoCountry()
+		{
+			var parser = Parse("Lukas Berg", "Havfisk AS", "E-mail: lukas.berg@havfisk.no", "Oslo, Norway");
+
+			Assert.Equal("Lukas Berg", parser.GetValue(FieldType.PersonName));
+			Assert.Equal(3, parser.GetMappedField(FieldType.Country).ScannedFieldIndex);
+			Assert.Equal("Norway", parser.GetValue(FieldType.Country));
+		}
+
+		[Fact]
 		public void AVCardWithCrLfLineEndsGivesCleanValues()
 		{
 			VCard card = new VCardParser("BEGIN:VCARD\r\nVERSION:3.0\r\nN:Hansen;Berit\r\nORG:Havfisk AS\r\nEMAIL:berit@havfisk.no\r\nEND:VCARD\r\n").VCard;
