@@ -85,6 +85,23 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void WebPanelPreferenceWithOnlyNameAndUrlKeepsBoth()
+		{
+			var preference = new Preference
+			{
+				RawValue = "Name=Intranet;URL=http://intranet/",
+				Specification = new PreferenceSpec { Key = "Company1" },
+				Level = PreferenceLevel.Database,
+			};
+
+			var panel = WebPanelHelper.CreateWebPanel(preference);
+
+			Assert.Equal("Intranet", panel.Name);
+			Assert.Equal("http://intranet/", panel.OriginalURL);
+			Assert.Equal(WebPanel.LOCATION_CONTACT, panel.Location);
+		}
+
+		[Fact]
 		public void ServerPanelsShowOnTheScreenOfTheirNavigation()
 		{
 			Assert.Equal(WebPanel.LOCATION_CONTACT, WebPanelHelper.GetWeldeVelNavigationValue(Navigation.Company));
