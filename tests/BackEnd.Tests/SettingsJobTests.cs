@@ -93,6 +93,22 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// The system settings saved with debug mode off, so without the CentralServices URL field,
+		/// keep the URL set for the card scan: in debug mode the field shows it.
+		/// </summary>
+		[Fact]
+		public void SavingTheSystemSettingsKeepsTheCentralServicesUrl()
+		{
+			WithServer((server, log, home, login) =>
+			{
+				LoginJobTests.WriteNewInstallSettings(home, settings => settings.CentralServicesURL = "http://cards.example");
+				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(new[] { "tap System settings", "tap Navigate save" })
+					.Concat(DebugMode).Concat(new[] { "tap System settings" }).ToArray());
+				Assert.Contains("'CentralServices#LabelledTextValue' \"http://cards.example\"", screens[screens.Length - 1]);
+			});
+		}
+
+		/// <summary>
 		/// A company card's details section configures its visible fields: Company business
 		/// turned off and saved is gone from the card, also at the next start, whose card comes
 		/// from the cache first (the addresses' localized lines are kept there by their type).
