@@ -171,6 +171,24 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// The settings shown again after one of their screens (here the About screen) open the
+		/// tips settings once: back from them returns to the settings.
+		/// </summary>
+		[Fact]
+		public void TheTipsSettingsOpenOnceAfterTheSettingsAreShownAgain()
+		{
+			WithServer((server, log, home, login) =>
+			{
+				var screens = LoginJobTests.Launch(home, login.Concat(Settings).Concat(new[] {
+					"tap Config about weldevel", "back", "tap Didyouknow settings label", "wait", "back" }).ToArray());
+				int at = login.Length + Settings.Length;
+				Assert.Contains("'TipsSettingsScreen'", screens[at + 4]);
+				Assert.Contains("'SettingsScreen'", screens[at + 5]);
+				Assert.DoesNotContain("'TipsSettingsScreen'", screens[at + 5]);
+			});
+		}
+
+		/// <summary>
 		/// Tips turned on in the tips settings (a new install's are off, LoginJobTests.Launch): a
 		/// person card opened again and again shows a tip's bubble, drawn at random on one card
 		/// screen in four and then among the card's tips that apply (in ten tries the first came
