@@ -93,6 +93,21 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// The star on a person card, after the Favourites page was shown once, adds the person to
+		/// anna's favourites, which the Favourites page then lists (issue 50: FavouritesModel).
+		/// </summary>
+		[Fact]
+		public void ThePersonCardsStarAddsAFavouriteListedOnTheFavouritesPageShownBefore()
+		{
+			var screens = AfterLogin("tap 48 44", "tap Company and person", "tap 240 44", "wait", "open soprotocol://contacthome.person?person_id=3", "wait",
+				"tap 660 57", "back", "wait");
+			Assert.Contains("text \"No data available\"", screens[3]);
+			Assert.Contains("view SOImageView 'header_favorite_star_on'", screens[6]);
+			Assert.Contains("view SOTextLabel 'personName' \"Kari Nordmann\"", screens[8]);
+			Assert.DoesNotContain("No data available", screens[8]);
+		}
+
+		/// <summary>
 		/// The company card's edit: an emptied name (mandatory for the server stand-in's user) gets
 		/// the app's message and is not saved; a new name is saved and the card shows it.
 		/// </summary>
