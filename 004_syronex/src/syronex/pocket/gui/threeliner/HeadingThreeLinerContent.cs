@@ -86,6 +86,11 @@ namespace syronex.pocket.gui.threeliner
 
             // Only missing icons are created, so rows built after invalidateTextLayout recreate
             // them at the new scale while existing rows keep the old instances.
+            CreateMissingImages();
+        }
+
+        private void CreateMissingImages()
+        {
             if (_imageCollapse == null)
                 _imageCollapse = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_COLLAPSE_COLORED);
             if (_imageExpand == null)
@@ -166,14 +171,7 @@ namespace syronex.pocket.gui.threeliner
         /// </summary>
         private WeldeVel.Image GetExpandCollapseImage(bool pressed)
         {
-            if (_imageCollapse == null)
-                _imageCollapse = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_COLLAPSE_COLORED);
-            if (_imageExpand == null)
-                _imageExpand = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_EXPAND_COLORED);
-            if (_imageCollapseWhite == null)
-                _imageCollapseWhite = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_COLLAPSE_WHITE);
-            if (_imageExpandWhite == null)
-                _imageExpandWhite = ClientHelper.Instance.CreateSVGImage(PocketResources.SVGResources.LIST_HEADING_EXPAND_WHITE);
+            CreateMissingImages();
             if (IsCollapsed)
             {
                 if (!pressed)
