@@ -71,7 +71,7 @@ namespace syronex.pocket.store
             // Persons with AssociateId 0 get no link row.
             var ids = persons.Where(p => p.AssociateId != 0).Select(p => p.AssociateId);
 
-            using (_dbConnection.LockForRead())
+            using (_dbConnection.LockForWrite())
             {
                 // Links for the group are deleted before inserting, so the group ends up with
                 // exactly the given members.
@@ -84,13 +84,12 @@ namespace syronex.pocket.store
         public void UpdateAssociatesPersonId(IEnumerable<Associate> associates)
         {
             // Only associates with both ids set count towards deciding whether anything is
-            // written. Once that is true, every associate in the input is processed, including
-            // ones with zero ids.
+            // written, and only those associates are processed.
             var currentIds = associates.Where(a => a.AssociateId != 0 && a.PersonId != 0).Select(a => a.AssociateId).Distinct();
             if (currentIds.Any())
             {
                 var cachedRecords = GetAssociateRecords(currentIds).ToList();
-                foreach (var assoc in associates)
+                foreach (var assoc in associates.Where(a => a.AssociateId != 0 && a.PersonId != 0))
                 {
                     var rec = cachedRecords.FirstOrDefault(a => a.AssociateId == assoc.AssociateId);
                     if (rec == null)
@@ -119,7 +118,7 @@ namespace syronex.pocket.store
                 return;
             }
             var ids = persons.Where(p => p.AssociateId != 0).Select(p => p.AssociateId);
-            using (_dbConnection.LockForRead())
+            using (_dbConnection.LockForWrite())
             {
                 // The ids are joined straight into the IN list. With no ids this becomes "IN ()".
                 var cachedRecords = _dbConnection.Connection.Query<AssociateRecord>("SELECT * FROM AssociateRecord Where AssociateId IN (" + string.Join(",", ids) + ")").ToList();
