@@ -42,7 +42,6 @@ namespace syronex.pocket.store
                 _dbConnection.Connection.Query<DashboardTileRecord>(String.Concat("DELETE FROM DashboardTileRecord WHERE DashboardTileId IN (", string.Join(",", tileIds), ")"));
                 _dbConnection.Connection.Query<DashboardTileOptionRecord>(String.Concat("DELETE FROM DashboardTileOptionRecord WHERE DashboardTileId IN (", string.Join(",", tileIds), ")"));
                 _dbConnection.Connection.Query<DashboardTileOptionListItemRecord>(String.Concat("DELETE FROM DashboardTileOptionListItemRecord WHERE DashboardTileId IN (", string.Join(",", tileIds), ")"));
-            }
            
             DashboardTileRecord[] tileRecs = tiles.Select(t => t.ToSQLiteRecordFromCarrier()).ToArray();
             this.InsertAll(tileRecs);
@@ -71,6 +70,7 @@ namespace syronex.pocket.store
 
             DashboardTileOptionListItemRecord[] itemRecs = optionRecs.Where(t => t.ListItems != null).SelectMany(t => t.ListItems).Select(i => i as DashboardTileOptionListItemRecord).ToArray();
             this.InsertAll(itemRecs);
+            }
         }
 
         public void AddDashboardTile(DashboardTile tile)
@@ -86,7 +86,7 @@ namespace syronex.pocket.store
         {
             using (_dbConnection.LockForRead())
             {
-                var matches = _dbConnection.Connection.Table<DashboardTileRecord>();
+                var matches = _dbConnection.Connection.Table<DashboardTileRecord>().ToArray();
 
                 if (includeTileOptions)
                 {
