@@ -264,13 +264,14 @@ namespace syronex.pocket.store
 
                 //AND we want to make sure to preserve the order
                 List<Sale> sales = new List<Sale>();
+                DateTime saleUpdated;
                 foreach (FavoriteRecord favorite in favorites)
                 {
                     if (result > favorite.LastLocalUpdate)
                         result = favorite.LastLocalUpdate;
 
                     if (favorite.RecordId != 0)
-                        sales.Add(SQLiteCache.Instance.SaleProvider.GetSale(favorite.RecordId, out result));
+                        sales.Add(SQLiteCache.Instance.SaleProvider.GetSale(favorite.RecordId, out saleUpdated));
                 }
 
                 lastUpdated = result != DateTime.MaxValue ? result : DateTime.MinValue;
