@@ -313,6 +313,7 @@ namespace syronex.pocket.store
                     record.Rank = rank++;
 
                 record.HistoryName = historyName;
+                record.AssociateId = assocId;
                 AddRecord(record);
             }
         }
