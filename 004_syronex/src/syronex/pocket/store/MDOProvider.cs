@@ -492,7 +492,7 @@ namespace syronex.pocket.store
                         }
                         else
                         {
-                            item.Sale = new SaleEx { ProjectId = item.Id, Description = item.Name };
+                            item.Sale = new SaleEx { SaleId = item.Id, Description = item.Name };
                         }
                     }
                 }
