@@ -73,7 +73,7 @@ namespace syronex.pocket.store
                     FullName = personName,
                     Title = title,
                     ContactId = contactId,
-                    ContactName = contactName,
+                    ContactFullName = contactName,
                     ContactDepartment = contactDepartment
                 });
             }
