@@ -204,7 +204,7 @@ namespace syronex.pocket.store
             using (_dbConnection.LockForRead())
             {
                 var record = _dbConnection.Connection.Query<ProjectMemberRecord>("SELECT * FROM " + ProjectMemberRecord.TableName + " WHERE ProjectmemberId = ?", projectMemberId).FirstOrDefault();
-                return record ?? ProjectMemberConverter.FromSQLiteRecordToCarrier(record);
+                return record == null ? null : ProjectMemberConverter.FromSQLiteRecordToCarrier(record);
             }
         }
 
