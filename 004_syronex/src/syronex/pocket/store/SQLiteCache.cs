@@ -487,6 +487,7 @@ namespace syronex.pocket.store
             AppointmentProvider.DeleteTable();
             AssociateProvider.DeleteTable();
             BlobProvider.DeleteTable();
+            ConsentProvider.DeleteTable();
             ContactProvider.DeleteTable();
             CountryProvider.DeleteTable();
             DashboardProvider.DeleteTable();
@@ -543,6 +544,7 @@ namespace syronex.pocket.store
             // getters return string.Empty.
             this.SetPassword(string.Empty);
             this.SetTicket(string.Empty);
+            this.SetRefreshToken(string.Empty);
             this.SetAutoLogin(false);
 
             var dataForContentProvider = new Dictionary<string, object>();
