@@ -43,6 +43,7 @@ namespace syronex.pocket.store
                         throw new Exception("No ISQLite implementation detected");
 
                     _Connection = sqlite.GetConnection("RecordStore");
+                    _Connection.CreateTable<RecordStore>();
                 }
                 return _Connection;
             }
@@ -229,7 +230,7 @@ namespace syronex.pocket.store
         {
             using (CurrentConnection.Lock())
             {
-                return CurrentConnection.Query<string>("SELECT StoreName FROM RecordStore", null).Select(s=>s).ToArray();
+                return CurrentConnection.Query<RecordStore>("SELECT StoreName FROM RecordStore").Select(s=>s.StoreName).ToArray();
             }
         }
         
