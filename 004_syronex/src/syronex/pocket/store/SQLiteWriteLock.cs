@@ -17,7 +17,7 @@ namespace syronex.pocket.store
         {
             _dbConnectionLock = dbconnectionLock;
             if (_writeLock == null)
-                _writeLock = new object();
+                Interlocked.CompareExchange(ref _writeLock, new object(), null);
             Lock();
         }
 
