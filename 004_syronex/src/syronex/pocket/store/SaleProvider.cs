@@ -214,13 +214,12 @@ namespace syronex.pocket.store
 
 
 			// This is a lazy query: it runs once for InsertOrReplaceAll and again in the loop
-			// below, so each sale is converted twice. An incoming sale with no stored copy gets
-			// groupIdx 0.
+			// below, so each sale is converted twice. An incoming sale whose associate is not
+			// stored gets groupIdx 0.
 			var saleRecords = sales.Select(s => {
 					var existingSale = existingSales.FirstOrDefault(es => es.SaleId == s.SaleId);
-					// GroupIdx is looked up from the stored sale's AssociateId, not from the
-					// incoming sale's.
-					var associateForGroupIdx = (existingSale != null) ? associatesForGroupIdx.FirstOrDefault(a => a.AssociateId == existingSale.AssociateId) : null;
+					// GroupIdx is looked up from the incoming sale's AssociateId.
+					var associateForGroupIdx = associatesForGroupIdx.FirstOrDefault(a => a.AssociateId == s.AssociateId);
 					int groupIdx = (associateForGroupIdx != null) ? associateForGroupIdx.GroupIdx : 0;
 
 					return SaleConverter.ToSQLiteRecord(s, existingSale, groupIdx);
