@@ -69,7 +69,7 @@ namespace syronex.pocket.store.records
 		}
 
         /// <summary>
-        /// ParticipantInfo carries no status text, so the status is always stored as Unknown.
+        /// ParticipantInfo carries no status text; its InvitationStatus is stored as is.
         /// </summary>
         public static Record.AppointmentParticipantRecord ToSQLiteRecord(this ParticipantInfo carrier, int appointmentId)
         {
@@ -84,7 +84,7 @@ namespace syronex.pocket.store.records
                     PersonId = carrier.PersonId,
                     EmailId = carrier.EmailId,
                     SendEmail = carrier.SendEmail,
-                    InvitationStatus = InvitationStatus.Unknown
+                    InvitationStatus = carrier.InvitationStatus
                 };
 
                 // An associate with a contact but no person is stored with ContactId 0.
