@@ -142,6 +142,8 @@ namespace syronex.pocket.store.records
             {
                 record.ProjectId = carrier.ProjectId;
                 record.Name = carrier.Name;
+                if (carrier.Description != null)
+                    record.Description = carrier.Description;
                 if (carrier.Type != null)
                     record.Type = carrier.Type;
                 if (carrier.TypeId != 0)
