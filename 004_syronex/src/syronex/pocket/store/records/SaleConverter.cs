@@ -178,9 +178,9 @@ namespace syronex.pocket.store.records
                 returnValue.Probability = carrier.Probability;
                 returnValue.SaleId = carrier.SaleId;
                 returnValue.SaleDate = carrier.SaleDate.ToUniversalTime();
-                // An existing sale type is kept. The carrier's type id only fills a record that
-                // has none (0), while the type name is always overwritten.
-                if (returnValue.SaleTypeId == 0) returnValue.SaleTypeId = carrier.SaleTypeId;
+                // The carrier's type id replaces the stored one unless the carrier has none (0),
+                // while the type name is always overwritten.
+                if (carrier.SaleTypeId != 0) returnValue.SaleTypeId = carrier.SaleTypeId;
                 returnValue.SaleTypeName = carrier.SaleTypeName;
                 returnValue.Status = carrier.Status;
                 returnValue.Title = carrier.Title;
