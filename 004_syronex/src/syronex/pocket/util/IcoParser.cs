@@ -40,7 +40,7 @@ namespace syronex.pocket.util
                     int diff = int.MaxValue;
                     for (int i = 0; i < image.Length; i++)
                     {
-                        if (System.Math.Abs(image[i].Width - preferredSize) < diff)
+                        if (image[i] != null && System.Math.Abs(image[i].Width - preferredSize) < diff)
                         {
                             diff = System.Math.Abs(image[i].Width - preferredSize);
                             position = i;
