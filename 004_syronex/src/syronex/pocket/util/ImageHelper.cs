@@ -189,8 +189,8 @@ namespace syronex.pocket.util
 				return ImageHelper.Scale(image, newWidth, newHeight);
 			}
 			// Reached only when existingResizedImage matches both newWidth and newHeight exactly.
-			// The unscaled source is returned here, not the existing resized copy.
-			return image;
+			// The existing resized copy is returned here, not the unscaled source.
+			return existingResizedImage;
 		}
 		public static Image GenerateColorToneImage(Image image, WeldeVel.Color colorTone)
 		{
@@ -696,13 +696,15 @@ namespace syronex.pocket.util
 					// frame marker starts past that segment.
 					int sectionLength = (((image[offset] & 0xFF) * 256) + (image[offset + 1] & 0xFF));
 					offset = offset + sectionLength;
+					int frameOffset = image.Length;
 
 					for(int i = offset; i < (image.Length - 1); i++) {
 						if(((image[i] & 0xFF) == 0xFF) && ((image[i + 1] & 0xFF) == 0xC0)) {
-							offset = i + 2;
+							frameOffset = i + 2;
 							break;
 						}
 					}
+					offset = frameOffset;
 
 					if(offset >= image.Length || image.Length <= offset + 6) {
 						dimension = new Size(0, 0);
