@@ -19,8 +19,8 @@ namespace syronex.pocket.util
             string subject = entity.getSubject();
             string message = entity.getMessage();
 
-            // Only "to" opens the query with '?'; every other field joins with '&', so a message
-            // with cc but no "to" yields "mailto:&cc=..." with no '?'.
+            // Only "to" opens the query with '?'; every other field joins with '&', and when there
+            // is no "to" the leading '&' is turned into '?' before the link is opened.
             string content = "mailto:";
             if (!string.IsNullOrEmpty(tos))
             {
@@ -42,11 +42,15 @@ namespace syronex.pocket.util
             {
                 content += $"&body={Encode(message)}";
             }
+            if (content.StartsWith("mailto:&", StringComparison.Ordinal))
+            {
+                content = "mailto:?" + content.Substring("mailto:&".Length);
+            }
             ThreadHelper.OpenUrl(content, false);
         }
         /// <summary>
-        /// Escapes only spaces and line breaks. "a b\r\nc" becomes "a%20b%0D%0Ac"; other reserved
-        /// characters such as '&amp;' or '#' pass through unchanged.
+        /// Percent-escapes the text for use in a URI. "a b\r\nc" becomes "a%20b%0D%0Ac"; reserved
+        /// characters such as '&amp;' or '#' are escaped as well.
         /// </summary>
         private static string Encode(string input)
         {
@@ -54,7 +58,7 @@ namespace syronex.pocket.util
             {
                 // '\r' is dropped before '\n' is expanded, so both "\r\n" and a lone "\n" end up
                 // as a single CRLF and never a doubled one.
-                return input.Replace(" ", "%20").Replace("\r", "").Replace("\n", "%0D%0A");
+                return Uri.EscapeDataString(input.Replace("\r", "").Replace("\n", "\r\n"));
             } else {
                 return string.Empty;
             }            
