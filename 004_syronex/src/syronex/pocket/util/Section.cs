@@ -712,6 +712,22 @@ namespace syronex.pocket.util
                         val = multiTap.Text;
                     }
                 }
+                else if (fieldInfo.WidgetType == WidgetType.LabelledMultitapMultiline || fieldInfo.WidgetType == WidgetType.Label ||
+                    fieldInfo.WidgetType == WidgetType.LabelWithEvent)
+                {
+                    if (fieldInfo.Widget is LabelledMultitap)
+                    {
+                        val = ((LabelledMultitap)fieldInfo.Widget).Text;
+                    }
+                    else if (fieldInfo.Widget is LabelledText)
+                    {
+                        val = ((LabelledText)fieldInfo.Widget).Text;
+                    }
+                    else if (fieldInfo.Widget is SOText)
+                    {
+                        val = ((SOText)fieldInfo.Widget).Text;
+                    }
+                }
                 else
                 {
                     PocketLogger.LogError("Unknown string widget type: " + fieldInfo.WidgetType.ToString() + " for field: " + fieldName);
