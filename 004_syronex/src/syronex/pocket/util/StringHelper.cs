@@ -121,14 +121,14 @@ namespace syronex.pocket.util
             }
 
             lineCount = lines.Count;
-            // Every piece handled here starts again with pixelwidthFirstLine for its first wrapped
-            // line.
+            // Only the first line of the result uses pixelwidthFirstLine; every later wrapped line
+            // uses pixelWidthOtherLines.
             for (int i = lines.Count; i < subStrings.Length; i++)
             {
                 string subString = subStrings[i];
                 int subStringWidth = -1;
                 int startPosition = 0;
-                int currentMaxWidth = pixelwidthFirstLine;
+                int currentMaxWidth = lines.Count == 0 ? pixelwidthFirstLine : pixelWidthOtherLines;
                 StringAndWidth stringAndWidth;
                 while ((stringAndWidth = oneliner(currentFont, subString, startPosition, currentMaxWidth, wrapWordOnLimitedWidth, out subStringWidth)) != null)
                 {
@@ -144,6 +144,10 @@ namespace syronex.pocket.util
                     // oneliner reports an absolute index into the piece, so it can be passed
                     // straight back as the next start position.
                     startPosition = subStringWidth;
+                }
+                if (maxNumberOfLines != -1 && lineCount >= maxNumberOfLines)
+                {
+                    break;
                 }
             }
             return lines.ToArray();
@@ -278,6 +282,10 @@ namespace syronex.pocket.util
                 bool isLastnameFirst = fullName.IndexOf(", ", StringComparison.Ordinal) != -1;
 
                 String[] names = fullName.Split(new char[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                if (names.Length == 0)
+                {
+                    return;
+                }
 
                 if (isLastnameFirst)
                 {
@@ -699,12 +707,12 @@ namespace syronex.pocket.util
                 for (int i = 0; i < argv.Length; i++)
                 {
 
-                    int pos = text.IndexOf("%s", n);
+                    int pos = value.IndexOf("%s", n);
 
                     if (pos >= 0)
                     {
 
-                        value = value.substring(n, pos) + argv[i] + value.Substring(pos + 2);
+                        value = value.substring(0, pos) + argv[i] + value.Substring(pos + 2);
 
                     }
 
@@ -724,11 +732,11 @@ namespace syronex.pocket.util
 
                 for (int i = 0; i < argv.Length; i++)
                 {
-                    int pos = text.IndexOf("%i", n);
+                    int pos = value.IndexOf("%i", n);
 
                     if (pos >= 0)
                     {
-                        value = value.substring(n, pos) + (Int32)argv[i] + value.Substring(pos + 2);
+                        value = value.substring(0, pos) + (Int32)argv[i] + value.Substring(pos + 2);
                     }
                     n = pos + (Int32)argv[i].ToString().Length;
                 }
@@ -828,7 +836,7 @@ namespace syronex.pocket.util
             string lang = ResourceStrings.Culture?.Name;
             if (lang != null)
             {
-                if (lang.Equals(SERVER_LANGUAGE_ENLGISH))
+                if (lang.Equals(SERVER_LANGUAGE_ENLGISH, StringComparison.OrdinalIgnoreCase))
                 {
                     lang = MULTILANGUAGE_PREFIX_ENLISH;
                 }
