@@ -246,7 +246,7 @@ namespace syronex.pocket.util {
 					}
 
 					if (setRoleDelegate != null) {
-						if (content.ProjectMember.TableRight?.HasUpdate ?? false) {
+						if (content.ProjectMember.TableRight?.HasUpdate() ?? false) {
 
 							contextSwipeAction.AddTaskMenuElement(new TaskMenuElement(ResourceStrings.SR_PROJECT_MEMBER_SET_FUNCTION, "role", TaskMenuElementType.TaskMenu)
 							{
