@@ -119,7 +119,7 @@ namespace syronex.pocket.util
 		{
 			var generateUserDefinedField = GenerateUserDefinedField(page, leftTextMargin, horizontalLayoutMargin,
 																					 userDefinedFieldKey, userDefinedFields, fieldProperties, readOnly);
-			if (!existingWidgets.Contains(generateUserDefinedField))
+			if (generateUserDefinedField != null && !existingWidgets.Contains(generateUserDefinedField))
 			{
 				existingWidgets.Add(generateUserDefinedField);
 			}
@@ -418,9 +418,9 @@ namespace syronex.pocket.util
 					var month = dateTime.Month;
 					int day = dateTime.Day;
 					int year = dateTime.Year;
-					// DateTime never yields year 0, so with this test the "[D:01/01/0001]" branch
-					// is never taken and a minimum date falls through to the clamps below.
-					if (year == 0 && day == 1 && month == 1)
+					// A minimum date (zero ticks) is written as "[D:01/01/0001]" instead of
+					// falling through to the clamps below.
+					if (year == 1 && day == 1 && month == 1)
 					{
 						output = "[D:01/01/0001]";
 					}
