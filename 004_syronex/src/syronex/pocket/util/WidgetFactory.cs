@@ -168,7 +168,7 @@ namespace syronex.pocket.util
                     {
                         // The label is passed as background hint text instead of a visible label,
                         // and the hint turns red when the field is mandatory.
-                        LabelledMultitap multitap = createLabelledMultitapWidget(page, existingWidget, leftMargin, mandatory, fieldLength, widgetName, widgetValue, string.Empty, false, false, 1, false);
+                        LabelledMultitap multitap = createLabelledMultitapWidget(page, existingWidget, leftMargin, mandatory, fieldLength, widgetName, string.Empty, widgetValue, false, false, 1, false);
                         multitap.ShowMandatoryHint = false;
                         multitap.LabelWidget.IsVisible = false;
                         multitap.LabelWidget.Text = string.Empty;
@@ -1688,9 +1688,9 @@ namespace syronex.pocket.util
             }
             else if (fieldName.Equals(FieldNames.Position))
             {
-                // Position, Business and Category are read without a null check, unlike Country
+                // Business and Category are read without a null check, unlike Position, Country
                 // and Contact.
-                widgetValue = personEntity.Position.Value;
+                widgetValue = personEntity.Position?.Value ?? string.Empty;
             }
             else if (fieldName.Equals(FieldNames.Country))
             {
