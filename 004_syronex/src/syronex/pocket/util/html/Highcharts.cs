@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Text;
 using System.Collections.Generic;
+using System.Globalization;
 using syronex.pocket.util.ExtensionMethods;
 namespace syronex.pocket.util.html {
     /// <summary>
@@ -192,23 +193,23 @@ namespace syronex.pocket.util.html {
             // These global helpers are the names HighchartsUpdater.generateJavascript calls;
             // renaming one here breaks live updates.
             retval.Append("function setValueTitle(title) {\n");
-            retval.Append("   var chart = document.getElementById('container').highcharts();\n");
+            retval.Append("   var chart = Highcharts.charts[document.getElementById('container').getAttribute('data-highcharts-chart')];\n");
             retval.Append("   chart.yAxis[0].setTitle({ text: title });\n");
             retval.Append("};\n\n");
             retval.Append("function setCategories(categories) {\n");
-            retval.Append("   var chart = document.getElementById('container').highcharts();\n");
+            retval.Append("   var chart = Highcharts.charts[document.getElementById('container').getAttribute('data-highcharts-chart')];\n");
             retval.Append("   chart.xAxis[0].setCategories(categories);");
             retval.Append("};\n\n");
             retval.Append("function setTitle(title) {\n");
-            retval.Append("   var chart = document.getElementById('container').highcharts();\n");
+            retval.Append("   var chart = Highcharts.charts[document.getElementById('container').getAttribute('data-highcharts-chart')];\n");
             retval.Append("   chart.setTitle({ text: title });");
             retval.Append("};\n\n");
             retval.Append("function addChartSerie(serie) {\n");
-            retval.Append("   var chart = document.getElementById('container').highcharts();\n");
+            retval.Append("   var chart = Highcharts.charts[document.getElementById('container').getAttribute('data-highcharts-chart')];\n");
             retval.Append("   chart.addSeries(serie);\n");
             retval.Append("};\n\n");
             retval.Append("function updateChartData(serieIndex, data) {\n");
-            retval.Append("   var chart = document.getElementById('container').highcharts();\n");
+            retval.Append("   var chart = Highcharts.charts[document.getElementById('container').getAttribute('data-highcharts-chart')];\n");
             retval.Append("   chart.series[serieIndex].setData(data);\n");
             retval.Append("};\n\n");
             retval.Append("var chartInit = function() {\n");
@@ -372,7 +373,7 @@ namespace syronex.pocket.util.html {
                         if (serie.Colors != null && serie.Colors.Count > j) {
                             retval.Append("      color: '#" + serie.Colors[j].RGB.ToHexString() + "',\n");
                         }
-                        retval.Append("      y: " + serie.getValues()[j].ToString());
+                        retval.Append("      y: " + serie.getValues()[j].ToString(CultureInfo.InvariantCulture));
                         retval.Append("     }");
                         if (j < serie.getValues().Length - 1) {
                             retval.Append(", ");
