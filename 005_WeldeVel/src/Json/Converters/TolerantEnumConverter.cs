@@ -171,9 +171,13 @@ namespace WeldeVel.Json.Converters
 
 		private string ToValue(Type enumType, object obj)
 		{
-            // Values not defined as a single member, such as combined flags, are missing from the
-            // map and throw KeyNotFoundException.
-            return _toValueMap[enumType][obj];
+            // Values not defined as a single member, such as combined flags, are written as
+            // comma-separated member values, which the reader accepts.
+            var map = _toValueMap[enumType];
+            string result;
+            if (map.TryGetValue(obj, out result)) return result;
+            return string.Join(", ", obj.ToString().Split(new[] { ", " }, StringSplitOptions.None)
+                .Select(n => { string s; return map.TryGetValue(Enum.Parse(enumType, n), out s) ? s : n; }));
 		}
 
 		private object FromValue(Type enumType, string value)
