@@ -185,11 +185,11 @@ namespace WeldeVel.Json
 				{
 					foreach (var param in parameters)
 					{
-						// Numbers are written with the current culture, so a culture that uses a
-						// comma decimal separator gives JSON that is not valid.
+						// Numbers are written with the invariant culture, so the decimal separator
+						// is always a dot.
 						if (param is Int32 || param is Int16 || param is Int64 || param is float || param is double)
 						{
-							args.Add(param);
+							args.Add(Convert.ToString(param, System.Globalization.CultureInfo.InvariantCulture));
 						}
 						else if (param is bool)
 						{
@@ -367,7 +367,7 @@ namespace WeldeVel.Json
 
 							using (var contentStream = await response.Content.ReadAsStreamAsync())
 							{
-								await ProcessContentStreamAsync(service, (int)length, contentStream, writeStream, CancellationTokenSource.Token);
+								await ProcessContentStreamAsync(service, (int)(length ?? 0), contentStream, writeStream, CancellationTokenSource.Token);
 							}
 
 							if (outputStream != null)
