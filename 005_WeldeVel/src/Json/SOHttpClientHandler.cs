@@ -27,18 +27,33 @@ namespace WeldeVel.Json
                 if (response.Content.Headers.ContentEncoding.Contains("gzip"))
                 {
                     var compressedStream = await response.Content.ReadAsStreamAsync();
+                    var originalContent = response.Content;
 
                     response.Content = new HttpGZipContent(compressedStream,
                                                     String.Join(",", response.Content.Headers.ContentEncoding));
+                    CopyContentHeaders(originalContent, response.Content, true);
                 }
             }
             else
             {
                 var stream = await response.Content.ReadAsStreamAsync();
+                var originalContent = response.Content;
                 response.Content = new ProgressContent(stream, String.Join(",", response.Content.Headers.ContentEncoding));
+                CopyContentHeaders(originalContent, response.Content, false);
             }
 
             return response;
+		}
+
+		private static void CopyContentHeaders(HttpContent from, HttpContent to, bool decoded)
+		{
+			foreach (var header in from.Headers)
+			{
+				if (decoded && (header.Key.Equals("Content-Encoding", StringComparison.OrdinalIgnoreCase)
+					|| header.Key.Equals("Content-Length", StringComparison.OrdinalIgnoreCase)))
+					continue;
+				to.Headers.TryAddWithoutValidation(header.Key, header.Value);
+			}
 		}
 
 		/// <summary>
