@@ -151,9 +151,8 @@ namespace WeldeVel.UI.Layout
 
 		public override string getName()
 		{
-			// The && binds tighter than ||, so a null base name returns the page name even when
-			// page is null, which throws.
-			if (base.getName() == null || base.getName().Length == 0 && page != null && page.getName() != null)
+			// A null or empty base name falls back to the page name when the page still has one.
+			if ((base.getName() == null || base.getName().Length == 0) && page != null && page.getName() != null)
 			{
 				return page.getName();
 			}
