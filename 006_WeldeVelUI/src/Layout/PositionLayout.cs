@@ -75,8 +75,9 @@ namespace WeldeVel.UI.Layout
 				int firstPassReqWidth = view.getInnerRectangleWidth ();
 				int firstPassReqHeight = view.getInnerRectangleHeight ();
 				bool extendInternalDims = true;
-				// A parent-dependent subview can grow a content-fit parent. When that happens,
-				// sizes are recomputed from the new size and the pass restarts. This loop ends
+				// A parent-dependent subview can grow a content-fit parent. When a subview that is
+				// not a percentage on that axis does so, sizes are recomputed from the new size and
+				// the pass restarts. This loop ends
 				// only if the growth stops.
 				while (extendInternalDims) {
 					extendInternalDims = false;
@@ -101,13 +102,17 @@ namespace WeldeVel.UI.Layout
 
 									if (view.WidthDimension != null && view.WidthDimension.isAutoContentFit () && subview.getExternalRectangleWidth () > view.getInnerRectangleWidth ()) {
 										view.adjustInternalWidth (subview.getExternalRectangleWidth ());
-										firstPassReqWidth = subview.getExternalRectangleWidth ();
-										extendInternalDims = true;
+										if (!subview.WidthDimension.isParentPercentage ()) {
+											firstPassReqWidth = subview.getExternalRectangleWidth ();
+											extendInternalDims = true;
+										}
 									}
 									if (view.HeightDimension != null && view.HeightDimension.isAutoContentFit () && subview.getExternalRectangleHeight () > view.getInnerRectangleHeight ()) {
 										view.adjustInternalHeight (subview.getExternalRectangleHeight ());
-										firstPassReqHeight = subview.getExternalRectangleHeight ();
-										extendInternalDims = true;
+										if (!subview.HeightDimension.isParentPercentage ()) {
+											firstPassReqHeight = subview.getExternalRectangleHeight ();
+											extendInternalDims = true;
+										}
 									}
 
 									if (extendInternalDims) {
