@@ -262,7 +262,7 @@ namespace WeldeVel.UI
 		/// </summary>
 		public void adjustAreaWithExternalRectangle(int externalLeft, int externalTop, int externalRight, int externalBottom)
 		{
-			setCoordinates(externalLeft - getMargin().getLeft(), externalTop - getMargin().Top);
+			setCoordinates(externalLeft + getMargin().getLeft(), externalTop + getMargin().Top);
 			if (widthDimension != null && !widthDimension.isFixed())
 			{
 				setWidth(externalRight - externalLeft + 1 - getMargin().getHorizontalTotal());
