@@ -287,8 +287,8 @@ namespace WeldeVel.UI.Widgets
 					for (int i = 0; i < list.Length; i++) {
 						list[i] = widgetList[i];
 					}
+					widgetListCopy = list;
 				}
-				widgetListCopy = list;
 			}
 			return list;
 		}
@@ -885,7 +885,8 @@ namespace WeldeVel.UI.Widgets
 			}
 
 			// Iterates a snapshot because each queued removal changes widgetList.
-			foreach (var widget in getWidgetListCopy())
+			var children = getWidgetListCopy();
+			foreach (var widget in children)
 			{
 				widget.owner = null;
 				QueueNativeWidgetForRemoval(widget, destroy);
@@ -895,7 +896,7 @@ namespace WeldeVel.UI.Widgets
 				// If we do not have native widget, destroy the widgets right away
 				if (NativeWidget == null & destroy)
 				{
-					foreach (var widget in widgetList)
+					foreach (var widget in children)
 					{
 						widget.destroy();
 					}
