@@ -841,6 +841,7 @@ namespace WeldeVel.UI.Widgets
 		{
 			if (state != widgetState)
 			{
+				int previousState = widgetState;
 				this.widgetState = state;
 				if (widgetState == WidgetState.Disabled ||
 				   widgetState == WidgetState.Gone) {
@@ -854,10 +855,11 @@ namespace WeldeVel.UI.Widgets
 					focusable = true;
 				}
 
-			    // Disabled is set here but never cleared when leaving the disabled state; the
-			    // property has to be reset separately.
+			    // Disabled is set when entering the disabled state and cleared when leaving it.
 			    if (state == WidgetState.Disabled)
 			        Disabled = true;
+			    else if (previousState == WidgetState.Disabled)
+			        Disabled = false;
 			    
 				// Only Gone hides the native control; every other state, including Disabled, shows
 				// it.
