@@ -64,10 +64,9 @@ namespace ZenreTix.CRM.ArchiveLists
             Guid newGuid = System.Guid.NewGuid();
             this._uniqueHash = newGuid.GetHashCode();
             // Regex.Split keeps the captured operator, so "x=5" gives three parts: name, operator,
-            // value. Alternation tries "<" and ">" before "<=" and "=>", so "a<=5" splits on "<"
-            // and then "=", giving five parts and the exception. A value that itself holds an
-            // operator character also fails.
-            string[] exploded = System.Text.RegularExpressions.Regex.Split(restriction, "(<|>|=|<=|=>)");
+            // value. Alternation tries the two-character operators before the single ones, so
+            // "a<=5" splits once on "<=". A value that itself holds an operator character fails.
+            string[] exploded = System.Text.RegularExpressions.Regex.Split(restriction, "(<=|>=|=>|<>|<|>|=)");
             if ((exploded.Length != 3))
             {
                 throw new ZenreTix.Exceptions.SoException("Invalid restriction provided", null);
