@@ -490,7 +490,7 @@ namespace ZenreTix.CRM.Globalization
                 case FieldMetadataTypeInfo.Checkbox:
                     if (string.IsNullOrEmpty(prefix))
                     {
-                        if (bool.TryParse(val, out bool boolValue))
+                        if (bool.TryParse(input, out bool boolValue))
                         {
                             return EncodeInt(boolValue ? 1 : 0);
                         }
