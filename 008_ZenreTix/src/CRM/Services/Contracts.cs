@@ -454,9 +454,9 @@ namespace ZenreTix.CRM.Services
                 if (seenIds.ContainsKey(item.Id))
                     continue;
 
-                // Throws NullReferenceException if ChildItems is null, which a deserialized item
-                // can carry because deserialization does not run the property initializer.
-                if (item.ChildItems.Length == 0)
+                // A null ChildItems, which a deserialized item can carry because deserialization
+                // does not run the property initializer, is treated as having no children.
+                if (item.ChildItems == null || item.ChildItems.Length == 0)
                 {
                     seenIds.Add(item.Id, null);
                     yield return item;
@@ -490,8 +490,8 @@ namespace ZenreTix.CRM.Services
                 if (seenIds.ContainsKey(item.Id))
                     continue;
 
-                // Same null-ChildItems hazard as the array overload.
-                if (item.ChildItems.Length == 0)
+                // A null ChildItems is treated as having no children, as in the array overload.
+                if (item.ChildItems == null || item.ChildItems.Length == 0)
                 {
                     seenIds.Add(item.Id, null);
                     yield return item;
@@ -701,8 +701,8 @@ namespace ZenreTix.CRM.Services
                 if (seenIds.ContainsKey(item.Id))
                     continue;
 
-                // Throws if ChildItems is null, as can happen after deserialization.
-                if (item.ChildItems.Length == 0)
+                // A null ChildItems, as can happen after deserialization, means no children.
+                if (item.ChildItems == null || item.ChildItems.Length == 0)
                 {
                     seenIds.Add(item.Id, null);
                     yield return item;
@@ -750,7 +750,7 @@ namespace ZenreTix.CRM.Services
                 if (seenIds.ContainsKey(item.Id))
                     continue;
 
-                if (item.ChildItems.Length == 0)
+                if (item.ChildItems == null || item.ChildItems.Length == 0)
                 {
                     seenIds.Add(item.Id, null);
                     yield return item;
@@ -835,8 +835,8 @@ namespace ZenreTix.CRM.Services
             set;
         }
         /// <summary>
-        /// Empty by default for locally built items only. The flatten methods dereference this
-        /// without a null check.
+        /// Empty by default for locally built items only. The flatten methods treat a null array
+        /// as no children.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public virtual global::ZenreTix.CRM.Services.SelectableMDOListItem[] ChildItems
