@@ -222,10 +222,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             request.ApplicationToken = ApplicationToken;
             request.ProjectId = projectId;
 
-            // The reply is turned into an Image by an explicit cast on Response rather than
-            // through ImageConverter as in SetProjectImage. How the conversion behaves therefore
-            // depends on the declared type of GetProjectImageResponse.Response, and an empty reply
-            // is not checked for here.
+            // The reply is turned into an Image by an explicit cast on Response, the reverse of
+            // SetProjectImage. How the conversion behaves therefore depends on the declared type
+            // of GetProjectImageResponse.Response, and an empty reply is not checked for here.
             return (Image)(TryMethodWithReauthentication<ZENRETIX.GetProjectImageRequest, ZENRETIX.GetProjectImageResponse>(request, Channel.BeginGetProjectImage, Channel.EndGetProjectImage)).Response;
         }
 
@@ -238,11 +237,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             ZENRETIX.SetProjectImageRequest request = new ZENRETIX.SetProjectImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ProjectId = projectId;
-            // ImageConverter encodes the Image into a byte array before it goes on the wire,
-            // because the request carries bytes and not a System.Drawing object. The bytes are in
-            // the image's own encoded format, so the service receives a file-like payload rather
-            // than raw pixels.
-            request.Image = (byte[])new ImageConverter().ConvertTo(image, typeof(byte[]));
+            // The Image carries the bytes of its own encoded format, so the service receives a
+            // file-like payload rather than raw pixels.
+            request.Image = (byte[])image;
 
             TryMethodWithReauthentication(request, Channel.BeginSetProjectImage, Channel.EndSetProjectImage);
 

@@ -976,9 +976,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             var request = new WcfQuoteAsFolder.SaveQuoteLineImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.QuoteLineId = quoteLineId;
-            // ImageConverter serializes the Image into a byte array for the wire, because the
-            // request field is byte[] and not an Image.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(image, typeof(byte[]));
+            // The Image gives its bytes for the wire, because the request field is byte[].
+            request.Image = (byte[])image;
             request.Rank = rank;
             TryMethodWithReauthentication(request, Channel.BeginSaveQuoteLineImage, Channel.EndSaveQuoteLineImage);
         }

@@ -183,9 +183,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             var request = new WcfBLOBService.SetProjectImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ProjectId = __param_projectId;
-            // ImageConverter turns the image into a byte array before sending. The bytes are those
-            // of an encoded image file, not raw pixel data.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(__param_image, typeof(byte[]));
+            // The image's bytes are sent as they are: those of an encoded image file, not raw pixel data.
+            request.Image = (byte[])__param_image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetProjectImageRequest, WcfBLOBService.SetProjectImageResponse>(
                 request,
@@ -202,7 +201,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             request.PersonId = __param_personId;
             // This uses the same image-to-bytes conversion as SetProjectImage, so person images
             // reach the service in the same encoded form.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(__param_image, typeof(byte[]));
+            request.Image = (byte[])__param_image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetPersonImageRequest, WcfBLOBService.SetPersonImageResponse>(
                 request,
@@ -242,7 +241,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             request.ApplicationToken = ApplicationToken;
             request.Description = __param_description;
             // The image is converted to bytes exactly as in the other image setters.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(__param_image, typeof(byte[]));
+            request.Image = (byte[])__param_image;
 
             TryMethodWithReauthentication<WcfBLOBService.SaveProjectImageRequest, WcfBLOBService.SaveProjectImageResponse>(
                 request,
@@ -348,7 +347,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             request.Type = ZenreTix.Services84.Converters.BlobLinkTypeConverter.ToServices84(__param_type);
             // The image is converted to bytes the same way as in the other image setters. The
             // description is sent alongside it without any change.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(__param_image, typeof(byte[]));
+            request.Image = (byte[])__param_image;
             request.Description = __param_description;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.SaveImageStreamRequest, WcfBLOBService.SaveImageStreamResponse>(
@@ -384,7 +383,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             request.ProductId = __param_productId;
             // This uses the same byte conversion as the other image setters. Full images and
             // thumbnails travel through separate operations.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(__param_image, typeof(byte[]));
+            request.Image = (byte[])__param_image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetProductImageRequest, WcfBLOBService.SetProductImageResponse>(
                 request,
@@ -418,9 +417,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
             var request = new WcfBLOBService.SetProductThumbnailRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ProductId = __param_productId;
-            // The thumbnail bytes are produced by the same ImageConverter path as the full product
-            // image. No resizing happens on the client side.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(__param_image, typeof(byte[]));
+            // The thumbnail bytes are sent as the full product image's are. No resizing happens on
+            // the client side.
+            request.Image = (byte[])__param_image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetProductThumbnailRequest, WcfBLOBService.SetProductThumbnailResponse>(
                 request,

@@ -264,7 +264,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 
             var response = TryMethodWithReauthentication(request, this.Channel.BeginGetPersonImage, this.Channel.EndGetPersonImage);
 
-            return (Image)(object)response.Response;
+            return (Image)response.Response;
         }
 
         public void SetPersonImage(int personId, Image image)
@@ -275,7 +275,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 
                 ApplicationToken = this.ApplicationToken,
                 PersonId = personId,
-                Image = (byte[])(object)image
+                Image = (byte[])image
             };
 
             TryMethodWithReauthentication(request, this.Channel.BeginSetPersonImage, this.Channel.EndSetPersonImage);

@@ -524,11 +524,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86 {
             // Set common properties for all AgentWcfProxy services
             request.ApplicationToken = this.ApplicationToken;
             request.LayoutName = layoutName;
-            // ImageConverter turns the image into a byte array in its stored encoded form, and the
-            // server receives only those bytes. An image built in memory, with no encoded source,
-            // is saved in a format the converter picks, so what arrives may differ from the format
-            // the caller had in mind.
-            request.Image = ((byte[])(new System.Drawing.ImageConverter().ConvertTo(image, typeof(byte[]))));
+            // The image's bytes in their stored encoded form are sent, and the server receives
+            // only those bytes.
+            request.Image = ((byte[])(image));
 
             // Nothing comes back but completion. The End call is kept so that faults are raised.
             ZenreTix.Services86.Wcf.WcfAudienceService.SetDefaultProjectImageResponse result = this.TryMethodWithReauthentication(
@@ -552,8 +550,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86 {
             // Set common properties for all AgentWcfProxy services
             request.ApplicationToken = this.ApplicationToken;
             request.LayoutName = layoutName;
-            // Each setter builds a new ImageConverter. The converter holds no state between calls.
-            request.Image = ((byte[])(new System.Drawing.ImageConverter().ConvertTo(image, typeof(byte[]))));
+            request.Image = ((byte[])(image));
 
             ZenreTix.Services86.Wcf.WcfAudienceService.SetDefaultPersonImageResponse result = this.TryMethodWithReauthentication(
                 request, 
@@ -601,8 +598,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86 {
             // Set common properties for all AgentWcfProxy services
             request.ApplicationToken = this.ApplicationToken;
             request.LayoutName = layoutName;
-            // The bytes are in the encoding ImageConverter chose for this image.
-            request.Image = ((byte[])(new System.Drawing.ImageConverter().ConvertTo(image, typeof(byte[]))));
+            // The bytes are in the image's own encoding.
+            request.Image = ((byte[])(image));
 
             ZenreTix.Services86.Wcf.WcfAudienceService.SetDefaultCountryFlagResponse result = this.TryMethodWithReauthentication(
                 request, 
@@ -675,7 +672,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86 {
             request.LayoutName = layoutName;
             // The whole encoded image is held in memory and sent in one message. Message size
             // limits in the binding apply to it.
-            request.Image = ((byte[])(new System.Drawing.ImageConverter().ConvertTo(image, typeof(byte[]))));
+            request.Image = ((byte[])(image));
 
             ZenreTix.Services86.Wcf.WcfAudienceService.SetLogoImageResponse result = this.TryMethodWithReauthentication(
                 request, 

@@ -283,9 +283,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             WcfProjectService.SetProjectImageRequest request = new WcfProjectService.SetProjectImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             request.ProjectId = projectId;
-            // The image is turned into a byte array with System.Drawing.ImageConverter before it
-            // is sent, because the request carries raw bytes rather than an Image object.
-            request.Image = (byte[])new System.Drawing.ImageConverter().ConvertTo(image, typeof(byte[]));
+            // The image is turned into its byte array before it is sent, because the request
+            // carries raw bytes rather than an Image object.
+            request.Image = (byte[])image;
             TryMethodWithReauthentication(request, Channel.BeginSetProjectImage, Channel.EndSetProjectImage);
         }
         #endregion
