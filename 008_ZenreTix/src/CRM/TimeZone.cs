@@ -593,6 +593,12 @@ namespace ZenreTix.CRM
 
             //we only support year rules per rfc2445
 
+            if (rulePattern.Length == 10)
+            {
+                // Fixed-date form "HHmm dd/MM": day at index 5, month at index 8.
+                return String.Format("RRULE:FREQ=YEARLY;INTERVAL=1;BYMONTH={0};BYMONTHDAY={1}", int.Parse(rulePattern.Substring(8, 2), CultureInfo.InvariantCulture), int.Parse(rulePattern.Substring(5, 2), CultureInfo.InvariantCulture));
+            }
+
 		    string month = rulePattern.Substring(13,3); //MMM
             // Takes the first two letters of the weekday at index 9, e.g. "SUN" gives "SU".
             string day = rulePattern.Substring(9, 2);
