@@ -904,7 +904,7 @@ namespace ZenreTix.Data
                     }
                 },
                 {
-                    ProductPriceUnit, new ImportColumn
+                    ProductQuantityUnit, new ImportColumn
                     {
                         FieldName = ProductQuantityUnit,
                         Name = "[SR_QUOTE_QUOTELINE_UNIT]",
