@@ -14,6 +14,8 @@ namespace ZenreTix.Services86
 
         public AgentAttribute(string name, string description)
         {
+            _name = name;
+            _description = description;
         }
 
         public virtual string Name

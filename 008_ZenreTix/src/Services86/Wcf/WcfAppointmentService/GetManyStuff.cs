@@ -89,6 +89,8 @@ namespace ZenreTix.Services85
     {
         public AgentAttribute(string name, string description)
         {
+            _name = name;
+            _description = description;
         }
 
         public virtual string Name
