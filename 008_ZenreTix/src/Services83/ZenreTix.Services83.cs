@@ -292,13 +292,14 @@ namespace ZenreTix.Services83
         }
 
         /// <summary>
-        /// Dictionary does not override ToString, so this returns the prefix followed by the type's
-        /// full name. For example, "err: " gives "err:
-        /// ZenreTix.Services83.SoExceptionInfoParameters". The entries are not listed.
+        /// Each key/value entry is written on its own line after the prefix.
         /// </summary>
         public string ToString(string prefix)
         {
-            return prefix + this.ToString();
+            var sb = new System.Text.StringBuilder();
+            foreach (var pair in this)
+                sb.Append(prefix).Append(pair.Key).Append(": ").Append(pair.Value).AppendLine();
+            return sb.ToString();
         }
     }
 

@@ -25,12 +25,14 @@ namespace ZenreTix.Services85
         }
         
         /// <summary>
-        /// Only the prefix is added to the type name that base.ToString returns, so the entries
-        /// themselves are not listed.
+        /// Each key/value entry is written on its own line after the prefix.
         /// </summary>
         public string ToString(string prefix)
         {
-            return prefix + base.ToString();
+            var sb = new System.Text.StringBuilder();
+            foreach (var pair in this)
+                sb.Append(prefix).Append(pair.Key).Append(": ").Append(pair.Value).AppendLine();
+            return sb.ToString();
         }
     }
 }

@@ -406,7 +406,10 @@ namespace ZenreTix.Services86
 
 		public string ToString(string prefix)
 		{
-			return (prefix + ToString());
+			var sb = new System.Text.StringBuilder();
+			foreach (var pair in this)
+				sb.Append(prefix).Append(pair.Key).Append(": ").Append(pair.Value).AppendLine();
+			return sb.ToString();
 		}
 	}
 

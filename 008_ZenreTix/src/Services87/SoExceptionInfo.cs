@@ -132,9 +132,11 @@ namespace ZenreTix.Services87
     /// </summary>
     public string ToString(string prefix)
     {
-      // A null prefix becomes empty when concatenated; the base ToString gives the type name, not
-      // the entries.
-      return prefix + ToString();
+      // A null prefix becomes empty when appended; each key/value entry is written on its own line.
+      var sb = new System.Text.StringBuilder();
+      foreach (var pair in this)
+        sb.Append(prefix).Append(pair.Key).Append(": ").Append(pair.Value).AppendLine();
+      return sb.ToString();
     }
   }
 }
