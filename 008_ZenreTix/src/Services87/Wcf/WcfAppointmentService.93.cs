@@ -6,7 +6,7 @@ namespace ZenreTix.Services87.Wcf.WcfAppointmentService
 		/// <param name="remoteAddress"></param>
 		/// <param name="ticket"></param>
 		public WcfAppointmentServiceClient(string configurationName, string remoteAddress, string ticket)
-			: this("WcfAppointmentService", remoteAddress)
+			: this(configurationName, remoteAddress)
 		{
 		}
 	}
