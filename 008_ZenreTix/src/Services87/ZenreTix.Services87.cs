@@ -21,7 +21,10 @@ namespace ZenreTix.Services87 {
 		private string _name = "";
 		private string _description = "";
 		
-		public AgentAttribute(string name, string description) {}
+		public AgentAttribute(string name, string description) {
+			this._name = name;
+			this._description = description;
+		}
 
 		public virtual string Name {
 			get {
