@@ -15,7 +15,8 @@ namespace BackEnd.Tests
 		/// server (SyncMyDataScreen.StartSync: each step waits for its answer) and reports it, also
 		/// after the contacts tab made the favourites' person agent; with the server stopped, the
 		/// next start offers offline mode, which shows the contacts tab last seen, anna's Sales
-		/// and Project by her cached licences and the diary's meeting from the cache.
+		/// and Project by her cached licences and the diary's meeting from the cache. After the
+		/// sync an entry's box, enabled again, syncs that entry alone when tapped.
 		/// </summary>
 		[Fact]
 		public void SyncFillsTheCacheAndOfflineModeShowsItWithTheServerStopped()
@@ -23,10 +24,12 @@ namespace BackEnd.Tests
 			SettingsJobTests.WithServer((server, log, home, login) =>
 			{
 				var screens = LoginJobTests.Launch(home, login.Concat(new[] { "tap 48 44", "tap Company and person" }).Concat(SettingsJobTests.Settings).Concat(SettingsJobTests.DebugMode)
-					.Concat(new[] { "tap Synchronize data", "tap Sync", "wait" }).ToArray());
-				Assert.Contains("'SOText' \"Synchronization was successful!\"", screens[screens.Length - 1]);
-				Assert.Contains("'SOText' \"Cached data size: ", screens[screens.Length - 1]);
+					.Concat(new[] { "tap Synchronize data", "tap Sync", "wait", "tap Contact details (1/1)", "wait" }).ToArray());
+				Assert.Contains("'SOText' \"Synchronization was successful!\"", screens[screens.Length - 3]);
+				Assert.Contains("'SOText' \"Cached data size: ", screens[screens.Length - 3]);
 				Assert.Contains("POST /api/v1/Agents/Sale/GetSummaryByGroup 200", log.ToString());
+				Assert.DoesNotContain("Synchronization was successful!", screens[screens.Length - 1]);
+				Assert.EndsWith("POST /api/v1/Agents/Contact/GetContactEntity?contactEntityId=1 200", log.ToString().Trim());
 
 				server.Stop();
 				screens = LoginJobTests.Launch(home, "tap Offline mode", "tap 48 44", "tap Label");
