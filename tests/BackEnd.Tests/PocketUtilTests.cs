@@ -88,5 +88,14 @@ namespace BackEnd.Tests
 			Assert.Equal(saleMin, saleMin.getEpochTime().getDateTime());
 			Assert.NotEqual(long.MinValue, saleMin.getEpochTime());
 		}
+
+		[Fact]
+		public void AnEmptyCustomDateIsSavedAndReadBackAsEmpty()
+		{
+			// A date field left empty gives DateTime.MinValue, saved as its ticks.
+			string saved = UserDefinedFieldHelper.GetUDefValue(DateTime.MinValue.Ticks.ToString(), UDefFieldType.Date);
+			Assert.Equal("[D:01/01/0001]", saved);
+			Assert.Equal(string.Empty, StringHelper.parseStringFieldValue(saved, UDefFieldType.Date));
+		}
 	}
 }
