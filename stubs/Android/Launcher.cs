@@ -516,7 +516,7 @@ namespace Android.App
         {
             int width = 720, height = 1280;
             float density = 2f;
-            string manifest = "003_PocketNetserver/src/PocketAndroid/AndroidManifest.xml";
+            string manifest = "src/PocketAndroid/AndroidManifest.xml";
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 if (args[i] == "--size")

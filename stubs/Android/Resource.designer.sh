@@ -7,7 +7,7 @@
 # Usage: Resource.designer.sh OUTDIR
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-app=$here/../../003_PocketNetserver/src/PocketAndroid
+app=$here/../../src/PocketAndroid
 out=$1
 mkdir -p "$out"
 tmp=$(mktemp -d)
