@@ -9,7 +9,7 @@ namespace ZenreTix.Services85.Wcf
 
 namespace ZenreTix.Services85
 {
-    // The XML namespace of the Services85 data contracts that stand in Services86/Wcf/WcfAppointmentService/GetManyStuff.cs.
+    // The XML namespace of the Services85 data contracts that stand in Services86/Wcf/WcfAppointmentService/GetAppointmentRecordsAndServices85Carriers.cs.
     public static class ServiceMember
     {
         public const string SERVICENAMESPACE = "http://www.zenretix.net/ws/crm/NetServer/Services85";
