@@ -400,9 +400,9 @@ namespace PocketAndroid
 					// Circle diameter is the smaller side of the widget, or of the image when
 					// ResizeMode is None; it is centred within the widget bounds.
 					int circleSize = Math.Min(dataWidth, dataHeight);
-					var centerous = (bWidget.Width - circleSize) / 2.0f;
-					var v = (bWidget.Height - circleSize) / 2.0f;
-					var clipRect = new RectF(centerous, v, centerous + circleSize, v + circleSize);
+					var circleLeft = (bWidget.Width - circleSize) / 2.0f;
+					var circleTop = (bWidget.Height - circleSize) / 2.0f;
+					var clipRect = new RectF(circleLeft, circleTop, circleLeft + circleSize, circleTop + circleSize);
 
 					if (image != null)
 					{
@@ -417,25 +417,25 @@ namespace PocketAndroid
 							this.Invalidate();
 						}
 
-						int h = _currentImage.Height;
-						int m = _currentImage.Width;
-						float n;
+						int imageHeight = _currentImage.Height;
+						int imageWidth = _currentImage.Width;
+						float scale;
 						float x = 0f, y = 0f;
 						_ShaderMatrix.Set(null);
 						// Centre-crop scaling: the axis that overflows is scaled to fit the other.
 						// A 400x200 image in a 100x100 circle scales by 0.5 to 200x100 and shifts
 						// x by -50.
-						if (m * clipRect.Height() > clipRect.Width() * h)
+						if (imageWidth * clipRect.Height() > clipRect.Width() * imageHeight)
 						{
-							n = clipRect.Height() / h;
-							x = (clipRect.Width() - m * n) * 0.5f;
+							scale = clipRect.Height() / imageHeight;
+							x = (clipRect.Width() - imageWidth * scale) * 0.5f;
 						}
 						else
 						{
-							n = clipRect.Width() / m;
-							y = (clipRect.Height() - h * n) * 0.5f;
+							scale = clipRect.Width() / imageWidth;
+							y = (clipRect.Height() - imageHeight * scale) * 0.5f;
 						}
-						_ShaderMatrix.SetScale(n, n);
+						_ShaderMatrix.SetScale(scale, scale);
 						// Offsets round to whole pixels before moving into the clip rectangle,
 						// matching ImageView's CenterCrop.
 						_ShaderMatrix.PostTranslate((int)(x + 0.5f) + clipRect.Left, (int)(y + 0.5f) + clipRect.Top);

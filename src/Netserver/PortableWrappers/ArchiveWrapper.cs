@@ -26,14 +26,14 @@ namespace Netserver.PortableWrappers
         {
             return CreateTask(() =>
             {
-                var result_azures2 = this.archiveService.GetArchiveListByColumns(providerName, columns, orderBy, restrictions, entities, pageIdx, pageCount);
+                var result = this.archiveService.GetArchiveListByColumns(providerName, columns, orderBy, restrictions, entities, pageIdx, pageCount);
 
                 // A null result from the server becomes an empty array, so callers never see null
                 // here.
-                if (result_azures2 != null)
+                if (result != null)
                 {
                     // Copies the rows into a new array before returning it.
-                    return result_azures2.Select(i => i).ToArray();
+                    return result.Select(i => i).ToArray();
                 }
 
                 return new ArchiveListItem[] { };

@@ -117,12 +117,12 @@ namespace WeldeVel.UI.Layout
 			{
 			    calculateWidgetArea(page);
                 var subviews = this.getSubviewListCopy();
-				foreach (SingleView subviewMDFOR in subviews)
+				foreach (SingleView subview in subviews)
 				{
-					if (subviewMDFOR != null)
+					if (subview != null)
 					{
-						subviewMDFOR.calculateWidgetArea();
-						subviewMDFOR.afterPosition();
+						subview.calculateWidgetArea();
+						subview.afterPosition();
 					}
 				}
 				page.calculatePageSize();
