@@ -458,7 +458,7 @@ namespace PocketAndroid
 
         protected Paint _borderPaint;
 
-        #region INativeChiefView Members
+        #region INativeWidget Members
 
         public void Update()
         {
