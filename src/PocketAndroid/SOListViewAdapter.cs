@@ -436,12 +436,10 @@ namespace PocketAndroid {
             return base.DispatchTouchEvent(e);
         }
         public override bool OnInterceptTouchEvent(MotionEvent ev) {
-            bool ret = base.OnInterceptTouchEvent(ev);
-            return ret;
+            return base.OnInterceptTouchEvent(ev);
         }
         public override bool OnTouchEvent(MotionEvent e) {
-            bool ret = base.OnTouchEvent(e);
-            return ret;
+            return base.OnTouchEvent(e);
         }
         public void SwipeActionRowTouch(MotionEvent e, SOListViewAdapter adapter) {
             if(!Item.HasSwipeActions) // Do nothing
