@@ -21,8 +21,8 @@ namespace PocketAndroid
 	public class MainActivity : Activity
 	{
 		public const string ActivityName = "pocketandroid.MainActivity";
-		const int GalleryRequest = 1;
-		const int CameraRequest = 2;
+		internal const int GalleryRequest = 1;
+		internal const int CameraRequest = 2;
 
 		static MainActivity _instance;
 

@@ -1481,7 +1481,7 @@ namespace PocketAndroid
 					imageIntent.AddCategory(Intent.CategoryOpenable);
 					if (imageIntent.ResolveActivity(Context.PackageManager) != null)
 					{
-						_MainActivity.StartActivityForResult(imageIntent, 1);
+						_MainActivity.StartActivityForResult(imageIntent, MainActivity.GalleryRequest);
 					}
 				}
 				else
@@ -1560,7 +1560,7 @@ namespace PocketAndroid
 
 						try
 						{
-							_MainActivity.StartActivityForResult(cameraIntent, 2);
+							_MainActivity.StartActivityForResult(cameraIntent, MainActivity.CameraRequest);
 						}
 						catch (System.Exception e)
 						{
