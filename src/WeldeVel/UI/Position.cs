@@ -21,8 +21,8 @@ namespace WeldeVel.UI
 		private const int VERTICAL_FLOATING_TOP = 5;
 		private const int VERTICAL_FLOATING_BOTTOM = 6;
 
-		private int fixedVerticalMDESV;
-		private int fixedHorizontalMDESV;
+		private int fixedVerticalPos;
+		private int fixedHorizontalPos;
 
 		private int hType;
 		private int vType;
@@ -165,8 +165,8 @@ namespace WeldeVel.UI
 			Position position = new Position();
 			position.hType = HORIZONTAL_FIXED;
 			position.vType = VERTICAL_FIXED;
-			position.fixedVerticalMDESV = verticalPos;
-			position.fixedHorizontalMDESV = horizontalPos;
+			position.fixedVerticalPos = verticalPos;
+			position.fixedHorizontalPos = horizontalPos;
 			return position;
 		}
 
@@ -174,7 +174,7 @@ namespace WeldeVel.UI
 		{
 			Position position = new Position();
 			position.vType = VERTICAL_FIXED;
-			position.fixedVerticalMDESV = verticalPos;
+			position.fixedVerticalPos = verticalPos;
 			return position;
 		}
 
@@ -182,7 +182,7 @@ namespace WeldeVel.UI
 		{
 			Position position = new Position();
 			position.hType = HORIZONTAL_FIXED;
-			position.fixedHorizontalMDESV = horizontalPos;
+			position.fixedHorizontalPos = horizontalPos;
 			return position;
 		}
 
@@ -192,30 +192,30 @@ namespace WeldeVel.UI
 		/// </summary>
 		public void SetFixedPos(int horizontalPos, int verticalPos)
 		{
-			fixedVerticalMDESV = verticalPos;
-			fixedHorizontalMDESV = horizontalPos;
+			fixedVerticalPos = verticalPos;
+			fixedHorizontalPos = horizontalPos;
 		}
 
 		public virtual void setFixedVerticalPos(int pos)
 		{
 			this.vType = VERTICAL_FIXED;
-			fixedVerticalMDESV = pos;
+			fixedVerticalPos = pos;
 		}
 
 		public virtual void setFixedHorizontalPos(int pos)
 		{
 			this.hType = HORIZONTAL_FIXED;
-			fixedHorizontalMDESV = pos;
+			fixedHorizontalPos = pos;
 		}
 
 		public virtual int getFixedVerticalPos()
 		{
-			return fixedVerticalMDESV;
+			return fixedVerticalPos;
 		}
 
 		public virtual int getFixedHorizontalPos()
 		{
-			return fixedHorizontalMDESV;
+			return fixedHorizontalPos;
 		}
 
 		/// <summary>
