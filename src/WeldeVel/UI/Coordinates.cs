@@ -11,7 +11,7 @@ namespace WeldeVel.UI
 		private int left;
 		private int top;
 
-		public Coordinates(int leftMDES0, int topMDES0) : this(leftMDES0, topMDES0, 1, 1)
+		public Coordinates(int left, int top) : this(left, top, 1, 1)
 		{
 		}
 

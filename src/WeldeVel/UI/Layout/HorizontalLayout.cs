@@ -24,9 +24,9 @@ namespace WeldeVel.UI.Layout
 			get { return spacing; }
 		}
 
-		public static HorizontalLayout create(int spacingMDES0 = 0)
+		public static HorizontalLayout create(int spacing = 0)
 		{
-			return new HorizontalLayout (spacingMDES0);
+			return new HorizontalLayout (spacing);
 		}
 
 		/// <summary>

@@ -20,22 +20,22 @@ namespace WeldeVel.UI.Layout
 		/// Each page gets only one wrapper; a later call returns the first. A page without an owner
 		/// wrapper takes the page's own rectangle as its area.
 		/// </summary>
-		public static PageWrapperView wrap(Page pageMDES0)
+		public static PageWrapperView wrap(Page page)
 		{
-			if (pageMDES0.hasPageWrapperView())
+			if (page.hasPageWrapperView())
 			{
-				return pageMDES0.getPageWrapperView();
+				return page.getPageWrapperView();
 			}
-			Page owner = pageMDES0.getOwner();
+			Page owner = page.getOwner();
 			View @superView = null;
 			if (owner != null)
 			{
 				@superView = owner.getPageWrapperView();
 			}
-			PageWrapperView wrapper = new PageWrapperView(@superView, pageMDES0);
+			PageWrapperView wrapper = new PageWrapperView(@superView, page);
 			if (@superView == null)
 			{
-				wrapper.adjustAreaWithExternalRectangle(pageMDES0.getX1(), pageMDES0.getY1(), pageMDES0.getX2(), pageMDES0.getY2());
+				wrapper.adjustAreaWithExternalRectangle(page.getX1(), page.getY1(), page.getX2(), page.getY2());
 			}
 			return wrapper;
 		}

@@ -24,9 +24,9 @@ namespace WeldeVel.UI.Layout
 		{
 		}
 
-		public SingleView(View parentMDES0) : this()
+		public SingleView(View parent) : this()
 		{
-			setParent(parentMDES0);
+			setParent(parent);
 		}
 
 		public virtual View getParent()
@@ -252,29 +252,29 @@ namespace WeldeVel.UI.Layout
 			{
 				int parentWidth = this.parent != null ? parent.getWidth() : -1;
 
-				int widthMDES0 = -1;
+				int width = -1;
 				if (this.WidthDimension.isAutoParentFill()) {
-					widthMDES0 = parentWidth;
+					width = parentWidth;
 				} else if (this.WidthDimension.isParentPercentage()) {
 					if(parentWidth != -1)
 					{
-						widthMDES0 = (int)(parentWidth * (this.WidthDimension.Percentage / 100.0f));
+						width = (int)(parentWidth * (this.WidthDimension.Percentage / 100.0f));
 					}
 				} else if (this.WidthDimension.isFixed()) {
 					// Uses the external width, since adjustExternalWidth below takes the margins
 					// off again.
-					widthMDES0 = this.WidthDimension.Size + getMargin().getHorizontalTotal();
+					width = this.WidthDimension.Size + getMargin().getHorizontalTotal();
 				} else if (this.WidthDimension.isAutoLayoutRest()) {
-					widthMDES0 = getExternalRectangleWidth();
+					width = getExternalRectangleWidth();
 				} else {
 					Utils.PocketLogger.LogWarning("Unknown width for widget: " + getName());
 				}
-				Size size = widget.GetPreferredSize(widthMDES0, -1);
+				Size size = widget.GetPreferredSize(width, -1);
                 if (size != null)
                 {
-                    if (widthMDES0 != -1)
+                    if (width != -1)
                     {
-                        adjustExternalWidth(widthMDES0);
+                        adjustExternalWidth(width);
                     }
                     adjustInternalHeight((int)size.Height);
                 }
@@ -283,28 +283,28 @@ namespace WeldeVel.UI.Layout
 			{
 				int parentHeight = this.parent != null ? parent.getHeight() : -1;
 
-				int heighMDES0 = -1;
+				int height = -1;
 				if (this.HeightDimension.isAutoParentFill()) {
-					heighMDES0 = parentHeight;
+					height = parentHeight;
 				} else if (this.HeightDimension.isParentPercentage()) {
 					if(parentHeight != -1)
 					{
-						heighMDES0 = (int)(parentHeight * (this.HeightDimension.Percentage / 100.0f));
+						height = (int)(parentHeight * (this.HeightDimension.Percentage / 100.0f));
 					}
 				} else if (this.HeightDimension.isFixed()) {
-					heighMDES0 = this.HeightDimension.Size + getMargin().getVerticalTotal();
+					height = this.HeightDimension.Size + getMargin().getVerticalTotal();
 				} else if (this.HeightDimension.isAutoLayoutRest()) {
-					heighMDES0 = getExternalRectangleHeight();
+					height = getExternalRectangleHeight();
 				} else {
 					Utils.PocketLogger.LogWarning("Unknown height for widget" + getName());
 				}
-				Size size = widget.GetPreferredSize(-1, heighMDES0);
+				Size size = widget.GetPreferredSize(-1, height);
                 if (size != null)
                 {
                     adjustInternalWidth((int)size.Width);
-                    if (heighMDES0 != -1)
+                    if (height != -1)
                     {
-                        adjustExternalHeight(heighMDES0);
+                        adjustExternalHeight(height);
                     }
                 }
             }

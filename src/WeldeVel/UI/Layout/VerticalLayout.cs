@@ -24,9 +24,9 @@ namespace WeldeVel.UI.Layout
 			get { return spacing; }
 		}
 
-		public static VerticalLayout create(int spacingMDES0 = 0)
+		public static VerticalLayout create(int spacing = 0)
 		{
-			return new VerticalLayout (spacingMDES0);
+			return new VerticalLayout (spacing);
 		}
 
 		/// <summary>

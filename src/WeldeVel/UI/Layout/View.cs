@@ -15,7 +15,7 @@ namespace WeldeVel.UI.Layout
 		private List<SingleView> subviewsCopy;
 		protected SubviewsLayout subviewsLayout;
 
-		public View (View parentMDES0) : base(parentMDES0)
+		public View (View parent) : base(parent)
 		{
 			ShouldLayoutSubviews = true;
 

@@ -23,19 +23,19 @@ namespace WeldeVel.UI.Layout
 		/// Without a page wrapper view there is no parent to size against, so the area is taken
 		/// from the widget's own coordinates.
 		/// </summary>
-		public static WidgetWrapperView wrap(Widget widgetMDES0)
+		public static WidgetWrapperView wrap(Widget widget)
 		{
-			Page page = widgetMDES0.getOwner();
+			Page page = widget.getOwner();
 			View parentView = null;
 			if (page != null && page.getPageWrapperView() != null) {
 				parentView = page.getPageWrapperView();
 			}
 
-			WidgetWrapperView view = new WidgetWrapperView (parentView, widgetMDES0);
+			WidgetWrapperView view = new WidgetWrapperView (parentView, widget);
 			if (parentView == null) {
 				view.adjustAreaWithExternalRectangle(
-					widgetMDES0.getX1(), widgetMDES0.getY1(),
-					widgetMDES0.getX2(), widgetMDES0.getY2());
+					widget.getX1(), widget.getY1(),
+					widget.getX2(), widget.getY2());
 			}
 
 			return view;
