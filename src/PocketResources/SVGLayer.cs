@@ -21,7 +21,7 @@ namespace PocketResources
 		/// Composite value; combining it with Dark sets White three times over.
 		/// </summary>
 		Selectable = White | Colored,
-		Togglable = @Checked | @Unchecked,
+		Togglable = Checked | Unchecked,
 		SelectableDark = White | Dark,
 	} /*End of enum SVGLayer */
 } /*End of namespace PocketResources */

@@ -27,13 +27,13 @@ namespace WeldeVel.UI.Layout
 				return page.getPageWrapperView();
 			}
 			Page owner = page.getOwner();
-			View @superView = null;
+			View superView = null;
 			if (owner != null)
 			{
-				@superView = owner.getPageWrapperView();
+				superView = owner.getPageWrapperView();
 			}
-			PageWrapperView wrapper = new PageWrapperView(@superView, page);
-			if (@superView == null)
+			PageWrapperView wrapper = new PageWrapperView(superView, page);
+			if (superView == null)
 			{
 				wrapper.adjustAreaWithExternalRectangle(page.getX1(), page.getY1(), page.getX2(), page.getY2());
 			}
