@@ -258,7 +258,7 @@ namespace WeldeVel
 		{
 			switch (messageEvent)
 			{
-				case 14:
+				case (int)MINTEvent.CONNECTION_STATE_CHANGED:
 					// Once the protocol is connected the URL counts as correct, and the URL is
 					// saved so a later failure is not taken as a bad server address.
 					if (_ClientSession.Protocol != null && _ClientSession.Protocol.isConnected())
@@ -326,8 +326,8 @@ namespace WeldeVel
 					}
 					logic.requestReplyError(messageEvent == 16);
 					break;
-				case 3:
-				case 6:
+				case (int)MINTEvent.COMMUNICATION_TIMEOUT:
+				case (int)MINTEvent.INITIALIZATION_FAILED:
 				case 11:
 					// Only the first error event is acted on; later ones are ignored while
 					// _ConnectionError stays set.
@@ -369,10 +369,10 @@ namespace WeldeVel
 		/// </summary>
 		public void SendSystemMessage()
 		{
-			var sm = new LoginRequest(10);
+			var sm = new LoginRequest(LoginRequest.SYSTEM_MESSAGE);
 			sm.setClientVersion(_AppVersion); 
-			var dm = new DataMessage(sm, 40);
-			SendMessage(dm, 3);
+			var dm = new DataMessage(sm, ZenreTixMessageFactory.SO_PRINCIPAL_SERVICE);
+			SendMessage(dm, NetworkProtocol.PRIORITY_HIGH);
 		}
 	
 		/// <summary>
@@ -395,7 +395,7 @@ namespace WeldeVel
 				{
 					LoginResponse lr = (LoginResponse) data;
 					
-					if (lr.getType() == 10)
+					if (lr.getType() == LoginRequest.SYSTEM_MESSAGE)
 					{
 					    var properties = lr.Properties;
 
