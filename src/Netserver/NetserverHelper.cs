@@ -122,11 +122,11 @@ namespace Netserver {
 				minimalNetserverFileVersion = "8.5.7065";
 			}
 
-			bool usePoSOAP = false;
+			bool useRest = false;
 			// If system info could not be fetched, soSystemInfo is null and the proxy
 			// configuration path below is used instead.
 			if (soSystemInfo != null && ClientHelper.IsFirstVersionLargerThanSecond(soSystemInfo.FileVersion, minimalNetserverFileVersion)) {
-				usePoSOAP = true;
+				useRest = true;
 				session.NetserverUrl = baseNetserverUrl;
 				// On this path the session keeps the unversioned base URL, and the factory methods
 				// fall to their default branch, which uses the Restlayer wrappers.
@@ -141,7 +141,7 @@ namespace Netserver {
 
 			// This is the proxy configuration path. Here NetserverVersion is taken from what the
 			// proxy detects, not from the file version.
-			if (!usePoSOAP) {
+			if (!useRest) {
 
 				if(session.ServerConnection == ServerConnectionType.OnlineNetserver) {
 					// The online setup is given a reauthentication callback that blocks on the
