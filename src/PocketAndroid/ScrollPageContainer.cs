@@ -28,7 +28,7 @@ namespace PocketAndroid
             Focusable = false; 
 			_page = page;
 
-      		ContentDescription = ((Widget)_page).name + "_ContentPage";
+      		ContentDescription = _page.name + "_ContentPage";
 		}
 
 		public bool HorizontalScrollEnabled

@@ -92,7 +92,7 @@ namespace WeldeVel.UI
 		/// </summary>
 		public virtual void setWidthDimension(Dimension newWidthDimension)
 		{
-			if ((object)newWidthDimension != (object)widthDimension)
+			if (newWidthDimension != widthDimension)
 			{
 				if (newWidthDimension == null || widthDimension == null
 					|| newWidthDimension.Type != widthDimension.Type
@@ -137,7 +137,7 @@ namespace WeldeVel.UI
 			}
 			set
 			{
-				if ((object)value != (object)heightDimension)
+				if (value != heightDimension)
 				{
 					if (value == null || heightDimension == null
 						|| value.Type != heightDimension.Type
