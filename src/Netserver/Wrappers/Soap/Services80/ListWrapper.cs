@@ -71,8 +71,8 @@ namespace Netserver.Wrappers.Soap.Services80
         {
             return CreateTask<ZenreTix.CRM.Services.Country[]>(() =>
             {
-                Netserver.Soap.Services80.List.Country[] templates = listService.GetCountries();
-                return templates.FromServices80();
+                Netserver.Soap.Services80.List.Country[] countries = listService.GetCountries();
+                return countries.FromServices80();
             });
         }
 
