@@ -238,25 +238,25 @@ namespace PocketAndroid
                 while (cur.MoveToNext()) {
                     string cid = cur.GetString(cur.GetColumnIndex("contact_id"));
                     string rid = cur.GetString(cur.GetColumnIndex("raw_contact_id"));
-                    ICursor nameBuster = GetContactData(rid, "vnd.android.cursor.item/name");
+                    ICursor nameCursor = GetContactData(rid, "vnd.android.cursor.item/name");
 
-                    if (nameBuster != null) { 
-                        while (nameBuster.MoveToNext ()) {
+                    if (nameCursor != null) { 
+                        while (nameCursor.MoveToNext ()) {
                              
-                            string lName = nameBuster.GetString (nameBuster.GetColumnIndex ("data3"));
+                            string lName = nameCursor.GetString (nameCursor.GetColumnIndex ("data3"));
 
                             if (lName != null) {
                                 lName = lName.Trim();
                             } else {
                                 lName = String.Empty;
                             }
-                            string mName = nameBuster.GetString (nameBuster.GetColumnIndex ("data5"));
+                            string mName = nameCursor.GetString (nameCursor.GetColumnIndex ("data5"));
                             if (mName != null) {
                                 mName = mName.Trim ();
                             } else {
                                 mName = String.Empty;
                             }
-                            string fName = nameBuster.GetString(nameBuster.GetColumnIndex("data2"));
+                            string fName = nameCursor.GetString(nameCursor.GetColumnIndex("data2"));
                             if (fName != null) {
                                 fName = fName.Trim();
                             } else {
@@ -269,7 +269,7 @@ namespace PocketAndroid
                                 break;
                             }
                         }
-                        nameBuster.Close ();
+                        nameCursor.Close ();
                     }
                     // Stops at the first raw contact whose name matches.
                     if (rawContactId != 0) {
