@@ -331,22 +331,22 @@ namespace WeldeVel.UI.Widgets
 			if( invalidatedArea == null )
 				return false;
 
-			int x21 = this.getX1 ();
-			int y11 = this.getY1 ();
+			int x1 = this.getX1 ();
+			int y1 = this.getY1 ();
 			// Offsets are kept in locals so the finally block undoes exactly the translation
 			// applied here, even if scrolling changes during rendering.
 			int offsetX1 = this.offsetX;
 			int offsetY1 = this.offsetY;
 			// Moves the pen into content coordinates. For example, x1 10 with offsetX 30 gives a
 			// shift of -20.
-			pen.adjustOffset(x21 - offsetX1, y11 - offsetY1);
+			pen.adjustOffset(x1 - offsetX1, y1 - offsetY1);
 			pen.SaveClippingArea();
 			// Nothing visible. Restore the clip and translation before leaving so the pen stays
 			// balanced for the caller.
 			if (!pen.clip(invalidatedArea))
 			{
 				pen.RestoreClippingArea();
-				pen.adjustOffset(-x21 + offsetX1, -y11 + offsetY1);
+				pen.adjustOffset(-x1 + offsetX1, -y1 + offsetY1);
 				return false;
 			}
 			try
@@ -397,7 +397,7 @@ namespace WeldeVel.UI.Widgets
 			{
 				pen.RestoreClippingArea();
 				pen.adjustOffset(offsetX1, offsetY1);
-				pen.adjustOffset(-x21, -y11);
+				pen.adjustOffset(-x1, -y1);
 			}
 			
 			// Drawn after the pen is restored, so the border uses this page's outer coordinates
