@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 18's address book, search, favourites and card jobs through Launcher.exe against the
+	/// The address book, search, favourites and card jobs through Launcher.exe against the
 	/// CRM server stand-in, as in LoginJobTests.
 	/// </summary>
 	public class AddressBookJobTests
@@ -74,7 +74,7 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The star on the company card adds it to anna's favourites, which the contacts tab's
-		/// Favourites page, empty before and shown again, lists (issue 33); the star on the card
+		/// Favourites page, empty before and shown again, lists; the star on the card
 		/// opened from there removes it.
 		/// </summary>
 		[Fact]
@@ -94,7 +94,7 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The star on a person card, after the Favourites page was shown once, adds the person to
-		/// anna's favourites, which the Favourites page then lists (issue 50: FavouritesModel).
+		/// anna's favourites, which the Favourites page then lists (through FavouritesModel).
 		/// </summary>
 		[Fact]
 		public void ThePersonCardsStarAddsAFavouriteListedOnTheFavouritesPageShownBefore()
@@ -156,7 +156,7 @@ namespace BackEnd.Tests
 
 		/// <summary>
 		/// The person card's edit saves a new last name; the card, open behind the editor, shows it
-		/// once the editor closes, and the phone contact made from it keeps her e-mail (issue 33).
+		/// once the editor closes, and the phone contact made from it keeps her e-mail.
 		/// </summary>
 		[Fact]
 		public void ThePersonCardShowsTheNameItsEditorSaved()

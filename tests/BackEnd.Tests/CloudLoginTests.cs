@@ -78,7 +78,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>In the app (Launcher.exe, as in LoginJobTests): olav's code is refused by the
-		/// licence check, and after OK the login page is loaded again (issue 37).</summary>
+		/// licence check, and after OK the login page is loaded again.</summary>
 		[Fact]
 		public async Task A_user_the_licence_check_refuses_gets_the_login_page_again()
 		{

@@ -7,7 +7,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 21's dashboard jobs through Launcher.exe against the CRM server stand-in, as in
+	/// The dashboard jobs through Launcher.exe against the CRM server stand-in, as in
 	/// LoginJobTests.
 	/// </summary>
 	public class DashboardJobTests
@@ -90,7 +90,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 47: after a new sale of 7,500 (its amount a float in the app's JSON) the big number
+		/// After a new sale of 7,500 (its amount a float in the app's JSON) the big number
 		/// tile still shows the largest open sale, Boats: the query's rows are sorted by the amount's value.
 		/// </summary>
 		[Fact]

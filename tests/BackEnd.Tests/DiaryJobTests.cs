@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 17's diary jobs through Launcher.exe against the CRM server stand-in, as in
+	/// The diary jobs through Launcher.exe against the CRM server stand-in, as in
 	/// LoginJobTests.
 	/// </summary>
 	public class DiaryJobTests

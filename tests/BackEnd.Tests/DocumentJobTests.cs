@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 20's document jobs through Launcher.exe against the CRM server stand-in, as in
+	/// The document jobs through Launcher.exe against the CRM server stand-in, as in
 	/// LoginJobTests.
 	/// </summary>
 	public class DocumentJobTests

@@ -9,11 +9,11 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 25: the login and the company card through the older server generations, as a user
+	/// The login and the company card through the older server generations, as a user
 	/// runs them: Launcher.exe against the CRM server stand-in reporting that generation, so that
 	/// NetserverHelper.Setup takes its 8.0/8.2 SOAP wrappers or (8.4) the WCF agents built by
 	/// ClassFactory, and every call goes to its .svc services; a wrong password first gets the
-	/// app's message. Issue 38: the company's persons tab lists its persons from Archive.svc.
+	/// app's message. The company's persons tab lists its persons from Archive.svc.
 	/// </summary>
 	public class GenerationJobTests
 	{
@@ -59,7 +59,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44: the business-card scan through each generation, as on REST (CardScanTests): the
+		/// The business-card scan through each generation, as on REST (CardScanTests): the
 		/// scan needs the licence, which the proxies read from the system info (its License); the
 		/// person and the new company read from the card are saved, the person card opens (her phone
 		/// lists saved as nil come back empty) and the company's by its link (through 8.4 its default
@@ -101,7 +101,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 43 (1): the contacts tab's search through each generation finds Stand-in AS, as on
+		/// The contacts tab's search through each generation finds Stand-in AS, as on
 		/// REST (the MDO list's items come under their carrier's type, MDOListItem, and the company
 		/// rows are filled from GetContactList), and opens its card; from 8.2 on the card's star
 		/// adds it to the favourites page (8.0's card has no star).
@@ -122,7 +122,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 43 (1), the arrays inside an answer: anna's Sales training shows its one invited
+		/// The arrays inside an answer: anna's Sales training shows its one invited
 		/// colleague through each generation, as on REST (the entity's Participants come under their
 		/// carrier's type, ParticipantInfo, and on 8.4 in its contract's member order).
 		/// </summary>
@@ -138,7 +138,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: Kari's archived mail opened from her documents tab shows its recipient
+		/// Kari's archived mail opened from her documents tab shows its recipient
 		/// and its attachment, which a tap fetches and hands to the viewer, as on REST (MailJobTests):
 		/// the mail's address and attachment lists are read by their carriers' item names and, on 8.4,
 		/// in their contracts' member order.
@@ -157,7 +157,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: the offer's document card (its link) shows its person, company and
+		/// The offer's document card (its link) shows its person, company and
 		/// template, and its share action fetches the content and hands offer.txt to the viewer, as
 		/// on REST (DocumentJobTests); on 8.4 the entity is read in its contract's member order and
 		/// the document's properties with their null values.
@@ -175,7 +175,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: New office's members tab lists Kari with her company and function, its
+		/// New office's members tab lists Kari with her company and function, its
 		/// task menu's Edit opens the members picker with her among the current members, and her
 		/// member card's Edit members saves a comment, as on REST (ProjectJobTests): the project's
 		/// members are read by their carrier's item name, and on 8.4 a member and a person in their
@@ -198,7 +198,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: through an 8.4 server a new sale from the sales tab's task menu opens
+		/// Through an 8.4 server a new sale from the sales tab's task menu opens
 		/// with the default currency and is saved open and owned by anna, and a new project from
 		/// the project tab's opens and is saved, as on REST (SalesJobTests, ProjectJobTests): the
 		/// new entities are read in their contracts' member order.
@@ -218,7 +218,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: through 8.4 the mail settings (the app's own mail client) show anna's
+		/// Through 8.4 the mail settings (the app's own mail client) show anna's
 		/// account from the server, read in its carrier's member order, and the offer sent from its
 		/// card as a mail is sent with it, as on REST (MailJobTests).
 		/// </summary>
@@ -233,7 +233,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44: Synchronize data (the settings in debug mode) through 8.2 fills the cache and
+		/// Synchronize data (the settings in debug mode) through 8.2 fills the cache and
 		/// reports it, as on REST (SyncJobTests): the associates' list history is read without the
 		/// persons the app adds to an associate list from 8.3 on, where the associate service it asks
 		/// for them is (NetserverHelper has none for 8.0 and 8.2).
@@ -247,7 +247,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44: through 8.4 the contacts tab's New person and a new person from the company card's
+		/// Through 8.4 the contacts tab's New person and a new person from the company card's
 		/// persons tab open with the server's default entity (CreateDefaultPersonEntity and
 		/// CreateDefaultByContactId, read in their contract's member order), the latter is saved, and
 		/// Kari's e-marketing subscription is saved and listed (her consents read as ConsentInfo
@@ -269,7 +269,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 38: through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
+		/// Through an 8.2 server (no dashboard tab: pipeline at x 240, closed at 336) the
 		/// sales lists come from Archive.svc, and a new sale from the right task menu is saved with
 		/// its heading and listed in the pipeline today, as on REST (SalesJobTests).
 		/// </summary>
@@ -285,7 +285,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 43, point 2: pictures go through BLOB.svc, the Blob agent's calls: Kari's picture
+		/// Pictures go through BLOB.svc, the Blob agent's calls: Kari's picture
 		/// from the gallery is cropped, saved (SaveBlobEntity, SetBlobStream, ChangePersonImage) and
 		/// shown in her card's header, as on REST (DocumentJobTests), and again, read from the server,
 		/// when her card is opened anew (8.2 has no sized image call: the image in its own size).
@@ -313,7 +313,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44: the Boats sale opened by its link shows its card, its amount in its currency and
+		/// The Boats sale opened by its link shows its card, its amount in its currency and
 		/// Kari Nordmann, as on REST; through 8.4 its carrier is read in its contract's member order.
 		/// </summary>
 		[Theory]
@@ -329,7 +329,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 43, point 3: the diary's task menu's New appointment opens the appointment screen
+		/// The diary's task menu's New appointment opens the appointment screen
 		/// filled from the server's default entity (CreateDefaultAppointmentEntityByTypeAndAssociate):
 		/// its task and time, as on REST.
 		/// </summary>
@@ -343,7 +343,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 43, point 4: a new appointment and a new phone call from the diary's task menu are
+		/// A new appointment and a new phone call from the diary's task menu are
 		/// saved with their associate (anna's, from the default entity), so the checklist lists them
 		/// and today's day page shows their descriptions.
 		/// </summary>
@@ -360,7 +360,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 2: a project picture from the camera (New office's image tab, cropped)
+		/// A project picture from the camera (New office's image tab, cropped)
 		/// brings the project card back with its details and the picture; its entity's Urls list,
 		/// which the server always carries, came without it and the card's url section ended the app.
 		/// </summary>
@@ -387,7 +387,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 43: Sales training's alarm set to 30 minutes and saved; a pushed alarm wakeup has the
+		/// Sales training's alarm set to 30 minutes and saved; a pushed alarm wakeup has the
 		/// app fetch its alarms (GetAlarms) and set its alarm clock at 09:30, as on REST (DiaryJobTests).
 		/// </summary>
 		[Theory]
@@ -402,7 +402,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: Bjørn picked in the meeting's participants picker is saved with it, and
+		/// Bjørn picked in the meeting's participants picker is saved with it, and
 		/// the meeting shown again and opened again from the diary counts three participants.
 		/// </summary>
 		[Theory]
@@ -418,7 +418,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: anna's meeting saved with Bjørn as participant (SaveAppointmentEntity)
+		/// anna's meeting saved with Bjørn as participant (SaveAppointmentEntity)
 		/// puts an invitation in his notifications, as Appointment/Save does through REST.
 		/// </summary>
 		[Theory]
@@ -442,7 +442,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: Fjord Fisk AS's card gets a tab for the server's company panel, which
+		/// Fjord Fisk AS's card gets a tab for the server's company panel, which
 		/// opens its URL, and Settings → Web panels and links lists the panel (its extapp row, read-only).
 		/// </summary>
 		[Theory]
@@ -459,7 +459,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: a web panel saved for Person in the web panel editor is listed with the
+		/// A web panel saved for Person in the web panel editor is listed with the
 		/// server's panels and opens on Kari's card. On 8.0 and 8.2 each call of a wrapper creates
 		/// and destroys its one service connection, and the editor's and the list's preference calls
 		/// overlapped, so one call lost its connection and the list came back empty.
@@ -479,7 +479,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 44, point 3: the dashboards (from 8.3 on) through an 8.4 server: the search lists the
+		/// The dashboards (from 8.3 on) through an 8.4 server: the search lists the
 		/// server's tiles, and the list tile "My open sales" shows anna's open sales from its query.
 		/// </summary>
 		[Theory]
@@ -493,7 +493,7 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
-		/// Issue 47: a sale's amount saved through 8.4 (SaveSaleEntity) is kept as a number, as a REST
+		/// A sale's amount saved through 8.4 (SaveSaleEntity) is kept as a number, as a REST
 		/// save keeps it: the big number tile "Largest open sale" shows the new largest sale.
 		/// </summary>
 		[Theory]

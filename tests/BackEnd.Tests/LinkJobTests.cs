@@ -4,7 +4,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 22's links into the app through Launcher.exe against the CRM server stand-in, as in
+	/// The links into the app through Launcher.exe against the CRM server stand-in, as in
 	/// LoginJobTests.
 	/// </summary>
 	public class LinkJobTests
@@ -14,7 +14,7 @@ namespace BackEnd.Tests
 		/// names (ClientHelper.HandleProtocolRequestAsync → HomeScreen.OpenProtocol): the diary's
 		/// day page on tomorrow's date, with anna's meeting (data.json) on it. A link to an
 		/// appointment that is no longer there gets the app's message, once. A call link asks
-		/// before the phone is handed the number (issue 37).
+		/// before the phone is handed the number.
 		/// </summary>
 		[Fact]
 		public void ASoprotocolLinkOpensTheDiaryDayItNames()

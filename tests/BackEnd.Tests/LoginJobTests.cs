@@ -16,7 +16,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 16's first jobs as a new user runs them: Launcher.exe (as in StartTests) on a fresh
+	/// The first jobs as a new user runs them: Launcher.exe (as in StartTests) on a fresh
 	/// home, against the CRM server stand-in started in-process (as in ServerTests).
 	/// </summary>
 	public class LoginJobTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 20's e-mail jobs through Launcher.exe against the CRM server stand-in, whose mails are
+	/// The e-mail jobs through Launcher.exe against the CRM server stand-in, whose mails are
 	/// archived mail documents (DocumentJobTests.Run: a fresh server and anna's login).
 	/// </summary>
 	public class MailJobTests

@@ -3,7 +3,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 22's MyDay home-screen widget through Launcher.exe (which places it on its home
+	/// The MyDay home-screen widget through Launcher.exe (which places it on its home
 	/// screen) against the CRM server stand-in, as in NotificationJobTests.
 	/// </summary>
 	public class MyDayJobTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 22's notification jobs through Launcher.exe against the CRM server stand-in, as in
+	/// The notification jobs through Launcher.exe against the CRM server stand-in, as in
 	/// LoginJobTests.
 	/// </summary>
 	public class NotificationJobTests

@@ -3,7 +3,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 19's project jobs through Launcher.exe against the CRM server stand-in (SalesJobTests.AfterLogin);
+	/// The project jobs through Launcher.exe against the CRM server stand-in (SalesJobTests.AfterLogin);
 	/// anna holds the project licence.
 	/// </summary>
 	public class ProjectJobTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 19's sales jobs through Launcher.exe against the CRM server stand-in, as in
+	/// The sales jobs through Launcher.exe against the CRM server stand-in, as in
 	/// LoginJobTests; anna holds the sale licence, bjorn doesn't.
 	/// </summary>
 	public class SalesJobTests

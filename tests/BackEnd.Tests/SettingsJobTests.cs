@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 24's settings and the app's own tools through Launcher.exe against the CRM server
+	/// The settings and the app's own tools through Launcher.exe against the CRM server
 	/// stand-in, as in LoginJobTests.
 	/// </summary>
 	public class SettingsJobTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 24's offline data jobs through Launcher.exe, as in LoginJobTests.
+	/// The offline data jobs through Launcher.exe, as in LoginJobTests.
 	/// </summary>
 	public class SyncJobTests
 	{

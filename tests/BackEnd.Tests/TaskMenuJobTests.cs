@@ -7,7 +7,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
 	/// <summary>
-	/// Issue 21's task menu jobs through Launcher.exe against the CRM server stand-in, as in
+	/// The task menu jobs through Launcher.exe against the CRM server stand-in, as in
 	/// LoginJobTests.
 	/// </summary>
 	public class TaskMenuJobTests
