@@ -3,7 +3,7 @@ using Converter = ZenreTix.Services83.Converters.ProjectTypeStatusLinkConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.ProjectTypeStatusLink;
+    using SoAppType = ZenreTix.CRM.Services.ProjectTypeStatusLink;
 	/// <summary>
 	/// Maps a project type/status link between the CRM service object and the Services83 proxy
 	/// type; field names match one to one on both sides.
@@ -14,7 +14,7 @@ namespace ZenreTix.Services83.Converters
 		/// A null source gives null rather than an empty proxy object, so callers must check the
 		/// result.
 		/// </summary>
-		public static ProjectTypeStatusLink ToServices83(this Project source)
+		public static ProjectTypeStatusLink ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -39,14 +39,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this ProjectTypeStatusLink source)
+		public static SoAppType FromServices83(this ProjectTypeStatusLink source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 ProjectTypeStatusLinkId = source.ProjectTypeStatusLinkId,
                 ProjTypeId = source.ProjTypeId,
@@ -66,7 +66,7 @@ namespace ZenreTix.Services83.Converters
 		/// Keeps length and order; a null element stays null at the same index, and an empty array
 		/// gives an empty array.
 		/// </summary>
-		public static ProjectTypeStatusLink[] ToServices83(this Project[] source)
+		public static ProjectTypeStatusLink[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -85,7 +85,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this ProjectTypeStatusLink[] source)
+		public static SoAppType[] FromServices83(this ProjectTypeStatusLink[] source)
 		{
 			if (source == null)
 			{
@@ -94,7 +94,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

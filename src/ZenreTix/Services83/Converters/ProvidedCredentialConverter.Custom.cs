@@ -3,7 +3,7 @@ using Converter = ZenreTix.Services83.Converters.ProvidedCredentialConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.ProvidedCredential;
+    using SoAppType = ZenreTix.CRM.Services.ProvidedCredential;
 	/// <summary>
 	/// Maps a provided credential both ways with a plain field copy and no custom hook.
 	/// </summary>
@@ -13,7 +13,7 @@ namespace ZenreTix.Services83.Converters
 		/// Null in gives null out; every other input yields a new object holding the same four
 		/// values.
 		/// </summary>
-		public static ProvidedCredential ToServices83(this Project source)
+		public static ProvidedCredential ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -31,14 +31,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this ProvidedCredential source)
+		public static SoAppType FromServices83(this ProvidedCredential source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Type = source.Type,
                 SearchName = source.SearchName,
@@ -52,7 +52,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Output index i always corresponds to input index i, null entries included.
 		/// </summary>
-		public static ProvidedCredential[] ToServices83(this Project[] source)
+		public static ProvidedCredential[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -71,7 +71,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this ProvidedCredential[] source)
+		public static SoAppType[] FromServices83(this ProvidedCredential[] source)
 		{
 			if (source == null)
 			{
@@ -80,7 +80,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

@@ -3,7 +3,7 @@ using Converter = ZenreTix.Services83.Converters.RecipientStatisticsConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.RecipientStatistics;
+    using SoAppType = ZenreTix.CRM.Services.RecipientStatistics;
 	/// <summary>
 	/// Maps mailing recipient counts between the CRM object and the Services83 proxy type.
 	/// </summary>
@@ -12,7 +12,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// The counts are copied as they are, with no check that the parts add up to Total.
 		/// </summary>
-		public static RecipientStatistics ToServices83(this Project source)
+		public static RecipientStatistics ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -36,14 +36,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this RecipientStatistics source)
+		public static SoAppType FromServices83(this RecipientStatistics source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Total = source.Total,
                 ValidPostalAddresses = source.ValidPostalAddresses,
@@ -62,7 +62,7 @@ namespace ZenreTix.Services83.Converters
 		/// A null array returns null and an empty array returns an empty one; null elements are
 		/// kept in place.
 		/// </summary>
-		public static RecipientStatistics[] ToServices83(this Project[] source)
+		public static RecipientStatistics[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -81,7 +81,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this RecipientStatistics[] source)
+		public static SoAppType[] FromServices83(this RecipientStatistics[] source)
 		{
 			if (source == null)
 			{
@@ -90,7 +90,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

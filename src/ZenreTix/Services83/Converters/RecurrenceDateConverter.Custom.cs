@@ -3,7 +3,7 @@ using Converter = ZenreTix.Services83.Converters.RecurrenceDateConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.RecurrenceDate;
+    using SoAppType = ZenreTix.CRM.Services.RecurrenceDate;
 	/// <summary>
 	/// Maps one occurrence date of a recurrence, including its conflict flag and display texts.
 	/// </summary>
@@ -12,7 +12,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// A null source returns null here, the same as in the other converters.
 		/// </summary>
-		public static RecurrenceDate ToServices83(this Project source)
+		public static RecurrenceDate ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		        return null;
@@ -29,14 +29,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this RecurrenceDate source)
+		public static SoAppType FromServices83(this RecurrenceDate source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Date = source.Date,
                 IsConflict = source.IsConflict,
@@ -51,7 +51,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Used by RecurrenceInfoConverter for its Dates list; order and length are kept.
 		/// </summary>
-		public static RecurrenceDate[] ToServices83(this Project[] source)
+		public static RecurrenceDate[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -70,7 +70,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this RecurrenceDate[] source)
+		public static SoAppType[] FromServices83(this RecurrenceDate[] source)
 		{
 			if (source == null)
 			{
@@ -79,7 +79,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

@@ -3,13 +3,13 @@ using Converter = ZenreTix.Services83.Converters.RecurrenceDayPatternConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.RecurrenceDayPattern;
+    using SoAppType = ZenreTix.CRM.Services.RecurrenceDayPattern;
 	/// <summary>
 	/// Maps the daily recurrence settings: the cycle plus the daily pattern choice.
 	/// </summary>
 	public static class RecurrenceDayPatternConverter
 	{
-		public static RecurrenceDayPattern ToServices83(this Project source)
+		public static RecurrenceDayPattern ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -27,14 +27,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this RecurrenceDayPattern source)
+		public static SoAppType FromServices83(this RecurrenceDayPattern source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Cycle = source.Cycle,
                 Pattern = RecurrenceDailyPatternConverter.FromServices83(source.Pattern),
@@ -46,7 +46,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Same length and order as the input; a null array gives null.
 		/// </summary>
-		public static RecurrenceDayPattern[] ToServices83(this Project[] source)
+		public static RecurrenceDayPattern[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -65,7 +65,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this RecurrenceDayPattern[] source)
+		public static SoAppType[] FromServices83(this RecurrenceDayPattern[] source)
 		{
 			if (source == null)
 			{
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

@@ -3,14 +3,14 @@ using Converter = ZenreTix.Services83.Converters.RecurrenceInfoConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.RecurrenceInfo;
+    using SoAppType = ZenreTix.CRM.Services.RecurrenceInfo;
 	/// <summary>
 	/// Maps a full recurrence definition, including its nested day, week, month and year patterns
 	/// and its date list.
 	/// </summary>
 	public static class RecurrenceInfoConverter
 	{
-		public static RecurrenceInfo ToServices83(this Project source)
+		public static RecurrenceInfo ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -36,14 +36,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this RecurrenceInfo source)
+		public static SoAppType FromServices83(this RecurrenceInfo source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 RecurrenceId = source.RecurrenceId,
                 StartDate = source.StartDate,
@@ -65,7 +65,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Element-wise mapping; a null array returns null.
 		/// </summary>
-		public static RecurrenceInfo[] ToServices83(this Project[] source)
+		public static RecurrenceInfo[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -84,7 +84,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this RecurrenceInfo[] source)
+		public static SoAppType[] FromServices83(this RecurrenceInfo[] source)
 		{
 			if (source == null)
 			{
@@ -93,7 +93,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

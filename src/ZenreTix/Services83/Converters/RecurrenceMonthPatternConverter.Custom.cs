@@ -3,14 +3,14 @@ using Converter = ZenreTix.Services83.Converters.RecurrenceMonthPatternConverter
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.RecurrenceMonthPattern;
+    using SoAppType = ZenreTix.CRM.Services.RecurrenceMonthPattern;
 	/// <summary>
 	/// Maps monthly recurrence settings: a fixed day, or a weekday within a given week of the
 	/// month.
 	/// </summary>
 	public static class RecurrenceMonthPatternConverter
 	{
-		public static RecurrenceMonthPattern ToServices83(this Project source)
+		public static RecurrenceMonthPattern ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -31,14 +31,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this RecurrenceMonthPattern source)
+		public static SoAppType FromServices83(this RecurrenceMonthPattern source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Cycle = source.Cycle,
                 Day = source.Day,
@@ -53,7 +53,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Preserves length and order; a null array returns null.
 		/// </summary>
-		public static RecurrenceMonthPattern[] ToServices83(this Project[] source)
+		public static RecurrenceMonthPattern[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this RecurrenceMonthPattern[] source)
+		public static SoAppType[] FromServices83(this RecurrenceMonthPattern[] source)
 		{
 			if (source == null)
 			{
@@ -81,7 +81,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

@@ -3,13 +3,13 @@ using Converter = ZenreTix.Services83.Converters.RecurrenceWeekPatternConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.RecurrenceWeekPattern;
+    using SoAppType = ZenreTix.CRM.Services.RecurrenceWeekPattern;
 	/// <summary>
 	/// Maps weekly recurrence settings: the cycle and the set of weekdays.
 	/// </summary>
 	public static class RecurrenceWeekPatternConverter
 	{
-		public static RecurrenceWeekPattern ToServices83(this Project source)
+		public static RecurrenceWeekPattern ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -25,14 +25,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this RecurrenceWeekPattern source)
+		public static SoAppType FromServices83(this RecurrenceWeekPattern source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Cycle = source.Cycle,
                 Weekdays = WeekdayConverter.FromServices83(source.Weekdays),
@@ -44,7 +44,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Element order and count are kept.
 		/// </summary>
-		public static RecurrenceWeekPattern[] ToServices83(this Project[] source)
+		public static RecurrenceWeekPattern[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -63,7 +63,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this RecurrenceWeekPattern[] source)
+		public static SoAppType[] FromServices83(this RecurrenceWeekPattern[] source)
 		{
 			if (source == null)
 			{
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

@@ -3,13 +3,13 @@ using Converter = ZenreTix.Services83.Converters.RecurrenceYearPatternConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.RecurrenceYearPattern;
+    using SoAppType = ZenreTix.CRM.Services.RecurrenceYearPattern;
 	/// <summary>
 	/// Maps yearly recurrence settings, which have the same fields as the monthly pattern.
 	/// </summary>
 	public static class RecurrenceYearPatternConverter
 	{
-		public static RecurrenceYearPattern ToServices83(this Project source)
+		public static RecurrenceYearPattern ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -30,14 +30,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this RecurrenceYearPattern source)
+		public static SoAppType FromServices83(this RecurrenceYearPattern source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Cycle = source.Cycle,
                 Day = source.Day,
@@ -52,7 +52,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// A null array returns null; an empty one returns an empty array.
 		/// </summary>
-		public static RecurrenceYearPattern[] ToServices83(this Project[] source)
+		public static RecurrenceYearPattern[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -71,7 +71,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this RecurrenceYearPattern[] source)
+		public static SoAppType[] FromServices83(this RecurrenceYearPattern[] source)
 		{
 			if (source == null)
 			{
@@ -80,7 +80,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

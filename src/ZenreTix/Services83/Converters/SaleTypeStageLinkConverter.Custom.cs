@@ -3,13 +3,13 @@ using Converter = ZenreTix.Services83.Converters.SaleTypeStageLinkConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.SaleTypeStageLink;
+    using SoAppType = ZenreTix.CRM.Services.SaleTypeStageLink;
 	/// <summary>
 	/// Maps a sale type/stage link, including the stage probability.
 	/// </summary>
 	public static class SaleTypeStageLinkConverter
 	{
-		public static SaleTypeStageLink ToServices83(this Project source)
+		public static SaleTypeStageLink ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -35,14 +35,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this SaleTypeStageLink source)
+		public static SoAppType FromServices83(this SaleTypeStageLink source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 SaleTypeStageLinkId = source.SaleTypeStageLinkId,
                 SaleTypeId = source.SaleTypeId,
@@ -64,7 +64,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Keeps length and order; null elements stay null.
 		/// </summary>
-		public static SaleTypeStageLink[] ToServices83(this Project[] source)
+		public static SaleTypeStageLink[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -83,7 +83,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this SaleTypeStageLink[] source)
+		public static SoAppType[] FromServices83(this SaleTypeStageLink[] source)
 		{
 			if (source == null)
 			{
@@ -92,7 +92,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

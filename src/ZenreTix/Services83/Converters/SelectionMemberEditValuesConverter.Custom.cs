@@ -3,13 +3,13 @@ using Converter = ZenreTix.Services83.Converters.SelectionMemberEditValuesConver
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.SelectionMemberEditValues;
+    using SoAppType = ZenreTix.CRM.Services.SelectionMemberEditValues;
 	/// <summary>
 	/// Maps bulk-edit values for selection members: each value field has a Change flag next to it.
 	/// </summary>
 	public static class SelectionMemberEditValuesConverter
 	{
-		public static SelectionMemberEditValues ToServices83(this Project source)
+		public static SelectionMemberEditValues ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -51,14 +51,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this SelectionMemberEditValues source)
+		public static SoAppType FromServices83(this SelectionMemberEditValues source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 CompanyCategory = source.CompanyCategory,
                 CompanyBusiness = source.CompanyBusiness,
@@ -92,7 +92,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Element-wise mapping that keeps order; a null array returns null.
 		/// </summary>
-		public static SelectionMemberEditValues[] ToServices83(this Project[] source)
+		public static SelectionMemberEditValues[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -111,7 +111,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this SelectionMemberEditValues[] source)
+		public static SoAppType[] FromServices83(this SelectionMemberEditValues[] source)
 		{
 			if (source == null)
 			{
@@ -120,7 +120,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

@@ -3,13 +3,13 @@ using Converter = ZenreTix.Services83.Converters.SoExceptionInfoConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.Exceptions.SoExceptionInfo;
+    using SoAppType = ZenreTix.Exceptions.SoExceptionInfo;
 	/// <summary>
 	/// Maps error details for transport, including the chain of inner exceptions.
 	/// </summary>
 	public static class SoExceptionInfoConverter
 	{
-		public static SoExceptionInfo ToServices83(this Project source)
+		public static SoExceptionInfo ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -30,14 +30,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this SoExceptionInfo source)
+		public static SoAppType FromServices83(this SoExceptionInfo source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 Message = source.Message,
                 StackTrace = source.StackTrace,
@@ -54,7 +54,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// Maps element by element; a null array returns null.
 		/// </summary>
-		public static SoExceptionInfo[] ToServices83(this Project[] source)
+		public static SoExceptionInfo[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -73,7 +73,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this SoExceptionInfo[] source)
+		public static SoAppType[] FromServices83(this SoExceptionInfo[] source)
 		{
 			if (source == null)
 			{
@@ -82,7 +82,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{

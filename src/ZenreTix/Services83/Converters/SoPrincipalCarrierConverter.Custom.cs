@@ -3,13 +3,13 @@ using Converter = ZenreTix.Services83.Converters.SoPrincipalCarrierConverter;
 
 namespace ZenreTix.Services83.Converters
 {
-    using Project = ZenreTix.CRM.Services.SoPrincipalCarrier;
+    using SoAppType = ZenreTix.CRM.Services.SoPrincipalCarrier;
 	/// <summary>
 	/// Maps the logged-in user's identity, role, licences and credentials.
 	/// </summary>
 	public static class SoPrincipalCarrierConverter
 	{
-		public static SoPrincipalCarrier ToServices83(this Project source)
+		public static SoPrincipalCarrier ToServices83(this SoAppType source)
 		{
 		    if (source == null)
 		    {
@@ -49,14 +49,14 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project FromServices83(this SoPrincipalCarrier source)
+		public static SoAppType FromServices83(this SoPrincipalCarrier source)
 		{
 		    if (source == null)
 		    {
                 return null;
 		    }
             
-            var result = new Project
+            var result = new SoAppType
             {
                 UserType = UserTypeConverter.FromServices83(source.UserType),
                 Associate = source.Associate,
@@ -92,7 +92,7 @@ namespace ZenreTix.Services83.Converters
 		/// <summary>
 		/// A null array returns null and an empty one returns an empty array.
 		/// </summary>
-		public static SoPrincipalCarrier[] ToServices83(this Project[] source)
+		public static SoPrincipalCarrier[] ToServices83(this SoAppType[] source)
 		{
 			if (source == null)
 			{
@@ -111,7 +111,7 @@ namespace ZenreTix.Services83.Converters
 			return result;
 		}
 
-		public static Project[] FromServices83(this SoPrincipalCarrier[] source)
+		public static SoAppType[] FromServices83(this SoPrincipalCarrier[] source)
 		{
 			if (source == null)
 			{
@@ -120,7 +120,7 @@ namespace ZenreTix.Services83.Converters
 
 			var length = source.Length;
 
-			var result = new Project[length];
+			var result = new SoAppType[length];
 			
 			for (var i = 0; i < length; i++)
 			{
