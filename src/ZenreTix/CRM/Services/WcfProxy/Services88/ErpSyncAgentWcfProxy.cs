@@ -4,94 +4,94 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
 
-using CSCE = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateDefaultErpSyncConnectorEntityRequest;
-using ESCEx = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateDefaultErpSyncConnectorEntityResponse;
-using CSCER = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpSyncConnectorEntityRequest;
-using ESCER = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpSyncConnectorEntityResponse;
-using DESCER = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteErpSyncConnectorEntityRequest;
-using DESCERx = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteErpSyncConnectorEntityResponse;
-using GAT = ZenreTix.Services88.Wcf.WcfErpSyncService.GetActorTypeMappingRequest;
-using GATx = ZenreTix.Services88.Wcf.WcfErpSyncService.GetActorTypeMappingResponse;
-using C = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateActorLinkRequest;
-using CAx = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateActorLinkResponse;
-using B = ZenreTix.Services88.Wcf.WcfErpSyncService.BreakActorLinkRequest;
-using BAx = ZenreTix.Services88.Wcf.WcfErpSyncService.BreakActorLinkResponse;
-using E = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateErpActorFromCrmRequest;
-using ECAFCx = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateErpActorFromCrmResponse;
-using S = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveActorTypeMappingRequest;
-using SATx = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveActorTypeMappingResponse;
-using V = ZenreTix.Services88.Wcf.WcfErpSyncService.ValidateArchiveColumnConfigRequest;
-using VACCx = ZenreTix.Services88.Wcf.WcfErpSyncService.ValidateArchiveColumnConfigResponse;
-using U = ZenreTix.Services88.Wcf.WcfErpSyncService.UpdateConnectionFieldsRequest;
-using UCFx = ZenreTix.Services88.Wcf.WcfErpSyncService.UpdateConnectionFieldsResponse;
-using GCAT = ZenreTix.Services88.Wcf.WcfErpSyncService.GetCrmActorTypeRequest;
-using GCATx = ZenreTix.Services88.Wcf.WcfErpSyncService.GetCrmActorTypeResponse;
-using GES = ZenreTix.Services88.Wcf.WcfErpSyncService.GetEngineStatusRequest;
-using GESx = ZenreTix.Services88.Wcf.WcfErpSyncService.GetEngineStatusResponse;
-using CS = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineStatusRequest;
-using CSx = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineStatusResponse;
-using C2 = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineIntervalRequest;
-using C2x = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineIntervalResponse;
-using GECE = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectorEntityRequest;
-using GECEx = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectorEntityResponse;
-using CDECE = ZenreTix.Services88.Wcf.WcfErpSyncService.CanDeleteErpSyncConnectorEntityRequest;
-using CDECEx = ZenreTix.Services88.Wcf.WcfErpSyncService.CanDeleteErpSyncConnectorEntityResponse;
-using T = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectorUrlRequest;
-using TCUx = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectorUrlResponse;
-using GECS = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectionSummaryRequest;
-using GECSx = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectionSummaryResponse;
-using S2 = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveDefaultValueInfoRequest;
-using S2x = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveDefaultValueInfoResponse;
-using G = ZenreTix.Services88.Wcf.WcfErpSyncService.GetDefaultValueInfoRequest;
-using Gx = ZenreTix.Services88.Wcf.WcfErpSyncService.GetDefaultValueInfoResponse;
-using G2 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionsAndDisplayFieldsRequest;
-using G2x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionsAndDisplayFieldsResponse;
-using GE = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpFieldValuesRequest;
-using GEx = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpFieldValuesResponse;
-using G3 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldsForNewErpActorRequest;
-using G3x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldsForNewErpActorResponse;
-using G4 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionRequest;
-using G4x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionResponse;
-using S3 = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionRequest;
-using S3x = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionResponse;
-using D = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteConnectionRequest;
-using Dx = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteConnectionResponse;
-using G5 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConfigurationFieldsRequest;
-using G5x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConfigurationFieldsResponse;
-using G6 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpConnectionConfigFieldsRequest;
-using G6x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpConnectionConfigFieldsResponse;
-using T2 = ZenreTix.Services88.Wcf.WcfErpSyncService.ToggleErpConnectionActiveRequest;
-using T2x = ZenreTix.Services88.Wcf.WcfErpSyncService.ToggleErpConnectionActiveResponse;
-using T3 = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByIdRequest;
-using T3x = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByIdResponse;
-using T4 = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByConfigRequest;
-using T4x = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByConfigResponse;
-using S4 = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpConnectionSyncPrioritiesRequest;
-using S4x = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpConnectionSyncPrioritiesResponse;
-using M = ZenreTix.Services88.Wcf.WcfErpSyncService.MoveErpFieldItemRequest;
-using M2x = ZenreTix.Services88.Wcf.WcfErpSyncService.MoveErpFieldItemResponse;
-using S5 = ZenreTix.Services88.Wcf.WcfErpSyncService.SupportsAdvancedSearchRequest;
-using S6x = ZenreTix.Services88.Wcf.WcfErpSyncService.SupportsAdvancedSearchResponse;
-using C3 = ZenreTix.Services88.Wcf.WcfErpSyncService.ConnectActorRequest;
-using C4x = ZenreTix.Services88.Wcf.WcfErpSyncService.ConnectActorResponse;
-using G7 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromCrmRequest;
-using G7p = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromCrmResponse;
-using G8 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromErpRequest;
-using G8x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromErpResponse;
-using S7 = ZenreTix.Services88.Wcf.WcfErpSyncService.SyncAllRequest;
-using S7x = ZenreTix.Services88.Wcf.WcfErpSyncService.SyncAllResponse;
-using F = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceSyncAllRequest;
-using F2x = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceSyncAllResponse;
-using F3 = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncRequest;
-using F4x = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncResponse;
-using F5 = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncBatchTaskRequest;
-using F6x = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncBatchTaskResponse;
-using F7 = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncExternalRequest;
-using F8x = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncExternalResponse;
-using G9 = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionListMappingsRequest;
-using G9x = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionListMappingsResponse;
-using S8 = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionListMappingsRequest;
-using S8x = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionListMappingsResponse;
+using CreateDefaultErpSyncConnectorEntityRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateDefaultErpSyncConnectorEntityRequest;
+using CreateDefaultErpSyncConnectorEntityResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateDefaultErpSyncConnectorEntityResponse;
+using SaveErpSyncConnectorEntityRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpSyncConnectorEntityRequest;
+using SaveErpSyncConnectorEntityResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpSyncConnectorEntityResponse;
+using DeleteErpSyncConnectorEntityRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteErpSyncConnectorEntityRequest;
+using DeleteErpSyncConnectorEntityResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteErpSyncConnectorEntityResponse;
+using GetActorTypeMappingRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetActorTypeMappingRequest;
+using GetActorTypeMappingResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetActorTypeMappingResponse;
+using CreateActorLinkRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateActorLinkRequest;
+using CreateActorLinkResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateActorLinkResponse;
+using BreakActorLinkRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.BreakActorLinkRequest;
+using BreakActorLinkResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.BreakActorLinkResponse;
+using CreateErpActorFromCrmRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateErpActorFromCrmRequest;
+using CreateErpActorFromCrmResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.CreateErpActorFromCrmResponse;
+using SaveActorTypeMappingRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveActorTypeMappingRequest;
+using SaveActorTypeMappingResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveActorTypeMappingResponse;
+using ValidateArchiveColumnConfigRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ValidateArchiveColumnConfigRequest;
+using ValidateArchiveColumnConfigResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ValidateArchiveColumnConfigResponse;
+using UpdateConnectionFieldsRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.UpdateConnectionFieldsRequest;
+using UpdateConnectionFieldsResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.UpdateConnectionFieldsResponse;
+using GetCrmActorTypeRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetCrmActorTypeRequest;
+using GetCrmActorTypeResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetCrmActorTypeResponse;
+using GetEngineStatusRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetEngineStatusRequest;
+using GetEngineStatusResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetEngineStatusResponse;
+using ChangeEngineStatusRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineStatusRequest;
+using ChangeEngineStatusResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineStatusResponse;
+using ChangeEngineIntervalRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineIntervalRequest;
+using ChangeEngineIntervalResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ChangeEngineIntervalResponse;
+using GetErpSyncConnectorEntityRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectorEntityRequest;
+using GetErpSyncConnectorEntityResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectorEntityResponse;
+using CanDeleteErpSyncConnectorEntityRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.CanDeleteErpSyncConnectorEntityRequest;
+using CanDeleteErpSyncConnectorEntityResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.CanDeleteErpSyncConnectorEntityResponse;
+using TestConnectorUrlRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectorUrlRequest;
+using TestConnectorUrlResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectorUrlResponse;
+using GetErpSyncConnectionSummaryRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectionSummaryRequest;
+using GetErpSyncConnectionSummaryResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpSyncConnectionSummaryResponse;
+using SaveDefaultValueInfoRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveDefaultValueInfoRequest;
+using SaveDefaultValueInfoResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveDefaultValueInfoResponse;
+using GetDefaultValueInfoRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetDefaultValueInfoRequest;
+using GetDefaultValueInfoResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetDefaultValueInfoResponse;
+using GetConnectionsAndDisplayFieldsRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionsAndDisplayFieldsRequest;
+using GetConnectionsAndDisplayFieldsResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionsAndDisplayFieldsResponse;
+using GetErpFieldValuesRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpFieldValuesRequest;
+using GetErpFieldValuesResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpFieldValuesResponse;
+using GetFieldsForNewErpActorRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldsForNewErpActorRequest;
+using GetFieldsForNewErpActorResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldsForNewErpActorResponse;
+using GetConnectionRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionRequest;
+using GetConnectionResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionResponse;
+using SaveConnectionRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionRequest;
+using SaveConnectionResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionResponse;
+using DeleteConnectionRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteConnectionRequest;
+using DeleteConnectionResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.DeleteConnectionResponse;
+using GetConfigurationFieldsRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConfigurationFieldsRequest;
+using GetConfigurationFieldsResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConfigurationFieldsResponse;
+using GetErpConnectionConfigFieldsRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpConnectionConfigFieldsRequest;
+using GetErpConnectionConfigFieldsResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetErpConnectionConfigFieldsResponse;
+using ToggleErpConnectionActiveRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ToggleErpConnectionActiveRequest;
+using ToggleErpConnectionActiveResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ToggleErpConnectionActiveResponse;
+using TestConnectionByIdRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByIdRequest;
+using TestConnectionByIdResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByIdResponse;
+using TestConnectionByConfigRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByConfigRequest;
+using TestConnectionByConfigResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.TestConnectionByConfigResponse;
+using SaveErpConnectionSyncPrioritiesRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpConnectionSyncPrioritiesRequest;
+using SaveErpConnectionSyncPrioritiesResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveErpConnectionSyncPrioritiesResponse;
+using MoveErpFieldItemRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.MoveErpFieldItemRequest;
+using MoveErpFieldItemResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.MoveErpFieldItemResponse;
+using SupportsAdvancedSearchRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SupportsAdvancedSearchRequest;
+using SupportsAdvancedSearchResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SupportsAdvancedSearchResponse;
+using ConnectActorRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ConnectActorRequest;
+using ConnectActorResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ConnectActorResponse;
+using GetFieldValuesFromCrmRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromCrmRequest;
+using GetFieldValuesFromCrmResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromCrmResponse;
+using GetFieldValuesFromErpRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromErpRequest;
+using GetFieldValuesFromErpResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetFieldValuesFromErpResponse;
+using SyncAllRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SyncAllRequest;
+using SyncAllResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SyncAllResponse;
+using ForceSyncAllRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceSyncAllRequest;
+using ForceSyncAllResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceSyncAllResponse;
+using ForceResyncRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncRequest;
+using ForceResyncResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncResponse;
+using ForceResyncBatchTaskRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncBatchTaskRequest;
+using ForceResyncBatchTaskResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncBatchTaskResponse;
+using ForceResyncExternalRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncExternalRequest;
+using ForceResyncExternalResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.ForceResyncExternalResponse;
+using GetConnectionListMappingsRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionListMappingsRequest;
+using GetConnectionListMappingsResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.GetConnectionListMappingsResponse;
+using SaveConnectionListMappingsRequest = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionListMappingsRequest;
+using SaveConnectionListMappingsResponse = ZenreTix.Services88.Wcf.WcfErpSyncService.SaveConnectionListMappingsResponse;
 using Converters = ZenreTix.Services88.Converters;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
@@ -127,7 +127,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // The service fills in the defaults, so nothing but the credentials and application
             // token is sent.
-            var request = new CSCE(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var request = new CreateDefaultErpSyncConnectorEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             return Converters.ErpSyncConnectorEntityConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginCreateDefaultErpSyncConnectorEntity, Channel.EndCreateDefaultErpSyncConnectorEntity).Response);
         }
 
@@ -138,7 +138,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncConnectorEntity SaveErpSyncConnectorEntity(ErpSyncConnectorEntity erpSyncConnectorEntity)
         {
-            var request = new CSCER(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorEntity = Converters.ErpSyncConnectorEntityConverter.ToServices88(erpSyncConnectorEntity) };
+            var request = new SaveErpSyncConnectorEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorEntity = Converters.ErpSyncConnectorEntityConverter.ToServices88(erpSyncConnectorEntity) };
             return Converters.ErpSyncConnectorEntityConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginSaveErpSyncConnectorEntity, Channel.EndSaveErpSyncConnectorEntity).Response);
         }
 
@@ -148,7 +148,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void DeleteErpSyncConnectorEntity(int erpSyncConnectorEntityId)
         {
-            var request = new DESCER(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorEntityId = erpSyncConnectorEntityId };
+            var request = new DeleteErpSyncConnectorEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorEntityId = erpSyncConnectorEntityId };
             TryMethodWithReauthentication(request, Channel.BeginDeleteErpSyncConnectorEntity, Channel.EndDeleteErpSyncConnectorEntity);
         }
 
@@ -158,7 +158,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncActorTypeMapping GetActorTypeMapping(int erpConnectionId, ZenreTix.Data.ErpActorType actorType)
         {
-            var request = new GAT(SoCredentials, TimeZone)
+            var request = new GetActorTypeMappingRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -173,7 +173,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public bool CreateActorLink(int erpConnectionId, int crmRecordId, ZenreTix.Data.CrmActorType crmActorType, string erpKey, ZenreTix.Data.ErpActorType erpActorType)
         {
-            var request = new C(SoCredentials, TimeZone)
+            var request = new CreateActorLinkRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -191,7 +191,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public bool BreakActorLink(int erpConnectionId, int crmRecordId, ZenreTix.Data.CrmActorType crmActorType)
         {
-            var request = new B(SoCredentials, TimeZone)
+            var request = new BreakActorLinkRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -208,7 +208,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         public bool CreateErpActorFromCrm(int connectionId, int crmEntityId, ZenreTix.Data.ErpActorType erpActorType, ZenreTix.Data.CrmActorType crmActorType,
                                           StringDictionary erpFieldKeyValues)
         {
-            var request = new E(SoCredentials, TimeZone)
+            var request = new CreateErpActorFromCrmRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ConnectionId = connectionId,
@@ -226,7 +226,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncActorTypeMapping SaveActorTypeMapping(ErpSyncActorTypeMapping mapping)
         {
-            var request = new S(SoCredentials, TimeZone)
+            var request = new SaveActorTypeMappingRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 Mapping = Converters.ErpSyncActorTypeMappingConverter.ToServices88(mapping)
@@ -240,7 +240,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void ValidateArchiveColumnConfig(string listOwner, int erpConnectionId)
         {
-            var request = new V(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ListOwner = listOwner, ErpConnectionId = erpConnectionId };
+            var request = new ValidateArchiveColumnConfigRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ListOwner = listOwner, ErpConnectionId = erpConnectionId };
             TryMethodWithReauthentication(request, Channel.BeginValidateArchiveColumnConfig, Channel.EndValidateArchiveColumnConfig);
         }
 
@@ -249,7 +249,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public bool UpdateConnectionFields(int erpConnectionId)
         {
-            var request = new U(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
+            var request = new UpdateConnectionFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             return TryMethodWithReauthentication(request, Channel.BeginUpdateConnectionFields, Channel.EndUpdateConnectionFields).Response;
         }
 
@@ -259,7 +259,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ZenreTix.Data.CrmActorType GetCrmActorType(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
-            var request = new GCAT(SoCredentials, TimeZone)
+            var request = new GetCrmActorTypeRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -274,7 +274,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncEngineStatus GetEngineStatus()
         {
-            var request = new GES(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var request = new GetEngineStatusRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             return ErpSyncEngineStatusConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetEngineStatus, Channel.EndGetEngineStatus).Response);
         }
 
@@ -284,7 +284,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncEngineStatus ChangeEngineStatus(bool run)
         {
-            var request = new CS(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Run = run };
+            var request = new ChangeEngineStatusRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Run = run };
             return ErpSyncEngineStatusConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginChangeEngineStatus, Channel.EndChangeEngineStatus).Response);
         }
 
@@ -293,13 +293,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void ChangeEngineInterval(TimeSpan interval)
         {
-            var request = new C2(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Interval = interval };
+            var request = new ChangeEngineIntervalRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Interval = interval };
             TryMethodWithReauthentication(request, Channel.BeginChangeEngineInterval, Channel.EndChangeEngineInterval);
         }
 
         public ErpSyncConnectorEntity GetErpSyncConnectorEntity(int erpSyncConnectorEntityId)
         {
-            var request = new GECE(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorEntityId = erpSyncConnectorEntityId };
+            var request = new GetErpSyncConnectorEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorEntityId = erpSyncConnectorEntityId };
             return Converters.ErpSyncConnectorEntityConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetErpSyncConnectorEntity, Channel.EndGetErpSyncConnectorEntity).Response);
         }
 
@@ -309,7 +309,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ZenreTix.Data.ErpSyncResponseCode CanDeleteErpSyncConnectorEntity(int erpSyncConnectorId)
         {
-            var request = new CDECE(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorId = erpSyncConnectorId };
+            var request = new CanDeleteErpSyncConnectorEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectorId = erpSyncConnectorId };
             return Converters.ErpSyncResponseCodeConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginCanDeleteErpSyncConnectorEntity, Channel.EndCanDeleteErpSyncConnectorEntity).Response);
         }
 
@@ -319,13 +319,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ZenreTix.Data.ErpSyncResponseCode TestConnectorUrl(string url)
         {
-            var request = new T(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Url = url };
+            var request = new TestConnectorUrlRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Url = url };
             return Converters.ErpSyncResponseCodeConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginTestConnectorUrl, Channel.EndTestConnectorUrl).Response);
         }
 
         public ErpSyncConnectionSummary GetErpSyncConnectionSummary(int erpSyncConnectionId)
         {
-            var request = new GECS(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectionId = erpSyncConnectionId };
+            var request = new GetErpSyncConnectionSummaryRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncConnectionId = erpSyncConnectionId };
             return Converters.ErpSyncConnectionSummaryConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetErpSyncConnectionSummary, Channel.EndGetErpSyncConnectionSummary).Response);
         }
 
@@ -335,7 +335,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncDefaultValue SaveDefaultValueInfo(ErpSyncDefaultValue erpSyncDefaultValue)
         {
-            var request = new S2(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncDefaultValue = ErpSyncDefaultValueConverter.ToServices88(erpSyncDefaultValue) };
+            var request = new SaveDefaultValueInfoRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpSyncDefaultValue = ErpSyncDefaultValueConverter.ToServices88(erpSyncDefaultValue) };
             return Converters.ErpSyncDefaultValueConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginSaveDefaultValueInfo, Channel.EndSaveDefaultValueInfo).Response);
         }
 
@@ -344,7 +344,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncDefaultValue GetDefaultValueInfo(int erpFieldId)
         {
-            var request = new G(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpFieldId = erpFieldId };
+            var request = new GetDefaultValueInfoRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpFieldId = erpFieldId };
             return Converters.ErpSyncDefaultValueConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetDefaultValueInfo, Channel.EndGetDefaultValueInfo).Response);
         }
 
@@ -353,7 +353,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpConnectionData[] GetConnectionsAndDisplayFields(ZenreTix.Data.CrmActorType crmActorType, int entityId)
         {
-            var request = new G2(SoCredentials, TimeZone)
+            var request = new GetConnectionsAndDisplayFieldsRequest(SoCredentials, TimeZone)
                           {
                               ApplicationToken = ApplicationToken,
                               CrmActorType = CrmActorTypeConverter.ToServices88(crmActorType),
@@ -369,7 +369,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public string[] GetErpFieldValues(int erpConnectionId, ZenreTix.Data.CrmActorType crmActorType, int entityId, string[] fieldKeys)
         {
-            var request = new GE(SoCredentials, TimeZone)
+            var request = new GetErpFieldValuesRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -385,7 +385,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public FieldMetadata[] GetFieldsForNewErpActor(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
-            var request = new G3(SoCredentials, TimeZone)
+            var request = new GetFieldsForNewErpActorRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -396,7 +396,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
         public ErpConnection GetConnection(int erpConnectionId)
         {
-            var request = new G4(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
+            var request = new GetConnectionRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             return Converters.ErpConnectionConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetConnection, Channel.EndGetConnection).Response);
         }
 
@@ -406,14 +406,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpConnection SaveConnection(ErpConnection connection)
         {
-            var request = new S3(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Connection = Converters.ErpConnectionConverter.ToServices88(connection) };
+            var request = new SaveConnectionRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, Connection = Converters.ErpConnectionConverter.ToServices88(connection) };
             return Converters.ErpConnectionConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginSaveConnection, Channel.EndSaveConnection).Response);
         }
 
         public void DeleteConnection(int erpConnectionId)
         {
             // The response carries nothing and is ignored.
-            var request = new D(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
+            var request = new DeleteConnectionRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             TryMethodWithReauthentication(request, Channel.BeginDeleteConnection, Channel.EndDeleteConnection);
         }
 
@@ -423,7 +423,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public FieldMetadata[] GetConfigurationFields(int erpConnectorId)
         {
-            var request = new G5(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectorId = erpConnectorId };
+            var request = new GetConfigurationFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectorId = erpConnectorId };
             return Converters.FieldMetadataConverter.FromServices88(
                 TryMethodWithReauthentication(request, Channel.BeginGetConfigurationFields, Channel.EndGetConfigurationFields).Response);
         }
@@ -433,7 +433,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public StringDictionary GetErpConnectionConfigFields(int erpConnectionId)
         {
-            var request = new G6(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
+            var request = new GetErpConnectionConfigFieldsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             return CustomConverters.FromServices88(
                 TryMethodWithReauthentication(request, Channel.BeginGetErpConnectionConfigFields, Channel.EndGetErpConnectionConfigFields).Response);
         }
@@ -443,13 +443,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public string[] ToggleErpConnectionActive(int erpConnectionId)
         {
-            var request = new T2(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
+            var request = new ToggleErpConnectionActiveRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             return TryMethodWithReauthentication(request, Channel.BeginToggleErpConnectionActive, Channel.EndToggleErpConnectionActive).Response;
         }
 
         public bool TestConnectionById(int erpConnectionId)
         {
-            var request = new T3(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
+            var request = new TestConnectionByIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             return TryMethodWithReauthentication(request, Channel.BeginTestConnectionById, Channel.EndTestConnectionById).Response;
         }
 
@@ -458,7 +458,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public bool TestConnectionByConfig(int erpConnectionId, StringDictionary configFields)
         {
-            var request = new T4(SoCredentials, TimeZone)
+            var request = new TestConnectionByConfigRequest(SoCredentials, TimeZone)
                           {
                               ApplicationToken = ApplicationToken,
                               ErpConnectionId = erpConnectionId,
@@ -473,7 +473,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public bool SaveErpConnectionSyncPriorities(int[] erpConnectionIds)
         {
-            var request = new S4(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionIds = erpConnectionIds };
+            var request = new SaveErpConnectionSyncPrioritiesRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionIds = erpConnectionIds };
             return TryMethodWithReauthentication(request, Channel.BeginSaveErpConnectionSyncPriorities, Channel.EndSaveErpConnectionSyncPriorities).Response;
         }
 
@@ -483,7 +483,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void MoveErpFieldItem(int erpFieldId, int direction, int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
-            var request = new M(SoCredentials, TimeZone)
+            var request = new MoveErpFieldItemRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpFieldId = erpFieldId,
@@ -497,7 +497,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
         public bool SupportsAdvancedSearch(int erpConnectionId, ZenreTix.Data.ErpActorType erpActorType)
         {
-            var request = new S5(SoCredentials, TimeZone)
+            var request = new SupportsAdvancedSearchRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -512,7 +512,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         public void ConnectActor(int erpConnectionId, int crmRecordId, ZenreTix.Data.CrmActorType crmActorType, string erpKey, ZenreTix.Data.ErpActorType erpActorType,
             ErpSyncFieldValue[] fieldValues)
         {
-            var request = new C3(SoCredentials, TimeZone)
+            var request = new ConnectActorRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -532,7 +532,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncFieldValue[] GetFieldValuesFromCrm(int recordId, ZenreTix.Data.CrmActorType actorTypeCrm)
         {
-            var request = new G7(SoCredentials, TimeZone)
+            var request = new GetFieldValuesFromCrmRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 RecordId = recordId,
@@ -546,7 +546,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpSyncFieldValue[] GetFieldValuesFromErp(int erpConnectionId, ZenreTix.Data.ErpActorType actorTypeErp, string erpKey)
         {
-            var request = new G8(SoCredentials, TimeZone)
+            var request = new GetFieldValuesFromErpRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -562,13 +562,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public PluginResponse SyncAll()
         {
-            var request = new S7(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var request = new SyncAllRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             return Converters.PluginResponseConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginSyncAll, Channel.EndSyncAll).Response);
         }
 
         public PluginResponse ForceSyncAll()
         {
-            var request = new F(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var request = new ForceSyncAllRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             return Converters.PluginResponseConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginForceSyncAll, Channel.EndForceSyncAll).Response);
         }
 
@@ -576,7 +576,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // The internal key ids are sent as the given array, with no copying, filtering or
             // de-duplication in this client.
-            var request = new F3(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId, InternalKeyIds = internalKeyIds };
+            var request = new ForceResyncRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId, InternalKeyIds = internalKeyIds };
             return Converters.PluginResponseConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginForceResync, Channel.EndForceResync).Response);
 
         }
@@ -587,7 +587,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public void ForceResyncBatchTask(int erpConnectionId, int[] internalKeyIds)
         {
-            var request = new F5(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId, InternalKeyIds = internalKeyIds };
+            var request = new ForceResyncBatchTaskRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId, InternalKeyIds = internalKeyIds };
             TryMethodWithReauthentication(request, Channel.BeginForceResyncBatchTask, Channel.EndForceResyncBatchTask);
         }
 
@@ -595,7 +595,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // This variant identifies records by external key strings together with an ERP actor
             // type, instead of internal ids.
-            var request = new F7(SoCredentials, TimeZone)
+            var request = new ForceResyncExternalRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ErpConnectionId = erpConnectionId,
@@ -607,7 +607,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
 
         public ErpConnectionListMappingContainer GetConnectionListMappings(int erpConnectionId)
         {
-            var request = new G9(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
+            var request = new GetConnectionListMappingsRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, ErpConnectionId = erpConnectionId };
             return ErpConnectionListMappingContainerConverter.FromServices88(TryMethodWithReauthentication(request, Channel.BeginGetConnectionListMappings, Channel.EndGetConnectionListMappings).Response);
         }
 
@@ -617,7 +617,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public ErpConnectionListMappingContainer SaveConnectionListMappings(ErpConnectionListMappingContainer listMapping)
         {
-            var request = new S8(SoCredentials, TimeZone)
+            var request = new SaveConnectionListMappingsRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ListMapping = ErpConnectionListMappingContainerConverter.ToServices88(listMapping)
@@ -649,7 +649,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             {
             }
 
-            public IAsyncResult BeginCreateDefaultErpSyncConnectorEntity(CSCE request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginCreateDefaultErpSyncConnectorEntity(CreateDefaultErpSyncConnectorEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 // Each operation takes exactly one argument, the request message, so the argument
                 // array always has length one.
@@ -662,16 +662,16 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public ESCEx EndCreateDefaultErpSyncConnectorEntity(IAsyncResult result)
+            public CreateDefaultErpSyncConnectorEntityResponse EndCreateDefaultErpSyncConnectorEntity(IAsyncResult result)
             {
                 // The End side passes an empty array because no operation has out or ref
                 // parameters. The result is cast to the expected response type, and a mismatch
                 // throws InvalidCastException.
                 object[] _args = new object[0];
-                return (ESCEx)EndInvoke("CreateDefaultErpSyncConnectorEntity", _args, result);
+                return (CreateDefaultErpSyncConnectorEntityResponse)EndInvoke("CreateDefaultErpSyncConnectorEntity", _args, result);
             }
 
-            public IAsyncResult BeginSaveErpSyncConnectorEntity(CSCER request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveErpSyncConnectorEntity(SaveErpSyncConnectorEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -679,13 +679,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public ESCER EndSaveErpSyncConnectorEntity(IAsyncResult result)
+            public SaveErpSyncConnectorEntityResponse EndSaveErpSyncConnectorEntity(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (ESCER)EndInvoke("SaveErpSyncConnectorEntity", _args, result);
+                return (SaveErpSyncConnectorEntityResponse)EndInvoke("SaveErpSyncConnectorEntity", _args, result);
             }
 
-            public IAsyncResult BeginDeleteErpSyncConnectorEntity(DESCER request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginDeleteErpSyncConnectorEntity(DeleteErpSyncConnectorEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -693,13 +693,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public DESCERx EndDeleteErpSyncConnectorEntity(IAsyncResult result)
+            public DeleteErpSyncConnectorEntityResponse EndDeleteErpSyncConnectorEntity(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (DESCERx)EndInvoke("DeleteErpSyncConnectorEntity", _args, result);
+                return (DeleteErpSyncConnectorEntityResponse)EndInvoke("DeleteErpSyncConnectorEntity", _args, result);
             }
 
-            public IAsyncResult BeginGetActorTypeMapping(GAT request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetActorTypeMapping(GetActorTypeMappingRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -707,13 +707,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public GATx EndGetActorTypeMapping(IAsyncResult result)
+            public GetActorTypeMappingResponse EndGetActorTypeMapping(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (GATx)EndInvoke("GetActorTypeMapping", _args, result);
+                return (GetActorTypeMappingResponse)EndInvoke("GetActorTypeMapping", _args, result);
             }
 
-            public IAsyncResult BeginCreateActorLink(C request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginCreateActorLink(CreateActorLinkRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -721,13 +721,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public CAx EndCreateActorLink(IAsyncResult result)
+            public CreateActorLinkResponse EndCreateActorLink(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (CAx)EndInvoke("CreateActorLink", _args, result);
+                return (CreateActorLinkResponse)EndInvoke("CreateActorLink", _args, result);
             }
 
-            public IAsyncResult BeginBreakActorLink(B request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginBreakActorLink(BreakActorLinkRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -735,13 +735,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public BAx EndBreakActorLink(IAsyncResult result)
+            public BreakActorLinkResponse EndBreakActorLink(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (BAx)EndInvoke("BreakActorLink", _args, result);
+                return (BreakActorLinkResponse)EndInvoke("BreakActorLink", _args, result);
             }
 
-            public IAsyncResult BeginCreateErpActorFromCrm(E request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginCreateErpActorFromCrm(CreateErpActorFromCrmRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -749,13 +749,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public ECAFCx EndCreateErpActorFromCrm(IAsyncResult result)
+            public CreateErpActorFromCrmResponse EndCreateErpActorFromCrm(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (ECAFCx)EndInvoke("CreateErpActorFromCrm", _args, result);
+                return (CreateErpActorFromCrmResponse)EndInvoke("CreateErpActorFromCrm", _args, result);
             }
 
-            public IAsyncResult BeginSaveActorTypeMapping(S request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveActorTypeMapping(SaveActorTypeMappingRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -763,13 +763,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public SATx EndSaveActorTypeMapping(IAsyncResult result)
+            public SaveActorTypeMappingResponse EndSaveActorTypeMapping(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (SATx)EndInvoke("SaveActorTypeMapping", _args, result);
+                return (SaveActorTypeMappingResponse)EndInvoke("SaveActorTypeMapping", _args, result);
             }
 
-            public IAsyncResult BeginValidateArchiveColumnConfig(V request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginValidateArchiveColumnConfig(ValidateArchiveColumnConfigRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -777,13 +777,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public VACCx EndValidateArchiveColumnConfig(IAsyncResult result)
+            public ValidateArchiveColumnConfigResponse EndValidateArchiveColumnConfig(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (VACCx)EndInvoke("ValidateArchiveColumnConfig", _args, result);
+                return (ValidateArchiveColumnConfigResponse)EndInvoke("ValidateArchiveColumnConfig", _args, result);
             }
 
-            public IAsyncResult BeginUpdateConnectionFields(U request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginUpdateConnectionFields(UpdateConnectionFieldsRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -791,13 +791,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public UCFx EndUpdateConnectionFields(IAsyncResult result)
+            public UpdateConnectionFieldsResponse EndUpdateConnectionFields(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (UCFx)EndInvoke("UpdateConnectionFields", _args, result);
+                return (UpdateConnectionFieldsResponse)EndInvoke("UpdateConnectionFields", _args, result);
             }
 
-            public IAsyncResult BeginGetCrmActorType(GCAT request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetCrmActorType(GetCrmActorTypeRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -805,13 +805,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public GCATx EndGetCrmActorType(IAsyncResult result)
+            public GetCrmActorTypeResponse EndGetCrmActorType(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (GCATx)EndInvoke("GetCrmActorType", _args, result);
+                return (GetCrmActorTypeResponse)EndInvoke("GetCrmActorType", _args, result);
             }
 
-            public IAsyncResult BeginGetEngineStatus(GES request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetEngineStatus(GetEngineStatusRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -819,13 +819,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public GESx EndGetEngineStatus(IAsyncResult result)
+            public GetEngineStatusResponse EndGetEngineStatus(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (GESx)EndInvoke("GetEngineStatus", _args, result);
+                return (GetEngineStatusResponse)EndInvoke("GetEngineStatus", _args, result);
             }
 
-            public IAsyncResult BeginChangeEngineStatus(CS request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginChangeEngineStatus(ChangeEngineStatusRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -833,13 +833,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public CSx EndChangeEngineStatus(IAsyncResult result)
+            public ChangeEngineStatusResponse EndChangeEngineStatus(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (CSx)EndInvoke("ChangeEngineStatus", _args, result);
+                return (ChangeEngineStatusResponse)EndInvoke("ChangeEngineStatus", _args, result);
             }
 
-            public IAsyncResult BeginChangeEngineInterval(C2 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginChangeEngineInterval(ChangeEngineIntervalRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -847,13 +847,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public C2x EndChangeEngineInterval(IAsyncResult result)
+            public ChangeEngineIntervalResponse EndChangeEngineInterval(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (C2x)EndInvoke("ChangeEngineInterval", _args, result);
+                return (ChangeEngineIntervalResponse)EndInvoke("ChangeEngineInterval", _args, result);
             }
 
-            public IAsyncResult BeginGetErpSyncConnectorEntity(GECE request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetErpSyncConnectorEntity(GetErpSyncConnectorEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -861,13 +861,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public GECEx EndGetErpSyncConnectorEntity(IAsyncResult result)
+            public GetErpSyncConnectorEntityResponse EndGetErpSyncConnectorEntity(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (GECEx)EndInvoke("GetErpSyncConnectorEntity", _args, result);
+                return (GetErpSyncConnectorEntityResponse)EndInvoke("GetErpSyncConnectorEntity", _args, result);
             }
 
-            public IAsyncResult BeginCanDeleteErpSyncConnectorEntity(CDECE request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginCanDeleteErpSyncConnectorEntity(CanDeleteErpSyncConnectorEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -875,13 +875,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public CDECEx EndCanDeleteErpSyncConnectorEntity(IAsyncResult result)
+            public CanDeleteErpSyncConnectorEntityResponse EndCanDeleteErpSyncConnectorEntity(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (CDECEx)EndInvoke("CanDeleteErpSyncConnectorEntity", _args, result);
+                return (CanDeleteErpSyncConnectorEntityResponse)EndInvoke("CanDeleteErpSyncConnectorEntity", _args, result);
             }
 
-            public IAsyncResult BeginTestConnectorUrl(T request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginTestConnectorUrl(TestConnectorUrlRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -889,13 +889,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public TCUx EndTestConnectorUrl(IAsyncResult result)
+            public TestConnectorUrlResponse EndTestConnectorUrl(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (TCUx)EndInvoke("TestConnectorUrl", _args, result);
+                return (TestConnectorUrlResponse)EndInvoke("TestConnectorUrl", _args, result);
             }
 
-            public IAsyncResult BeginGetErpSyncConnectionSummary(GECS request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetErpSyncConnectionSummary(GetErpSyncConnectionSummaryRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -903,13 +903,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public GECSx EndGetErpSyncConnectionSummary(IAsyncResult result)
+            public GetErpSyncConnectionSummaryResponse EndGetErpSyncConnectionSummary(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (GECSx)EndInvoke("GetErpSyncConnectionSummary", _args, result);
+                return (GetErpSyncConnectionSummaryResponse)EndInvoke("GetErpSyncConnectionSummary", _args, result);
             }
 
-            public IAsyncResult BeginSaveDefaultValueInfo(S2 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveDefaultValueInfo(SaveDefaultValueInfoRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -917,13 +917,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public S2x EndSaveDefaultValueInfo(IAsyncResult result)
+            public SaveDefaultValueInfoResponse EndSaveDefaultValueInfo(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (S2x)EndInvoke("SaveDefaultValueInfo", _args, result);
+                return (SaveDefaultValueInfoResponse)EndInvoke("SaveDefaultValueInfo", _args, result);
             }
 
-            public IAsyncResult BeginGetDefaultValueInfo(G request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetDefaultValueInfo(GetDefaultValueInfoRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -931,13 +931,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Gx EndGetDefaultValueInfo(IAsyncResult result)
+            public GetDefaultValueInfoResponse EndGetDefaultValueInfo(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (Gx)EndInvoke("GetDefaultValueInfo", _args, result);
+                return (GetDefaultValueInfoResponse)EndInvoke("GetDefaultValueInfo", _args, result);
             }
 
-            public IAsyncResult BeginGetConnectionsAndDisplayFields(G2 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetConnectionsAndDisplayFields(GetConnectionsAndDisplayFieldsRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -945,13 +945,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G2x EndGetConnectionsAndDisplayFields(IAsyncResult result)
+            public GetConnectionsAndDisplayFieldsResponse EndGetConnectionsAndDisplayFields(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G2x)EndInvoke("GetConnectionsAndDisplayFields", _args, result);
+                return (GetConnectionsAndDisplayFieldsResponse)EndInvoke("GetConnectionsAndDisplayFields", _args, result);
             }
 
-            public IAsyncResult BeginGetErpFieldValues(GE request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetErpFieldValues(GetErpFieldValuesRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -959,13 +959,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public GEx EndGetErpFieldValues(IAsyncResult result)
+            public GetErpFieldValuesResponse EndGetErpFieldValues(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (GEx)EndInvoke("GetErpFieldValues", _args, result);
+                return (GetErpFieldValuesResponse)EndInvoke("GetErpFieldValues", _args, result);
             }
 
-            public IAsyncResult BeginGetFieldsForNewErpActor(G3 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetFieldsForNewErpActor(GetFieldsForNewErpActorRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -973,13 +973,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G3x EndGetFieldsForNewErpActor(IAsyncResult result)
+            public GetFieldsForNewErpActorResponse EndGetFieldsForNewErpActor(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G3x)EndInvoke("GetFieldsForNewErpActor", _args, result);
+                return (GetFieldsForNewErpActorResponse)EndInvoke("GetFieldsForNewErpActor", _args, result);
             }
 
-            public IAsyncResult BeginGetConnection(G4 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetConnection(GetConnectionRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -987,13 +987,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G4x EndGetConnection(IAsyncResult result)
+            public GetConnectionResponse EndGetConnection(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G4x)EndInvoke("GetConnection", _args, result);
+                return (GetConnectionResponse)EndInvoke("GetConnection", _args, result);
             }
 
-            public IAsyncResult BeginSaveConnection(S3 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveConnection(SaveConnectionRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1001,13 +1001,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public S3x EndSaveConnection(IAsyncResult result)
+            public SaveConnectionResponse EndSaveConnection(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (S3x)EndInvoke("SaveConnection", _args, result);
+                return (SaveConnectionResponse)EndInvoke("SaveConnection", _args, result);
             }
 
-            public IAsyncResult BeginDeleteConnection(D request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginDeleteConnection(DeleteConnectionRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1015,13 +1015,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public Dx EndDeleteConnection(IAsyncResult result)
+            public DeleteConnectionResponse EndDeleteConnection(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (Dx)EndInvoke("DeleteConnection", _args, result);
+                return (DeleteConnectionResponse)EndInvoke("DeleteConnection", _args, result);
             }
 
-            public IAsyncResult BeginGetConfigurationFields(G5 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetConfigurationFields(GetConfigurationFieldsRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1029,13 +1029,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G5x EndGetConfigurationFields(IAsyncResult result)
+            public GetConfigurationFieldsResponse EndGetConfigurationFields(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G5x)EndInvoke("GetConfigurationFields", _args, result);
+                return (GetConfigurationFieldsResponse)EndInvoke("GetConfigurationFields", _args, result);
             }
 
-            public IAsyncResult BeginGetErpConnectionConfigFields(G6 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetErpConnectionConfigFields(GetErpConnectionConfigFieldsRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1043,13 +1043,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G6x EndGetErpConnectionConfigFields(IAsyncResult result)
+            public GetErpConnectionConfigFieldsResponse EndGetErpConnectionConfigFields(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G6x)EndInvoke("GetErpConnectionConfigFields", _args, result);
+                return (GetErpConnectionConfigFieldsResponse)EndInvoke("GetErpConnectionConfigFields", _args, result);
             }
 
-            public IAsyncResult BeginToggleErpConnectionActive(T2 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginToggleErpConnectionActive(ToggleErpConnectionActiveRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1057,13 +1057,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public T2x EndToggleErpConnectionActive(IAsyncResult result)
+            public ToggleErpConnectionActiveResponse EndToggleErpConnectionActive(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (T2x)EndInvoke("ToggleErpConnectionActive", _args, result);
+                return (ToggleErpConnectionActiveResponse)EndInvoke("ToggleErpConnectionActive", _args, result);
             }
 
-            public IAsyncResult BeginTestConnectionById(T3 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginTestConnectionById(TestConnectionByIdRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1071,13 +1071,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public T3x EndTestConnectionById(IAsyncResult result)
+            public TestConnectionByIdResponse EndTestConnectionById(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (T3x)EndInvoke("TestConnectionById", _args, result);
+                return (TestConnectionByIdResponse)EndInvoke("TestConnectionById", _args, result);
             }
 
-            public IAsyncResult BeginTestConnectionByConfig(T4 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginTestConnectionByConfig(TestConnectionByConfigRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1085,13 +1085,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public T4x EndTestConnectionByConfig(IAsyncResult result)
+            public TestConnectionByConfigResponse EndTestConnectionByConfig(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (T4x)EndInvoke("TestConnectionByConfig", _args, result);
+                return (TestConnectionByConfigResponse)EndInvoke("TestConnectionByConfig", _args, result);
             }
 
-            public IAsyncResult BeginSaveErpConnectionSyncPriorities(S4 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveErpConnectionSyncPriorities(SaveErpConnectionSyncPrioritiesRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1099,13 +1099,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public S4x EndSaveErpConnectionSyncPriorities(IAsyncResult result)
+            public SaveErpConnectionSyncPrioritiesResponse EndSaveErpConnectionSyncPriorities(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (S4x)EndInvoke("SaveErpConnectionSyncPriorities", _args, result);
+                return (SaveErpConnectionSyncPrioritiesResponse)EndInvoke("SaveErpConnectionSyncPriorities", _args, result);
             }
 
-            public IAsyncResult BeginMoveErpFieldItem(M request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginMoveErpFieldItem(MoveErpFieldItemRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1113,13 +1113,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public M2x EndMoveErpFieldItem(IAsyncResult result)
+            public MoveErpFieldItemResponse EndMoveErpFieldItem(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (M2x)EndInvoke("MoveErpFieldItem", _args, result);
+                return (MoveErpFieldItemResponse)EndInvoke("MoveErpFieldItem", _args, result);
             }
 
-            public IAsyncResult BeginSupportsAdvancedSearch(S5 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSupportsAdvancedSearch(SupportsAdvancedSearchRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1127,13 +1127,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public S6x EndSupportsAdvancedSearch(IAsyncResult result)
+            public SupportsAdvancedSearchResponse EndSupportsAdvancedSearch(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (S6x)EndInvoke("SupportsAdvancedSearch", _args, result);
+                return (SupportsAdvancedSearchResponse)EndInvoke("SupportsAdvancedSearch", _args, result);
             }
 
-            public IAsyncResult BeginConnectActor(C3 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginConnectActor(ConnectActorRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1141,13 +1141,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public C4x EndConnectActor(IAsyncResult result)
+            public ConnectActorResponse EndConnectActor(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (C4x)EndInvoke("ConnectActor", _args, result);
+                return (ConnectActorResponse)EndInvoke("ConnectActor", _args, result);
             }
 
-            public IAsyncResult BeginGetFieldValuesFromCrm(G7 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetFieldValuesFromCrm(GetFieldValuesFromCrmRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1155,13 +1155,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G7p EndGetFieldValuesFromCrm(IAsyncResult result)
+            public GetFieldValuesFromCrmResponse EndGetFieldValuesFromCrm(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G7p)EndInvoke("GetFieldValuesFromCrm", _args, result);
+                return (GetFieldValuesFromCrmResponse)EndInvoke("GetFieldValuesFromCrm", _args, result);
             }
 
-            public IAsyncResult BeginGetFieldValuesFromErp(G8 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetFieldValuesFromErp(GetFieldValuesFromErpRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1169,13 +1169,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G8x EndGetFieldValuesFromErp(IAsyncResult result)
+            public GetFieldValuesFromErpResponse EndGetFieldValuesFromErp(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G8x)EndInvoke("GetFieldValuesFromErp", _args, result);
+                return (GetFieldValuesFromErpResponse)EndInvoke("GetFieldValuesFromErp", _args, result);
             }
 
-            public IAsyncResult BeginSyncAll(S7 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSyncAll(SyncAllRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1183,13 +1183,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public S7x EndSyncAll(IAsyncResult result)
+            public SyncAllResponse EndSyncAll(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (S7x)EndInvoke("SyncAll", _args, result);
+                return (SyncAllResponse)EndInvoke("SyncAll", _args, result);
             }
 
-            public IAsyncResult BeginForceSyncAll(F request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginForceSyncAll(ForceSyncAllRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1197,13 +1197,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public F2x EndForceSyncAll(IAsyncResult result)
+            public ForceSyncAllResponse EndForceSyncAll(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (F2x)EndInvoke("ForceSyncAll", _args, result);
+                return (ForceSyncAllResponse)EndInvoke("ForceSyncAll", _args, result);
             }
 
-            public IAsyncResult BeginForceResync(F3 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginForceResync(ForceResyncRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1211,13 +1211,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public F4x EndForceResync(IAsyncResult result)
+            public ForceResyncResponse EndForceResync(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (F4x)EndInvoke("ForceResync", _args, result);
+                return (ForceResyncResponse)EndInvoke("ForceResync", _args, result);
             }
 
-            public IAsyncResult BeginForceResyncBatchTask(F5 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginForceResyncBatchTask(ForceResyncBatchTaskRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1225,13 +1225,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public F6x EndForceResyncBatchTask(IAsyncResult result)
+            public ForceResyncBatchTaskResponse EndForceResyncBatchTask(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (F6x)EndInvoke("ForceResyncBatchTask", _args, result);
+                return (ForceResyncBatchTaskResponse)EndInvoke("ForceResyncBatchTask", _args, result);
             }
 
-            public IAsyncResult BeginForceResyncExternal(F7 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginForceResyncExternal(ForceResyncExternalRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1239,13 +1239,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public F8x EndForceResyncExternal(IAsyncResult result)
+            public ForceResyncExternalResponse EndForceResyncExternal(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (F8x)EndInvoke("ForceResyncExternal", _args, result);
+                return (ForceResyncExternalResponse)EndInvoke("ForceResyncExternal", _args, result);
             }
 
-            public IAsyncResult BeginGetConnectionListMappings(G9 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetConnectionListMappings(GetConnectionListMappingsRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1253,13 +1253,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public G9x EndGetConnectionListMappings(IAsyncResult result)
+            public GetConnectionListMappingsResponse EndGetConnectionListMappings(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (G9x)EndInvoke("GetConnectionListMappings", _args, result);
+                return (GetConnectionListMappingsResponse)EndInvoke("GetConnectionListMappings", _args, result);
             }
 
-            public IAsyncResult BeginSaveConnectionListMappings(S8 request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveConnectionListMappings(SaveConnectionListMappingsRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
@@ -1267,10 +1267,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
                 return _result;
             }
 
-            public S8x EndSaveConnectionListMappings(IAsyncResult result)
+            public SaveConnectionListMappingsResponse EndSaveConnectionListMappings(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return (S8x)EndInvoke("SaveConnectionListMappings", _args, result);
+                return (SaveConnectionListMappingsResponse)EndInvoke("SaveConnectionListMappings", _args, result);
             }
         }
 
