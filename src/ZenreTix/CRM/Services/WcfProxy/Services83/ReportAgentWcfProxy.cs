@@ -33,9 +33,9 @@ using T25 = ZenreTix.Services83.Wcf.WcfReportService.DeleteReportResponse;
 using T26 = ZenreTix.Services83.Wcf.WcfReportService.GetReportLabelLayoutEntityRequest;
 using T27 = ZenreTix.Services83.Wcf.WcfReportService.GetReportLabelLayoutEntityResponse;
 
-using TC0 = ZenreTix.Services83.Converters.ReportEntityConverter;
-using TC1 = ZenreTix.Services83.Converters.ReportLabelLayoutEntityConverter;
-using TC2 = ZenreTix.Services83.Converters.ArchiveRestrictionInfoConverter;
+using ReportEntityConverter = ZenreTix.Services83.Converters.ReportEntityConverter;
+using ReportLabelLayoutEntityConverter = ZenreTix.Services83.Converters.ReportLabelLayoutEntityConverter;
+using ArchiveRestrictionInfoConverter = ZenreTix.Services83.Converters.ArchiveRestrictionInfoConverter;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services83
 {
@@ -73,7 +73,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             };
             // The Begin and End delegates passed together must name the same operation, otherwise
             // the End call gets a result it cannot cast to the expected response type.
-            return TC0.FromServices83(TryMethodWithReauthentication(request, new Func<CreateDefaultReportEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginCreateDefaultReportEntity), new Func<IAsyncResult, CreateDefaultReportEntityResponse>(Channel.EndCreateDefaultReportEntity)).Response);
+            return ReportEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<CreateDefaultReportEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginCreateDefaultReportEntity), new Func<IAsyncResult, CreateDefaultReportEntityResponse>(Channel.EndCreateDefaultReportEntity)).Response);
         }
 
         /// <summary>
@@ -85,11 +85,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             var request = new SaveReportEntityRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
-                ReportEntity = TC0.ToServices83(reportEntity)
+                ReportEntity = ReportEntityConverter.ToServices83(reportEntity)
             };
-            // Both directions go through TC0, so a field missing from either direction of that
+            // Both directions go through ReportEntityConverter, so a field missing from either direction of that
             // conversion is lost on a save round trip.
-            return TC0.FromServices83(TryMethodWithReauthentication(request, new Func<SaveReportEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginSaveReportEntity), new Func<IAsyncResult, SaveReportEntityResponse>(Channel.EndSaveReportEntity)).Response);
+            return ReportEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<SaveReportEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginSaveReportEntity), new Func<IAsyncResult, SaveReportEntityResponse>(Channel.EndSaveReportEntity)).Response);
         }
 
         public ReportLabelLayoutEntity CreateDefaultReportLabelLayoutEntity()
@@ -98,11 +98,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             {
                 ApplicationToken = ApplicationToken
             };
-            return TC1.FromServices83(TryMethodWithReauthentication(request, new Func<CreateDefaultReportLabelLayoutEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginCreateDefaultReportLabelLayoutEntity), new Func<IAsyncResult, CreateDefaultReportLabelLayoutEntityResponse>(Channel.EndCreateDefaultReportLabelLayoutEntity)).Response);
+            return ReportLabelLayoutEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<CreateDefaultReportLabelLayoutEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginCreateDefaultReportLabelLayoutEntity), new Func<IAsyncResult, CreateDefaultReportLabelLayoutEntityResponse>(Channel.EndCreateDefaultReportLabelLayoutEntity)).Response);
         }
 
         /// <summary>
-        /// The same save pattern as reports, but it uses TC1 in both directions; mixing TC0 and TC1
+        /// The same save pattern as reports, but it uses ReportLabelLayoutEntityConverter in both directions; mixing ReportEntityConverter and ReportLabelLayoutEntityConverter
         /// here would not match the request and response types.
         /// </summary>
         public ReportLabelLayoutEntity SaveReportLabelLayoutEntity(ReportLabelLayoutEntity reportLabelLayoutEntity)
@@ -110,9 +110,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             var request = new SaveReportLabelLayoutEntityRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
-                ReportLabelLayoutEntity = TC1.ToServices83(reportLabelLayoutEntity)
+                ReportLabelLayoutEntity = ReportLabelLayoutEntityConverter.ToServices83(reportLabelLayoutEntity)
             };
-            return TC1.FromServices83(TryMethodWithReauthentication(request, new Func<SaveReportLabelLayoutEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginSaveReportLabelLayoutEntity), new Func<IAsyncResult, SaveReportLabelLayoutEntityResponse>(Channel.EndSaveReportLabelLayoutEntity)).Response);
+            return ReportLabelLayoutEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<SaveReportLabelLayoutEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginSaveReportLabelLayoutEntity), new Func<IAsyncResult, SaveReportLabelLayoutEntityResponse>(Channel.EndSaveReportLabelLayoutEntity)).Response);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 ApplicationToken = ApplicationToken,
                 ReportEntityId = reportEntityId
             };
-            return TC0.FromServices83(TryMethodWithReauthentication(request, new Func<GetReportEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginGetReportEntity), new Func<IAsyncResult, GetReportEntityResponse>(Channel.EndGetReportEntity)).Response);
+            return ReportEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<GetReportEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginGetReportEntity), new Func<IAsyncResult, GetReportEntityResponse>(Channel.EndGetReportEntity)).Response);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 Name = name,
                 Description = description
             };
-            return TC0.FromServices83(TryMethodWithReauthentication(request, new Func<CreateFavoriteRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginCreateFavorite), new Func<IAsyncResult, CreateFavoriteResponse>(Channel.EndCreateFavorite)).Response);
+            return ReportEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<CreateFavoriteRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginCreateFavorite), new Func<IAsyncResult, CreateFavoriteResponse>(Channel.EndCreateFavorite)).Response);
         }
 
         /// <summary>
@@ -181,14 +181,14 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
             var request = new UpdateFavoriteRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
-                ReportEntity = TC0.ToServices83(reportEntity)
+                ReportEntity = ReportEntityConverter.ToServices83(reportEntity)
             };
-            return TC0.FromServices83(TryMethodWithReauthentication(request, new Func<UpdateFavoriteRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginUpdateFavorite), new Func<IAsyncResult, UpdateFavoriteResponse>(Channel.EndUpdateFavorite)).Response);
+            return ReportEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<UpdateFavoriteRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginUpdateFavorite), new Func<IAsyncResult, UpdateFavoriteResponse>(Channel.EndUpdateFavorite)).Response);
         }
 
         /// <summary>
         /// The ids, filename, language and file type pass through unchanged; only the restrictions
-        /// array is converted, through TC2.
+        /// array is converted, through ArchiveRestrictionInfoConverter.
         /// </summary>
         public string GenerateReport(int reportId, int labelLayoutId, string filename, string language, string fileType, ArchiveRestrictionInfo[] restrictions)
         {
@@ -200,7 +200,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 Filename = filename,
                 Language = language,
                 FileType = fileType,
-                Restrictions = TC2.ToServices83(restrictions)
+                Restrictions = ArchiveRestrictionInfoConverter.ToServices83(restrictions)
             };
             // The response string is returned as is, with no conversion, unlike the
             // entity-returning methods.
@@ -236,7 +236,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
         }
 
         /// <summary>
-        /// The label layout counterpart of GetReportEntity, converted through TC1.
+        /// The label layout counterpart of GetReportEntity, converted through ReportLabelLayoutEntityConverter.
         /// </summary>
         public ReportLabelLayoutEntity GetReportLabelLayoutEntity(int reportLabelLayoutEntityId)
         {
@@ -245,7 +245,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services83
                 ApplicationToken = ApplicationToken,
                 ReportLabelLayoutEntityId = reportLabelLayoutEntityId
             };
-            return TC1.FromServices83(TryMethodWithReauthentication(request, new Func<GetReportLabelLayoutEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginGetReportLabelLayoutEntity), new Func<IAsyncResult, GetReportLabelLayoutEntityResponse>(Channel.EndGetReportLabelLayoutEntity)).Response);
+            return ReportLabelLayoutEntityConverter.FromServices83(TryMethodWithReauthentication(request, new Func<GetReportLabelLayoutEntityRequest, AsyncCallback, object, IAsyncResult>(Channel.BeginGetReportLabelLayoutEntity), new Func<IAsyncResult, GetReportLabelLayoutEntityResponse>(Channel.EndGetReportLabelLayoutEntity)).Response);
         }
 
         /// <summary>
