@@ -10,132 +10,132 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
 
 
   // ------------------------ GetDocumentTemplateUsedInSalesStage -----------------------
-  using MethodResponse1 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateUsedInSalesStageResponse;
+  using GetDocumentTemplateUsedInSalesStageResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateUsedInSalesStageResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetDocumentTemplateUsedInProjectStage -----------------------
-  using MethodResponse2 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateUsedInProjectStageResponse;
+  using GetDocumentTemplateUsedInProjectStageResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateUsedInProjectStageResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetDocumentTemplateUrl -----------------------
-  using MethodResponse3 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateUrlResponse;
+  using GetDocumentTemplateUrlResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateUrlResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetDocumentTemplateProperties -----------------------
-  using MethodResponse4 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplatePropertiesResponse;
+  using GetDocumentTemplatePropertiesResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplatePropertiesResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetDocumentTemplateLanguages -----------------------
-  using MethodResponse5 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateLanguagesResponse;
+  using GetDocumentTemplateLanguagesResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateLanguagesResponse;
   // ----------------------------------------------------------
 
   // ------------------------ CreateDefaultDocumentTemplateLanguage -----------------------
-  using MethodResponse6 = ZenreTix.Services85.Wcf.WcfListService.CreateDefaultDocumentTemplateLanguageResponse;
+  using CreateDefaultDocumentTemplateLanguageResponse = ZenreTix.Services85.Wcf.WcfListService.CreateDefaultDocumentTemplateLanguageResponse;
   // ----------------------------------------------------------
 
   // ------------------------ DeleteDocumentTemplateLanguage -----------------------
-  using MethodResponse7 = ZenreTix.Services85.Wcf.WcfListService.DeleteDocumentTemplateLanguageResponse;
+  using DeleteDocumentTemplateLanguageResponse = ZenreTix.Services85.Wcf.WcfListService.DeleteDocumentTemplateLanguageResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetDocumentTemplateExtension -----------------------
-  using MethodResponse8 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateExtensionResponse;
+  using GetDocumentTemplateExtensionResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateExtensionResponse;
   // ----------------------------------------------------------
 
   // ------------------------ SetDocumentTemplateFromDocumentTemplate -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse9 = ZenreTix.Services85.Wcf.WcfListService.SetDocumentTemplateFromDocumentTemplateResponse;
+  using SetDocumentTemplateFromDocumentTemplateResponse = ZenreTix.Services85.Wcf.WcfListService.SetDocumentTemplateFromDocumentTemplateResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetDocumentTemplateStreamFromId -----------------------
   using ZenreTix.CRM.Services.Util;
   using System.IO;
-  using MethodResponse10 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateStreamFromIdResponse;
+  using GetDocumentTemplateStreamFromIdResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTemplateStreamFromIdResponse;
   // ----------------------------------------------------------
 
   // ------------------------ SaveDocumentTemplateStream -----------------------
   using ZenreTix.Services85.Converters;
   using ZenreTix.CRM.Documents;
-  using MethodResponse11 = ZenreTix.Services85.Wcf.WcfListService.SaveDocumentTemplateStreamResponse;
+  using SaveDocumentTemplateStreamResponse = ZenreTix.Services85.Wcf.WcfListService.SaveDocumentTemplateStreamResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetPluginList -----------------------
-  using MethodResponse12 = ZenreTix.Services85.Wcf.WcfListService.GetPluginListResponse;
+  using GetPluginListResponse = ZenreTix.Services85.Wcf.WcfListService.GetPluginListResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetPluginCapabilities -----------------------
-  using MethodResponse13 = ZenreTix.Services85.Wcf.WcfListService.GetPluginCapabilitiesResponse;
+  using GetPluginCapabilitiesResponse = ZenreTix.Services85.Wcf.WcfListService.GetPluginCapabilitiesResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetDocumentTypesForPlugin -----------------------
-  using MethodResponse14 = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTypesForPluginResponse;
+  using GetDocumentTypesForPluginResponse = ZenreTix.Services85.Wcf.WcfListService.GetDocumentTypesForPluginResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetRelationDefinitionEntity -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse15 = ZenreTix.Services85.Wcf.WcfListService.GetRelationDefinitionEntityResponse;
+  using GetRelationDefinitionEntityResponse = ZenreTix.Services85.Wcf.WcfListService.GetRelationDefinitionEntityResponse;
   // ----------------------------------------------------------
 
   // ------------------------ SaveQuickReplies -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse16 = ZenreTix.Services85.Wcf.WcfListService.SaveQuickRepliesResponse;
+  using SaveQuickRepliesResponse = ZenreTix.Services85.Wcf.WcfListService.SaveQuickRepliesResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetQuickReplies -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse17 = ZenreTix.Services85.Wcf.WcfListService.GetQuickRepliesResponse;
+  using GetQuickRepliesResponse = ZenreTix.Services85.Wcf.WcfListService.GetQuickRepliesResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetConsentPurpose -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse18 = ZenreTix.Services85.Wcf.WcfListService.GetConsentPurposeResponse;
+  using GetConsentPurposeResponse = ZenreTix.Services85.Wcf.WcfListService.GetConsentPurposeResponse;
   // ----------------------------------------------------------
 
   // ------------------------ SaveConsentPurpose -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse19 = ZenreTix.Services85.Wcf.WcfListService.SaveConsentPurposeResponse;
+  using SaveConsentPurposeResponse = ZenreTix.Services85.Wcf.WcfListService.SaveConsentPurposeResponse;
   // ----------------------------------------------------------
 
   // ------------------------ SetEmarketingStrictMode -----------------------
-  using MethodResponse20 = ZenreTix.Services85.Wcf.WcfListService.SetEmarketingStrictModeResponse;
+  using SetEmarketingStrictModeResponse = ZenreTix.Services85.Wcf.WcfListService.SetEmarketingStrictModeResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetEmarketingStrictMode -----------------------
-  using MethodResponse21 = ZenreTix.Services85.Wcf.WcfListService.GetEmarketingStrictModeResponse;
+  using GetEmarketingStrictModeResponse = ZenreTix.Services85.Wcf.WcfListService.GetEmarketingStrictModeResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetConsentPurposeList -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse22 = ZenreTix.Services85.Wcf.WcfListService.GetConsentPurposeListResponse;
+  using GetConsentPurposeListResponse = ZenreTix.Services85.Wcf.WcfListService.GetConsentPurposeListResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetConsentPurposes -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse23 = ZenreTix.Services85.Wcf.WcfListService.GetConsentPurposesResponse;
+  using GetConsentPurposesResponse = ZenreTix.Services85.Wcf.WcfListService.GetConsentPurposesResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetConsentSource -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse24 = ZenreTix.Services85.Wcf.WcfListService.GetConsentSourceResponse;
+  using GetConsentSourceResponse = ZenreTix.Services85.Wcf.WcfListService.GetConsentSourceResponse;
   // ----------------------------------------------------------
 
   // ------------------------ SaveConsentSource -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse25 = ZenreTix.Services85.Wcf.WcfListService.SaveConsentSourceResponse;
+  using SaveConsentSourceResponse = ZenreTix.Services85.Wcf.WcfListService.SaveConsentSourceResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetAllConsentSource -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse26 = ZenreTix.Services85.Wcf.WcfListService.GetAllConsentSourceResponse;
+  using GetAllConsentSourceResponse = ZenreTix.Services85.Wcf.WcfListService.GetAllConsentSourceResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetConsentSourceList -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse27 = ZenreTix.Services85.Wcf.WcfListService.GetConsentSourceListResponse;
+  using GetConsentSourceListResponse = ZenreTix.Services85.Wcf.WcfListService.GetConsentSourceListResponse;
   // ----------------------------------------------------------
 
   // ------------------------ GetConsentSources -----------------------
   using ZenreTix.Services85.Converters;
-  using MethodResponse28 = ZenreTix.Services85.Wcf.WcfListService.GetConsentSourcesResponse;
+  using GetConsentSourcesResponse = ZenreTix.Services85.Wcf.WcfListService.GetConsentSourcesResponse;
   // ----------------------------------------------------------
 
   internal partial class ListAgentWcfProxy : SoWcfClientAsync<IWcfListServiceAsync>, IListAgent
@@ -145,7 +145,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
     /// zone, attach the application token and the arguments, then run it through
     /// TryMethodWithReauthentication with the channel's Begin/End pair so an expired session is
     /// signed in again before the call is given up. The generic arguments must name the request
-    /// type and the matching MethodResponse alias; a mismatch does not compile against the
+    /// type and the matching response type; a mismatch does not compile against the
     /// Begin/End delegates.
     /// </summary>
     public string[] GetDocumentTemplateUsedInSalesStage(int documentTemplateId)
@@ -159,7 +159,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken    = this.ApplicationToken;
       request.DocumentTemplateId  = documentTemplateId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTemplateUsedInSalesStageRequest, MethodResponse1>(request, this.Channel.BeginGetDocumentTemplateUsedInSalesStage, this.Channel.EndGetDocumentTemplateUsedInSalesStage);
+      var response = TryMethodWithReauthentication<GetDocumentTemplateUsedInSalesStageRequest, GetDocumentTemplateUsedInSalesStageResponse>(request, this.Channel.BeginGetDocumentTemplateUsedInSalesStage, this.Channel.EndGetDocumentTemplateUsedInSalesStage);
       // The string array is passed back as the service returned it, with no conversion or null
       // check, so a null response reaches the caller as null.
       return response.Response;
@@ -175,7 +175,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken    = this.ApplicationToken;
       request.DocumentTemplateId  = documentTemplateId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTemplateUsedInProjectStageRequest, MethodResponse2>(request, this.Channel.BeginGetDocumentTemplateUsedInProjectStage, this.Channel.EndGetDocumentTemplateUsedInProjectStage);
+      var response = TryMethodWithReauthentication<GetDocumentTemplateUsedInProjectStageRequest, GetDocumentTemplateUsedInProjectStageResponse>(request, this.Channel.BeginGetDocumentTemplateUsedInProjectStage, this.Channel.EndGetDocumentTemplateUsedInProjectStage);
       return response.Response;
     }
 
@@ -191,7 +191,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.WritableUrl         = writableUrl;
       request.LanguageCode        = languageCode;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTemplateUrlRequest, MethodResponse3>(request, this.Channel.BeginGetDocumentTemplateUrl, this.Channel.EndGetDocumentTemplateUrl);
+      var response = TryMethodWithReauthentication<GetDocumentTemplateUrlRequest, GetDocumentTemplateUrlResponse>(request, this.Channel.BeginGetDocumentTemplateUrl, this.Channel.EndGetDocumentTemplateUrl);
       return response.Response;
     }
 
@@ -207,7 +207,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.DocumentTemplateId  = documentTemplateId;
       request.RequestedProperties = requestedProperties;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTemplatePropertiesRequest, MethodResponse4>(request, this.Channel.BeginGetDocumentTemplateProperties, this.Channel.EndGetDocumentTemplateProperties);
+      var response = TryMethodWithReauthentication<GetDocumentTemplatePropertiesRequest, GetDocumentTemplatePropertiesResponse>(request, this.Channel.BeginGetDocumentTemplateProperties, this.Channel.EndGetDocumentTemplateProperties);
       // FromServices85 has overloads for several service types; which one runs here is chosen by
       // the type of response.Response at compile time.
       return CustomConverters.FromServices85(response.Response);
@@ -223,7 +223,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken    = this.ApplicationToken;
       request.DocumentTemplateId  = documentTemplateId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTemplateLanguagesRequest, MethodResponse5>(request, this.Channel.BeginGetDocumentTemplateLanguages, this.Channel.EndGetDocumentTemplateLanguages);
+      var response = TryMethodWithReauthentication<GetDocumentTemplateLanguagesRequest, GetDocumentTemplateLanguagesResponse>(request, this.Channel.BeginGetDocumentTemplateLanguages, this.Channel.EndGetDocumentTemplateLanguages);
       return response.Response;
     }
 
@@ -238,7 +238,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.DocumentTemplateId  = documentTemplateId;
       request.LanguageCode        = languageCode;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<CreateDefaultDocumentTemplateLanguageRequest, MethodResponse6>(request, this.Channel.BeginCreateDefaultDocumentTemplateLanguage, this.Channel.EndCreateDefaultDocumentTemplateLanguage);
+      var response = TryMethodWithReauthentication<CreateDefaultDocumentTemplateLanguageRequest, CreateDefaultDocumentTemplateLanguageResponse>(request, this.Channel.BeginCreateDefaultDocumentTemplateLanguage, this.Channel.EndCreateDefaultDocumentTemplateLanguage);
     }
 
     /// <summary>
@@ -252,7 +252,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.DocumentTemplateId  = documentTemplateId;
       request.LanguageCode        = languageCode;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<DeleteDocumentTemplateLanguageRequest, MethodResponse7>(request, this.Channel.BeginDeleteDocumentTemplateLanguage, this.Channel.EndDeleteDocumentTemplateLanguage);
+      var response = TryMethodWithReauthentication<DeleteDocumentTemplateLanguageRequest, DeleteDocumentTemplateLanguageResponse>(request, this.Channel.BeginDeleteDocumentTemplateLanguage, this.Channel.EndDeleteDocumentTemplateLanguage);
     }
 
     /// <summary>
@@ -265,7 +265,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken    = this.ApplicationToken;
       request.DocumentTemplateId  = documentTemplateId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTemplateExtensionRequest, MethodResponse8>(request, this.Channel.BeginGetDocumentTemplateExtension, this.Channel.EndGetDocumentTemplateExtension);
+      var response = TryMethodWithReauthentication<GetDocumentTemplateExtensionRequest, GetDocumentTemplateExtensionResponse>(request, this.Channel.BeginGetDocumentTemplateExtension, this.Channel.EndGetDocumentTemplateExtension);
       return response.Response;
     }
 
@@ -282,7 +282,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       // runs does not depend on the namespace imports above.
       request.DocumentTemplateEntity   = ZenreTix.Services85.Converters.DocumentTemplateEntityConverter.ToServices85(documentTemplateEntity);
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<SetDocumentTemplateFromDocumentTemplateRequest, MethodResponse9>(request, this.Channel.BeginSetDocumentTemplateFromDocumentTemplate, this.Channel.EndSetDocumentTemplateFromDocumentTemplate);
+      var response = TryMethodWithReauthentication<SetDocumentTemplateFromDocumentTemplateRequest, SetDocumentTemplateFromDocumentTemplateResponse>(request, this.Channel.BeginSetDocumentTemplateFromDocumentTemplate, this.Channel.EndSetDocumentTemplateFromDocumentTemplate);
       return ZenreTix.Services85.Converters.DocumentTemplateEntityConverter.FromServices85(response.Response);
     }
 
@@ -297,7 +297,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.DocumentTemplateId  = documentTemplateId;
       request.LanguageCode        = languageCode;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTemplateStreamFromIdRequest, MethodResponse10>(request, this.Channel.BeginGetDocumentTemplateStreamFromId, this.Channel.EndGetDocumentTemplateStreamFromId);
+      var response = TryMethodWithReauthentication<GetDocumentTemplateStreamFromIdRequest, GetDocumentTemplateStreamFromIdResponse>(request, this.Channel.BeginGetDocumentTemplateStreamFromId, this.Channel.EndGetDocumentTemplateStreamFromId);
       // Any null or empty result from the service is handled, or not, by ConvertToStream alone.
       return TypeConversion.ConvertToStream(response.Response);
     }
@@ -318,7 +318,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.LanguageCode        = languageCode;
       request.PluginId            = pluginId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<SaveDocumentTemplateStreamRequest, MethodResponse11>(request, this.Channel.BeginSaveDocumentTemplateStream, this.Channel.EndSaveDocumentTemplateStream);
+      var response = TryMethodWithReauthentication<SaveDocumentTemplateStreamRequest, SaveDocumentTemplateStreamResponse>(request, this.Channel.BeginSaveDocumentTemplateStream, this.Channel.EndSaveDocumentTemplateStream);
       // The returned template info is mapped to ZenreTix.CRM.Documents.TemplateInfo by the
       // converter, fully qualified to keep it apart from any other TemplateInfo in scope.
       return ZenreTix.Services85.Converters.TemplateInfoConverter.FromServices85(response.Response);
@@ -333,7 +333,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       var request = new GetPluginListRequest(this.SoCredentials, this.TimeZone);
       request.ApplicationToken = this.ApplicationToken;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetPluginListRequest, MethodResponse12>(request, this.Channel.BeginGetPluginList, this.Channel.EndGetPluginList);
+      var response = TryMethodWithReauthentication<GetPluginListRequest, GetPluginListResponse>(request, this.Channel.BeginGetPluginList, this.Channel.EndGetPluginList);
       return CustomConverters.FromServices85(response.Response);
     }
 
@@ -347,7 +347,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.PluginId         = pluginId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetPluginCapabilitiesRequest, MethodResponse13>(request, this.Channel.BeginGetPluginCapabilities, this.Channel.EndGetPluginCapabilities);
+      var response = TryMethodWithReauthentication<GetPluginCapabilitiesRequest, GetPluginCapabilitiesResponse>(request, this.Channel.BeginGetPluginCapabilities, this.Channel.EndGetPluginCapabilities);
       return CustomConverters.FromServices85(response.Response);
     }
 
@@ -361,7 +361,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.PluginId         = pluginId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetDocumentTypesForPluginRequest, MethodResponse14>(request, this.Channel.BeginGetDocumentTypesForPlugin, this.Channel.EndGetDocumentTypesForPlugin);
+      var response = TryMethodWithReauthentication<GetDocumentTypesForPluginRequest, GetDocumentTypesForPluginResponse>(request, this.Channel.BeginGetDocumentTypesForPlugin, this.Channel.EndGetDocumentTypesForPlugin);
       return CustomConverters.FromServices85(response.Response);
     }
 
@@ -375,7 +375,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken          = this.ApplicationToken;
       request.RelationDefinitionEntityId = relationDefinitionEntityId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetRelationDefinitionEntityRequest, MethodResponse15>(request, this.Channel.BeginGetRelationDefinitionEntity, this.Channel.EndGetRelationDefinitionEntity);
+      var response = TryMethodWithReauthentication<GetRelationDefinitionEntityRequest, GetRelationDefinitionEntityResponse>(request, this.Channel.BeginGetRelationDefinitionEntity, this.Channel.EndGetRelationDefinitionEntity);
       return ZenreTix.Services85.Converters.RelationDefinitionEntityConverter.FromServices85(response.Response);
     }
 
@@ -389,7 +389,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.QuickReplies = ZenreTix.Services85.Converters.QuickReplyConverter.ToServices85(quickReplies);
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<SaveQuickRepliesRequest, MethodResponse16>(request, this.Channel.BeginSaveQuickReplies, this.Channel.EndSaveQuickReplies);
+      var response = TryMethodWithReauthentication<SaveQuickRepliesRequest, SaveQuickRepliesResponse>(request, this.Channel.BeginSaveQuickReplies, this.Channel.EndSaveQuickReplies);
     }
 
     /// <summary>
@@ -401,7 +401,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       var request = new GetQuickRepliesRequest(this.SoCredentials, this.TimeZone);
       request.ApplicationToken = this.ApplicationToken;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetQuickRepliesRequest, MethodResponse17>(request, this.Channel.BeginGetQuickReplies, this.Channel.EndGetQuickReplies);
+      var response = TryMethodWithReauthentication<GetQuickRepliesRequest, GetQuickRepliesResponse>(request, this.Channel.BeginGetQuickReplies, this.Channel.EndGetQuickReplies);
       return ZenreTix.Services85.Converters.QuickReplyConverter.FromServices85(response.Response);
     }
 
@@ -415,7 +415,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.ConsentPurposeId = consentPurposeId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetConsentPurposeRequest, MethodResponse18>(request, this.Channel.BeginGetConsentPurpose, this.Channel.EndGetConsentPurpose);
+      var response = TryMethodWithReauthentication<GetConsentPurposeRequest, GetConsentPurposeResponse>(request, this.Channel.BeginGetConsentPurpose, this.Channel.EndGetConsentPurpose);
       return ZenreTix.Services85.Converters.ConsentPurposeConverter.FromServices85(response.Response);
     }
 
@@ -429,7 +429,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.ConsentPurpose = ZenreTix.Services85.Converters.ConsentPurposeConverter.ToServices85(consentPurpose);
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<SaveConsentPurposeRequest, MethodResponse19>(request, this.Channel.BeginSaveConsentPurpose, this.Channel.EndSaveConsentPurpose);
+      var response = TryMethodWithReauthentication<SaveConsentPurposeRequest, SaveConsentPurposeResponse>(request, this.Channel.BeginSaveConsentPurpose, this.Channel.EndSaveConsentPurpose);
       return ZenreTix.Services85.Converters.ConsentPurposeConverter.FromServices85(response.Response);
     }
 
@@ -443,7 +443,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.Enable           = enable;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<SetEmarketingStrictModeRequest, MethodResponse20>(request, this.Channel.BeginSetEmarketingStrictMode, this.Channel.EndSetEmarketingStrictMode);
+      var response = TryMethodWithReauthentication<SetEmarketingStrictModeRequest, SetEmarketingStrictModeResponse>(request, this.Channel.BeginSetEmarketingStrictMode, this.Channel.EndSetEmarketingStrictMode);
     }
 
     /// <summary>
@@ -454,7 +454,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       var request = new GetEmarketingStrictModeRequest(this.SoCredentials, this.TimeZone);
       request.ApplicationToken = this.ApplicationToken;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetEmarketingStrictModeRequest, MethodResponse21>(request, this.Channel.BeginGetEmarketingStrictMode, this.Channel.EndGetEmarketingStrictMode);
+      var response = TryMethodWithReauthentication<GetEmarketingStrictModeRequest, GetEmarketingStrictModeResponse>(request, this.Channel.BeginGetEmarketingStrictMode, this.Channel.EndGetEmarketingStrictMode);
       return response.Response;
     }
 
@@ -468,7 +468,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken    = this.ApplicationToken;
       request.ConsentPurposeIds   = consentPurposeIds;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetConsentPurposeListRequest, MethodResponse22>(request, this.Channel.BeginGetConsentPurposeList, this.Channel.EndGetConsentPurposeList);
+      var response = TryMethodWithReauthentication<GetConsentPurposeListRequest, GetConsentPurposeListResponse>(request, this.Channel.BeginGetConsentPurposeList, this.Channel.EndGetConsentPurposeList);
       return ZenreTix.Services85.Converters.ConsentPurposeConverter.FromServices85(response.Response);
     }
 
@@ -480,7 +480,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       var request = new GetConsentPurposesRequest(this.SoCredentials, this.TimeZone);
       request.ApplicationToken = this.ApplicationToken;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetConsentPurposesRequest, MethodResponse23>(request, this.Channel.BeginGetConsentPurposes, this.Channel.EndGetConsentPurposes);
+      var response = TryMethodWithReauthentication<GetConsentPurposesRequest, GetConsentPurposesResponse>(request, this.Channel.BeginGetConsentPurposes, this.Channel.EndGetConsentPurposes);
       return ZenreTix.Services85.Converters.ConsentPurposeConverter.FromServices85(response.Response);
     }
 
@@ -493,7 +493,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.ConsentSourceId  = consentSourceId;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetConsentSourceRequest, MethodResponse24>(request, this.Channel.BeginGetConsentSource, this.Channel.EndGetConsentSource);
+      var response = TryMethodWithReauthentication<GetConsentSourceRequest, GetConsentSourceResponse>(request, this.Channel.BeginGetConsentSource, this.Channel.EndGetConsentSource);
       return ZenreTix.Services85.Converters.ConsentSourceConverter.FromServices85(response.Response);
     }
 
@@ -507,7 +507,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken = this.ApplicationToken;
       request.ConsentSource = ZenreTix.Services85.Converters.ConsentSourceConverter.ToServices85(consentSource);
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<SaveConsentSourceRequest, MethodResponse25>(request, this.Channel.BeginSaveConsentSource, this.Channel.EndSaveConsentSource);
+      var response = TryMethodWithReauthentication<SaveConsentSourceRequest, SaveConsentSourceResponse>(request, this.Channel.BeginSaveConsentSource, this.Channel.EndSaveConsentSource);
       return ZenreTix.Services85.Converters.ConsentSourceConverter.FromServices85(response.Response);
     }
 
@@ -520,7 +520,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       var request = new GetAllConsentSourceRequest(this.SoCredentials, this.TimeZone);
       request.ApplicationToken = this.ApplicationToken;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetAllConsentSourceRequest, MethodResponse26>(request, this.Channel.BeginGetAllConsentSource, this.Channel.EndGetAllConsentSource);
+      var response = TryMethodWithReauthentication<GetAllConsentSourceRequest, GetAllConsentSourceResponse>(request, this.Channel.BeginGetAllConsentSource, this.Channel.EndGetAllConsentSource);
       return ZenreTix.Services85.Converters.ConsentSourceConverter.FromServices85(response.Response);
     }
 
@@ -533,7 +533,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       request.ApplicationToken    = this.ApplicationToken;
       request.ConsentSourceIds    = consentSourceIds;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetConsentSourceListRequest, MethodResponse27>(request, this.Channel.BeginGetConsentSourceList, this.Channel.EndGetConsentSourceList);
+      var response = TryMethodWithReauthentication<GetConsentSourceListRequest, GetConsentSourceListResponse>(request, this.Channel.BeginGetConsentSourceList, this.Channel.EndGetConsentSourceList);
       return ZenreTix.Services85.Converters.ConsentSourceConverter.FromServices85(response.Response);
     }
 
@@ -546,7 +546,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services85
       var request = new GetConsentSourcesRequest(this.SoCredentials, this.TimeZone);
       request.ApplicationToken = this.ApplicationToken;
       // ---------------------------------------------------------------------------------------------
-      var response = TryMethodWithReauthentication<GetConsentSourcesRequest, MethodResponse28>(request, this.Channel.BeginGetConsentSources, this.Channel.EndGetConsentSources);
+      var response = TryMethodWithReauthentication<GetConsentSourcesRequest, GetConsentSourcesResponse>(request, this.Channel.BeginGetConsentSources, this.Channel.EndGetConsentSources);
       return ZenreTix.Services85.Converters.ConsentSourceConverter.FromServices85(response.Response);
     }
   }
