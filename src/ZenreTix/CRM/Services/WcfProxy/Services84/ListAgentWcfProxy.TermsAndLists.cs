@@ -4,7 +4,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Services84.Wcf;
 using ZenreTix.Services84.Wcf.WcfListService;
-using AutoMapperList = ZenreTix.Services84.Converters;
+using Converters = ZenreTix.Services84.Converters;
 using WcfListService = ZenreTix.Services84.Wcf.WcfListService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services84
@@ -27,7 +27,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// The Begin and End delegates passed must belong to the same operation as the request
 			// type. A mismatched pair compiles only if the types happen to line up, so keep the
 			// three names in step.
-			return AutoMapperList.DeliveryTermConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DeliveryTermConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDeliveryTerms,
 				Channel.EndGetDeliveryTerms)
@@ -39,7 +39,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			WcfListService.GetDeliveryTypeRequest req = new WcfListService.GetDeliveryTypeRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  DeliveryTypeId = deliveryTypeId };
 			// Single-item getters pass only the id. The result is whatever the converter makes of
 			// the service's Response.
-			return AutoMapperList.DeliveryTypeConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DeliveryTypeConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDeliveryType,
 				Channel.EndGetDeliveryType)
@@ -49,7 +49,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public DeliveryType [] GetDeliveryTypes () 
 		{
 			WcfListService.GetDeliveryTypesRequest req = new WcfListService.GetDeliveryTypesRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken };
-			return AutoMapperList.DeliveryTypeConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DeliveryTypeConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDeliveryTypes,
 				Channel.EndGetDeliveryTypes)
@@ -59,7 +59,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public PaymentTerm GetPaymentTerm (int paymentTermId) 
 		{
 			WcfListService.GetPaymentTermRequest req = new WcfListService.GetPaymentTermRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  PaymentTermId = paymentTermId };
-			return AutoMapperList.PaymentTermConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.PaymentTermConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetPaymentTerm,
 				Channel.EndGetPaymentTerm)
@@ -69,7 +69,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public PaymentTerm [] GetPaymentTerms () 
 		{
 			WcfListService.GetPaymentTermsRequest req = new WcfListService.GetPaymentTermsRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken };
-			return AutoMapperList.PaymentTermConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.PaymentTermConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetPaymentTerms,
 				Channel.EndGetPaymentTerms)
@@ -79,7 +79,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public PaymentType GetPaymentType (int paymentTypeId) 
 		{
 			WcfListService.GetPaymentTypeRequest req = new WcfListService.GetPaymentTypeRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  PaymentTypeId = paymentTypeId };
-			return AutoMapperList.PaymentTypeConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.PaymentTypeConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetPaymentType,
 				Channel.EndGetPaymentType)
@@ -89,7 +89,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public PaymentType [] GetPaymentTypes () 
 		{
 			WcfListService.GetPaymentTypesRequest req = new WcfListService.GetPaymentTypesRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken };
-			return AutoMapperList.PaymentTypeConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.PaymentTypeConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetPaymentTypes,
 				Channel.EndGetPaymentTypes)
@@ -99,7 +99,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public Department GetDepartment (int departmentId) 
 		{
 			WcfListService.GetDepartmentRequest req = new WcfListService.GetDepartmentRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  DepartmentId = departmentId };
-			return AutoMapperList.DepartmentConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DepartmentConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDepartment,
 				Channel.EndGetDepartment)
@@ -111,7 +111,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// The id array is sent as passed, including null, empty or duplicate ids. How these
 			// are handled, and in what order results come back, is decided by the service.
 			WcfListService.GetDepartmentListRequest req = new WcfListService.GetDepartmentListRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  DepartmentIds = departmentIds };
-			return AutoMapperList.DepartmentConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DepartmentConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDepartmentList,
 				Channel.EndGetDepartmentList)
@@ -121,7 +121,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public Department [] GetDepartments () 
 		{
 			WcfListService.GetDepartmentsRequest req = new WcfListService.GetDepartmentsRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken };
-			return AutoMapperList.DepartmentConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DepartmentConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDepartments,
 				Channel.EndGetDepartments)
@@ -131,7 +131,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public DocumentTemplate GetDocumentTemplate (int documentTemplateId) 
 		{
 			WcfListService.GetDocumentTemplateRequest req = new WcfListService.GetDocumentTemplateRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  DocumentTemplateId = documentTemplateId };
-			return AutoMapperList.DocumentTemplateConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DocumentTemplateConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDocumentTemplate,
 				Channel.EndGetDocumentTemplate)
@@ -142,7 +142,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		{
 			// The id array is forwarded unchanged, the same way as in GetDepartmentList.
 			WcfListService.GetDocumentTemplateListRequest req = new WcfListService.GetDocumentTemplateListRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  DocumentTemplateIds = documentTemplateIds };
-			return AutoMapperList.DocumentTemplateConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DocumentTemplateConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDocumentTemplateList,
 				Channel.EndGetDocumentTemplateList)
@@ -152,7 +152,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public DocumentTemplate [] GetDocumentTemplates () 
 		{
 			WcfListService.GetDocumentTemplatesRequest req = new WcfListService.GetDocumentTemplatesRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken };
-			return AutoMapperList.DocumentTemplateConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DocumentTemplateConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetDocumentTemplates,
 				Channel.EndGetDocumentTemplates)
@@ -165,7 +165,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// DocumentTemplateEntityConverter, not DocumentTemplateConverter, because the result
 			// type is the entity form.
 			WcfListService.GetAllDocumentTemplatesRequest req = new WcfListService.GetAllDocumentTemplatesRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  IncludeDeleted = includeDeleted };
-			return AutoMapperList.DocumentTemplateEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.DocumentTemplateEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetAllDocumentTemplates,
 				Channel.EndGetAllDocumentTemplates)
@@ -175,7 +175,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public HeadingEntity GetHeadingEntity (int headingEntityId) 
 		{
 			WcfListService.GetHeadingEntityRequest req = new WcfListService.GetHeadingEntityRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  HeadingEntityId = headingEntityId };
-			return AutoMapperList.HeadingEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.HeadingEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetHeadingEntity,
 				Channel.EndGetHeadingEntity)
@@ -187,7 +187,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// Despite the Create prefix, this method returns the heading the service produces from
 			// the list definition. Whether anything is stored is decided by the service.
 			WcfListService.CreateDefaultHeadingFromListDefinitionRequest req = new WcfListService.CreateDefaultHeadingFromListDefinitionRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  UdListDefinitionId = udListDefinitionId };
-			return AutoMapperList.HeadingEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.HeadingEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginCreateDefaultHeadingFromListDefinition,
 				Channel.EndCreateDefaultHeadingFromListDefinition)
@@ -197,7 +197,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public LanguageInfo GetLanguageInfo (int languageInfoId) 
 		{
 			WcfListService.GetLanguageInfoRequest req = new WcfListService.GetLanguageInfoRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  LanguageInfoId = languageInfoId };
-			return AutoMapperList.LanguageInfoConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.LanguageInfoConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetLanguageInfo,
 				Channel.EndGetLanguageInfo)
@@ -208,7 +208,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		{
 			// The id array is forwarded unchanged, the same way as in GetDepartmentList.
 			WcfListService.GetLanguageInfoListRequest req = new WcfListService.GetLanguageInfoListRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  LanguageInfoIds = languageInfoIds };
-			return AutoMapperList.LanguageInfoConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.LanguageInfoConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetLanguageInfoList,
 				Channel.EndGetLanguageInfoList)
@@ -220,7 +220,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// This call uses the same converter as GetLanguageInfo and GetLanguageInfoList, so all
 			// three return LanguageInfo in the same local form.
 			WcfListService.GetInstalledLanguagesRequest req = new WcfListService.GetInstalledLanguagesRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken };
-			return AutoMapperList.LanguageInfoConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.LanguageInfoConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetInstalledLanguages,
 				Channel.EndGetInstalledLanguages)
@@ -230,7 +230,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public Link GetLink (int linkId) 
 		{
 			WcfListService.GetLinkRequest req = new WcfListService.GetLinkRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  LinkId = linkId };
-			return AutoMapperList.LinkConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.LinkConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetLink,
 				Channel.EndGetLink)
@@ -241,7 +241,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		{
 			// The id array is forwarded unchanged, the same way as in GetDepartmentList.
 			WcfListService.GetLinkListRequest req = new WcfListService.GetLinkListRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  LinkIds = linkIds };
-			return AutoMapperList.LinkConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.LinkConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetLinkList,
 				Channel.EndGetLinkList)
@@ -251,7 +251,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		public ListEntity GetListEntity (int listEntityId) 
 		{
 			WcfListService.GetListEntityRequest req = new WcfListService.GetListEntityRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  ListEntityId = listEntityId };
-			return AutoMapperList.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetListEntity,
 				Channel.EndGetListEntity)
@@ -263,7 +263,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// IncludeDeleted is forwarded as given. When it is false, the result depends on the
 			// service leaving out deleted definitions.
 			WcfListService.GetListDefinitionsRequest req = new WcfListService.GetListDefinitionsRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  IncludeDeleted = includeDeleted };
-			return AutoMapperList.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetListDefinitions,
 				Channel.EndGetListDefinitions)
@@ -274,7 +274,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		{
 			// The name is sent as given, with no trimming or null check on this side.
 			WcfListService.GetListEntityByNameRequest req = new WcfListService.GetListEntityByNameRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  Name = name };
-			return AutoMapperList.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetListEntityByName,
 				Channel.EndGetListEntityByName)
@@ -286,8 +286,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// The argument is converted to the service format before it is sent. The method
 			// returns the entity the service sends back, converted again, not the object passed
 			// in. Callers should keep the returned instance, since it reflects what was stored.
-			WcfListService.SaveListEntityByNameRequest req = new WcfListService.SaveListEntityByNameRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  Name = name,  ListEntity = AutoMapperList.ListEntityConverter.ToServices84(listEntity) };
-			return AutoMapperList.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			WcfListService.SaveListEntityByNameRequest req = new WcfListService.SaveListEntityByNameRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  Name = name,  ListEntity = Converters.ListEntityConverter.ToServices84(listEntity) };
+			return Converters.ListEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginSaveListEntityByName,
 				Channel.EndSaveListEntityByName)
@@ -308,8 +308,8 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 		{
 			// As with SaveListEntityByName, the input is converted on the way out. The saved item
 			// is rebuilt from the service's reply, so its values can differ from the argument.
-			WcfListService.SaveListItemEntityRequest req = new WcfListService.SaveListItemEntityRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  ListItemEntity = AutoMapperList.ListItemEntityConverter.ToServices84(listItemEntity) };
-			return AutoMapperList.ListItemEntityConverter.FromServices84(this.TryMethodWithReauthentication(
+			WcfListService.SaveListItemEntityRequest req = new WcfListService.SaveListItemEntityRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  ListItemEntity = Converters.ListItemEntityConverter.ToServices84(listItemEntity) };
+			return Converters.ListItemEntityConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginSaveListItemEntity,
 				Channel.EndSaveListItemEntity)
@@ -341,7 +341,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
 			// The result is mapped to SelectableMDOListItem, so it uses a different converter from
 			// the other list-item calls.
 			WcfListService.GetVisibleForUserGroupsRequest req = new WcfListService.GetVisibleForUserGroupsRequest(SoCredentials, TimeZone) { ApplicationToken = this.ApplicationToken,  UdListDefinitionId = udListDefinitionId,  ListItemId = listItemId };
-			return AutoMapperList.SelectableMDOListItemConverter.FromServices84(this.TryMethodWithReauthentication(
+			return Converters.SelectableMDOListItemConverter.FromServices84(this.TryMethodWithReauthentication(
 				req,
 				Channel.BeginGetVisibleForUserGroups,
 				Channel.EndGetVisibleForUserGroups)

@@ -1,14 +1,14 @@
 using SO = ZenreTix.Services86.Wcf;
-using RMI = ZenreTix.CRM.Services.Reflection;
+using Reflection = ZenreTix.CRM.Services.Reflection;
 using CNV = ZenreTix.Services86.Converters;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
 	/// <summary>
 	/// Registers this proxy as the ICRMScriptAgent implementation for the Services86 agent version;
-	/// RMI uses the attribute to choose it.
+	/// Reflection uses the attribute to choose it.
 	/// </summary>
-	[RMI.AgentRemote(typeof(ICRMScriptAgent), RMI.ServiceAgentVersion.Services86)]
+	[Reflection.AgentRemote(typeof(ICRMScriptAgent), Reflection.ServiceAgentVersion.Services86)]
 	internal class CRMScriptAgentWcfProxy : SoWcfClientAsync<SO.IWcfCRMScriptServiceAsync>, ICRMScriptAgent
 	{
 		/// <summary>

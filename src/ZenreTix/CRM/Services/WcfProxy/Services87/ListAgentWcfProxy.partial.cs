@@ -2,12 +2,12 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.WcfProxy;
 using ZenreTix.Services87.Converters;
-using ServiceAgentVm = ZenreTix.Services87.Wcf.WcfListService;
-using ServiceAgentVmi = ZenreTix.Services87.Wcf;
+using WcfListService = ZenreTix.Services87.Wcf.WcfListService;
+using Services87Wcf = ZenreTix.Services87.Wcf;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87;
 
-partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServiceAsync>, IListAgent
+partial class ListAgentWcfProxy : SoWcfClientAsync<Services87Wcf.IWcfListServiceAsync>, IListAgent
 {
     /// <summary>
     /// Every method in this class follows one pattern. It builds a request carrying the caller's
@@ -20,7 +20,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
         // The credentials and time zone go in through the constructor and the application token
         // through the initializer. Leaving the token out still compiles, so each new request needs
         // that line added by hand.
-        var request = new ServiceAgentVm.GetCurrencyEntityRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetCurrencyEntityRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             CurrencyEntityId = currencyEntityId };
@@ -35,7 +35,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public CurrencyEntity GetBaseCurrency()
     {
-        var request = new ServiceAgentVm.GetBaseCurrencyRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetBaseCurrencyRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -45,7 +45,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public AmountClassEntity GetAmountClassEntity(int amountClassEntityId)
     {
-        var request = new ServiceAgentVm.GetAmountClassEntityRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetAmountClassEntityRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             AmountClassEntityId = amountClassEntityId };
@@ -59,7 +59,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public Currency[] GetCurrencyList(int[] currencyIds)
     {
-        var request = new ServiceAgentVm.GetCurrencyListRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetCurrencyListRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             CurrencyIds = currencyIds };
@@ -75,7 +75,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public Currency[] GetCurrencies()
     {
-        var request = new ServiceAgentVm.GetCurrenciesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetCurrenciesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -89,7 +89,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public CurrencyEntity[] GetAllCurrencies(bool includeDeleted)
     {
-        var request = new ServiceAgentVm.GetAllCurrenciesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetAllCurrenciesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             IncludeDeleted = includeDeleted };
@@ -101,7 +101,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public CustomerLanguage GetCustomerLanguage(int customerLanguageId)
     {
-        var request = new ServiceAgentVm.GetCustomerLanguageRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetCustomerLanguageRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             CustomerLanguageId = customerLanguageId };
@@ -115,7 +115,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public CustomerLanguage[] GetCustomerLanguageList(int[] customerLanguageIds)
     {
-        var request = new ServiceAgentVm.GetCustomerLanguageListRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetCustomerLanguageListRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             CustomerLanguageIds = customerLanguageIds };
@@ -125,7 +125,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public CustomerLanguage[] GetCustomerLanguages()
     {
-        var request = new ServiceAgentVm.GetCustomerLanguagesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetCustomerLanguagesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -135,7 +135,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public DeliveryTerm GetDeliveryTerm(int deliveryTermId)
     {
-        var request = new ServiceAgentVm.GetDeliveryTermRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDeliveryTermRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             DeliveryTermId = deliveryTermId };
@@ -145,7 +145,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public DeliveryTerm[] GetDeliveryTerms()
     {
-        var request = new ServiceAgentVm.GetDeliveryTermsRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDeliveryTermsRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -155,7 +155,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public DeliveryType GetDeliveryType(int deliveryTypeId)
     {
-        var request = new ServiceAgentVm.GetDeliveryTypeRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDeliveryTypeRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             DeliveryTypeId = deliveryTypeId };
@@ -165,7 +165,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public DeliveryType[] GetDeliveryTypes()
     {
-        var request = new ServiceAgentVm.GetDeliveryTypesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDeliveryTypesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -175,7 +175,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public PaymentTerm GetPaymentTerm(int paymentTermId)
     {
-        var request = new ServiceAgentVm.GetPaymentTermRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetPaymentTermRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             PaymentTermId = paymentTermId };
@@ -185,7 +185,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public PaymentTerm[] GetPaymentTerms()
     {
-        var request = new ServiceAgentVm.GetPaymentTermsRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetPaymentTermsRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -195,7 +195,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public PaymentType GetPaymentType(int paymentTypeId)
     {
-        var request = new ServiceAgentVm.GetPaymentTypeRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetPaymentTypeRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             PaymentTypeId = paymentTypeId };
@@ -205,7 +205,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public PaymentType[] GetPaymentTypes()
     {
-        var request = new ServiceAgentVm.GetPaymentTypesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetPaymentTypesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -215,7 +215,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public Department GetDepartment(int departmentId)
     {
-        var request = new ServiceAgentVm.GetDepartmentRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDepartmentRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             DepartmentId = departmentId };
@@ -229,7 +229,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public Department[] GetDepartmentList(int[] departmentIds)
     {
-        var request = new ServiceAgentVm.GetDepartmentListRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDepartmentListRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             DepartmentIds = departmentIds };
@@ -239,7 +239,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public Department[] GetDepartments()
     {
-        var request = new ServiceAgentVm.GetDepartmentsRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDepartmentsRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -249,7 +249,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public DocumentTemplate GetDocumentTemplate(int documentTemplateId)
     {
-        var request = new ServiceAgentVm.GetDocumentTemplateRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDocumentTemplateRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             DocumentTemplateId = documentTemplateId };
@@ -262,7 +262,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public DocumentTemplate[] GetDocumentTemplateList(int[] documentTemplateIds)
     {
-        var request = new ServiceAgentVm.GetDocumentTemplateListRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDocumentTemplateListRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             DocumentTemplateIds = documentTemplateIds };
@@ -272,7 +272,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public DocumentTemplate[] GetDocumentTemplates()
     {
-        var request = new ServiceAgentVm.GetDocumentTemplatesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetDocumentTemplatesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -286,7 +286,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public DocumentTemplateEntity[] GetAllDocumentTemplates(bool includeDeleted)
     {
-        var request = new ServiceAgentVm.GetAllDocumentTemplatesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetAllDocumentTemplatesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             IncludeDeleted = includeDeleted };
@@ -296,7 +296,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public HeadingEntity GetHeadingEntity(int headingEntityId)
     {
-        var request = new ServiceAgentVm.GetHeadingEntityRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetHeadingEntityRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             HeadingEntityId = headingEntityId };
@@ -313,7 +313,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     {
         // The list definition id is the only input besides credentials and token. Its range and
         // meaning are left to the service to check.
-        var request = new ServiceAgentVm.CreateDefaultHeadingFromListDefinitionRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.CreateDefaultHeadingFromListDefinitionRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             UdListDefinitionId = udListDefinitionId };
@@ -325,7 +325,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public LanguageInfo GetLanguageInfo(int languageInfoId)
     {
-        var request = new ServiceAgentVm.GetLanguageInfoRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetLanguageInfoRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             LanguageInfoId = languageInfoId };
@@ -335,7 +335,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
 
     public LanguageInfo[] GetLanguageInfoList(int[] languageInfoIds)
     {
-        var request = new ServiceAgentVm.GetLanguageInfoListRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetLanguageInfoListRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             LanguageInfoIds = languageInfoIds };
@@ -349,7 +349,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public LanguageInfo[] GetInstalledLanguages()
     {
-        var request = new ServiceAgentVm.GetInstalledLanguagesRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetInstalledLanguagesRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             };
@@ -363,7 +363,7 @@ partial class ListAgentWcfProxy : SoWcfClientAsync<ServiceAgentVmi.IWcfListServi
     /// </summary>
     public Link GetLink(int linkId)
     {
-        var request = new ServiceAgentVm.GetLinkRequest(SoCredentials, TimeZone)
+        var request = new WcfListService.GetLinkRequest(SoCredentials, TimeZone)
         {
             ApplicationToken = ApplicationToken,
             LinkId = linkId };

@@ -4,7 +4,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
     using System.ServiceModel.Channels;
     using ZenreTix.Services87.Wcf;
     using Converters = ZenreTix.Services87.Converters;
-    using Request = ZenreTix.Services87.Wcf.WcfPocketService;
+    using WcfPocketService = ZenreTix.Services87.Wcf.WcfPocketService;
 
     [Reflection.AgentRemote(typeof(IPocketAgent), Reflection.ServiceAgentVersion.Services87)]
     internal class PocketAgentWcfProxy : SoWcfClientAsync<IWcfPocketServiceAsync>, IPocketAgent
@@ -23,7 +23,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             // SoCredentials and TimeZone are read from the proxy when the request is built, so the
             // credentials header and time zone travel inside each request message rather than
             // being set on the channel.
-            Request.GetPocketStartupDataRequest request = new Request.GetPocketStartupDataRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.GetPocketStartupDataRequest request = new WcfPocketService.GetPocketStartupDataRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken,
                 Tables = tables,
@@ -32,7 +32,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             // Every operation goes through TryMethodWithReauthentication with its Begin/End pair,
             // so a call that needs new authentication is retried without the caller doing
             // anything; calling the channel directly would skip that.
-            Request.GetPocketStartupDataResponse response = this.TryMethodWithReauthentication(request, this.Channel.BeginGetPocketStartupData, this.Channel.EndGetPocketStartupData);
+            WcfPocketService.GetPocketStartupDataResponse response = this.TryMethodWithReauthentication(request, this.Channel.BeginGetPocketStartupData, this.Channel.EndGetPocketStartupData);
             // The reply is turned into the client-side type by the converter; raw service types do
             // not leave this class.
             return Converters.PocketStartupDataConverter.FromServices87(response.Response);
@@ -40,7 +40,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 
         public void RegisterDeviceForPushNotification(PocketDeviceInfo deviceInfo)
         {
-            Request.RegisterDeviceForPushNotificationRequest request = new Request.RegisterDeviceForPushNotificationRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.RegisterDeviceForPushNotificationRequest request = new WcfPocketService.RegisterDeviceForPushNotificationRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken,
                 DeviceInfo = Converters.PocketDeviceInfoConverter.ToServices87(deviceInfo)
@@ -52,18 +52,18 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 
         public PocketDeviceInfo[] GetRegisteredDevices(int associateId)
         {
-            Request.GetRegisteredDevicesRequest request = new Request.GetRegisteredDevicesRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.GetRegisteredDevicesRequest request = new WcfPocketService.GetRegisteredDevicesRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken,
                 AssociateId = associateId
             };
-            Request.GetRegisteredDevicesResponse response = this.TryMethodWithReauthentication(request, this.Channel.BeginGetRegisteredDevices, this.Channel.EndGetRegisteredDevices);
+            WcfPocketService.GetRegisteredDevicesResponse response = this.TryMethodWithReauthentication(request, this.Channel.BeginGetRegisteredDevices, this.Channel.EndGetRegisteredDevices);
             return Converters.PocketDeviceInfoConverter.FromServices87(response.Response);
         }
 
         public void SetPushNotificationTagsForDevice(string deviceIdentifier, string tags)
         {
-            Request.SetPushNotificationTagsForDeviceRequest request = new Request.SetPushNotificationTagsForDeviceRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.SetPushNotificationTagsForDeviceRequest request = new WcfPocketService.SetPushNotificationTagsForDeviceRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken,
                 DeviceIdentifier = deviceIdentifier,
@@ -74,7 +74,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 
         public void SetPushNotificationTagsForUser(int associateId, string tags)
         {
-            Request.SetPushNotificationTagsForUserRequest request = new Request.SetPushNotificationTagsForUserRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.SetPushNotificationTagsForUserRequest request = new WcfPocketService.SetPushNotificationTagsForUserRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken,
                 AssociateId = associateId,
@@ -85,19 +85,19 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 
         public string GetPushNotificationTagsForDevice(string deviceIdentifier)
         {
-            Request.GetPushNotificationTagsForDeviceRequest request = new Request.GetPushNotificationTagsForDeviceRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.GetPushNotificationTagsForDeviceRequest request = new WcfPocketService.GetPushNotificationTagsForDeviceRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken,
                 DeviceIdentifier = deviceIdentifier
             };
-            Request.GetPushNotificationTagsForDeviceResponse response = this.TryMethodWithReauthentication(request, this.Channel.BeginGetPushNotificationTagsForDevice, this.Channel.EndGetPushNotificationTagsForDevice);
+            WcfPocketService.GetPushNotificationTagsForDeviceResponse response = this.TryMethodWithReauthentication(request, this.Channel.BeginGetPushNotificationTagsForDevice, this.Channel.EndGetPushNotificationTagsForDevice);
             // The tag string is returned exactly as the server sent it, with no converter step.
             return response.Response;
         }
 
         public void SendPushNotification(int[] associateIds, PocketNotificationMessage message)
         {
-            Request.SendPushNotificationRequest request = new Request.SendPushNotificationRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.SendPushNotificationRequest request = new WcfPocketService.SendPushNotificationRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken,
                 AssociateIds = associateIds,
@@ -108,7 +108,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
 
         public void RunAppointmentAlarmBroker()
         {
-            Request.RunAppointmentAlarmBrokerRequest request = new Request.RunAppointmentAlarmBrokerRequest(this.SoCredentials, this.TimeZone)
+            WcfPocketService.RunAppointmentAlarmBrokerRequest request = new WcfPocketService.RunAppointmentAlarmBrokerRequest(this.SoCredentials, this.TimeZone)
             {
                 ApplicationToken = this.ApplicationToken
             };
@@ -138,7 +138,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 /* intentionally left empty */       
             }
 
-            public IAsyncResult BeginGetPocketStartupData(Request.GetPocketStartupDataRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetPocketStartupData(WcfPocketService.GetPocketStartupDataRequest request, AsyncCallback callback, object asyncState)
             {
                 // The operation takes a single message parameter, so the argument array always has
                 // exactly one slot, holding the request.
@@ -150,103 +150,103 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                 return this.BeginInvoke("GetPocketStartupData", _args, callback, asyncState);
             
             }
-            public Request.GetPocketStartupDataResponse EndGetPocketStartupData(IAsyncResult result)
+            public WcfPocketService.GetPocketStartupDataResponse EndGetPocketStartupData(IAsyncResult result)
             {
                 // No out or ref parameters exist, so EndInvoke is given an empty array to fill.
                 object[] _args = new object[0];
                 // The cast assumes the contract's reply type; a different reply type would throw
                 // InvalidCastException here rather than at compile time.
-                return ((Request.GetPocketStartupDataResponse) (this.EndInvoke("GetPocketStartupData", _args, result)));  
+                return ((WcfPocketService.GetPocketStartupDataResponse) (this.EndInvoke("GetPocketStartupData", _args, result)));  
             }
 
-            public IAsyncResult BeginRegisterDeviceForPushNotification(Request.RegisterDeviceForPushNotificationRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginRegisterDeviceForPushNotification(WcfPocketService.RegisterDeviceForPushNotificationRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return this.BeginInvoke("RegisterDeviceForPushNotification", _args, callback, asyncState);
             }
-            public Request.RegisterDeviceForPushNotificationResponse EndRegisterDeviceForPushNotification(IAsyncResult result)
+            public WcfPocketService.RegisterDeviceForPushNotificationResponse EndRegisterDeviceForPushNotification(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Request.RegisterDeviceForPushNotificationResponse) (this.EndInvoke("RegisterDeviceForPushNotification", _args, result)));  
+                return ((WcfPocketService.RegisterDeviceForPushNotificationResponse) (this.EndInvoke("RegisterDeviceForPushNotification", _args, result)));  
             }
 
-            public IAsyncResult BeginGetRegisteredDevices(Request.GetRegisteredDevicesRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetRegisteredDevices(WcfPocketService.GetRegisteredDevicesRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return this.BeginInvoke("GetRegisteredDevices", _args, callback, asyncState);
             
             }
-            public Request.GetRegisteredDevicesResponse EndGetRegisteredDevices(IAsyncResult result)
+            public WcfPocketService.GetRegisteredDevicesResponse EndGetRegisteredDevices(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Request.GetRegisteredDevicesResponse) (this.EndInvoke("GetRegisteredDevices", _args, result)));  
+                return ((WcfPocketService.GetRegisteredDevicesResponse) (this.EndInvoke("GetRegisteredDevices", _args, result)));  
             }
 
-            public IAsyncResult BeginSetPushNotificationTagsForDevice(Request.SetPushNotificationTagsForDeviceRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSetPushNotificationTagsForDevice(WcfPocketService.SetPushNotificationTagsForDeviceRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return this.BeginInvoke("SetPushNotificationTagsForDevice", _args, callback, asyncState);
             
             }
-            public Request.SetPushNotificationTagsForDeviceResponse EndSetPushNotificationTagsForDevice(IAsyncResult result)
+            public WcfPocketService.SetPushNotificationTagsForDeviceResponse EndSetPushNotificationTagsForDevice(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Request.SetPushNotificationTagsForDeviceResponse) (this.EndInvoke("SetPushNotificationTagsForDevice", _args, result)));  
+                return ((WcfPocketService.SetPushNotificationTagsForDeviceResponse) (this.EndInvoke("SetPushNotificationTagsForDevice", _args, result)));  
             }
 
-            public IAsyncResult BeginSetPushNotificationTagsForUser(Request.SetPushNotificationTagsForUserRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSetPushNotificationTagsForUser(WcfPocketService.SetPushNotificationTagsForUserRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return this.BeginInvoke("SetPushNotificationTagsForUser", _args, callback, asyncState);
             
             }
-            public Request.SetPushNotificationTagsForUserResponse EndSetPushNotificationTagsForUser(IAsyncResult result)
+            public WcfPocketService.SetPushNotificationTagsForUserResponse EndSetPushNotificationTagsForUser(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Request.SetPushNotificationTagsForUserResponse) (this.EndInvoke("SetPushNotificationTagsForUser", _args, result)));  
+                return ((WcfPocketService.SetPushNotificationTagsForUserResponse) (this.EndInvoke("SetPushNotificationTagsForUser", _args, result)));  
             }  
 
-            public IAsyncResult BeginGetPushNotificationTagsForDevice(Request.GetPushNotificationTagsForDeviceRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetPushNotificationTagsForDevice(WcfPocketService.GetPushNotificationTagsForDeviceRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return this.BeginInvoke("GetPushNotificationTagsForDevice", _args, callback, asyncState);
             
             }
-            public Request.GetPushNotificationTagsForDeviceResponse EndGetPushNotificationTagsForDevice(IAsyncResult result)
+            public WcfPocketService.GetPushNotificationTagsForDeviceResponse EndGetPushNotificationTagsForDevice(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Request.GetPushNotificationTagsForDeviceResponse) (this.EndInvoke("GetPushNotificationTagsForDevice", _args, result)));  
+                return ((WcfPocketService.GetPushNotificationTagsForDeviceResponse) (this.EndInvoke("GetPushNotificationTagsForDevice", _args, result)));  
             }
 
-            public IAsyncResult BeginSendPushNotification(Request.SendPushNotificationRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSendPushNotification(WcfPocketService.SendPushNotificationRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return this.BeginInvoke("SendPushNotification", _args, callback, asyncState);
             
             }
-            public Request.SendPushNotificationResponse EndSendPushNotification(IAsyncResult result)
+            public WcfPocketService.SendPushNotificationResponse EndSendPushNotification(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Request.SendPushNotificationResponse) (this.EndInvoke("SendPushNotification", _args, result)));  
+                return ((WcfPocketService.SendPushNotificationResponse) (this.EndInvoke("SendPushNotification", _args, result)));  
             }
 
-            public IAsyncResult BeginRunAppointmentAlarmBroker(Request.RunAppointmentAlarmBrokerRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginRunAppointmentAlarmBroker(WcfPocketService.RunAppointmentAlarmBrokerRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new object[1];
                 _args[0] = request;
                 return this.BeginInvoke("RunAppointmentAlarmBroker", _args, callback, asyncState);
             
             }
-            public Request.RunAppointmentAlarmBrokerResponse EndRunAppointmentAlarmBroker(IAsyncResult result)
+            public WcfPocketService.RunAppointmentAlarmBrokerResponse EndRunAppointmentAlarmBroker(IAsyncResult result)
             {
                 object[] _args = new object[0];
-                return ((Request.RunAppointmentAlarmBrokerResponse) (this.EndInvoke("RunAppointmentAlarmBroker", _args, result)));  
+                return ((WcfPocketService.RunAppointmentAlarmBrokerResponse) (this.EndInvoke("RunAppointmentAlarmBroker", _args, result)));  
             }           
         }
     }

@@ -3,7 +3,7 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services88.Converters;
 using ZenreTix.Services88.Wcf;
-using PrivateSvc = ZenreTix.Services88.Wcf.WcfAppointmentService;
+using WcfAppointmentService = ZenreTix.Services88.Wcf.WcfAppointmentService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services88
 {
@@ -18,7 +18,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // passed to the request constructor is what the service is given for interpreting the
             // times, so converting here as well would move them twice. Keep this pattern in every
             // method below that sends dates.
-            var request = new PrivateSvc.GetProjectMemberAppointmentsByTaskHeadingRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetProjectMemberAppointmentsByTaskHeadingRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 PersonId = personId,
@@ -39,7 +39,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // Same layout as the task heading query above, keyed by contact and a single task.
             // Count is passed through unchanged, so any limit on the number of results is applied
             // by the service, not here.
-            var request = new PrivateSvc.GetContactAppointmentsByTaskRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetContactAppointmentsByTaskRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ContactId = contactId,
@@ -57,7 +57,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // The taskIds array is handed over as is, with no null or empty check here. What an
             // empty or null array returns is decided by the service, and duplicate ids are not
             // removed.
-            var request = new PrivateSvc.GetContactAppointmentsByTasksRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetContactAppointmentsByTasksRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ContactId = contactId,
@@ -73,7 +73,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // StartTime and EndTime are not checked against each other here, so a reversed range
             // reaches the service unchanged.
-            var request = new PrivateSvc.GetContactAppointmentsByTaskHeadingRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetContactAppointmentsByTaskHeadingRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ContactId = contactId,
@@ -90,7 +90,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // The single and array lookups share one converter name, so FromServices88 must have
             // an overload for the single response type as well as for arrays. Changing a return
             // type here means picking a different overload.
-            var request = new PrivateSvc.GetPublishedAppointmentRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetPublishedAppointmentRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AppointmentId = appointmentId
@@ -102,7 +102,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         public Appointment[] GetPublishedAppointments(int[] appointmentIds)
         {
             // The appointmentIds array is sent without validation or de-duplication.
-            var request = new PrivateSvc.GetPublishedAppointmentsRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetPublishedAppointmentsRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AppointmentIds = appointmentIds
@@ -119,7 +119,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // The request carries only the credentials, time zone and application token. Which
             // appointments count as "mine" comes from the authenticated session, so the result
             // follows whoever the credentials identify, including after re-authentication.
-            var request = new PrivateSvc.GetMyPublishedAppointmentsRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetMyPublishedAppointmentsRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken
             };
@@ -129,7 +129,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         //Required
         public Appointment[] GetPublishedProjectAppointments(int projectId)
         {
-            var request = new PrivateSvc.GetPublishedProjectAppointmentsRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetPublishedProjectAppointmentsRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 ProjectId = projectId
@@ -142,7 +142,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // No date range or count is sent, so the size of the result is decided entirely by the
             // service.
-            var request = new PrivateSvc.GetAppointmentsByTaskHeadingRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetAppointmentsByTaskHeadingRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 TaskHeadingId = taskHeadingId
@@ -153,7 +153,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         //Required
         public Appointment[] GetAssociateDiary(int associateId, DateTime startTime, DateTime endTime, int count)
         {
-            var request = new PrivateSvc.GetAssociateDiaryRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetAssociateDiaryRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AssociateId = associateId,
@@ -170,7 +170,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // groupType is a plain int passed straight through. Its meaning is defined by the
             // service, and this method does not restrict it to any range.
-            var request = new PrivateSvc.GetDiaryByGroupRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetDiaryByGroupRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 GroupId = groupId,
@@ -189,7 +189,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // state the service returns after the update rather than the values it sent. The times
             // are relabelled as Unspecified in the same way as in the queries, so an update and a
             // later read agree on the wall-clock time.
-            var req = new PrivateSvc.UpdateAppointmentRequest(SoCredentials, TimeZone)
+            var req = new WcfAppointmentService.UpdateAppointmentRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 Id = id,
@@ -207,7 +207,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // Unlike GetAssociateDiary, this method sends no count, so the service alone limits
             // the result for several associates.
-            var request = new PrivateSvc.GetAssociatesDiaryRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetAssociatesDiaryRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AssociateIds = associateIds,
@@ -223,7 +223,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // Both ids are passed through together, and this method does not check whether they
             // belong together.
-            var request = new PrivateSvc.GetAppointmentRecordsRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetAppointmentRecordsRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 MotherId = motherId,
@@ -240,7 +240,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // The date fields here are named StartDate and EndDate but use the same Unspecified
             // relabelling as the appointment times, so any time-of-day part is sent unchanged.
-            var request = new PrivateSvc.GetDayInformationListByDatesAndAssociateRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetDayInformationListByDatesAndAssociateRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 StartDate = DateTime.SpecifyKind(startDate, DateTimeKind.Unspecified),
@@ -253,7 +253,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         //Required
         public ActivityInformationListItem[] GetActivityInformationListByDatesAndAssociate(DateTime startDate, DateTime endDate, int associateId)
         {
-            var request = new PrivateSvc.GetActivityInformationListByDatesAndAssociateRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetActivityInformationListByDatesAndAssociateRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 StartDate = DateTime.SpecifyKind(startDate, DateTimeKind.Unspecified),
@@ -266,7 +266,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         //Required
         public RedLetterInformationListItem[] GetRedLetterInformationListByDatesAndAssociate(DateTime startDate, DateTime endDate, int associateId)
         {
-            var request = new PrivateSvc.GetRedLetterInformationListByDatesAndAssociateRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetRedLetterInformationListByDatesAndAssociateRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 StartDate = DateTime.SpecifyKind(startDate, DateTimeKind.Unspecified),
@@ -281,7 +281,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // The default alarm lead time is in minutes and is sent unchanged. Negative or zero
             // values are not rejected here.
-            var request = new PrivateSvc.GetAlarmsRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetAlarmsRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 IncludeInvitations = includeInvitations,
@@ -297,7 +297,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
             // Every string is forwarded as given, including null or empty values. Which fields the
             // service requires is not enforced here, so a failure shows up only in the service's
             // response.
-            var request = new PrivateSvc.GenerateLeadRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GenerateLeadRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AssociateIdForNewContact = associateIdForNewContact,
@@ -320,7 +320,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         {
             // The Channel property of the request is set from the string parameter, not from the
             // proxy's WCF Channel used in the return line. The two share a name but are unrelated.
-            var request = new PrivateSvc.RequestForInfoRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.RequestForInfoRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 AssociateIdForNewContact = associateIdForNewContact,
@@ -340,7 +340,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public SuggestedAppointment GetSuggestedAppointment(int suggestedAppointmentId)
         {
-            var request = new PrivateSvc.GetSuggestedAppointmentRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetSuggestedAppointmentRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 SuggestedAppointmentId = suggestedAppointmentId
@@ -353,7 +353,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public SuggestedAppointmentEntity GetSuggestedAppointmentEntity(int suggestedAppointmentEntityId)
         {
-            var request = new PrivateSvc.GetSuggestedAppointmentEntityRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetSuggestedAppointmentEntityRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 SuggestedAppointmentEntityId = suggestedAppointmentEntityId
@@ -365,7 +365,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services88
         /// </summary>
         public TaskListItem GetTaskListItem(int taskListItemId)
         {
-            var request = new PrivateSvc.GetTaskListItemRequest(SoCredentials, TimeZone)
+            var request = new WcfAppointmentService.GetTaskListItemRequest(SoCredentials, TimeZone)
             {
                 ApplicationToken = ApplicationToken,
                 TaskListItemId = taskListItemId
