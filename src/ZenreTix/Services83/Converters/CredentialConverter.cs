@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.Credential</returns>
 		[Obsolete("The Services83.Credential type is deprecated. Please use ZenreTix.CRM.Services.Credential instead.")]
-		public static Credential ToServices83(this XS.Credential source) {
+		public static Credential ToServices83(this CrmServices.Credential source) {
 			if (source == null) {
 				return null;
 			}
@@ -38,11 +38,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.Credential</returns>
 		[Obsolete("The Services83.Credential type is deprecated. Please use ZenreTix.CRM.Services.Credential instead.")]
-		public static XS.Credential FromServices83(this Credential source) {
+		public static CrmServices.Credential FromServices83(this Credential source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.Credential() {
+			var result = new CrmServices.Credential() {
 				Type = source.Type.FromServices83(),
 				Value = source.Value,
 				DisplayValue = source.DisplayValue
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.Credential[]</returns>
 		[Obsolete("The Services83.Credential type is deprecated. Please use ZenreTix.CRM.Services.Credential instead.")]
-		public static Credential[] ToServices83(this XS.Credential[] source) {
+		public static Credential[] ToServices83(this CrmServices.Credential[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -74,11 +74,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.Credential[]</returns>
 		[Obsolete("The Services83.Credential type is deprecated. Please use ZenreTix.CRM.Services.Credential instead.")]
-		public static XS.Credential[] FromServices83(this Credential[] source) {
+		public static CrmServices.Credential[] FromServices83(this Credential[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.Credential[source.Length];
+			var result = new CrmServices.Credential[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

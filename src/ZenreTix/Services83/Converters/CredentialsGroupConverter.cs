@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.CredentialsGroup</returns>
 		[Obsolete("The Services83.CredentialsGroup type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroup instead.")]
-		public static CredentialsGroup ToServices83(this XS.CredentialsGroup source) {
+		public static CredentialsGroup ToServices83(this CrmServices.CredentialsGroup source) {
 			if (source == null) {
 				return null;
 			}
@@ -37,11 +37,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.CredentialsGroup</returns>
 		[Obsolete("The Services83.CredentialsGroup type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroup instead.")]
-		public static XS.CredentialsGroup FromServices83(this CredentialsGroup source) {
+		public static CrmServices.CredentialsGroup FromServices83(this CredentialsGroup source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.CredentialsGroup() {
+			var result = new CrmServices.CredentialsGroup() {
 				Name = source.Name,
 				DisplayName = source.DisplayName
 			};
@@ -55,7 +55,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.CredentialsGroup[]</returns>
 		[Obsolete("The Services83.CredentialsGroup type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroup instead.")]
-		public static CredentialsGroup[] ToServices83(this XS.CredentialsGroup[] source) {
+		public static CredentialsGroup[] ToServices83(this CrmServices.CredentialsGroup[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -72,11 +72,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.CredentialsGroup[]</returns>
 		[Obsolete("The Services83.CredentialsGroup type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroup instead.")]
-		public static XS.CredentialsGroup[] FromServices83(this CredentialsGroup[] source) {
+		public static CrmServices.CredentialsGroup[] FromServices83(this CredentialsGroup[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.CredentialsGroup[source.Length];
+			var result = new CrmServices.CredentialsGroup[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

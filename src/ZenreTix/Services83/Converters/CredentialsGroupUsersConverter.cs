@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.CredentialsGroupUsers</returns>
 		[Obsolete("The Services83.CredentialsGroupUsers type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroupUsers instead.")]
-		public static CredentialsGroupUsers ToServices83(this XS.CredentialsGroupUsers source) {
+		public static CredentialsGroupUsers ToServices83(this CrmServices.CredentialsGroupUsers source) {
 			if (source == null) {
 				return null;
 			}
@@ -37,11 +37,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.CredentialsGroupUsers</returns>
 		[Obsolete("The Services83.CredentialsGroupUsers type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroupUsers instead.")]
-		public static XS.CredentialsGroupUsers FromServices83(this CredentialsGroupUsers source) {
+		public static CrmServices.CredentialsGroupUsers FromServices83(this CredentialsGroupUsers source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.CredentialsGroupUsers() {
+			var result = new CrmServices.CredentialsGroupUsers() {
 				Headings = source.Headings,
 				Users = source.Users.FromServices83()
 			};
@@ -55,7 +55,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.CredentialsGroupUsers[]</returns>
 		[Obsolete("The Services83.CredentialsGroupUsers type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroupUsers instead.")]
-		public static CredentialsGroupUsers[] ToServices83(this XS.CredentialsGroupUsers[] source) {
+		public static CredentialsGroupUsers[] ToServices83(this CrmServices.CredentialsGroupUsers[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -72,11 +72,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.CredentialsGroupUsers[]</returns>
 		[Obsolete("The Services83.CredentialsGroupUsers type is deprecated. Please use ZenreTix.CRM.Services.CredentialsGroupUsers instead.")]
-		public static XS.CredentialsGroupUsers[] FromServices83(this CredentialsGroupUsers[] source) {
+		public static CrmServices.CredentialsGroupUsers[] FromServices83(this CredentialsGroupUsers[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.CredentialsGroupUsers[source.Length];
+			var result = new CrmServices.CredentialsGroupUsers[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -11,7 +11,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class LinkConverter
     {
-        public static Link ToServices83(this OffServices.Link source)
+        public static Link ToServices83(this CrmServices.Link source)
         {
             if (source == null)
             {
@@ -36,14 +36,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.Link FromServices83(this Link source)
+        public static CrmServices.Link FromServices83(this Link source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.Link()
+            var rv = new CrmServices.Link()
             {
                 EntityName = source.EntityName,
                 Id = source.Id,
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static Link[] ToServices83(this OffServices.Link[] source)
+        public static Link[] ToServices83(this CrmServices.Link[] source)
         {
             if (source == null)
             {
@@ -77,7 +77,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.Link[] FromServices83(this Link[] source)
+        public static CrmServices.Link[] FromServices83(this Link[] source)
         {
             if (source == null)
             {
@@ -85,7 +85,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.Link[arrayLength];
+            var rv = new CrmServices.Link[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

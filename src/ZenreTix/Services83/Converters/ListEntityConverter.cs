@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ListEntityConverter
     {
-        public static ListEntity ToServices83(this OffServices.ListEntity source)
+        public static ListEntity ToServices83(this CrmServices.ListEntity source)
         {
             if (source == null)
             {
@@ -40,14 +40,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ListEntity FromServices83(this ListEntity source)
+        public static CrmServices.ListEntity FromServices83(this ListEntity source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.ListEntity()
+            var rv = new CrmServices.ListEntity()
             {
                 Id = source.Id,
                 Name = source.Name,
@@ -70,7 +70,7 @@ namespace ZenreTix.Services83.Converters
         /// The result has the same length and order as the input. A null element becomes null
         /// because the single-object overload returns null for it.
         /// </summary>
-        public static ListEntity[] ToServices83(this OffServices.ListEntity[] source)
+        public static ListEntity[] ToServices83(this CrmServices.ListEntity[] source)
         {
             if (source == null)
             {
@@ -91,7 +91,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// This is the reverse array conversion. An empty array gives an empty array.
         /// </summary>
-        public static OffServices.ListEntity[] FromServices83(this ListEntity[] source)
+        public static CrmServices.ListEntity[] FromServices83(this ListEntity[] source)
         {
             if (source == null)
             {
@@ -99,7 +99,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.ListEntity[arrayLength];
+            var rv = new CrmServices.ListEntity[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ListItemEntityConverter
     {
-        public static ListItemEntity ToServices83(this OffServices.ListItemEntity source)
+        public static ListItemEntity ToServices83(this CrmServices.ListItemEntity source)
         {
             if (source == null)
             {
@@ -36,14 +36,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ListItemEntity FromServices83(this ListItemEntity source)
+        public static CrmServices.ListItemEntity FromServices83(this ListItemEntity source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.ListItemEntity()
+            var rv = new CrmServices.ListItemEntity()
             {
                 Id = source.Id,
                 Name = source.Name,
@@ -62,7 +62,7 @@ namespace ZenreTix.Services83.Converters
         /// Index i of the result always comes from index i of the source. Length and order are
         /// kept, and a null element stays null.
         /// </summary>
-        public static ListItemEntity[] ToServices83(this OffServices.ListItemEntity[] source)
+        public static ListItemEntity[] ToServices83(this CrmServices.ListItemEntity[] source)
         {
             if (source == null)
             {
@@ -83,7 +83,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// This is the reverse array conversion, under the same rules for empty, null and order.
         /// </summary>
-        public static OffServices.ListItemEntity[] FromServices83(this ListItemEntity[] source)
+        public static CrmServices.ListItemEntity[] FromServices83(this ListItemEntity[] source)
         {
             if (source == null)
             {
@@ -91,7 +91,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.ListItemEntity[arrayLength];
+            var rv = new CrmServices.ListItemEntity[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

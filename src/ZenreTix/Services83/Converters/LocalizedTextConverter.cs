@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class LocalizedTextConverter
     {
-        public static LocalizedText ToServices83(this OffServices.LocalizedText source)
+        public static LocalizedText ToServices83(this CrmServices.LocalizedText source)
         {
             if (source == null)
             {
@@ -35,7 +35,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.LocalizedText FromServices83(this LocalizedText source)
+        public static CrmServices.LocalizedText FromServices83(this LocalizedText source)
         {
             if (source == null)
             {
@@ -44,7 +44,7 @@ namespace ZenreTix.Services83.Converters
 
             // Type is converted back with FromServices83, which keeps it symmetric with the
             // forward direction.
-            var rv = new OffServices.LocalizedText()
+            var rv = new CrmServices.LocalizedText()
             {
                 LanguageId = source.LanguageId,
                 ResourceId = source.ResourceId,
@@ -63,7 +63,7 @@ namespace ZenreTix.Services83.Converters
         /// Each element keeps its position. An empty array gives an empty array, and null elements
         /// remain null.
         /// </summary>
-        public static LocalizedText[] ToServices83(this OffServices.LocalizedText[] source)
+        public static LocalizedText[] ToServices83(this CrmServices.LocalizedText[] source)
         {
             if (source == null)
             {
@@ -84,7 +84,7 @@ namespace ZenreTix.Services83.Converters
         /// <summary>
         /// This is the reverse array conversion, under the same length, order and null rules.
         /// </summary>
-        public static OffServices.LocalizedText[] FromServices83(this LocalizedText[] source)
+        public static CrmServices.LocalizedText[] FromServices83(this LocalizedText[] source)
         {
             if (source == null)
             {
@@ -92,7 +92,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.LocalizedText[arrayLength];
+            var rv = new CrmServices.LocalizedText[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeSettings</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static MailMergeSettings ToServices83(this XS.MailMergeSettings source) {
+		public static MailMergeSettings ToServices83(this CrmServices.MailMergeSettings source) {
 			if (source == null) {
 				return null;
 			}
@@ -56,11 +56,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeSettings</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static XS.MailMergeSettings FromServices83(this MailMergeSettings source) {
+		public static CrmServices.MailMergeSettings FromServices83(this MailMergeSettings source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.MailMergeSettings() {
+			var result = new CrmServices.MailMergeSettings() {
 				SelectionId = source.SelectionId,
 				DocumentId = source.DocumentId,
 				MailMergeDeliveryType = source.MailMergeDeliveryType.FromServices83(),
@@ -93,7 +93,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeSettings[]</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static MailMergeSettings[] ToServices83(this XS.MailMergeSettings[] source) {
+		public static MailMergeSettings[] ToServices83(this CrmServices.MailMergeSettings[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -110,11 +110,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeSettings[]</returns>
 		[Obsolete("The Services83.MailMergeSettings type is deprecated. Please use ZenreTix.CRM.Services.MailMergeSettings instead.")]
-		public static XS.MailMergeSettings[] FromServices83(this MailMergeSettings[] source) {
+		public static CrmServices.MailMergeSettings[] FromServices83(this MailMergeSettings[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.MailMergeSettings[source.Length];
+			var result = new CrmServices.MailMergeSettings[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeTask</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static MailMergeTask ToServices83(this XS.MailMergeTask source) {
+		public static MailMergeTask ToServices83(this CrmServices.MailMergeTask source) {
 			if (source == null) {
 				return null;
 			}
@@ -46,11 +46,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeTask</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static XS.MailMergeTask FromServices83(this MailMergeTask source) {
+		public static CrmServices.MailMergeTask FromServices83(this MailMergeTask source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.MailMergeTask() {
+			var result = new CrmServices.MailMergeTask() {
 				ProjectId = source.ProjectId,
 				TypeId = source.TypeId,
 				StartDate = source.StartDate,
@@ -73,7 +73,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.MailMergeTask[]</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static MailMergeTask[] ToServices83(this XS.MailMergeTask[] source) {
+		public static MailMergeTask[] ToServices83(this CrmServices.MailMergeTask[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -90,11 +90,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.MailMergeTask[]</returns>
 		[Obsolete("The Services83.MailMergeTask type is deprecated. Please use ZenreTix.CRM.Services.MailMergeTask instead.")]
-		public static XS.MailMergeTask[] FromServices83(this MailMergeTask[] source) {
+		public static CrmServices.MailMergeTask[] FromServices83(this MailMergeTask[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.MailMergeTask[source.Length];
+			var result = new CrmServices.MailMergeTask[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class PaymentTermConverter
     {
-        public static PaymentTerm ToServices83(this OffServices.PaymentTerm source)
+        public static PaymentTerm ToServices83(this CrmServices.PaymentTerm source)
         {
             if (source == null)
             {
@@ -33,14 +33,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.PaymentTerm FromServices83(this PaymentTerm source)
+        public static CrmServices.PaymentTerm FromServices83(this PaymentTerm source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.PaymentTerm()
+            var rv = new CrmServices.PaymentTerm()
             {
                 Id = source.Id,
                 Value = source.Value,
@@ -56,7 +56,7 @@ namespace ZenreTix.Services83.Converters
         /// Length and order are kept. Null elements stay null, and an empty array gives an empty
         /// array.
         /// </summary>
-        public static PaymentTerm[] ToServices83(this OffServices.PaymentTerm[] source)
+        public static PaymentTerm[] ToServices83(this CrmServices.PaymentTerm[] source)
         {
             if (source == null)
             {
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.PaymentTerm[] FromServices83(this PaymentTerm[] source)
+        public static CrmServices.PaymentTerm[] FromServices83(this PaymentTerm[] source)
         {
             if (source == null)
             {
@@ -82,7 +82,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.PaymentTerm[arrayLength];
+            var rv = new CrmServices.PaymentTerm[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class PositionConverter
     {
-        public static Position ToServices83(this OffServices.Position source)
+        public static Position ToServices83(this CrmServices.Position source)
         {
             if (source == null)
             {
@@ -33,14 +33,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.Position FromServices83(this Position source)
+        public static CrmServices.Position FromServices83(this Position source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.Position()
+            var rv = new CrmServices.Position()
             {
                 Id = source.Id,
                 Value = source.Value,
@@ -56,7 +56,7 @@ namespace ZenreTix.Services83.Converters
         /// Length and order are kept. A null element maps to null, and an empty array gives an
         /// empty array.
         /// </summary>
-        public static Position[] ToServices83(this OffServices.Position[] source)
+        public static Position[] ToServices83(this CrmServices.Position[] source)
         {
             if (source == null)
             {
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.Position[] FromServices83(this Position[] source)
+        public static CrmServices.Position[] FromServices83(this Position[] source)
         {
             if (source == null)
             {
@@ -82,7 +82,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.Position[arrayLength];
+            var rv = new CrmServices.Position[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

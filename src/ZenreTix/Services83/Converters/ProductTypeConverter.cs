@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ProductTypeConverter
     {
-        public static ProductType ToServices83(this OffServices.ProductType source)
+        public static ProductType ToServices83(this CrmServices.ProductType source)
         {
             if (source == null)
             {
@@ -32,14 +32,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ProductType FromServices83(this ProductType source)
+        public static CrmServices.ProductType FromServices83(this ProductType source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.ProductType()
+            var rv = new CrmServices.ProductType()
             {
                 Id = source.Id,
                 Value = source.Value,
@@ -55,7 +55,7 @@ namespace ZenreTix.Services83.Converters
         /// The result has the same length and order as the input. Null elements stay null, and an
         /// empty array gives an empty array.
         /// </summary>
-        public static ProductType[] ToServices83(this OffServices.ProductType[] source)
+        public static ProductType[] ToServices83(this CrmServices.ProductType[] source)
         {
             if (source == null)
             {
@@ -73,7 +73,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ProductType[] FromServices83(this ProductType[] source)
+        public static CrmServices.ProductType[] FromServices83(this ProductType[] source)
         {
             if (source == null)
             {
@@ -81,7 +81,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.ProductType[arrayLength];
+            var rv = new CrmServices.ProductType[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ProjectStatusConverter
     {
-        public static ProjectStatus ToServices83(this OffServices.ProjectStatus source)
+        public static ProjectStatus ToServices83(this CrmServices.ProjectStatus source)
         {
             if (source == null)
             {
@@ -32,14 +32,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ProjectStatus FromServices83(this ProjectStatus source)
+        public static CrmServices.ProjectStatus FromServices83(this ProjectStatus source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.ProjectStatus()
+            var rv = new CrmServices.ProjectStatus()
             {
                 Id = source.Id,
                 Value = source.Value,
@@ -55,7 +55,7 @@ namespace ZenreTix.Services83.Converters
         /// The result has the same length and order as the input. Null elements stay null, and an
         /// empty array gives an empty array.
         /// </summary>
-        public static ProjectStatus[] ToServices83(this OffServices.ProjectStatus[] source)
+        public static ProjectStatus[] ToServices83(this CrmServices.ProjectStatus[] source)
         {
             if (source == null)
             {
@@ -73,7 +73,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ProjectStatus[] FromServices83(this ProjectStatus[] source)
+        public static CrmServices.ProjectStatus[] FromServices83(this ProjectStatus[] source)
         {
             if (source == null)
             {
@@ -81,7 +81,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.ProjectStatus[arrayLength];
+            var rv = new CrmServices.ProjectStatus[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

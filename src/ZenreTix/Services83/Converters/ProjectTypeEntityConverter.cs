@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -11,7 +11,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ProjectTypeEntityConverter
     {
-        public static ProjectTypeEntity ToServices83(this OffServices.ProjectTypeEntity source)
+        public static ProjectTypeEntity ToServices83(this CrmServices.ProjectTypeEntity source)
         {
             if (source == null)
             {
@@ -42,7 +42,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ProjectTypeEntity FromServices83(this ProjectTypeEntity source)
+        public static CrmServices.ProjectTypeEntity FromServices83(this ProjectTypeEntity source)
         {
             if (source == null)
             {
@@ -51,7 +51,7 @@ namespace ZenreTix.Services83.Converters
 
             // This reverses the forward mapping member for member. Both directions must list the
             // same members, or round trips lose data.
-            var rv = new OffServices.ProjectTypeEntity()
+            var rv = new CrmServices.ProjectTypeEntity()
             {
                 ProjTypeId = source.ProjTypeId,
                 Name = source.Name,
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83.Converters
         /// Length and order are kept. Each element converts its own Stages array, and a null
         /// element stays null.
         /// </summary>
-        public static ProjectTypeEntity[] ToServices83(this OffServices.ProjectTypeEntity[] source)
+        public static ProjectTypeEntity[] ToServices83(this CrmServices.ProjectTypeEntity[] source)
         {
             if (source == null)
             {
@@ -92,7 +92,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.ProjectTypeEntity[] FromServices83(this ProjectTypeEntity[] source)
+        public static CrmServices.ProjectTypeEntity[] FromServices83(this ProjectTypeEntity[] source)
         {
             if (source == null)
             {
@@ -100,7 +100,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.ProjectTypeEntity[arrayLength];
+            var rv = new CrmServices.ProjectTypeEntity[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class QuickReplyConverter
     {
-        public static QuickReply ToServices83(this OffServices.QuickReply source)
+        public static QuickReply ToServices83(this CrmServices.QuickReply source)
         {
             if (source == null)
             {
@@ -31,14 +31,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.QuickReply FromServices83(this QuickReply source)
+        public static CrmServices.QuickReply FromServices83(this QuickReply source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.QuickReply()
+            var rv = new CrmServices.QuickReply()
             {
                 QuickReplyId = source.QuickReplyId,
                 Name = source.Name,
@@ -54,7 +54,7 @@ namespace ZenreTix.Services83.Converters
         /// The result has the same length and order as the input. Null elements stay null, and an
         /// empty array gives an empty array.
         /// </summary>
-        public static QuickReply[] ToServices83(this OffServices.QuickReply[] source)
+        public static QuickReply[] ToServices83(this CrmServices.QuickReply[] source)
         {
             if (source == null)
             {
@@ -72,7 +72,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.QuickReply[] FromServices83(this QuickReply[] source)
+        public static CrmServices.QuickReply[] FromServices83(this QuickReply[] source)
         {
             if (source == null)
             {
@@ -80,7 +80,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.QuickReply[arrayLength];
+            var rv = new CrmServices.QuickReply[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
-using Off = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.CRM.Services;
-using OffServices = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services83.Converters
 {
@@ -10,7 +10,7 @@ namespace ZenreTix.Services83.Converters
     /// </summary>
     public static class ReasonConverter
     {
-        public static Reason ToServices83(this OffServices.Reason source)
+        public static Reason ToServices83(this CrmServices.Reason source)
         {
             if (source == null)
             {
@@ -33,14 +33,14 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.Reason FromServices83(this Reason source)
+        public static CrmServices.Reason FromServices83(this Reason source)
         {
             if (source == null)
             {
                 return null;
             }
 
-            var rv = new OffServices.Reason()
+            var rv = new CrmServices.Reason()
             {
                 Id = source.Id,
                 Value = source.Value,
@@ -56,7 +56,7 @@ namespace ZenreTix.Services83.Converters
         /// Length and order are kept. A null element maps to null, and an empty array gives an
         /// empty array.
         /// </summary>
-        public static Reason[] ToServices83(this OffServices.Reason[] source)
+        public static Reason[] ToServices83(this CrmServices.Reason[] source)
         {
             if (source == null)
             {
@@ -74,7 +74,7 @@ namespace ZenreTix.Services83.Converters
             return rv;
         }
 
-        public static OffServices.Reason[] FromServices83(this Reason[] source)
+        public static CrmServices.Reason[] FromServices83(this Reason[] source)
         {
             if (source == null)
             {
@@ -82,7 +82,7 @@ namespace ZenreTix.Services83.Converters
             }
 
             var arrayLength = source.Length;
-            var rv = new OffServices.Reason[arrayLength];
+            var rv = new CrmServices.Reason[arrayLength];
             for (var i = 0; i < arrayLength; i++)
             {
                 rv[i] = source[i].FromServices83();

@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.SaleSummary</returns>
 		[Obsolete("The Services83.SaleSummary type is deprecated. Please use ZenreTix.CRM.Services.SaleSummary instead.")]
-		public static SaleSummary ToServices83(this XS.SaleSummary source) {
+		public static SaleSummary ToServices83(this CrmServices.SaleSummary source) {
 			if (source == null) {
 				return null;
 			}
@@ -63,11 +63,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.SaleSummary</returns>
 		[Obsolete("The Services83.SaleSummary type is deprecated. Please use ZenreTix.CRM.Services.SaleSummary instead.")]
-		public static XS.SaleSummary FromServices83(this SaleSummary source) {
+		public static CrmServices.SaleSummary FromServices83(this SaleSummary source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.SaleSummary() {
+			var result = new CrmServices.SaleSummary() {
 				BaseCurrency = source.BaseCurrency,
 				OwnCurrency = source.OwnCurrency,
 				SoldTotalBaseCurrency = source.SoldTotalBaseCurrency,
@@ -107,7 +107,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.SaleSummary[]</returns>
 		[Obsolete("The Services83.SaleSummary type is deprecated. Please use ZenreTix.CRM.Services.SaleSummary instead.")]
-		public static SaleSummary[] ToServices83(this XS.SaleSummary[] source) {
+		public static SaleSummary[] ToServices83(this CrmServices.SaleSummary[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -124,11 +124,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.SaleSummary[]</returns>
 		[Obsolete("The Services83.SaleSummary type is deprecated. Please use ZenreTix.CRM.Services.SaleSummary instead.")]
-		public static XS.SaleSummary[] FromServices83(this SaleSummary[] source) {
+		public static CrmServices.SaleSummary[] FromServices83(this SaleSummary[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.SaleSummary[source.Length];
+			var result = new CrmServices.SaleSummary[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

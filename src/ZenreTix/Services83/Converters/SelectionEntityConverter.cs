@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.SelectionEntity</returns>
 		[Obsolete("The Services83.SelectionEntity type is deprecated. Please use ZenreTix.CRM.Services.SelectionEntity instead.")]
-		public static SelectionEntity ToServices83(this XS.SelectionEntity source) {
+		public static SelectionEntity ToServices83(this CrmServices.SelectionEntity source) {
 			if (source == null) {
 				return null;
 			}
@@ -63,11 +63,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.SelectionEntity</returns>
 		[Obsolete("The Services83.SelectionEntity type is deprecated. Please use ZenreTix.CRM.Services.SelectionEntity instead.")]
-		public static XS.SelectionEntity FromServices83(this SelectionEntity source) {
+		public static CrmServices.SelectionEntity FromServices83(this SelectionEntity source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.SelectionEntity() {
+			var result = new CrmServices.SelectionEntity() {
 				Description = source.Description,
 				Postit = source.Postit,
 				Associate = source.Associate.FromServices83(),
@@ -107,7 +107,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.SelectionEntity[]</returns>
 		[Obsolete("The Services83.SelectionEntity type is deprecated. Please use ZenreTix.CRM.Services.SelectionEntity instead.")]
-		public static SelectionEntity[] ToServices83(this XS.SelectionEntity[] source) {
+		public static SelectionEntity[] ToServices83(this CrmServices.SelectionEntity[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -124,11 +124,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.SelectionEntity[]</returns>
 		[Obsolete("The Services83.SelectionEntity type is deprecated. Please use ZenreTix.CRM.Services.SelectionEntity instead.")]
-		public static XS.SelectionEntity[] FromServices83(this SelectionEntity[] source) {
+		public static CrmServices.SelectionEntity[] FromServices83(this SelectionEntity[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.SelectionEntity[source.Length];
+			var result = new CrmServices.SelectionEntity[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

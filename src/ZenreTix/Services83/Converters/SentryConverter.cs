@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.Sentry</returns>
 		[Obsolete("The Services83.Sentry type is deprecated. Please use ZenreTix.CRM.Services.Sentry instead.")]
-		public static Sentry ToServices83(this XS.Sentry source) {
+		public static Sentry ToServices83(this CrmServices.Sentry source) {
 			if (source == null) {
 				return null;
 			}
@@ -35,11 +35,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.Sentry</returns>
 		[Obsolete("The Services83.Sentry type is deprecated. Please use ZenreTix.CRM.Services.Sentry instead.")]
-		public static XS.Sentry FromServices83(this Sentry source) {
+		public static CrmServices.Sentry FromServices83(this Sentry source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.Sentry() {
+			var result = new CrmServices.Sentry() {
 			};
 			CustomConverters.FromServices83(source, result);
 			return result;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.Sentry[]</returns>
 		[Obsolete("The Services83.Sentry type is deprecated. Please use ZenreTix.CRM.Services.Sentry instead.")]
-		public static Sentry[] ToServices83(this XS.Sentry[] source) {
+		public static Sentry[] ToServices83(this CrmServices.Sentry[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -68,11 +68,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.Sentry[]</returns>
 		[Obsolete("The Services83.Sentry type is deprecated. Please use ZenreTix.CRM.Services.Sentry instead.")]
-		public static XS.Sentry[] FromServices83(this Sentry[] source) {
+		public static CrmServices.Sentry[] FromServices83(this Sentry[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.Sentry[source.Length];
+			var result = new CrmServices.Sentry[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.TimeZoneData</returns>
 		[Obsolete("The Services83.TimeZoneData type is deprecated. Please use ZenreTix.CRM.TimeZoneData instead.")]
-		public static TimeZoneData ToServices83(this XS.TimeZoneData source) {
+		public static TimeZoneData ToServices83(this Crm.TimeZoneData source) {
 			if (source == null) {
 				return null;
 			}
@@ -41,11 +41,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.TimeZoneData</returns>
 		[Obsolete("The Services83.TimeZoneData type is deprecated. Please use ZenreTix.CRM.TimeZoneData instead.")]
-		public static XS.TimeZoneData FromServices83(this TimeZoneData source) {
+		public static Crm.TimeZoneData FromServices83(this TimeZoneData source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.TimeZoneData() {
+			var result = new Crm.TimeZoneData() {
 				TZLocationID = source.TZLocationID,
 				Name = source.Name,
 				TZLocationCode = source.TZLocationCode,
@@ -63,7 +63,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.TimeZoneData[]</returns>
 		[Obsolete("The Services83.TimeZoneData type is deprecated. Please use ZenreTix.CRM.TimeZoneData instead.")]
-		public static TimeZoneData[] ToServices83(this XS.TimeZoneData[] source) {
+		public static TimeZoneData[] ToServices83(this Crm.TimeZoneData[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -80,11 +80,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.TimeZoneData[]</returns>
 		[Obsolete("The Services83.TimeZoneData type is deprecated. Please use ZenreTix.CRM.TimeZoneData instead.")]
-		public static XS.TimeZoneData[] FromServices83(this TimeZoneData[] source) {
+		public static Crm.TimeZoneData[] FromServices83(this TimeZoneData[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.TimeZoneData[source.Length];
+			var result = new Crm.TimeZoneData[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

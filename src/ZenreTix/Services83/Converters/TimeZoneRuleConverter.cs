@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM;
+using Crm = ZenreTix.CRM;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.TimeZoneRule</returns>
 		[Obsolete("The Services83.TimeZoneRule type is deprecated. Please use ZenreTix.CRM.TimeZoneRule instead.")]
-		public static TimeZoneRule ToServices83(this XS.TimeZoneRule source) {
+		public static TimeZoneRule ToServices83(this Crm.TimeZoneRule source) {
 			if (source == null) {
 				return null;
 			}
@@ -41,11 +41,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.TimeZoneRule</returns>
 		[Obsolete("The Services83.TimeZoneRule type is deprecated. Please use ZenreTix.CRM.TimeZoneRule instead.")]
-		public static XS.TimeZoneRule FromServices83(this TimeZoneRule source) {
+		public static Crm.TimeZoneRule FromServices83(this TimeZoneRule source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.TimeZoneRule() {
+			var result = new Crm.TimeZoneRule() {
 				TZOffset = source.TZOffset,
 				StartRulePattern = source.StartRulePattern,
 				EndRulePattern = source.EndRulePattern,
@@ -63,7 +63,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.TimeZoneRule[]</returns>
 		[Obsolete("The Services83.TimeZoneRule type is deprecated. Please use ZenreTix.CRM.TimeZoneRule instead.")]
-		public static TimeZoneRule[] ToServices83(this XS.TimeZoneRule[] source) {
+		public static TimeZoneRule[] ToServices83(this Crm.TimeZoneRule[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -80,11 +80,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.TimeZoneRule[]</returns>
 		[Obsolete("The Services83.TimeZoneRule type is deprecated. Please use ZenreTix.CRM.TimeZoneRule instead.")]
-		public static XS.TimeZoneRule[] FromServices83(this TimeZoneRule[] source) {
+		public static Crm.TimeZoneRule[] FromServices83(this TimeZoneRule[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.TimeZoneRule[source.Length];
+			var result = new Crm.TimeZoneRule[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.UserDefinedFieldInfo</returns>
 		[Obsolete("The Services83.UserDefinedFieldInfo type is deprecated. Please use ZenreTix.CRM.Services.UserDefinedFieldInfo instead.")]
-		public static UserDefinedFieldInfo ToServices83(this XS.UserDefinedFieldInfo source) {
+		public static UserDefinedFieldInfo ToServices83(this CrmServices.UserDefinedFieldInfo source) {
 			if (source == null) {
 				return null;
 			}
@@ -68,11 +68,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.UserDefinedFieldInfo</returns>
 		[Obsolete("The Services83.UserDefinedFieldInfo type is deprecated. Please use ZenreTix.CRM.Services.UserDefinedFieldInfo instead.")]
-		public static XS.UserDefinedFieldInfo FromServices83(this UserDefinedFieldInfo source) {
+		public static CrmServices.UserDefinedFieldInfo FromServices83(this UserDefinedFieldInfo source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.UserDefinedFieldInfo() {
+			var result = new CrmServices.UserDefinedFieldInfo() {
 				UDefFieldId = source.UDefFieldId,
 				ColumnId = source.ColumnId,
 				FieldDefault = source.FieldDefault,
@@ -117,7 +117,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.UserDefinedFieldInfo[]</returns>
 		[Obsolete("The Services83.UserDefinedFieldInfo type is deprecated. Please use ZenreTix.CRM.Services.UserDefinedFieldInfo instead.")]
-		public static UserDefinedFieldInfo[] ToServices83(this XS.UserDefinedFieldInfo[] source) {
+		public static UserDefinedFieldInfo[] ToServices83(this CrmServices.UserDefinedFieldInfo[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -134,11 +134,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.UserDefinedFieldInfo[]</returns>
 		[Obsolete("The Services83.UserDefinedFieldInfo type is deprecated. Please use ZenreTix.CRM.Services.UserDefinedFieldInfo instead.")]
-		public static XS.UserDefinedFieldInfo[] FromServices83(this UserDefinedFieldInfo[] source) {
+		public static CrmServices.UserDefinedFieldInfo[] FromServices83(this UserDefinedFieldInfo[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.UserDefinedFieldInfo[source.Length];
+			var result = new CrmServices.UserDefinedFieldInfo[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

@@ -1,6 +1,6 @@
  using System;
 using System.CodeDom.Compiler;
-using XS = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using ZenreTix.Services83;
 using ZenreTix.Services83.Converters;
 
@@ -19,7 +19,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.VisibleFor</returns>
 		[Obsolete("The Services83.VisibleFor type is deprecated. Please use ZenreTix.CRM.Services.VisibleFor instead.")]
-		public static VisibleFor ToServices83(this XS.VisibleFor source) {
+		public static VisibleFor ToServices83(this CrmServices.VisibleFor source) {
 			if (source == null) {
 				return null;
 			}
@@ -38,11 +38,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.VisibleFor</returns>
 		[Obsolete("The Services83.VisibleFor type is deprecated. Please use ZenreTix.CRM.Services.VisibleFor instead.")]
-		public static XS.VisibleFor FromServices83(this VisibleFor source) {
+		public static CrmServices.VisibleFor FromServices83(this VisibleFor source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.VisibleFor() {
+			var result = new CrmServices.VisibleFor() {
 				VisibleId = source.VisibleId,
 				Visibility = source.Visibility.FromServices83(),
 				DisplayValue = source.DisplayValue
@@ -57,7 +57,7 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.Services83.VisibleFor[]</returns>
 		[Obsolete("The Services83.VisibleFor type is deprecated. Please use ZenreTix.CRM.Services.VisibleFor instead.")]
-		public static VisibleFor[] ToServices83(this XS.VisibleFor[] source) {
+		public static VisibleFor[] ToServices83(this CrmServices.VisibleFor[] source) {
 			if (source == null) {
 				return null;
 			}
@@ -74,11 +74,11 @@ namespace ZenreTix.Services83.Converters {
 		/// <param name="source">The source entity</param>
 		/// <returns>ZenreTix.CRM.Services.VisibleFor[]</returns>
 		[Obsolete("The Services83.VisibleFor type is deprecated. Please use ZenreTix.CRM.Services.VisibleFor instead.")]
-		public static XS.VisibleFor[] FromServices83(this VisibleFor[] source) {
+		public static CrmServices.VisibleFor[] FromServices83(this VisibleFor[] source) {
 			if (source == null) {
 				return null;
 			}
-			var result = new XS.VisibleFor[source.Length];
+			var result = new CrmServices.VisibleFor[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				result[i] = source[i].FromServices83();
 			}

@@ -1,11 +1,11 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps Area both ways as a direct copy of every field, with no conversion.
   /// </summary>
   public static class AreaConverter {
-		public static Area ToServices84(this WVCF.Area source)	{
+		public static Area ToServices84(this CrmServices.Area source)	{
 			if (null == source) return null;
 
 			var result = new Area {
@@ -23,10 +23,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.Area FromServices84(this Area source)	{
+		public static CrmServices.Area FromServices84(this Area source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.Area {
+			var result = new CrmServices.Area {
 				AreaId = source.AreaId,
 				Name = source.Name,
 				MaxDataAge = source.MaxDataAge,
@@ -44,7 +44,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null; each element is converted at its own index.
 		/// </summary>
-		public static Area[] ToServices84(this WVCF.Area[] source) {
+		public static Area[] ToServices84(this CrmServices.Area[] source) {
 			if (null == source) return null;
 
 			var result = new Area[source.Length];
@@ -55,10 +55,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.Area[] FromServices84(this Area[] source) {
+    public static CrmServices.Area[] FromServices84(this Area[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.Area[source.Length];
+			var result = new CrmServices.Area[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

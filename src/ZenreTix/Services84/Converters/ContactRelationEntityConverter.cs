@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps ContactRelationEntity both ways, with the source and destination ids and names and the
   /// associate references.
   /// </summary>
   public static class ContactRelationEntityConverter {
-		public static ContactRelationEntity ToServices84(this WVCF.ContactRelationEntity source)	{
+		public static ContactRelationEntity ToServices84(this CrmServices.ContactRelationEntity source)	{
 			if (null == source) return null;
 
 			var result = new ContactRelationEntity {
@@ -36,10 +36,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.ContactRelationEntity FromServices84(this ContactRelationEntity source)	{
+		public static CrmServices.ContactRelationEntity FromServices84(this ContactRelationEntity source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.ContactRelationEntity {
+			var result = new CrmServices.ContactRelationEntity {
 				SourceContactId = source.SourceContactId,
 				SourcePersonId = source.SourcePersonId,
 				DestinationContactId = source.DestinationContactId,
@@ -69,7 +69,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null, empty gives empty, and element order and null slots are kept.
 		/// </summary>
-		public static ContactRelationEntity[] ToServices84(this WVCF.ContactRelationEntity[] source) {
+		public static ContactRelationEntity[] ToServices84(this CrmServices.ContactRelationEntity[] source) {
 			if (null == source) return null;
 
 			var result = new ContactRelationEntity[source.Length];
@@ -80,10 +80,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.ContactRelationEntity[] FromServices84(this ContactRelationEntity[] source) {
+    public static CrmServices.ContactRelationEntity[] FromServices84(this ContactRelationEntity[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.ContactRelationEntity[source.Length];
+			var result = new CrmServices.ContactRelationEntity[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
-  /// Maps QuoteVersionAttachment between the WVCF model and the Services84 model, one direction per
+  /// Maps QuoteVersionAttachment between the CrmServices model and the Services84 model, one direction per
   /// method, so each field must be added to both directions.
   /// </summary>
   public static class QuoteVersionAttachmentConverter {
-		public static QuoteVersionAttachment ToServices84(this WVCF.QuoteVersionAttachment source)	{
+		public static QuoteVersionAttachment ToServices84(this CrmServices.QuoteVersionAttachment source)	{
 			if (null == source) return null;
 
 			// Only the listed fields are copied here; anything else on the type reaches the result
@@ -22,10 +22,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.QuoteVersionAttachment FromServices84(this QuoteVersionAttachment source)	{
+		public static CrmServices.QuoteVersionAttachment FromServices84(this QuoteVersionAttachment source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.QuoteVersionAttachment {
+			var result = new CrmServices.QuoteVersionAttachment {
 				DocumentId = source.DocumentId,
 				Included = source.Included,
 			};
@@ -40,7 +40,7 @@ namespace ZenreTix.Services84.Converters {
 		/// A null array gives null and an empty array gives an empty array, so callers can tell the
 		/// two apart after conversion.
 		/// </summary>
-		public static QuoteVersionAttachment[] ToServices84(this WVCF.QuoteVersionAttachment[] source) {
+		public static QuoteVersionAttachment[] ToServices84(this CrmServices.QuoteVersionAttachment[] source) {
 			if (null == source) return null;
 
 			var result = new QuoteVersionAttachment[source.Length];
@@ -53,10 +53,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.QuoteVersionAttachment[] FromServices84(this QuoteVersionAttachment[] source) {
+    public static CrmServices.QuoteVersionAttachment[] FromServices84(this QuoteVersionAttachment[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.QuoteVersionAttachment[source.Length];
+			var result = new CrmServices.QuoteVersionAttachment[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps QuoteVersionButtonState both ways; Action goes through its own converter, while the text
   /// and flag fields are copied as they are.
   /// </summary>
   public static class QuoteVersionButtonStateConverter {
-		public static QuoteVersionButtonState ToServices84(this WVCF.QuoteVersionButtonState source)	{
+		public static QuoteVersionButtonState ToServices84(this CrmServices.QuoteVersionButtonState source)	{
 			if (null == source) return null;
 
 			// Action is converted rather than assigned because the two models declare it with
@@ -25,10 +25,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.QuoteVersionButtonState FromServices84(this QuoteVersionButtonState source)	{
+		public static CrmServices.QuoteVersionButtonState FromServices84(this QuoteVersionButtonState source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.QuoteVersionButtonState {
+			var result = new CrmServices.QuoteVersionButtonState {
 				Action = QuoteVersionButtonActionConverter.FromServices84(source.Action),
 				ImageHint = source.ImageHint,
 				DisplayText = source.DisplayText,
@@ -46,7 +46,7 @@ namespace ZenreTix.Services84.Converters {
 		/// Null input gives null output; each element keeps its index, and a null element stays
 		/// null.
 		/// </summary>
-		public static QuoteVersionButtonState[] ToServices84(this WVCF.QuoteVersionButtonState[] source) {
+		public static QuoteVersionButtonState[] ToServices84(this CrmServices.QuoteVersionButtonState[] source) {
 			if (null == source) return null;
 
 			var result = new QuoteVersionButtonState[source.Length];
@@ -57,10 +57,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.QuoteVersionButtonState[] FromServices84(this QuoteVersionButtonState[] source) {
+    public static CrmServices.QuoteVersionButtonState[] FromServices84(this QuoteVersionButtonState[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.QuoteVersionButtonState[source.Length];
+			var result = new CrmServices.QuoteVersionButtonState[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps QuoteVersionValidated both ways, including the changed sale, quote, version and
   /// alternatives, each through its own converter.
   /// </summary>
   public static class QuoteVersionValidatedConverter {
-		public static QuoteVersionValidated ToServices84(this WVCF.QuoteVersionValidated source)	{
+		public static QuoteVersionValidated ToServices84(this CrmServices.QuoteVersionValidated source)	{
 			if (null == source) return null;
 
 			// Each nested converter returns null for a null input, so a validation that carries no
@@ -28,12 +28,12 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.QuoteVersionValidated FromServices84(this QuoteVersionValidated source)	{
+		public static CrmServices.QuoteVersionValidated FromServices84(this QuoteVersionValidated source)	{
 			if (null == source) return null;
 
 			// This must convert the same set of fields as ToServices84; a field left out here
 			// would be silently lost on the way back.
-			var result = new WVCF.QuoteVersionValidated {
+			var result = new CrmServices.QuoteVersionValidated {
 				IsOk = source.IsOk,
 				UserExplanation = source.UserExplanation,
 				TechExplanation = source.TechExplanation,
@@ -53,7 +53,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null; otherwise every element is converted one by one at the same index.
 		/// </summary>
-		public static QuoteVersionValidated[] ToServices84(this WVCF.QuoteVersionValidated[] source) {
+		public static QuoteVersionValidated[] ToServices84(this CrmServices.QuoteVersionValidated[] source) {
 			if (null == source) return null;
 
 			var result = new QuoteVersionValidated[source.Length];
@@ -64,10 +64,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.QuoteVersionValidated[] FromServices84(this QuoteVersionValidated[] source) {
+    public static CrmServices.QuoteVersionValidated[] FromServices84(this QuoteVersionValidated[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.QuoteVersionValidated[source.Length];
+			var result = new CrmServices.QuoteVersionValidated[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps QuoteVersionWorkflowState; the button array, the single buttons and the status each go
   /// through their own converters.
   /// </summary>
   public static class QuoteVersionWorkflowStateConverter {
-		public static QuoteVersionWorkflowState ToServices84(this WVCF.QuoteVersionWorkflowState source)	{
+		public static QuoteVersionWorkflowState ToServices84(this CrmServices.QuoteVersionWorkflowState source)	{
 			if (null == source) return null;
 
 			var result = new QuoteVersionWorkflowState {
@@ -22,10 +22,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.QuoteVersionWorkflowState FromServices84(this QuoteVersionWorkflowState source)	{
+		public static CrmServices.QuoteVersionWorkflowState FromServices84(this QuoteVersionWorkflowState source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.QuoteVersionWorkflowState {
+			var result = new CrmServices.QuoteVersionWorkflowState {
 				ActionButtons = QuoteVersionButtonStateConverter.FromServices84(source.ActionButtons),
 				StateImage = QuoteVersionButtonStateConverter.FromServices84(source.StateImage),
 				UpdatePricesButton = QuoteVersionButtonStateConverter.FromServices84(source.UpdatePricesButton),
@@ -41,7 +41,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null; each result slot holds the converted item from the same source slot.
 		/// </summary>
-		public static QuoteVersionWorkflowState[] ToServices84(this WVCF.QuoteVersionWorkflowState[] source) {
+		public static QuoteVersionWorkflowState[] ToServices84(this CrmServices.QuoteVersionWorkflowState[] source) {
 			if (null == source) return null;
 
 			var result = new QuoteVersionWorkflowState[source.Length];
@@ -52,10 +52,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.QuoteVersionWorkflowState[] FromServices84(this QuoteVersionWorkflowState[] source) {
+    public static CrmServices.QuoteVersionWorkflowState[] FromServices84(this QuoteVersionWorkflowState[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.QuoteVersionWorkflowState[source.Length];
+			var result = new CrmServices.QuoteVersionWorkflowState[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

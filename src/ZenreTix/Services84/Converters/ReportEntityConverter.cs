@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps ReportEntity both ways; the category and layout are converted, and the ids and text
   /// fields are copied as they are.
   /// </summary>
   public static class ReportEntityConverter {
-		public static ReportEntity ToServices84(this WVCF.ReportEntity source)	{
+		public static ReportEntity ToServices84(this CrmServices.ReportEntity source)	{
 			if (null == source) return null;
 
 			var result = new ReportEntity {
@@ -26,10 +26,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.ReportEntity FromServices84(this ReportEntity source)	{
+		public static CrmServices.ReportEntity FromServices84(this ReportEntity source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.ReportEntity {
+			var result = new CrmServices.ReportEntity {
 				ReportId = source.ReportId,
 				ReportCategory = ReportCategoryConverter.FromServices84(source.ReportCategory),
 				Description = source.Description,
@@ -49,7 +49,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null, empty gives empty, and null elements are kept in place.
 		/// </summary>
-		public static ReportEntity[] ToServices84(this WVCF.ReportEntity[] source) {
+		public static ReportEntity[] ToServices84(this CrmServices.ReportEntity[] source) {
 			if (null == source) return null;
 
 			var result = new ReportEntity[source.Length];
@@ -60,10 +60,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.ReportEntity[] FromServices84(this ReportEntity[] source) {
+    public static CrmServices.ReportEntity[] FromServices84(this ReportEntity[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.ReportEntity[source.Length];
+			var result = new CrmServices.ReportEntity[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps ReportLabelLayoutEntity both ways; only Orientation is converted, and the paper sizes,
   /// margins and grid counts are copied exactly.
   /// </summary>
   public static class ReportLabelLayoutEntityConverter {
-		public static ReportLabelLayoutEntity ToServices84(this WVCF.ReportLabelLayoutEntity source)	{
+		public static ReportLabelLayoutEntity ToServices84(this CrmServices.ReportLabelLayoutEntity source)	{
 			if (null == source) return null;
 
 			var result = new ReportLabelLayoutEntity {
@@ -30,10 +30,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.ReportLabelLayoutEntity FromServices84(this ReportLabelLayoutEntity source)	{
+		public static CrmServices.ReportLabelLayoutEntity FromServices84(this ReportLabelLayoutEntity source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.ReportLabelLayoutEntity {
+			var result = new CrmServices.ReportLabelLayoutEntity {
 				ReportLabelLayoutId = source.ReportLabelLayoutId,
 				Name = source.Name,
 				Description = source.Description,
@@ -58,7 +58,7 @@ namespace ZenreTix.Services84.Converters {
 		/// Null gives null; the result has the same length, and each converted element stays at its
 		/// original index.
 		/// </summary>
-		public static ReportLabelLayoutEntity[] ToServices84(this WVCF.ReportLabelLayoutEntity[] source) {
+		public static ReportLabelLayoutEntity[] ToServices84(this CrmServices.ReportLabelLayoutEntity[] source) {
 			if (null == source) return null;
 
 			var result = new ReportLabelLayoutEntity[source.Length];
@@ -69,10 +69,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.ReportLabelLayoutEntity[] FromServices84(this ReportLabelLayoutEntity[] source) {
+    public static CrmServices.ReportLabelLayoutEntity[] FromServices84(this ReportLabelLayoutEntity[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.ReportLabelLayoutEntity[source.Length];
+			var result = new CrmServices.ReportLabelLayoutEntity[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

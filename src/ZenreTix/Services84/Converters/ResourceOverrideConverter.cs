@@ -1,11 +1,11 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps ResourceOverride both ways as a plain copy of the name, value, culture and active flag.
   /// </summary>
   public static class ResourceOverrideConverter {
-		public static ResourceOverride ToServices84(this WVCF.ResourceOverride source)	{
+		public static ResourceOverride ToServices84(this CrmServices.ResourceOverride source)	{
 			if (null == source) return null;
 
 			var result = new ResourceOverride {
@@ -21,10 +21,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.ResourceOverride FromServices84(this ResourceOverride source)	{
+		public static CrmServices.ResourceOverride FromServices84(this ResourceOverride source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.ResourceOverride {
+			var result = new CrmServices.ResourceOverride {
 				ResourceName = source.ResourceName,
 				ResourceValue = source.ResourceValue,
 				Culture = source.Culture,
@@ -40,7 +40,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null, empty gives empty, and the result keeps the source order.
 		/// </summary>
-		public static ResourceOverride[] ToServices84(this WVCF.ResourceOverride[] source) {
+		public static ResourceOverride[] ToServices84(this CrmServices.ResourceOverride[] source) {
 			if (null == source) return null;
 
 			var result = new ResourceOverride[source.Length];
@@ -51,10 +51,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.ResourceOverride[] FromServices84(this ResourceOverride[] source) {
+    public static CrmServices.ResourceOverride[] FromServices84(this ResourceOverride[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.ResourceOverride[source.Length];
+			var result = new CrmServices.ResourceOverride[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,11 +1,11 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps Satellite both ways, including the nested contact, area, license owners and associates.
   /// </summary>
   public static class SatelliteConverter {
-		public static Satellite ToServices84(this WVCF.Satellite source)	{
+		public static Satellite ToServices84(this CrmServices.Satellite source)	{
 			if (null == source) return null;
 
 			var result = new Satellite {
@@ -25,10 +25,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.Satellite FromServices84(this Satellite source)	{
+		public static CrmServices.Satellite FromServices84(this Satellite source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.Satellite {
+			var result = new CrmServices.Satellite {
 				SatelliteId = source.SatelliteId,
 				Created = source.Created,
 				CreatedBy = AssociateConverter.FromServices84(source.CreatedBy),
@@ -48,7 +48,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null; every element maps one to one, keeping its position.
 		/// </summary>
-		public static Satellite[] ToServices84(this WVCF.Satellite[] source) {
+		public static Satellite[] ToServices84(this CrmServices.Satellite[] source) {
 			if (null == source) return null;
 
 			var result = new Satellite[source.Length];
@@ -59,10 +59,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.Satellite[] FromServices84(this Satellite[] source) {
+    public static CrmServices.Satellite[] FromServices84(this Satellite[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.Satellite[source.Length];
+			var result = new CrmServices.Satellite[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,12 +1,12 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps StatusMonitor both ways; only LastGenerated is altered, and only in the ToServices84
   /// direction.
   /// </summary>
   public static class StatusMonitorConverter {
-		public static StatusMonitor ToServices84(this WVCF.StatusMonitor source)	{
+		public static StatusMonitor ToServices84(this CrmServices.StatusMonitor source)	{
 			if (null == source) return null;
 
 			var result = new StatusMonitor {
@@ -32,10 +32,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.StatusMonitor FromServices84(this StatusMonitor source)	{
+		public static CrmServices.StatusMonitor FromServices84(this StatusMonitor source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.StatusMonitor {
+			var result = new CrmServices.StatusMonitor {
 				OwnerTable = source.OwnerTable,
 				Rank = source.Rank,
 				DefaultTask = source.DefaultTask,
@@ -62,7 +62,7 @@ namespace ZenreTix.Services84.Converters {
 		/// Null gives null; each element is converted at the same index, and null elements stay
 		/// null.
 		/// </summary>
-		public static StatusMonitor[] ToServices84(this WVCF.StatusMonitor[] source) {
+		public static StatusMonitor[] ToServices84(this CrmServices.StatusMonitor[] source) {
 			if (null == source) return null;
 
 			var result = new StatusMonitor[source.Length];
@@ -73,10 +73,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.StatusMonitor[] FromServices84(this StatusMonitor[] source) {
+    public static CrmServices.StatusMonitor[] FromServices84(this StatusMonitor[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.StatusMonitor[source.Length];
+			var result = new CrmServices.StatusMonitor[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,11 +1,11 @@
 namespace ZenreTix.Services84.Converters {
-	using WVCF = ZenreTix.CRM.Services;
+	using CrmServices = ZenreTix.CRM.Services;
 
   /// <summary>
   /// Maps StatusMonitorPeriods both ways as a direct copy of the three period values.
   /// </summary>
   public static class StatusMonitorPeriodsConverter {
-		public static StatusMonitorPeriods ToServices84(this WVCF.StatusMonitorPeriods source)	{
+		public static StatusMonitorPeriods ToServices84(this CrmServices.StatusMonitorPeriods source)	{
 			if (null == source) return null;
 
 			var result = new StatusMonitorPeriods {
@@ -20,10 +20,10 @@ namespace ZenreTix.Services84.Converters {
 			return result;
 		}
 
-		public static WVCF.StatusMonitorPeriods FromServices84(this StatusMonitorPeriods source)	{
+		public static CrmServices.StatusMonitorPeriods FromServices84(this StatusMonitorPeriods source)	{
 			if (null == source) return null;
 
-			var result = new WVCF.StatusMonitorPeriods {
+			var result = new CrmServices.StatusMonitorPeriods {
 				Period1 = source.Period1,
 				Period2 = source.Period2,
 				Period3 = source.Period3,
@@ -38,7 +38,7 @@ namespace ZenreTix.Services84.Converters {
 		/// <summary>
 		/// Null gives null, empty gives empty, and each element keeps its position.
 		/// </summary>
-		public static StatusMonitorPeriods[] ToServices84(this WVCF.StatusMonitorPeriods[] source) {
+		public static StatusMonitorPeriods[] ToServices84(this CrmServices.StatusMonitorPeriods[] source) {
 			if (null == source) return null;
 
 			var result = new StatusMonitorPeriods[source.Length];
@@ -49,10 +49,10 @@ namespace ZenreTix.Services84.Converters {
 		  return result;
 	  }
 
-    public static WVCF.StatusMonitorPeriods[] FromServices84(this StatusMonitorPeriods[] source) {
+    public static CrmServices.StatusMonitorPeriods[] FromServices84(this StatusMonitorPeriods[] source) {
 			if (null == source) return null;
 
-			var result = new WVCF.StatusMonitorPeriods[source.Length];
+			var result = new CrmServices.StatusMonitorPeriods[source.Length];
 
 			for (int i = 0; i < source.Length; i++) {
 		  	result[i] = FromServices84(source[i]);

@@ -1,6 +1,6 @@
 using System;
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -14,7 +14,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.CredentialType ToServices85(this SR.CredentialType source)
+        public static CL.CredentialType ToServices85(this CrmServices.CredentialType source)
         {
             if (source == null)
                 return null;
@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialType FromServices85(this CL.CredentialType source)
+        public static CrmServices.CredentialType FromServices85(this CL.CredentialType source)
         {
             if (source == null)
                 return null;
@@ -54,7 +54,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.CredentialType[] ToServices85(this SR.CredentialType[] source)
+        public static CL.CredentialType[] ToServices85(this CrmServices.CredentialType[] source)
         {
             if(source == null)
                 return null;
@@ -69,12 +69,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialType[] FromServices85(this CL.CredentialType[] source)
+        public static CrmServices.CredentialType[] FromServices85(this CL.CredentialType[] source)
         {
             if(source == null)
                 return null;
 
-            SR.CredentialType[] target = new SR.CredentialType[source.Length];
+            CrmServices.CredentialType[] target = new CrmServices.CredentialType[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.CredentialUser ToServices85(this SR.CredentialUser source)
+        public static CL.CredentialUser ToServices85(this CrmServices.CredentialUser source)
         {
             if (source == null)
                 return null;
@@ -32,7 +32,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialUser FromServices85(this CL.CredentialUser source)
+        public static CrmServices.CredentialUser FromServices85(this CL.CredentialUser source)
         {
             if (source == null)
                 return null;
@@ -49,7 +49,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.CredentialUser[] ToServices85(this SR.CredentialUser[] source)
+        public static CL.CredentialUser[] ToServices85(this CrmServices.CredentialUser[] source)
         {
             if(source == null)
                 return null;
@@ -63,12 +63,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialUser[] FromServices85(this CL.CredentialUser[] source)
+        public static CrmServices.CredentialUser[] FromServices85(this CL.CredentialUser[] source)
         {
             if(source == null)
                 return null;
 
-            SR.CredentialUser[] target = new SR.CredentialUser[source.Length];
+            CrmServices.CredentialUser[] target = new CrmServices.CredentialUser[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,19 +1,19 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
 namespace ZenreTix.Services85.Converters
 {
     /// <summary>
-    /// Converts CredentialsGroup records both ways between the server contract (SR) and the
+    /// Converts CredentialsGroup records both ways between the CRM service type (CrmServices) and the
     /// Services85 client proxy (CL), one at a time or as arrays.
     /// </summary>
     public static class CredentialsGroupConverter
     {
     
 
-        public static CL.CredentialsGroup ToServices85(this SR.CredentialsGroup source)
+        public static CL.CredentialsGroup ToServices85(this CrmServices.CredentialsGroup source)
         {
             // A null record converts to null, so callers can hand over optional values without
             // checking them first.
@@ -32,7 +32,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialsGroup FromServices85(this CL.CredentialsGroup source)
+        public static CrmServices.CredentialsGroup FromServices85(this CL.CredentialsGroup source)
         {
             if (source == null)
                 return null;
@@ -47,7 +47,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.CredentialsGroup[] ToServices85(this SR.CredentialsGroup[] source)
+        public static CL.CredentialsGroup[] ToServices85(this CrmServices.CredentialsGroup[] source)
         {
             // Null stays null, and an empty array gives an empty array of the same length.
             if(source == null)
@@ -61,12 +61,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialsGroup[] FromServices85(this CL.CredentialsGroup[] source)
+        public static CrmServices.CredentialsGroup[] FromServices85(this CL.CredentialsGroup[] source)
         {
             if(source == null)
                 return null;
 
-            SR.CredentialsGroup[] target = new SR.CredentialsGroup[source.Length];
+            CrmServices.CredentialsGroup[] target = new CrmServices.CredentialsGroup[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

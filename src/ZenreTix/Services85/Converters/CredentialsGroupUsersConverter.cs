@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.CredentialsGroupUsers ToServices85(this SR.CredentialsGroupUsers source)
+        public static CL.CredentialsGroupUsers ToServices85(this CrmServices.CredentialsGroupUsers source)
         {
             if (source == null)
                 return null;
@@ -31,7 +31,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialsGroupUsers FromServices85(this CL.CredentialsGroupUsers source)
+        public static CrmServices.CredentialsGroupUsers FromServices85(this CL.CredentialsGroupUsers source)
         {
             if (source == null)
                 return null;
@@ -48,7 +48,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.CredentialsGroupUsers[] ToServices85(this SR.CredentialsGroupUsers[] source)
+        public static CL.CredentialsGroupUsers[] ToServices85(this CrmServices.CredentialsGroupUsers[] source)
         {
             if(source == null)
                 return null;
@@ -61,12 +61,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.CredentialsGroupUsers[] FromServices85(this CL.CredentialsGroupUsers[] source)
+        public static CrmServices.CredentialsGroupUsers[] FromServices85(this CL.CredentialsGroupUsers[] source)
         {
             if(source == null)
                 return null;
 
-            SR.CredentialsGroupUsers[] target = new SR.CredentialsGroupUsers[source.Length];
+            CrmServices.CredentialsGroupUsers[] target = new CrmServices.CredentialsGroupUsers[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -12,7 +12,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.DataRight ToServices85(this SR.DataRight source)
+        public static CL.DataRight ToServices85(this CrmServices.DataRight source)
         {
             if (source == null)
                 return null;
@@ -28,7 +28,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.DataRight FromServices85(this CL.DataRight source)
+        public static CrmServices.DataRight FromServices85(this CL.DataRight source)
         {
             if (source == null)
                 return null;
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.DataRight[] ToServices85(this SR.DataRight[] source)
+        public static CL.DataRight[] ToServices85(this CrmServices.DataRight[] source)
         {
             if(source == null)
                 return null;
@@ -58,12 +58,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.DataRight[] FromServices85(this CL.DataRight[] source)
+        public static CrmServices.DataRight[] FromServices85(this CL.DataRight[] source)
         {
             if(source == null)
                 return null;
 
-            SR.DataRight[] target = new SR.DataRight[source.Length];
+            CrmServices.DataRight[] target = new CrmServices.DataRight[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

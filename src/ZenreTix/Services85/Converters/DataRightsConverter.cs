@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.DataRights ToServices85(this SR.DataRights source)
+        public static CL.DataRights ToServices85(this CrmServices.DataRights source)
         {
             if (source == null)
                 return null;
@@ -35,7 +35,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.DataRights FromServices85(this CL.DataRights source)
+        public static CrmServices.DataRights FromServices85(this CL.DataRights source)
         {
             if (source == null)
                 return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.DataRights[] ToServices85(this SR.DataRights[] source)
+        public static CL.DataRights[] ToServices85(this CrmServices.DataRights[] source)
         {
             if(source == null)
                 return null;
@@ -64,12 +64,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.DataRights[] FromServices85(this CL.DataRights[] source)
+        public static CrmServices.DataRights[] FromServices85(this CL.DataRights[] source)
         {
             if(source == null)
                 return null;
 
-            SR.DataRights[] target = new SR.DataRights[source.Length];
+            CrmServices.DataRights[] target = new CrmServices.DataRights[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.EntityName ToServices85(this SR.EntityName source)
+        public static CL.EntityName ToServices85(this CrmServices.EntityName source)
         {
             if (source == null)
                 return null;
@@ -29,7 +29,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.EntityName FromServices85(this CL.EntityName source)
+        public static CrmServices.EntityName FromServices85(this CL.EntityName source)
         {
             if (source == null)
                 return null;
@@ -44,7 +44,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.EntityName[] ToServices85(this SR.EntityName[] source)
+        public static CL.EntityName[] ToServices85(this CrmServices.EntityName[] source)
         {
             if(source == null)
                 return null;
@@ -58,12 +58,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.EntityName[] FromServices85(this CL.EntityName[] source)
+        public static CrmServices.EntityName[] FromServices85(this CL.EntityName[] source)
         {
             if(source == null)
                 return null;
 
-            SR.EntityName[] target = new SR.EntityName[source.Length];
+            CrmServices.EntityName[] target = new CrmServices.EntityName[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -12,7 +12,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.RelationToOwner ToServices85(this SR.RelationToOwner source)
+        public static CL.RelationToOwner ToServices85(this CrmServices.RelationToOwner source)
         {
             if (source == null)
                 return null;
@@ -31,7 +31,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.RelationToOwner FromServices85(this CL.RelationToOwner source)
+        public static CrmServices.RelationToOwner FromServices85(this CL.RelationToOwner source)
         {
             if (source == null)
                 return null;
@@ -47,7 +47,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.RelationToOwner[] ToServices85(this SR.RelationToOwner[] source)
+        public static CL.RelationToOwner[] ToServices85(this CrmServices.RelationToOwner[] source)
         {
             if(source == null)
                 return null;
@@ -61,12 +61,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.RelationToOwner[] FromServices85(this CL.RelationToOwner[] source)
+        public static CrmServices.RelationToOwner[] FromServices85(this CL.RelationToOwner[] source)
         {
             if(source == null)
                 return null;
 
-            SR.RelationToOwner[] target = new SR.RelationToOwner[source.Length];
+            CrmServices.RelationToOwner[] target = new CrmServices.RelationToOwner[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

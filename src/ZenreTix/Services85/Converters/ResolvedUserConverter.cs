@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.ResolvedUser ToServices85(this SR.ResolvedUser source)
+        public static CL.ResolvedUser ToServices85(this CrmServices.ResolvedUser source)
         {
             if (source == null)
                 return null;
@@ -30,7 +30,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.ResolvedUser FromServices85(this CL.ResolvedUser source)
+        public static CrmServices.ResolvedUser FromServices85(this CL.ResolvedUser source)
         {
             if (source == null)
                 return null;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.ResolvedUser[] ToServices85(this SR.ResolvedUser[] source)
+        public static CL.ResolvedUser[] ToServices85(this CrmServices.ResolvedUser[] source)
         {
             if(source == null)
                 return null;
@@ -60,12 +60,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.ResolvedUser[] FromServices85(this CL.ResolvedUser[] source)
+        public static CrmServices.ResolvedUser[] FromServices85(this CL.ResolvedUser[] source)
         {
             if(source == null)
                 return null;
 
-            SR.ResolvedUser[] target = new SR.ResolvedUser[source.Length];
+            CrmServices.ResolvedUser[] target = new CrmServices.ResolvedUser[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.Role ToServices85(this SR.Role source)
+        public static CL.Role ToServices85(this CrmServices.Role source)
         {
             if (source == null)
                 return null;
@@ -30,7 +30,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.Role FromServices85(this CL.Role source)
+        public static CrmServices.Role FromServices85(this CL.Role source)
         {
             if (source == null)
                 return null;
@@ -46,7 +46,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.Role[] ToServices85(this SR.Role[] source)
+        public static CL.Role[] ToServices85(this CrmServices.Role[] source)
         {
             if(source == null)
                 return null;
@@ -60,12 +60,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.Role[] FromServices85(this CL.Role[] source)
+        public static CrmServices.Role[] FromServices85(this CL.Role[] source)
         {
             if(source == null)
                 return null;
 
-            SR.Role[] target = new SR.Role[source.Length];
+            CrmServices.Role[] target = new CrmServices.Role[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

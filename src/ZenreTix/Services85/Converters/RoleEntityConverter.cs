@@ -1,6 +1,6 @@
 using System;
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -14,7 +14,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.RoleEntity ToServices85(this SR.RoleEntity source)
+        public static CL.RoleEntity ToServices85(this CrmServices.RoleEntity source)
         {
             if (source == null)
                 return null;
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.RoleEntity FromServices85(this CL.RoleEntity source)
+        public static CrmServices.RoleEntity FromServices85(this CL.RoleEntity source)
         {
             if (source == null)
                 return null;
@@ -71,7 +71,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.RoleEntity[] ToServices85(this SR.RoleEntity[] source)
+        public static CL.RoleEntity[] ToServices85(this CrmServices.RoleEntity[] source)
         {
             if(source == null)
                 return null;
@@ -84,12 +84,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.RoleEntity[] FromServices85(this CL.RoleEntity[] source)
+        public static CrmServices.RoleEntity[] FromServices85(this CL.RoleEntity[] source)
         {
             if(source == null)
                 return null;
 
-            SR.RoleEntity[] target = new SR.RoleEntity[source.Length];
+            CrmServices.RoleEntity[] target = new CrmServices.RoleEntity[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.ServiceAuth ToServices85(this SR.ServiceAuth source)
+        public static CL.ServiceAuth ToServices85(this CrmServices.ServiceAuth source)
         {
             if (source == null)
                 return null;
@@ -36,7 +36,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.ServiceAuth FromServices85(this CL.ServiceAuth source)
+        public static CrmServices.ServiceAuth FromServices85(this CL.ServiceAuth source)
         {
             if (source == null)
                 return null;
@@ -55,7 +55,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.ServiceAuth[] ToServices85(this SR.ServiceAuth[] source)
+        public static CL.ServiceAuth[] ToServices85(this CrmServices.ServiceAuth[] source)
         {
             if(source == null)
                 return null;
@@ -69,12 +69,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.ServiceAuth[] FromServices85(this CL.ServiceAuth[] source)
+        public static CrmServices.ServiceAuth[] FromServices85(this CL.ServiceAuth[] source)
         {
             if(source == null)
                 return null;
 
-            SR.ServiceAuth[] target = new SR.ServiceAuth[source.Length];
+            CrmServices.ServiceAuth[] target = new CrmServices.ServiceAuth[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

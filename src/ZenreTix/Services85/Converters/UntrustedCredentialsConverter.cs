@@ -1,6 +1,6 @@
 using System;
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -14,7 +14,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.UntrustedCredentials ToServices85(this SR.UntrustedCredentials source)
+        public static CL.UntrustedCredentials ToServices85(this CrmServices.UntrustedCredentials source)
         {
             if (source == null)
                 return null;
@@ -38,7 +38,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UntrustedCredentials FromServices85(this CL.UntrustedCredentials source)
+        public static CrmServices.UntrustedCredentials FromServices85(this CL.UntrustedCredentials source)
         {
             if (source == null)
                 return null;
@@ -59,7 +59,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.UntrustedCredentials[] ToServices85(this SR.UntrustedCredentials[] source)
+        public static CL.UntrustedCredentials[] ToServices85(this CrmServices.UntrustedCredentials[] source)
         {
             if(source == null)
                 return null;
@@ -72,12 +72,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UntrustedCredentials[] FromServices85(this CL.UntrustedCredentials[] source)
+        public static CrmServices.UntrustedCredentials[] FromServices85(this CL.UntrustedCredentials[] source)
         {
             if(source == null)
                 return null;
 
-            SR.UntrustedCredentials[] target = new SR.UntrustedCredentials[source.Length];
+            CrmServices.UntrustedCredentials[] target = new CrmServices.UntrustedCredentials[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

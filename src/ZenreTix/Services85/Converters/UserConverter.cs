@@ -1,6 +1,6 @@
 using System;
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -14,7 +14,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.User ToServices85(this SR.User source)
+        public static CL.User ToServices85(this CrmServices.User source)
         {
             if (source == null)
                 return null;
@@ -51,7 +51,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.User FromServices85(this CL.User source)
+        public static CrmServices.User FromServices85(this CL.User source)
         {
             if (source == null)
                 return null;
@@ -82,7 +82,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.User[] ToServices85(this SR.User[] source)
+        public static CL.User[] ToServices85(this CrmServices.User[] source)
         {
             if(source == null)
                 return null;
@@ -95,12 +95,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.User[] FromServices85(this CL.User[] source)
+        public static CrmServices.User[] FromServices85(this CL.User[] source)
         {
             if(source == null)
                 return null;
 
-            SR.User[] target = new SR.User[source.Length];
+            CrmServices.User[] target = new CrmServices.User[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

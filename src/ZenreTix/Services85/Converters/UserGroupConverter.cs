@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -13,7 +13,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.UserGroup ToServices85(this SR.UserGroup source)
+        public static CL.UserGroup ToServices85(this CrmServices.UserGroup source)
         {
             if (source == null)
                 return null;
@@ -32,7 +32,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UserGroup FromServices85(this CL.UserGroup source)
+        public static CrmServices.UserGroup FromServices85(this CL.UserGroup source)
         {
             if (source == null)
                 return null;
@@ -52,7 +52,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.UserGroup[] ToServices85(this SR.UserGroup[] source)
+        public static CL.UserGroup[] ToServices85(this CrmServices.UserGroup[] source)
         {
             if(source == null)
                 return null;
@@ -65,12 +65,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UserGroup[] FromServices85(this CL.UserGroup[] source)
+        public static CrmServices.UserGroup[] FromServices85(this CL.UserGroup[] source)
         {
             if(source == null)
                 return null;
 
-            SR.UserGroup[] target = new SR.UserGroup[source.Length];
+            CrmServices.UserGroup[] target = new CrmServices.UserGroup[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 using CL = ZenreTix.Services85;
 
 namespace ZenreTix.Services85.Converters
@@ -12,7 +12,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.UserInfo ToServices85(this SR.UserInfo source)
+        public static CL.UserInfo ToServices85(this CrmServices.UserInfo source)
         {
             if (source == null)
                 return null;
@@ -44,7 +44,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UserInfo FromServices85(this CL.UserInfo source)
+        public static CrmServices.UserInfo FromServices85(this CL.UserInfo source)
         {
             if (source == null)
                 return null;
@@ -72,7 +72,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.UserInfo[] ToServices85(this SR.UserInfo[] source)
+        public static CL.UserInfo[] ToServices85(this CrmServices.UserInfo[] source)
         {
             if(source == null)
                 return null;
@@ -86,12 +86,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UserInfo[] FromServices85(this CL.UserInfo[] source)
+        public static CrmServices.UserInfo[] FromServices85(this CL.UserInfo[] source)
         {
             if(source == null)
                 return null;
 
-            SR.UserInfo[] target = new SR.UserInfo[source.Length];
+            CrmServices.UserInfo[] target = new CrmServices.UserInfo[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

@@ -1,5 +1,5 @@
 using ZenreTix.CRM.Services;
-using SR = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 using CL = ZenreTix.Services85;
 
@@ -12,7 +12,7 @@ namespace ZenreTix.Services85.Converters
     {
     
 
-        public static CL.UserValidationResult ToServices85(this SR.UserValidationResult source)
+        public static CL.UserValidationResult ToServices85(this CrmServices.UserValidationResult source)
         {
             if (source == null)
                 return null;
@@ -28,7 +28,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UserValidationResult FromServices85(this CL.UserValidationResult source)
+        public static CrmServices.UserValidationResult FromServices85(this CL.UserValidationResult source)
         {
             if (source == null)
                 return null;
@@ -43,7 +43,7 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static CL.UserValidationResult[] ToServices85(this SR.UserValidationResult[] source)
+        public static CL.UserValidationResult[] ToServices85(this CrmServices.UserValidationResult[] source)
         {
             if(source == null)
                 return null;
@@ -58,12 +58,12 @@ namespace ZenreTix.Services85.Converters
             return target;
         }
 
-        public static SR.UserValidationResult[] FromServices85(this CL.UserValidationResult[] source)
+        public static CrmServices.UserValidationResult[] FromServices85(this CL.UserValidationResult[] source)
         {
             if(source == null)
                 return null;
 
-            SR.UserValidationResult[] target = new SR.UserValidationResult[source.Length];
+            CrmServices.UserValidationResult[] target = new CrmServices.UserValidationResult[source.Length];
 
             for(int idx = 0; idx < source.Length; idx++)
                 target[idx] = source[idx].FromServices85();

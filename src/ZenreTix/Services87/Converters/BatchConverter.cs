@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class BatchConverter
   {
-    public static Batch ToServices87(this Scloud.Batch source)
+    public static Batch ToServices87(this CrmServices.Batch source)
     {
       if (source == null)
         return null;
@@ -19,11 +19,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Batch FromServices87(this Batch source)
+    public static CrmServices.Batch FromServices87(this Batch source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.Batch();
+      var target = new CrmServices.Batch();
       CustomConverters.FromServices87(source, target);
       return target;
     }
@@ -31,7 +31,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null array stays null; null elements stay null through the single-item overload.
     /// </summary>
-    public static Batch[] ToServices87(this Scloud.Batch[] source)
+    public static Batch[] ToServices87(this CrmServices.Batch[] source)
     {
       if (source == null)
         return null;
@@ -46,12 +46,12 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Same length and order as the input, one converted element per slot.
     /// </summary>
-    public static Scloud.Batch[] FromServices87(this Batch[] source)
+    public static CrmServices.Batch[] FromServices87(this Batch[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.Batch[source.Length];
+      var target = new CrmServices.Batch[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,5 +1,5 @@
 using System;
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class BatchTaskInfoConverter
   {
-    public static BatchTaskInfo ToServices87(this Scloud.BatchTaskInfo source)
+    public static BatchTaskInfo ToServices87(this CrmServices.BatchTaskInfo source)
     {
       if (source == null)
         return null;
@@ -42,11 +42,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.BatchTaskInfo FromServices87(this BatchTaskInfo source)
+    public static CrmServices.BatchTaskInfo FromServices87(this BatchTaskInfo source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.BatchTaskInfo()
+      var target = new CrmServices.BatchTaskInfo()
       {
         Id = source.Id,
         Name = source.Name,
@@ -78,7 +78,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null stays null, an empty array gives an empty array, and null elements stay null.
     /// </summary>
-    public static BatchTaskInfo[] ToServices87(this Scloud.BatchTaskInfo[] source)
+    public static BatchTaskInfo[] ToServices87(this CrmServices.BatchTaskInfo[] source)
     {
       if (source == null)
         return null;
@@ -90,12 +90,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.BatchTaskInfo[] FromServices87(this BatchTaskInfo[] source)
+    public static CrmServices.BatchTaskInfo[] FromServices87(this BatchTaskInfo[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.BatchTaskInfo[source.Length];
+      var target = new CrmServices.BatchTaskInfo[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,5 +1,5 @@
 using System;
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class BlobEntityConverter
   {
-    public static BlobEntity ToServices87(this Scloud.BlobEntity source)
+    public static BlobEntity ToServices87(this CrmServices.BlobEntity source)
     {
       if (source == null)
         return null;
@@ -34,11 +34,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.BlobEntity FromServices87(this BlobEntity source)
+    public static CrmServices.BlobEntity FromServices87(this BlobEntity source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.BlobEntity()
+      var target = new CrmServices.BlobEntity()
       {
         BlobId = source.BlobId,
         BlobSize = source.BlobSize,
@@ -63,7 +63,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Element order and length are kept; null elements map to null.
     /// </summary>
-    public static BlobEntity[] ToServices87(this Scloud.BlobEntity[] source)
+    public static BlobEntity[] ToServices87(this CrmServices.BlobEntity[] source)
     {
       if (source == null)
         return null;
@@ -75,12 +75,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.BlobEntity[] FromServices87(this BlobEntity[] source)
+    public static CrmServices.BlobEntity[] FromServices87(this BlobEntity[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.BlobEntity[source.Length];
+      var target = new CrmServices.BlobEntity[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

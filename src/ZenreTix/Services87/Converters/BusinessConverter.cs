@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class BusinessConverter
   {
-    public static Business ToServices87(this Scloud.Business source)
+    public static Business ToServices87(this CrmServices.Business source)
     {
       if (source == null)
         return null;
@@ -24,11 +24,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Business FromServices87(this Business source)
+    public static CrmServices.Business FromServices87(this Business source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.Business()
+      var target = new CrmServices.Business()
       {
         Id = source.Id,
         Value = source.Value,
@@ -44,7 +44,7 @@ namespace ZenreTix.Services87.Converters
     /// Null input gives null; each element goes through the single-item converter, which passes
     /// nulls through.
     /// </summary>
-    public static Business[] ToServices87(this Scloud.Business[] source)
+    public static Business[] ToServices87(this CrmServices.Business[] source)
     {
       if (source == null)
         return null;
@@ -56,12 +56,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Business[] FromServices87(this Business[] source)
+    public static CrmServices.Business[] FromServices87(this Business[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.Business[source.Length];
+      var target = new CrmServices.Business[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class CacheConverter
   {
-    public static Cache ToServices87(this Scloud.Cache source)
+    public static Cache ToServices87(this CrmServices.Cache source)
     {
       if (source == null)
         return null;
@@ -17,11 +17,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Cache FromServices87(this Cache source)
+    public static CrmServices.Cache FromServices87(this Cache source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.Cache();
+      var target = new CrmServices.Cache();
       CustomConverters.FromServices87(source, target);
       return target;
     }
@@ -29,7 +29,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null array gives null; length and order are kept, and null elements stay null.
     /// </summary>
-    public static Cache[] ToServices87(this Scloud.Cache[] source)
+    public static Cache[] ToServices87(this CrmServices.Cache[] source)
     {
       if (source == null)
         return null;
@@ -41,12 +41,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Cache[] FromServices87(this Cache[] source)
+    public static CrmServices.Cache[] FromServices87(this Cache[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.Cache[source.Length];
+      var target = new CrmServices.Cache[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

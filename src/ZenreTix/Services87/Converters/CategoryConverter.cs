@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class CategoryConverter
   {
-    public static Category ToServices87(this Scloud.Category source)
+    public static Category ToServices87(this CrmServices.Category source)
     {
       if (source == null)
         return null;
@@ -24,11 +24,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Category FromServices87(this Category source)
+    public static CrmServices.Category FromServices87(this Category source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.Category()
+      var target = new CrmServices.Category()
       {
         Id = source.Id,
         Value = source.Value,
@@ -43,7 +43,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null gives null; an empty array gives an empty array; null elements pass through as null.
     /// </summary>
-    public static Category[] ToServices87(this Scloud.Category[] source)
+    public static Category[] ToServices87(this CrmServices.Category[] source)
     {
       if (source == null)
         return null;
@@ -55,12 +55,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Category[] FromServices87(this Category[] source)
+    public static CrmServices.Category[] FromServices87(this Category[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.Category[source.Length];
+      var target = new CrmServices.Category[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

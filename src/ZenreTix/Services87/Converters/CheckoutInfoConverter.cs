@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Documents;
+using CrmDocuments = ZenreTix.CRM.Documents;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class CheckoutInfoConverter
   {
-    public static CheckoutInfo ToServices87(this Scloud.CheckoutInfo source)
+    public static CheckoutInfo ToServices87(this CrmDocuments.CheckoutInfo source)
     {
       if (source == null)
         return null;
@@ -22,11 +22,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.CheckoutInfo FromServices87(this CheckoutInfo source)
+    public static CrmDocuments.CheckoutInfo FromServices87(this CheckoutInfo source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.CheckoutInfo()
+      var target = new CrmDocuments.CheckoutInfo()
       {
         State = source.State.FromServices87(),
         AssociateId = source.AssociateId,
@@ -39,7 +39,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// A null array maps to null, and each slot keeps its position, null included.
     /// </summary>
-    public static CheckoutInfo[] ToServices87(this Scloud.CheckoutInfo[] source)
+    public static CheckoutInfo[] ToServices87(this CrmDocuments.CheckoutInfo[] source)
     {
       if (source == null)
         return null;
@@ -51,12 +51,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.CheckoutInfo[] FromServices87(this CheckoutInfo[] source)
+    public static CrmDocuments.CheckoutInfo[] FromServices87(this CheckoutInfo[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.CheckoutInfo[source.Length];
+      var target = new CrmDocuments.CheckoutInfo[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Documents;
+using CrmDocuments = ZenreTix.CRM.Documents;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class CommandInfoConverter
   {
-    public static CommandInfo ToServices87(this Scloud.CommandInfo source)
+    public static CommandInfo ToServices87(this CrmDocuments.CommandInfo source)
     {
       if (source == null)
         return null;
@@ -24,11 +24,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.CommandInfo FromServices87(this CommandInfo source)
+    public static CrmDocuments.CommandInfo FromServices87(this CommandInfo source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.CommandInfo()
+      var target = new CrmDocuments.CommandInfo()
       {
         Name = source.Name,
         DisplayName = source.DisplayName,
@@ -43,7 +43,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// The output array matches the input length; null entries remain null.
     /// </summary>
-    public static CommandInfo[] ToServices87(this Scloud.CommandInfo[] source)
+    public static CommandInfo[] ToServices87(this CrmDocuments.CommandInfo[] source)
     {
       if (source == null)
         return null;
@@ -55,12 +55,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.CommandInfo[] FromServices87(this CommandInfo[] source)
+    public static CrmDocuments.CommandInfo[] FromServices87(this CommandInfo[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.CommandInfo[source.Length];
+      var target = new CrmDocuments.CommandInfo[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -7,7 +7,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class CompetitorConverter
   {
-    public static Competitor ToServices87(this Scloud.Competitor source)
+    public static Competitor ToServices87(this CrmServices.Competitor source)
     {
       if (source == null)
         return null;
@@ -24,11 +24,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Competitor FromServices87(this Competitor source)
+    public static CrmServices.Competitor FromServices87(this Competitor source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.Competitor()
+      var target = new CrmServices.Competitor()
       {
         Id = source.Id,
         Value = source.Value,
@@ -43,7 +43,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null input gives null; every element, including nulls, is mapped in place.
     /// </summary>
-    public static Competitor[] ToServices87(this Scloud.Competitor[] source)
+    public static Competitor[] ToServices87(this CrmServices.Competitor[] source)
     {
       if (source == null)
         return null;
@@ -55,12 +55,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Competitor[] FromServices87(this Competitor[] source)
+    public static CrmServices.Competitor[] FromServices87(this Competitor[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.Competitor[source.Length];
+      var target = new CrmServices.Competitor[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,5 +1,5 @@
 using System;
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -9,7 +9,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class ContactActivityConverter
   {
-    public static ContactActivity ToServices87(this Scloud.ContactActivity source)
+    public static ContactActivity ToServices87(this CrmServices.ContactActivity source)
     {
       if (source == null)
         return null;
@@ -36,11 +36,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.ContactActivity FromServices87(this ContactActivity source)
+    public static CrmServices.ContactActivity FromServices87(this ContactActivity source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.ContactActivity()
+      var target = new CrmServices.ContactActivity()
       {
         ContactId = source.ContactId,
         Department = source.Department,
@@ -66,7 +66,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Keeps length and order; null entries map to null.
     /// </summary>
-    public static ContactActivity[] ToServices87(this Scloud.ContactActivity[] source)
+    public static ContactActivity[] ToServices87(this CrmServices.ContactActivity[] source)
     {
       if (source == null)
         return null;
@@ -78,12 +78,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.ContactActivity[] FromServices87(this ContactActivity[] source)
+    public static CrmServices.ContactActivity[] FromServices87(this ContactActivity[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.ContactActivity[source.Length];
+      var target = new CrmServices.ContactActivity[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

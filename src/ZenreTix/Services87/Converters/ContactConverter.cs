@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class ContactConverter
   {
-    public static Contact ToServices87(this Scloud.Contact source)
+    public static Contact ToServices87(this CrmServices.Contact source)
     {
       if (source == null)
         return null;
@@ -44,11 +44,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Contact FromServices87(this Contact source)
+    public static CrmServices.Contact FromServices87(this Contact source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.Contact()
+      var target = new CrmServices.Contact()
       {
         ContactId = source.ContactId,
         Name = source.Name,
@@ -82,7 +82,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null array gives null; an empty array gives an empty array; null elements stay null.
     /// </summary>
-    public static Contact[] ToServices87(this Scloud.Contact[] source)
+    public static Contact[] ToServices87(this CrmServices.Contact[] source)
     {
       if (source == null)
         return null;
@@ -94,12 +94,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Contact[] FromServices87(this Contact[] source)
+    public static CrmServices.Contact[] FromServices87(this Contact[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.Contact[source.Length];
+      var target = new CrmServices.Contact[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class CustomerServiceConfigConverter
   {
-    public static CustomerServiceConfig ToServices87(this Scloud.CustomerServiceConfig source)
+    public static CustomerServiceConfig ToServices87(this CrmServices.CustomerServiceConfig source)
     {
       if (source == null)
         return null;
@@ -18,11 +18,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.CustomerServiceConfig FromServices87(this CustomerServiceConfig source)
+    public static CrmServices.CustomerServiceConfig FromServices87(this CustomerServiceConfig source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.CustomerServiceConfig();
+      var target = new CrmServices.CustomerServiceConfig();
       CustomConverters.FromServices87(source, target);
       return target;
     }
@@ -30,7 +30,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// A null array yields null; otherwise the result has the same length, with nulls kept.
     /// </summary>
-    public static CustomerServiceConfig[] ToServices87(this Scloud.CustomerServiceConfig[] source)
+    public static CustomerServiceConfig[] ToServices87(this CrmServices.CustomerServiceConfig[] source)
     {
       if (source == null)
         return null;
@@ -42,12 +42,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.CustomerServiceConfig[] FromServices87(this CustomerServiceConfig[] source)
+    public static CrmServices.CustomerServiceConfig[] FromServices87(this CustomerServiceConfig[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.CustomerServiceConfig[source.Length];
+      var target = new CrmServices.CustomerServiceConfig[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

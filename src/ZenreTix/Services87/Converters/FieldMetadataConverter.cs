@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class FieldMetadataConverter
   {
-    public static FieldMetadata ToServices87(this Scloud.FieldMetadata source)
+    public static FieldMetadata ToServices87(this CrmServices.FieldMetadata source)
     {
       if (source == null)
         return null;
@@ -33,11 +33,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.FieldMetadata FromServices87(this FieldMetadata source)
+    public static CrmServices.FieldMetadata FromServices87(this FieldMetadata source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.FieldMetadata()
+      var target = new CrmServices.FieldMetadata()
       {
         FieldKey = source.FieldKey,
         Rank = source.Rank,
@@ -60,7 +60,7 @@ namespace ZenreTix.Services87.Converters
     /// Null gives null; elements are converted one by one at the same index, and null elements stay
     /// null.
     /// </summary>
-    public static FieldMetadata[] ToServices87(this Scloud.FieldMetadata[] source)
+    public static FieldMetadata[] ToServices87(this CrmServices.FieldMetadata[] source)
     {
       if (source == null)
         return null;
@@ -72,12 +72,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.FieldMetadata[] FromServices87(this FieldMetadata[] source)
+    public static CrmServices.FieldMetadata[] FromServices87(this FieldMetadata[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.FieldMetadata[source.Length];
+      var target = new CrmServices.FieldMetadata[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class MailboxConverter
   {
-    public static Mailbox ToServices87(this Scloud.Mailbox source)
+    public static Mailbox ToServices87(this CrmServices.Mailbox source)
     {
       if (source == null)
         return null;
@@ -26,11 +26,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Mailbox FromServices87(this Mailbox source)
+    public static CrmServices.Mailbox FromServices87(this Mailbox source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.Mailbox()
+      var target = new CrmServices.Mailbox()
       {
         MailInFilterId = source.MailInFilterId,
         Address = source.Address,
@@ -46,7 +46,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null gives null; the length is kept and null elements remain null.
     /// </summary>
-    public static Mailbox[] ToServices87(this Scloud.Mailbox[] source)
+    public static Mailbox[] ToServices87(this CrmServices.Mailbox[] source)
     {
       if (source == null)
         return null;
@@ -58,12 +58,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.Mailbox[] FromServices87(this Mailbox[] source)
+    public static CrmServices.Mailbox[] FromServices87(this Mailbox[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.Mailbox[source.Length];
+      var target = new CrmServices.Mailbox[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,4 +1,4 @@
-using Scloud = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 
 namespace ZenreTix.Services87.Converters
 {
@@ -8,7 +8,7 @@ namespace ZenreTix.Services87.Converters
   /// </summary>
   public static class TicketInfoConverter
   {
-    public static TicketInfo ToServices87(this Scloud.TicketInfo source)
+    public static TicketInfo ToServices87(this CrmServices.TicketInfo source)
     {
       if (source == null)
         return null;
@@ -30,11 +30,11 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.TicketInfo FromServices87(this TicketInfo source)
+    public static CrmServices.TicketInfo FromServices87(this TicketInfo source)
     {
       if (source == null)
         return null;
-      var target = new Scloud.TicketInfo()
+      var target = new CrmServices.TicketInfo()
       {
         TicketId = source.TicketId,
         Title = source.Title,
@@ -54,7 +54,7 @@ namespace ZenreTix.Services87.Converters
     /// <summary>
     /// Null array gives null; output index i always holds the conversion of input index i.
     /// </summary>
-    public static TicketInfo[] ToServices87(this Scloud.TicketInfo[] source)
+    public static TicketInfo[] ToServices87(this CrmServices.TicketInfo[] source)
     {
       if (source == null)
         return null;
@@ -66,12 +66,12 @@ namespace ZenreTix.Services87.Converters
       return target;
     }
 
-    public static Scloud.TicketInfo[] FromServices87(this TicketInfo[] source)
+    public static CrmServices.TicketInfo[] FromServices87(this TicketInfo[] source)
     {
       if (source == null)
         return null;
 
-      var target = new Scloud.TicketInfo[source.Length];
+      var target = new CrmServices.TicketInfo[source.Length];
       for (var i = 0; i < source.Length; i++)
         target[i] = source[i].FromServices87();
 

@@ -1,12 +1,12 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts flattened consent rows, where legal basis, purpose and source come as id, key and name
 /// values, not nested objects.
 /// </summary>
 public static class ConsentInfoConverter {
-    public static Services88.ConsentInfo ToServices88(this WcfService.ConsentInfo source) {
+    public static Services88.ConsentInfo ToServices88(this CrmServices.ConsentInfo source) {
         if (source == null) {
             return null;
         }
@@ -17,13 +17,13 @@ public static class ConsentInfoConverter {
         return output;
     }
 
-    public static WcfService.ConsentInfo FromServices88(this Services88.ConsentInfo source) {
+    public static CrmServices.ConsentInfo FromServices88(this Services88.ConsentInfo source) {
         if (source == null) {
             return null;
         }
         // The reverse direction leaves Kind as the caller sent it; a round trip therefore does not
         // restore the original Kind.
-        var output = new WcfService.ConsentInfo { ConsentPersonId = source.ConsentPersonId, Comment = source.Comment, Registered = source.Registered, RegisteredAssociateId = source.RegisteredAssociateId, Updated = source.Updated, UpdatedAssociateId = source.UpdatedAssociateId, LegalBaseId = source.LegalBaseId, LegalBaseKey = source.LegalBaseKey, LegalBaseName = source.LegalBaseName, ConsentPurposeId = source.ConsentPurposeId, ConsentPurposeKey = source.ConsentPurposeKey, ConsentPurposeName = source.ConsentPurposeName, ConsentSourceId = source.ConsentSourceId, ConsentSourceKey = source.ConsentSourceKey, ConsentSourceName = source.ConsentSourceName };
+        var output = new CrmServices.ConsentInfo { ConsentPersonId = source.ConsentPersonId, Comment = source.Comment, Registered = source.Registered, RegisteredAssociateId = source.RegisteredAssociateId, Updated = source.Updated, UpdatedAssociateId = source.UpdatedAssociateId, LegalBaseId = source.LegalBaseId, LegalBaseKey = source.LegalBaseKey, LegalBaseName = source.LegalBaseName, ConsentPurposeId = source.ConsentPurposeId, ConsentPurposeKey = source.ConsentPurposeKey, ConsentPurposeName = source.ConsentPurposeName, ConsentSourceId = source.ConsentSourceId, ConsentSourceKey = source.ConsentSourceKey, ConsentSourceName = source.ConsentSourceName };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -31,7 +31,7 @@ public static class ConsentInfoConverter {
     /// <summary>
     /// One output slot per input slot, nulls kept.
     /// </summary>
-    public static Services88.ConsentInfo[] ToServices88(this WcfService.ConsentInfo[] source) {
+    public static Services88.ConsentInfo[] ToServices88(this CrmServices.ConsentInfo[] source) {
         if (source == null) {
             return null;
         }
@@ -45,13 +45,13 @@ public static class ConsentInfoConverter {
         return output;
     }
 
-    public static WcfService.ConsentInfo[] FromServices88(this Services88.ConsentInfo[] source) {
+    public static CrmServices.ConsentInfo[] FromServices88(this Services88.ConsentInfo[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.ConsentInfo[length];
+        var output = new CrmServices.ConsentInfo[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

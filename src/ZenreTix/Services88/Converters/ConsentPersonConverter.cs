@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts a person's consent record, including its nested source, legal basis and purpose.
 /// </summary>
 public static class ConsentPersonConverter {
-    public static Services88.ConsentPerson ToServices88(this WcfService.ConsentPerson source) {
+    public static Services88.ConsentPerson ToServices88(this CrmServices.ConsentPerson source) {
         if (source == null) {
             return null;
         }
@@ -16,11 +16,11 @@ public static class ConsentPersonConverter {
         return output;
     }
 
-    public static WcfService.ConsentPerson FromServices88(this Services88.ConsentPerson source) {
+    public static CrmServices.ConsentPerson FromServices88(this Services88.ConsentPerson source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.ConsentPerson { ConsentPersonId = source.ConsentPersonId, ConsentSource = source.ConsentSource.FromServices88(), LegalBase = source.LegalBase.FromServices88(), PersonId = source.PersonId, ConsentPurpose = source.ConsentPurpose.FromServices88(), Comment = source.Comment };
+        var output = new CrmServices.ConsentPerson { ConsentPersonId = source.ConsentPersonId, ConsentSource = source.ConsentSource.FromServices88(), LegalBase = source.LegalBase.FromServices88(), PersonId = source.PersonId, ConsentPurpose = source.ConsentPurpose.FromServices88(), Comment = source.Comment };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -28,7 +28,7 @@ public static class ConsentPersonConverter {
     /// <summary>
     /// Element-wise; null entries survive as null.
     /// </summary>
-    public static Services88.ConsentPerson[] ToServices88(this WcfService.ConsentPerson[] source) {
+    public static Services88.ConsentPerson[] ToServices88(this CrmServices.ConsentPerson[] source) {
         if (source == null) {
             return null;
         }
@@ -42,13 +42,13 @@ public static class ConsentPersonConverter {
         return output;
     }
 
-    public static WcfService.ConsentPerson[] FromServices88(this Services88.ConsentPerson[] source) {
+    public static CrmServices.ConsentPerson[] FromServices88(this Services88.ConsentPerson[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.ConsentPerson[length];
+        var output = new CrmServices.ConsentPerson[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

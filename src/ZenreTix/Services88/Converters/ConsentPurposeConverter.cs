@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts consent purposes; the nested UpdatedBy is converted by its own extension method.
 /// </summary>
 public static class ConsentPurposeConverter {
-    public static Services88.ConsentPurpose ToServices88(this WcfService.ConsentPurpose source) {
+    public static Services88.ConsentPurpose ToServices88(this CrmServices.ConsentPurpose source) {
         if (source == null) {
             return null;
         }
@@ -17,12 +17,12 @@ public static class ConsentPurposeConverter {
         return output;
     }
 
-    public static WcfService.ConsentPurpose FromServices88(this Services88.ConsentPurpose source) {
+    public static CrmServices.ConsentPurpose FromServices88(this Services88.ConsentPurpose source) {
         if (source == null) {
             return null;
         }
         // Inbound dates are copied as received, with no Kind change.
-        var output = new WcfService.ConsentPurpose { ConsentPurposeId = source.ConsentPurposeId, Name = source.Name, ConsentText = source.ConsentText, FormText = source.FormText, Key = source.Key, Tooltip = source.Tooltip, Active = source.Active, UpdatedDate = source.UpdatedDate, UpdatedBy = source.UpdatedBy.FromServices88(), Deleted = source.Deleted, Rank = source.Rank, PrivacyStatementDesc = source.PrivacyStatementDesc, PrivacyStatementUrl = source.PrivacyStatementUrl };
+        var output = new CrmServices.ConsentPurpose { ConsentPurposeId = source.ConsentPurposeId, Name = source.Name, ConsentText = source.ConsentText, FormText = source.FormText, Key = source.Key, Tooltip = source.Tooltip, Active = source.Active, UpdatedDate = source.UpdatedDate, UpdatedBy = source.UpdatedBy.FromServices88(), Deleted = source.Deleted, Rank = source.Rank, PrivacyStatementDesc = source.PrivacyStatementDesc, PrivacyStatementUrl = source.PrivacyStatementUrl };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -30,7 +30,7 @@ public static class ConsentPurposeConverter {
     /// <summary>
     /// Element order and length are preserved.
     /// </summary>
-    public static Services88.ConsentPurpose[] ToServices88(this WcfService.ConsentPurpose[] source) {
+    public static Services88.ConsentPurpose[] ToServices88(this CrmServices.ConsentPurpose[] source) {
         if (source == null) {
             return null;
         }
@@ -44,13 +44,13 @@ public static class ConsentPurposeConverter {
         return output;
     }
 
-    public static WcfService.ConsentPurpose[] FromServices88(this Services88.ConsentPurpose[] source) {
+    public static CrmServices.ConsentPurpose[] FromServices88(this Services88.ConsentPurpose[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.ConsentPurpose[length];
+        var output = new CrmServices.ConsentPurpose[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts consent sources; every field is a direct copy in both directions.
 /// </summary>
 public static class ConsentSourceConverter {
-    public static Services88.ConsentSource ToServices88(this WcfService.ConsentSource source) {
+    public static Services88.ConsentSource ToServices88(this CrmServices.ConsentSource source) {
         if (source == null) {
             return null;
         }
@@ -15,11 +15,11 @@ public static class ConsentSourceConverter {
         return output;
     }
 
-    public static WcfService.ConsentSource FromServices88(this Services88.ConsentSource source) {
+    public static CrmServices.ConsentSource FromServices88(this Services88.ConsentSource source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.ConsentSource { ConsentSourceId = source.ConsentSourceId, Name = source.Name, Tooltip = source.Tooltip, Rank = source.Rank, Key = source.Key, MailTemplateId = source.MailTemplateId, Deleted = source.Deleted };
+        var output = new CrmServices.ConsentSource { ConsentSourceId = source.ConsentSourceId, Name = source.Name, Tooltip = source.Tooltip, Rank = source.Rank, Key = source.Key, MailTemplateId = source.MailTemplateId, Deleted = source.Deleted };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -27,7 +27,7 @@ public static class ConsentSourceConverter {
     /// <summary>
     /// Null array returns null; an empty array returns an empty array.
     /// </summary>
-    public static Services88.ConsentSource[] ToServices88(this WcfService.ConsentSource[] source) {
+    public static Services88.ConsentSource[] ToServices88(this CrmServices.ConsentSource[] source) {
         if (source == null) {
             return null;
         }
@@ -41,13 +41,13 @@ public static class ConsentSourceConverter {
         return output;
     }
 
-    public static WcfService.ConsentSource[] FromServices88(this Services88.ConsentSource[] source) {
+    public static CrmServices.ConsentSource[] FromServices88(this Services88.ConsentSource[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.ConsentSource[length];
+        var output = new CrmServices.ConsentSource[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

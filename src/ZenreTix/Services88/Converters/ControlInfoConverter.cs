@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts control descriptions used inside FieldValueInfo.ControlInfos.
 /// </summary>
 public static class ControlInfoConverter {
-    public static Services88.ControlInfo ToServices88(this WcfService.ControlInfo source) {
+    public static Services88.ControlInfo ToServices88(this CrmServices.ControlInfo source) {
         if (source == null) {
             return null;
         }
@@ -16,11 +16,11 @@ public static class ControlInfoConverter {
         return output;
     }
 
-    public static WcfService.ControlInfo FromServices88(this Services88.ControlInfo source) {
+    public static CrmServices.ControlInfo FromServices88(this Services88.ControlInfo source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.ControlInfo { Type = source.Type, Label = source.Label, Dimension = source.Dimension, ListProviderName = source.ListProviderName, ListProviderExtraInfo = source.ListProviderExtraInfo, ListProviderPrimaryKeyName = source.ListProviderPrimaryKeyName, ListLeadText = source.ListLeadText };
+        var output = new CrmServices.ControlInfo { Type = source.Type, Label = source.Label, Dimension = source.Dimension, ListProviderName = source.ListProviderName, ListProviderExtraInfo = source.ListProviderExtraInfo, ListProviderPrimaryKeyName = source.ListProviderPrimaryKeyName, ListLeadText = source.ListLeadText };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -28,7 +28,7 @@ public static class ControlInfoConverter {
     /// <summary>
     /// Used by FieldValueInfoConverter for ControlInfos; length, order and null slots are kept.
     /// </summary>
-    public static Services88.ControlInfo[] ToServices88(this WcfService.ControlInfo[] source) {
+    public static Services88.ControlInfo[] ToServices88(this CrmServices.ControlInfo[] source) {
         if (source == null) {
             return null;
         }
@@ -42,13 +42,13 @@ public static class ControlInfoConverter {
         return output;
     }
 
-    public static WcfService.ControlInfo[] FromServices88(this Services88.ControlInfo[] source) {
+    public static CrmServices.ControlInfo[] FromServices88(this Services88.ControlInfo[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.ControlInfo[length];
+        var output = new CrmServices.ControlInfo[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

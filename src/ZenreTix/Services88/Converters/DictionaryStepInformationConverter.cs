@@ -1,12 +1,12 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Maps DictionaryStepInformation between the internal service contract and the Services88 model in
 /// both directions; a null input always yields null rather than an empty object.
 /// </summary>
 public static class DictionaryStepInformationConverter {
-    public static Services88.DictionaryStepInformation ToServices88(this WcfService.DictionaryStepInformation source) {
+    public static Services88.DictionaryStepInformation ToServices88(this CrmServices.DictionaryStepInformation source) {
         if (source == null) {
             return null;
         }
@@ -17,11 +17,11 @@ public static class DictionaryStepInformationConverter {
         return output;
     }
 
-    public static WcfService.DictionaryStepInformation FromServices88(this Services88.DictionaryStepInformation source) {
+    public static CrmServices.DictionaryStepInformation FromServices88(this Services88.DictionaryStepInformation source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.DictionaryStepInformation { Name = source.Name, StepNumber = source.StepNumber };
+        var output = new CrmServices.DictionaryStepInformation { Name = source.Name, StepNumber = source.StepNumber };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -30,7 +30,7 @@ public static class DictionaryStepInformationConverter {
     /// Keeps length and order; a null element stays null at the same index, so the result can hold
     /// nulls.
     /// </summary>
-    public static Services88.DictionaryStepInformation[] ToServices88(this WcfService.DictionaryStepInformation[] source) {
+    public static Services88.DictionaryStepInformation[] ToServices88(this CrmServices.DictionaryStepInformation[] source) {
         if (source == null) {
             return null;
         }
@@ -44,13 +44,13 @@ public static class DictionaryStepInformationConverter {
         return output;
     }
 
-    public static WcfService.DictionaryStepInformation[] FromServices88(this Services88.DictionaryStepInformation[] source) {
+    public static CrmServices.DictionaryStepInformation[] FromServices88(this Services88.DictionaryStepInformation[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.DictionaryStepInformation[length];
+        var output = new CrmServices.DictionaryStepInformation[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts form definitions; Type and RecaptchaMode are passed through their own converters.
 /// </summary>
 public static class FormEntityConverter {
-    public static Services88.FormEntity ToServices88(this WcfService.FormEntity source) {
+    public static Services88.FormEntity ToServices88(this CrmServices.FormEntity source) {
         if (source == null) {
             return null;
         }
@@ -17,12 +17,12 @@ public static class FormEntityConverter {
         return output;
     }
 
-    public static WcfService.FormEntity FromServices88(this Services88.FormEntity source) {
+    public static CrmServices.FormEntity FromServices88(this Services88.FormEntity source) {
         if (source == null) {
             return null;
         }
         // Inbound dates keep their incoming Kind; only the outbound direction normalises it.
-        var output = new WcfService.FormEntity { FormId = source.FormId, FormKey = source.FormKey, Name = source.Name, Description = source.Description, Config = source.Config, FolderId = source.FolderId, ScriptId = source.ScriptId, ResponseShipmentId = source.ResponseShipmentId, Active = source.Active, Expires = source.Expires, MaxSubmits = source.MaxSubmits, Type = source.Type.FromServices88(), Recipe = source.Recipe, GroupId = source.GroupId, NewTicket = source.NewTicket, RecaptchaMode = source.RecaptchaMode.FromServices88(), Registered = source.Registered, RegisteredAssociateId = source.RegisteredAssociateId, Updated = source.Updated, UpdatedAssociateId = source.UpdatedAssociateId, UpdatedCount = source.UpdatedCount, FolderName = source.FolderName };
+        var output = new CrmServices.FormEntity { FormId = source.FormId, FormKey = source.FormKey, Name = source.Name, Description = source.Description, Config = source.Config, FolderId = source.FolderId, ScriptId = source.ScriptId, ResponseShipmentId = source.ResponseShipmentId, Active = source.Active, Expires = source.Expires, MaxSubmits = source.MaxSubmits, Type = source.Type.FromServices88(), Recipe = source.Recipe, GroupId = source.GroupId, NewTicket = source.NewTicket, RecaptchaMode = source.RecaptchaMode.FromServices88(), Registered = source.Registered, RegisteredAssociateId = source.RegisteredAssociateId, Updated = source.Updated, UpdatedAssociateId = source.UpdatedAssociateId, UpdatedCount = source.UpdatedCount, FolderName = source.FolderName };
         // Runs after all 22 fields are set, so custom logic sees a complete entity.
         CustomConverters.FromServices88(source, output);
         return output;
@@ -31,7 +31,7 @@ public static class FormEntityConverter {
     /// <summary>
     /// Element-wise conversion; index positions match.
     /// </summary>
-    public static Services88.FormEntity[] ToServices88(this WcfService.FormEntity[] source) {
+    public static Services88.FormEntity[] ToServices88(this CrmServices.FormEntity[] source) {
         if (source == null) {
             return null;
         }
@@ -45,13 +45,13 @@ public static class FormEntityConverter {
         return output;
     }
 
-    public static WcfService.FormEntity[] FromServices88(this Services88.FormEntity[] source) {
+    public static CrmServices.FormEntity[] FromServices88(this Services88.FormEntity[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.FormEntity[length];
+        var output = new CrmServices.FormEntity[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts form submissions; Status goes through its own converter.
 /// </summary>
 public static class FormSubmissionEntityConverter {
-    public static Services88.FormSubmissionEntity ToServices88(this WcfService.FormSubmissionEntity source) {
+    public static Services88.FormSubmissionEntity ToServices88(this CrmServices.FormSubmissionEntity source) {
         if (source == null) {
             return null;
         }
@@ -16,13 +16,13 @@ public static class FormSubmissionEntityConverter {
         return output;
     }
 
-    public static WcfService.FormSubmissionEntity FromServices88(this Services88.FormSubmissionEntity source) {
+    public static CrmServices.FormSubmissionEntity FromServices88(this Services88.FormSubmissionEntity source) {
         if (source == null) {
             return null;
         }
         // WhenSubmitted is copied unchanged inbound, so its Kind is whatever the public model
         // held.
-        var output = new WcfService.FormSubmissionEntity { FormSubmissionId = source.FormSubmissionId, FormId = source.FormId, WhenSubmitted = source.WhenSubmitted, ContactId = source.ContactId, PersonId = source.PersonId, EmailAddress = source.EmailAddress, ResponseShipmentAddrId = source.ResponseShipmentAddrId, Response = source.Response, Status = source.Status.FromServices88(), ProcessingLog = source.ProcessingLog };
+        var output = new CrmServices.FormSubmissionEntity { FormSubmissionId = source.FormSubmissionId, FormId = source.FormId, WhenSubmitted = source.WhenSubmitted, ContactId = source.ContactId, PersonId = source.PersonId, EmailAddress = source.EmailAddress, ResponseShipmentAddrId = source.ResponseShipmentAddrId, Response = source.Response, Status = source.Status.FromServices88(), ProcessingLog = source.ProcessingLog };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -30,7 +30,7 @@ public static class FormSubmissionEntityConverter {
     /// <summary>
     /// Null array gives null; null elements stay null at the same index.
     /// </summary>
-    public static Services88.FormSubmissionEntity[] ToServices88(this WcfService.FormSubmissionEntity[] source) {
+    public static Services88.FormSubmissionEntity[] ToServices88(this CrmServices.FormSubmissionEntity[] source) {
         if (source == null) {
             return null;
         }
@@ -44,13 +44,13 @@ public static class FormSubmissionEntityConverter {
         return output;
     }
 
-    public static WcfService.FormSubmissionEntity[] FromServices88(this Services88.FormSubmissionEntity[] source) {
+    public static CrmServices.FormSubmissionEntity[] FromServices88(this Services88.FormSubmissionEntity[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.FormSubmissionEntity[length];
+        var output = new CrmServices.FormSubmissionEntity[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts legal-basis records; the six fields are copied directly both ways.
 /// </summary>
 public static class LegalBaseConverter {
-    public static Services88.LegalBase ToServices88(this WcfService.LegalBase source) {
+    public static Services88.LegalBase ToServices88(this CrmServices.LegalBase source) {
         if (source == null) {
             return null;
         }
@@ -15,11 +15,11 @@ public static class LegalBaseConverter {
         return output;
     }
 
-    public static WcfService.LegalBase FromServices88(this Services88.LegalBase source) {
+    public static CrmServices.LegalBase FromServices88(this Services88.LegalBase source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.LegalBase { LegalBaseId = source.LegalBaseId, Name = source.Name, Tooltip = source.Tooltip, Rank = source.Rank, Key = source.Key, Deleted = source.Deleted };
+        var output = new CrmServices.LegalBase { LegalBaseId = source.LegalBaseId, Name = source.Name, Tooltip = source.Tooltip, Rank = source.Rank, Key = source.Key, Deleted = source.Deleted };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -27,7 +27,7 @@ public static class LegalBaseConverter {
     /// <summary>
     /// Preserves order and null elements.
     /// </summary>
-    public static Services88.LegalBase[] ToServices88(this WcfService.LegalBase[] source) {
+    public static Services88.LegalBase[] ToServices88(this CrmServices.LegalBase[] source) {
         if (source == null) {
             return null;
         }
@@ -41,13 +41,13 @@ public static class LegalBaseConverter {
         return output;
     }
 
-    public static WcfService.LegalBase[] FromServices88(this Services88.LegalBase[] source) {
+    public static CrmServices.LegalBase[] FromServices88(this Services88.LegalBase[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.LegalBase[length];
+        var output = new CrmServices.LegalBase[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

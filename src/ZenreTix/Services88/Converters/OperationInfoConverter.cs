@@ -1,11 +1,11 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts operation descriptions used inside FieldValueInfo.OperationInfos.
 /// </summary>
 public static class OperationInfoConverter {
-    public static Services88.OperationInfo ToServices88(this WcfService.OperationInfo source) {
+    public static Services88.OperationInfo ToServices88(this CrmServices.OperationInfo source) {
         if (source == null) {
             return null;
         }
@@ -15,11 +15,11 @@ public static class OperationInfoConverter {
         return output;
     }
 
-    public static WcfService.OperationInfo FromServices88(this Services88.OperationInfo source) {
+    public static CrmServices.OperationInfo FromServices88(this Services88.OperationInfo source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.OperationInfo { Key = source.Key, EncodedDisplayName = source.EncodedDisplayName, EncodedLeadTexts = source.EncodedLeadTexts };
+        var output = new CrmServices.OperationInfo { Key = source.Key, EncodedDisplayName = source.EncodedDisplayName, EncodedLeadTexts = source.EncodedLeadTexts };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -27,7 +27,7 @@ public static class OperationInfoConverter {
     /// <summary>
     /// Used by FieldValueInfoConverter for OperationInfos; null stays null.
     /// </summary>
-    public static Services88.OperationInfo[] ToServices88(this WcfService.OperationInfo[] source) {
+    public static Services88.OperationInfo[] ToServices88(this CrmServices.OperationInfo[] source) {
         if (source == null) {
             return null;
         }
@@ -41,13 +41,13 @@ public static class OperationInfoConverter {
         return output;
     }
 
-    public static WcfService.OperationInfo[] FromServices88(this Services88.OperationInfo[] source) {
+    public static CrmServices.OperationInfo[] FromServices88(this Services88.OperationInfo[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.OperationInfo[length];
+        var output = new CrmServices.OperationInfo[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

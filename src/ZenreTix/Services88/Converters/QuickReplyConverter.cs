@@ -1,12 +1,12 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts quick replies; HtmlBody is passed through unchanged, with no encoding or sanitising in
 /// either direction.
 /// </summary>
 public static class QuickReplyConverter {
-    public static Services88.QuickReply ToServices88(this WcfService.QuickReply source) {
+    public static Services88.QuickReply ToServices88(this CrmServices.QuickReply source) {
         if (source == null) {
             return null;
         }
@@ -17,11 +17,11 @@ public static class QuickReplyConverter {
         return output;
     }
 
-    public static WcfService.QuickReply FromServices88(this Services88.QuickReply source) {
+    public static CrmServices.QuickReply FromServices88(this Services88.QuickReply source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.QuickReply { QuickReplyId = source.QuickReplyId, Name = source.Name, HtmlBody = source.HtmlBody };
+        var output = new CrmServices.QuickReply { QuickReplyId = source.QuickReplyId, Name = source.Name, HtmlBody = source.HtmlBody };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -29,7 +29,7 @@ public static class QuickReplyConverter {
     /// <summary>
     /// Null array in, null out; null elements are preserved in place.
     /// </summary>
-    public static Services88.QuickReply[] ToServices88(this WcfService.QuickReply[] source) {
+    public static Services88.QuickReply[] ToServices88(this CrmServices.QuickReply[] source) {
         if (source == null) {
             return null;
         }
@@ -43,13 +43,13 @@ public static class QuickReplyConverter {
         return output;
     }
 
-    public static WcfService.QuickReply[] FromServices88(this Services88.QuickReply[] source) {
+    public static CrmServices.QuickReply[] FromServices88(this Services88.QuickReply[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.QuickReply[length];
+        var output = new CrmServices.QuickReply[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }

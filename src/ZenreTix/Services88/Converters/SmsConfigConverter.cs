@@ -1,12 +1,12 @@
 using Services88 = ZenreTix.Services88;
-using WcfService = ZenreTix.CRM.Services;
+using CrmServices = ZenreTix.CRM.Services;
 namespace ZenreTix.Services88.Converters;
 /// <summary>
 /// Converts SMS settings; NsPluginConfig is the one member that is not copied as is but passed
 /// through a CustomConverters overload.
 /// </summary>
 public static class SmsConfigConverter {
-    public static Services88.SmsConfig ToServices88(this WcfService.SmsConfig source) {
+    public static Services88.SmsConfig ToServices88(this CrmServices.SmsConfig source) {
         if (source == null) {
             return null;
         }
@@ -17,11 +17,11 @@ public static class SmsConfigConverter {
         return output;
     }
 
-    public static WcfService.SmsConfig FromServices88(this Services88.SmsConfig source) {
+    public static CrmServices.SmsConfig FromServices88(this Services88.SmsConfig source) {
         if (source == null) {
             return null;
         }
-        var output = new WcfService.SmsConfig { DefaultSmsCountry = source.DefaultSmsCountry, NetServerSmsProvider = source.NetServerSmsProvider, NsPluginSender = source.NsPluginSender, NsPluginConfig = CustomConverters.FromServices88(source.NsPluginConfig) };
+        var output = new CrmServices.SmsConfig { DefaultSmsCountry = source.DefaultSmsCountry, NetServerSmsProvider = source.NetServerSmsProvider, NsPluginSender = source.NsPluginSender, NsPluginConfig = CustomConverters.FromServices88(source.NsPluginConfig) };
         CustomConverters.FromServices88(source, output);
         return output;
     }
@@ -29,7 +29,7 @@ public static class SmsConfigConverter {
     /// <summary>
     /// Element-wise conversion; output index i always corresponds to input index i.
     /// </summary>
-    public static Services88.SmsConfig[] ToServices88(this WcfService.SmsConfig[] source) {
+    public static Services88.SmsConfig[] ToServices88(this CrmServices.SmsConfig[] source) {
         if (source == null) {
             return null;
         }
@@ -43,13 +43,13 @@ public static class SmsConfigConverter {
         return output;
     }
 
-    public static WcfService.SmsConfig[] FromServices88(this Services88.SmsConfig[] source) {
+    public static CrmServices.SmsConfig[] FromServices88(this Services88.SmsConfig[] source) {
         if (source == null) {
             return null;
         }
 
         var length = source.Length;
-        var output = new WcfService.SmsConfig[length];
+        var output = new CrmServices.SmsConfig[length];
         for (int i = 0; i < length; i++) {
             output[i] = FromServices88(source[i]);
         }
