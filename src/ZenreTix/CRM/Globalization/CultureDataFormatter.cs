@@ -885,8 +885,8 @@ namespace ZenreTix.CRM.Globalization
 
             // Non-integer input falls back to decoding the bracketed form. Input that matches no
             // supported encoding returns false.
-            var something = ParseEncoded(encoded);
-            if (something is int intValue)
+            var decoded = ParseEncoded(encoded);
+            if (decoded is int intValue)
             {
                 result = intValue;
                 return true;
@@ -941,8 +941,8 @@ namespace ZenreTix.CRM.Globalization
                 return true;
             }
 
-            var something = ParseEncoded(encoded);
-            if (something is double doubleValue)
+            var decoded = ParseEncoded(encoded);
+            if (decoded is double doubleValue)
             {
                 result = doubleValue;
                 return true;
@@ -965,8 +965,8 @@ namespace ZenreTix.CRM.Globalization
                 return true;
             }
 
-            var something = ParseEncoded(encoded);
-            if (something is DateTime dateTimeValue)
+            var decoded = ParseEncoded(encoded);
+            if (decoded is DateTime dateTimeValue)
             {
                 result = dateTimeValue;
                 return true;
