@@ -55,14 +55,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public BlobEntity SaveBlobEntity(BlobEntity blobEntity)
         {
-            // Parameters are copied into __param_ locals before use. This keeps the same shape as
-            // the other methods; the value itself is not changed.
-            var __param_blobEntity = blobEntity;
             var request = new WcfBLOBService.SaveBlobEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             // The client entity is converted to the Services84 form before it goes into the
             // request. Whatever the converter leaves out is not sent.
-            request.BlobEntity = BlobEntityConverter.ToServices84(__param_blobEntity);
+            request.BlobEntity = BlobEntityConverter.ToServices84(blobEntity);
 
             var response = TryMethodWithReauthentication<WcfBLOBService.SaveBlobEntityRequest, WcfBLOBService.SaveBlobEntityResponse>(
                 request,
@@ -77,10 +74,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public void DeleteBlobEntity(int blobEntityId)
         {
-            var __param_blobEntityId = blobEntityId;
             var request = new WcfBLOBService.DeleteBlobEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.BlobEntityId = __param_blobEntityId;
+            request.BlobEntityId = blobEntityId;
 
             // The response carries nothing the caller needs, so it is not kept. Any fault from the
             // service still comes through the helper.
@@ -92,10 +88,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public BlobEntity GetBlobEntity(int blobEntityId)
         {
-            var __param_blobEntityId = blobEntityId;
             var request = new WcfBLOBService.GetBlobEntityRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.BlobEntityId = __param_blobEntityId;
+            request.BlobEntityId = blobEntityId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetBlobEntityRequest, WcfBLOBService.GetBlobEntityResponse>(
                 request,
@@ -110,15 +105,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public void SetBlobStream(int blobEntityId, System.IO.Stream stream)
         {
-            var __param_blobEntityId = blobEntityId;
-            var __param_stream = stream;
             var request = new WcfBLOBService.SetBlobStreamRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.BlobEntityId = __param_blobEntityId;
+            request.BlobEntityId = blobEntityId;
             // The whole stream is turned into a single Base64 string that travels inside the
             // request. Memory and message size therefore grow with the size of the content: Base64
             // turns every 3 bytes into 4 characters, so a 3 MB stream becomes about 4 MB of text.
-            request.Stream = ZenreTix.CRM.Services.Util.TypeConversion.ConvertToBase64String(__param_stream);
+            request.Stream = ZenreTix.CRM.Services.Util.TypeConversion.ConvertToBase64String(stream);
 
             TryMethodWithReauthentication<WcfBLOBService.SetBlobStreamRequest, WcfBLOBService.SetBlobStreamResponse>(
                 request,
@@ -128,10 +121,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public System.IO.Stream GetBlobStream(int blobEntityId)
         {
-            var __param_blobEntityId = blobEntityId;
             var request = new WcfBLOBService.GetBlobStreamRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.BlobEntityId = __param_blobEntityId;
+            request.BlobEntityId = blobEntityId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetBlobStreamRequest, WcfBLOBService.GetBlobStreamResponse>(
                 request,
@@ -146,10 +138,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public System.Drawing.Image GetProjectImage(int projectId)
         {
-            var __param_projectId = projectId;
             var request = new WcfBLOBService.GetProjectImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProjectId = __param_projectId;
+            request.ProjectId = projectId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetProjectImageRequest, WcfBLOBService.GetProjectImageResponse>(
                 request,
@@ -163,10 +154,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public System.Drawing.Image GetPersonImage(int personId)
         {
-            var __param_personId = personId;
             var request = new WcfBLOBService.GetPersonImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.PersonId = __param_personId;
+            request.PersonId = personId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetPersonImageRequest, WcfBLOBService.GetPersonImageResponse>(
                 request,
@@ -178,13 +168,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public void SetProjectImage(int projectId, System.Drawing.Image image)
         {
-            var __param_projectId = projectId;
-            var __param_image = image;
             var request = new WcfBLOBService.SetProjectImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProjectId = __param_projectId;
+            request.ProjectId = projectId;
             // The image's bytes are sent as they are: those of an encoded image file, not raw pixel data.
-            request.Image = (byte[])__param_image;
+            request.Image = (byte[])image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetProjectImageRequest, WcfBLOBService.SetProjectImageResponse>(
                 request,
@@ -194,14 +182,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public void SetPersonImage(int personId, System.Drawing.Image image)
         {
-            var __param_personId = personId;
-            var __param_image = image;
             var request = new WcfBLOBService.SetPersonImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.PersonId = __param_personId;
+            request.PersonId = personId;
             // This uses the same image-to-bytes conversion as SetProjectImage, so person images
             // reach the service in the same encoded form.
-            request.Image = (byte[])__param_image;
+            request.Image = (byte[])image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetPersonImageRequest, WcfBLOBService.SetPersonImageResponse>(
                 request,
@@ -216,12 +202,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public void ChangeProjectImage(int projectId, int blobId)
         {
-            var __param_projectId = projectId;
-            var __param_blobId = blobId;
             var request = new WcfBLOBService.ChangeProjectImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProjectId = __param_projectId;
-            request.BlobId = __param_blobId;
+            request.ProjectId = projectId;
+            request.BlobId = blobId;
 
             TryMethodWithReauthentication<WcfBLOBService.ChangeProjectImageRequest, WcfBLOBService.ChangeProjectImageResponse>(
                 request,
@@ -235,13 +219,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public void SaveProjectImage(System.String description, System.Drawing.Image image)
         {
-            var __param_description = description;
-            var __param_image = image;
             var request = new WcfBLOBService.SaveProjectImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.Description = __param_description;
+            request.Description = description;
             // The image is converted to bytes exactly as in the other image setters.
-            request.Image = (byte[])__param_image;
+            request.Image = (byte[])image;
 
             TryMethodWithReauthentication<WcfBLOBService.SaveProjectImageRequest, WcfBLOBService.SaveProjectImageResponse>(
                 request,
@@ -255,10 +237,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public BlobEntity GetBlobEntityOnProject(int projectId)
         {
-            var __param_projectId = projectId;
             var request = new WcfBLOBService.GetBlobEntityOnProjectRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProjectId = __param_projectId;
+            request.ProjectId = projectId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetBlobEntityOnProjectRequest, WcfBLOBService.GetBlobEntityOnProjectResponse>(
                 request,
@@ -270,10 +251,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public BlobEntity GetBlobEntityOnPerson(int personId)
         {
-            var __param_personId = personId;
             var request = new WcfBLOBService.GetBlobEntityOnPersonRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.PersonId = __param_personId;
+            request.PersonId = personId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetBlobEntityOnPersonRequest, WcfBLOBService.GetBlobEntityOnPersonResponse>(
                 request,
@@ -285,10 +265,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public BlobEntity GetBlobEntityOnCountry(int countryId)
         {
-            var __param_countryId = countryId;
             var request = new WcfBLOBService.GetBlobEntityOnCountryRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.CountryId = __param_countryId;
+            request.CountryId = countryId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetBlobEntityOnCountryRequest, WcfBLOBService.GetBlobEntityOnCountryResponse>(
                 request,
@@ -300,10 +279,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public BlobEntity GetBlobEntityOnProduct(int productId)
         {
-            var __param_productId = productId;
             var request = new WcfBLOBService.GetBlobEntityOnProductRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProductId = __param_productId;
+            request.ProductId = productId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetBlobEntityOnProductRequest, WcfBLOBService.GetBlobEntityOnProductResponse>(
                 request,
@@ -318,12 +296,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public void ChangePersonImage(int personId, int blobId)
         {
-            var __param_personId = personId;
-            var __param_blobId = blobId;
             var request = new WcfBLOBService.ChangePersonImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.PersonId = __param_personId;
-            request.BlobId = __param_blobId;
+            request.PersonId = personId;
+            request.BlobId = blobId;
 
             TryMethodWithReauthentication<WcfBLOBService.ChangePersonImageRequest, WcfBLOBService.ChangePersonImageResponse>(
                 request,
@@ -337,18 +313,15 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public System.Int32 SaveImageStream(ZenreTix.Data.BlobLinkType type, System.Drawing.Image image, System.String description)
         {
-            var __param_type = type;
-            var __param_image = image;
-            var __param_description = description;
             var request = new WcfBLOBService.SaveImageStreamRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
             // The client-side link type is converted to the Services84 enum. A value the converter
             // cannot map cannot be sent.
-            request.Type = ZenreTix.Services84.Converters.BlobLinkTypeConverter.ToServices84(__param_type);
+            request.Type = ZenreTix.Services84.Converters.BlobLinkTypeConverter.ToServices84(type);
             // The image is converted to bytes the same way as in the other image setters. The
             // description is sent alongside it without any change.
-            request.Image = (byte[])__param_image;
-            request.Description = __param_description;
+            request.Image = (byte[])image;
+            request.Description = description;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.SaveImageStreamRequest, WcfBLOBService.SaveImageStreamResponse>(
                 request,
@@ -361,10 +334,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public System.Drawing.Image GetProductImage(int productId)
         {
-            var __param_productId = productId;
             var request = new WcfBLOBService.GetProductImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProductId = __param_productId;
+            request.ProductId = productId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetProductImageRequest, WcfBLOBService.GetProductImageResponse>(
                 request,
@@ -376,14 +348,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public void SetProductImage(int productId, System.Drawing.Image image)
         {
-            var __param_productId = productId;
-            var __param_image = image;
             var request = new WcfBLOBService.SetProductImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProductId = __param_productId;
+            request.ProductId = productId;
             // This uses the same byte conversion as the other image setters. Full images and
             // thumbnails travel through separate operations.
-            request.Image = (byte[])__param_image;
+            request.Image = (byte[])image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetProductImageRequest, WcfBLOBService.SetProductImageResponse>(
                 request,
@@ -397,10 +367,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public System.Drawing.Image GetProductThumbnail(int productId)
         {
-            var __param_productId = productId;
             var request = new WcfBLOBService.GetProductThumbnailRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProductId = __param_productId;
+            request.ProductId = productId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetProductThumbnailRequest, WcfBLOBService.GetProductThumbnailResponse>(
                 request,
@@ -412,14 +381,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         }
         public void SetProductThumbnail(int productId, System.Drawing.Image image)
         {
-            var __param_productId = productId;
-            var __param_image = image;
             var request = new WcfBLOBService.SetProductThumbnailRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProductId = __param_productId;
+            request.ProductId = productId;
             // The thumbnail bytes are sent as the full product image's are. No resizing happens on
             // the client side.
-            request.Image = (byte[])__param_image;
+            request.Image = (byte[])image;
 
             TryMethodWithReauthentication<WcfBLOBService.SetProductThumbnailRequest, WcfBLOBService.SetProductThumbnailResponse>(
                 request,
@@ -432,12 +399,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public void ChangeProductImage(int productId, int blobId)
         {
-            var __param_productId = productId;
-            var __param_blobId = blobId;
             var request = new WcfBLOBService.ChangeProductImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProductId = __param_productId;
-            request.BlobId = __param_blobId;
+            request.ProductId = productId;
+            request.BlobId = blobId;
 
             TryMethodWithReauthentication<WcfBLOBService.ChangeProductImageRequest, WcfBLOBService.ChangeProductImageResponse>(
                 request,
@@ -450,10 +415,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public System.Drawing.Image GetQuoteLineImage(int quoteLineId)
         {
-            var __param_quoteLineId = quoteLineId;
             var request = new WcfBLOBService.GetQuoteLineImageRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.QuoteLineId = __param_quoteLineId;
+            request.QuoteLineId = quoteLineId;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetQuoteLineImageRequest, WcfBLOBService.GetQuoteLineImageResponse>(
                 request,
@@ -469,10 +433,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public System.String GetAppData(System.String key)
         {
-            var __param_key = key;
             var request = new WcfBLOBService.GetAppDataRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.Key = __param_key;
+            request.Key = key;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetAppDataRequest, WcfBLOBService.GetAppDataResponse>(
                 request,
@@ -488,14 +451,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public void SetAppData(System.String key, System.String data)
         {
-            var __param_key = key;
-            var __param_data = data;
             var request = new WcfBLOBService.SetAppDataRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.Key = __param_key;
+            request.Key = key;
             // Data is sent as a plain string, so any binary content has to be encoded by the
             // caller first.
-            request.Data = __param_data;
+            request.Data = data;
 
             TryMethodWithReauthentication<WcfBLOBService.SetAppDataRequest, WcfBLOBService.SetAppDataResponse>(
                 request,
@@ -509,14 +470,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public System.Drawing.Image GetPersonImageWithSize(int personId, int width, int height)
         {
-            var __param_personId = personId;
-            var __param_width = width;
-            var __param_height = height;
             var request = new WcfBLOBService.GetPersonImageWithSizeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.PersonId = __param_personId;
-            request.Width = __param_width;
-            request.Height = __param_height;
+            request.PersonId = personId;
+            request.Width = width;
+            request.Height = height;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetPersonImageWithSizeRequest, WcfBLOBService.GetPersonImageWithSizeResponse>(
                 request,
@@ -532,14 +490,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public System.Drawing.Image GetProjectImageWithSize(int projectId, int width, int height)
         {
-            var __param_projectId = projectId;
-            var __param_width = width;
-            var __param_height = height;
             var request = new WcfBLOBService.GetProjectImageWithSizeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ProjectId = __param_projectId;
-            request.Width = __param_width;
-            request.Height = __param_height;
+            request.ProjectId = projectId;
+            request.Width = width;
+            request.Height = height;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetProjectImageWithSizeRequest, WcfBLOBService.GetProjectImageWithSizeResponse>(
                 request,
@@ -554,14 +509,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services84
         /// </summary>
         public System.Drawing.Image GetChatImageWithSize(int chatTopicId, int width, int height)
         {
-            var __param_chatTopicId = chatTopicId;
-            var __param_width = width;
-            var __param_height = height;
             var request = new WcfBLOBService.GetChatImageWithSizeRequest(SoCredentials, TimeZone);
             request.ApplicationToken = ApplicationToken;
-            request.ChatTopicId = __param_chatTopicId;
-            request.Width = __param_width;
-            request.Height = __param_height;
+            request.ChatTopicId = chatTopicId;
+            request.Width = width;
+            request.Height = height;
 
             var response = TryMethodWithReauthentication<WcfBLOBService.GetChatImageWithSizeRequest, WcfBLOBService.GetChatImageWithSizeResponse>(
                 request,
