@@ -125,10 +125,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
                     else if (!IsUsernameTicket(ProxyConfiguration.CurrentConfiguration.Username, ProxyConfiguration.CurrentConfiguration.Password))
                     {
                         // if not ticket, we expect a username and password. Try to authenticate them
-                        var nestedPrincipalService = new SoPrincipalAgent();
+                        var principalAgent = new SoPrincipalAgent();
                         // Signs in with the configured name and password through a separate
                         // principal agent.
-                        authenticateResult = nestedPrincipalService.AuthenticateUsernamePassword(ProxyConfiguration.CurrentConfiguration.Username,
+                        authenticateResult = principalAgent.AuthenticateUsernamePassword(ProxyConfiguration.CurrentConfiguration.Username,
                             ProxyConfiguration.CurrentConfiguration.Password);
                     }
                     else

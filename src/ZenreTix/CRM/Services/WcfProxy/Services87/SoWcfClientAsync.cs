@@ -154,11 +154,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
                     else if (!IsUsernameTicket(ProxyConfiguration.CurrentConfiguration.Username, ProxyConfiguration.CurrentConfiguration.Password))
                     {
                         // No user specific Delegate, start the magic ourselves.
-                        var siPrAgent = new SoPrincipalAgent();
+                        var principalAgent = new SoPrincipalAgent();
                         // This is reached only when no delegate is set and the configured user
                         // name is not a ticket. A ticket user name cannot be used to sign in
                         // again, so that case throws instead.
-                        reauthPrincipal = siPrAgent.AuthenticateUsernamePassword(ProxyConfiguration.CurrentConfiguration.Username, ProxyConfiguration.CurrentConfiguration.Password);
+                        reauthPrincipal = principalAgent.AuthenticateUsernamePassword(ProxyConfiguration.CurrentConfiguration.Username, ProxyConfiguration.CurrentConfiguration.Password);
 
                     } else
                         throw new SoSessionException("Invalid ticket");
