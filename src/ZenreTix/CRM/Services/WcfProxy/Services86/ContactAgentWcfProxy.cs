@@ -2,7 +2,7 @@ using System;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.CRM.Services.Util;
 using ZenreTix.Services86.Wcf;
-using W = ZenreTix.Services86.Wcf.WcfContactService;
+using WcfContactService = ZenreTix.Services86.Wcf.WcfContactService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
@@ -31,12 +31,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			// Every request is built the same way: the constructor takes the credentials and time
 			// zone headers, and ApplicationToken is set on the next line. Skipping the token line
 			// sends a request without it.
-			W.CreateDefaultContactEntityRequest request = new W.CreateDefaultContactEntityRequest(SoCredentials, TimeZone);
+			WcfContactService.CreateDefaultContactEntityRequest request = new WcfContactService.CreateDefaultContactEntityRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// The request goes through TryMethodWithReauthentication, which takes the Begin/End
 			// pair from Channel. The two type arguments must be the request and response types of
 			// the same operation, or the delegates will not bind.
-			var call = this.TryMethodWithReauthentication<W.CreateDefaultContactEntityRequest, W.CreateDefaultContactEntityResponse>(request, Channel.BeginCreateDefaultContactEntity, Channel.EndCreateDefaultContactEntity);
+			var call = this.TryMethodWithReauthentication<WcfContactService.CreateDefaultContactEntityRequest, WcfContactService.CreateDefaultContactEntityResponse>(request, Channel.BeginCreateDefaultContactEntity, Channel.EndCreateDefaultContactEntity);
 
 			// The wire response is converted to the application's ContactEntity. The shape of the
 			// result depends on the converter, not on this method.
@@ -47,12 +47,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region SaveContactEntity
 		public ContactEntity SaveContactEntity(ContactEntity contactEntity)
 		{
-			W.SaveContactEntityRequest request = new W.SaveContactEntityRequest(SoCredentials, TimeZone);
+			WcfContactService.SaveContactEntityRequest request = new WcfContactService.SaveContactEntityRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// The entity is converted to the Services86 format before sending. Fields that have no
 			// place in that format cannot reach the server through this call.
 			request.ContactEntity = ZenreTix.Services86.Converters.ContactEntityConverter.ToServices86(contactEntity);
-			var call = this.TryMethodWithReauthentication<W.SaveContactEntityRequest, W.SaveContactEntityResponse>(request, Channel.BeginSaveContactEntity, Channel.EndSaveContactEntity);
+			var call = this.TryMethodWithReauthentication<WcfContactService.SaveContactEntityRequest, WcfContactService.SaveContactEntityResponse>(request, Channel.BeginSaveContactEntity, Channel.EndSaveContactEntity);
 
 			// The returned entity is the server's version after saving, converted back. Callers
 			// should use it rather than the object they passed in.
@@ -63,22 +63,22 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region DeleteContactEntity
 		public void DeleteContactEntity(int contactEntityId)
 		{
-			W.DeleteContactEntityRequest request = new W.DeleteContactEntityRequest(SoCredentials, TimeZone);
+			WcfContactService.DeleteContactEntityRequest request = new WcfContactService.DeleteContactEntityRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactEntityId = contactEntityId;
 			// The response is not read. Any failure can only reach the caller as an exception from
 			// the call.
-			this.TryMethodWithReauthentication<W.DeleteContactEntityRequest, W.DeleteContactEntityResponse>(request, Channel.BeginDeleteContactEntity, Channel.EndDeleteContactEntity);
+			this.TryMethodWithReauthentication<WcfContactService.DeleteContactEntityRequest, WcfContactService.DeleteContactEntityResponse>(request, Channel.BeginDeleteContactEntity, Channel.EndDeleteContactEntity);
 		}
 		#endregion
 
 		#region GetContact
 		public Contact GetContact(int contactId)
 		{
-			W.GetContactRequest request = new W.GetContactRequest(SoCredentials, TimeZone);
+			WcfContactService.GetContactRequest request = new WcfContactService.GetContactRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactId = contactId;
-			var call = this.TryMethodWithReauthentication<W.GetContactRequest, W.GetContactResponse>(request, Channel.BeginGetContact, Channel.EndGetContact);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetContactRequest, WcfContactService.GetContactResponse>(request, Channel.BeginGetContact, Channel.EndGetContact);
 
 			return ZenreTix.Services86.Converters.ContactConverter.FromServices86(call.Response);
 		}
@@ -87,7 +87,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region GetMyActiveContacts
 		public ContactActivity[] GetMyActiveContacts(DateTime activityStartTime, int[] contactCategories, ContactAction actionType)
 		{
-			W.GetMyActiveContactsRequest request = new W.GetMyActiveContactsRequest(SoCredentials, TimeZone);
+			WcfContactService.GetMyActiveContactsRequest request = new WcfContactService.GetMyActiveContactsRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// DateTime.SpecifyKind keeps the clock reading but drops the Kind, so the serializer
 			// writes the time without a "Z" or offset and does not shift it. The server reads it
@@ -100,7 +100,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			// ContactAction is mapped to the Services86 enum. Only values that
 			// ContactActionConverter handles can be sent.
 			request.ActionType = ZenreTix.Services86.Converters.ContactActionConverter.ToServices86(actionType);
-			var call = this.TryMethodWithReauthentication<W.GetMyActiveContactsRequest, W.GetMyActiveContactsResponse>(request, Channel.BeginGetMyActiveContacts, Channel.EndGetMyActiveContacts);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetMyActiveContactsRequest, WcfContactService.GetMyActiveContactsResponse>(request, Channel.BeginGetMyActiveContacts, Channel.EndGetMyActiveContacts);
 
 			return ZenreTix.Services86.Converters.ContactActivityConverter.FromServices86(call.Response);
 		}
@@ -109,10 +109,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region GetContactEntity
 		public ContactEntity GetContactEntity(int contactEntityId)
 		{
-			W.GetContactEntityRequest request = new W.GetContactEntityRequest(SoCredentials, TimeZone);
+			WcfContactService.GetContactEntityRequest request = new WcfContactService.GetContactEntityRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactEntityId = contactEntityId;
-			var call = this.TryMethodWithReauthentication<W.GetContactEntityRequest, W.GetContactEntityResponse>(request, Channel.BeginGetContactEntity, Channel.EndGetContactEntity);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetContactEntityRequest, WcfContactService.GetContactEntityResponse>(request, Channel.BeginGetContactEntity, Channel.EndGetContactEntity);
 
 			return ZenreTix.Services86.Converters.ContactEntityConverter.FromServices86(call.Response);
 		}
@@ -121,11 +121,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region Undelete
 		public void Undelete(int id)
 		{
-			W.UndeleteRequest request = new W.UndeleteRequest(SoCredentials, TimeZone);
+			WcfContactService.UndeleteRequest request = new WcfContactService.UndeleteRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.Id = id;
 			// Only the id is sent. The response is discarded, as with the other void operations.
-			this.TryMethodWithReauthentication<W.UndeleteRequest, W.UndeleteResponse>(request, Channel.BeginUndelete, Channel.EndUndelete);
+			this.TryMethodWithReauthentication<WcfContactService.UndeleteRequest, WcfContactService.UndeleteResponse>(request, Channel.BeginUndelete, Channel.EndUndelete);
 		}
 		#endregion
 
@@ -136,10 +136,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public Person[] GetPersons(int contactId)
 		{
-			W.GetPersonsRequest request = new W.GetPersonsRequest(SoCredentials, TimeZone);
+			WcfContactService.GetPersonsRequest request = new WcfContactService.GetPersonsRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactId = contactId;
-			var call = this.TryMethodWithReauthentication<W.GetPersonsRequest, W.GetPersonsResponse>(request, Channel.BeginGetPersons, Channel.EndGetPersons);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetPersonsRequest, WcfContactService.GetPersonsResponse>(request, Channel.BeginGetPersons, Channel.EndGetPersons);
 
 			return ZenreTix.Services86.Converters.PersonConverter.FromServices86(call.Response);
 		}
@@ -151,10 +151,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public ContactEntity GetContactWithPersons(int contactId)
 		{
-			W.GetContactWithPersonsRequest request = new W.GetContactWithPersonsRequest(SoCredentials, TimeZone);
+			WcfContactService.GetContactWithPersonsRequest request = new WcfContactService.GetContactWithPersonsRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactId = contactId;
-			var call = this.TryMethodWithReauthentication<W.GetContactWithPersonsRequest, W.GetContactWithPersonsResponse>(request, Channel.BeginGetContactWithPersons, Channel.EndGetContactWithPersons);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetContactWithPersonsRequest, WcfContactService.GetContactWithPersonsResponse>(request, Channel.BeginGetContactWithPersons, Channel.EndGetContactWithPersons);
 
 			return ZenreTix.Services86.Converters.ContactEntityConverter.FromServices86(call.Response);
 		}
@@ -167,9 +167,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public ContactEntity GetMyContact()
 		{
-			W.GetMyContactRequest request = new W.GetMyContactRequest(SoCredentials, TimeZone);
+			WcfContactService.GetMyContactRequest request = new WcfContactService.GetMyContactRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
-			var call = this.TryMethodWithReauthentication<W.GetMyContactRequest, W.GetMyContactResponse>(request, Channel.BeginGetMyContact, Channel.EndGetMyContact);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetMyContactRequest, WcfContactService.GetMyContactResponse>(request, Channel.BeginGetMyContact, Channel.EndGetMyContact);
 
 			return ZenreTix.Services86.Converters.ContactEntityConverter.FromServices86(call.Response);
 		}
@@ -181,9 +181,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public ContactEntity GetMyBizCard()
 		{
-			W.GetMyBizCardRequest request = new W.GetMyBizCardRequest(SoCredentials, TimeZone);
+			WcfContactService.GetMyBizCardRequest request = new WcfContactService.GetMyBizCardRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
-			var call = this.TryMethodWithReauthentication<W.GetMyBizCardRequest, W.GetMyBizCardResponse>(request, Channel.BeginGetMyBizCard, Channel.EndGetMyBizCard);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetMyBizCardRequest, WcfContactService.GetMyBizCardResponse>(request, Channel.BeginGetMyBizCard, Channel.EndGetMyBizCard);
 
 			return ZenreTix.Services86.Converters.ContactEntityConverter.FromServices86(call.Response);
 		}
@@ -192,13 +192,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region ChangeCountry
 		public ContactEntity ChangeCountry(ContactEntity contactEntity, int toCountryId)
 		{
-			W.ChangeCountryRequest request = new W.ChangeCountryRequest(SoCredentials, TimeZone);
+			WcfContactService.ChangeCountryRequest request = new WcfContactService.ChangeCountryRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// The whole entity is sent along with the target country id, and the server returns
 			// the changed entity. The argument passed in is not updated in place.
 			request.ContactEntity = ZenreTix.Services86.Converters.ContactEntityConverter.ToServices86(contactEntity);
 			request.ToCountryId = toCountryId;
-			var call = this.TryMethodWithReauthentication<W.ChangeCountryRequest, W.ChangeCountryResponse>(request, Channel.BeginChangeCountry, Channel.EndChangeCountry);
+			var call = this.TryMethodWithReauthentication<WcfContactService.ChangeCountryRequest, WcfContactService.ChangeCountryResponse>(request, Channel.BeginChangeCountry, Channel.EndChangeCountry);
 
 			return ZenreTix.Services86.Converters.ContactEntityConverter.FromServices86(call.Response);
 		}
@@ -207,10 +207,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region GetAddress
 		public Address GetAddress(int contactId)
 		{
-			W.GetAddressRequest request = new W.GetAddressRequest(SoCredentials, TimeZone);
+			WcfContactService.GetAddressRequest request = new WcfContactService.GetAddressRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactId = contactId;
-			var call = this.TryMethodWithReauthentication<W.GetAddressRequest, W.GetAddressResponse>(request, Channel.BeginGetAddress, Channel.EndGetAddress);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetAddressRequest, WcfContactService.GetAddressResponse>(request, Channel.BeginGetAddress, Channel.EndGetAddress);
 
 			return ZenreTix.Services86.Converters.AddressConverter.FromServices86(call.Response);
 		}
@@ -223,11 +223,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public Address GetAddressByCountry(int contactId, int countryId)
 		{
-			W.GetAddressByCountryRequest request = new W.GetAddressByCountryRequest(SoCredentials, TimeZone);
+			WcfContactService.GetAddressByCountryRequest request = new WcfContactService.GetAddressByCountryRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactId = contactId;
 			request.CountryId = countryId;
-			var call = this.TryMethodWithReauthentication<W.GetAddressByCountryRequest, W.GetAddressByCountryResponse>(request, Channel.BeginGetAddressByCountry, Channel.EndGetAddressByCountry);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetAddressByCountryRequest, WcfContactService.GetAddressByCountryResponse>(request, Channel.BeginGetAddressByCountry, Channel.EndGetAddressByCountry);
 
 			return ZenreTix.Services86.Converters.AddressConverter.FromServices86(call.Response);
 		}
@@ -236,13 +236,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region AddPerson
 		public PersonEntity AddPerson(int contactId, PersonEntity newPersonEntity)
 		{
-			W.AddPersonRequest request = new W.AddPersonRequest(SoCredentials, TimeZone);
+			WcfContactService.AddPersonRequest request = new WcfContactService.AddPersonRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactId = contactId;
 			// The new person is converted to the Services86 format and attached to the contact id
 			// given. The returned entity is the server's result, converted back.
 			request.NewPersonEntity = ZenreTix.Services86.Converters.PersonEntityConverter.ToServices86(newPersonEntity);
-			var call = this.TryMethodWithReauthentication<W.AddPersonRequest, W.AddPersonResponse>(request, Channel.BeginAddPerson, Channel.EndAddPerson);
+			var call = this.TryMethodWithReauthentication<WcfContactService.AddPersonRequest, WcfContactService.AddPersonResponse>(request, Channel.BeginAddPerson, Channel.EndAddPerson);
 
 			return ZenreTix.Services86.Converters.PersonEntityConverter.FromServices86(call.Response);
 		}
@@ -254,10 +254,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public DuplicateEntry[] GetDuplicates(string name)
 		{
-			W.GetDuplicatesRequest request = new W.GetDuplicatesRequest(SoCredentials, TimeZone);
+			WcfContactService.GetDuplicatesRequest request = new WcfContactService.GetDuplicatesRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.Name = name;
-			var call = this.TryMethodWithReauthentication<W.GetDuplicatesRequest, W.GetDuplicatesResponse>(request, Channel.BeginGetDuplicates, Channel.EndGetDuplicates);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetDuplicatesRequest, WcfContactService.GetDuplicatesResponse>(request, Channel.BeginGetDuplicates, Channel.EndGetDuplicates);
 
 			return ZenreTix.Services86.Converters.DuplicateEntryConverter.FromServices86(call.Response);
 		}
@@ -266,11 +266,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region CreateNewEntry
 		public int CreateNewEntry(DuplicateEntry duplicate)
 		{
-			W.CreateNewEntryRequest request = new W.CreateNewEntryRequest(SoCredentials, TimeZone);
+			WcfContactService.CreateNewEntryRequest request = new WcfContactService.CreateNewEntryRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// The duplicate entry chosen by the caller is converted and sent back to the server.
 			request.Duplicate = ZenreTix.Services86.Converters.DuplicateEntryConverter.ToServices86(duplicate);
-			var call = this.TryMethodWithReauthentication<W.CreateNewEntryRequest, W.CreateNewEntryResponse>(request, Channel.BeginCreateNewEntry, Channel.EndCreateNewEntry);
+			var call = this.TryMethodWithReauthentication<WcfContactService.CreateNewEntryRequest, WcfContactService.CreateNewEntryResponse>(request, Channel.BeginCreateNewEntry, Channel.EndCreateNewEntry);
 
 			// The response is a plain int and is returned as it comes, with no converter.
 			return call.Response;
@@ -280,9 +280,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region GetDuplicateRules
 		public DuplicateRule[] GetDuplicateRules()
 		{
-			W.GetDuplicateRulesRequest request = new W.GetDuplicateRulesRequest(SoCredentials, TimeZone);
+			WcfContactService.GetDuplicateRulesRequest request = new WcfContactService.GetDuplicateRulesRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
-			var call = this.TryMethodWithReauthentication<W.GetDuplicateRulesRequest, W.GetDuplicateRulesResponse>(request, Channel.BeginGetDuplicateRules, Channel.EndGetDuplicateRules);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetDuplicateRulesRequest, WcfContactService.GetDuplicateRulesResponse>(request, Channel.BeginGetDuplicateRules, Channel.EndGetDuplicateRules);
 
 			return ZenreTix.Services86.Converters.DuplicateRuleConverter.FromServices86(call.Response);
 		}
@@ -291,12 +291,12 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region SetDuplicateRulesStatus
 		public void SetDuplicateRulesStatus(DuplicateRule[] rules)
 		{
-			W.SetDuplicateRulesStatusRequest request = new W.SetDuplicateRulesStatusRequest(SoCredentials, TimeZone);
+			WcfContactService.SetDuplicateRulesStatusRequest request = new WcfContactService.SetDuplicateRulesStatusRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// The whole rule array is converted and sent in one request. The server receives only
 			// the rules in this array.
 			request.Rules = ZenreTix.Services86.Converters.DuplicateRuleConverter.ToServices86(rules);
-			this.TryMethodWithReauthentication<W.SetDuplicateRulesStatusRequest, W.SetDuplicateRulesStatusResponse>(request, Channel.BeginSetDuplicateRulesStatus, Channel.EndSetDuplicateRulesStatus);
+			this.TryMethodWithReauthentication<WcfContactService.SetDuplicateRulesStatusRequest, WcfContactService.SetDuplicateRulesStatusResponse>(request, Channel.BeginSetDuplicateRulesStatus, Channel.EndSetDuplicateRulesStatus);
 		}
 		#endregion
 
@@ -308,7 +308,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public void Merge(int sourceContactId, int destinationContactId, bool mergeIdenticalPersons, bool replaceEmptyFieldsOnDestination)
 		{
-			W.MergeRequest request = new W.MergeRequest(SoCredentials, TimeZone);
+			WcfContactService.MergeRequest request = new WcfContactService.MergeRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.SourceContactId = sourceContactId;
 			request.DestinationContactId = destinationContactId;
@@ -316,7 +316,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			request.ReplaceEmptyFieldsOnDestination = replaceEmptyFieldsOnDestination;
 			// Nothing is returned. The outcome of the merge is visible only by reading the
 			// contacts again.
-			this.TryMethodWithReauthentication<W.MergeRequest, W.MergeResponse>(request, Channel.BeginMerge, Channel.EndMerge);
+			this.TryMethodWithReauthentication<WcfContactService.MergeRequest, WcfContactService.MergeResponse>(request, Channel.BeginMerge, Channel.EndMerge);
 		}
 		#endregion
 
@@ -327,13 +327,13 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public int Copy(int sourceContactId, string destinationContactName, string destinationContactDepartment, bool copyPersons)
 		{
-			W.CopyRequest request = new W.CopyRequest(SoCredentials, TimeZone);
+			WcfContactService.CopyRequest request = new WcfContactService.CopyRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.SourceContactId = sourceContactId;
 			request.DestinationContactName = destinationContactName;
 			request.DestinationContactDepartment = destinationContactDepartment;
 			request.CopyPersons = copyPersons;
-			var call = this.TryMethodWithReauthentication<W.CopyRequest, W.CopyResponse>(request, Channel.BeginCopy, Channel.EndCopy);
+			var call = this.TryMethodWithReauthentication<WcfContactService.CopyRequest, WcfContactService.CopyResponse>(request, Channel.BeginCopy, Channel.EndCopy);
 
 			// The raw int response is returned without conversion.
 			return call.Response;
@@ -347,11 +347,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public DuplicateEntry[] GetNameDepartmentDuplicates(string name, string department)
 		{
-			W.GetNameDepartmentDuplicatesRequest request = new W.GetNameDepartmentDuplicatesRequest(SoCredentials, TimeZone);
+			WcfContactService.GetNameDepartmentDuplicatesRequest request = new WcfContactService.GetNameDepartmentDuplicatesRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.Name = name;
 			request.Department = department;
-			var call = this.TryMethodWithReauthentication<W.GetNameDepartmentDuplicatesRequest, W.GetNameDepartmentDuplicatesResponse>(request, Channel.BeginGetNameDepartmentDuplicates, Channel.EndGetNameDepartmentDuplicates);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetNameDepartmentDuplicatesRequest, WcfContactService.GetNameDepartmentDuplicatesResponse>(request, Channel.BeginGetNameDepartmentDuplicates, Channel.EndGetNameDepartmentDuplicates);
 
 			return ZenreTix.Services86.Converters.DuplicateEntryConverter.FromServices86(call.Response);
 		}
@@ -364,11 +364,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public bool IsNumberValid(int contactId, string number)
 		{
-			W.IsNumberValidRequest request = new W.IsNumberValidRequest(SoCredentials, TimeZone);
+			WcfContactService.IsNumberValidRequest request = new WcfContactService.IsNumberValidRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.ContactId = contactId;
 			request.Number = number;
-			var call = this.TryMethodWithReauthentication<W.IsNumberValidRequest, W.IsNumberValidResponse>(request, Channel.BeginIsNumberValid, Channel.EndIsNumberValid);
+			var call = this.TryMethodWithReauthentication<WcfContactService.IsNumberValidRequest, WcfContactService.IsNumberValidResponse>(request, Channel.BeginIsNumberValid, Channel.EndIsNumberValid);
 
 			// The server's bool is returned directly.
 			return call.Response;
@@ -381,10 +381,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public Address[] GetQuoteVersionAddresses(int quoteVersionId)
 		{
-			W.GetQuoteVersionAddressesRequest request = new W.GetQuoteVersionAddressesRequest(SoCredentials, TimeZone);
+			WcfContactService.GetQuoteVersionAddressesRequest request = new WcfContactService.GetQuoteVersionAddressesRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.QuoteVersionId = quoteVersionId;
-			var call = this.TryMethodWithReauthentication<W.GetQuoteVersionAddressesRequest, W.GetQuoteVersionAddressesResponse>(request, Channel.BeginGetQuoteVersionAddresses, Channel.EndGetQuoteVersionAddresses);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetQuoteVersionAddressesRequest, WcfContactService.GetQuoteVersionAddressesResponse>(request, Channel.BeginGetQuoteVersionAddresses, Channel.EndGetQuoteVersionAddresses);
 
 			return ZenreTix.Services86.Converters.AddressConverter.FromServices86(call.Response);
 		}
@@ -397,7 +397,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public Address SaveQuoteVersionAddress(int quoteVersionId, Address address, ZenreTix.Data.AddressType addressType, int countryId)
 		{
-			W.SaveQuoteVersionAddressRequest request = new W.SaveQuoteVersionAddressRequest(SoCredentials, TimeZone);
+			WcfContactService.SaveQuoteVersionAddressRequest request = new WcfContactService.SaveQuoteVersionAddressRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			request.QuoteVersionId = quoteVersionId;
 			request.Address = ZenreTix.Services86.Converters.AddressConverter.ToServices86(address);
@@ -405,7 +405,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			// value that converter does not handle cannot be sent.
 			request.AddressType = ZenreTix.Services86.Converters.AddressTypeConverter.ToServices86(addressType);
 			request.CountryId = countryId;
-			var call = this.TryMethodWithReauthentication<W.SaveQuoteVersionAddressRequest, W.SaveQuoteVersionAddressResponse>(request, Channel.BeginSaveQuoteVersionAddress, Channel.EndSaveQuoteVersionAddress);
+			var call = this.TryMethodWithReauthentication<WcfContactService.SaveQuoteVersionAddressRequest, WcfContactService.SaveQuoteVersionAddressResponse>(request, Channel.BeginSaveQuoteVersionAddress, Channel.EndSaveQuoteVersionAddress);
 
 			return ZenreTix.Services86.Converters.AddressConverter.FromServices86(call.Response);
 		}
@@ -414,10 +414,10 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region DeleteExpired
 		public void DeleteExpired()
 		{
-			W.DeleteExpiredRequest request = new W.DeleteExpiredRequest(SoCredentials, TimeZone);
+			WcfContactService.DeleteExpiredRequest request = new WcfContactService.DeleteExpiredRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// The request carries only the headers and the token, and the response is discarded.
-			this.TryMethodWithReauthentication<W.DeleteExpiredRequest, W.DeleteExpiredResponse>(request, Channel.BeginDeleteExpired, Channel.EndDeleteExpired);
+			this.TryMethodWithReauthentication<WcfContactService.DeleteExpiredRequest, WcfContactService.DeleteExpiredResponse>(request, Channel.BeginDeleteExpired, Channel.EndDeleteExpired);
 		}
 		#endregion
 
@@ -428,11 +428,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public Contact[] GetContactList(int[] contactIds)
 		{
-			W.GetContactListRequest request = new W.GetContactListRequest(SoCredentials, TimeZone);
+			WcfContactService.GetContactListRequest request = new WcfContactService.GetContactListRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// The caller's array is assigned to the request without being copied.
 			request.ContactIds = contactIds;
-			var call = this.TryMethodWithReauthentication<W.GetContactListRequest, W.GetContactListResponse>(request, Channel.BeginGetContactList, Channel.EndGetContactList);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetContactListRequest, WcfContactService.GetContactListResponse>(request, Channel.BeginGetContactList, Channel.EndGetContactList);
 
 			return ZenreTix.Services86.Converters.ContactConverter.FromServices86(call.Response);
 		}
@@ -444,9 +444,9 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		/// </summary>
 		public Contact[] GetMyContacts()
 		{
-			W.GetMyContactsRequest request = new W.GetMyContactsRequest(SoCredentials, TimeZone);
+			WcfContactService.GetMyContactsRequest request = new WcfContactService.GetMyContactsRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
-			var call = this.TryMethodWithReauthentication<W.GetMyContactsRequest, W.GetMyContactsResponse>(request, Channel.BeginGetMyContacts, Channel.EndGetMyContacts);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetMyContactsRequest, WcfContactService.GetMyContactsResponse>(request, Channel.BeginGetMyContacts, Channel.EndGetMyContacts);
 
 			return ZenreTix.Services86.Converters.ContactConverter.FromServices86(call.Response);
 		}
@@ -455,11 +455,11 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 		#region GetMyRecentContacts
 		public Contact[] GetMyRecentContacts(ContactSourceType sourceType)
 		{
-			W.GetMyRecentContactsRequest request = new W.GetMyRecentContactsRequest(SoCredentials, TimeZone);
+			WcfContactService.GetMyRecentContactsRequest request = new WcfContactService.GetMyRecentContactsRequest(SoCredentials, TimeZone);
 			request.ApplicationToken = ApplicationToken;
 			// ContactSourceType is mapped to the Services86 enum before sending.
 			request.SourceType = ZenreTix.Services86.Converters.ContactSourceTypeConverter.ToServices86(sourceType);
-			var call = this.TryMethodWithReauthentication<W.GetMyRecentContactsRequest, W.GetMyRecentContactsResponse>(request, Channel.BeginGetMyRecentContacts, Channel.EndGetMyRecentContacts);
+			var call = this.TryMethodWithReauthentication<WcfContactService.GetMyRecentContactsRequest, WcfContactService.GetMyRecentContactsResponse>(request, Channel.BeginGetMyRecentContacts, Channel.EndGetMyRecentContacts);
 
 			return ZenreTix.Services86.Converters.ContactConverter.FromServices86(call.Response);
 		}
@@ -515,7 +515,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 			{ }
 
 			#region CreateDefaultContactEntity
-			public System.IAsyncResult BeginCreateDefaultContactEntity(W.CreateDefaultContactEntityRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginCreateDefaultContactEntity(WcfContactService.CreateDefaultContactEntityRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				// The string passed to BeginInvoke is the operation name on the service contract,
 				// and the contract matches it by text. A typo or rename compiles fine but fails
@@ -524,7 +524,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 						request}, callback, asyncState);
 			}
 
-			public W.CreateDefaultContactEntityResponse EndCreateDefaultContactEntity(System.IAsyncResult result)
+			public WcfContactService.CreateDefaultContactEntityResponse EndCreateDefaultContactEntity(System.IAsyncResult result)
 			{
 				// The End side gets an empty argument array because no operation here has out or
 				// ref parameters. Everything comes back in the typed response object.
@@ -532,400 +532,400 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 				// The cast assumes EndInvoke returns the response type that belongs to this
 				// operation name. If the names in Begin and End differ, this line throws an
 				// invalid cast instead of returning data.
-				return ((W.CreateDefaultContactEntityResponse)(this.EndInvoke("CreateDefaultContactEntity", _args, result)));
+				return ((WcfContactService.CreateDefaultContactEntityResponse)(this.EndInvoke("CreateDefaultContactEntity", _args, result)));
 			}
 			#endregion
 
 			#region SaveContactEntity
-			public System.IAsyncResult BeginSaveContactEntity(W.SaveContactEntityRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginSaveContactEntity(WcfContactService.SaveContactEntityRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("SaveContactEntity", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.SaveContactEntityResponse EndSaveContactEntity(System.IAsyncResult result)
+			public WcfContactService.SaveContactEntityResponse EndSaveContactEntity(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.SaveContactEntityResponse)(this.EndInvoke("SaveContactEntity", _args, result)));
+				return ((WcfContactService.SaveContactEntityResponse)(this.EndInvoke("SaveContactEntity", _args, result)));
 			}
 			#endregion
 
 			#region DeleteContactEntity
-			public System.IAsyncResult BeginDeleteContactEntity(W.DeleteContactEntityRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginDeleteContactEntity(WcfContactService.DeleteContactEntityRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("DeleteContactEntity", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.DeleteContactEntityResponse EndDeleteContactEntity(System.IAsyncResult result)
+			public WcfContactService.DeleteContactEntityResponse EndDeleteContactEntity(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.DeleteContactEntityResponse)(this.EndInvoke("DeleteContactEntity", _args, result)));
+				return ((WcfContactService.DeleteContactEntityResponse)(this.EndInvoke("DeleteContactEntity", _args, result)));
 			}
 			#endregion
 
 			#region GetContact
-			public System.IAsyncResult BeginGetContact(W.GetContactRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetContact(WcfContactService.GetContactRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetContact", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetContactResponse EndGetContact(System.IAsyncResult result)
+			public WcfContactService.GetContactResponse EndGetContact(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetContactResponse)(this.EndInvoke("GetContact", _args, result)));
+				return ((WcfContactService.GetContactResponse)(this.EndInvoke("GetContact", _args, result)));
 			}
 			#endregion
 
 			#region GetMyActiveContacts
-			public System.IAsyncResult BeginGetMyActiveContacts(W.GetMyActiveContactsRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetMyActiveContacts(WcfContactService.GetMyActiveContactsRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetMyActiveContacts", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetMyActiveContactsResponse EndGetMyActiveContacts(System.IAsyncResult result)
+			public WcfContactService.GetMyActiveContactsResponse EndGetMyActiveContacts(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetMyActiveContactsResponse)(this.EndInvoke("GetMyActiveContacts", _args, result)));
+				return ((WcfContactService.GetMyActiveContactsResponse)(this.EndInvoke("GetMyActiveContacts", _args, result)));
 			}
 			#endregion
 
 			#region GetContactEntity
-			public System.IAsyncResult BeginGetContactEntity(W.GetContactEntityRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetContactEntity(WcfContactService.GetContactEntityRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetContactEntity", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetContactEntityResponse EndGetContactEntity(System.IAsyncResult result)
+			public WcfContactService.GetContactEntityResponse EndGetContactEntity(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetContactEntityResponse)(this.EndInvoke("GetContactEntity", _args, result)));
+				return ((WcfContactService.GetContactEntityResponse)(this.EndInvoke("GetContactEntity", _args, result)));
 			}
 			#endregion
 
 			#region Undelete
-			public System.IAsyncResult BeginUndelete(W.UndeleteRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginUndelete(WcfContactService.UndeleteRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("Undelete", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.UndeleteResponse EndUndelete(System.IAsyncResult result)
+			public WcfContactService.UndeleteResponse EndUndelete(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.UndeleteResponse)(this.EndInvoke("Undelete", _args, result)));
+				return ((WcfContactService.UndeleteResponse)(this.EndInvoke("Undelete", _args, result)));
 			}
 			#endregion
 
 			#region GetPersons
-			public System.IAsyncResult BeginGetPersons(W.GetPersonsRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetPersons(WcfContactService.GetPersonsRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetPersons", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetPersonsResponse EndGetPersons(System.IAsyncResult result)
+			public WcfContactService.GetPersonsResponse EndGetPersons(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetPersonsResponse)(this.EndInvoke("GetPersons", _args, result)));
+				return ((WcfContactService.GetPersonsResponse)(this.EndInvoke("GetPersons", _args, result)));
 			}
 			#endregion
 
 			#region GetContactWithPersons
-			public System.IAsyncResult BeginGetContactWithPersons(W.GetContactWithPersonsRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetContactWithPersons(WcfContactService.GetContactWithPersonsRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetContactWithPersons", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetContactWithPersonsResponse EndGetContactWithPersons(System.IAsyncResult result)
+			public WcfContactService.GetContactWithPersonsResponse EndGetContactWithPersons(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetContactWithPersonsResponse)(this.EndInvoke("GetContactWithPersons", _args, result)));
+				return ((WcfContactService.GetContactWithPersonsResponse)(this.EndInvoke("GetContactWithPersons", _args, result)));
 			}
 			#endregion
 
 			#region GetMyContact
-			public System.IAsyncResult BeginGetMyContact(W.GetMyContactRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetMyContact(WcfContactService.GetMyContactRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetMyContact", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetMyContactResponse EndGetMyContact(System.IAsyncResult result)
+			public WcfContactService.GetMyContactResponse EndGetMyContact(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetMyContactResponse)(this.EndInvoke("GetMyContact", _args, result)));
+				return ((WcfContactService.GetMyContactResponse)(this.EndInvoke("GetMyContact", _args, result)));
 			}
 			#endregion
 
 			#region GetMyBizCard
-			public System.IAsyncResult BeginGetMyBizCard(W.GetMyBizCardRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetMyBizCard(WcfContactService.GetMyBizCardRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetMyBizCard", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetMyBizCardResponse EndGetMyBizCard(System.IAsyncResult result)
+			public WcfContactService.GetMyBizCardResponse EndGetMyBizCard(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetMyBizCardResponse)(this.EndInvoke("GetMyBizCard", _args, result)));
+				return ((WcfContactService.GetMyBizCardResponse)(this.EndInvoke("GetMyBizCard", _args, result)));
 			}
 			#endregion
 
 			#region ChangeCountry
-			public System.IAsyncResult BeginChangeCountry(W.ChangeCountryRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginChangeCountry(WcfContactService.ChangeCountryRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("ChangeCountry", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.ChangeCountryResponse EndChangeCountry(System.IAsyncResult result)
+			public WcfContactService.ChangeCountryResponse EndChangeCountry(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.ChangeCountryResponse)(this.EndInvoke("ChangeCountry", _args, result)));
+				return ((WcfContactService.ChangeCountryResponse)(this.EndInvoke("ChangeCountry", _args, result)));
 			}
 			#endregion
 
 			#region GetAddress
-			public System.IAsyncResult BeginGetAddress(W.GetAddressRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetAddress(WcfContactService.GetAddressRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetAddress", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetAddressResponse EndGetAddress(System.IAsyncResult result)
+			public WcfContactService.GetAddressResponse EndGetAddress(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetAddressResponse)(this.EndInvoke("GetAddress", _args, result)));
+				return ((WcfContactService.GetAddressResponse)(this.EndInvoke("GetAddress", _args, result)));
 			}
 			#endregion
 
 			#region GetAddressByCountry
-			public System.IAsyncResult BeginGetAddressByCountry(W.GetAddressByCountryRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetAddressByCountry(WcfContactService.GetAddressByCountryRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetAddressByCountry", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetAddressByCountryResponse EndGetAddressByCountry(System.IAsyncResult result)
+			public WcfContactService.GetAddressByCountryResponse EndGetAddressByCountry(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetAddressByCountryResponse)(this.EndInvoke("GetAddressByCountry", _args, result)));
+				return ((WcfContactService.GetAddressByCountryResponse)(this.EndInvoke("GetAddressByCountry", _args, result)));
 			}
 			#endregion
 
 			#region AddPerson
-			public System.IAsyncResult BeginAddPerson(W.AddPersonRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginAddPerson(WcfContactService.AddPersonRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("AddPerson", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.AddPersonResponse EndAddPerson(System.IAsyncResult result)
+			public WcfContactService.AddPersonResponse EndAddPerson(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.AddPersonResponse)(this.EndInvoke("AddPerson", _args, result)));
+				return ((WcfContactService.AddPersonResponse)(this.EndInvoke("AddPerson", _args, result)));
 			}
 			#endregion
 
 			#region GetDuplicates
-			public System.IAsyncResult BeginGetDuplicates(W.GetDuplicatesRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetDuplicates(WcfContactService.GetDuplicatesRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetDuplicates", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetDuplicatesResponse EndGetDuplicates(System.IAsyncResult result)
+			public WcfContactService.GetDuplicatesResponse EndGetDuplicates(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetDuplicatesResponse)(this.EndInvoke("GetDuplicates", _args, result)));
+				return ((WcfContactService.GetDuplicatesResponse)(this.EndInvoke("GetDuplicates", _args, result)));
 			}
 			#endregion
 
 			#region CreateNewEntry
-			public System.IAsyncResult BeginCreateNewEntry(W.CreateNewEntryRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginCreateNewEntry(WcfContactService.CreateNewEntryRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("CreateNewEntry", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.CreateNewEntryResponse EndCreateNewEntry(System.IAsyncResult result)
+			public WcfContactService.CreateNewEntryResponse EndCreateNewEntry(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.CreateNewEntryResponse)(this.EndInvoke("CreateNewEntry", _args, result)));
+				return ((WcfContactService.CreateNewEntryResponse)(this.EndInvoke("CreateNewEntry", _args, result)));
 			}
 			#endregion
 
 			#region GetDuplicateRules
-			public System.IAsyncResult BeginGetDuplicateRules(W.GetDuplicateRulesRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetDuplicateRules(WcfContactService.GetDuplicateRulesRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetDuplicateRules", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetDuplicateRulesResponse EndGetDuplicateRules(System.IAsyncResult result)
+			public WcfContactService.GetDuplicateRulesResponse EndGetDuplicateRules(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetDuplicateRulesResponse)(this.EndInvoke("GetDuplicateRules", _args, result)));
+				return ((WcfContactService.GetDuplicateRulesResponse)(this.EndInvoke("GetDuplicateRules", _args, result)));
 			}
 			#endregion
 
 			#region SetDuplicateRulesStatus
-			public System.IAsyncResult BeginSetDuplicateRulesStatus(W.SetDuplicateRulesStatusRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginSetDuplicateRulesStatus(WcfContactService.SetDuplicateRulesStatusRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("SetDuplicateRulesStatus", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.SetDuplicateRulesStatusResponse EndSetDuplicateRulesStatus(System.IAsyncResult result)
+			public WcfContactService.SetDuplicateRulesStatusResponse EndSetDuplicateRulesStatus(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.SetDuplicateRulesStatusResponse)(this.EndInvoke("SetDuplicateRulesStatus", _args, result)));
+				return ((WcfContactService.SetDuplicateRulesStatusResponse)(this.EndInvoke("SetDuplicateRulesStatus", _args, result)));
 			}
 			#endregion
 
 			#region Merge
-			public System.IAsyncResult BeginMerge(W.MergeRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginMerge(WcfContactService.MergeRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("Merge", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.MergeResponse EndMerge(System.IAsyncResult result)
+			public WcfContactService.MergeResponse EndMerge(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.MergeResponse)(this.EndInvoke("Merge", _args, result)));
+				return ((WcfContactService.MergeResponse)(this.EndInvoke("Merge", _args, result)));
 			}
 			#endregion
 
 			#region Copy
-			public System.IAsyncResult BeginCopy(W.CopyRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginCopy(WcfContactService.CopyRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("Copy", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.CopyResponse EndCopy(System.IAsyncResult result)
+			public WcfContactService.CopyResponse EndCopy(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.CopyResponse)(this.EndInvoke("Copy", _args, result)));
+				return ((WcfContactService.CopyResponse)(this.EndInvoke("Copy", _args, result)));
 			}
 			#endregion
 
 			#region GetNameDepartmentDuplicates
-			public System.IAsyncResult BeginGetNameDepartmentDuplicates(W.GetNameDepartmentDuplicatesRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetNameDepartmentDuplicates(WcfContactService.GetNameDepartmentDuplicatesRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetNameDepartmentDuplicates", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetNameDepartmentDuplicatesResponse EndGetNameDepartmentDuplicates(System.IAsyncResult result)
+			public WcfContactService.GetNameDepartmentDuplicatesResponse EndGetNameDepartmentDuplicates(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetNameDepartmentDuplicatesResponse)(this.EndInvoke("GetNameDepartmentDuplicates", _args, result)));
+				return ((WcfContactService.GetNameDepartmentDuplicatesResponse)(this.EndInvoke("GetNameDepartmentDuplicates", _args, result)));
 			}
 			#endregion
 
 			#region IsNumberValid
-			public System.IAsyncResult BeginIsNumberValid(W.IsNumberValidRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginIsNumberValid(WcfContactService.IsNumberValidRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("IsNumberValid", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.IsNumberValidResponse EndIsNumberValid(System.IAsyncResult result)
+			public WcfContactService.IsNumberValidResponse EndIsNumberValid(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.IsNumberValidResponse)(this.EndInvoke("IsNumberValid", _args, result)));
+				return ((WcfContactService.IsNumberValidResponse)(this.EndInvoke("IsNumberValid", _args, result)));
 			}
 			#endregion
 
 			#region GetQuoteVersionAddresses
-			public System.IAsyncResult BeginGetQuoteVersionAddresses(W.GetQuoteVersionAddressesRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetQuoteVersionAddresses(WcfContactService.GetQuoteVersionAddressesRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetQuoteVersionAddresses", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetQuoteVersionAddressesResponse EndGetQuoteVersionAddresses(System.IAsyncResult result)
+			public WcfContactService.GetQuoteVersionAddressesResponse EndGetQuoteVersionAddresses(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetQuoteVersionAddressesResponse)(this.EndInvoke("GetQuoteVersionAddresses", _args, result)));
+				return ((WcfContactService.GetQuoteVersionAddressesResponse)(this.EndInvoke("GetQuoteVersionAddresses", _args, result)));
 			}
 			#endregion
 
 			#region SaveQuoteVersionAddress
-			public System.IAsyncResult BeginSaveQuoteVersionAddress(W.SaveQuoteVersionAddressRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginSaveQuoteVersionAddress(WcfContactService.SaveQuoteVersionAddressRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("SaveQuoteVersionAddress", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.SaveQuoteVersionAddressResponse EndSaveQuoteVersionAddress(System.IAsyncResult result)
+			public WcfContactService.SaveQuoteVersionAddressResponse EndSaveQuoteVersionAddress(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.SaveQuoteVersionAddressResponse)(this.EndInvoke("SaveQuoteVersionAddress", _args, result)));
+				return ((WcfContactService.SaveQuoteVersionAddressResponse)(this.EndInvoke("SaveQuoteVersionAddress", _args, result)));
 			}
 			#endregion
 
 			#region DeleteExpired
-			public System.IAsyncResult BeginDeleteExpired(W.DeleteExpiredRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginDeleteExpired(WcfContactService.DeleteExpiredRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("DeleteExpired", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.DeleteExpiredResponse EndDeleteExpired(System.IAsyncResult result)
+			public WcfContactService.DeleteExpiredResponse EndDeleteExpired(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.DeleteExpiredResponse)(this.EndInvoke("DeleteExpired", _args, result)));
+				return ((WcfContactService.DeleteExpiredResponse)(this.EndInvoke("DeleteExpired", _args, result)));
 			}
 			#endregion
 
 
 			#region GetContactList
-			public System.IAsyncResult BeginGetContactList(W.GetContactListRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetContactList(WcfContactService.GetContactListRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetContactList", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetContactListResponse EndGetContactList(System.IAsyncResult result)
+			public WcfContactService.GetContactListResponse EndGetContactList(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetContactListResponse)(this.EndInvoke("GetContactList", _args, result)));
+				return ((WcfContactService.GetContactListResponse)(this.EndInvoke("GetContactList", _args, result)));
 			}
 			#endregion
 
 			#region GetMyContacts
-			public System.IAsyncResult BeginGetMyContacts(W.GetMyContactsRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetMyContacts(WcfContactService.GetMyContactsRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetMyContacts", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetMyContactsResponse EndGetMyContacts(System.IAsyncResult result)
+			public WcfContactService.GetMyContactsResponse EndGetMyContacts(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetMyContactsResponse)(this.EndInvoke("GetMyContacts", _args, result)));
+				return ((WcfContactService.GetMyContactsResponse)(this.EndInvoke("GetMyContacts", _args, result)));
 			}
 			#endregion
 
 			#region GetMyRecentContacts
-			public System.IAsyncResult BeginGetMyRecentContacts(W.GetMyRecentContactsRequest request, System.AsyncCallback callback, object asyncState)
+			public System.IAsyncResult BeginGetMyRecentContacts(WcfContactService.GetMyRecentContactsRequest request, System.AsyncCallback callback, object asyncState)
 			{
 				return this.BeginInvoke("GetMyRecentContacts", new object[] {
 						request}, callback, asyncState);
 			}
 
-			public W.GetMyRecentContactsResponse EndGetMyRecentContacts(System.IAsyncResult result)
+			public WcfContactService.GetMyRecentContactsResponse EndGetMyRecentContacts(System.IAsyncResult result)
 			{
 				object[] _args = new object[0];
-				return ((W.GetMyRecentContactsResponse)(this.EndInvoke("GetMyRecentContacts", _args, result)));
+				return ((WcfContactService.GetMyRecentContactsResponse)(this.EndInvoke("GetMyRecentContacts", _args, result)));
 			}
 			#endregion
 

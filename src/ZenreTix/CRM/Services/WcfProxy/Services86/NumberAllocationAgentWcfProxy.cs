@@ -4,7 +4,7 @@ using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services86.Converters;
 using ZenreTix.CRM.Services;
 using ZenreTix.Services86.Wcf;
-using S = ZenreTix.Services86.Wcf.WcfNumberAllocationService;
+using WcfNumberAllocationService = ZenreTix.Services86.Wcf.WcfNumberAllocationService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services86
 {
@@ -33,7 +33,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
         public RefCountEntity CreateDefaultRefCountEntity()
         {
-            S.CreateDefaultRefCountEntityRequest request = new S.CreateDefaultRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            WcfNumberAllocationService.CreateDefaultRefCountEntityRequest request = new WcfNumberAllocationService.CreateDefaultRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             // Every call goes through TryMethodWithReauthentication, so a session that ran out is
             // signed in again and the request retried instead of the error reaching the caller.
             return RefCountEntityConverter.FromServices86(TryMethodWithReauthentication(request, Channel.BeginCreateDefaultRefCountEntity, Channel.EndCreateDefaultRefCountEntity).Response);
@@ -44,20 +44,20 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
             // The entity is converted with ToServices86 before sending, so refCountEntity must not
             // be null; the server's saved copy is converted back and returned, and callers should
             // use it rather than the instance they passed in.
-            S.SaveRefCountEntityRequest request = new S.SaveRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntity = refCountEntity.ToServices86() };
+            WcfNumberAllocationService.SaveRefCountEntityRequest request = new WcfNumberAllocationService.SaveRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntity = refCountEntity.ToServices86() };
             return RefCountEntityConverter.FromServices86(TryMethodWithReauthentication(request, Channel.BeginSaveRefCountEntity, Channel.EndSaveRefCountEntity).Response);
         }
 
         public void DeleteRefCountEntity(int refCountEntityId)
         {
-            S.DeleteRefCountEntityRequest request = new S.DeleteRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntityId = refCountEntityId };
+            WcfNumberAllocationService.DeleteRefCountEntityRequest request = new WcfNumberAllocationService.DeleteRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntityId = refCountEntityId };
             // The response is ignored; only an exception from the call signals failure.
             TryMethodWithReauthentication(request, Channel.BeginDeleteRefCountEntity, Channel.EndDeleteRefCountEntity);
         }
 
         public RefCountEntity GetRefCountEntity(int refCountEntityId)
         {
-            S.GetRefCountEntityRequest request = new S.GetRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntityId = refCountEntityId };
+            WcfNumberAllocationService.GetRefCountEntityRequest request = new WcfNumberAllocationService.GetRefCountEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntityId = refCountEntityId };
             return RefCountEntityConverter.FromServices86(TryMethodWithReauthentication(request, Channel.BeginGetRefCountEntity, Channel.EndGetRefCountEntity).Response);
         }
 
@@ -65,21 +65,21 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
         {
             // Unlike SaveRefCountEntity, the server's answer is discarded, so any values the
             // server assigns are not returned to the caller.
-            S.SaveDefaultNumberingRequest request = new S.SaveDefaultNumberingRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntity = refCountEntity.ToServices86() };
+            WcfNumberAllocationService.SaveDefaultNumberingRequest request = new WcfNumberAllocationService.SaveDefaultNumberingRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, RefCountEntity = refCountEntity.ToServices86() };
             TryMethodWithReauthentication(request, Channel.BeginSaveDefaultNumbering, Channel.EndSaveDefaultNumbering);
 
         }
 
         public bool GetNumberEachTemplate()
         {
-            S.GetNumberEachTemplateRequest request = new S.GetNumberEachTemplateRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            WcfNumberAllocationService.GetNumberEachTemplateRequest request = new WcfNumberAllocationService.GetNumberEachTemplateRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             // The response body is a plain bool, so it is returned without a converter.
             return TryMethodWithReauthentication(request, Channel.BeginGetNumberEachTemplate, Channel.EndGetNumberEachTemplate).Response;
         }
 
         public void SetNumberEachTemplate(bool setValue)
         {
-            S.SetNumberEachTemplateRequest request = new S.SetNumberEachTemplateRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, SetValue = setValue };
+            WcfNumberAllocationService.SetNumberEachTemplateRequest request = new WcfNumberAllocationService.SetNumberEachTemplateRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, SetValue = setValue };
             TryMethodWithReauthentication(request, Channel.BeginSetNumberEachTemplate, Channel.EndSetNumberEachTemplate);
         }
 
@@ -107,79 +107,79 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services86
 
             #region IWcfNumberAllocationServiceAsync Members
 
-            public IAsyncResult BeginCreateDefaultRefCountEntity(S.CreateDefaultRefCountEntityRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginCreateDefaultRefCountEntity(WcfNumberAllocationService.CreateDefaultRefCountEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 // The operation name string must match the service contract's operation name
                 // exactly; a mismatch surfaces only at run time, when the call is made.
                 return this.BeginInvoke("CreateDefaultRefCountEntity", new object[] { request }, callback, asyncState);
             }
 
-            public S.CreateDefaultRefCountEntityResponse EndCreateDefaultRefCountEntity(IAsyncResult result)
+            public WcfNumberAllocationService.CreateDefaultRefCountEntityResponse EndCreateDefaultRefCountEntity(IAsyncResult result)
             {
                 // EndInvoke takes an empty argument array because the operations have no out
                 // parameters; the cast must name the response type of the same operation as the
                 // matching Begin call.
-                return (S.CreateDefaultRefCountEntityResponse)this.EndInvoke("CreateDefaultRefCountEntity", new object[0], result);
+                return (WcfNumberAllocationService.CreateDefaultRefCountEntityResponse)this.EndInvoke("CreateDefaultRefCountEntity", new object[0], result);
             }
 
-            public IAsyncResult BeginSaveRefCountEntity(S.SaveRefCountEntityRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveRefCountEntity(WcfNumberAllocationService.SaveRefCountEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return this.BeginInvoke("SaveRefCountEntity", new object[] { request }, callback, asyncState);
             }
 
-            public S.SaveRefCountEntityResponse EndSaveRefCountEntity(IAsyncResult result)
+            public WcfNumberAllocationService.SaveRefCountEntityResponse EndSaveRefCountEntity(IAsyncResult result)
             {
-                return (S.SaveRefCountEntityResponse)this.EndInvoke("SaveRefCountEntity", new object[0], result);
+                return (WcfNumberAllocationService.SaveRefCountEntityResponse)this.EndInvoke("SaveRefCountEntity", new object[0], result);
             }
 
-            public IAsyncResult BeginDeleteRefCountEntity(S.DeleteRefCountEntityRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginDeleteRefCountEntity(WcfNumberAllocationService.DeleteRefCountEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return this.BeginInvoke("DeleteRefCountEntity", new object[] { request }, callback, asyncState);
             }
 
-            public S.DeleteRefCountEntityResponse EndDeleteRefCountEntity(IAsyncResult result)
+            public WcfNumberAllocationService.DeleteRefCountEntityResponse EndDeleteRefCountEntity(IAsyncResult result)
             {
-                return (S.DeleteRefCountEntityResponse)this.EndInvoke("DeleteRefCountEntity", new object[0], result);
+                return (WcfNumberAllocationService.DeleteRefCountEntityResponse)this.EndInvoke("DeleteRefCountEntity", new object[0], result);
             }
 
-            public IAsyncResult BeginGetRefCountEntity(S.GetRefCountEntityRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetRefCountEntity(WcfNumberAllocationService.GetRefCountEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 return this.BeginInvoke("GetRefCountEntity", new object[] { request }, callback, asyncState);
             }
 
-            public S.GetRefCountEntityResponse EndGetRefCountEntity(IAsyncResult result)
+            public WcfNumberAllocationService.GetRefCountEntityResponse EndGetRefCountEntity(IAsyncResult result)
             {
-                return (S.GetRefCountEntityResponse)this.EndInvoke("GetRefCountEntity", new object[0], result);
+                return (WcfNumberAllocationService.GetRefCountEntityResponse)this.EndInvoke("GetRefCountEntity", new object[0], result);
             }
 
-            public IAsyncResult BeginSaveDefaultNumbering(S.SaveDefaultNumberingRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSaveDefaultNumbering(WcfNumberAllocationService.SaveDefaultNumberingRequest request, AsyncCallback callback, object asyncState)
             {
                 return this.BeginInvoke("SaveDefaultNumbering", new object[] { request }, callback, asyncState);
             }
 
-            public S.SaveDefaultNumberingResponse EndSaveDefaultNumbering(IAsyncResult result)
+            public WcfNumberAllocationService.SaveDefaultNumberingResponse EndSaveDefaultNumbering(IAsyncResult result)
             {
-                return (S.SaveDefaultNumberingResponse)this.EndInvoke("SaveDefaultNumbering", new object[0], result);
+                return (WcfNumberAllocationService.SaveDefaultNumberingResponse)this.EndInvoke("SaveDefaultNumbering", new object[0], result);
             }
 
-            public IAsyncResult BeginGetNumberEachTemplate(S.GetNumberEachTemplateRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginGetNumberEachTemplate(WcfNumberAllocationService.GetNumberEachTemplateRequest request, AsyncCallback callback, object asyncState)
             {
                 return this.BeginInvoke("GetNumberEachTemplate", new object[] { request }, callback, asyncState);
             }
 
-            public S.GetNumberEachTemplateResponse EndGetNumberEachTemplate(IAsyncResult result)
+            public WcfNumberAllocationService.GetNumberEachTemplateResponse EndGetNumberEachTemplate(IAsyncResult result)
             {
-                return (S.GetNumberEachTemplateResponse)this.EndInvoke("GetNumberEachTemplate", new object[0], result);
+                return (WcfNumberAllocationService.GetNumberEachTemplateResponse)this.EndInvoke("GetNumberEachTemplate", new object[0], result);
             }
 
-            public IAsyncResult BeginSetNumberEachTemplate(S.SetNumberEachTemplateRequest request, AsyncCallback callback, object asyncState)
+            public IAsyncResult BeginSetNumberEachTemplate(WcfNumberAllocationService.SetNumberEachTemplateRequest request, AsyncCallback callback, object asyncState)
             {
                 return this.BeginInvoke("SetNumberEachTemplate", new object[] { request }, callback, asyncState);
             }
 
-            public S.SetNumberEachTemplateResponse EndSetNumberEachTemplate(IAsyncResult result)
+            public WcfNumberAllocationService.SetNumberEachTemplateResponse EndSetNumberEachTemplate(IAsyncResult result)
             {
-                return (S.SetNumberEachTemplateResponse)this.EndInvoke("SetNumberEachTemplate", new object[0], result);
+                return (WcfNumberAllocationService.SetNumberEachTemplateResponse)this.EndInvoke("SetNumberEachTemplate", new object[0], result);
             }
 
             #endregion
