@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Services87.Converters;
 using ZenreTix.Services87.Wcf;
-using Wcf = ZenreTix.Services87.Wcf.WcfCRMScriptService;
+using WcfCRMScriptService = ZenreTix.Services87.Wcf.WcfCRMScriptService;
 
 namespace ZenreTix.CRM.Services.WcfProxy.Services87
 {
@@ -39,7 +39,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             // Each call builds a new request from the current SoCredentials, TimeZone and
             // ApplicationToken rather than reusing a stored one. The headers therefore always
             // reflect the proxy's state at the moment of the call.
-            var request = new Wcf.CreateDefaultCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
+            var request = new WcfCRMScriptService.CreateDefaultCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken };
             // The Begin and End delegates are handed to TryMethodWithReauthentication instead of
             // being called directly, so this call goes through the same login-again handling as
             // every other method.
@@ -58,7 +58,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             // The entity is converted to the Services87 wire type before sending, and the reply is
             // converted back. The caller receives the entity as the service returned it, not the
             // instance it passed in.
-            var request = new Wcf.SaveCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptEntity = CRMScriptEntityConverter.ToServices87(cRMScriptEntity) };
+            var request = new WcfCRMScriptService.SaveCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptEntity = CRMScriptEntityConverter.ToServices87(cRMScriptEntity) };
             return CRMScriptEntityConverter.FromServices87(TryMethodWithReauthentication(request, Channel.BeginSaveCRMScriptEntity, Channel.EndSaveCRMScriptEntity).Response);
         }
 
@@ -68,7 +68,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// <param name="cRMScriptEntityId">The ID of the CRM script.</param>
         public void DeleteCRMScriptEntity(int cRMScriptEntityId)
         {
-            var request = new Wcf.DeleteCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptEntityId = cRMScriptEntityId };
+            var request = new WcfCRMScriptService.DeleteCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptEntityId = cRMScriptEntityId };
             // The response object is discarded. Only an exception from the call signals that the
             // delete failed.
             TryMethodWithReauthentication(request, Channel.BeginDeleteCRMScriptEntity, Channel.EndDeleteCRMScriptEntity);
@@ -83,7 +83,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </returns>
         public CRMScriptEntity GetCRMScriptEntity(int cRMScriptEntityId)
         {
-            var request = new Wcf.GetCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptEntityId = cRMScriptEntityId };
+            var request = new WcfCRMScriptService.GetCRMScriptEntityRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptEntityId = cRMScriptEntityId };
             // The entity is turned from the wire type back into the client type with the same
             // converter that SaveCRMScriptEntity uses, so the get and save paths share one
             // mapping.
@@ -112,7 +112,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             // The parameters are converted before sending. A null dictionary is passed to the
             // converter as it is, which matches the documented rule that null is allowed only for
             // scripts without parameters.
-            Wcf.ExecuteScriptRequest request = new Wcf.ExecuteScriptRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptId = cRMScriptId, Parameters = CustomConverters.ToServices87(parameters) };
+            WcfCRMScriptService.ExecuteScriptRequest request = new WcfCRMScriptService.ExecuteScriptRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptId = cRMScriptId, Parameters = CustomConverters.ToServices87(parameters) };
             // The script result is already a plain string on the wire, so it is returned without a
             // converter, unlike the entity-returning methods.
             return TryMethodWithReauthentication(request, Channel.BeginExecuteScript, Channel.EndExecuteScript).Response;
@@ -134,7 +134,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         {
             // This builds the same request shape as ExecuteScript, but the script is keyed by the
             // include ID string instead of the numeric ID.
-            var request = new Wcf.ExecuteScriptByIncludeIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptIncludeId = cRMScriptIncludeId, Parameters = CustomConverters.ToServices87(parameters) };
+            var request = new WcfCRMScriptService.ExecuteScriptByIncludeIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptIncludeId = cRMScriptIncludeId, Parameters = CustomConverters.ToServices87(parameters) };
             return TryMethodWithReauthentication(request, Channel.BeginExecuteScriptByIncludeId, Channel.EndExecuteScriptByIncludeId).Response;
         }
 
@@ -147,7 +147,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </returns>
         public CRMScriptResult ValidateScript(int cRMScriptId)
         {
-            var request = new Wcf.ValidateScriptRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptId = cRMScriptId };
+            var request = new WcfCRMScriptService.ValidateScriptRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptId = cRMScriptId };
             // The wire result is mapped to the client CRMScriptResult type, so callers never see
             // the Services87 type.
             return CRMScriptResultConverter.FromServices87(TryMethodWithReauthentication(request, Channel.BeginValidateScript, Channel.EndValidateScript).Response);
@@ -162,7 +162,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </returns>
         public CRMScriptResult ValidateScriptByIncludeId(string cRMScriptIncludeId)
         {
-            var request = new Wcf.ValidateScriptByIncludeIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptIncludeId = cRMScriptIncludeId };
+            var request = new WcfCRMScriptService.ValidateScriptByIncludeIdRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, CRMScriptIncludeId = cRMScriptIncludeId };
             // This mirrors ValidateScript, keyed by the include ID string instead of the numeric
             // ID.
             return CRMScriptResultConverter.FromServices87(TryMethodWithReauthentication(request, Channel.BeginValidateScriptByIncludeId, Channel.EndValidateScriptByIncludeId).Response);
@@ -177,7 +177,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// </returns>
         public Script GetCRMScriptByUniqueIdentifier(string uniqueIdentifier)
         {
-            var request = new Wcf.GetCRMScriptByUniqueIdentifierRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UniqueIdentifier = uniqueIdentifier };
+            var request = new WcfCRMScriptService.GetCRMScriptByUniqueIdentifierRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UniqueIdentifier = uniqueIdentifier };
             // The result goes through ScriptConverter, the same mapping that
             // SaveCRMScriptByUniqueIdentifier uses on both the outgoing and the returned Script.
             return ScriptConverter.FromServices87(TryMethodWithReauthentication(request, Channel.BeginGetCRMScriptByUniqueIdentifier, Channel.EndGetCRMScriptByUniqueIdentifier).Response);
@@ -195,7 +195,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         {
             // The unique identifier is sent as its own field next to the converted script,
             // separate from the Script object itself.
-            var request = new Wcf.SaveCRMScriptByUniqueIdentifierRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UniqueIdentifier = uniqueIdentifier, Crmscript = ScriptConverter.ToServices87(crmscript) };
+            var request = new WcfCRMScriptService.SaveCRMScriptByUniqueIdentifierRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UniqueIdentifier = uniqueIdentifier, Crmscript = ScriptConverter.ToServices87(crmscript) };
             // The returned Script is the one the service sends back after saving, converted to the
             // client type, and not the crmscript instance the caller passed in.
             return ScriptConverter.FromServices87(TryMethodWithReauthentication(request, Channel.BeginSaveCRMScriptByUniqueIdentifier, Channel.EndSaveCRMScriptByUniqueIdentifier).Response);
@@ -207,7 +207,7 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
         /// <param name="uniqueIdentifier">The unique identifier of the script to delete.</param>
         public void DeleteCRMScriptByUniqueIdentifier(string uniqueIdentifier)
         {
-            var request = new Wcf.DeleteCRMScriptByUniqueIdentifierRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UniqueIdentifier = uniqueIdentifier };
+            var request = new WcfCRMScriptService.DeleteCRMScriptByUniqueIdentifierRequest(SoCredentials, TimeZone) { ApplicationToken = ApplicationToken, UniqueIdentifier = uniqueIdentifier };
             // As with DeleteCRMScriptEntity, the response is ignored and failure surfaces only as
             // an exception.
             TryMethodWithReauthentication(request, Channel.BeginDeleteCRMScriptByUniqueIdentifier, Channel.EndDeleteCRMScriptByUniqueIdentifier);
@@ -243,161 +243,161 @@ namespace ZenreTix.CRM.Services.WcfProxy.Services87
             /// must match the operation name in the service contract. A typo is not caught at
             /// compile time and only fails when the call is made.
             /// </summary>
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginCreateDefaultCRMScriptEntity(Wcf.CreateDefaultCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginCreateDefaultCRMScriptEntity(WcfCRMScriptService.CreateDefaultCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("CreateDefaultCRMScriptEntity", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.CreateDefaultCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndCreateDefaultCRMScriptEntity(System.IAsyncResult result)
+            WcfCRMScriptService.CreateDefaultCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndCreateDefaultCRMScriptEntity(System.IAsyncResult result)
             {
                 // The argument array is empty because the operation has no out or ref parameters.
                 // If the contract ever gains one, EndInvoke needs a slot for it here.
                 object[] _args = new Object[] { };
                 // EndInvoke returns object, so the cast fixes the response type. A mismatch
                 // between the operation name and this type only fails at run time.
-                Wcf.CreateDefaultCRMScriptEntityResponse _result = (Wcf.CreateDefaultCRMScriptEntityResponse)base.EndInvoke("CreateDefaultCRMScriptEntity", _args, result);
+                WcfCRMScriptService.CreateDefaultCRMScriptEntityResponse _result = (WcfCRMScriptService.CreateDefaultCRMScriptEntityResponse)base.EndInvoke("CreateDefaultCRMScriptEntity", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginSaveCRMScriptEntity(Wcf.SaveCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginSaveCRMScriptEntity(WcfCRMScriptService.SaveCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("SaveCRMScriptEntity", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.SaveCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndSaveCRMScriptEntity(System.IAsyncResult result)
+            WcfCRMScriptService.SaveCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndSaveCRMScriptEntity(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.SaveCRMScriptEntityResponse _result = (Wcf.SaveCRMScriptEntityResponse)base.EndInvoke("SaveCRMScriptEntity", _args, result);
+                WcfCRMScriptService.SaveCRMScriptEntityResponse _result = (WcfCRMScriptService.SaveCRMScriptEntityResponse)base.EndInvoke("SaveCRMScriptEntity", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginDeleteCRMScriptEntity(Wcf.DeleteCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginDeleteCRMScriptEntity(WcfCRMScriptService.DeleteCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("DeleteCRMScriptEntity", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.DeleteCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndDeleteCRMScriptEntity(System.IAsyncResult result)
+            WcfCRMScriptService.DeleteCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndDeleteCRMScriptEntity(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.DeleteCRMScriptEntityResponse _result = (Wcf.DeleteCRMScriptEntityResponse)base.EndInvoke("DeleteCRMScriptEntity", _args, result);
+                WcfCRMScriptService.DeleteCRMScriptEntityResponse _result = (WcfCRMScriptService.DeleteCRMScriptEntityResponse)base.EndInvoke("DeleteCRMScriptEntity", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginGetCRMScriptEntity(Wcf.GetCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginGetCRMScriptEntity(WcfCRMScriptService.GetCRMScriptEntityRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("GetCRMScriptEntity", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.GetCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndGetCRMScriptEntity(System.IAsyncResult result)
+            WcfCRMScriptService.GetCRMScriptEntityResponse IWcfCRMScriptServiceAsync.EndGetCRMScriptEntity(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.GetCRMScriptEntityResponse _result = (Wcf.GetCRMScriptEntityResponse)base.EndInvoke("GetCRMScriptEntity", _args, result);
+                WcfCRMScriptService.GetCRMScriptEntityResponse _result = (WcfCRMScriptService.GetCRMScriptEntityResponse)base.EndInvoke("GetCRMScriptEntity", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginExecuteScript(Wcf.ExecuteScriptRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginExecuteScript(WcfCRMScriptService.ExecuteScriptRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("ExecuteScript", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.ExecuteScriptResponse IWcfCRMScriptServiceAsync.EndExecuteScript(System.IAsyncResult result)
+            WcfCRMScriptService.ExecuteScriptResponse IWcfCRMScriptServiceAsync.EndExecuteScript(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.ExecuteScriptResponse _result = (Wcf.ExecuteScriptResponse)base.EndInvoke("ExecuteScript", _args, result);
+                WcfCRMScriptService.ExecuteScriptResponse _result = (WcfCRMScriptService.ExecuteScriptResponse)base.EndInvoke("ExecuteScript", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginExecuteScriptByIncludeId(Wcf.ExecuteScriptByIncludeIdRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginExecuteScriptByIncludeId(WcfCRMScriptService.ExecuteScriptByIncludeIdRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("ExecuteScriptByIncludeId", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.ExecuteScriptByIncludeIdResponse IWcfCRMScriptServiceAsync.EndExecuteScriptByIncludeId(System.IAsyncResult result)
+            WcfCRMScriptService.ExecuteScriptByIncludeIdResponse IWcfCRMScriptServiceAsync.EndExecuteScriptByIncludeId(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.ExecuteScriptByIncludeIdResponse _result = (Wcf.ExecuteScriptByIncludeIdResponse)base.EndInvoke("ExecuteScriptByIncludeId", _args, result);
+                WcfCRMScriptService.ExecuteScriptByIncludeIdResponse _result = (WcfCRMScriptService.ExecuteScriptByIncludeIdResponse)base.EndInvoke("ExecuteScriptByIncludeId", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginValidateScript(Wcf.ValidateScriptRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginValidateScript(WcfCRMScriptService.ValidateScriptRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("ValidateScript", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.ValidateScriptResponse IWcfCRMScriptServiceAsync.EndValidateScript(System.IAsyncResult result)
+            WcfCRMScriptService.ValidateScriptResponse IWcfCRMScriptServiceAsync.EndValidateScript(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.ValidateScriptResponse _result = (Wcf.ValidateScriptResponse)base.EndInvoke("ValidateScript", _args, result);
+                WcfCRMScriptService.ValidateScriptResponse _result = (WcfCRMScriptService.ValidateScriptResponse)base.EndInvoke("ValidateScript", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginValidateScriptByIncludeId(Wcf.ValidateScriptByIncludeIdRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginValidateScriptByIncludeId(WcfCRMScriptService.ValidateScriptByIncludeIdRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("ValidateScriptByIncludeId", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.ValidateScriptByIncludeIdResponse IWcfCRMScriptServiceAsync.EndValidateScriptByIncludeId(System.IAsyncResult result)
+            WcfCRMScriptService.ValidateScriptByIncludeIdResponse IWcfCRMScriptServiceAsync.EndValidateScriptByIncludeId(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.ValidateScriptByIncludeIdResponse _result = (Wcf.ValidateScriptByIncludeIdResponse)base.EndInvoke("ValidateScriptByIncludeId", _args, result);
+                WcfCRMScriptService.ValidateScriptByIncludeIdResponse _result = (WcfCRMScriptService.ValidateScriptByIncludeIdResponse)base.EndInvoke("ValidateScriptByIncludeId", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginGetCRMScriptByUniqueIdentifier(Wcf.GetCRMScriptByUniqueIdentifierRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginGetCRMScriptByUniqueIdentifier(WcfCRMScriptService.GetCRMScriptByUniqueIdentifierRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("GetCRMScriptByUniqueIdentifier", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.GetCRMScriptByUniqueIdentifierResponse IWcfCRMScriptServiceAsync.EndGetCRMScriptByUniqueIdentifier(System.IAsyncResult result)
+            WcfCRMScriptService.GetCRMScriptByUniqueIdentifierResponse IWcfCRMScriptServiceAsync.EndGetCRMScriptByUniqueIdentifier(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.GetCRMScriptByUniqueIdentifierResponse _result = (Wcf.GetCRMScriptByUniqueIdentifierResponse)base.EndInvoke("GetCRMScriptByUniqueIdentifier", _args, result);
+                WcfCRMScriptService.GetCRMScriptByUniqueIdentifierResponse _result = (WcfCRMScriptService.GetCRMScriptByUniqueIdentifierResponse)base.EndInvoke("GetCRMScriptByUniqueIdentifier", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginSaveCRMScriptByUniqueIdentifier(Wcf.SaveCRMScriptByUniqueIdentifierRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginSaveCRMScriptByUniqueIdentifier(WcfCRMScriptService.SaveCRMScriptByUniqueIdentifierRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("SaveCRMScriptByUniqueIdentifier", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.SaveCRMScriptByUniqueIdentifierResponse IWcfCRMScriptServiceAsync.EndSaveCRMScriptByUniqueIdentifier(System.IAsyncResult result)
+            WcfCRMScriptService.SaveCRMScriptByUniqueIdentifierResponse IWcfCRMScriptServiceAsync.EndSaveCRMScriptByUniqueIdentifier(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.SaveCRMScriptByUniqueIdentifierResponse _result = (Wcf.SaveCRMScriptByUniqueIdentifierResponse)base.EndInvoke("SaveCRMScriptByUniqueIdentifier", _args, result);
+                WcfCRMScriptService.SaveCRMScriptByUniqueIdentifierResponse _result = (WcfCRMScriptService.SaveCRMScriptByUniqueIdentifierResponse)base.EndInvoke("SaveCRMScriptByUniqueIdentifier", _args, result);
                 return _result;
             }
 
-            IAsyncResult IWcfCRMScriptServiceAsync.BeginDeleteCRMScriptByUniqueIdentifier(Wcf.DeleteCRMScriptByUniqueIdentifierRequest request, AsyncCallback callback, object asyncState)
+            IAsyncResult IWcfCRMScriptServiceAsync.BeginDeleteCRMScriptByUniqueIdentifier(WcfCRMScriptService.DeleteCRMScriptByUniqueIdentifierRequest request, AsyncCallback callback, object asyncState)
             {
                 object[] _args = new Object[] { request };
                 var _result = base.BeginInvoke("DeleteCRMScriptByUniqueIdentifier", _args, callback, asyncState);
                 return _result;
             }
 
-            Wcf.DeleteCRMScriptByUniqueIdentifierResponse IWcfCRMScriptServiceAsync.EndDeleteCRMScriptByUniqueIdentifier(System.IAsyncResult result)
+            WcfCRMScriptService.DeleteCRMScriptByUniqueIdentifierResponse IWcfCRMScriptServiceAsync.EndDeleteCRMScriptByUniqueIdentifier(System.IAsyncResult result)
             {
                 object[] _args = new Object[] { };
-                Wcf.DeleteCRMScriptByUniqueIdentifierResponse _result = (Wcf.DeleteCRMScriptByUniqueIdentifierResponse)base.EndInvoke("DeleteCRMScriptByUniqueIdentifier", _args, result);
+                WcfCRMScriptService.DeleteCRMScriptByUniqueIdentifierResponse _result = (WcfCRMScriptService.DeleteCRMScriptByUniqueIdentifierResponse)base.EndInvoke("DeleteCRMScriptByUniqueIdentifier", _args, result);
                 return _result;
             }
         }
