@@ -147,7 +147,7 @@ namespace syronex.pocket.notifications
 
 					PocketLogger.LogInfo ("Authenticated as: " + (context.Principal?.Associate ?? "null"));
 
-				    // ATS-2791, use the appointment service for all calls relating to appointments
+				    // Use the appointment service for all calls relating to appointments
 					var appointmentService = context.CreateAppointmentWrapper();
 					((ServiceBase)appointmentService).Timeout = TimeSpan.FromMilliseconds (timeoutInMilliseconds);
 

@@ -50,7 +50,7 @@ namespace syronex.pocket.services
                     model.StartDate = query.StartDate;
                     model.EndDate = query.EndDate;
 
-                    //Required for netserver builds between 6.5-8.1.5 (see bitbucket #2571)
+                    //Required for netserver builds between 6.5-8.1.5
                     if (LoginManager.Instance.CurrentNetserverBuild == null
                         || ClientHelper.IsFirstVersionLargerThanSecond("8.1.6088", LoginManager.Instance.CurrentNetserverBuild))
                     {

@@ -34,22 +34,22 @@ namespace syronex.pocket.services
             // .Result, so the total wait is the sum of all three calls. A failure in any of them
             // faults the whole task and no response is sent.
             Task task = Task.Run(() => {
-                // FIT-40436: Previous period
+                // Previous period
                 SaleSummaryEx prevPeriodSumResult = SaleWrapper.GetSummaryByAssociateAsync(associateId, previousFromDate, previousToDate).Result;
-                // FIT-40436: Current/Selected period
+                // Current/Selected period
                 SaleSummaryEx thisPeriodSumResult = SaleWrapper.GetSummaryByAssociateAsync(associateId, fromDate, toDate).Result;
-                // FIT-40436: Next Period
+                // Next Period
                 SaleSummaryEx nextPeriodSumResult = SaleWrapper.GetSummaryByAssociateAsync(associateId, futureFromDate, futureToDate).Result;
 
-                // FIT-40436: Combine the summaries
+                // Combine the summaries
                 SaleSummaryEx saleSummaryEx = CreateSaleSummary(prevPeriodSumResult, thisPeriodSumResult, nextPeriodSumResult);
 
-                // FIT-40436: Response
+                // Response
                 SaleResponse response = new SaleResponse(140);
 
                 response.setSaleSummary(saleSummaryEx);
                 response.setCurrentPeriod(this.IsCurrentPeriod(fromDate, toDate));
-                // FIT-40436: Adding request parameters to response so that the UI can re-request if it's not same query
+                // Adding request parameters to response so that the UI can re-request if it's not same query
                 response.AssociateId = associateId;
                 response.PreviousFromDate = previousFromDate;
                 response.PreviousToDate = previousToDate;
@@ -67,22 +67,22 @@ namespace syronex.pocket.services
         public virtual void GetSummaryByGroup(int groupId, DateTime previousFromDate, DateTime previousToDate, DateTime fromDate, DateTime toDate, DateTime futureFromDate, DateTime futureToDate)
         {
             Task task = Task.Run(() => {
-                // FIT-40436: Previous period
+                // Previous period
                 SaleSummaryEx prevPeriodSumResult = SaleWrapper.GetSummaryByGroupAsync(groupId, previousFromDate, previousToDate).Result;
-                // FIT-40436: Current/Selected period
+                // Current/Selected period
                 SaleSummaryEx thisPeriodSumResult = SaleWrapper.GetSummaryByGroupAsync(groupId, fromDate, toDate).Result;
-                // FIT-40436: Next Period
+                // Next Period
                 SaleSummaryEx nextPeriodSumResult = SaleWrapper.GetSummaryByGroupAsync(groupId, futureFromDate, futureToDate).Result;
 
-                // FIT-40436: Combine the summaries
+                // Combine the summaries
                 SaleSummaryEx saleSummaryEx = CreateSaleSummary(prevPeriodSumResult, thisPeriodSumResult, nextPeriodSumResult);
 
-                // FIT-40436: Response
+                // Response
                 SaleResponse response = new SaleResponse(150);
 
                 response.setSaleSummary(saleSummaryEx);
                 response.setCurrentPeriod(this.IsCurrentPeriod(fromDate, toDate));
-                // FIT-40436: Adding request parameters to response so that the UI can re-request if it's not same query
+                // Adding request parameters to response so that the UI can re-request if it's not same query
                 response.GroupId = groupId;
                 response.PreviousFromDate = previousFromDate;
                 response.PreviousToDate = previousToDate;
@@ -105,7 +105,7 @@ namespace syronex.pocket.services
         /// </summary>
         private static SaleSummaryEx CreateSaleSummary(SaleSummaryEx prevPeriodSaleSummary, SaleSummaryEx thisPeriodSaleSummary, SaleSummaryEx nextPeriodSaleSummary)
         {
-            // FIT-40644: Combine the prev sum and the next sum into this sum
+            // Combine the prev sum and the next sum into this sum
             if(prevPeriodSaleSummary != null)
             {
                 thisPeriodSaleSummary.PreviousSoldBaseCurrency = prevPeriodSaleSummary.SoldTotalBaseCurrency;
@@ -131,7 +131,7 @@ namespace syronex.pocket.services
 
         private bool IsCurrentPeriod(DateTime fromDate, DateTime toDate)
         {
-            // FIT-40436: Check if the current selected time period is current or no, nothing to do with entity, only compare the dates
+            // Check if the current selected time period is current or no, nothing to do with entity, only compare the dates
             DateTime currentDate = DateTime.Now;
             // Both bounds are inclusive and compared to local time. A toDate at midnight excludes
             // the rest of that day.
@@ -377,7 +377,7 @@ namespace syronex.pocket.services
                 // still running. Every sale is then re-read and saved with Saledate set to now.
                 SaleWrapper.SetAsLostAsync(saleIds).CatchAndLogExceptions().Wait(_timeout);
 
-                // FIT-40436: Because of weird UI logic to trigger update on list, we need to retrieve the sale objects again.
+                // Because of weird UI logic to trigger update on list, we need to retrieve the sale objects again.
                 var response = new SaleResponse(30);
                 var tasks = new List<Task>();
 
@@ -581,7 +581,7 @@ namespace syronex.pocket.services
 
         public virtual void GetNumberOfOverduedSales(DateTime fromDate, DateTime toDate, DateTime nextDuedate)
         {
-            // FIT-26993: Count the open and stalled sales of the current associate due in the period.
+            // Count the open and stalled sales of the current associate due in the period.
             var associateID = 0;
             // Falls back to associate 0 when no user or principal is signed in.
             if (UserModel.getInstance().CurrentUser != null && UserModel.getInstance().CurrentUser.SoPrincipal != null)
@@ -994,7 +994,7 @@ namespace syronex.pocket.services
                 var response = new SaleResponse(1230);
                 if (result != null)
                 {
-                    //Bugfix FIT-40436: (from addresses) 
+                    //Bugfix (from addresses)
                     //Some addresses (MDO) return multiple entries (different AddressIds) with identical Id, because they're from different tables...
                     result = result.GroupBy(item => item.Id).Select(group => group.First()).ToArray();
 

@@ -1282,7 +1282,7 @@ namespace syronex.pocket.util
 
         public static Widget createOrUpdateStandardWidgetForEditAppointment(Page innerPage, int leftWidgetMargin, int rightWidgetMargin, int horizontalLayoutMargin, string fieldName, AppointmentEntity appointmentEntity, bool editMode)
         {
-            // IsFree changes type in a later release (ISCRM-48001 and ISCRM-64059 from 75.1 and 75.2-SR), it was previously called FreeBusy  
+            // IsFree changes type in a later release (from 75.1 and 75.2-SR), it was previously called FreeBusy  
             // The new release does not contain FreeBusy, so we need to map it until we can remove support for Netserver 75.0x
             if (fieldName != null && appointmentEntity.FieldProperties != null && fieldName.Equals(FieldNames.IsFree) && !ClientHelper.Instance.IsNetserverVersionAtLeast(ZenreTix.CRM.Services.Reflection.ServiceAgentVersion.Services80) && !appointmentEntity.FieldProperties.ContainsKey(fieldName))
             {
