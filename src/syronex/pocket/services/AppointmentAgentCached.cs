@@ -105,9 +105,9 @@ namespace syronex.pocket.services {
                             // The checklist branch must sit before the generic appointment-array
                             // branch, because a checklist response also carries an
                             // AppointmentArray.
-                            AppointmentArray chaaa = appointmentResponse.getAppointmentArray();
-                            int selPage = chaaa.getSelectedPage();
-                            int pageSize = chaaa.getPageSize();
+                            AppointmentArray serverChecklist = appointmentResponse.getAppointmentArray();
+                            int selPage = serverChecklist.getSelectedPage();
+                            int pageSize = serverChecklist.getPageSize();
 
                             int associateId = appointmentResponse.AssociateId;
                             // An associate id of 0 means the response did not name one, so the
@@ -121,14 +121,14 @@ namespace syronex.pocket.services {
                             bool requestPersonal = appointmentResponse.getType() != ServicesMessageTypes.GET_TEAM_CHECKLIST;
                             bool requestTeam = appointmentResponse.getType() != ServicesMessageTypes.GET_PERSONAL_CHECKLIST;
 
-                            Appointment[] serverAppos = chaaa.Appointments;
+                            Appointment[] serverAppos = serverChecklist.Appointments;
 
                             // The cached page is read with the same associate, flags, page size
                             // and page as the server page, so the two lists can be compared item
                             // by item.
-                            AppointmentArray dbchaaa = SQLiteCache.Instance.AppointmentProvider.GetAssociateCheckList(associateId, requestPersonal, requestTeam, pageSize, selPage, out updateTime);
-                            if (dbchaaa != null) {
-                                Appointment[] dbAppos = dbchaaa.Appointments;
+                            AppointmentArray cachedChecklist = SQLiteCache.Instance.AppointmentProvider.GetAssociateCheckList(associateId, requestPersonal, requestTeam, pageSize, selPage, out updateTime);
+                            if (cachedChecklist != null) {
+                                Appointment[] dbAppos = cachedChecklist.Appointments;
                                 // Only rows on this cached page are compared. Appointments on
                                 // other pages are not touched.
                                 foreach (Appointment appoInDB in dbAppos) {
@@ -150,11 +150,11 @@ namespace syronex.pocket.services {
                             // This timestamp is what GetFollowUps reads back through the query's
                             // ObjectId to decide whether the cached result is still fresh. The key
                             // format must match on both sides.
-                            SQLiteCache.Instance.SetCustomValue("GetFollowUpRequest-" + chaaa.getObjectId().ToString(), DateTime.Now);
+                            SQLiteCache.Instance.SetCustomValue("GetFollowUpRequest-" + serverChecklist.getObjectId().ToString(), DateTime.Now);
                         } else if (appointmentResponse.getAppointmentArray() != null) {
 
-                            AppointmentArray dbchaaa = appointmentResponse.getAppointmentArray();
-                            Appointment[] serverDiaryAppos = dbchaaa.Appointments;
+                            AppointmentArray serverDiary = appointmentResponse.getAppointmentArray();
+                            Appointment[] serverDiaryAppos = serverDiary.Appointments;
                             // DateTime.MaxValue as start means "no range delete": the incoming
                             // appointments are only added. The invitation, person, contact and
                             // sale branches leave it at MaxValue.
@@ -211,7 +211,7 @@ namespace syronex.pocket.services {
                             // The freshness stamp is stored under the ObjectId of the array
                             // returned by the server. GetFollowUps reads it using the ObjectId of
                             // its query.
-                            SQLiteCache.Instance.SetCustomValue("GetFollowUpRequest-" + dbchaaa.getObjectId().ToString(), DateTime.Now);
+                            SQLiteCache.Instance.SetCustomValue("GetFollowUpRequest-" + serverDiary.getObjectId().ToString(), DateTime.Now);
                         } else if (appointmentResponse.getAppointmentParticipantArray() != null) {
                             // Without an appointment id the participants cannot be linked to an
                             // appointment, so the payload is dropped.
