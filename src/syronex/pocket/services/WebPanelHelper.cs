@@ -135,13 +135,13 @@ namespace syronex.pocket.services
 
 		private async Task<WebPanel[]> GetPanelsFromPreferencesAsync()
 		{
-			var zzPrefs = await PreferenceWrapper.GetPreferencesAsync(new PreferenceSpec[] { new PreferenceSpec { Section = WEBPANEL_PREFERENCE_SECTION, Key = "*" } }).CatchAndLogExceptions();
+			var preferences = await PreferenceWrapper.GetPreferencesAsync(new PreferenceSpec[] { new PreferenceSpec { Section = WEBPANEL_PREFERENCE_SECTION, Key = "*" } }).CatchAndLogExceptions();
 
-			if (zzPrefs != null)
+			if (preferences != null)
 			{
 				// Invalid preferences are filtered before parsing, so CreateWebPanel only sees
 				// values with a Name, a URL and a positive id.
-				return zzPrefs.Where(preference => IsValidWebPanel(preference)).Select(preference => CreateWebPanel(preference)).ToArray();
+				return preferences.Where(preference => IsValidWebPanel(preference)).Select(preference => CreateWebPanel(preference)).ToArray();
 			}
 			return null;
 		}
@@ -244,7 +244,7 @@ namespace syronex.pocket.services
 								"extapp.tooltip",
 								"extapp.url1",
 								"extapp.appType"};
-			List<ArchiveRestrictionInfo> zzRestrictions = new List<ArchiveRestrictionInfo>
+			List<ArchiveRestrictionInfo> restrictions = new List<ArchiveRestrictionInfo>
 			{
 				CreateRestriction("extapp.deleted", "=", new[] { "0" }),
 				CreateRestriction("extapp.appType", "IN", new[] {((int)AppType.WebFieldPanel).ToString(CultureInfo.InvariantCulture),
@@ -257,7 +257,7 @@ namespace syronex.pocket.services
 				new ArchiveOrderByInfo { Name = "extapp.rank", Direction = OrderBySortType.ASC }
 			};
 			
-			FindResults items = await FindWrapper.FindFromRestrictionsColumnsOrderByAsync("Dynamic", columns, zzRestrictions.ToArray(), sortOrders.ToArray()).CatchAndLogExceptions();
+			FindResults items = await FindWrapper.FindFromRestrictionsColumnsOrderByAsync("Dynamic", columns, restrictions.ToArray(), sortOrders.ToArray()).CatchAndLogExceptions();
 
 			// RowCount and ArchiveRows are both checked because either may signal an empty result.
 			if (items != null && items.RowCount > 0 && items.ArchiveRows != null && items.ArchiveRows.Length > 0)
