@@ -52,18 +52,18 @@ namespace syronex.pocket.gui
             // The prefix before the first dot is a count of days past the base below. If there is
             // no dot, or it comes first, the first four characters are used, or "0" when there are
             // fewer than four. A null build number also gives "0".
-            var integerDate = string_buildNumber?.IndexOf(".") ?? -1;
-            var positiveIntegerString = integerDate <= 0
+            var dotIndex = string_buildNumber?.IndexOf(".") ?? -1;
+            var positiveIntegerString = dotIndex <= 0
                 ? (string_buildNumber?.Length >= 4 ? string_buildNumber.Substring(0,4) : "0")
-                : string_buildNumber.Substring(0, integerDate);
-            var epochGib = 946684800000L; // 946684800 in ms
-            // This holds seconds, not days. For example, build "1234.5" gives 1234 * 86400 =
+                : string_buildNumber.Substring(0, dotIndex);
+            var millisAt2000 = 946684800000L; // 946684800 in ms
+            // For example, build "1234.5" gives 1234 * 86400 =
             // 106,617,600 seconds, which is then scaled to milliseconds.
-            var daysSinceEpoch = IntegerHelper.ParseInt(positiveIntegerString) * 86400;
+            var secondsSinceBase = IntegerHelper.ParseInt(positiveIntegerString) * 86400;
 
             // The multiplication by 1000L is done in long arithmetic before it is added to the
             // millisecond base.
-            var dateToBuildId = DateHelper.getInstance().getDateAndYear((epochGib + daysSinceEpoch * 1000L).getDateTime() );
+            var dateToBuildId = DateHelper.getInstance().getDateAndYear((millisAt2000 + secondsSinceBase * 1000L).getDateTime() );
 
             var version = _helper.getAppVersion();
 
