@@ -582,10 +582,10 @@ namespace syronex.pocket.services {
 					}
 				}
 				if (list.Any()) {
-					var task2 = ProjectWrapper.GetProjectListAsync(list.ToArray()).CatchAndLogExceptions();
-					if (!task2.IsCanceled && !task2.IsFaulted && task2.Result != null) {
-						ProjectEx[] result2 = task2.Result;
-						ProjectEx[] projectEx = new ProjectEx[result2.Length];
+					var projectsTask = ProjectWrapper.GetProjectListAsync(list.ToArray()).CatchAndLogExceptions();
+					if (!projectsTask.IsCanceled && !projectsTask.IsFaulted && projectsTask.Result != null) {
+						ProjectEx[] returnedProjects = projectsTask.Result;
+						ProjectEx[] projectEx = new ProjectEx[returnedProjects.Length];
 
 						// Fills the array in favourite order rather than service order. The loop
 						// stops early once every returned project has been placed. Any favourite
@@ -593,13 +593,13 @@ namespace syronex.pocket.services {
 						// slots stay at the end.
 						int num = 0;
 						foreach (var favoriteId in list) {
-							foreach (ProjectEx projectEx2 in result2) {
-								if (projectEx2 != null && projectEx2.ProjectId == favoriteId) {
-									projectEx[num++] = projectEx2;
+							foreach (ProjectEx returnedProject in returnedProjects) {
+								if (returnedProject != null && returnedProject.ProjectId == favoriteId) {
+									projectEx[num++] = returnedProject;
 									break;
 								}
 							}
-							if (num == result2.Length) {
+							if (num == returnedProjects.Length) {
 								break;
 							}
 						}
@@ -748,26 +748,26 @@ namespace syronex.pocket.services {
 		private ProjectArray CursorFilterArray(ArchiveQuery query, ProjectArray allClientProjects) {
 			if (allClientProjects == null || allClientProjects.getProjects() == null)
 				return null;
-			int num = allClientProjects.getProjects().Length;
-			int num2 = query.getPageSize()*query.getCurrentPage();
+			int totalCount = allClientProjects.getProjects().Length;
+			int pageStart = query.getPageSize()*query.getCurrentPage();
 			int pageSize = query.getPageSize();
 			ProjectEx[] projects = null;
-			var projects2 = allClientProjects.getProjects();
-			if (num2 >= num) {
+			var allProjects = allClientProjects.getProjects();
+			if (pageStart >= totalCount) {
 				projects = new ProjectEx[0];
 			}
-			else if ((num2 + pageSize) > num) {
-				projects = new ProjectEx[num - num2];
-				Array.Copy(projects2, num2, projects, 0, projects.Length);
+			else if ((pageStart + pageSize) > totalCount) {
+				projects = new ProjectEx[totalCount - pageStart];
+				Array.Copy(allProjects, pageStart, projects, 0, projects.Length);
 			}
 			else {
 				projects = new ProjectEx[pageSize];
-				Array.Copy(projects2, num2, projects, 0, projects.Length);
+				Array.Copy(allProjects, pageStart, projects, 0, projects.Length);
 			}
 			var project = new ProjectArray();
 			project.setProjects(projects);
 			project.setObjectId(query.getObjectId());
-			project.setTotalNumberOfItems(num);
+			project.setTotalNumberOfItems(totalCount);
 			return project;
 		}
 
