@@ -394,9 +394,9 @@ namespace syronex.pocket.gui.settings
 
 		public override void save()
 		{
-			string text = this.nameInput.getText().Trim();
-			string text2 = this.urlInput.getText().Trim();
-			if (text.Length <= 0 || text2.Length <= 0)
+			string name = this.nameInput.getText().Trim();
+			string url = this.urlInput.getText().Trim();
+			if (name.Length <= 0 || url.Length <= 0)
 			{
 				this._helper.showMessageBox(this, Properties.ERROR, ResourceStrings.SR_TASK_REQUIRED_FIELDS, 2);
 			}
@@ -404,17 +404,17 @@ namespace syronex.pocket.gui.settings
 			{
 				try
 				{
-					text2 = text2.Replace("http://", "");
-					text2 = text2.Replace("https://", "");
-					text2 = text2.Replace("fps://", "");
-					text2 = text2.Replace("file://", "");
-					if (text2.IndexOf('/') != -1)
+					url = url.Replace("http://", "");
+					url = url.Replace("https://", "");
+					url = url.Replace("fps://", "");
+					url = url.Replace("file://", "");
+					if (url.IndexOf('/') != -1)
 					{
-						text2 = text2.Substring(0, text2.IndexOf('/'));
+						url = url.Substring(0, url.IndexOf('/'));
 					}
 					// A host of 0 or 1 characters is rejected. The exception message is shown to
 					// the user.
-					if (text2.Length <= 1)
+					if (url.Length <= 1)
 					{
 						throw new Exception("Url too short");
 					}
@@ -425,7 +425,7 @@ namespace syronex.pocket.gui.settings
 						'+'
 					})
 					{
-						if (text2.Contains(char.ToString(c)))
+						if (url.Contains(char.ToString(c)))
 						{
 							throw new Exception("Invalid character in url: '" + char.ToString(c) + "'");
 						}
