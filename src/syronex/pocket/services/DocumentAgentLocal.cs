@@ -433,13 +433,13 @@ namespace syronex.pocket.services
                         documentDictionary.ContainsKey(DOCUMENT_PREFERREDOPEN) &&
                         documentDictionary[DOCUMENT_PREFERREDOPEN] == DOCUMENT_TYPE_URL)
                     {
-                        var task3 = DocumentWrapper.GetDocumentUrlAsync(documentId, "", true).CatchAndLogExceptions();
-                        if (!task3.Wait(_timeout))
+                        var urlTask = DocumentWrapper.GetDocumentUrlAsync(documentId, "", true).CatchAndLogExceptions();
+                        if (!urlTask.Wait(_timeout))
                         {
                             throw new TimeoutException();
                         }
 
-                        response.DocumentURL = task3.Result;
+                        response.DocumentURL = urlTask.Result;
                         response.DocumentId = documentId;
                         SendResponseToModel(response);
                     }
