@@ -48,7 +48,7 @@ namespace java.io
         public override int read() {
             // Masking with 0xff returns 0..255, so a byte 0xFF is not mistaken for end of stream
             // (-1).
-            return (pos < count) ? ((int) buf[pos++] & 0xff) : -1;
+            return (pos < count) ? (buf[pos++] & 0xff) : -1;
         }
 
         /// <summary>

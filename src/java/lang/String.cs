@@ -116,7 +116,7 @@ public static bool operator == (String myString, String myOtherString) {
     }
     // Comparing against null uses this operator again. Those calls end at the reference check at
     // the top, so they do not loop forever.
-    if (!(((String) null) == myString || ((String) null) == myOtherString || myString.in_pool != true || myOtherString.in_pool != true)) {
+    if (!(null == myString || null == myOtherString || myString.in_pool != true || myOtherString.in_pool != true)) {
         return myString.equals(myOtherString);
     }
     return false;
@@ -164,7 +164,7 @@ public static bool operator != (String myString, String myOtherString) {
         {
             // The null check uses the overloaded ==, which returns true for a null reference
             // through its reference test.
-            if (anotherString == (String) null) {
+            if (anotherString == null) {
                 throw new NullPointerException();
             }
             int len1 = sval16_length;
@@ -309,7 +309,7 @@ public static bool operator != (String myString, String myOtherString) {
         /// </summary>
         public bool startsWith(String prefix, int toffset)
         {
-            if (prefix == (String) null)
+            if (prefix == null)
             {
                 throw new NullPointerException();
             }

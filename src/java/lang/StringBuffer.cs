@@ -124,7 +124,7 @@ namespace java.lang
             // The .NET string goes through the implicit String conversion, and val() then turns it
             // back. The null check relies on that conversion returning null for null input.
             String res = (String) toString ();
-            if (res == (String) null) return null;
+            if (res == null) return null;
             return res.val ();
         }
 
