@@ -138,7 +138,7 @@ namespace no.jallafen.net
                 //Lock so we can be sure that we only notify the thread when it is waiting
                 lock (transport.comThread)
                 {
-                    (transport.comThread as java.lang.Thread).notify();
+                    transport.comThread.notify();
                 }
 
             }

@@ -224,7 +224,7 @@ namespace no.jallafen.net
                 try
                 {
                     outputStream.writeInt(message.getMessageHeader());
-                    outputStream.writeShort((int)message.getMessageCounter());
+                    outputStream.writeShort(message.getMessageCounter());
                     message.serialize(outputStream);
 
                     if (isServer == false && connectionState == CONNECTION_UNINITIALIZED)
@@ -259,7 +259,7 @@ namespace no.jallafen.net
                         }
                     }
 
-                    message.setDateModified((long)java.lang.System.currentTimeMillis());
+                    message.setDateModified(java.lang.System.currentTimeMillis());
                     int uid = isServer == true ? message.getRequestUID() : message.getMessageUID();
                     createDataPackets(data, priority, message.isEncrypted(), message.isCompressed(), uid);
                 }
@@ -481,7 +481,7 @@ namespace no.jallafen.net
                         return offset;
                     }
 
-                    switch (buffer[offset + 7] & (byte)0xF0)
+                    switch (buffer[offset + 7] & 0xF0)
                     {
                         case 0x00: gotPing(buffer, offset, packetSize); break;
                         case 0x10: gotPingAck(buffer, offset, packetSize); break;
@@ -557,7 +557,7 @@ namespace no.jallafen.net
         {
             offset += 7;
             offset++;
-            long future = (long)decode(buffer, offset, 8, true);
+            long future = decode(buffer, offset, 8, true);
             offset += 8;
 
             int state = connectionState;
@@ -603,7 +603,7 @@ namespace no.jallafen.net
             offset++;
             length--;
 
-            long future = (long)decode(buffer, offset, 8, true);
+            long future = decode(buffer, offset, 8, true);
             offset += 8;
             length -= 8;
 
@@ -677,15 +677,15 @@ namespace no.jallafen.net
             long value = 0;
             for (int i = (size - 1); i >= 0; i--)
             {
-                value |= (long)((((long)array[offset++]) & 0xFF) << (i * 8));
+                value |= ((((long)array[offset++]) & 0xFF) << (i * 8));
             }
             if (signed)
             {
-                if ((size < 8) && (((long)value & (((long)1) << (size * 8 - 1))) != 0))
+                if ((size < 8) && ((value & (((long)1) << (size * 8 - 1))) != 0))
                 {
                     for (int i = 7; i >= size; i--)
                     {
-                        value |= (long)(((long)0xFF) << (i * 8));
+                        value |= (((long)0xFF) << (i * 8));
                     }
                 }
             }
@@ -747,7 +747,7 @@ namespace no.jallafen.net
                 packet[0] = 0x00;
                 encode(packet, 5, 4, sessionID);
                 encode(packet, 9, 2, packet.Length - 4);
-                packet[11] = unchecked((byte)0xA0);
+                packet[11] = 0xA0;
                 encode(packet, 12, 4, messageUID);
                 clientSession.sendServicePacket(packet);
             }
@@ -769,7 +769,7 @@ namespace no.jallafen.net
                 stream.setEncrypted(encrypted);
                 stream.setStreamId(priority);
             }
-            stream.write(buffer, offset, (int)packetSize - 8);
+            stream.write(buffer, offset, packetSize - 8);
         }
 
         public virtual void gotStop(byte[] buffer, int offset, int packetSize)
@@ -922,7 +922,7 @@ namespace no.jallafen.net
             offset += 7;
             offset++;
 
-            long syncTimestamp = (long)decode(buffer, offset, 8, true);
+            long syncTimestamp = decode(buffer, offset, 8, true);
             offset += 8;
 
             if (syncTimestamp != timestamp)
@@ -939,7 +939,7 @@ namespace no.jallafen.net
             java.lang.System.arraycopy(buffer, offset, clientIdfromPacket, 0, 9);
             offset += 9;
 
-            long timestampfromPacket = (long)decode(buffer, offset, 8, true);
+            long timestampfromPacket = decode(buffer, offset, 8, true);
             offset += 8;
 
             if (syncTimestamp != timestampfromPacket)
