@@ -1424,7 +1424,7 @@ namespace syronex.pocket.gui
             // rewritten on every call. A new invitation status forces the entry into the footer.
             // Otherwise it uses the top-button style when UseTopButtonMenu is set, or the task
             // menu when it is not.
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             if (CanShowAcceptAssignment(appointmentEntity, currentUser))
             {
@@ -1443,7 +1443,7 @@ namespace syronex.pocket.gui
 
         public void AddAcceptAssignment()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_ASSIGNMENT, Properties.TASKMENU_ACCEPT_ASSIGNMENT_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1456,7 +1456,7 @@ namespace syronex.pocket.gui
 
         public void ShowRejectAssignment(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             if (CanShowRejectAssignment(appointmentEntity, currentUser))
             {
@@ -1475,7 +1475,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowAcceptDeclinedAssignment(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             // This reuses the accept-assignment key, so when an assignment is both pending and
             // declined, the last of the show calls sets the element type. The call order in
@@ -1497,7 +1497,7 @@ namespace syronex.pocket.gui
 
         public void AddRejectAssignment()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_REJECT_ASSIGNMENT, Properties.TASKMENU_REJECT_ASSIGNMENT_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentRejectTextColor;
@@ -1510,7 +1510,7 @@ namespace syronex.pocket.gui
 
         public void AddAcceptDeclinedAssignment()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_ASSIGNMENT, Properties.TASKMENU_ACCEPT_ASSIGNMENT_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1598,7 +1598,7 @@ namespace syronex.pocket.gui
 
         public virtual void showAcceptRejected(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             // Only the mother appointment's owner can re-accept an invitation that an invitee
             // declined.
@@ -1622,7 +1622,7 @@ namespace syronex.pocket.gui
 
         public virtual void addAcceptRejected()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_INVITATION, Properties.APPOINTMENTSCREEN_WIDGET_VALUE_TASKMENU_ACCEPTREJECTED, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1671,7 +1671,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowAcceptInvitation(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             if (CanShowAcceptInvitation(appointmentEntity, currentUser))
             {
@@ -1690,7 +1690,7 @@ namespace syronex.pocket.gui
 
         public virtual void AddAcceptInvitation()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_ACCEPT_INVITATION, Properties.TASKMENU_ACCEPT_INVITATION_QUERY, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;
@@ -1703,7 +1703,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowRejectInvitation(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             // Unlike the null-guarded call just before it, this second ownership check
             // dereferences currentUser directly. It is only reached once the first check has
@@ -1731,7 +1731,7 @@ namespace syronex.pocket.gui
 
         public virtual void AddRejectInvitation()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_REJECT_INVITATION, Properties.TASKMENU_REJECT_INVITATION_QUERY,
                 (int)style);
@@ -1745,7 +1745,7 @@ namespace syronex.pocket.gui
 
         public virtual void ShowAcceptCancelled(AppointmentEntity appointmentEntity)
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             // A cancelled invitation is confirmed through this entry, which always uses the
             // current style and never the footer.
@@ -1759,7 +1759,7 @@ namespace syronex.pocket.gui
 
         public virtual void AddAcceptCancelled()
         {
-            var style = (TaskMenuElementType)(UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu);
+            var style = UseTopButtonMenu ? TaskMenuElementType.TopActionButton : TaskMenuElementType.TaskMenu;
 
             var element = addMenuElement(Strings.SR_APPOINTMENT_CONFIRM, Properties.APPOINTMENTSCREEN_WIDGET_VALUE_TASKMENU_ACCEPTCANCELLED, (int)style);
             element.TextColor = Theme.Current.AppointmentAcceptTextColor;

@@ -196,10 +196,10 @@ namespace syronex.pocket.gui {
 
         private void setLocalValuesAndUpdate() {
             if (_workflow.Parser.PersonEntity != null) {
-                _workflow.UdefHelperPerson.SetUserDefinedFieldData(null, ((Carrier)_workflow.Parser.PersonEntity).FieldProperties, _workflow.Parser.PersonEntity.UserDefinedFields);
+                _workflow.UdefHelperPerson.SetUserDefinedFieldData(null, _workflow.Parser.PersonEntity.FieldProperties, _workflow.Parser.PersonEntity.UserDefinedFields);
             }
             if (_workflow.Parser.ContactEntity != null) {
-                _workflow.UdefHelperCompany.SetUserDefinedFieldData(null, ((Carrier)_workflow.Parser.ContactEntity).FieldProperties, _workflow.Parser.ContactEntity.UserDefinedFields);
+                _workflow.UdefHelperCompany.SetUserDefinedFieldData(null, _workflow.Parser.ContactEntity.FieldProperties, _workflow.Parser.ContactEntity.UserDefinedFields);
             }
             updateNeeded();
         }
@@ -305,7 +305,7 @@ namespace syronex.pocket.gui {
 
                         // The name row of a matched company is disabled unless contact editing is
                         // allowed.
-                        scannerWidget.setWidgetState((matches <= 0) || _workflow.AllowEditContact ? (int)WidgetState.Visible : (int)WidgetState.Disabled);
+                        scannerWidget.setWidgetState((matches <= 0) || _workflow.AllowEditContact ? WidgetState.Visible : WidgetState.Disabled);
                     }
                 } else if(field.FieldType == FieldType.OurContact || field.FieldType == FieldType.Business || field.FieldType == FieldType.Category || field.FieldType == FieldType.MandatoryCompanyUdef)
                 {
@@ -313,7 +313,7 @@ namespace syronex.pocket.gui {
                     if (widget != null) {
                         // Extra company fields are only needed for a new company, so they are
                         // hidden once any match exists.
-                        widget.setWidgetState(matches > 0 ? (int)WidgetState.Gone : (int)WidgetState.Visible);
+                        widget.setWidgetState(matches > 0 ? WidgetState.Gone : WidgetState.Visible);
                     }
                 }
             }
@@ -978,7 +978,7 @@ namespace syronex.pocket.gui {
             } else {
                 header.setIconText(null, WeldeVel.Strings.ResourceStrings.SR_BUSINESSCARD_ADD_NEW_PERSON_EXISTING_COMPANY);
             }
-            header.setWidgetState((int)WeldeVel.UI.Widgets.WidgetState.Visible);
+            header.setWidgetState(WeldeVel.UI.Widgets.WidgetState.Visible);
         }
 
         private void ShowScannedValues() {
@@ -1001,7 +1001,7 @@ namespace syronex.pocket.gui {
                 foreach (var fieldMatch in personFields) {
                     AddFieldMatchAsWidget(_personFieldPage, fieldMatch);
                 }
-                _personFieldPage.setWidgetState((int)WidgetState.Visible);
+                _personFieldPage.setWidgetState(WidgetState.Visible);
             }
             else {
                 _personFieldPage.IsVisible = false;
@@ -1013,7 +1013,7 @@ namespace syronex.pocket.gui {
                 foreach (var fieldMatch in companyFields) {
                     AddFieldMatchAsWidget(_companyFieldPage, fieldMatch);
                 }
-                _companyFieldPage.setWidgetState((int)WidgetState.Visible);
+                _companyFieldPage.setWidgetState(WidgetState.Visible);
             } else {
                 _companyFieldPage.IsVisible = false;
             }
@@ -1024,7 +1024,7 @@ namespace syronex.pocket.gui {
                 {
                     AddFieldMatchAsWidget(_unmappedFieldPage, fieldMatch);
                 }
-                _unmappedFieldPage.setWidgetState((int)WidgetState.Visible);
+                _unmappedFieldPage.setWidgetState(WidgetState.Visible);
             }
             else {
                 _unmappedFieldPage.IsVisible = false;
@@ -1057,7 +1057,7 @@ namespace syronex.pocket.gui {
             OnCompanyVerified(_workflow.UserSelectedContact != null ? 1 : 0, false);
 
             _imageContainer.IsVisible = false;
-            _fieldPage.setWidgetState((int)WidgetState.Visible);
+            _fieldPage.setWidgetState(WidgetState.Visible);
             invalidateLayout();
 
         }
@@ -1091,7 +1091,7 @@ namespace syronex.pocket.gui {
             Widget createdWidget = null;
             if (match.FieldType == FieldType.MandatoryPersonUdef) {
                 var list = _workflow.UdefHelperPerson.GenerateStringKeyValue(_workflow.Parser.PersonEntity.UserDefinedFields);
-                createdWidget = _workflow.UdefHelperPerson.GenerateSingleUserDefinedField(parent, _leftMargin ?? Widgets.LEFT_MARGIN, 0, match.Value, list.ToArray(), ((Carrier)_workflow.Parser.PersonEntity).FieldProperties, false);
+                createdWidget = _workflow.UdefHelperPerson.GenerateSingleUserDefinedField(parent, _leftMargin ?? Widgets.LEFT_MARGIN, 0, match.Value, list.ToArray(), _workflow.Parser.PersonEntity.FieldProperties, false);
                 if (createdWidget == null) {
                     PocketLogger.LogError("Failed to create person udef widget");
                 }
@@ -1100,7 +1100,7 @@ namespace syronex.pocket.gui {
                 // The helper that builds the key-value list here is the person helper, while the
                 // company helper creates the widget.
                 var list = _workflow.UdefHelperPerson.GenerateStringKeyValue(_workflow.Parser.ContactEntity.UserDefinedFields);
-                createdWidget = _workflow.UdefHelperCompany.GenerateSingleUserDefinedField(parent, _leftMargin ?? Widgets.LEFT_MARGIN, 0, match.Value, list.ToArray(), ((Carrier)_workflow.Parser.ContactEntity).FieldProperties, false);
+                createdWidget = _workflow.UdefHelperCompany.GenerateSingleUserDefinedField(parent, _leftMargin ?? Widgets.LEFT_MARGIN, 0, match.Value, list.ToArray(), _workflow.Parser.ContactEntity.FieldProperties, false);
                 if (createdWidget == null) {
                     PocketLogger.LogError("Failed to create contact udef widget");
                 }
@@ -1126,7 +1126,7 @@ namespace syronex.pocket.gui {
                 widgetName = createdWidget.name;
                 // Optional fields with no value stay hidden.
                 if (_workflow.Parser.IsRequiredField(match.FieldType) || !string.IsNullOrEmpty(match.Value)) {
-                    createdWidget.setWidgetState((int)WidgetState.Visible);
+                    createdWidget.setWidgetState(WidgetState.Visible);
                 }
                 else {
                     createdWidget.IsVisible = false;
@@ -1183,7 +1183,7 @@ namespace syronex.pocket.gui {
                 _fieldPage.IsVisible = false;
             }
             if (_imageContainer != null) {
-                _imageContainer.setWidgetState((int)WidgetState.Visible);
+                _imageContainer.setWidgetState(WidgetState.Visible);
             }
             invalidateLayout();
             if (page != null) {

@@ -105,7 +105,7 @@ namespace syronex.pocket.gui
             // The cast to object makes this a reference-null check, bypassing any == operator
             // MDOListItem may overload. When no selection is available, the entity's existing
             // Business is left untouched and only logged.
-            if((object)obj != null)
+            if(obj != null)
             {
                 entity.Business = new Business()
                 {
@@ -118,7 +118,7 @@ namespace syronex.pocket.gui
             }
 
             obj = GetFieldWidgetMDOValue("Category");
-            if((object)obj != null)
+            if(obj != null)
             {
                 entity.Category = new ZenreTix.CRM.Services.Category
                 {
@@ -133,7 +133,7 @@ namespace syronex.pocket.gui
             // As with Business, Category and Country, a missing Associate selection keeps the old
             // value, since GetAssociate dereferences the item.
             obj = GetFieldWidgetMDOValue("Associate");
-            if((object)obj != null)
+            if(obj != null)
             {
                 entity.Associate = GetAssociate(obj);
             }
@@ -141,7 +141,7 @@ namespace syronex.pocket.gui
 
             // An empty Country selection leaves entity.Country unchanged, and nothing is logged.
             var mDOListItem = GetFieldWidgetMDOValue("Country");
-            if ((object)mDOListItem != null)
+            if (mDOListItem != null)
             {
                 var country = new ZenreTix.CRM.Services.Country
                 {

@@ -71,7 +71,7 @@ namespace syronex.pocket.gui
         public override Header createHeader()
         {
             Header retVal = new Header(page, false);
-            retVal.setIconText((Image)null, ResourceStrings.SR_FAVORITES);
+            retVal.setIconText(null, ResourceStrings.SR_FAVORITES);
             retVal.addHeaderLine();
             return retVal;
         }

@@ -61,9 +61,9 @@ namespace syronex.pocket.gui
 			if (string.Equals(_type, "appointment")) {
 				// In edit mode the appointment is passed with id 0 rather than its stored id.
 				int entityId = EditMode ? 0 : _entityId;
-				new DocumentImageTab((TabScreen)null, AppointmentModel, entityId) { CenterHeaderText = true }.show(_ownerLogic);
+				new DocumentImageTab(null, AppointmentModel, entityId) { CenterHeaderText = true }.show(_ownerLogic);
 			} else if (!string.Equals(_type, "document") && string.Equals(_type, "sale")) {
-				new DocumentImageTab((TabScreen)null, Sale) { CenterHeaderText = true }.show(_ownerLogic);
+				new DocumentImageTab(null, Sale) { CenterHeaderText = true }.show(_ownerLogic);
 			}
 		}
 

@@ -482,7 +482,7 @@ namespace syronex.pocket.gui
                     }
                     else
                     {
-                        threeLinerWidget.setContent((ThreeLinerContent[]) null);
+                        threeLinerWidget.setContent(null);
                     }
 
                     threeLinerWidget.HeightDimension = Dimension.fixedSize(height);
@@ -724,7 +724,7 @@ namespace syronex.pocket.gui
             else
             {
                 var entity = _documentModel.DocumentEntity;
-                var editText = new EditTextScreen((TextInputInterface) null, _documentModel, false, false)
+                var editText = new EditTextScreen(null, _documentModel, false, false)
                 {
                     AddTextPrefix = fieldInfo.AddTextPrefix
                 };

@@ -162,7 +162,7 @@ namespace syronex.pocket.gui
 			}
 			if (name.Equals(UIAccessibilityNames.NewDocument))
 			{
-				new DocumentImageTab(null, (Person)PersonConverter.ToSQLiteRecord(_personModel.PersonEntity)){CenterHeaderText = true}.show(this);
+				new DocumentImageTab(null, PersonConverter.ToSQLiteRecord(_personModel.PersonEntity)){CenterHeaderText = true}.show(this);
 				return true;
 			}
 			if (name.Equals(Properties.MESSAGEBOX_YES))
@@ -229,7 +229,7 @@ namespace syronex.pocket.gui
 				PersonEntity loadedPerson = _personModel.PersonEntity;
 				Person person = new Person();
 
-				Contact contact = loadedPerson == null ? (Contact) new ContactEx{ContactId = Person.ContactId, Name = Person.ContactName} : loadedPerson.Contact;
+				Contact contact = loadedPerson == null ? new ContactEx{ContactId = Person.ContactId, Name = Person.ContactName} : loadedPerson.Contact;
 				if (contact != null)
 				{
 					person.ContactId = contact.ContactId;
@@ -575,7 +575,7 @@ namespace syronex.pocket.gui
 
             _callAction = personHeader.AddAction(CALL_HEADER_ACTION, SVGResources.ACTION_NEW_CALL, Theme.Current.HeaderActionNewPhonecall, () =>
                                  {
-                                     WidgetHelper.CallPerson(this, _personModel.PersonEntity, (Sale)null, CALL_HEADER_ACTION);
+                                     WidgetHelper.CallPerson(this, _personModel.PersonEntity, null, CALL_HEADER_ACTION);
                                  });
 
             _newSMSAction = personHeader.AddAction(SEND_SMS_ACTION, SVGResources.ACTION_NEW_SMS, Theme.Current.HeaderActionNewSMS, () => SendSMS());
@@ -854,7 +854,7 @@ namespace syronex.pocket.gui
 				}
 				else if (documentList != null)
 				{
-					documentList.setContent((ThreeLinerContent[]) null);
+					documentList.setContent(null);
 				}
 			}
 

@@ -974,7 +974,7 @@ namespace syronex.pocket.gui
                 }
                 else if (_documentList != null)
                 {
-                    _documentList.setContent((ThreeLinerContent[])null);
+                    _documentList.setContent(null);
                 }
             }
             else if (model == _projectModel && id == Carrier.ProjectId && responseType == ModelResponse.GET_PROJECT_IMAGE)
@@ -1108,7 +1108,7 @@ namespace syronex.pocket.gui
                 }
                 else if (_appointmentList != null)
                 {
-                    _appointmentList.setContent((ThreeLinerContent[])null);
+                    _appointmentList.setContent(null);
                 }
             }
             else

@@ -292,7 +292,7 @@ namespace syronex.pocket.gui
 
             if (name.Equals(UIAccessibilityNames.NewDocument))
             {
-                new DocumentImageTab(null, (ZenreTix.CRM.Services.Project)ProjectConverter.ToSQLiteRecord(projectModel.getProjectEntity()))
+                new DocumentImageTab(null, ProjectConverter.ToSQLiteRecord(projectModel.getProjectEntity()))
                 {
                     CenterHeaderText = true
                 }.show(this);

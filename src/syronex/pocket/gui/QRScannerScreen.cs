@@ -31,7 +31,7 @@ namespace syronex.pocket.gui
 		public override Header createHeader()
 		{
 			Header header = new Header(page, false);
-			header.setIconText((Image)null, _title);
+			header.setIconText(null, _title);
 			return header;
 		}
 			

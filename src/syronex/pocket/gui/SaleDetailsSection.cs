@@ -37,7 +37,7 @@ namespace syronex.pocket.gui
     private List<FieldInfo> GetFields() {
       var fields = new List<FieldInfo> {
         new FieldInfo("Associate", ResourceStrings.SR_SC_OWNER, true, true) { DefaultVisible = true, WidgetType = WidgetType.LabelledText, ListInfo = new ListInfo(common.util.MDOProviderNames.Associate) { AllowNoSelection = false } },
-        new FieldInfo("NextDueDate", ResourceStrings.SR_ARCHIVE_NEXTDUEDATE, true, true) { DefaultVisible = true, FieldRightName = null, WidgetType = (WidgetType)(EditMode ? WidgetType.EditDate : WidgetType.LabelledDate) },
+        new FieldInfo("NextDueDate", ResourceStrings.SR_ARCHIVE_NEXTDUEDATE, true, true) { DefaultVisible = true, FieldRightName = null, WidgetType = (EditMode ? WidgetType.EditDate : WidgetType.LabelledDate) },
         new FieldInfo("Project", ResourceStrings.SR_PROJECT, true, true) { DefaultVisible = false, WidgetType = WidgetType.LabelledText, NoValueText = (!EditMode ? ResourceStrings.SR_NO_PROJECT : null), BackgroundText = (EditMode ? ResourceStrings.SR_NO_PROJECT : null), ListInfo = new ListInfo(common.util.MDOProviderNames.ProjectWithNoSelection) }
       };
 
@@ -59,7 +59,7 @@ namespace syronex.pocket.gui
 
         new FieldInfo("ReasonSold", ResourceStrings.SR_ARCHIVE_REASON_SOLD, true, false) { DefaultVisible = false, WidgetType = WidgetType.LabelledText, ListInfo = new ListInfo(common.util.MDOProviderNames.ReasonSold ) { FetchContentOnRefresh = true, SingleLine = true } },
         new FieldInfo("ReasonStalled", ResourceStrings.SR_ARCHIVE_STALLEDCOMMENT, true, false) { DefaultVisible = false, WidgetType = WidgetType.LabelledText, ListInfo = new ListInfo(common.util.MDOProviderNames.ReasonStalled ) { FetchContentOnRefresh = true, SingleLine = true } },
-        new FieldInfo("ReopenDate", ResourceStrings.SR_SALE_REOPEN_DATE, true, true) { DefaultVisible = false, WidgetType = (WidgetType)(EditMode ? WidgetType.EditDate : WidgetType.LabelledDate) },
+        new FieldInfo("ReopenDate", ResourceStrings.SR_SALE_REOPEN_DATE, true, true) { DefaultVisible = false, WidgetType = (EditMode ? WidgetType.EditDate : WidgetType.LabelledDate) },
 
 
         new FieldInfo("Source", ResourceStrings.SR_SALE_SOURCE, true, false) { DefaultVisible = false, WidgetType = WidgetType.LabelledText, ListInfo = new ListInfo(common.util.MDOProviderNames.SaleSource) { FetchContentOnRefresh = true, UpdateHistory = false, SingleLine = true } },

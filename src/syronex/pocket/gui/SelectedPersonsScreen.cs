@@ -48,7 +48,7 @@ namespace syronex.pocket.gui
 			owner.setEnableAlwaysScrollableTop(false);
 			owner.setEnableAlwaysScrollableBottom(false);
 			// ListWidget, height determined by the scollview.
-			return CreateTopListWidget((Page)owner, "PersonList");
+			return CreateTopListWidget(owner, "PersonList");
 		}
 
 		/// <summary>

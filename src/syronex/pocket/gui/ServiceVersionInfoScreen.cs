@@ -91,7 +91,7 @@ namespace syronex.pocket.gui
 
 		private void CreateVersionWidget(Version version, SOPage page){
 			// Obsolete wins over the feature and stable states because of the early return.
-			LabelledText textWidget = Widgets.createTextWidget (page, (LabelledText)null, leftWidgetMargin, version.VersionName, version.VersionName);
+			LabelledText textWidget = Widgets.createTextWidget (page, null, leftWidgetMargin, version.VersionName, version.VersionName);
 			if (version.Obsolete) {
 				//Deprecated
 				textWidget.setLabelFontColors (Color.Red, Color.Red, Color.Red);

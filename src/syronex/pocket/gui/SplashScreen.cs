@@ -86,7 +86,7 @@ namespace syronex.pocket.gui
 			new SOPage (innerPage, "blankFiller2", false) {
 				HeightDimension = Dimension.autoLayoutRest (),
 			};
-			_footerTextWidget = Widgets.createTextWidget (innerPage, Widgets.LEFT_TEXT_MARGIN, "copyRightLabel", (string)null, Widgets.GetFont (FontType.VerySmall), false);
+			_footerTextWidget = Widgets.createTextWidget (innerPage, Widgets.LEFT_TEXT_MARGIN, "copyRightLabel", null, Widgets.GetFont (FontType.VerySmall), false);
 			_footerTextWidget.WidthDimension = Dimension.autoParentFill ();
 			_footerTextWidget.HeightDimension = Dimension.autoContentFit ();
 			_footerTextWidget.setMultiline (true);

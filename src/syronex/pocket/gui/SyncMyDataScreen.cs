@@ -179,11 +179,11 @@ namespace syronex.pocket.gui
                 {
                     if (checkbox != thisCheckbox && !checkbox.IsSelected)
                     {
-                        checkbox.setWidgetState((int)WidgetState.Disabled);
+                        checkbox.setWidgetState(WidgetState.Disabled);
                     }
                     else if (checkbox == thisCheckbox)
                     {
-                        checkbox.setWidgetState((int)WidgetState.Visible);
+                        checkbox.setWidgetState(WidgetState.Visible);
                     }
                 }
 
@@ -197,7 +197,7 @@ namespace syronex.pocket.gui
             {
                 foreach (widgets.LabelledCheckBox checkbox in checkBoxes)
                 {
-                    checkbox.setWidgetState((int)WidgetState.Visible);
+                    checkbox.setWidgetState(WidgetState.Visible);
                 }
 
                 invalidateLayout();
@@ -220,7 +220,7 @@ namespace syronex.pocket.gui
         {
             widgets.LabelledCheckBox checkbox = widgets.Widgets.createLabelledCheckBoxWidget(innerPage, name, name, leftWidgetMargin, false);
             checkbox.setLabel(name);
-            checkbox.setWidgetState((int)WidgetState.Disabled);
+            checkbox.setWidgetState(WidgetState.Disabled);
 
             if (checkBoxes == null)
             {
@@ -298,7 +298,7 @@ namespace syronex.pocket.gui
 
             // Scrolls the box currently being synced into view, so progress is visible during a
             // full run.
-            innerPage.ScrollToVisible(checkbox, (float)widgets.Widgets.MARGIN);
+            innerPage.ScrollToVisible(checkbox, widgets.Widgets.MARGIN);
 
             // Checkbox entry-specific syncronization
             if (checkbox == upcomingAppointments)
@@ -411,7 +411,7 @@ namespace syronex.pocket.gui
 
                     // Disables the whole page for the duration, so checkbox taps cannot start a
                     // parallel single-entry sync that shares the static delegate.
-                    innerPage.setWidgetState((int)WidgetState.Disabled);
+                    innerPage.setWidgetState(WidgetState.Disabled);
 
                     foreach (widgets.LabelledCheckBox checkbox in checkBoxes)
                     {
@@ -437,7 +437,7 @@ namespace syronex.pocket.gui
                     // task was running.
                     if (innerPage != null)
                     {
-                        innerPage.setWidgetState((int)WidgetState.Visible);
+                        innerPage.setWidgetState(WidgetState.Visible);
                     }
 
                     EnableAllCheckboxes();
@@ -451,7 +451,7 @@ namespace syronex.pocket.gui
                         databaseSize.setText("Cached data size: " + WeldeVel.Utils.StringHelper.GetFormattedByteSize(store.SQLiteCache.Instance.CurrentDatabaseSize, 0));
                         if (innerPage != null)
                         {
-                            innerPage.ScrollToVisible(databaseSize, (float)widgets.Widgets.MARGIN);
+                            innerPage.ScrollToVisible(databaseSize, widgets.Widgets.MARGIN);
                         }
                     }
 
@@ -657,7 +657,7 @@ namespace syronex.pocket.gui
 
             // 1060 and 1050 in the overdue step are passed through as given and select the kind of
             // sale list; their meaning lies in SaleModel.
-            saleModel.getSaleList(1060, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, (short)1, dtStart, dtEnd, "nextDueDate");
+            saleModel.getSaleList(1060, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, 1, dtStart, dtEnd, "nextDueDate");
 
             bool responseReceived = responseDelegate.WaitEvent.WaitOne(SYNC_TIMEOUT);
 
@@ -684,7 +684,7 @@ namespace syronex.pocket.gui
             // overdue window.
             DateTime dtEnd = DateTime.Now.AddDays(1);
 
-            saleModel.getSaleList(1050, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, (short)1, dtStart, dtEnd, "nextDueDate");
+            saleModel.getSaleList(1050, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, 1, dtStart, dtEnd, "nextDueDate");
 
             bool responseReceived = responseDelegate.WaitEvent.WaitOne(SYNC_TIMEOUT);
 

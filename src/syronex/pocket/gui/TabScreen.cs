@@ -1424,7 +1424,7 @@ namespace syronex.pocket.gui
                     if (_screenFeatures.HasTransitionPages)
                     {
                         pageToInsertTabInto = this.getCurrentTransitionPage();
-                        pageToInsertTabInto.setWidgetState((int) WidgetState.Visible);
+                        pageToInsertTabInto.setWidgetState(WidgetState.Visible);
                     }
                     pageToInsertTabInto.getPageWrapperView().addSubview(logicPage.getPageWrapperView());
                     // Index 0 puts the new page at the bottom of the wrapper's subviews.
@@ -2016,7 +2016,7 @@ namespace syronex.pocket.gui
 
                 if (listWidget != null)
                 {
-                    listWidget.setWidgetState((int) WidgetState.Visible);
+                    listWidget.setWidgetState(WidgetState.Visible);
                     listWidget.addContent(content, contentPageIdx, contentPageIdx <= 0, hasMoreContent);
                 }
                 updateFinal = true;

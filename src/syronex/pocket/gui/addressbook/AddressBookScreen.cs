@@ -362,7 +362,7 @@ namespace syronex.pocket.gui.addressbook
           else
           {
             hideStatusText();
-            ((Widget) addressBookItemList).setWidgetState(0);
+            addressBookItemList.setWidgetState(0);
           }
 
           //when having a separate readonly appointment-screen view with participant handling

@@ -95,7 +95,7 @@ namespace syronex.pocket.gui.diary
             // Index 0 is the previous day, 1 the current and 2 the next; the outer pages get a
             // margin only toward the middle page.
             DiaryDaySwipePage result = createDay(owner, index != 2, index != 0);
-            result.DayPage.setName(((int)index).ToString());
+            result.DayPage.setName(index.ToString());
 
             // Only the middle page sets the shared margin column width.
             if (index == 1)

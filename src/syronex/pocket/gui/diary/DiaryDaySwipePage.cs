@@ -77,7 +77,7 @@ namespace syronex.pocket.gui.diary
 
 	    public bool HasWidget(Widget widget)
 		{
-			return widget == (Widget) DaySelect || widget == (Widget) DayPage;
+			return widget == DaySelect || widget == DayPage;
 		}
 
 		public void ResizeWidgets(int newWidth, int newHeight)
@@ -122,7 +122,7 @@ namespace syronex.pocket.gui.diary
 					// this screen moves to the date itself.
 					if (_Screen.getOwner() != null)
 					{
-						_Screen.getOwner().eventActivate(this, "_datechange", (object) date);
+						_Screen.getOwner().eventActivate(this, "_datechange", date);
 					}
                     else
                     {

@@ -174,13 +174,13 @@ namespace syronex.pocket.gui.diary
             pen.Color = Theme.Current.DiaryMarginColumnColor;
 
             float textHeight = font.getHeight ();
-            float hourTextOffset = (float)font.Descent + _hourLineSize - (float)_contentPage.offsetY;
+            float hourTextOffset = (float)font.Descent + _hourLineSize - _contentPage.offsetY;
             for ( int i = 0; i < _hourStrings.Length; ++i )
             {
                 string hourString = _hourStrings[i];
 
                 if ( _drawLeftMargin )
-                    pen.text ( (float)_leftMarginColumnWidth - (float)_hourStringWidths[i] - Widgets.RIGHT_TEXT_MARGIN,
+                    pen.text ( (float)_leftMarginColumnWidth - _hourStringWidths[i] - Widgets.RIGHT_TEXT_MARGIN,
                                ( _lineSpacing * i ) + hourTextOffset,
                                hourString );
 
@@ -193,17 +193,17 @@ namespace syronex.pocket.gui.diary
             // Draw AM and PM text
             if ( DateFormatter.getInstance ().getUsesAMPM () )
             {
-                float visibleHourLine = Math.Max ( 0, _contentPage.offsetY ) / (float)_lineSpacing;
+                float visibleHourLine = Math.Max ( 0, _contentPage.offsetY ) / _lineSpacing;
                 int amIndex = Math.Min ( 11, (int)Math.Round ( visibleHourLine ) );
                 int pmIndex = Math.Max ( 12, Math.Min ( 23, (int)Math.Round ( visibleHourLine ) ) );
 
                 if ( _drawLeftMargin )
                 {
-                    pen.text ( (float)_leftMarginColumnWidth - (float)_amStringWidth - Widgets.RIGHT_TEXT_MARGIN,
+                    pen.text ( (float)_leftMarginColumnWidth - _amStringWidth - Widgets.RIGHT_TEXT_MARGIN,
                                   ( _lineSpacing * amIndex ) + hourTextOffset + textHeight,
                                   _amString );
 
-                    pen.text ( (float)_leftMarginColumnWidth - (float)_pmStringWidth - Widgets.RIGHT_TEXT_MARGIN,
+                    pen.text ( (float)_leftMarginColumnWidth - _pmStringWidth - Widgets.RIGHT_TEXT_MARGIN,
                                   ( _lineSpacing * pmIndex ) + hourTextOffset + textHeight,
                                   _pmString );
                 }

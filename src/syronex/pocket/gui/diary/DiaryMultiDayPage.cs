@@ -241,7 +241,7 @@ namespace syronex.pocket.gui.diary
 
         protected virtual void Initialize ( string screenName, int daysToShow )
         {
-            SubviewsLayout = (SubviewsLayout)HorizontalLayout.create ( 0 );
+            SubviewsLayout = HorizontalLayout.create ( 0 );
             setVerticalScrollEnabled ( false );
             setHorizontalScrollEnabled ( false ); 
             WidthDimension = Dimension.autoParentFill ();
@@ -258,7 +258,7 @@ namespace syronex.pocket.gui.diary
             _contentPage.WidthDimension = Dimension.autoParentFill ();
             _contentPage.HeightDimension = Dimension.autoParentFill ();
             _contentPage.setLayoutMargin ( _leftMarginColumnWidth, 0, _rightMarginColumnWidth, 0 );
-            _contentPage.SubviewsLayout = (SubviewsLayout)HorizontalLayout.create ( (int)_daySpacing );
+            _contentPage.SubviewsLayout = HorizontalLayout.create ( (int)_daySpacing );
             _contentPage.setHorizontalScrollEnabled ( false );
             _contentPage.setVerticalScrollEnabled ( true );
             _contentPage.OnScrolledDelegate += OnContentPage_Scrolled;

@@ -372,9 +372,9 @@ namespace syronex.pocket.gui.diary
                         // The edges are inset by half the stroke width so the whole line falls
                         // inside the box.
                         pen.box((int)(posOfCurrentDayColumn - popoutSize + lineWidth / 2.0f),
-                            (int)((float)y1 + lineWidth / 2.0f + thickness),
+                            (int)(y1 + lineWidth / 2.0f + thickness),
                             (int)(posOfCurrentDayColumn + columnWidth + popoutSize - lineWidth / 2.0f),
-                            (int)((float)y2 - lineWidth / 2.0f - thickness)
+                            (int)(y2 - lineWidth / 2.0f - thickness)
                         );
                     }
                 }

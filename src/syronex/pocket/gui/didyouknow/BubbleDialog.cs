@@ -203,7 +203,7 @@ namespace syronex.pocket.gui.didyouknow
             // width minus the side margins, and the margins are added back afterwards.
             var maxWidth = currentPage.Width / 3 * 2;
             var textWidth = maxWidth - LeftMargin - RightMargin;
-            Size preferredSize = GetPreferredSize((int)textWidth, -1);
+            Size preferredSize = GetPreferredSize(textWidth, -1);
             preferredSize.Width += LeftMargin + RightMargin;
             // Horizontal centre and top edge of the anchor, in screen coordinates.
             var preferredX = WidgetHelper.getScreenXCoordinate(_anchorWidget, (_anchorWidget.Width / 2) + _anchorWidget.getX1());

@@ -163,14 +163,14 @@ namespace syronex.pocket.gui.feedback
     protected override int getPreferredContentHeight(bool includeIcon)
     {
       // The dialog height is 90% of the screen renderer height. For example, 1000 px gives 900.
-      int contentHeight = (int)(((Area)ClientHelper.Instance.getScreenRenderer()).Height * 0.9f);
+      int contentHeight = (int)(ClientHelper.Instance.getScreenRenderer().Height * 0.9f);
 
       return contentHeight;
     }
 
     protected override int getPreferredContentWidth()
     {
-      var maxWidth = ((Area)ClientHelper.Instance.screenRenderer).Width;
+      var maxWidth = ClientHelper.Instance.screenRenderer.Width;
 
       // Dual-screen layouts use 55% of the width and all others use 85%. For example, 1000 px
       // gives 550 or 850.

@@ -358,7 +358,7 @@ namespace syronex.pocket.gui.headers
 
             if (iconWidget != null)
             {
-                iconWidget.setWidgetState(icon != null ? (int)WidgetState.Visible : (int)WidgetState.Gone);
+                iconWidget.setWidgetState(icon != null ? WidgetState.Visible : WidgetState.Gone);
             }
 
             if (textWidget != null)
@@ -417,7 +417,7 @@ namespace syronex.pocket.gui.headers
                     }
                     else
                     {
-                        iconTextPage.setWidgetState((int)WidgetState.Visible);
+                        iconTextPage.setWidgetState(WidgetState.Visible);
                     }
                 }
             }

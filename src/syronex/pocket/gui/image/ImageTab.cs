@@ -44,7 +44,7 @@ namespace syronex.pocket.gui.image
         {
             Header header = new Header(page, false);
 
-            header.setIconText((Image)null, headerText);
+            header.setIconText(null, headerText);
 
             header.addHeaderLine();
             return header;
@@ -71,7 +71,7 @@ namespace syronex.pocket.gui.image
                 switchToPreviousScreen(false);
             }
             // The error is shown after any screen change, with no owning screen given.
-            _helper.showErrorMessage((Logic)null, error, true);
+            _helper.showErrorMessage(null, error, true);
         }
 
         public bool CenterHeaderText {
@@ -105,7 +105,7 @@ namespace syronex.pocket.gui.image
         public override void updatePage()
         {
             base.updatePage();
-            header.setIconText((Image)null, headerText);
+            header.setIconText(null, headerText);
 
             if (CurrentImage == null) {
                 UpdateImage();

@@ -55,7 +55,7 @@ namespace syronex.pocket.gui.image
             // The old preview no longer matches the scaled image, so it is cleared to be rebuilt.
             ClearPreview();
         }
-        public virtual Image ImagePreview { get { return (imagePreview); } set { imagePreview = (Image)value; } }
+        public virtual Image ImagePreview { get { return (imagePreview); } set { imagePreview = value; } }
         public virtual Image Image
         {
             get
@@ -65,9 +65,9 @@ namespace syronex.pocket.gui.image
             set
             {
                 // Setting the same instance keeps the preview; only a different image clears it.
-                if (image != (Image)value)
+                if (image != value)
                 {
-                    image = (Image)value;
+                    image = value;
                     ClearPreview();
                 }
             }

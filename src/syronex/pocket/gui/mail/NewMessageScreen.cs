@@ -1070,7 +1070,7 @@ namespace syronex.pocket.gui.mail
                                 attachmentName += " (" + WeldeVel.Utils.StringHelper.GetFormattedByteSize(attachment.Size) + ")";
 
                             string name = ATTACHMENT_PREFIX + attachment.Id;
-                            LabelledText? widget = (LabelledText?)Widgets.createTextWidget(attachmentPage, (LabelledText?)null, Widgets.LEFT_TEXT_MARGIN, name, string.Empty, attachmentName, true, 1);
+                            LabelledText? widget = Widgets.createTextWidget(attachmentPage, (LabelledText?)null, Widgets.LEFT_TEXT_MARGIN, name, string.Empty, attachmentName, true, 1);
                             if (widget != null)
                             {
                                 widget.Icon = deleteIcon;
@@ -1382,7 +1382,7 @@ namespace syronex.pocket.gui.mail
             base.refreshData();
             // The mail is fetched from the server only when no entity was given but a document id
             // was. Forward mode is passed along with the request.
-            if ((object)mailEntity == null
+            if (mailEntity == null
                     && DocumentId != 0)
                 _mailModel.getEMailFromDocumentId(DocumentId, _mailAction == MailAction.Forward);
         }

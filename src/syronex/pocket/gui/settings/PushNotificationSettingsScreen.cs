@@ -552,7 +552,7 @@ namespace syronex.pocket.gui.settings
             int intValue = StringHelper.GetPropertyValue(allTagValues, tag, -1, ',');
             // The nullable result separates "absent" (null) from "off" (false). Only tags that are
             // present get a widget, and so only they are written back by GetTagValues.
-            return intValue != -1 ? intValue != 0 : (bool?)null;
+            return intValue != -1 ? intValue != 0 : null;
         }
 
         public override void modelRequestFailed(Model model, ResponseBase response)

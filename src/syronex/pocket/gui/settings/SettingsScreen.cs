@@ -72,7 +72,7 @@ namespace syronex.pocket.gui.settings
 			// Makes the first letter upper case, since some native names start in lower case. This
 			// indexes [0] and so relies on NativeName never being empty.
 			languageDisplay = char.ToUpper(languageDisplay[0]) + languageDisplay.Substring(1);
-			language = Widgets.createLabelledTextWidget((Page)innerPage, language, leftWidgetMargin, Properties.MAINSETTINGSTABPAGE_WIDGET_LANGUAGE,
+			language = Widgets.createLabelledTextWidget(innerPage, language, leftWidgetMargin, Properties.MAINSETTINGSTABPAGE_WIDGET_LANGUAGE,
 				ResourceStrings.SR_CONFIG_LANGUAGE, languageDisplay, true);
 			featureToggleWidget = Widgets.CreateClickableText(innerPage, featureToggleWidget, leftWidgetMargin, "featureToggles", "Feature toggles");
 			featureToggleWidget.setLabelFontColors(Color.Green, Color.LightGreen, Color.GreenYellow);

@@ -44,11 +44,11 @@ namespace syronex.pocket.gui.settings
 		public override void createPage()
 		{
 			base.createPage();
-			this.nameInput = WidgetFactory.createLabelledMultitapWidget((Page)innerPage, leftWidgetMargin,
+			this.nameInput = WidgetFactory.createLabelledMultitapWidget(innerPage, leftWidgetMargin,
 				true, 256, TaskConfigurationScreen.TASK_NAME, ResourceStrings.SR_TASK_NAME, null, false, false, 1,
 				false);
 			this.nameInput.CapitalizeSentences = true;
-			this.urlInput = WidgetFactory.createLabelledMultitapWidget((Page)innerPage, leftWidgetMargin,
+			this.urlInput = WidgetFactory.createLabelledMultitapWidget(innerPage, leftWidgetMargin,
 				true, 256, TaskConfigurationScreen.TASK_URL, ResourceStrings.SR_TASK_URL, null, false, false, 1,
 				false);
 			// URL field: no sentence capitals and no predictive text, so the keyboard does not
@@ -56,12 +56,12 @@ namespace syronex.pocket.gui.settings
 			this.urlInput.getMultitap().isURLField = true;
 			this.urlInput.CapitalizeSentences = false;
 			this.urlInput.NonPredictiveContent = true;
-			this.type = WidgetFactory.createLabelledTextWidget((Page)innerPage, false, leftWidgetMargin,
+			this.type = WidgetFactory.createLabelledTextWidget(innerPage, false, leftWidgetMargin,
 				TaskConfigurationScreen.TASK_TYPE, ResourceStrings.SR_TASK_TYPE, StringHelper.emptyString, true, true);
-			this.location = WidgetFactory.createLabelledTextWidget((Page)innerPage, false, leftWidgetMargin,
+			this.location = WidgetFactory.createLabelledTextWidget(innerPage, false, leftWidgetMargin,
 				TaskConfigurationScreen.TASK_LOCATION, ResourceStrings.SR_TASK_LOCATION, StringHelper.emptyString,
 				true, true);
-			this.subLocation = WidgetFactory.createLabelledTextWidget((Page)innerPage, false, leftWidgetMargin,
+			this.subLocation = WidgetFactory.createLabelledTextWidget(innerPage, false, leftWidgetMargin,
 				TaskConfigurationScreen.TASK_SUB_LOCATION, ResourceStrings.SR_TASK_SUB_LOCATION,
 				StringHelper.emptyString, true, true);
 		}

@@ -322,7 +322,7 @@ namespace syronex.pocket.gui.threeliner
 
                 var largeImageWidth = syronex.pocket.util.ImageHelper.GetThreelinerLargeImageSize().Width;
 
-                _imageSpacing = new Spacer((Page)null, "imageSpacer", (int)(largeImageWidth + favOffset), 1);
+                _imageSpacing = new Spacer(null, "imageSpacer", (int)(largeImageWidth + favOffset), 1);
                 _imageSpacing.Position = Position.center();
                 _imageSpacing.IsVisible = true;
 
@@ -516,7 +516,7 @@ namespace syronex.pocket.gui.threeliner
             if (widget.getOwner() != null)
             {
                 widget.getOwner().remove(widget);
-                widget.setOwner((Page)null);
+                widget.setOwner(null);
             }
         }
 
@@ -788,7 +788,7 @@ namespace syronex.pocket.gui.threeliner
 
         public virtual SOText createTextWidget(string nameMDES0, int maxNumberOfLines)
         {
-            SOText textWidget = new SOText((Page)null, string.Empty, false);
+            SOText textWidget = new SOText(null, string.Empty, false);
             textWidget.setName(nameMDES0);
             textWidget.HeightDimension = Dimension.autoContentFit();
             // Multi-line text takes the remaining width of the line; a single-line text sizes to

@@ -23,11 +23,11 @@ namespace syronex.pocket.gui.threeliner
             _text = text;
             // The checkbox is identified by the field name.
             _fieldCheckbox = createLabelledCheckbox(FieldName);
-            ((Widget)_fieldCheckbox).RightMargin = Widgets.RIGHT_MARGIN;
+            _fieldCheckbox.RightMargin = Widgets.RIGHT_MARGIN;
             _fieldCheckbox.LabelMaxNumberOfLines = 5;
-            ((Widget)_fieldCheckbox).setWidgetState(WidgetState.Visible);
+            _fieldCheckbox.setWidgetState(WidgetState.Visible);
 
-            ((Widget)_fieldCheckbox).ClickDelegate += new Action(() =>
+            _fieldCheckbox.ClickDelegate += new Action(() =>
             {
                 if (VisibleFieldClickDelegate != null)
                     VisibleFieldClickDelegate(_fieldCheckbox.IsSelected);

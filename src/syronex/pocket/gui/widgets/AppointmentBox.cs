@@ -436,7 +436,7 @@ namespace syronex.pocket.gui.widgets
                 borderSize = 0;
             }
 
-            Color backgroundColor = this.GetBackgroundColor((short)Appointment.ColorIndex);
+            Color backgroundColor = this.GetBackgroundColor(Appointment.ColorIndex);
             // The fill is inset by half the border width and excludes the shadow room, so the
             // border drawn later lines up with it.
             this.insideBorder.Set(getX1() + borderSize / 2, getY1() + borderSize / 2, Width - this.ShadowSize - borderSize / 2, this.Height - this.ShadowSize - borderSize / 2);
@@ -500,8 +500,8 @@ namespace syronex.pocket.gui.widgets
             }
             else
             {
-                textColorDark = this.GetTextColorDark((short)Appointment.ColorIndex);
-				textColorLight = this.GetTextColorLight((short)Appointment.ColorIndex);
+                textColorDark = this.GetTextColorDark(Appointment.ColorIndex);
+				textColorLight = this.GetTextColorLight(Appointment.ColorIndex);
             }
 
 			List<Tuple<WeldeVel.Color, string>> elementsToPrint = new List<Tuple<WeldeVel.Color, string>>();
@@ -727,9 +727,9 @@ namespace syronex.pocket.gui.widgets
 
 		protected WeldeVel.Color GetTextColorDark(short colorIndex)
 		{
-			if (colorIndex >= 0 && AppointmentBox.textDarkColors.Length > (int)colorIndex)
+			if (colorIndex >= 0 && AppointmentBox.textDarkColors.Length > colorIndex)
 			{
-				return AppointmentBox.textDarkColors[(int)colorIndex];
+				return AppointmentBox.textDarkColors[colorIndex];
 			}
 			// Index 99 uses the text colours of entry 0.
 			if (colorIndex == 99)
@@ -741,9 +741,9 @@ namespace syronex.pocket.gui.widgets
 
 		protected WeldeVel.Color GetTextColorLight(short colorIndex)
 		{
-			if (colorIndex >= 0 && AppointmentBox.textLightColors.Length > (int)colorIndex)
+			if (colorIndex >= 0 && AppointmentBox.textLightColors.Length > colorIndex)
 			{
-				return AppointmentBox.textLightColors[(int)colorIndex];
+				return AppointmentBox.textLightColors[colorIndex];
 			}
 			if (colorIndex == 99)
 			{
@@ -760,7 +760,7 @@ namespace syronex.pocket.gui.widgets
 			}
 			if (colorIndex < AppointmentBox.backgroundColors.Length)
 			{
-				return AppointmentBox.backgroundColors[(int)colorIndex];
+				return AppointmentBox.backgroundColors[colorIndex];
 			}
 			// Index 99 uses the background of entry 9. This differs from the text getters, which
 			// use entry 0.

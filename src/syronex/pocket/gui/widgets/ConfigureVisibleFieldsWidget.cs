@@ -97,7 +97,7 @@ namespace syronex.pocket.gui.widgets
 			// Centres the icon in a square one line icon plus margin wide.
 			var iconHMargin = (totalHeight - Image.Width)/2;
 			LeftMargin = iconHMargin;
-			TopMargin = (int)(totalHeight - Image.Height) / 2;
+			TopMargin = (totalHeight - Image.Height) / 2;
 			BottomMargin = TopMargin;
 			RightMargin = iconHMargin;
 			Clickable = true;

@@ -93,7 +93,7 @@ namespace syronex.pocket.gui.widgets
             _middlePage = new SOPage(buttonContainer, "middlePage");
             _middlePage.WidthDimension = Dimension.autoContentFit();
             _middlePage.HeightDimension = Dimension.autoParentFill();
-            _middlePage.SubviewsLayout = HorizontalLayout.create((int)Widgets.MARGIN);
+            _middlePage.SubviewsLayout = HorizontalLayout.create(Widgets.MARGIN);
             _middlePage.Position = Position.centerMiddle();
             _middlePage.setLayoutMargin(Widgets.LEFT_MARGIN, 0, Widgets.RIGHT_MARGIN, 0);
 

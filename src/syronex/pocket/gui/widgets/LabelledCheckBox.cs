@@ -235,7 +235,7 @@ namespace syronex.pocket.gui.widgets
                 }
                 else
                 {
-                    int rightMargin = (int) RightMargin;
+                    int rightMargin = RightMargin;
                     _checkbox.setLayoutMargin(0, 0, rightMargin, 0);
                     label.LeftMargin = LeftMargin;
                     label.RightMargin = 0;

@@ -402,7 +402,7 @@ namespace syronex.pocket.gui.widgets
                 for (int row = 0; row < 6; row++)
                 {
                     var dayCell = GetCell(row * 7 + column);
-                    var day = (dayCell == null) ? DateTime.MinValue : (DateTime)dayCell.Date;
+                    var day = (dayCell == null) ? DateTime.MinValue : dayCell.Date;
                     if (dayCell != null)
                     {
                         // Default bg color.
@@ -482,7 +482,7 @@ namespace syronex.pocket.gui.widgets
             // pressed cell's date.
             if (_pressedCell != null)
             {
-                this.DateSelectionChangedEvent((DateTime)_pressedCell.Date);
+                this.DateSelectionChangedEvent(_pressedCell.Date);
             }
 
             if (_pressedCell != null)

@@ -445,7 +445,7 @@ namespace syronex.pocket.gui.widgets
 
 		public override bool PointerPressed(Point position, double force)
 		{
-			if (getWidgetState() != (int)WidgetState.Visible || Disabled)
+			if (getWidgetState() != WidgetState.Visible || Disabled)
 			{
 				return false;
 			}
@@ -583,7 +583,7 @@ namespace syronex.pocket.gui.widgets
         {
             base.setWidgetState( state );
 
-            if (state == (int)WidgetState.Gone)
+            if (state == WidgetState.Gone)
                 StopAnimation();
         }
 

@@ -369,7 +369,7 @@ namespace syronex.pocket.gui.widgets
 		public override void setWidgetState( int state )
 		{
 			base.setWidgetState(state);
-			if (state != (int)WidgetState.Visible)
+			if (state != WidgetState.Visible)
 			{
 				// Leaving the active state releases the press, which also cancels a pending long
 				// press.

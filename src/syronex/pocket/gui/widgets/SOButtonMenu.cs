@@ -62,7 +62,7 @@ namespace syronex.pocket.gui.widgets {
                 // passes reuse the rowMargin read before the first call, so the bottom pass writes
                 // back the old top value. Only the bottom margin set here is sure to stick.
                 foreach (SOPage row in this.pageRows) {
-                    QuadUnit rowMargin = ((Region)row.getWrapperView()).getMargin();
+                    QuadUnit rowMargin = row.getWrapperView().getMargin();
                     if (row == firstRow) {
                         row.setLayoutMargin(rowMargin.Left, this.TopMargin, rowMargin.Right, rowMargin.Bottom);
                     }
@@ -162,11 +162,11 @@ namespace syronex.pocket.gui.widgets {
                     // division, but Math.Floor then drops the fraction, and at least one button
                     // fits per row. buttonRows is rounded up. With 5 buttons at width 300 and max
                     // button 100, buttonRows = 5 / 3 rounded up to 2.
-                    float buttonRows = (float)Math.Max(1, Math.Ceiling((double)this.buttons.Count / Math.Max(1, Math.Floor((double)(widthHint / maxButtonWidth)))));
+                    float buttonRows = (float)Math.Max(1, Math.Ceiling(this.buttons.Count / Math.Max(1, Math.Floor((double)(widthHint / maxButtonWidth)))));
                     // Height is the top margin, plus buttonRows button heights, plus one MARGIN
                     // gap between each pair of rows, plus the bottom margin.
                     float preferredHeight = this.TopMargin + ((((buttonRows * maxButtonHeigth) + ((buttonRows - 1f) * Widgets.MARGIN))) + this.BottomMargin);
-                    return new Size((float)widthHint, preferredHeight);
+                    return new Size(widthHint, preferredHeight);
                 }
                 return Size.Zero;
             }
@@ -378,7 +378,7 @@ namespace syronex.pocket.gui.widgets {
                     for (int i = 0; i < this.buttons.Count; i++) {
                         // Buttons fill rows in order, maxButtonsPerRow per row. Example: with 3
                         // per row, button index 4 goes to row 1.
-                        int rowIndex = (int)Math.Floor((float)i/(float)maxButtonsPerRow);
+                        int rowIndex = (int)Math.Floor((float)i/maxButtonsPerRow);
                         if (this.pageRows.Count > rowIndex) {
                             this.pageRows[rowIndex].getPageWrapperView().addSubview(this.buttons[i].getWrapperView());
                             this.pageRows[rowIndex].setWidgetState(0);
@@ -407,7 +407,7 @@ namespace syronex.pocket.gui.widgets {
                 int maxButtonPerRow = this.GetMaxButtonsPerRow(width, maxButtonWidth);
                 // maxButtonPerRow is at least 1, so this division cannot be by zero. Example: 7
                 // buttons at 3 per row give 3 rows.
-                return (int)Math.Ceiling((float)this.buttons.Count / (float)maxButtonPerRow);
+                return (int)Math.Ceiling((float)this.buttons.Count / maxButtonPerRow);
             }
 
             return 0;

@@ -98,8 +98,8 @@ namespace syronex.pocket.gui.widgets
 				// The path starts one stroke width above the image so the top edge of the outline
 				// is clipped off, letting the arrow blend into the menu border above it.
 				g.MoveTo(0, -g.StrokeWidth);
-				g.AddPathPoint((float) (arrowImage.Width / 3 * 2), (float) arrowImage.Height);
-				g.AddPathPoint((float) arrowImage.Width, -g.StrokeWidth);
+				g.AddPathPoint((float) (arrowImage.Width / 3 * 2), arrowImage.Height);
+				g.AddPathPoint(arrowImage.Width, -g.StrokeWidth);
 				g.DrawPath(true);
 
 				// Second pass fills the same triangle without outline, painting over the inner
@@ -107,8 +107,8 @@ namespace syronex.pocket.gui.widgets
 				g.StrokeType = StrokeType.Fill;
 				g.StrokeColor = Theme.Current.TaskMenuBorderColor;
 				g.MoveTo(0, -g.StrokeWidth);
-				g.AddPathPoint((float) (arrowImage.Width / 3 * 2), (float) arrowImage.Height);
-				g.AddPathPoint((float) arrowImage.Width, -g.StrokeWidth);
+				g.AddPathPoint((float) (arrowImage.Width / 3 * 2), arrowImage.Height);
+				g.AddPathPoint(arrowImage.Width, -g.StrokeWidth);
 				g.DrawPath(true);
 			}
 			arrow = new SOBitmap(this, "menuArrow", arrowImage);

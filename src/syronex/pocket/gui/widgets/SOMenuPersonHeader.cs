@@ -22,7 +22,7 @@ namespace syronex.pocket.gui.widgets {
 		public SOMenuPersonHeader (string msg, Person person, WeldeVel.Image personImage) : base(null, "SOMenuPersonHeader",false) {
 			// One and a half times the normal left margin. It is also the header's left layout
 			// margin.
-			_leftMargin = (int)((float)Widgets.LEFT_MARGIN * 1.5f);
+			_leftMargin = (int)(Widgets.LEFT_MARGIN * 1.5f);
 
 			isTransparent = true;
 			SubviewsLayout = new VerticalLayout (0);

@@ -190,7 +190,7 @@ namespace syronex.pocket.gui.widgets
                 // Starts from the full width and subtracts each arrow with its margin, leaving the
                 // room for text between them.
                 int margins = Width;
-                int start_left = y2 - (int)((y2 - y1) / 2);
+                int start_left = y2 - ((y2 - y1) / 2);
 
 
                 if (leftArrow != null)

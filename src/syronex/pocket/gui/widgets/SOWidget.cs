@@ -41,7 +41,7 @@ namespace syronex.pocket.gui.widgets
                 {
                     // Height / 2 here is integer division, done before the cast, so an odd height
                     // rounds down, e.g. 41 gives 20.
-                    corner = (int)System.Math.Min((float)(Height / 2), syronex.pocket.util.ExtensionMethods.FontExtensions.getHeight(Font) / 2f + TopMargin);
+                    corner = (int)System.Math.Min((Height / 2), syronex.pocket.util.ExtensionMethods.FontExtensions.getHeight(Font) / 2f + TopMargin);
                 }
             }
         }

@@ -112,7 +112,7 @@ namespace syronex.pocket.gui.widgets
 				else
 				{
 					name += @" (" + DateHelper.getInstance().getDateAndYear(item.LastChanged) + @")";
-					id = (int)item.Id;
+					id = item.Id;
 					font = Widgets.GetFont(FontType.Normal);
 					maxLines = 5;
 				}
@@ -214,7 +214,7 @@ namespace syronex.pocket.gui.widgets
 				LabelledText text = (LabelledText)page.findWidget(name);
 				if (text == null)
 				{
-					text = (LabelledText)Widgets.createTextWidget(page, text, leftTextMargin, name, StringHelper.getMultilanguageString(item.Name));
+					text = Widgets.createTextWidget(page, text, leftTextMargin, name, StringHelper.getMultilanguageString(item.Name));
 				}
 				text.setFont(Widgets.GetFont(FontType.BoldNormal));
 			}

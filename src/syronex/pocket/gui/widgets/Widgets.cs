@@ -54,10 +54,10 @@ namespace syronex.pocket.gui.widgets
         public static int PAGE_TOP_BOTTOM_DIM_HEIGHT;
         public static int HORIZONTAL_TAB_VERTICAL_MARGIN;
 
-        public static int[] focusGradient = new int[] { (int)0x1c7bfd, (int)0x1c7bfd, (int)0x608fe5, (int)0x608fe5 };
-        public static int[] headerBackgroundGradient = new int[] { (int)0xa9b6fb, (int)0xa9b6fb, (int)0xeef1fa, (int)0xeef1fa };
-        public static int[] transitionBackgroundGradient = new int[] { (int)0xb9bffb, (int)0xb9bffb, (int)0xeef1fa, (int)0xeef1fa };
-        public static int[] oldTransitionBackgroundGradient = new int[] { (int)0xeaeffa, (int)0xeaeffa, (int)0xfcfcfc, (int)0xfcfcfc };
+        public static int[] focusGradient = new int[] { 0x1c7bfd, 0x1c7bfd, 0x608fe5, 0x608fe5 };
+        public static int[] headerBackgroundGradient = new int[] { 0xa9b6fb, 0xa9b6fb, 0xeef1fa, 0xeef1fa };
+        public static int[] transitionBackgroundGradient = new int[] { 0xb9bffb, 0xb9bffb, 0xeef1fa, 0xeef1fa };
+        public static int[] oldTransitionBackgroundGradient = new int[] { 0xeaeffa, 0xeaeffa, 0xfcfcfc, 0xfcfcfc };
 
         /// <summary>
         /// Builds or refreshes the cached font for the type on each call, so a change to the system

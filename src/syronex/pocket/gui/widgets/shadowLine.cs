@@ -26,13 +26,13 @@ namespace syronex.pocket.gui.widgets
             {
                 // Only the thickness is fixed, scaled for screen DPI. The length of 1 is a
                 // placeholder that the parent-fill dimension overrides.
-                this.preferredSize = new Size((float)ImageHelper.GetDPIScale(SVGResources.WIDGET_VERTICAL_SHADOW_RIGHT.Width), 1);
+                this.preferredSize = new Size(ImageHelper.GetDPIScale(SVGResources.WIDGET_VERTICAL_SHADOW_RIGHT.Width), 1);
                 this.WidthDimension = Dimension.autoContentFit();
                 this.HeightDimension = Dimension.autoParentFill();
             }
             else
             {
-                this.preferredSize = new Size(1, (float)ImageHelper.GetDPIScale(SVGResources.WIDGET_HORIZONTAL_SHADOW.Height));
+                this.preferredSize = new Size(1, ImageHelper.GetDPIScale(SVGResources.WIDGET_HORIZONTAL_SHADOW.Height));
                 this.WidthDimension = Dimension.autoParentFill();
                 this.HeightDimension = Dimension.autoContentFit();
             }

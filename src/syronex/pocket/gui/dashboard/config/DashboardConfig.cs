@@ -422,7 +422,7 @@ namespace syronex.pocket.gui.dashboard.config
             JToken center = DashboardConfigHelper.SafeGetToken(token, "center");
             if (center != null)
             {
-                Center = (from oc in center select ((JToken)oc).ToString()).ToArray();
+                Center = (from oc in center select oc.ToString()).ToArray();
             }
             else
             {

@@ -313,7 +313,7 @@ namespace syronex.pocket.gui.widgets.decorators
 				// Only take the Y-offset into account. It gives us very little, but it is expensive in terms of processing power and memory.
 				for (Page owner = threeLinerRow.getOwner(); owner != null; owner = owner.getOwner())
 				{
-					offsetY += (int)owner.offsetY;
+					offsetY += owner.offsetY;
 				}
 			}
 			return offsetY;
