@@ -149,7 +149,7 @@ namespace syronex.pocket.notifications
 
 				    // Use the appointment service for all calls relating to appointments
 					var appointmentService = context.CreateAppointmentWrapper();
-					((ServiceBase)appointmentService).Timeout = TimeSpan.FromMilliseconds (timeoutInMilliseconds);
+					appointmentService.Timeout = TimeSpan.FromMilliseconds (timeoutInMilliseconds);
 
 					// Fetch alarm date from ZenreTix
 					MultiAlarmData multiAlarmData = await appointmentService.GetAlarmsAsync (true, includeAllAppointments, defaultLeadTime);

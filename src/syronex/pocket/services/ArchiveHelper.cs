@@ -345,8 +345,8 @@ namespace syronex.pocket.services
         protected static void GetInvitationAndAssignmentStatus(AppointmentStatus appointmentStatus, out InvitationStatus invitationStatus, out AssignmentStatus assignmentStatus) {
             // Assigned first so that every path leaves both outputs defined, including statuses
             // that the switch does not list.
-            invitationStatus = (InvitationStatus)0;
-            assignmentStatus = (AssignmentStatus)0;
+            invitationStatus = 0;
+            assignmentStatus = 0;
 
             switch (appointmentStatus) {
                 case AppointmentStatus.Booking:

@@ -378,13 +378,13 @@ namespace syronex.pocket.services
                 // The box is 200x100 and the image 100x100: the width at height 100 is 100, which
                 // is not above 200, so h becomes 100*(200/100) = 200. The result is 200x200,
                 // covering the box.
-                if ((img.Width) * ((float)h / (float)(img.Height)) > w)
+                if ((img.Width) * ((float)h / (img.Height)) > w)
                 {
-                    w = (int)((img.Width) * ((float)h / (float)(img.Height)));
+                    w = (int)((img.Width) * ((float)h / (img.Height)));
                 }
                 else
                 {
-                    h = (int)((img.Height) * ((float)w / (float)(img.Width)));
+                    h = (int)((img.Height) * ((float)w / (img.Width)));
                 }
             }
 
@@ -405,13 +405,13 @@ namespace syronex.pocket.services
                     // on to ScaleAndRotateImage unchanged.
                     if (layoutWidth != -1 && layoutHeight != -1)
                     {
-                        if (image.Width * ((float)layoutHeight / (float)image.Height) > layoutWidth)
+                        if (image.Width * ((float)layoutHeight / image.Height) > layoutWidth)
                         {
-                            layoutWidth = (int)(image.Width * ((float)layoutHeight / (float)image.Height));
+                            layoutWidth = (int)(image.Width * ((float)layoutHeight / image.Height));
                         }
                         else
                         {
-                            layoutHeight = (int)(image.Height * ((float)layoutWidth / (float)image.Width));
+                            layoutHeight = (int)(image.Height * ((float)layoutWidth / image.Width));
                         }
                     }
                     if (layoutWidth == -1 && layoutHeight == -1)
@@ -470,13 +470,13 @@ namespace syronex.pocket.services
                         }
                         // There is no -1 handling here, so both layout dimensions are expected to
                         // be real sizes.
-                        if ((image.Width * ((float)layoutHeight / (float)image.Height)) > layoutWidth)
+                        if ((image.Width * ((float)layoutHeight / image.Height)) > layoutWidth)
                         {
-                            layoutWidth = (int)(image.Width * ((float)layoutHeight / (float)image.Height));
+                            layoutWidth = (int)(image.Width * ((float)layoutHeight / image.Height));
                         }
                         else
                         {
-                            layoutHeight = (int)(image.Height * ((float)layoutWidth / (float)image.Width));
+                            layoutHeight = (int)(image.Height * ((float)layoutWidth / image.Width));
                         }
 
                         image = NativeHelper.ImageHelper.ScaleAndRotateImage(image, layoutWidth, layoutHeight, rotation, false);

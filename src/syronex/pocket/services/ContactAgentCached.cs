@@ -21,7 +21,7 @@ namespace syronex.pocket.services
 
         protected override IContactAgent CreateOnlineAgent(bool usesPocketServer)
         {
-            return usesPocketServer ? (IContactAgent)new ContactAgent(model) : new ContactAgentLocal(model);
+            return usesPocketServer ? new ContactAgent(model) : new ContactAgentLocal(model);
         }
 
         protected override bool ServerResponse(ResponseBase response)

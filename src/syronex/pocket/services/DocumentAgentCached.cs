@@ -25,7 +25,7 @@ namespace syronex.pocket.services
 
 		protected override IDocumentAgent CreateOnlineAgent(bool usesPocketServer)
 		{
-			return usesPocketServer ? (IDocumentAgent) new DocumentAgent(model) : new DocumentAgentLocal(model);
+			return usesPocketServer ? new DocumentAgent(model) : new DocumentAgentLocal(model);
 		}
 
 		protected override bool ServerResponse(ResponseBase response)

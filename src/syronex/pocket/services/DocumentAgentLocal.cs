@@ -473,7 +473,7 @@ namespace syronex.pocket.services
                                     // The download is open-ended while it can be cancelled: a
                                     // timeout of -1 milliseconds disables the client timeout, so
                                     // large files are not cut off and only Cancel() stops them.
-                                    if (CancellableWrapperCall != null) ((ServiceBase)client).Timeout = TimeSpan.FromMilliseconds(-1);
+                                    if (CancellableWrapperCall != null) client.Timeout = TimeSpan.FromMilliseconds(-1);
                                     client.GetDocumentContentAsync(documentId, fileStream, progressListener).Wait();
                                 }
                                 finally

@@ -103,7 +103,7 @@ namespace syronex.pocket.services
 
                 // Sending and filing can take several round trips, so this task gets three times
                 // the usual timeout before the error handler reports a sending failure.
-                AttachErrorHandler(task, WeldeVel.Utils.ErrorCode.EMailService_SendingFailed, (int)(_timeout * 3));
+                AttachErrorHandler(task, WeldeVel.Utils.ErrorCode.EMailService_SendingFailed, _timeout * 3);
             }
             else
             {
@@ -207,7 +207,7 @@ namespace syronex.pocket.services
                 });
 
                 // Same extended timeout as the account-based branch above.
-                AttachErrorHandler(task, WeldeVel.Utils.ErrorCode.EMailService_SendingFailed, (int)(_timeout * 3));
+                AttachErrorHandler(task, WeldeVel.Utils.ErrorCode.EMailService_SendingFailed, _timeout * 3);
             }
         }
 

@@ -27,7 +27,7 @@ namespace syronex.pocket.services
         {
             if (response is FavouriteResponse favouriteResponse)
             {
-                if (!favouriteResponse.IsFromCache && favouriteResponse.ResponseType == (int)syronex.pocket.common.services.RequestType.Add)
+                if (!favouriteResponse.IsFromCache && favouriteResponse.ResponseType == syronex.pocket.common.services.RequestType.Add)
                 {
                     SQLiteCache.Instance.FavoriteProvider.SetFavourites(favouriteResponse.TableName, favouriteResponse.RecordIds, favouriteResponse.AssociateId, favouriteResponse.ExtraInfo);
                 }

@@ -19,7 +19,7 @@ namespace syronex.pocket.services
             var task = FavouriteWrapper.AddFavourites(tableName, recordIds, associateId, extraInfo);
             this.HandleServiceResponse(task, () =>
             {
-                var response = new common.services.FavouriteResponse((int)common.services.RequestType.Add)
+                var response = new common.services.FavouriteResponse(common.services.RequestType.Add)
                 {
                     TableName = tableName,
                     RecordIds = recordIds,

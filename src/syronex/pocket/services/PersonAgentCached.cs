@@ -37,10 +37,10 @@ namespace syronex.pocket.services
             {
                 // These types are results of actions, not data to cache. They go to the GUI at
                 // once and skip every store below.
-                if (personResponse.getType() == (int)ResponseType.EMAIL_SENT ||
-                    personResponse.getType() == (int)ResponseType.SMS_SENT ||
-                    personResponse.getType() == (int)ResponseType.PERSON_SAVE ||
-                    personResponse.getType() == (int)ResponseType.PERSON_AUTOCOMPLETE)
+                if (personResponse.getType() == ResponseType.EMAIL_SENT ||
+                    personResponse.getType() == ResponseType.SMS_SENT ||
+                    personResponse.getType() == ResponseType.PERSON_SAVE ||
+                    personResponse.getType() == ResponseType.PERSON_AUTOCOMPLETE)
                 {
                     // send to the gui so he can display the result.
                     return true;
@@ -48,12 +48,12 @@ namespace syronex.pocket.services
                 if (this.UsePocketOfflineCache)
                 {
                     //save favorite person ids to file
-                    if (personResponse.getType() == (int)ResponseType.GET_PERSON_FAVORITES)
+                    if (personResponse.getType() == ResponseType.GET_PERSON_FAVORITES)
                     {
                         SQLiteCache.Instance.FavoriteProvider.SetPersonIds(personResponse.PersonIds);
                     }
                     //add the person to cached favorites
-                    else if (personResponse.getType() == (int)ResponseType.ADD_PERSON_FAVORITE)
+                    else if (personResponse.getType() == ResponseType.ADD_PERSON_FAVORITE)
                     {
                         Person person = SQLiteCache.Instance.PersonProvider.GetPerson(personResponse.PersonId);
                         var favorites = SQLiteCache.Instance.FavoriteProvider.GetFavoritesByType(FavoriteType.Person);
@@ -63,17 +63,17 @@ namespace syronex.pocket.services
                         SQLiteCache.Instance.FavoriteProvider.AddPerson(person, rank);
                     }
                     //remove person from cached favorites
-                    else if (personResponse.getType() == (int)ResponseType.REMOVE_PERSON_FAVORITE)
+                    else if (personResponse.getType() == ResponseType.REMOVE_PERSON_FAVORITE)
                     {
                         SQLiteCache.Instance.FavoriteProvider.DeleteFavorite(FavoriteType.Person, personResponse.PersonId);
                     }
                     //save the full favorites to file
-                    else if (personResponse.getType() == (int)ResponseType.SAVE_PERSON_FAVORITES)
+                    else if (personResponse.getType() == ResponseType.SAVE_PERSON_FAVORITES)
                     {
                         SQLiteCache.Instance.FavoriteProvider.SetPersons(personResponse.getPersonArray() != null ? personResponse.getPersonArray().getPersons() : null);
                     }
                     //save the person to file
-                    else if (personResponse.getType() == (int)ResponseType.CONTACT_PERSON_HISTORY_LIST)
+                    else if (personResponse.getType() == ResponseType.CONTACT_PERSON_HISTORY_LIST)
                     {
                         //add the person including user fields, but not with full entity
                         if (personResponse.getPersonArray() != null)
@@ -100,7 +100,7 @@ namespace syronex.pocket.services
                         }
                     }
                     //save the person to file
-                    else if (personResponse.getType() == (int)ResponseType.PERSON_HISTORY_LIST)
+                    else if (personResponse.getType() == ResponseType.PERSON_HISTORY_LIST)
                     {
                         //add the person including user fields, but not with full entity
                         if (personResponse.getPersonArray() != null)
@@ -112,7 +112,7 @@ namespace syronex.pocket.services
                             SQLiteCache.Instance.HistoryProvider.SetHistory(UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, personResponse.getPersonArray());
                         }
                     }
-                    else if (personResponse.getType() == (int)ResponseType.DEPT_COLLEAGUE_LIST)
+                    else if (personResponse.getType() == ResponseType.DEPT_COLLEAGUE_LIST)
                     {
                         if (personResponse.getPersonArray() != null)
                         {
@@ -137,7 +137,7 @@ namespace syronex.pocket.services
                         PersonEntity person = personResponse.getPersonEntity();
                         SQLiteCache.Instance.PersonProvider.AddPerson(person);
                     }
-                    else if (personResponse.getType() == (int)ResponseType.CONTACT_PERSON_LIST)
+                    else if (personResponse.getType() == ResponseType.CONTACT_PERSON_LIST)
                     {
                         var personArray = personResponse.getPersonArray();
                         if (personArray != null)
@@ -162,7 +162,7 @@ namespace syronex.pocket.services
                             SQLiteCache.Instance.SetCustomValue("GetPersonsFromContactRequest-" + personArray.getArrayHashCode(), DateTime.Now);
                         }
                     }
-                    else if (personResponse.getType() == (int)ResponseType.PROJECT_MEMBER_LIST)
+                    else if (personResponse.getType() == ResponseType.PROJECT_MEMBER_LIST)
                     {
                         var personArray = personResponse.getPersonArray();
                         if (personArray != null && personArray.getPersons() != null)
@@ -172,13 +172,13 @@ namespace syronex.pocket.services
                             SQLiteCache.Instance.ProjectProvider.SetProjectMembers(personResponse.ProjectId, personArray.getPersons(), personArray.getSelectedPage() == 0);
                         }
                     }
-                    else if (personResponse.getType() == (int)ResponseType.PERSON_SEARCH)
+                    else if (personResponse.getType() == ResponseType.PERSON_SEARCH)
                     {
                         if (personResponse.getPersonArray() != null)
                             SQLiteCache.Instance.PersonProvider.AddPersons(personResponse.getPersonArray().getPersons());
                         // do not save contact response data, only the two above should be used to get necessary historical data. 
                     }
-                    else if (personResponse.getType() == (int)ResponseType.PERSON_FAVORITES)
+                    else if (personResponse.getType() == ResponseType.PERSON_FAVORITES)
                     {
                         SQLiteCache.Instance.FavoriteProvider.SetPersons(personResponse.getPersonArray() != null ? personResponse.getPersonArray().getPersons() : null);
                         SQLiteCache.Instance.FavoriteProvider.SetContacts(personResponse.ContactArray?.getContacts() ?? null);
@@ -190,7 +190,7 @@ namespace syronex.pocket.services
                 }
                 else //we are using legacy DataCache.
                 {
-                    if (personResponse.getType() == (int)ResponseType.SAVE_PERSON_FAVORITES)
+                    if (personResponse.getType() == ResponseType.SAVE_PERSON_FAVORITES)
                     {
                         FavouritesCache.getInstance().setPersons(personResponse.getPersonArray());
                     }
@@ -233,7 +233,7 @@ namespace syronex.pocket.services
                 cacheTimeValid = personArray != null && !PersonArrayCache.getInstance().cacheItemExpired(query.getObjectId());
             }
 
-            var personArrayResponse = new PersonResponse((int)query.getType());
+            var personArrayResponse = new PersonResponse(query.getType());
             if (personArray != null)
             {
                 personArrayResponse.setPersonArray(personArray);
@@ -276,7 +276,7 @@ namespace syronex.pocket.services
                 cacheTimeValid = personArray != null && !PersonArrayCache.getInstance().cacheItemExpired(query.getObjectId());
             }
 
-            var personArrayResponse = new PersonResponse((int)query.getType());
+            var personArrayResponse = new PersonResponse(query.getType());
             if (personArray != null)
             {
                 personArrayResponse.setPersonArray(personArray);
@@ -340,12 +340,12 @@ namespace syronex.pocket.services
                 // Builds the same object id the legacy cache stores contact person lists under,
                 // with an open date range and no associate filter, so the lookup hits the array
                 // cached from the matching request.
-                var objectId = ArchiveQuery.GetObjectId((int)ResponseType.CONTACT_PERSON_LIST, 0, 0, 0, objects, contactId, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount);
+                var objectId = ArchiveQuery.GetObjectId(ResponseType.CONTACT_PERSON_LIST, 0, 0, 0, objects, contactId, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount);
                 personArray = PersonArrayCache.getInstance().getArray(objectId);
                 cacheTimeValid = personArray != null && !PersonArrayCache.getInstance().cacheItemExpired(objectId);
             }
 
-            var personArrayResponse = new PersonResponse((int)ResponseType.CONTACT_PERSON_LIST);
+            var personArrayResponse = new PersonResponse(ResponseType.CONTACT_PERSON_LIST);
             if (personArray != null)
             {
                 personArrayResponse.setPersonArray(personArray);
@@ -386,7 +386,7 @@ namespace syronex.pocket.services
                 cacheTimeValid = person != null && !PersonCache.getInstance().cacheItemExpired(personId);
             }
 
-            var personResponse = new PersonResponse((int)ResponseType.PERSON);
+            var personResponse = new PersonResponse(ResponseType.PERSON);
             personResponse.PersonId = personId;
             if (person != null)
             {
@@ -435,7 +435,7 @@ namespace syronex.pocket.services
                     cacheTimeValid = entity != null && !PersonCache.getInstance().cacheItemExpired(personId);
                 }
 
-                var personResponse = new PersonResponse((int)ResponseType.PERSON_ENTITY);
+                var personResponse = new PersonResponse(ResponseType.PERSON_ENTITY);
                 personResponse.PersonId = personId;
                 if (entity != null)
                 {
@@ -519,7 +519,7 @@ namespace syronex.pocket.services
                 personArray = PersonArrayCache.getInstance().getArray(query.getObjectId());
                 cacheTimeValid = personArray != null && !PersonArrayCache.getInstance().cacheItemExpired(query.getObjectId());
             }
-            var personArrayResponse = new PersonResponse((int)query.getType());
+            var personArrayResponse = new PersonResponse(query.getType());
             if (personArray != null)
             {
                 personArrayResponse.setPersonArray(personArray);
@@ -577,7 +577,7 @@ namespace syronex.pocket.services
                 // list is requested again.
                 cacheTimeValid = IsCacheTimeValid(lastModifiedPerson) && IsCacheTimeValid(lastModifiedContack);
             }
-            var personArrayResponse = new PersonResponse((int)query.getType());
+            var personArrayResponse = new PersonResponse(query.getType());
             if (personArray != null || contactArray != null)
             {
                 personArrayResponse.setPersonArray(personArray);
@@ -718,7 +718,7 @@ namespace syronex.pocket.services
                     personArray = SQLiteCache.Instance.PersonProvider.FindPersons(text, 5);
                     contactArray = SQLiteCache.Instance.ContactProvider.FindContacts(text, 5);
                 }
-                var personArrayResponse = new PersonResponse((int)ResponseType.PERSON_AUTOCOMPLETE);
+                var personArrayResponse = new PersonResponse(ResponseType.PERSON_AUTOCOMPLETE);
                 if (personArray != null || contactArray != null)
                 {
                     personArrayResponse.setPersonArray(personArray);
@@ -755,7 +755,7 @@ namespace syronex.pocket.services
 
             // The cached answer uses the SAVE_PERSON_FAVORITES type, the type under which the
             // legacy path stores favourites from the server.
-            var personArrayResponse = new PersonResponse((int)ResponseType.SAVE_PERSON_FAVORITES);
+            var personArrayResponse = new PersonResponse(ResponseType.SAVE_PERSON_FAVORITES);
             if (personArray != null || contactArray != null)
             {
                 personArrayResponse.setPersonArray(personArray);

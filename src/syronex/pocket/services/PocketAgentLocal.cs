@@ -27,7 +27,7 @@ namespace syronex.pocket.services
             var task = PocketWrapper.GetPocketStartupDataAsync(tables);
             this.HandleServiceResponse<PocketStartupData>(task, result =>
             {
-                var response = new PocketServiceResponse((int)RequestType.GetStartupData);
+                var response = new PocketServiceResponse(RequestType.GetStartupData);
                 response.PocketStartupData = result;
                 this.SendResponseToModel(response);
             });
@@ -44,7 +44,7 @@ namespace syronex.pocket.services
 
             this.HandleServiceResponse(task, () =>
             {
-                var response = new PocketServiceResponse((int)RequestType.RegisterPushNotificationDevice);
+                var response = new PocketServiceResponse(RequestType.RegisterPushNotificationDevice);
                 this.SendResponseToModel(response);
             });
 
@@ -68,7 +68,7 @@ namespace syronex.pocket.services
 
                 this.HandleServiceResponse(task, () =>
                 {
-                    var response = new PocketServiceResponse((int)RequestType.UnregisterPushNotificationDevice);
+                    var response = new PocketServiceResponse(RequestType.UnregisterPushNotificationDevice);
                     this.SendResponseToModel(response);
                 });
 
@@ -82,7 +82,7 @@ namespace syronex.pocket.services
 
             this.HandleServiceResponse(task, () =>
             {
-                var response = new PocketServiceResponse((int)RequestType.SendPushNotification);
+                var response = new PocketServiceResponse(RequestType.SendPushNotification);
                 this.SendResponseToModel(response);
             });
 
@@ -95,7 +95,7 @@ namespace syronex.pocket.services
 
             this.HandleServiceResponse(task, () =>
             {
-                var response = new PocketServiceResponse((int)RequestType.SetPushNotificationTagsForDevice);
+                var response = new PocketServiceResponse(RequestType.SetPushNotificationTagsForDevice);
                 // Echoes back the tags that were sent, so the model can update without reading
                 // them again.
                 response.Tags = tags;
@@ -113,7 +113,7 @@ namespace syronex.pocket.services
             // model as empty.
             this.HandleServiceResponse(task, () =>
             {
-                var response = new PocketServiceResponse((int)RequestType.GetPushNotificationTagsForDevice);
+                var response = new PocketServiceResponse(RequestType.GetPushNotificationTagsForDevice);
                 response.Tags = task.Result;
                 if (response.Tags == null)
                     response.Tags = string.Empty;

@@ -18,7 +18,7 @@ namespace syronex.pocket.services
 
         protected override IPreferenceAgent CreateOnlineAgent(bool usesPocketServer)
         {
-            return usesPocketServer ? (IPreferenceAgent)new PreferenceAgent(model) : new PreferenceAgentLocal(model);
+            return usesPocketServer ? new PreferenceAgent(model) : new PreferenceAgentLocal(model);
         }
 
         protected override bool ServerResponse(ResponseBase response)

@@ -306,7 +306,7 @@ namespace syronex.pocket.services
 					string addInfo = MDOListItemHelper.SaleStageSaleTypeId + "=" + saleEntity.SaleType.Id.ToString();
 					// The key uses the full date range and Int32.MaxValue as page count, so it
 					// names the whole stage list for this sale type.
-					int objectId = ArchiveQuery.GetObjectId((int)ResponseType.MDO_LIST_ITEM, 0, 0, 0, new string[] { MDOProviderNames.SaleStage, addInfo, String.Empty, MDOProviderNames.SaleStage }, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), 0, Int32.MaxValue);
+					int objectId = ArchiveQuery.GetObjectId(ResponseType.MDO_LIST_ITEM, 0, 0, 0, new string[] { MDOProviderNames.SaleStage, addInfo, String.Empty, MDOProviderNames.SaleStage }, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), 0, Int32.MaxValue);
 					stageItems = MDOListItemArrayCache.getInstance().getMDOListItemArray(objectId)?.getMdoListItems();
 				}
 
@@ -574,7 +574,7 @@ namespace syronex.pocket.services
 			else
 			{
 				// Fixed arguments map every call to the single history array in the memory cache.
-				int objectId = ArchiveQuery.GetObjectId((int)ResponseType.SALE_HISTORY, 0, 0, 0, null, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), 0, Int32.MaxValue);
+				int objectId = ArchiveQuery.GetObjectId(ResponseType.SALE_HISTORY, 0, 0, 0, null, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), 0, Int32.MaxValue);
 				sales = SaleArrayCache.getInstance().getArray(objectId);
 
 				containsValidCacheData = sales != null && !SaleArrayCache.getInstance().cacheItemExpired(objectId);

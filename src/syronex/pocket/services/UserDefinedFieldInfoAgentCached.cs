@@ -23,7 +23,7 @@ namespace syronex.pocket.services
 
 		protected override IUserDefinedFieldInfoAgent CreateOnlineAgent(bool usesPocketServer)
 		{
-			return usesPocketServer ? (IUserDefinedFieldInfoAgent) new UserDefinedFieldInfoAgent(model) : new UserDefinedFieldInfoAgentLocal(model);
+			return usesPocketServer ? new UserDefinedFieldInfoAgent(model) : new UserDefinedFieldInfoAgentLocal(model);
 		}
 
 		protected override bool ServerResponse(ResponseBase response)

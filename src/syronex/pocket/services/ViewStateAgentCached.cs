@@ -23,7 +23,7 @@ namespace syronex.pocket.services
         {
             // With a pocket server the remote agent is used, otherwise the local one; the cached
             // proxy forwards to whichever is chosen.
-            return usesPocketServer ? (IViewStateAgent) new ViewStateAgent(model) : new ViewStateAgentLocal(model);
+            return usesPocketServer ? new ViewStateAgent(model) : new ViewStateAgentLocal(model);
         }
 
         protected override bool ServerResponse(ResponseBase response)

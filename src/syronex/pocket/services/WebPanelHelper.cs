@@ -217,7 +217,7 @@ namespace syronex.pocket.services
 					webPanel.SubLocation = subLocation;
 				}
 
-				var type = (int)WEBPANEL_TYPE.INTERNAL;
+				var type = WEBPANEL_TYPE.INTERNAL;
 				if (values.TryGetValue("Type", out string typeString))
 				{
 					// An unparsable Type sets type to 0, not to INTERNAL, because TryParse writes
@@ -278,8 +278,8 @@ namespace syronex.pocket.services
 						Description = GetFindResultValue(row, "extapp.tooltip"),
 						OriginalURL = GetFindResultValue(row, "extapp.url1"),
 						Location = GetWeldeVelNavigationValue((Navigation)(short)StringHelper.parseStringIntFieldValue(GetFindResultValue(row, "extapp.navigation"))),
-						Type = (int)WEBPANEL_TYPE.EXTERNAL,
-						DbType = (int)WEBPANEL_DB_TYPE.WEBSERVICE,
+						Type = WEBPANEL_TYPE.EXTERNAL,
+						DbType = WEBPANEL_DB_TYPE.WEBSERVICE,
 						ReadOnly = true
 					}).ToArray();
 				}
@@ -372,7 +372,7 @@ namespace syronex.pocket.services
 		private static string GetFindResultValue(ArchiveListItem item, string name)
 		{
 			ColumnDataDictionary data = item.ColumnData;
-			if (data != null && ((Dictionary<string, ArchiveColumnData>)data).ContainsKey(name))
+			if (data != null && data.ContainsKey(name))
 			{
 				return ((Dictionary<string, ArchiveColumnData>)data)[name].DisplayValue;
 			}
