@@ -123,7 +123,7 @@ namespace syronex.pocket.store
             // carry them into the new record instead of dropping them.
             foreach (AppointmentRecord existingRecord in existingAppointmentRecords)
             {
-                ((Carrier)existingRecord).FieldProperties = GetFieldPropertyDictionary(existingRecord.AppointmentId, fieldPropertyRecords);
+                existingRecord.FieldProperties = GetFieldPropertyDictionary(existingRecord.AppointmentId, fieldPropertyRecords);
             }
 
             // Each incoming appointment is matched to its existing record by id. With no match,
@@ -169,7 +169,7 @@ namespace syronex.pocket.store
             SQLiteCache.Instance.UserDefinedFieldProvider.AddUserDefinedFieldDatas(UDefType.Appointment, entity.AppointmentId, entity.UserDefinedFields);
             // These field properties are stored under the AppointmentEntity owner, which is the
             // owner GetAppointmentEntity reads back.
-            AddFieldProperties(record.AppointmentId, FieldRightOwner.AppointmentEntity, ((Carrier)record).FieldProperties);
+            AddFieldProperties(record.AppointmentId, FieldRightOwner.AppointmentEntity, record.FieldProperties);
         }
 
         public void SetAppointmentCompleted(int appointmentId, bool completed)

@@ -182,7 +182,7 @@ namespace syronex.pocket.store
                 // The ids are joined into an IN list as written, not bound as parameters. An empty
                 // id list gives "IN ()". The result is a lazy query run after the lock here is
                 // released.
-                return _dbConnection.Connection.Query<BlobRecord>("SELECT OwnerId FROM BlobRecord WHERE OwnerId IN (" + String.Join(",", (IEnumerable<int>)ownerIds) + ") AND OwnerType = ? AND LastLocalUpdate > ?", ownerType, fromTime).Select (r => r.OwnerId);
+                return _dbConnection.Connection.Query<BlobRecord>("SELECT OwnerId FROM BlobRecord WHERE OwnerId IN (" + String.Join(",", ownerIds) + ") AND OwnerType = ? AND LastLocalUpdate > ?", ownerType, fromTime).Select (r => r.OwnerId);
             }
         }
 

@@ -365,7 +365,7 @@ namespace syronex.pocket.store
                 int rank = 1;
                 foreach (ProjectEx item in items)
                 {
-                    HistoryRecord record = HistoryConverter.ToSQLiteRecord((Project)item, assocId);
+                    HistoryRecord record = HistoryConverter.ToSQLiteRecord(item, assocId);
                     record.Rank = (short)rank++;
                     historyRecords.Add(record);
                 }

@@ -164,7 +164,7 @@ namespace syronex.pocket.data.cache
                 CacheItem item = null;
                 for (int i = 0; i < cacheItems.Count; i++)
                 {
-                    item = (CacheItem)cacheItems[i];
+                    item = cacheItems[i];
                     if (item != null && item.getObjectId() == objectId)
                     {
                         item.setAccessCount(item.getAccessCount() + 1);
@@ -265,7 +265,7 @@ namespace syronex.pocket.data.cache
             long oldestTime = long.MaxValue;
             for (int i = 0; i < cacheItems.Count; i++)
             {
-                CacheItem cacheItem = (CacheItem)cacheItems[i];
+                CacheItem cacheItem = cacheItems[i];
                 if (cacheItem != null)
                 {
                     if ((cacheItem.getLastAccessTime() != 0 && cacheItem.getLastAccessTime() < oldestTime) ||
@@ -461,7 +461,7 @@ namespace syronex.pocket.data.cache
         {
             for (int i = 0; i < getNumberOfCacheItems(); i++)
             {
-                CacheItem cacheItem = (CacheItem)cacheItems[i];
+                CacheItem cacheItem = cacheItems[i];
                 if (cacheItem != null && cacheItem.getObjectId() == objectId)
                 {
                     return cacheItem;
@@ -478,7 +478,7 @@ namespace syronex.pocket.data.cache
         {
             for (int i = 0; i < getNumberOfCacheItems(); i++)
             {
-                CacheItem cacheItem = (CacheItem)cacheItems[i];
+                CacheItem cacheItem = cacheItems[i];
                 if (cacheItem != null)
                 {
                     cacheItem.setCachedTimestamp(int.MinValue);
@@ -513,7 +513,7 @@ namespace syronex.pocket.data.cache
         {
             for (int i = 0; i < getNumberOfCacheItems(); i++)
             {
-                CacheItem cacheItem = (CacheItem)cacheItems[i];
+                CacheItem cacheItem = cacheItems[i];
                 if (cacheItem != null && objectId == cacheItem.getObjectId())
                 {
                     cacheItems.RemoveAt(i);
@@ -588,7 +588,7 @@ namespace syronex.pocket.data.cache
             CacheItem item = null;
             for (int i = 0; i < cacheItems.Count; i++)
             {
-                item = (CacheItem)cacheItems[i];
+                item = cacheItems[i];
                 if (item != null)
                     size += item.getObjectSize();
             }

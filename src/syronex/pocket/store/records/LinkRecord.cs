@@ -62,14 +62,14 @@ namespace syronex.pocket.store.records
 
                 record.Description = carrier.Description;
                 record.ExtraInfo = carrier.ExtraInfo;
-                ((ZenreTix.CRM.Services.Carrier)record).FieldProperties = ((ZenreTix.CRM.Services.Carrier)carrier).FieldProperties;
+                record.FieldProperties = carrier.FieldProperties;
                 record.SourceId = entityId;
                 record.SourceEntityName = entityType;
-                ((ZenreTix.CRM.Services.Carrier)record).TableRight = ((ZenreTix.CRM.Services.Carrier)carrier).TableRight;
+                record.TableRight = carrier.TableRight;
                 // A null TableRight is stored as mask 0 and an empty reason, so the columns always
                 // hold a value.
-                record.TableRightMask = ((ZenreTix.CRM.Services.Carrier)carrier).TableRight?.Mask ?? 0;
-                record.TableRightReason = ((GenericRight)((ZenreTix.CRM.Services.Carrier)carrier).TableRight)?.Reason ?? string.Empty;
+                record.TableRightMask = carrier.TableRight?.Mask ?? 0;
+                record.TableRightReason = ((GenericRight)carrier.TableRight)?.Reason ?? string.Empty;
                 
                 return record;
             }

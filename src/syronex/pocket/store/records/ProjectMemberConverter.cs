@@ -72,7 +72,7 @@ namespace syronex.pocket.store.records
                     ContactId = record.ContactId,
                     ContactName = record.ContactName,
                     TableRight = record.TableRight,
-                    Retired = (short)((bool)record.IsPersonRetired ? 1 : 0)
+                    Retired = (short)(record.IsPersonRetired ? 1 : 0)
                 };
                 person.CopyRightsFrom(record);
             }
