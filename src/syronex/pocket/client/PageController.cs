@@ -241,7 +241,7 @@ namespace syronex.pocket.client
 				{
 					var localX = getLocalXCoordinate(grabPointerEventWidget, x);
 					var localY = getLocalYCoordinate(grabPointerEventWidget, y);
-					var eventConsumed = grabPointerEventWidget.eventPointer(sender, (byte)action, localX, localY, force);
+					var eventConsumed = grabPointerEventWidget.eventPointer(sender, action, localX, localY, force);
 					if (eventConsumed)
 						return;
 				}

@@ -23,7 +23,7 @@ namespace syronex.pocket.util
             if (dateWidgetOwner != null)
             {
                 dateWidgetOwner.setDate(date);
-                ((Widget)dateWidgetOwner).UpdateNativeWidget();
+                dateWidgetOwner.UpdateNativeWidget();
 
             }
         }

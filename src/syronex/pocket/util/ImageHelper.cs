@@ -118,8 +118,8 @@ namespace syronex.pocket.util
 				newWidth = widgetWidth;
 				newHeight = widgetHeight;
 			} else {
-				float widthScale = (float)widgetWidth / (float)image.Width;
-				float heightScale = (float)widgetHeight / (float)image.Height;
+				float widthScale = (float)widgetWidth / image.Width;
+				float heightScale = (float)widgetHeight / image.Height;
 				// Outside AspectFillStretched, fit to the widget height when the width scaled by
 				// that height still fits the widget width; otherwise line 134 fits to the width
 				// instead. For example, a 200x100 image in a 100x100 widget gets 200 * 1.0 > 100,
@@ -151,8 +151,8 @@ namespace syronex.pocket.util
 					// In Fill mode one side is reset to -1 so Scale keeps the aspect ratio. The
 					// exception is when existingResizedImage already has that side's target, and
 					// then both sides stay fixed.
-					bool willBeHeightLarger = ((float)newWidth / (float)image.Width) * image.Height < newHeight;
-					bool willBeWidthLarger = ((float)newHeight / (float)image.Height) * image.Width < newWidth;
+					bool willBeHeightLarger = ((float)newWidth / image.Width) * image.Height < newHeight;
+					bool willBeWidthLarger = ((float)newHeight / image.Height) * image.Width < newWidth;
 					if(!willBeHeightLarger) {
 						if(existingResizedImage==null || existingResizedImage.Height != newHeight) {
 							newHeight = -1;
@@ -167,8 +167,8 @@ namespace syronex.pocket.util
 						// Image sizes are equal or smaller, don't resize
 						return null;
 					}
-					bool willBeHeightLarger = ((float)newWidth / (float)image.Width) * image.Height > newHeight;
-					bool willBeWidthLarger = ((float)newHeight / (float)image.Height) * image.Width > newWidth;
+					bool willBeHeightLarger = ((float)newWidth / image.Width) * image.Height > newHeight;
+					bool willBeWidthLarger = ((float)newHeight / image.Height) * image.Width > newWidth;
 					if(!willBeHeightLarger) {
 						newHeight = -1;
 					} else if(!willBeWidthLarger) {
@@ -290,12 +290,12 @@ namespace syronex.pocket.util
 		public static bool isPNG(byte[] imageData, int offset)
 		{
 			return imageData != null && imageData.Length > offset + 3 &&
-				(imageData[offset] == (byte)0x89 && imageData[offset + 1] == (byte)0x50 && imageData[offset + 2] == (byte)0x4E && imageData[offset + 3] == (byte)0x47);
+				(imageData[offset] == 0x89 && imageData[offset + 1] == 0x50 && imageData[offset + 2] == 0x4E && imageData[offset + 3] == 0x47);
 		}
 		public static bool isPNG(sbyte[] imageData, int offset)
 		{
 			return imageData != null && imageData.Length > offset + 3 &&
-				(imageData[offset] == unchecked((sbyte)0x89) && imageData[offset + 1] == (sbyte)0x50 && imageData[offset + 2] == (sbyte)0x4E && imageData[offset + 3] == (sbyte)0x47);
+				(imageData[offset] == unchecked((sbyte)0x89) && imageData[offset + 1] == 0x50 && imageData[offset + 2] == 0x4E && imageData[offset + 3] == 0x47);
 		}
 
 		public static Size getHorizontalTabSize()

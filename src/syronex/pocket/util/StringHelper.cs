@@ -454,7 +454,7 @@ namespace syronex.pocket.util
                 for (int i = 0; i < array.Length; i++)
                 {
 
-                    value[i] = (String)array[i];
+                    value[i] = array[i];
 
                 }
 
@@ -736,9 +736,9 @@ namespace syronex.pocket.util
 
                     if (pos >= 0)
                     {
-                        value = value.substring(0, pos) + (Int32)argv[i] + value.Substring(pos + 2);
+                        value = value.substring(0, pos) + argv[i] + value.Substring(pos + 2);
                     }
-                    n = pos + (Int32)argv[i].ToString().Length;
+                    n = pos + argv[i].ToString().Length;
                 }
             }
             return value;
@@ -772,7 +772,7 @@ namespace syronex.pocket.util
             }
             for (; i < sz; i++)
             {
-                ushort c = (ushort)str[i];
+                ushort c = str[i];
                 if ((c <= '/') || (c >= ':'))
                 {
                     return (false);

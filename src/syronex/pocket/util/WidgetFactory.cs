@@ -1170,11 +1170,11 @@ namespace syronex.pocket.util
             }
             else if (fieldName.Equals(FieldNames.Description))
             {
-                widgetValue = ((AppointmentEntity)appointmentEntity).Description;
+                widgetValue = appointmentEntity.Description;
             }
             else if (fieldName.Equals(FieldNames.Location))
             {
-                widgetValue = ((AppointmentEntity)appointmentEntity).Location;
+                widgetValue = appointmentEntity.Location;
             }
             else if (fieldName.Equals(FieldNames.Sale))
             {
@@ -1199,15 +1199,15 @@ namespace syronex.pocket.util
             else if (fieldName.Equals(FieldNames.AlarmBefore))
             {
                 // With the alarm off the text reads "no alarm" whatever lead time is stored.
-                if (!((AppointmentEntity)appointmentEntity).HasAlarm)
+                if (!appointmentEntity.HasAlarm)
                     widgetValue = GetAlarmLeadTimeText(-1);
                 else
-                    widgetValue = GetAlarmLeadTimeText((int)((AppointmentEntity)appointmentEntity).AlarmLeadTime.TotalMinutes);
+                    widgetValue = GetAlarmLeadTimeText((int)appointmentEntity.AlarmLeadTime.TotalMinutes);
 
             }
             else if (fieldName.Equals(FieldNames.HasAlarm))
             {
-                if (((AppointmentEntity)appointmentEntity).HasAlarm)
+                if (appointmentEntity.HasAlarm)
                     widgetValue = "TRUE";
                 else
                     widgetValue = "FALSE";
@@ -1215,18 +1215,18 @@ namespace syronex.pocket.util
             else if (fieldName.Equals(FieldNames.AlarmLeadTime))
             {
                 // The lead time is truncated to whole minutes, e.g. 90.7 minutes becomes "90".
-                widgetValue = ((int)((AppointmentEntity)appointmentEntity).AlarmLeadTime.TotalMinutes).ToString();
+                widgetValue = ((int)appointmentEntity.AlarmLeadTime.TotalMinutes).ToString();
             }
             else if (fieldName.Equals(FieldNames.IsFree))
             {
-                if (((AppointmentEntity)appointmentEntity).IsFree)
+                if (appointmentEntity.IsFree)
                     widgetValue = "TRUE";
                 else
                     widgetValue = "FALSE";
             }
             else if (fieldName.Equals(FieldNames.IsPublished))
             {
-                if (((AppointmentEntity)appointmentEntity).IsPublished)
+                if (appointmentEntity.IsPublished)
                     widgetValue = "TRUE";
                 else
                     widgetValue = "FALSE";

@@ -40,7 +40,7 @@ namespace syronex.pocket.common.message {
         /// </summary>
         public virtual Message messageFactory(int messageType) {
             Serializable request = createMessageObject(getWebServiceTypeAndResponseOrRequest(messageType));
-            return createDataMessage(messageType & 0xFFFFF, (Serializable)request);
+            return createDataMessage(messageType & 0xFFFFF, request);
         }
 
         /// <summary>

@@ -205,7 +205,7 @@ namespace syronex.pocket.common.services
                 try
                 {
                     tableRightSerialized = JObject.Parse(jsonString);
-                    tableRight = new TableRight((ZenreTix.Data.ETableRight)tableRightSerialized.Value<int>("mask"), (string)tableRightSerialized.Value<string>("reason") ?? "");
+                    tableRight = new TableRight((ZenreTix.Data.ETableRight)tableRightSerialized.Value<int>("mask"), tableRightSerialized.Value<string>("reason") ?? "");
                 }
                 catch (Newtonsoft.Json.JsonException)
                 {

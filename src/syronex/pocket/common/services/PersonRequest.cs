@@ -126,7 +126,7 @@ namespace syronex.pocket.common.services
 			else
 			{
 				output.writeBoolean(true);
-				ZenreTix.CRM.Services.PersonEntity tempPersonEntity = (ZenreTix.CRM.Services.PersonEntity) personEntity;
+				ZenreTix.CRM.Services.PersonEntity tempPersonEntity = personEntity;
 				syronex.pocket.common.services.serializers.PersonEntitySerializer.serialize(tempPersonEntity, output);
 
 					

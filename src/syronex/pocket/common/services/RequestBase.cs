@@ -110,7 +110,7 @@ namespace syronex.pocket.common.services
                     output.writeInt(keyValuePairs.Count);
                     foreach (string key in keyValuePairs.Keys)
                     {
-                        string value = (string)keyValuePairs[key];
+                        string value = keyValuePairs[key];
                         output.writeUTF(syronex.pocket.common.util.Serializer.getString(key));
                         output.writeUTF(syronex.pocket.common.util.Serializer.getString(value));
                     }
@@ -245,7 +245,7 @@ namespace syronex.pocket.common.services
             {
                 return archiveQuery.getOwnerType();
             }
-            return (short)0;
+            return 0;
         }
 
         public virtual void setOwnerType(short ownerType)
@@ -476,7 +476,7 @@ namespace syronex.pocket.common.services
             string value = null;
             if ((keyValuePairs != null) && keyValuePairs.ContainsKey(key))
             {
-                value = (string)keyValuePairs[key];
+                value = keyValuePairs[key];
             }
             return value;
         }

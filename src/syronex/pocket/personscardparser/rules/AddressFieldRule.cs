@@ -42,7 +42,7 @@ namespace syronex.pocket.personscardparser.rules {
 				}
 
 				if (score > 0) {
-				    return CreateFieldMatch(fieldType, scannedIndex, false, (float)((float)score / 10f), GetValue(trimmedValue));
+				    return CreateFieldMatch(fieldType, scannedIndex, false, (float)(score / 10f), GetValue(trimmedValue));
 				}
 			}
 			return null;

@@ -98,7 +98,7 @@ namespace syronex.pocket.personscardparser.rules {
 
 				// Zero or negative scores are dropped rather than returned with a low weight.
 				if (numericScore > 0) {
-					return CreateFieldMatch (fieldType, scannedIndex, false, (float)((float)numericScore / 10f), gvalue);
+					return CreateFieldMatch (fieldType, scannedIndex, false, (float)(numericScore / 10f), gvalue);
 				}
 			}
 			return null;

@@ -39,7 +39,7 @@ namespace syronex.pocket.personscardparser.rules {
 					if (pvalue.IndexOf ("www", StringComparison.CurrentCultureIgnoreCase) != -1)
 						score += 1;
 
-                    return CreateFieldMatch(fieldType, scannedIndex, false, (float)((float)score / 10f), GetValue(pvalue));
+                    return CreateFieldMatch(fieldType, scannedIndex, false, (float)(score / 10f), GetValue(pvalue));
 				}
 			}
 			return null;

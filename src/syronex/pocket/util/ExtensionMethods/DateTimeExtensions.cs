@@ -350,7 +350,7 @@ namespace syronex.pocket.util.ExtensionMethods
             int mod = 1;
             for (int i = 0; i < sharpString.Length; i++)
             {
-                h = h + (int)sharpString[sharpString.Length - 1 - i] * mod;
+                h = h + sharpString[sharpString.Length - 1 - i] * mod;
                 mod *= 31;
             }
             return h;

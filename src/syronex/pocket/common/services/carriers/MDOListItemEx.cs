@@ -27,7 +27,7 @@ namespace syronex.pocket.common.services.carriers
                     ?? (object)Person 
                     ?? (object)Sale 
                     ?? (object)DashboardTile
-                    ?? (object)Project;
+                    ?? Project;
             }
         }
         public override string ToString()

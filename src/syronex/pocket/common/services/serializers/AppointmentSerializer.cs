@@ -83,7 +83,7 @@ namespace syronex.pocket.common.services.serializers
             output.writeUTF(common.util.Serializer.getString(appointment.AssociateFullName));
             output.writeInt(appointment.AssociateId);
             output.writeInt((int)appointment.BookingType);
-            output.writeShort((short)appointment.ColorIndex);
+            output.writeShort(appointment.ColorIndex);
             output.writeInt((int)appointment.Completed);
             output.writeInt(appointment.ContactId);
             output.writeUTF(common.util.Serializer.getString(appointment.ContactName));

@@ -32,13 +32,13 @@ namespace syronex.pocket.common.services.serializers
 			output.writeInt(template.DocumentTemplateId);
 			output.writeUTF(Serializer.getString(template.Name));
 			output.writeUTF(Serializer.getString(template.Tooltip));
-			output.writeShort((int)template.SaveInDb);
+			output.writeShort(template.SaveInDb);
 			output.writeUTF(Serializer.getString(template.Filename));
 			output.writeUTF(Serializer.getString(template.DefaultOref));
 			// writeShort stores 16 bits, so enum values must fit in a short to survive a round
 			// trip.
 			output.writeShort((int)template.RecordType);
-			output.writeShort((int)template.Deleted);
+			output.writeShort(template.Deleted);
 			output.writeShort((int)template.Direction);
 			output.writeInt(template.AutoeventId);
 			CarrierSerializer.serializeCarrier(template, output);

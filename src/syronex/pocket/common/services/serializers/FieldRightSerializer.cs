@@ -17,7 +17,7 @@ namespace syronex.pocket.common.services.serializers
             update = input.readBoolean();
             mandatory = input.readBoolean();
             readOnly = input.readBoolean();
-            EFieldRight mask = (EFieldRight)0;
+            EFieldRight mask = 0;
             if (read) mask = mask | EFieldRight.Read;
             if (update) mask = mask | EFieldRight.Update;
             if (mandatory) mask = mask | EFieldRight.UIHintMandatory;

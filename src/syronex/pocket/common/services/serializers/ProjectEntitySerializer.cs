@@ -154,7 +154,7 @@ namespace syronex.pocket.common.services.serializers
 			output.writeBoolean (entity.HasImage);
 			output.writeUTF (entity.ImageDescription.getString());
 			output.writeInt (entity.ActiveStatusMonitorId);
-			output.writeLong ((long)entity.ActiveLinks);
+			output.writeLong (entity.ActiveLinks);
 			output.writeBoolean (entity.Completed);
 			if(entity.Links != null)
 			{

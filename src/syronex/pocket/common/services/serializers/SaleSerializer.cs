@@ -40,7 +40,7 @@ namespace syronex.pocket.common.services.serializers
             sale.Title = input.readUTF();
             // WeightedAmount travels as an int, so any fraction is lost: 1500.75 is written as
             // 1500 and read back as 1500.0.
-            sale.WeightedAmount = (double)input.readInt();
+            sale.WeightedAmount = input.readInt();
             // Placeholder string written as empty by serialize; it is read and discarded to keep
             // the stream aligned.
             input.readUTF();
