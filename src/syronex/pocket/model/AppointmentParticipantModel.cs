@@ -78,7 +78,7 @@ namespace syronex.pocket.model
         /// <param name="appointmentId"></param>
         public virtual void getAppointmentParticipants(int appointmentId)
         {
-            ArchiveQuery query = new ArchiveQuery(220);
+            ArchiveQuery query = new ArchiveQuery(AppointmentRequest.GET_PARTICIPANT_LIST);
             query.setRecordId(appointmentId);
             // A page size of int.MaxValue asks for every participant in one page, so the page-size
             // check in HandleAppointmentResponse normally marks the last page after the first
@@ -98,7 +98,7 @@ namespace syronex.pocket.model
             // update in that case.
             if(participants != null && participants.Length > 0)
             {
-                ArchiveQuery query = new ArchiveQuery(220);
+                ArchiveQuery query = new ArchiveQuery(AppointmentRequest.GET_PARTICIPANT_LIST);
                 // Record id 0 makes the query select by the restriction lists below instead of by
                 // an appointment id.
                 query.setRecordId(0); // Query by associate and/or person ids

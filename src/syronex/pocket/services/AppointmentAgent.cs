@@ -52,13 +52,13 @@ namespace syronex.pocket.services
         }
 
 		public virtual void GetAppointment(int appointmentId) {
-            AppointmentRequest request = new AppointmentRequest(10);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.GET_APPOINTMENT);
             request.AppointmentId = appointmentId;
 			sendMessage(request);
 		}
 
 		public virtual void GetAppointmentEntity(int appointmentId) {
-            AppointmentRequest request = new AppointmentRequest(40);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.GET_APPOINTMENT_ENTITY);
             request.AppointmentId = appointmentId;
 			sendMessage(request);
 		}
@@ -138,7 +138,7 @@ namespace syronex.pocket.services
 		}
 
 		public virtual void ToggleAppointmentStatus(int appointmentId) {
-            AppointmentRequest request = new AppointmentRequest(80);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.TOGGLE_APPOINTMENT_STATUS);
             request.AppointmentId = appointmentId;
 			sendMessage(request);
 		}
@@ -146,7 +146,7 @@ namespace syronex.pocket.services
         public virtual void Accept(int appointmentId, RecurrenceUpdateMode updateMode)
         {
             
-            AppointmentRequest request = new AppointmentRequest(110);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.ACCEPT);
             request.AppointmentId = appointmentId;
             request.setRecurrenceUpdateMode(updateMode);
             sendMessage(request);
@@ -154,7 +154,7 @@ namespace syronex.pocket.services
 
         public virtual void AcceptRejected(int appointmentId, RecurrenceUpdateMode updateMode)
         {
-            AppointmentRequest request = new AppointmentRequest(120);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.ACCEPT_REJECTED);
             request.AppointmentId = appointmentId;
             request.setRecurrenceUpdateMode(updateMode);
             sendMessage(request);
@@ -166,7 +166,7 @@ namespace syronex.pocket.services
         /// </summary>
         public virtual void AssginTo(int appointmentId, ParticipantInfo participant, RecurrenceUpdateMode updateMode)
         {
-            AppointmentRequest request = new AppointmentRequest(150);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.ASSIGN_TO);
             request.AppointmentId = appointmentId;
             request.setParticipantInfo(participant);
             request.setRecurrenceUpdateMode(updateMode);
@@ -174,12 +174,12 @@ namespace syronex.pocket.services
         }
 
 		public virtual void CreateDefaultAppointmentEntity() {
-            AppointmentRequest request = new AppointmentRequest(160);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.CREATE_DEFAULT_APPOINTMENT_ENTITY);
 			sendMessage(request);
 		}
 
         public virtual void CreateDefaultAppointmentEntityByTypeAndAssociate(TaskType taskType, int associateId) {
-            AppointmentRequest request = new AppointmentRequest(190);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.CREATE_DEFAULT_APPOINTMENT_ENTITY_BY_TYPE_AND_ASSOCIATE);
             request.TaskType = taskType;
             request.setAssociateId(associateId);
 			sendMessage(request);
@@ -194,7 +194,7 @@ namespace syronex.pocket.services
 
         public virtual void Reject(int appointmentId, String rejectReason, RecurrenceUpdateMode updateMode)
         {
-            AppointmentRequest request = new AppointmentRequest(130);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.REJECT);
             request.AppointmentId = appointmentId;
             request.setRejectReason(rejectReason);
             request.setRecurrenceUpdateMode(updateMode);
@@ -203,7 +203,7 @@ namespace syronex.pocket.services
         
         public virtual void RemoveParticipant(int appointmentId, int associateId, int personId, RecurrenceUpdateMode updateMode)
         {
-            AppointmentRequest request = new AppointmentRequest(260);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.REMOVE_PARTICIPANT);
             request.AppointmentId = appointmentId;
             request.setRecurrenceUpdateMode(updateMode);
             // The person id goes in the record id field and the associate id alongside it,
@@ -216,7 +216,7 @@ namespace syronex.pocket.services
 
         public virtual void AddParticipant(int appointmentId, int associateId, int personId, RecurrenceUpdateMode updateMode)
         {
-            AppointmentRequest request = new AppointmentRequest(270);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.ADD_PARTICIPANT);
             request.AppointmentId = appointmentId;
             request.setRecurrenceUpdateMode(updateMode);
             request.setRecordId(personId);
@@ -225,7 +225,7 @@ namespace syronex.pocket.services
         }
         
         public virtual void Delete(int appointmentId, RecurrenceUpdateMode updateMode, bool sendEmailToParticipants) {
-            AppointmentRequest request = new AppointmentRequest(140);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.DELETE);
             request.AppointmentId = appointmentId;
             request.setRecurrenceUpdateMode(updateMode);
 			request.setSendEmailToParticipants(sendEmailToParticipants);
@@ -236,7 +236,7 @@ namespace syronex.pocket.services
 		/// Request 141 differs from Delete only in that participants are never e-mailed.
 		/// </summary>
 		public virtual void DeleteCanceled(int appointmentId, RecurrenceUpdateMode updateMode) {
-            AppointmentRequest request = new AppointmentRequest(141);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.DELETE_CANCELED);
 			request.AppointmentId = appointmentId;
             request.setRecurrenceUpdateMode(updateMode);
             request.setSendEmailToParticipants(false);
@@ -246,7 +246,7 @@ namespace syronex.pocket.services
         public virtual void GetDayInformationListByDatesAndAssociate(DateTime startDate, DateTime endDate, int associateId)
         {
             // Builds its own archive query of type 90 from the dates and associate, then wraps it.
-            ArchiveQuery query = new ArchiveQuery(90);
+            ArchiveQuery query = new ArchiveQuery(AppointmentRequest.GET_DAY_INFORMATION_LIST_BY_DATES_AND_ASSOCIATE);
             query.setAssociateId(associateId);
             query.StartDate = startDate;
             query.EndDate = endDate;
@@ -257,20 +257,20 @@ namespace syronex.pocket.services
 
         public virtual void SetSeen(int appointmentId)
         {
-            AppointmentRequest request = new AppointmentRequest(100);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.SET_SEEN);
             request.AppointmentId = appointmentId;
             sendMessage(request);
         }
 
         public virtual void GetCanInsertForAssociates(int[] associateIds)
         {
-            AppointmentRequest request = new AppointmentRequest(170);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.GET_CAN_INSERT_FOR_ASSOCIATES);
             request.AssociateIds = associateIds;
             sendMessage(request);
         }
 
         public virtual void CleanUpBookingDeleted(int[] appointmentIds) {
-            AppointmentRequest request = new AppointmentRequest(180);
+            AppointmentRequest request = new AppointmentRequest(AppointmentRequest.CLEAN_UP_BOOKING_DELETED);
             request.setAppointmentIds(appointmentIds);
             sendMessage(request);
         }

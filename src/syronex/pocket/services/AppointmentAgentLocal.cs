@@ -182,7 +182,7 @@ namespace syronex.pocket.services
             var appointmentEntityTask = AppointmentWrapper.GetAppointmentEntityAsync(appointmentId);
             HandleServiceResponse(appointmentEntityTask, result =>
             {
-                AppointmentResponse model = new AppointmentResponse(40);
+                AppointmentResponse model = new AppointmentResponse(AppointmentRequest.GET_APPOINTMENT_ENTITY);
                 if (result != null)
                 {
                     model.setAppointmentEntities(new[] { result });
@@ -202,7 +202,7 @@ namespace syronex.pocket.services
             var appointmentEntityTask = AppointmentWrapper.CreateDefaultAppointmentEntityAsync();
             HandleServiceResponse(appointmentEntityTask, result =>
             {
-                AppointmentResponse model = new AppointmentResponse(160);
+                AppointmentResponse model = new AppointmentResponse(AppointmentRequest.CREATE_DEFAULT_APPOINTMENT_ENTITY);
                 model.setAppointmentEntities(new[] { result });
                 SendResponseToModel(model);
             });
@@ -214,7 +214,7 @@ namespace syronex.pocket.services
             var appointmentEntityTask = AppointmentWrapper.CreateDefaultAppointmentEntityByTypeAndAssociateAsync(taskType, associateId);
             HandleServiceResponse(appointmentEntityTask, result =>
             {
-               var model = new AppointmentResponse(190);
+               var model = new AppointmentResponse(AppointmentRequest.CREATE_DEFAULT_APPOINTMENT_ENTITY_BY_TYPE_AND_ASSOCIATE);
                 model.setAppointmentEntities(new[] { result });
                 SendResponseToModel(model);
             });
@@ -266,7 +266,7 @@ namespace syronex.pocket.services
                 appointmentEntity.EndDate = appointmentEntity.StartDate + time;
 
                 //Send response back to client
-                var model = new AppointmentResponse(340);
+                var model = new AppointmentResponse(AppointmentRequest.CreateAppointmentEntityBasedOnExisting);
                 model.setAppointmentEntities(new[] { appointmentEntity });
                 SendResponseToModel(model);
             });
@@ -340,7 +340,7 @@ namespace syronex.pocket.services
                     }
                 }
 
-                AppointmentResponse appointmentResponse = new AppointmentResponse(220);
+                AppointmentResponse appointmentResponse = new AppointmentResponse(AppointmentRequest.GET_PARTICIPANT_LIST);
                 appointmentResponse.setAppointmentParticipantArray(appointmentParticipants);
                 appointmentResponse.AppointmentId = query.getRecordId();
                 SendResponseToModel(appointmentResponse);
@@ -400,7 +400,7 @@ namespace syronex.pocket.services
                     wrapper.setPageSize(Int32.MaxValue);
                 }
 
-                var appointmentResponse = new AppointmentResponse(320);
+                var appointmentResponse = new AppointmentResponse(AppointmentRequest.GetParticipantConflicts);
                 appointmentResponse.setAppointmentParticipantArray(wrapper);
 
                 SendResponseToModel(appointmentResponse);
@@ -416,7 +416,7 @@ namespace syronex.pocket.services
             // are reported the same way as in the query path.
             if ((entity?.Associate?.AssociateId ?? 0) <= 0)
             {
-                var response = new AppointmentResponse(330);
+                var response = new AppointmentResponse(AppointmentRequest.GetAppointmentConflict);
                 response.HasConflict = false;
                 var sendTask = Task.Run(() => SendResponseToModel(response));
                 AttachErrorHandler(sendTask, ErrorCode.GetAppointmentConflictsFailed);
@@ -437,7 +437,7 @@ namespace syronex.pocket.services
             var conflictStatusTask = ArchiveWrapper.GetArchiveListByColumnsAsync("Participants", columns, null, restrictions.ToArray(), typesRestriction, 0, Int32.MaxValue);
             HandleServiceResponse(conflictStatusTask, result =>
             {
-                var appointmentResponse = new AppointmentResponse(330);
+                var appointmentResponse = new AppointmentResponse(AppointmentRequest.GetAppointmentConflict);
                
                 if (result != null && result.Length > 0)
                 {
@@ -499,7 +499,7 @@ namespace syronex.pocket.services
 
             HandleServiceResponse(appointmentEntityTask, result =>
             {
-                AppointmentResponse model = new AppointmentResponse(60);
+                AppointmentResponse model = new AppointmentResponse(AppointmentRequest.SAVE_APPOINTMENT_ENTITY);
                 // A null result still produces a response, with id 0 and an array holding null.
                 model.AppointmentId = result != null ? result.AppointmentId : 0;
                 model.setAppointmentEntities(new[] { result });
@@ -543,7 +543,7 @@ namespace syronex.pocket.services
                 // The entity is read again after the status change, so the model gets the server's
                 // resulting state. Three service calls here are covered by a tripled timeout.
                 var appointmentEntity = AppointmentWrapper.GetAppointmentEntityAsync(appointmentId).CatchAndLogExceptions().Result;
-                AppointmentResponse model = new AppointmentResponse(80);
+                AppointmentResponse model = new AppointmentResponse(AppointmentRequest.TOGGLE_APPOINTMENT_STATUS);
                 model.setAppointmentEntities(new[] { appointmentEntity });
 
                 SendResponseToModel(model);
@@ -566,7 +566,7 @@ namespace syronex.pocket.services
                     appointmentEntity = await appWrapper.GetAppointmentEntityAsync(appointmentId).CatchAndLogExceptions();
                 }
 
-                AppointmentResponse model = new AppointmentResponse(80);
+                AppointmentResponse model = new AppointmentResponse(AppointmentRequest.TOGGLE_APPOINTMENT_STATUS);
                 model.setAppointmentEntities(new[] { appointmentEntity });
                 SendResponseToModel(model);
             });
@@ -583,7 +583,7 @@ namespace syronex.pocket.services
 
                 var entity = AppointmentWrapper.GetAppointmentEntityAsync(appointmentId).CatchAndLogExceptions().Result;
 
-                var appointmentResponse = new AppointmentResponse(110);
+                var appointmentResponse = new AppointmentResponse(AppointmentRequest.ACCEPT);
                 appointmentResponse.setAppointmentEntities(new[] { entity });
                 SendResponseToModel(appointmentResponse);
             });
@@ -599,7 +599,7 @@ namespace syronex.pocket.services
                 AppointmentWrapper.AcceptRejectAsync(appointmentId, updateMode).CatchAndLogExceptions().Wait();
                 var entity = AppointmentWrapper.GetAppointmentEntityAsync(appointmentId).CatchAndLogExceptions().Result;
 
-                var appointmentResponse = new AppointmentResponse(120);
+                var appointmentResponse = new AppointmentResponse(AppointmentRequest.ACCEPT_REJECTED);
                 appointmentResponse.setAppointmentEntities(new[] { entity });
                 SendResponseToModel(appointmentResponse);
             });
@@ -616,7 +616,7 @@ namespace syronex.pocket.services
 
                 var entity = AppointmentWrapper.GetAppointmentEntityAsync(appointmentId).CatchAndLogExceptions().Result;
 
-                var appointmentResponse = new AppointmentResponse(130);
+                var appointmentResponse = new AppointmentResponse(AppointmentRequest.REJECT);
                 appointmentResponse.setAppointmentEntities(new[] { entity });
                 SendResponseToModel(appointmentResponse);
             });
@@ -642,7 +642,7 @@ namespace syronex.pocket.services
                     (associateId == 0 || associateId != p.AssociateId)).ToArray();
                 entity = AppointmentWrapper.SaveAsync(entity, updateMode, false).CatchAndLogExceptions().Result;
 
-                var appointmentResponse = new AppointmentResponse(260);
+                var appointmentResponse = new AppointmentResponse(AppointmentRequest.REMOVE_PARTICIPANT);
                 appointmentResponse.setAppointmentEntities(new[] { entity });
                 appointmentResponse.AppointmentId = appointmentId;
                 SendResponseToModel(appointmentResponse);
@@ -701,7 +701,7 @@ namespace syronex.pocket.services
                     entity = AppointmentWrapper.SaveAsync(entity, updateMode, false).CatchAndLogExceptions().Result;
                 }
 
-                var appointmentResponse = new AppointmentResponse(270);
+                var appointmentResponse = new AppointmentResponse(AppointmentRequest.ADD_PARTICIPANT);
                 appointmentResponse.setAppointmentEntities(new[] { entity });
                 SendResponseToModel(appointmentResponse);
             });
@@ -715,7 +715,7 @@ namespace syronex.pocket.services
             var deleteAppointmentTask = AppointmentWrapper.DeleteAsync(appointmentId, updateMode, sendEmailToParticipants);
             HandleServiceResponse(deleteAppointmentTask, () =>
             {
-                AppointmentResponse response = new AppointmentResponse(140);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.DELETE);
                 // The appointment is gone, so only its id is sent back for the model to match.
                 response.setAppointmentEntities(new[] { new AppointmentEntity() { AppointmentId = appointmentId } });
                 SendResponseToModel(response);
@@ -728,7 +728,7 @@ namespace syronex.pocket.services
             var deleteCanceledAppointmentTask = AppointmentWrapper.DeleteCancelAsync(appointmentId, updateMode);
             HandleServiceResponse(deleteCanceledAppointmentTask, () =>
             {
-                AppointmentResponse response = new AppointmentResponse(141);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.DELETE_CANCELED);
                 // The appointment is gone, so only its id is sent back for the model to match.
                 response.setAppointmentEntities(new[] { new AppointmentEntity() { AppointmentId = appointmentId } });
                 SendResponseToModel(response);
@@ -741,7 +741,7 @@ namespace syronex.pocket.services
             var dayInformationListTask = AppointmentWrapper.GetDayInfoListAsync(startDate, endDate, associateId);
             HandleServiceResponse(dayInformationListTask, result =>
             {
-                AppointmentResponse response = new AppointmentResponse(90);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.GET_DAY_INFORMATION_LIST_BY_DATES_AND_ASSOCIATE);
                 response.StartDate = startDate;
                 response.EndDate = endDate;
                 response.AssociateId = associateId;
@@ -765,7 +765,7 @@ namespace syronex.pocket.services
                 AppointmentWrapper.SetSeenAsync(appointmentId).CatchAndLogExceptions().Wait();
                 var entity = AppointmentWrapper.GetAppointmentEntityAsync(appointmentId).CatchAndLogExceptions().Result;
 
-                AppointmentResponse response = new AppointmentResponse(100);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.SET_SEEN);
                 response.setAppointmentEntities(new[] { entity });
                 SendResponseToModel(response);
             });
@@ -777,7 +777,7 @@ namespace syronex.pocket.services
             var getCanInsertTask = AppointmentWrapper.GetCanInsertForAssociatesAsync(associateIds);
             HandleServiceResponse(getCanInsertTask, result =>
             {
-                AppointmentResponse response = new AppointmentResponse(170);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.GET_CAN_INSERT_FOR_ASSOCIATES);
                 // The requested ids are passed along with the result so the answers can be paired
                 // with their associates.
                 response.setCanInsertForAssociates(associateIds, result);
@@ -791,7 +791,7 @@ namespace syronex.pocket.services
             var cleanUpBookingTask = AppointmentWrapper.CleanUpBookingDeletedAsync(appointmentIds);
             HandleServiceResponse(cleanUpBookingTask, () =>
             {
-                AppointmentResponse response = new AppointmentResponse(180);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.CLEAN_UP_BOOKING_DELETED);
                 // Each cleaned id is returned as an id-only entity. For an empty id array,
                 // AppointmentId becomes 0.
                 response.setAppointmentEntities(appointmentIds.Select(appId => new AppointmentEntity() { AppointmentId = appId }).ToArray());
@@ -807,7 +807,7 @@ namespace syronex.pocket.services
             {
                 int invationsCount = GetInvationsCountImpl(associateId);
 
-                AppointmentResponse response = new AppointmentResponse(211);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.GET_NEW_INVITATION_COUNT);
                 response.setNewInvitationCount(invationsCount);
 
                 SendResponseToModel(response);
@@ -837,7 +837,7 @@ namespace syronex.pocket.services
                 SetArrayProperties(archiveRequest.getArchiveQuery(), appointmentArray);
                 appointmentArray.setTotalNumberOfItems(results != null ? results.Length : 0);
 
-                AppointmentResponse response = new AppointmentResponse(210);
+                AppointmentResponse response = new AppointmentResponse(AppointmentRequest.GET_INVITATION_LIST);
                 response.AssociateId = associateId;
                 response.setAppointmentArray(appointmentArray);
                 // The count comes from a second, separate archive query.
@@ -869,7 +869,7 @@ namespace syronex.pocket.services
                     // by the error handler without a specific code.
                     var taskListItem = AppointmentWrapper.GetTaskListItemAsync(taskListItemId).Result;
 
-                    AppointmentResponse response = new AppointmentResponse(300);
+                    AppointmentResponse response = new AppointmentResponse(AppointmentRequest.GetTaskListItem);
                     response.TaskListItem = taskListItem;
 
                     SendResponseToModel(response);
