@@ -45,7 +45,7 @@ namespace syronex.pocket.services
                 SaleSummaryEx saleSummaryEx = CreateSaleSummary(prevPeriodSumResult, thisPeriodSumResult, nextPeriodSumResult);
 
                 // Response
-                SaleResponse response = new SaleResponse(140);
+                SaleResponse response = new SaleResponse(SaleRequest.GET_SUMMARY_BY_ASSOCIATE);
 
                 response.setSaleSummary(saleSummaryEx);
                 response.setCurrentPeriod(this.IsCurrentPeriod(fromDate, toDate));
@@ -78,7 +78,7 @@ namespace syronex.pocket.services
                 SaleSummaryEx saleSummaryEx = CreateSaleSummary(prevPeriodSumResult, thisPeriodSumResult, nextPeriodSumResult);
 
                 // Response
-                SaleResponse response = new SaleResponse(150);
+                SaleResponse response = new SaleResponse(SaleRequest.GET_SUMMARY_BY_GROUP);
 
                 response.setSaleSummary(saleSummaryEx);
                 response.setCurrentPeriod(this.IsCurrentPeriod(fromDate, toDate));
@@ -142,7 +142,7 @@ namespace syronex.pocket.services
         {
             var task = SaleWrapper.CreateDefaultSaleEntityAsync();
             HandleServiceResponse(task, (result) => {
-                var response = new SaleResponse(40);
+                var response = new SaleResponse(SaleRequest.CREATE_DEFAULT_SALE_ENTITY);
                 // A new sale coming back with status NONE is shown as OPEN. The earning percent is
                 // preset to 100.
                 if (result != null && result.Status == SaleStatus.Unknown)
@@ -186,7 +186,7 @@ namespace syronex.pocket.services
         {
             var task = SaleWrapper.DeleteEntityAsync(saleId);
             HandleServiceResponse(task, () => {
-                var response = new SaleResponse(60);
+                var response = new SaleResponse(SaleRequest.DELETE_SALE_ENTITY);
                 SendResponseToModel(response);
             });
             AttachErrorHandler(task, ErrorCode.ERROR_SALE_DELETE_ENTITY);
@@ -226,7 +226,7 @@ namespace syronex.pocket.services
                 }
                 else
                     clientStakeholders = new SaleStakeholderEx[0];
-                SaleResponse response = new SaleResponse(1250);
+                SaleResponse response = new SaleResponse(SaleRequest.GetSaleStakeholders);
                 response.SaleStakeholders = clientStakeholders;
                 response.SaleId = saleId;
 
@@ -304,7 +304,7 @@ namespace syronex.pocket.services
                 if (result != null && saleId != 0)
                     result.Links = await GetSaleLinks(saleId);
 
-                SaleResponse response = new SaleResponse(70);
+                SaleResponse response = new SaleResponse(SaleRequest.GET_SALE_ENTITY);
                 response.SaleId = saleId;
 
                 if (addToHistory && result != null)
@@ -344,7 +344,7 @@ namespace syronex.pocket.services
             var saleTask = SaleWrapper.GetSaleAsync(saleId);
             HandleServiceResponse(saleTask, (result) =>
             {
-                SaleResponse response = new SaleResponse(130);
+                SaleResponse response = new SaleResponse(SaleRequest.GET_SALE);
                 if (result != null)
                     response.setSale(result);
                 else
@@ -362,7 +362,7 @@ namespace syronex.pocket.services
                 // entity's array is changed in place.
                 saleEntity.VisibleFor = ConvertNegativeVisibleForIds(saleEntity.VisibleFor);
                 SaleEntity returnedSaleEntity = SaleWrapper.SaveSaleEntityAsync(saleEntity).CatchAndLogExceptions().Result;
-                var response = new SaleResponse(50);                                
+                var response = new SaleResponse(SaleRequest.SAVE_SALE_ENTITY);                                
                 response.setSaleEntity(returnedSaleEntity);
 
                 SendResponseToModel(response);
@@ -378,7 +378,7 @@ namespace syronex.pocket.services
                 SaleWrapper.SetAsLostAsync(saleIds).CatchAndLogExceptions().Wait(_timeout);
 
                 // Because of weird UI logic to trigger update on list, we need to retrieve the sale objects again.
-                var response = new SaleResponse(30);
+                var response = new SaleResponse(SaleRequest.SET_AS_LOST);
                 var tasks = new List<Task>();
 
                 foreach (var id in saleIds)
@@ -435,7 +435,7 @@ namespace syronex.pocket.services
                     throw new System.Exception("Unable to retrieve sale stage with id: " + saleStageId.ToString());
 
                 var saleEntityRet = SetSaleStage(saleEntity, saleStage, true);
-                var response = new SaleResponse(1280) { SaleId = saleId };
+                var response = new SaleResponse(SaleRequest.SetStage) { SaleId = saleId };
                 response.setSaleEntity(saleEntityRet);
                 SendResponseToModel(response);
             });
@@ -490,7 +490,7 @@ namespace syronex.pocket.services
                             if (result != null)
                             {
                                 var updatedSale = SetSaleStage(saleEntity, result, true);
-                                var response = new SaleResponse(1270) { SaleId = saleId };
+                                var response = new SaleResponse(SaleRequest.MoveToPreviousStage) { SaleId = saleId };
                                 response.setSaleEntity(updatedSale);
                                 SendResponseToModel(response);
                             }
@@ -526,7 +526,7 @@ namespace syronex.pocket.services
                         throw new System.Exception("Unable to retrieve sale stage with id: " + stageId.ToString());
 
                     var saleEntityRet = SetSaleStage(saleEntity, saleStage, true);
-                    var response = new SaleResponse(1260) { SaleId = saleId };
+                    var response = new SaleResponse(SaleRequest.MoveToNextStage) { SaleId = saleId };
                     response.setSaleEntity(saleEntityRet);
                     SendResponseToModel(response);
                 }
@@ -541,7 +541,7 @@ namespace syronex.pocket.services
             Task task = Task.Run(() => {
                 // Unlike SetAsLost, this waits with no timeout for the bulk sold update.
                 SaleWrapper.SetAsSoldAsync(saleIds).CatchAndLogExceptions().Wait();
-                var response = new SaleResponse(20);
+                var response = new SaleResponse(SaleRequest.SET_AS_SOLD);
                 var tasks = new List<Task>();
                 foreach (var id in saleIds)
                 {
@@ -599,7 +599,7 @@ namespace syronex.pocket.services
             HandleServiceResponse(task, (result) => {
                 // Only the row count is used, and a null result counts as 0.
                 var sum = result != null ? result.Length : 0;
-                var saleResponse = new SaleResponse(1020);
+                var saleResponse = new SaleResponse(SaleRequest.POCKET_GET_MY_NUMBER_OF_OVERDUED_SALES);
                 saleResponse.setNumberOfOverduedSales(sum);
                 SendResponseToModel(saleResponse);
             });
@@ -806,7 +806,7 @@ namespace syronex.pocket.services
                 saleEntity.ReopenDate = DateTime.MinValue;
                
                 SaleEntity returnedSaleEntity = SaleWrapper.SaveSaleEntityAsync(saleEntity).CatchAndLogExceptions().Result;
-                var response = new SaleResponse(1070);
+                var response = new SaleResponse(SaleRequest.POCKET_SET_AS_OPEN);
 
                 if (returnedSaleEntity != null)
                 {
@@ -841,7 +841,7 @@ namespace syronex.pocket.services
                     saleEntity = SaleWrapper.SaveSaleEntityAsync(saleEntity).CatchAndLogExceptions().Result;
                 }
 
-                var response = new SaleResponse(1090);
+                var response = new SaleResponse(SaleRequest.POCKET_SET_AS_STALLED);
                 if (saleEntity != null)
                     response.setSaleEntity(saleEntity);
                 else
@@ -868,7 +868,7 @@ namespace syronex.pocket.services
 
                 saleEntity = SaleWrapper.SaveSaleEntityAsync(saleEntity).CatchAndLogExceptions().Result;
 
-                var response = new SaleResponse(1080);
+                var response = new SaleResponse(SaleRequest.POCKET_TOGGLE_SALE_STATUS);
                  
                 response.setSaleEntity(saleEntity);
 
@@ -893,7 +893,7 @@ namespace syronex.pocket.services
                     saleEntity.Rating.Tooltip = mdo.ExtraInfo;
                 }
 
-                var response = new SaleResponse(1100);                
+                var response = new SaleResponse(SaleRequest.CHANGE_TO_DEFAULT_STAGE);                
 
                 response.setSaleEntity(saleEntity);
 
@@ -918,7 +918,7 @@ namespace syronex.pocket.services
                         .Select(favourite => favourite.RecordId)
                         .ToArray();
 
-                    var response = new SaleResponse(1200);
+                    var response = new SaleResponse(SaleRequest.GetFavouriteSales);
                     if (favouriteIds != null && favouriteIds.Length > 0)
                     {
                         var saleResult = SaleWrapper.GetSaleListAsync(favouriteIds).CatchAndLogExceptions();
@@ -947,7 +947,7 @@ namespace syronex.pocket.services
                         // A saleId of 0 or less sends no response.
                         FavouriteWrapper.AddFavourite("sale", saleId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, "Saved in Pocket client").CatchAndLogExceptions().Wait();
 
-                        var response = new SaleResponse(1210);
+                        var response = new SaleResponse(SaleRequest.AddFavouriteSale);
                         SendResponseToModel(response);
                     }
 
@@ -973,7 +973,7 @@ namespace syronex.pocket.services
                         // have succeeded.
                         FavouriteWrapper.RemoveFavourite("sale", saleId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId).CatchAndLogExceptions();
 
-                        var response = new SaleResponse(1220);
+                        var response = new SaleResponse(SaleRequest.RemoveFavouriteSale);
                         SendResponseToModel(response);
                     }
                 }
@@ -991,7 +991,7 @@ namespace syronex.pocket.services
             var autocompleteResults = MDOWrapper.GetListWithRestrictionAsync(MDOProviderNames.Sale, string.Empty, text);
             HandleServiceResponse(autocompleteResults, (result) =>
             {
-                var response = new SaleResponse(1230);
+                var response = new SaleResponse(SaleRequest.GetSaleAutoSearch);
                 if (result != null)
                 {
                     //Bugfix (from addresses)
@@ -1063,7 +1063,7 @@ namespace syronex.pocket.services
                 if (sales == null)
                     sales = new SaleEx[0];
 
-                var response = new SaleResponse(1240);
+                var response = new SaleResponse(SaleRequest.GetSaleHistoryList);
                 var saleArray = new SaleArray(sales);
                 // The fixed id 1240 with paging from 0 to Int32.MaxValue marks this as the one
                 // unpaged history list.
