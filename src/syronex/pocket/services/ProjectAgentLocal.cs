@@ -77,7 +77,7 @@ namespace syronex.pocket.services {
 				projects.setSelectedPage(pageIdx);
 				projects.setPageSize(pageCount);
 
-				var response = new ProjectResponse(140);
+				var response = new ProjectResponse(ProjectRequest.GET_MY_OPEN_PROJECTS);
 				response.setProjectArray(projects);
 				SendResponseToModel(response);
 			});
@@ -108,7 +108,7 @@ namespace syronex.pocket.services {
 					array = new ProjectEx[0];
 				}
 
-				var response = new ProjectResponse(10);
+				var response = new ProjectResponse(ProjectRequest.GET_PROJECT_HISTORY_LIST);
 				var projectArray = new ProjectArray(array);
 				projectArray.setObjectId(ArchiveQuery.GetObjectId(10, 0, 0, 0, null, 0, false,
 					long.MinValue.getDateTime(), long.MaxValue.getDateTime(), 0, int.MaxValue));
@@ -128,7 +128,7 @@ namespace syronex.pocket.services {
 		public void GetProjectMembersFromContact(int contactId) {
 			var task = PersonAgentLocal.GetPersonsFromContact(ArchiveWrapper, contactId, false, 0, int.MaxValue);
 			HandleServiceResponse(task, persons => {
-				var response = new ProjectResponse(250);
+				var response = new ProjectResponse(ProjectRequest.GetProjectMembersFromContact);
 				response.ProjectMembers = persons.Select(
 					p => new ProjectMemberEx {
 						PersonId = p.PersonId,
@@ -209,7 +209,7 @@ namespace syronex.pocket.services {
 				}
 				SetArrayProperties(query, memberArray);
 
-				var response = new ProjectResponse(90);
+				var response = new ProjectResponse(ProjectRequest.GET_PROJECT_MEMBERS);
 				response.ProjectId = query.getRecordId();
 				response.setProjectMemberArray(memberArray);
 				SendResponseToModel(response);
@@ -240,7 +240,7 @@ namespace syronex.pocket.services {
 				projects.setSelectedPage(pageIdx);
 				projects.setPageSize(pageCount);
 
-				var response = new ProjectResponse(230) {
+				var response = new ProjectResponse(ProjectRequest.GetProjectsFromPerson) {
 					CurrentPage = pageIdx,
 					RecordId = personId
 				};
@@ -273,7 +273,7 @@ namespace syronex.pocket.services {
 				projects.setSelectedPage(pageIdx);
 				projects.setPageSize(pageCount);
 
-				var response = new ProjectResponse(220) {
+				var response = new ProjectResponse(ProjectRequest.GetProjectsFromContact) {
 					CurrentPage = pageIdx
 				};
 				response.setProjectArray(projects);
@@ -286,7 +286,7 @@ namespace syronex.pocket.services {
 		public virtual void CreateDefaultProjectEntity() {
 			var task = ProjectWrapper.CreateDefaultProjectEntityAsync();
 			HandleServiceResponse(task, result => {
-				var response = new ProjectResponse(120);
+				var response = new ProjectResponse(ProjectRequest.CREATE_DEFAULT_PROJECT_ENTITY);
 				response.setProjectEntity(result);
 
 				// Status lists are filtered by project type, so they are looked up only when the
@@ -320,7 +320,7 @@ namespace syronex.pocket.services {
 		}
 
 		public virtual void CreateDefaultProjectMemberEntity() {
-			var response = new ProjectResponse(130);
+			var response = new ProjectResponse(ProjectRequest.CREATE_DEFAULT_PROJECT_MEMBER_ENTITY);
 			response.setProjectMemberEntity(new ProjectMemberEntity());
 			SendResponseToModel(response);
 		}
@@ -399,7 +399,7 @@ namespace syronex.pocket.services {
 					ProjectWrapper.UpdateProjectMemberAsync(member).CatchAndLogExceptions().Wait(_timeout);
 				}
 
-				var response = new ProjectResponse(80);
+				var response = new ProjectResponse(ProjectRequest.SAVE_PROJECT_MEMBER_ENTITIES);
 				response.ProjectId = projectId;
 				SendResponseToModel(response);
 			});
@@ -409,7 +409,7 @@ namespace syronex.pocket.services {
 		public virtual void SaveProjectEntity(ProjectEntity entity) {
 			var task = ProjectWrapper.SaveProjectEntityAsync(entity);
 			HandleServiceResponse(task, result => {
-				var response = new ProjectResponse(110);
+				var response = new ProjectResponse(ProjectRequest.SAVE_PROJECT_ENTITY);
 				response.setProjectEntity(result);
 				SendResponseToModel(response);
 			});
@@ -419,7 +419,7 @@ namespace syronex.pocket.services {
 		public virtual void RemoveProjectMember(int projectId, int personId) {
 			var task = ProjectWrapper.RemoveProjectMemberAsync(projectId, personId);
 			HandleServiceResponse(task, () => {
-				var response = new ProjectResponse(70);
+				var response = new ProjectResponse(ProjectRequest.REMOVE_PROJECT_MEMBERS);
 				response.ProjectId = projectId;
 				response.RecordId = personId;
 				SendResponseToModel(response);
@@ -430,7 +430,7 @@ namespace syronex.pocket.services {
 		public virtual void GetProject(int projectId) {
 			var task = ProjectWrapper.GetProjectAsync(projectId);
 			HandleServiceResponse(task, result => {
-				var response = new ProjectResponse(170);
+				var response = new ProjectResponse(ProjectRequest.GET_PROJECT);
 
 				var projectArray = new ProjectArray();
 				projectArray.setProjects(new ProjectEx[] { result });
@@ -444,7 +444,7 @@ namespace syronex.pocket.services {
 		public virtual void RetrieveProjectEntity(int projectId, bool addToHistory) {
 			var task = ProjectWrapper.GetProjectEntityAsync(projectId);
 			HandleServiceResponse(task, result => {
-				var response = new ProjectResponse(30);
+				var response = new ProjectResponse(ProjectRequest.GET_PROJECT_ENTITY);
 				response.ProjectId = projectId;
 				// A null result means the project no longer exists, so the model is told it was
 				// deleted instead of being sent an entity.
@@ -504,7 +504,7 @@ namespace syronex.pocket.services {
 		public virtual void RefreshProjectEntity(int projectId, long lastUpdatedDate, bool addToHistory) {
 			var task = ProjectWrapper.GetProjectEntityAsync(projectId);
 			HandleServiceResponse(task, result => {
-				var response = new ProjectResponse(50);
+				var response = new ProjectResponse(ProjectRequest.REFRESH_PROJECT_ENTITY);
 				response.ProjectId = projectId;
 				if (result != null) {
 					response.setProjectEntity(result);
@@ -536,7 +536,7 @@ namespace syronex.pocket.services {
 				}
 				projectEntity.ProjectStatus = new ProjectStatus {Id = listItem.Id, Value = listItem.Name};
 				ProjectEntity result = ProjectWrapper.SaveProjectEntityAsync(projectEntity).Result;
-				var response = new ProjectResponse(240);
+				var response = new ProjectResponse(ProjectRequest.SetProjectStatus);
 				response.ProjectId = projectId;
 				response.setProjectEntity(result);
 				SendResponseToModel(response);
@@ -603,11 +603,11 @@ namespace syronex.pocket.services {
 								break;
 							}
 						}
-						clientProject = GetFilteredProjectArray(new ArchiveQuery(150), projectEx);
+						clientProject = GetFilteredProjectArray(new ArchiveQuery(ProjectRequest.GET_FAVOURITE_PROJECTS), projectEx);
 					}
 				}
 
-				var response = new ProjectResponse(150);
+				var response = new ProjectResponse(ProjectRequest.GET_FAVOURITE_PROJECTS);
 				if (clientProject != null) {
 					response.setProjectArray(clientProject);
 				}
@@ -655,7 +655,7 @@ namespace syronex.pocket.services {
 				}
 				PreferenceWrapper.SavePreferencesAsync(preferences.ToArray()).CatchAndLogExceptions().Wait(_timeout);
 
-				var response = new ProjectResponse(160);
+				var response = new ProjectResponse(ProjectRequest.SAVE_FAVOURITE_PROJECTS);
 				response.ProjectIds = projectIds;
 				SendResponseToModel(response);
 			});
@@ -669,7 +669,7 @@ namespace syronex.pocket.services {
 		public virtual void GetProjectAutocomplete(string text) {
 			var task = MDOWrapper.GetListWithRestrictionAsync(MDOProviderNames.Project, null, text);
 			HandleServiceResponse(task, result => {
-				var response = new ProjectResponse(180);
+				var response = new ProjectResponse(ProjectRequest.GET_PROJECT_AUTOSEARCH);
 				if (result != null) {
 					var list = new List<ProjectEx>();
 					foreach (MDOListItemEx mdoListItemEx in result) {
@@ -795,7 +795,7 @@ namespace syronex.pocket.services {
 					if (ProjectId > 0) {
 						FavouriteWrapper.AddFavourite("project", ProjectId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, "Saved in Pocket client").CatchAndLogExceptions().Wait();
 
-						var response = new ProjectResponse(200);
+						var response = new ProjectResponse(ProjectRequest.AddFavouriteProject);
 						response.ProjectId = ProjectId;
 						SendResponseToModel(response);
 					}
@@ -818,7 +818,7 @@ namespace syronex.pocket.services {
 					if (ProjectId > 0) {
 						FavouriteWrapper.RemoveFavourite("project", ProjectId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId).CatchAndLogExceptions();
 
-						var response = new ProjectResponse(210);
+						var response = new ProjectResponse(ProjectRequest.RemoveFavouriteProject);
 						response.ProjectId = ProjectId;
 						SendResponseToModel(response);
 					}
