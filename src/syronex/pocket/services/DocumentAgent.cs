@@ -27,7 +27,7 @@ namespace syronex.pocket.services
         /// </summary>
         public virtual void ArchiveInSo(string title, int associateId, int contactId, int personId, int projectId, int saleId, int appointmentId, string documentName, DocumentTemplate documentTemplate, WeldeVel.Image image, float rotation)
         {
-            DocumentRequest request = new DocumentRequest(10);
+            DocumentRequest request = new DocumentRequest(DocumentRequest.ARCHIVE_IN_ZENRETIX);
             request.setTitle(title);
             request.setAssociateId(associateId);
             request.setContactId(contactId);
@@ -77,7 +77,7 @@ namespace syronex.pocket.services
 		}
 
 		public virtual void GetDocumentEntity(int documentId) {
-			DocumentRequest request = new DocumentRequest(20);
+			DocumentRequest request = new DocumentRequest(DocumentRequest.GET_DOCUMENT_ENTITY);
 			request.setDocumentId(documentId);
 
 			sendMessage(request);
@@ -94,33 +94,33 @@ namespace syronex.pocket.services
         /// call.
         /// </summary>
         public virtual void GetDocumentContent(int documentId, IProgressListener progressListener) {
-			DocumentRequest request = new DocumentRequest(50);
+			DocumentRequest request = new DocumentRequest(DocumentRequest.GET_OPEN_DOCUMENT_URL);
 			request.setDocumentId(documentId);
 
 			sendMessage(request);
 		}
 
 		public virtual void SaveDocumentEntity(DocumentEntity documentEntity) {
-			DocumentRequest request = new DocumentRequest(70);
+			DocumentRequest request = new DocumentRequest(DocumentRequest.SAVE_DOCUMENT_ENTITY);
 			request.setDocumentEntity(documentEntity);
 
 			sendMessage(request, ResponseWaitSpec.DefaultWaitSpec);
 		}
 
         public virtual void ToggleCompleted(int documentId) {
-			DocumentRequest request = new DocumentRequest(80);
+			DocumentRequest request = new DocumentRequest(DocumentRequest.TOGGLE_COMPLETED);
 			request.setDocumentId(documentId);
 			sendMessage(request);
 		}
 
 		public virtual void Delete(int documentId) {
-			DocumentRequest request = new DocumentRequest(90);
+			DocumentRequest request = new DocumentRequest(DocumentRequest.DELETE);
 			request.setDocumentId(documentId);
 			sendMessage(request);
 		}
 
 		public virtual void SendAsEmail(int documentId) {
-			DocumentRequest request = new DocumentRequest(100);
+			DocumentRequest request = new DocumentRequest(DocumentRequest.SEND_AS_EMAIL);
 			request.setDocumentId(documentId);
 			sendMessage(request, ResponseWaitSpec.DefaultWaitSpec);
 		}

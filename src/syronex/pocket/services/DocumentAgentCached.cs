@@ -252,7 +252,7 @@ namespace syronex.pocket.services
 				cacheValid = IsCacheTimeValid(cacheTime);
 			}
 
-			DocumentResponse response = new DocumentResponse(120);
+			DocumentResponse response = new DocumentResponse(DocumentRequest.GET_DOCUMENT_SIZE);
 			response.DocumentId = documentId;
 			// A size of zero is treated as not cached, matching the zero check when sizes are
 			// stored.
@@ -294,7 +294,7 @@ namespace syronex.pocket.services
 				cacheValid = cachedEntity != null && !DocumentCache.getInstance().cacheItemExpired(documentId);
 			}
 
-			DocumentResponse response = new DocumentResponse(20);
+			DocumentResponse response = new DocumentResponse(DocumentRequest.GET_DOCUMENT_ENTITY);
 			if (cachedEntity != null)
 			{
 				if (size != -1)
@@ -358,7 +358,7 @@ namespace syronex.pocket.services
         {
             bool cacheValid = false;
 
-            DocumentResponse response = new DocumentResponse(130);
+            DocumentResponse response = new DocumentResponse(DocumentRequest.GetDocumentTemplateForExtension);
 
 
             if (UsePocketOfflineCache)
@@ -392,7 +392,7 @@ namespace syronex.pocket.services
         public void GetLinks(string entityType, int entityId)
         {
             bool cacheValid = false;
-            DocumentResponse response = new DocumentResponse(140);
+            DocumentResponse response = new DocumentResponse(DocumentRequest.GetLinks);
 
             LinkEx[] linkExs = null;
             if (UsePocketOfflineCache)

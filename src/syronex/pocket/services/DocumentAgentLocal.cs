@@ -45,7 +45,7 @@ namespace syronex.pocket.services
             var task = Task.Run(() =>
             {
                 var documentEntity = DocumentWrapper.CreateDefaultDocumentEntityAsync().CatchAndLogExceptions().Result;
-                var result = new DocumentResponse(10);
+                var result = new DocumentResponse(DocumentRequest.ARCHIVE_IN_ZENRETIX);
                 documentEntity.Date = DateTime.Now;
                 documentEntity.Header = title;
 
@@ -351,7 +351,7 @@ namespace syronex.pocket.services
             HandleServiceResponse(task,
                 (result) =>
                 {
-                    var response = new DocumentResponse(120);
+                    var response = new DocumentResponse(DocumentRequest.GET_DOCUMENT_SIZE);
                     response.DocumentSize = (int)result;
                     response.DocumentId = documentId;
 
@@ -370,7 +370,7 @@ namespace syronex.pocket.services
             HandleServiceResponse(task,
                 (result) =>
                 {
-                    var response = new DocumentResponse(20);
+                    var response = new DocumentResponse(DocumentRequest.GET_DOCUMENT_ENTITY);
                     response.DocumentId = documentId;
 
                     // A null entity means the document no longer exists, so the response is marked
@@ -413,7 +413,7 @@ namespace syronex.pocket.services
             {
                 try
                 {
-                    var response = new DocumentResponse(50);
+                    var response = new DocumentResponse(DocumentRequest.GET_OPEN_DOCUMENT_URL);
 
                     var getDocumentPropTask = DocumentWrapper.GetDocumentPropAsync(documentId, new[] { DOCUMENT_PREFERREDOPEN })
                         .CatchAndLogExceptions();
@@ -541,7 +541,7 @@ namespace syronex.pocket.services
             HandleServiceResponse(task,
                 (result) =>
                 {
-                    var response = new DocumentResponse(70);
+                    var response = new DocumentResponse(DocumentRequest.SAVE_DOCUMENT_ENTITY);
                     response.setDocumentEntity(result);
                     SendResponseToModel(response);
                 });
@@ -570,7 +570,7 @@ namespace syronex.pocket.services
 
                 documentEntity = DocumentWrapper.SaveDocumentEntityAsync(documentEntity).CatchAndLogExceptions().Result;
 
-                var result = new DocumentResponse(80);
+                var result = new DocumentResponse(DocumentRequest.TOGGLE_COMPLETED);
                 result.setDocumentEntity(documentEntity);
                 result.DocumentId = documentId;
                 SendResponseToModel(result);
@@ -587,7 +587,7 @@ namespace syronex.pocket.services
             var task = DocumentWrapper.DeleteDocumentEntityAsync(documentId);
             HandleServiceResponse(task, () =>
             {
-                var result = new DocumentResponse(90);
+                var result = new DocumentResponse(DocumentRequest.DELETE);
                 result.DocumentId = documentId;
                 SendResponseToModel(result);
             });
@@ -614,7 +614,7 @@ namespace syronex.pocket.services
             HandleServiceResponse(task,
                 result =>
                 {
-                    var response = new DocumentResponse(130);
+                    var response = new DocumentResponse(DocumentRequest.GetDocumentTemplateForExtension);
                     if (result != null)
                     {
                         // A template qualifies only if it is not deleted and its filename ends
@@ -699,7 +699,7 @@ namespace syronex.pocket.services
                         }
                     }
 
-                    var response = new DocumentResponse(140);
+                    var response = new DocumentResponse(DocumentRequest.GetLinks);
                     response.Links = links;
                     response.LinksEntityType = entityType;
                     response.LinksEntityId = entityId;

@@ -23,7 +23,7 @@ namespace syronex.pocket.services
                                       bool archive) {
             // Archive-related fields are set only when archive is true, so a non-archived send
             // carries just the mail, the archive flag and an optional template id.
-            EMailRequest request = new EMailRequest(20);
+            EMailRequest request = new EMailRequest(EMailRequest.SEND_EMAILS);
             request.setEmails(new EMailEntity[] {mailEntity});
             request.setArchiveInZenreTix(archive);
             // A null template id leaves the request's template field unset rather than sending
@@ -51,13 +51,13 @@ namespace syronex.pocket.services
         }
 
         public virtual void SaveSMTPConnection(EMailConnectionInfo smtpConnection) {
-            EMailRequest request = new EMailRequest(80);
+            EMailRequest request = new EMailRequest(EMailRequest.SAVE_SMTP_SERVER_CONNECTION);
             request.setOutgoingConnectionInfo(smtpConnection);
             sendMessage(request);
         }
 
         public virtual void SaveIMAPConnection(EMailConnectionInfo imapConnection) {
-            EMailRequest request = new EMailRequest(90);
+            EMailRequest request = new EMailRequest(EMailRequest.SAVE_IMAP_SERVER_CONNECTION);
             request.setIncomingConnectionInfo(imapConnection); 
             sendMessage(request);
         }
@@ -66,7 +66,7 @@ namespace syronex.pocket.services
         /// Combined save sends both connection infos in one request instead of two separate saves.
         /// </summary>
         public virtual void SaveIMAPAndSMTPConnection(EMailConnectionInfo imapConnection, EMailConnectionInfo smtpConnection) {
-            EMailRequest request = new EMailRequest(100);
+            EMailRequest request = new EMailRequest(EMailRequest.SAVE_IMAP_AND_SMTP_CONNECTION);
             request.setIncomingConnectionInfo(imapConnection);
             request.setOutgoingConnectionInfo(smtpConnection);
             sendMessage(request);
@@ -74,14 +74,14 @@ namespace syronex.pocket.services
 
         public virtual void AuthenticateIMAPAndSMTPConnection(EMailConnectionInfo imapConnection, EMailConnectionInfo smtpConnection)
         {
-            EMailRequest request = new EMailRequest(50);
+            EMailRequest request = new EMailRequest(EMailRequest.AUTHENTICATE_IMAP_AND_SMTP_CONNECTION);
             request.setIncomingConnectionInfo(imapConnection);
             request.setOutgoingConnectionInfo(smtpConnection);
             sendMessage(request);
         }
 
         public virtual void AuthenticateSMTPConnection(EMailConnectionInfo smtpConnection) {
-            EMailRequest request = new EMailRequest(30);
+            EMailRequest request = new EMailRequest(EMailRequest.AUTHENTICATE_SMTP_CONNECTION);
             request.setOutgoingConnectionInfo(smtpConnection);
             sendMessage(request);
         }
@@ -91,25 +91,25 @@ namespace syronex.pocket.services
         /// used by the other IMAP methods.
         /// </summary>
         public virtual void AuthenticateIMAPConnection(EMailConnectionInfo imapConnection) {
-            EMailRequest request = new EMailRequest(40);
+            EMailRequest request = new EMailRequest(EMailRequest.AUTHENTICATE_IMAP_CONNECTION);
             request.setOutgoingConnectionInfo(imapConnection);
             sendMessage(request);
         }
 
         public virtual void GetIMAPAndSMTPServerSettings()
 		{
-            EMailRequest request = new EMailRequest(110);
+            EMailRequest request = new EMailRequest(EMailRequest.GET_IMAP_AND_SMTP_SERVER_CONNECTION);
 			sendMessage(request);
 		}
 
 		public virtual void GetSMTPServerSettings() {
-            EMailRequest request = new EMailRequest(60);
+            EMailRequest request = new EMailRequest(EMailRequest.GET_SMTP_SERVER_CONNECTION);
 			sendMessage(request);
 		}
 
         public virtual void GetIMAPServerSettings()
         {
-            EMailRequest request = new EMailRequest(70);
+            EMailRequest request = new EMailRequest(EMailRequest.GET_IMAP_SERVER_CONNECTION);
 			sendMessage(request);
 		}
 
@@ -118,14 +118,14 @@ namespace syronex.pocket.services
         /// either value.
         /// </summary>
         public virtual void GetEMailFromDocumentId(int documentId, bool includeAttachmentStreams) {
-            EMailRequest request = new EMailRequest(120);
+            EMailRequest request = new EMailRequest(EMailRequest.GET_EMAIL_FROM_DOCUMENT_ID);
             request.DocumentId = documentId;
             sendMessage(request);
         }
 
         public virtual void GetAttachment(int documentId, int attachmentIdx)
         {
-            EMailRequest request = new EMailRequest(130);
+            EMailRequest request = new EMailRequest(EMailRequest.GET_ATTACHMENT);
             request.DocumentId = documentId;
             request.AttachmentIdx = attachmentIdx;
             sendMessage(request);
