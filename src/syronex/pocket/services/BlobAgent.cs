@@ -30,7 +30,7 @@ namespace syronex.pocket.services
 
         public virtual void RemoveProjectImage(int projectId)
         {
-            BlobRequest request = new BlobRequest(150);
+            BlobRequest request = new BlobRequest(BlobRequest.REMOVE_PROJECT_IMAGE);
             request.setBlobEntityId(projectId);
             sendMessage(request);
         }
@@ -41,7 +41,7 @@ namespace syronex.pocket.services
         /// </summary>
         public virtual void SaveProjectImage(WeldeVel.Image image, int projectId, float rotation)
         {
-            BlobRequest request = new BlobRequest(140);
+            BlobRequest request = new BlobRequest(BlobRequest.SAVE_PROJECT_IMAGE);
             request.setBlobEntityId(projectId);
 
             // Work around for the pocket server v71 old encoding code.
@@ -54,7 +54,7 @@ namespace syronex.pocket.services
 
         public virtual void GetProjectImage(int projectId, int layoutWidth, int layoutHeight)
         {
-            BlobRequest request = new BlobRequest(110);
+            BlobRequest request = new BlobRequest(BlobRequest.GET_PROJECT_IMAGE);
             request.setLayoutSize(layoutWidth, layoutHeight);
             request.setBlobEntityId(projectId);
             sendMessage(request);
@@ -62,7 +62,7 @@ namespace syronex.pocket.services
 
 		public virtual void GetProductListImage(int productId, int layoutWidth, int layoutHeight)
 		{
-			BlobRequest request = new BlobRequest(180);
+			BlobRequest request = new BlobRequest(BlobRequest.GET_PRODUCT_LIST_IMAGE);
 			request.setLayoutSize(layoutWidth, layoutHeight);
 			request.setBlobEntityId(productId);
 			sendMessage(request);
@@ -93,7 +93,7 @@ namespace syronex.pocket.services
 				// Resize to scale down the huge images we get from the server.
 				if (layoutWidth > 0 || layoutHeight > 0)
 				{
-					BlobRequest request = new BlobRequest(160);
+					BlobRequest request = new BlobRequest(BlobRequest.GET_PROJECT_LIST_IMAGE);
 					request.setLayoutSize(layoutWidth, layoutHeight);
 					request.setBlobEntityId(projectId);
 					sendMessage(request);
@@ -105,14 +105,14 @@ namespace syronex.pocket.services
 
         public virtual void RemovePersonImage(int personId)
         {
-            BlobRequest request = new BlobRequest(170);
+            BlobRequest request = new BlobRequest(BlobRequest.REMOVE_PERSON_IMAGE);
             request.setPersonId(personId);
             sendMessage(request);
         }
 
         public virtual void SetPersonImage(int personId, WeldeVel.Image image, int layoutWidth, int layoutHeight, float rotation)
         {
-            BlobRequest request = new BlobRequest(80);
+            BlobRequest request = new BlobRequest(BlobRequest.SET_PERSON_IMAGE);
             request.setPersonId(personId);
             // The layout size is sent with the upload as well as with fetches.
             request.setLayoutSize(layoutWidth, layoutHeight);

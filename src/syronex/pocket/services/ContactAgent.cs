@@ -20,7 +20,7 @@ namespace syronex.pocket.services
 		#region IContactAgent Members
         public virtual void GetContact(int contactId)
         {
-            ContactRequest request = new ContactRequest(10);
+            ContactRequest request = new ContactRequest(ContactRequest.GET_CONTACT);
             request.setContactId(contactId);
 
             sendMessage(request);
@@ -31,7 +31,7 @@ namespace syronex.pocket.services
  		/// recent history.
  		/// </summary>
  		public virtual void GetContactEntity(int contactId, bool addToHistory) {
-			ContactRequest request = new ContactRequest(20);
+			ContactRequest request = new ContactRequest(ContactRequest.GET_CONTACT_ENTITY);
 			request.setContactId(contactId);
 			request.setAddToHistory(addToHistory);
 
@@ -39,18 +39,18 @@ namespace syronex.pocket.services
 		}
 
 		public virtual void CreateNewContactEntity(int contactId) {
-			ContactRequest request = new ContactRequest(110);
+			ContactRequest request = new ContactRequest(ContactRequest.GET_NEW_CONTACT_ENTITY_BASED_ON_EXISTING);
 			request.setContactId(contactId);
 			sendMessage(request);
 		}
 
 		public virtual void CreateDefaultContactEntity() {
-			ContactRequest request = new ContactRequest(50);
+			ContactRequest request = new ContactRequest(ContactRequest.CREATE_DEFAULT_CONTACT_ENTITY);
 			sendMessage(request);
 		}
 
 		public virtual void SaveContactEntity(ContactEntity contactEntity) {
-			ContactRequest request = new ContactRequest(60);
+			ContactRequest request = new ContactRequest(ContactRequest.SAVE_CONTACT_ENTITY);
 			request.setContactEntity(contactEntity);
 
 			sendMessage(request, ResponseWaitSpec.DefaultWaitSpec);
@@ -62,7 +62,7 @@ namespace syronex.pocket.services
         /// </summary>
         public virtual void ChangeCountry(ContactEntity contactEntity, int countryId)
         {
-            ContactRequest request = new ContactRequest(70);
+            ContactRequest request = new ContactRequest(ContactRequest.CHANGE_COUNTRY_CONTACT_ENTITY);
             request.setContactEntity(contactEntity);
             request.setCountryId(countryId);
             sendMessage(request);

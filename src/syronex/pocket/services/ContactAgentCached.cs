@@ -76,7 +76,7 @@ namespace syronex.pocket.services
                 cacheValid = contact != null && !ContactCache.getInstance().cacheItemExpired(contactId);
             }
 
-            ContactResponse response = new ContactResponse(20);
+            ContactResponse response = new ContactResponse(ContactRequest.GET_CONTACT_ENTITY);
 
             if (contact != null)
                 response.setContactEntity(contact);

@@ -84,7 +84,7 @@ namespace syronex.pocket.services
             if (UsePocketOfflineCache)
                     tile = SQLiteCache.Instance.DashboardProvider.GetDashboardTile(tileId);
                  
-            DashboardResponse response = new DashboardResponse(10);
+            DashboardResponse response = new DashboardResponse(DashboardResponse.GET_DASHBOARD_TILE);
             response.Tile = tile;
             // The second argument tells the model whether a fresher server answer will follow.
             SendCachedResponseToModel(response, ForceServerRequest || !dataServed);
@@ -115,7 +115,7 @@ namespace syronex.pocket.services
             if (UsePocketOfflineCache)
             {
                 DateTime lastUpdate = DateTime.MinValue;
-                DashboardResponse response = new DashboardResponse(40);
+                DashboardResponse response = new DashboardResponse(DashboardResponse.GET_DASHBOARD_TILE_FAVOURITES);
                 response.Tiles = SQLiteCache.Instance.FavoriteProvider.GetDashboardTileFavourites(out lastUpdate);
                 // Cached favourites count as served only while their last update is within the
                 // cache time of 60 passed to the base.

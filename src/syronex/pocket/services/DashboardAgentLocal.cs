@@ -50,7 +50,7 @@ namespace syronex.pocket.services
         {
             Task actionTask = Task.Run(() => {
 
-                DashboardResponse response = new DashboardResponse(20);
+                DashboardResponse response = new DashboardResponse(DashboardResponse.GET_DASHBOARD_TILE_DATA);
                 try
                 {
                     // Negative selection ids are sent as 0.
@@ -105,7 +105,7 @@ namespace syronex.pocket.services
                         ).ToArray();
 
                     // fill response 
-                    DashboardResponse response = new DashboardResponse(40);
+                    DashboardResponse response = new DashboardResponse(DashboardResponse.GET_DASHBOARD_TILE_FAVOURITES);
                     if (TileMdoCollection != null)
                     {
                         // Only DashboardTileEx instances carry the favourite flag; plain
@@ -128,7 +128,7 @@ namespace syronex.pocket.services
             Task actionTask = FavouriteWrapper.AddFavourite("binaryobject", tileId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, "Saved in Pocket client");
 
             HandleServiceResponse(actionTask, () => {
-                DashboardResponse response = new DashboardResponse(50);
+                DashboardResponse response = new DashboardResponse(DashboardResponse.ADD_DASHBOARD_TILE_FAVOURITE);
                 response.TileId = tileId;
                 SendResponseToModel(response);
             });
@@ -143,7 +143,7 @@ namespace syronex.pocket.services
             Task actionTask = FavouriteWrapper.RemoveFavourite("binaryobject", tileId, UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId).CatchAndLogExceptions();
 
             HandleServiceResponse(actionTask, () => {
-                DashboardResponse response = new DashboardResponse(60);
+                DashboardResponse response = new DashboardResponse(DashboardResponse.REMOVE_DASHBOARD_TILE_FAVOURITE);
                 response.TileId = tileId;
                 SendResponseToModel(response);
             });

@@ -397,7 +397,7 @@ namespace syronex.pocket.services
                 isInCache = itemArray != null && !MDOListItemArrayCache.getInstance().cacheItemExpired(itemArray.getObjectId());
             }
 
-            var mdoResp = new MDOResponse(30);
+            var mdoResp = new MDOResponse(MDORequest.GET_HISTORY);
             mdoResp.setName(name);
 
             if (itemArray != null)
@@ -920,7 +920,7 @@ namespace syronex.pocket.services
                 isInCache = itemArray != null && !MDOListItemArrayCache.getInstance().cacheItemExpired(itemArray.getObjectId());
             }
 
-            var mdoResp = new MDOResponse(50);
+            var mdoResp = new MDOResponse(MDORequest.GET_SELECTION_MEMBERS);
 
             if (itemArray != null)
             {

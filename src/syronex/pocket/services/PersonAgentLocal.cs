@@ -947,7 +947,7 @@ namespace syronex.pocket.services
                     }
                 }
 
-                PersonResponse response = new PersonResponse(41);
+                PersonResponse response = new PersonResponse(PersonRequest.GET_CONTACT_PERSON_HISTORY_LIST);
 
                 if (persons != null)
                 {

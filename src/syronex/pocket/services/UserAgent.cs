@@ -19,7 +19,7 @@ namespace syronex.pocket.services
         /// <param name="clientVersion">The version of the client the message is requested for</param>
         public virtual void GetSystemMessage(int clientVersion)
         {
-            LoginRequest request = new LoginRequest(10);
+            LoginRequest request = new LoginRequest(LoginRequest.SYSTEM_MESSAGE);
             request.setClientVersion(clientVersion);
             sendMessage(request);
         }

@@ -43,7 +43,7 @@ namespace syronex.pocket.services
 
 			HandleServiceResponse(systemInfoTask, systemInfo =>
             {
-                var answer = new LoginResponse(10);
+                var answer = new LoginResponse(LoginRequest.SYSTEM_MESSAGE);
                 SendResponseToModel(answer);
             });
 		

@@ -19,7 +19,7 @@ namespace syronex.pocket.services
         /// <param name="ownerType">the UD type</param>
         public virtual void RequestUserDefinedFieldInfo(UDefType ownerType)
         {
-            var request = new UserDefinedFieldInfoRequest(30);
+            var request = new UserDefinedFieldInfoRequest(UserDefinedFieldInfoRequest.GET_USER_DEFINED_FIELD_LIST);
             // The UD type is sent as its short numeric value.
             request.setOwnerType((short)ownerType);
             sendMessage(request);

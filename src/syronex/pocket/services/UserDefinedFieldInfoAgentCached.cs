@@ -65,7 +65,7 @@ namespace syronex.pocket.services
 					cacheValid = infos != null && !UserDefinedFieldInfoCache.getInstance().cacheItemExpired((int) ownerType);
                 }
 			}
-			UserDefinedFieldInfoResponse udefResponse = new UserDefinedFieldInfoResponse(30);
+			UserDefinedFieldInfoResponse udefResponse = new UserDefinedFieldInfoResponse(UserDefinedFieldInfoRequest.GET_USER_DEFINED_FIELD_LIST);
 			udefResponse.setUdefOwnerType(ownerType);
 			if(infos != null)
 				udefResponse.setUserDefinedFieldInfos(infos);

@@ -22,7 +22,7 @@ namespace syronex.pocket.services
         /// <param name="historyName">The name of the history type to get (e.g. person)</param>
         public virtual void GetHistoriesByName(string historyName)
         {
-            ViewStateRequest request = new ViewStateRequest(30);
+            ViewStateRequest request = new ViewStateRequest(ViewStateRequest.GET_HISTORY_BY_NAME);
             request.setHistoryName(historyName);
             sendMessage(request);
         }
@@ -33,7 +33,7 @@ namespace syronex.pocket.services
         /// <param name="historyName">Contact or person</param>
         public virtual void GetCurrent(string historyName)
         {
-            ViewStateRequest request = new ViewStateRequest(10);
+            ViewStateRequest request = new ViewStateRequest(ViewStateRequest.GET_CURRENT);
             request.setHistoryName(historyName);
             sendMessage(request);
         }
@@ -79,7 +79,7 @@ namespace syronex.pocket.services
         {
             // The history name is set both on the request and inside the History object, and the
             // two must match.
-            var request = new ViewStateRequest(40);
+            var request = new ViewStateRequest(ViewStateRequest.SAVE_CURRENT);
             request.setHistoryName(historyName);
             var history = new History();
             history.Rank = rank;
@@ -113,7 +113,7 @@ namespace syronex.pocket.services
         {
             // Delete sends no rank or history id. The entry is identified by id, name and
             // associate only.
-            ViewStateRequest request = new ViewStateRequest(50);
+            ViewStateRequest request = new ViewStateRequest(ViewStateRequest.DELETE_HISTORY);
             request.setHistoryName(historyName);
             var history = new History();
             history.Id = id;

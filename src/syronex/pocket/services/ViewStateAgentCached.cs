@@ -71,7 +71,7 @@ namespace syronex.pocket.services
 
             // The cached history list is always sent first; the second argument tells the model
             // whether a server reply is still coming, which is only when online and authenticated.
-            ViewStateResponse result = new ViewStateResponse(30);
+            ViewStateResponse result = new ViewStateResponse(ViewStateRequest.GET_HISTORY_BY_NAME);
             if (histories != null)
                 result.setHistories(histories);
             else
@@ -106,7 +106,7 @@ namespace syronex.pocket.services
                 }
             }
 
-            ViewStateResponse result = new ViewStateResponse(10);
+            ViewStateResponse result = new ViewStateResponse(ViewStateRequest.GET_CURRENT);
             result.HistoryName = historyName;
             if (history != null)
                 result.setHistories(new ZenreTix.CRM.Services.History[] {history});

@@ -26,7 +26,7 @@ namespace syronex.pocket.services
         {
             // Operation 10 substitutes template variables. All IDs are sent as given, so pass 0
             // for any context that is not present.
-            var request = new WebPanelRequest(10);
+            var request = new WebPanelRequest(WebPanelRequest.SUBSTITUTE_TEMPLATEVARIABLES);
             request.setContactId(contactId);
             request.setPersonId(personId);
             request.setSelectionId(selectionId);
@@ -46,7 +46,7 @@ namespace syronex.pocket.services
         /// </summary>
         public virtual void GetWebPanels()
         {
-            var request = new WebPanelRequest(20);
+            var request = new WebPanelRequest(WebPanelRequest.GET_WEBPANELS);
             sendMessage(request);
 
         }
@@ -57,7 +57,7 @@ namespace syronex.pocket.services
         /// <param name="panel">The web panel to save</param>
         public virtual void SaveWebPanel(WebPanel panel)
         {
-            var request = new WebPanelRequest(30);
+            var request = new WebPanelRequest(WebPanelRequest.SAVE_WEBPANEL);
             // Save and delete both send the whole panel as JSON. Only the operation number, 30 or
             // 40, tells them apart.
             request.setWebPanel(panel.ToJSONString());
@@ -70,7 +70,7 @@ namespace syronex.pocket.services
         /// <param name="panel">The web panel to delete</param>
         public virtual void DeleteWebPanel(WebPanel panel)
         {
-            var request = new WebPanelRequest(40);
+            var request = new WebPanelRequest(WebPanelRequest.DELETE_WEBPANEL);
             request.setWebPanel(panel.ToJSONString());
             sendMessage(request);
         }

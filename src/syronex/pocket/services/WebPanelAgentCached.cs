@@ -160,7 +160,7 @@ namespace syronex.pocket.services
                     }
                 }
 
-                WebPanelResponse responseMessage = new WebPanelResponse(10);
+                WebPanelResponse responseMessage = new WebPanelResponse(WebPanelRequest.SUBSTITUTE_TEMPLATEVARIABLES);
                 if (cachedWebPanels != null)
                 {
                     responseMessage.setWebPanels(cachedWebPanels);
@@ -190,7 +190,7 @@ namespace syronex.pocket.services
         public void GetWebPanels()
         {
             WebPanel[] webPanels = SQLiteCache.Instance.WebPanelProvider.GetWebPanels();
-            WebPanelResponse responseMessage = new WebPanelResponse(20);
+            WebPanelResponse responseMessage = new WebPanelResponse(WebPanelRequest.GET_WEBPANELS);
             if (webPanels != null)
             {
                 responseMessage.setWebPanels(webPanels);
