@@ -140,7 +140,7 @@ namespace syronex.pocket.model
                 return true;
             // Type 10 is handled here as the sale stage list. Stages are replaced even when the
             // response holds no items.
-            if (response.getType() == 10) {
+            if (response.getType() == MDORequest.GET_LIST) {
                 var items = response.getMDOListItemArray()?.MDOListItems;
                 SaleStages = items;
                 informViews(false, response.getType(), 0, response.IsFromCache);
@@ -162,19 +162,19 @@ namespace syronex.pocket.model
                     Stakeholders = saleResponse.SaleStakeholders;
                     informViews(false, type, saleResponse.SaleId, saleResponse.IsFromCache);
                     break;
-                case 20:
-                case 30:
-                case 50:
-                case 70:
-                case 1070:
-                case 1080:
-                case 1090:
-                case 1260:
-                case 1270:
-                case 1280:
+                case SaleRequest.SET_AS_SOLD:
+                case SaleRequest.SET_AS_LOST:
+                case SaleRequest.SAVE_SALE_ENTITY:
+                case SaleRequest.GET_SALE_ENTITY:
+                case SaleRequest.POCKET_SET_AS_OPEN:
+                case SaleRequest.POCKET_TOGGLE_SALE_STATUS:
+                case SaleRequest.POCKET_SET_AS_STALLED:
+                case SaleRequest.MoveToNextStage:
+                case SaleRequest.MoveToPreviousStage:
+                case SaleRequest.SetStage:
                     // Type 70 skips notifying other models that the sale changed. Every other type
                     // in this group notifies them before the entity is replaced.
-                    if (type != 70)
+                    if (type != SaleRequest.GET_SALE_ENTITY)
                         notifyModelChanged();
 
                     // The entity is cleared first. If the response also carries an entity, the
@@ -200,16 +200,16 @@ namespace syronex.pocket.model
                     }
                     // Types 20 and 30 also carry a sale list. Those views are told twice: once for
                     // the list and once for the entity below.
-                    if (type == 20 || type == 30) {
+                    if (type == SaleRequest.SET_AS_SOLD || type == SaleRequest.SET_AS_LOST) {
                         handleSaleArrayResponse(saleResponse);
                         notifyModelChanged();
                         informViews(false, type, 0, saleResponse.IsFromCache);
                     }
                     // Type 50 is a save result, so views get a model-saved event instead of a
                     // plain refresh.
-                    if (type == 50) {
+                    if (type == SaleRequest.SAVE_SALE_ENTITY) {
                         notifyModelChanged();
-                        informViewsModelSaved(true, 50, entity?.SaleId ?? 0);
+                        informViewsModelSaved(true, SaleRequest.SAVE_SALE_ENTITY, entity?.SaleId ?? 0);
                     } else {
                         // Only live responses ask views to refresh. A cached response is shown
                         // without that request.
@@ -423,7 +423,7 @@ namespace syronex.pocket.model
             // Criteria are rebuilt on every call, so getNextPage sends the same filter as the
             // first page. Type 1000 is the upcoming-sales query.
             switch (lastRequest.getType()) {
-                case 1000:
+                case SaleRequest.POCKET_GET_MY_UPCOMING_SALES:
                     criteria = new string[]{ SaleHelper.OPEN, SaleHelper.STALLED};
                     break;
                 case NameValuePairs.SaleModel.GET_SALE_LIST_TODAY:
