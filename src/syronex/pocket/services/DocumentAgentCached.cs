@@ -45,10 +45,10 @@ namespace syronex.pocket.services
 
 						// Size-only responses stop here so that their empty entity or array fields
 						// do not reach the branches below.
-						if (dResponse.getType() == 120)
+						if (dResponse.getType() == DocumentRequest.GET_DOCUMENT_SIZE)
 							return true;
 
-						if (dResponse.getType() == 90)
+						if (dResponse.getType() == DocumentRequest.DELETE)
 						{
 							SQLiteCache.Instance.DocumentProvider.DeleteDocument(dResponse.DocumentId);
 							return true;
@@ -60,7 +60,7 @@ namespace syronex.pocket.services
 							SQLiteCache.Instance.DocumentProvider.AddDocumentEntity(documentEntity);
 						}
 						// Store links and their documents
-						else if (dResponse.getType() == 140)
+						else if (dResponse.getType() == DocumentRequest.GetLinks)
 						{
 							// Links without a document are skipped; a null link list passes null
 							// on to AddDocuments.
@@ -98,25 +98,25 @@ namespace syronex.pocket.services
 							// deleted.
 							switch (dResponse.getType())
 							{
-								case 40:
+								case DocumentRequest.GET_PERSON_DOCUMENTS:
 
 									localDocuments = SQLiteCache.Instance.DocumentProvider
 										.GetDocumentsForPerson(personId, skipCompleted, associateId, hideEmails, pageSize, pageIndex, out cacheTime);
 									break;
 
-								case 30:
+								case DocumentRequest.GET_CONTACT_DOCUMENTS:
 
 									localDocuments = SQLiteCache.Instance.DocumentProvider
 										.GetDocumentsForContact(companyId, skipCompleted, associateId, hideEmails, pageSize, pageIndex, out cacheTime);
 									break;
 
-								case 45:
+								case DocumentRequest.GET_SALE_DOCUMENTS:
 
 									localDocuments = SQLiteCache.Instance.DocumentProvider
 										.GetDocumentsForSale(saleId, skipCompleted, associateId, hideEmails, pageSize, pageIndex, out cacheTime);
 									break;
 
-								case 110:
+								case DocumentRequest.GET_PROJECT_DOCUMENTS:
 									
 									localDocuments = SQLiteCache.Instance.DocumentProvider
 										.GetDocumentsForProject(projectId, skipCompleted, associateId, hideEmails, pageSize, pageIndex, out cacheTime);
@@ -146,10 +146,10 @@ namespace syronex.pocket.services
                     {
 						// Without the offline cache, documents go to the in-memory caches instead;
 						// type 90 drops the document from that cache.
-						if (dResponse.getType() == 120)
+						if (dResponse.getType() == DocumentRequest.GET_DOCUMENT_SIZE)
 							return true;
 
-						if (dResponse.getType() == 90)
+						if (dResponse.getType() == DocumentRequest.DELETE)
 						{
 							int documentId = dResponse.DocumentId;
 							DocumentCache.getInstance().removeCacheItem(documentId);
