@@ -42,11 +42,11 @@ namespace syronex.pocket.model
             int type = blobResponse.getType();
             switch (type)
             {
-                case 200:
+                case BlobRequest.GET_CONTACT_IMAGE:
                     informViews(false, type, blobResponse.OwnerId, blobResponse.IsFromCache);
                     return true;
-                case 190:
-                case 210:
+                case BlobRequest.SET_CONTACT_IMAGE:
+                case BlobRequest.REMOVE_CONTACT_IMAGE:
                     // The save notice is sent before the ordinary update for types 190 and 210.
                     informViewsModelSaved(true, type, blobResponse.OwnerId);
                     informViews(false, type, blobResponse.OwnerId, blobResponse.IsFromCache);
@@ -69,8 +69,8 @@ namespace syronex.pocket.model
             int type = contactResponse.getType();
             switch (type)
             {
-                case 20:
-                case 110:
+                case ContactRequest.GET_CONTACT_ENTITY:
+                case ContactRequest.GET_NEW_CONTACT_ENTITY_BASED_ON_EXISTING:
                     // A deleted contact clears the entity and sets IsDeleted, but views are still
                     // informed so they can react to the deletion.
                     if (contactResponse.isDeleted())
@@ -85,7 +85,7 @@ namespace syronex.pocket.model
                     informViews(false, type, 0, contactResponse.IsFromCache);
 
                     return true;
-                case 60:
+                case ContactRequest.SAVE_CONTACT_ENTITY:
                     {
                         int ownerId = 0;
                         if (contactResponse.getContactEntity() != null)
@@ -104,8 +104,8 @@ namespace syronex.pocket.model
                         informViewsModelSaved(true, 60, ownerId);
                         return true;
                     }
-                case 50:
-                case 70:
+                case ContactRequest.CREATE_DEFAULT_CONTACT_ENTITY:
+                case ContactRequest.CHANGE_COUNTRY_CONTACT_ENTITY:
                     ContactEntity entity = contactResponse.getContactEntity();
                     // When the server returns no table rights for the entity, the rights of the
                     // entity already loaded are kept; if none was loaded, TableRight becomes null.
