@@ -60,22 +60,22 @@ namespace syronex.pocket.model
 			switch (responseType) {
 				// A complete list arrives in one response, so paging ends at once and the contact
 				// array is always replaced, even with null.
-				case 220 :
+				case PersonRequest.GET_PERSON_AUTOCOMPLETE :
 					this.personArray = personResponse.getPersonArray();
 					this.contactArray = personResponse.ContactArray;
 					this.lastPageReached = true;
 					this.informViews (false, responseType, 0, personResponse.IsFromCache);
 					responseHasBeenHandled = true;
 					break;
-				case 210 :
+				case PersonRequest.GET_PERSONS_FROM_PERSON_ARCHIVE :
 					this.handlePersonArrayResponse (personResponse);
 					this.informViews (false, responseType, 0, personResponse.IsFromCache);
 					responseHasBeenHandled = true;
 					break;
-				case 40:
-				case 41:
-				case 80:
-				case 90:
+				case PersonRequest.GET_PERSON_HISTORY_LIST:
+				case PersonRequest.GET_CONTACT_PERSON_HISTORY_LIST:
+				case PersonRequest.GET_COLLEAGUES_BY_DEPARTMENT:
+				case PersonRequest.GET_PERSONS_FROM_PROJECT:
 					this.handlePersonArrayResponse (personResponse);
 					// The contact array is kept only when the response carries one, so a page
 					// without contacts leaves the earlier one in place.
@@ -85,7 +85,7 @@ namespace syronex.pocket.model
 					this.informViews (false, responseType, 0, personResponse.IsFromCache);
 					responseHasBeenHandled = true;
 					break;
-				case 60 :
+				case PersonRequest.GET_PERSON_ENTITY :
 					// A deleted person clears the held entity and sets IsDeleted before the views
 					// are told.
 					if (personResponse.isDeleted()) {
@@ -116,7 +116,7 @@ namespace syronex.pocket.model
 					this.informViews (!personResponse.IsFromCache, responseType, personResponse.PersonId, personResponse.IsFromCache);
 					responseHasBeenHandled = true;
 					break;
-				case 100 :
+				case PersonRequest.SAVE_PERSON_ENTITY :
 					int personId = 0;
 					PersonEntity savedPerson = personResponse.getPersonEntity();
 					if (savedPerson != null) {
@@ -142,17 +142,17 @@ namespace syronex.pocket.model
 					this.informViewsModelSaved (true, responseType, personId);
 					responseHasBeenHandled = true;
 					break;
-				case 110:
-				case 120:
-				case 140:
-				case 200:
+				case PersonRequest.CREATE_DEFAULT_PERSON_ENTITY:
+				case PersonRequest.CHANGE_COUNTRY_PERSON_ENTITY:
+				case PersonRequest.CREATE_DEFAULT_BY_CONTACT_ID:
+				case PersonRequest.CREATE_DEFAULT_BY_PERSON_ID:
 					PersonEntity createdEntity = personResponse.getPersonEntity();
 					this.SetPersonEntity(createdEntity, personResponse.IsFromCache);
 					this.informViews (false, responseType, 0, personResponse.IsFromCache);
 					responseHasBeenHandled = true;
 					break;
-				case 150 :
-				case 160 :
+				case PersonRequest.GET_PERSONS_FOR_SMS :
+				case PersonRequest.GET_PERSONS_FOR_MAIL :
 					this.handlePersonArrayResponse(personResponse);
 					this.informViews(false, responseType, 0, personResponse.IsFromCache);
 					responseHasBeenHandled = true;
@@ -278,19 +278,19 @@ namespace syronex.pocket.model
 			// Request types 80, 90, 40, 41 and 210 are sent here. Any other type is silently
 			// ignored.
 			switch (this.lastRequest.getType ()) {
-				case 80:
+				case PersonRequest.GET_COLLEAGUES_BY_DEPARTMENT:
 					PersonAgent.GetColleaguesByDepartment (this.lastRequest);
 					break;
-				case 90:
+				case PersonRequest.GET_PERSONS_FROM_PROJECT:
 					PersonAgent.GetPersonsFromProject (this.lastRequest);
 					break;
-				case 40:
+				case PersonRequest.GET_PERSON_HISTORY_LIST:
 					PersonAgent.GetPersonHistoryList (this.lastRequest);
 					break;
-				case 41:
+				case PersonRequest.GET_CONTACT_PERSON_HISTORY_LIST:
 					PersonAgent.GetContactPersonHistoryList (this.lastRequest);
 					break;
-				case 210:
+				case PersonRequest.GET_PERSONS_FROM_PERSON_ARCHIVE:
 					// Retired persons are shown when the second custom criterion is
 					// "retiredPerson", as set by getPersonsFromContact.
 					PersonAgent.GetPersonsFromPersonArchive (
@@ -319,16 +319,16 @@ namespace syronex.pocket.model
 			
 			switch(blobResponseType)
 			{
-				case 10:
-				case 11:
-				case 12:
-				case 200:
+				case BlobRequest.GET_PERSON_IMAGE:
+				case BlobRequest.GET_PERSONLIST_IMAGES:
+				case BlobRequest.GET_PERSON_FULLSIZE_IMAGE:
+				case BlobRequest.GET_CONTACT_IMAGE:
                     // Image responses end the image fetch so that the next batch can be asked for.
                     this._isFetchingPersonImage = false;
                     this.informViews(false, blobResponseType, blobResponse.OwnerId, blobResponse.IsFromCache);
 					return true;
-				case 80:
-				case 170:
+				case BlobRequest.SET_PERSON_IMAGE:
+				case BlobRequest.REMOVE_PERSON_IMAGE:
 					this.informViewsModelSaved(true, blobResponseType, blobResponse.OwnerId);
                     this.informViews(false, blobResponseType, blobResponse.OwnerId, blobResponse.IsFromCache);
 					return true;
