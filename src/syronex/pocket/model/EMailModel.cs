@@ -75,12 +75,12 @@ namespace syronex.pocket.model
 
             int type = response.getType();
 
-            if (type == 20)
+            if (type == EMailRequest.SEND_EMAILS)
             {
                 informViews(true, type, 0, response.IsFromCache);
                 handled = true;
             }
-            else if (response.getType() == 110)
+            else if (response.getType() == EMailRequest.GET_IMAP_AND_SMTP_SERVER_CONNECTION)
             {
                 mailConfig.setSMTPConnectionSettings(response.getSMTPConfiguration());
                 mailConfig.setIMAPConnectionSettings(response.getIMAPConfiguration());
@@ -89,13 +89,13 @@ namespace syronex.pocket.model
                 informViews(false, response.getType(), 0, response.IsFromCache);
                 handled = true;
             }
-            else if (response.getType() == 1000)
+            else if (response.getType() == EMailRequest.RetrieveSentItemsFolderName)
             {
                 CH.ApplicationSetting.setSentItemsFolderName(response.SentItemsFolderName);
                 informViews(false, response.getType(), 0, response.IsFromCache);
                 handled = true;
             }
-            else if (response.getType() == 60)
+            else if (response.getType() == EMailRequest.GET_SMTP_SERVER_CONNECTION)
             {
                 mailConfig.setSMTPConnectionSettings(response.getSMTPConfiguration());
 
@@ -103,7 +103,7 @@ namespace syronex.pocket.model
                 informViews(false, response.getType(), 0, response.IsFromCache);
                 handled = true;
             }
-            else if (response.getType() == 70)
+            else if (response.getType() == EMailRequest.GET_IMAP_SERVER_CONNECTION)
             {
                 mailConfig.setIMAPConnectionSettings(response.getIMAPConfiguration());
 
@@ -111,9 +111,9 @@ namespace syronex.pocket.model
                 informViews(false, response.getType(), 0, response.IsFromCache);
                 handled = true;
             }
-            else if (response.getType() == 30 ||
-                     response.getType() == 40 ||
-                     response.getType() == 50)
+            else if (response.getType() == EMailRequest.AUTHENTICATE_SMTP_CONNECTION ||
+                     response.getType() == EMailRequest.AUTHENTICATE_IMAP_CONNECTION ||
+                     response.getType() == EMailRequest.AUTHENTICATE_IMAP_AND_SMTP_CONNECTION)
             {
                 string error = response.getError();
 
