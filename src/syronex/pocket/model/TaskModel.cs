@@ -43,7 +43,7 @@ namespace syronex.pocket.model
             int valueType = response.getType();
             switch (valueType)
             {
-                case 20:
+                case common.services.WebPanelRequest.GET_WEBPANELS:
                     WebPanels = response.getWebPanels();
                     // A new list invalidates any earlier substitution, so the substituted array
                     // must not be trusted until a type 10 response arrives again.
@@ -52,13 +52,13 @@ namespace syronex.pocket.model
                     UserModel.getInstance().setWebPanels(webPanels);
                     informViews(true, valueType, 0, response.IsFromCache);
                     return true;
-                case 40:
+                case common.services.WebPanelRequest.DELETE_WEBPANEL:
                     informViews(true, valueType, 0, response.IsFromCache);
                     return true;
-                case 30:
+                case common.services.WebPanelRequest.SAVE_WEBPANEL:
                     informViewsModelSaved(true, valueType, 0);
                     return true;
-                case 10:
+                case common.services.WebPanelRequest.SUBSTITUTE_TEMPLATEVARIABLES:
                     // A substitution response without panels leaves the earlier substituted list
                     // and the flag unchanged.
                     if (response.getWebPanels() != null)
