@@ -97,15 +97,15 @@ namespace syronex.pocket.model
 
             int responseType = pocketResponse.getType();
             switch (responseType) {
-                case 500:
+                case RequestType.GetPushNotificationTagsForDevice:
                     ApplicationSetting.Instance.PushNotificationTags = pocketResponse.Tags;
                     informViews(false, responseType, 0, pocketResponse.IsFromCache);
                     break;
-                case 400:
+                case RequestType.SetPushNotificationTagsForDevice:
                     ApplicationSetting.Instance.PushNotificationTags = pocketResponse.Tags;
                     informViewsModelSaved(false, responseType, 0);
                     break;
-                case 600:
+                case RequestType.UnregisterPushNotificationDevice:
                     NativeHook.NotificationDeviceToken = string.Empty;
                     LoginManager.Instance.IsPushNotificationActive = false;
                     ApplicationSetting.Instance.PushNotificationTags = string.Empty;
