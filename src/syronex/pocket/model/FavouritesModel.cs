@@ -104,7 +104,7 @@ namespace syronex.pocket.model
             var result = false;
             // Only the PersonContactFavourite list reply of type 10 is handled here; every other
             // reply returns false so another handler may take it.
-            if (response.getType() == 10 &&
+            if (response.getType() == MDORequest.GET_LIST &&
                 response.getName() == MDOProviderNames.PersonContactFavourite)
             {
                 var items = response.getMDOListItemArray().MDOListItems;
@@ -389,7 +389,7 @@ namespace syronex.pocket.model
             {
                 // A single person came back, usually after addOrUpdatePerson(int); it is added or
                 // updated before the screens are told.
-                case 70:
+                case PersonRequest.GET_PERSON:
                     var personToAdd = personResponse.getPerson();
                     if (personToAdd != null)
                     {
@@ -397,20 +397,20 @@ namespace syronex.pocket.model
                     }
                     informViews(false, responseType, personToAdd?.PersonId ?? 0, personResponse.IsFromCache);
                     break;
-                case 170:
+                case PersonRequest.SAVE_FAVOURITE_PERSONS:
                     informViews(true, responseType, 0, personResponse.IsFromCache);
                     break;
-                case 310:
+                case PersonRequest.AddFavouritePerson:
                     informViews(true, responseType, personResponse.PersonId, personResponse.IsFromCache);
                     break;
-                case 300:
+                case PersonRequest.RemoveFavouritePerson:
                     informViews(true, responseType, personResponse.PersonId, personResponse.IsFromCache);
                     break;
                 // Both list replies are reported to the screens as 320, so views only need to
                 // handle one code.
-                case 180:
-                case 320:
-                    responseType = 320;
+                case PersonRequest.GET_FAVOURITE_PERSONS:
+                case PersonRequest.GetFavoriteContactsPersons:
+                    responseType = PersonRequest.GetFavoriteContactsPersons;
 
                     var personArray = personResponse.getPersonArray();
                     // A missing array becomes an empty one, so after this reply persons and
@@ -533,10 +533,10 @@ namespace syronex.pocket.model
             var responseType = contactResponse.getType();
             switch (responseType)
             {
-                case 200:
+                case ContactRequest.AddContactFavourite:
                     informViews(false, responseType, contactResponse.ContactId, contactResponse.IsFromCache);
                     break;
-                case 210:
+                case ContactRequest.RemoveContactFavourite:
                     informViews(false, responseType, contactResponse.ContactId, contactResponse.IsFromCache);
                     break;
             }
@@ -818,7 +818,7 @@ namespace syronex.pocket.model
             var responseType = projectResponse.getType();
             switch (responseType)
             {
-                case 170:
+                case ProjectRequest.GET_PROJECT:
                     // Only the first project of the returned array is used; an empty or missing
                     // array throws here.
                     var projectToAdd = projectResponse.getProjectArray().getProjects()[0];
@@ -828,21 +828,21 @@ namespace syronex.pocket.model
                     }
                     informViews(false, responseType, projectToAdd?.ProjectId ?? 0, projectResponse.IsFromCache);
                     break;
-                case 160:
+                case ProjectRequest.SAVE_FAVOURITE_PROJECTS:
                     informViews(false, responseType, 0, projectResponse.IsFromCache);
                     break;
-                case 150:
+                case ProjectRequest.GET_FAVOURITE_PROJECTS:
                     var projectArray = projectResponse.getProjectArray();
                     // A missing array becomes an empty list, so the project list is set after this
                     // reply.
                     setProjects(projectArray != null ? projectArray.getProjects() : new Project[0]);
                     informViews(false, responseType, 0, projectResponse.IsFromCache);
                     break;
-                case 200:
+                case ProjectRequest.AddFavouriteProject:
                     informViews(false, responseType, projectResponse.ProjectId, projectResponse.IsFromCache);
                     break;
 
-                case 210:
+                case ProjectRequest.RemoveFavouriteProject:
                     informViews(false, responseType, projectResponse.ProjectId, projectResponse.IsFromCache);
                     break;
             }
@@ -926,7 +926,7 @@ namespace syronex.pocket.model
             var responseType = response.getType();
             switch (responseType)
             {
-                case 130:
+                case SaleRequest.GET_SALE:
                     var sale = response.getSale();
                     if (sale != null)
                     {
@@ -935,18 +935,18 @@ namespace syronex.pocket.model
                     informViews(false, response.getType(), 0, response.IsFromCache);
                     break;
 
-                case 1200:
+                case SaleRequest.GetFavouriteSales:
                     // The server's sale list replaces the local one outright, including any null
                     // it returns.
                     Sales = response.getSales();
                     informViews(false, response.getType(), 0, response.IsFromCache);
                     break;
 
-                case 1210:
+                case SaleRequest.AddFavouriteSale:
                     informViews(false, response.getType(), 0, response.IsFromCache);
                     break;
 
-                case 1220:
+                case SaleRequest.RemoveFavouriteSale:
                     informViews(false, response.getType(), 0, response.IsFromCache);
                     break;
             }
@@ -1018,7 +1018,7 @@ namespace syronex.pocket.model
             var responseType = response.getType();
             switch (responseType)
             {
-                case 10:
+                case DashboardResponse.GET_DASHBOARD_TILE:
                     var dashboardTile = response.Tile;
                     if (dashboardTile != null)
                     {
@@ -1026,16 +1026,16 @@ namespace syronex.pocket.model
                     }
                     informViews(false, response.getType(), response.TileId, response.IsFromCache);
                     break;
-                case 40:
+                case DashboardResponse.GET_DASHBOARD_TILE_FAVOURITES:
                     // The tile list is replaced outright, and screens are told with the first
                     // argument true, as for the person list replies.
                     DashboardTiles = response.Tiles;
                     informViews(true, response.getType(), 0, response.IsFromCache);
                     break;
-                case 50:
+                case DashboardResponse.ADD_DASHBOARD_TILE_FAVOURITE:
                     informViews(false, response.getType(), response.TileId, response.IsFromCache);
                     break;
-                case 60:
+                case DashboardResponse.REMOVE_DASHBOARD_TILE_FAVOURITE:
                     informViews(false, response.getType(), response.TileId, response.IsFromCache);
                     break;
             }
