@@ -32,7 +32,7 @@ namespace syronex.pocket.services
             // Type codes 30 and 31 read an associate diary through the appointment service. Codes
             // 32 to 34 query the DiaryActivity archive. Every other code queries ContactActivity
             // by owner type.
-            if (query.getType() == 30 || query.getType() == 31)
+            if (query.getType() == AppointmentRequest.GET_ASSOCIATE_DIARY || query.getType() == AppointmentRequest.GET_UPCOMING_APPOINTMENTS)
             {
                 var appointmentEntitiesTask = AppointmentWrapper.GetAssociateDiaryAsync(query.getAssociateId(), query.StartDate, query.EndDate, query.getPageSize());
 
@@ -63,9 +63,9 @@ namespace syronex.pocket.services
                 });
                 AttachErrorHandler(appointmentEntitiesTask, ErrorCode.GetAssociateDiaryAsync);
             }
-            else if (query.getType() == 32 
-                     || query.getType() == 33 
-                     || query.getType() == 34)
+            else if (query.getType() == AppointmentRequest.GET_CHECKLIST_APPOINTMENTS 
+                     || query.getType() == AppointmentRequest.GET_CHECKLIST_TASKS 
+                     || query.getType() == AppointmentRequest.GetChecklistAll)
             {
                 var appointmentTask = System.Threading.Tasks.Task.Run(() =>
                 {
@@ -76,11 +76,11 @@ namespace syronex.pocket.services
                         ArchiveHelper.GetOrderBy("appointmentId", OrderBySortType.DESC)
                     };
 
-                    var typesRestriction = query.getType() == 34
+                    var typesRestriction = query.getType() == AppointmentRequest.GetChecklistAll
                         ? new[] { "appointment", "todo" }
-                        : query.getType() == 32
+                        : query.getType() == AppointmentRequest.GET_CHECKLIST_APPOINTMENTS
                         ? new[] { "appointment", }
-                        : query.getType() == 33
+                        : query.getType() == AppointmentRequest.GET_CHECKLIST_TASKS
                         ? new[] { "todo" }
                         : null;
 
