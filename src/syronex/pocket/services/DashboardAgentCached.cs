@@ -56,10 +56,10 @@ namespace syronex.pocket.services
 
                 // Type 40 replaces the whole favourite set with the received tiles, so the local
                 // favourite order follows the server order.
-                if (dashboardResponse.getType() == 40)
+                if (dashboardResponse.getType() == DashboardResponse.GET_DASHBOARD_TILE_FAVOURITES)
                     SQLiteCache.Instance.FavoriteProvider.SetDashboardTiles(dashboardResponse.Tiles);
 
-                if (dashboardResponse.getType() == 50)
+                if (dashboardResponse.getType() == DashboardResponse.ADD_DASHBOARD_TILE_FAVOURITE)
                 {
                     // A new favourite goes after the current highest rank; with existing ranks
                     // 1..3 it gets 4.
@@ -67,7 +67,7 @@ namespace syronex.pocket.services
                     SQLiteCache.Instance.FavoriteProvider.AddDashboardTileId(dashboardResponse.TileId, rank);
                 }
 
-                if (dashboardResponse.getType() == 60)
+                if (dashboardResponse.getType() == DashboardResponse.REMOVE_DASHBOARD_TILE_FAVOURITE)
                     SQLiteCache.Instance.FavoriteProvider.DeleteFavorite(FavoriteType.DashboardTile, dashboardResponse.TileId);
             }
             // Returning false lets the response continue to the model after caching.

@@ -126,7 +126,7 @@ namespace syronex.pocket.services
                             // restrictions, 30 for history, 50 for selection members, 60 for mail,
                             // 70 for sms and 80 for an auto-search list. The cached getters and
                             // ServerResponse must agree on these numbers.
-                            if (mdoResp.getType() == 30) // history
+                            if (mdoResp.getType() == MDORequest.GET_HISTORY) // history
                             {
                                 // History is kept per associate. Without a logged-in associate (id
                                 // 0) nothing is stored, because the read side would not find it
@@ -137,7 +137,7 @@ namespace syronex.pocket.services
                                     SQLiteCache.Instance.HistoryProvider.SetHistory(listName, associateId, items);
                                 }
                             }
-                            else if (mdoResp.getType() == 10) // mdo list request
+                            else if (mdoResp.getType() == MDORequest.GET_LIST) // mdo list request
                             {
                                 if (string.Equals(listName, MDOProviderNames.SingleUserGroup))
                                 {
@@ -172,7 +172,7 @@ namespace syronex.pocket.services
                                     }
                                 }
                             }
-                            else if (mdoResp.getType() == 50 || mdoResp.getType() == 60 || mdoResp.getType() == 70) // selection members, mail, sms
+                            else if (mdoResp.getType() == MDORequest.GET_SELECTION_MEMBERS || mdoResp.getType() == MDORequest.GET_SELECTIONMEMBERS_FOR_MAIL || mdoResp.getType() == MDORequest.GET_SELECTIONMEMBERS_FOR_SMS) // selection members, mail, sms
                             {
                                 // The item array comes straight from the response, so it is not
                                 // the filtered "items" above. Mail and sms responses are also
@@ -187,11 +187,11 @@ namespace syronex.pocket.services
                         // sms members (60, 70) are not cached here.
                         switch (mdoResp.getType())
                         {
-                            case 10: // MDOResponse
-                            case 20: // MDOResponse
-                            case 30: // MDOResponse
-                            case 50: // MDOResponse
-                            case 80:
+                            case MDORequest.GET_LIST: // MDOResponse
+                            case MDORequest.GET_LIST_WITH_RESTRICTION: // MDOResponse
+                            case MDORequest.GET_HISTORY: // MDOResponse
+                            case MDORequest.GET_SELECTION_MEMBERS: // MDOResponse
+                            case MDORequest.GET_AUTOSEARCH_LIST:
                                 {
                                     var mdoListItemArray = mdoResp.getMDOListItemArray();
                                     if (mdoListItemArray is not null)

@@ -52,7 +52,7 @@ namespace syronex.pocket.services
                     // Type 10 replies carry per-record URL substitutions; the old entries for this
                     // exact id combination are deleted first so panels missing from the reply do
                     // not keep stale URLs.
-                    if (wpResponse.getType() == 10)
+                    if (wpResponse.getType() == WebPanelRequest.SUBSTITUTE_TEMPLATEVARIABLES)
                     {
                         SQLiteCache.Instance.WebPanelProvider.DeleteSubstitutedValues(wpResponse.ContactId, wpResponse.PersonId, wpResponse.SelectionId, wpResponse.SaleId, wpResponse.DocumentId, wpResponse.AppointmentId, wpResponse.ProjectId);
 
@@ -70,7 +70,7 @@ namespace syronex.pocket.services
                         // rebuilt and does not hold an outdated panel list.
                         SQLiteCache.Instance.SetPocketStartupData(null);
 
-                        if (wpResponse.getType() == 30) // Remove all cached icons to force reload
+                        if (wpResponse.getType() == WebPanelRequest.SAVE_WEBPANEL) // Remove all cached icons to force reload
                         {
                             SQLiteCache.Instance.BlobProvider.DeleteAll(BlobOwnerType.WebPanelIcon);
                         }
@@ -80,7 +80,7 @@ namespace syronex.pocket.services
                         {
                             // A type 30 reply stores only its first panel, whereas a list reply
                             // replaces the cached set.
-                            if (wpResponse.getType() == 30)
+                            if (wpResponse.getType() == WebPanelRequest.SAVE_WEBPANEL)
                             {
                                 SQLiteCache.Instance.WebPanelProvider.SetWebPanel(webPanels[0]);
                             }
@@ -89,13 +89,13 @@ namespace syronex.pocket.services
                                 SQLiteCache.Instance.WebPanelProvider.SetWebPanels(webPanels);
                             }
                         }
-                        else if (wpResponse.getType() == 20)
+                        else if (wpResponse.getType() == WebPanelRequest.GET_WEBPANELS)
                         {
                             SQLiteCache.Instance.WebPanelProvider.DeleteTable();
                         }
                     }
                 }
-                else if (wpResponse.getType() == 30)
+                else if (wpResponse.getType() == WebPanelRequest.SAVE_WEBPANEL)
                 {
                     // If a web panel has changed, clear the image cache anyway
                     ImageCache.getInstance().deleteCache();
