@@ -52,7 +52,7 @@ namespace syronex.pocket.model
         private void makeRequest(ArchiveQuery query)
         {
             lastRequest = query;
-            if (query.getType() == 220)
+            if (query.getType() == AppointmentRequest.GET_PARTICIPANT_LIST)
             {
                 AppointmentAgent.GetAppointmentParticipants(query);
             }
@@ -144,7 +144,7 @@ namespace syronex.pocket.model
             }
 
             // Update associate and person availability (myself inlcluded)
-            if (response.ResponseType == 320)
+            if (response.ResponseType == AppointmentRequest.GetParticipantConflicts)
             {
                 AppointmentParticipant[] conflictingParticipants = response.getAppointmentParticipantArray()?.Participants;
                 if(conflictingParticipants != null)

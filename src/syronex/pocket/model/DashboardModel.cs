@@ -51,7 +51,7 @@ namespace syronex.pocket.model
             }
 
             int responseType = blobResponse.getType();
-            if (responseType == 11 || responseType == 180)
+            if (responseType == BlobRequest.GET_PERSONLIST_IMAGES || responseType == BlobRequest.GET_PRODUCT_LIST_IMAGE)
             {
                 _isFetchingImage = false;
                 informViews(false, responseType, blobResponse.OwnerId, blobResponse.IsFromCache);
@@ -68,11 +68,11 @@ namespace syronex.pocket.model
             int responseType = response.ResponseType;
             switch (responseType)
             {
-                case 10:
+                case DashboardResponse.GET_DASHBOARD_TILE:
                     Tile = response.Tile;
                     informViews(false, response.ResponseType, (Tile?.DashboardTileId ?? 0), response.IsFromCache);
                     break;
-                case 20:
+                case DashboardResponse.GET_DASHBOARD_TILE_DATA:
                     if (response.isDeleted())
                         IsDeleted = true;
                     TileData = response.TileData;

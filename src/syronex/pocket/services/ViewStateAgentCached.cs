@@ -41,8 +41,8 @@ namespace syronex.pocket.services
                         // Responses of type 40 or 10 carry one new entry, so only the first
                         // history is appended; any other type replaces the whole stored list for
                         // this associate and history name.
-                        if (vResponse.getType() == 40
-                            || vResponse.getType() == 10)
+                        if (vResponse.getType() == ViewStateRequest.SAVE_CURRENT
+                            || vResponse.getType() == ViewStateRequest.GET_CURRENT)
                         {
                             // An empty history array appends nothing, so a type 40 or 10 reply
                             // with no entries leaves the stored history untouched.
