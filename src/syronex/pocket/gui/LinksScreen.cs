@@ -68,7 +68,7 @@ namespace syronex.pocket.gui {
 
     public override void modelSaved(Model model, int responseType, int id) {
       // Response type 70 forces a reload of the links and does not call base handling.
-      if (model is DocumentModel && responseType == 70) {
+      if (model is DocumentModel && responseType == DocumentRequest.SAVE_DOCUMENT_ENTITY) {
         ForceRefreshDataNeeded = true;
         updateNeeded();
       } else {

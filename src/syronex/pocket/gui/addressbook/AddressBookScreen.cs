@@ -119,7 +119,7 @@ namespace syronex.pocket.gui.addressbook
         // left for other handlers by returning false.
         sendMessageModel.ResponseDelegate += (response) =>
         {
-          if (response is PersonResponse && response.getType() == 160)
+          if (response is PersonResponse && response.getType() == PersonRequest.GET_PERSONS_FOR_MAIL)
           {
             Person[] persons = ((PersonResponse)response).getPersons();
             showRecipientsOnNewMessageScreen(persons);

@@ -134,7 +134,7 @@ namespace syronex.pocket.gui.image
             // Only a 200 response from this tab's own model reloads the image; everything else
             // goes to the base class.
             if (model == _contactModel
-                && responseType == 200)
+                && responseType == common.services.BlobRequest.GET_CONTACT_IMAGE)
             {
                 UpdateImage();
                 invalidateLayout();

@@ -653,7 +653,7 @@ namespace syronex.pocket.gui.mail
                 EMailResponse emailResponse = (EMailResponse)response;
                 // Only this response type opens the mail configuration screen. Other failures are
                 // left to the base handling.
-                if (emailResponse != null && emailResponse.getType() == 21)
+                if (emailResponse != null && emailResponse.getType() == EMailRequest.SEND_EMAILS_AUTHENTICATION_FAILED)
                 {
                     new MailConfigurationScreen(null, false).show(this, false);
                 }

@@ -245,7 +245,7 @@ namespace syronex.pocket.gui.mail
 
         public override void modelSaved(Model model, int responseType, int id)
         {
-            if (model is DocumentModel asDocumentModel && responseType == 70 && id == Document.DocumentId)
+            if (model is DocumentModel asDocumentModel && responseType == common.services.DocumentRequest.SAVE_DOCUMENT_ENTITY && id == Document.DocumentId)
             {
                 _emailModel.DocumentEntity = asDocumentModel.DocumentEntity;
             }
@@ -255,7 +255,7 @@ namespace syronex.pocket.gui.mail
 
         public override void ModelUpdated(Model model, int responseType, int id, bool responseFromCache)
         {
-            if (model == _emailModel && responseType == 120)
+            if (model == _emailModel && responseType == common.services.EMailRequest.GET_EMAIL_FROM_DOCUMENT_ID)
             {
                 updateNeeded();
             }

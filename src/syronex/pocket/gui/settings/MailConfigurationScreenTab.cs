@@ -203,10 +203,10 @@ namespace syronex.pocket.gui.settings
                 // other types are ignored.
                 switch (updateType)
                 {
-                    case 60:
-                    case 70:
-                    case 110:
-                    case 1000:
+                    case common.services.EMailRequest.GET_SMTP_SERVER_CONNECTION:
+                    case common.services.EMailRequest.GET_IMAP_SERVER_CONNECTION:
+                    case common.services.EMailRequest.GET_IMAP_AND_SMTP_SERVER_CONNECTION:
+                    case common.services.EMailRequest.RetrieveSentItemsFolderName:
                         updateNeeded();
                         break;
                 }

@@ -330,7 +330,7 @@ namespace syronex.pocket.gui.task
         {
             // Response type 10 is treated as delivering substituted web panels. Only screens built
             // from a web panel react to it.
-            if (model is TaskModel && responseType == 10 && webPanel != null)
+            if (model is TaskModel && responseType == WebPanelRequest.SUBSTITUTE_TEMPLATEVARIABLES && webPanel != null)
             {
                 WebPanel[] subPanels = (model as TaskModel).SubstitutedWebPanels;
                 if (subPanels != null)
