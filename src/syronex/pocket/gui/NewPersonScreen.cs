@@ -842,7 +842,7 @@ namespace syronex.pocket.gui
 			// E-mails are listed among documents (see isHideEMails in getDocuments), so an e-mail
 			// response resets the document model. The Documents tab is refreshed now; otherwise
 			// its list is emptied so it reloads when shown.
-			if (model is EMailModel && responseType == 20)
+			if (model is EMailModel && responseType == EMailRequest.SEND_EMAILS)
 			{
 				displayedDocuments = null;
 				documentModel.reset();
@@ -873,7 +873,7 @@ namespace syronex.pocket.gui
 			else if (model == _personModel && responseType == 12)
 			{
 			}
-			else if (model == appointmentModel && responseType == 230)
+			else if (model == appointmentModel && responseType == AppointmentRequest.GET_PERSON_FOLLOWUPS)
 			{
 				if (tabNavigator.getActiveTabId() == TabActivities)
 				{
