@@ -126,8 +126,7 @@ namespace syronex.pocket.common.services
 			else
 			{
 				output.writeBoolean(true);
-				ZenreTix.CRM.Services.PersonEntity tempPersonEntity = personEntity;
-				syronex.pocket.common.services.serializers.PersonEntitySerializer.serialize(tempPersonEntity, output);
+				syronex.pocket.common.services.serializers.PersonEntitySerializer.serialize(personEntity, output);
 
 					
 			}
