@@ -1042,8 +1042,7 @@ namespace syronex.pocket.services
                 if (participantIds.Any())
                 {
                     var persons = await PersonWrapper.GetPersonListAsync(participantIds.ToArray());
-                    var filteredlist = GetFilteredPersonList(persons, reqType);
-                    return filteredlist;
+                    return GetFilteredPersonList(persons, reqType);
                 }
                 else
                 {
