@@ -693,8 +693,7 @@ namespace syronex.pocket.gui.widgets
         public static float GetAppointmentTop(DateTime startDate, float availableHeight)
         {
             double portionOfDayPos = startDate.TimeOfDay.TotalMilliseconds / (24.0 * 60 * 60 * 1000);
-            float topTr = (float)portionOfDayPos * availableHeight;
-            return topTr;
+            return (float)portionOfDayPos * availableHeight;
         }
 
         /// <summary>
