@@ -367,11 +367,11 @@ namespace syronex.pocket.gui.widgets
 			// widgets behind the overlay.
 			if (page != null)
 			{
-				Widget focer = page.getFocused();
-				if (focer != null)
+				Widget focusedWidget = page.getFocused();
+				if (focusedWidget != null)
 				{
-					if (focer is Page)
-						((Page) focer).setFocus(null);
+					if (focusedWidget is Page)
+						((Page) focusedWidget).setFocus(null);
 					page.setFocus(null);
 				}
 			}
