@@ -79,9 +79,9 @@ namespace syronex.pocket.gui
             get
             {
                 var originalMembers = _projectModel.ProjectEntity?.ProjectMembers?.ToList() ?? new List<ProjectMember>();
-                var comparerer = new ProjectMemberComparer();
-                var isModified = _selectedMembers.Except(originalMembers, comparerer).Any() ||
-                       originalMembers.Except(_selectedMembers, comparerer).Any();
+                var comparer = new ProjectMemberComparer();
+                var isModified = _selectedMembers.Except(originalMembers, comparer).Any() ||
+                       originalMembers.Except(_selectedMembers, comparer).Any();
 
                 return isModified;
             }
