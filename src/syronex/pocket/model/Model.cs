@@ -756,37 +756,37 @@ namespace syronex.pocket.model
             if (array == null)
                 return null;
 
-            ListCursor wd = null;
+            ListCursor shownArray = null;
             // Changes are made on a local reference and written back at the end. A new dictionary
             // is created lazily when none exists.
             var arrayList = this.arrayList;
             if (arrayList == null)
                 arrayList = new System.Collections.Generic.Dictionary<int, ListCursor>();
 
-            ListCursor arrayMDESobjectDES0;
-            if (arrayList.TryGetValue(array.getSelectedPage(), out arrayMDESobjectDES0))
+            ListCursor storedArray;
+            if (arrayList.TryGetValue(array.getSelectedPage(), out storedArray))
             {
-                if (arrayMDESobjectDES0.getArrayHashCode() != array.getArrayHashCode())
+                if (storedArray.getArrayHashCode() != array.getArrayHashCode())
                 {
                     arrayList[array.getSelectedPage()] = array;
-                    wd = array;
+                    shownArray = array;
                 }
-                else if (arrayMDESobjectDES0.getNumberOfItems() > 0)
+                else if (storedArray.getNumberOfItems() > 0)
                 {
-                    wd = arrayMDESobjectDES0;
+                    shownArray = storedArray;
                 }else
                 {
-                    wd = array;
+                    shownArray = array;
                 }
             }
             else
             {
                 arrayList.Add(array.getSelectedPage(), array);
-                wd = array;
+                shownArray = array;
             }
 
             this.arrayList = arrayList;
-            return wd;
+            return shownArray;
         }
 
         public virtual int getArrayItemCount()
