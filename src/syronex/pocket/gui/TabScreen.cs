@@ -416,35 +416,35 @@ namespace syronex.pocket.gui
         /// </summary>
         public virtual void createTabPageContent()
         {
-            Page ownerMDE2 = null;
+            Page tabOwner = null;
             if (innerPage != null)
             {
                 innerPage.setLayoutMargin(0);
-                ownerMDE2 = innerPage;
+                tabOwner = innerPage;
                 // Pull to refresh is turned off on the inner page. ShowActiveTabPage sets it again
                 // for the page that is showing.
                 innerPage.EnablePullToRefresh = false;
             }
             else
             {
-                ownerMDE2 = page;
+                tabOwner = page;
             }
 
             if (mode == TabNavigatorMode.Horizontal)
             {
                 // Horizontal mode stacks the navigator above the content, and vertical mode places
                 // them side by side.
-                ownerMDE2.SubviewsLayout = VerticalLayout.create();
+                tabOwner.SubviewsLayout = VerticalLayout.create();
             }
             else if (mode == TabNavigatorMode.Vertical)
             {
-                ownerMDE2.SubviewsLayout = HorizontalLayout.create();
+                tabOwner.SubviewsLayout = HorizontalLayout.create();
             }
 
             // The navigator is only created when one does not exist yet, so an earlier call from
             // createCompleteHeader takes priority and owns it.
-            createTabNavigator(ownerMDE2, mode);
-            tabPage = createTabPage(ownerMDE2);
+            createTabNavigator(tabOwner, mode);
+            tabPage = createTabPage(tabOwner);
             if (mode == TabNavigatorMode.Horizontal)
             {
                 tabPage.Position = Position.left();
