@@ -38,7 +38,7 @@ namespace syronex.pocket.data.cache
         {
             CacheObject so = new CacheObject();
             so.setObjectId(appointmentArray.getObjectId());
-            so.setEntityItem(16, appointmentArray);
+            so.setEntityItem(CarrierFactory.APPOINTMENT_ARRAY, appointmentArray);
             addCacheObject(so);
         }
 
@@ -56,7 +56,7 @@ namespace syronex.pocket.data.cache
         {
             CacheObject newCache = new CacheObject();
             newCache.setObjectId(upcomingAppointmentId - associateId);
-            newCache.setEntityItem(16, appointmentArray);
+            newCache.setEntityItem(CarrierFactory.APPOINTMENT_ARRAY, appointmentArray);
             addCacheObject(newCache);
         }
 

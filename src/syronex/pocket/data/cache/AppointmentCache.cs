@@ -62,7 +62,7 @@ namespace syronex.pocket.data.cache
                 // Entities are stored with type code 15 and list items with type code 10, both
                 // keyed by AppointmentId.
                 co.setObjectId(appointmentEntity.AppointmentId);
-                co.setEntityItem(15, appointmentEntity);
+                co.setEntityItem(common.services.CarrierFactory.APPOINTMENT_ENTITY, appointmentEntity);
                 addCacheObject(co);
             }
         }

@@ -28,7 +28,7 @@ namespace syronex.pocket.data.cache
             // The key is the array's object id, so it has to match the ArchiveQuery object id that
             // getParticipants looks up.
             so.setObjectId(array.getObjectId());
-            so.setEntityItem(17, array);
+            so.setEntityItem(CarrierFactory.APPOINTMENT_PARTICIPANT_ARRAY, array);
             addCacheObject(so);
         }
 

@@ -66,7 +66,7 @@ namespace syronex.pocket.data.cache
                 cObject.setObjectId(contactEntity.ContactId);
                 // The type code must match what CarrierFactory maps to ContactEntity, or the
                 // record cannot be read back.
-                cObject.setEntityItem(35, contactEntity);
+                cObject.setEntityItem(common.services.CarrierFactory.CONTACT_ENTITY, contactEntity);
                 addCacheObject(cObject);
             }
         }

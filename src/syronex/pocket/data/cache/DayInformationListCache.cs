@@ -36,7 +36,7 @@ namespace syronex.pocket.data.cache
             CacheObject cObject = new CacheObject();
             cObject.setObjectId(dayInfomationList.getObjectId());
             // The type code must match CarrierFactory's mapping for DayInformationList.
-            cObject.setEntityItem(60, dayInfomationList);
+            cObject.setEntityItem(CarrierFactory.DAY_INFORMATION_LIST, dayInfomationList);
             addCacheObject(cObject);
         }
 

@@ -33,7 +33,7 @@ namespace syronex.pocket.data.cache
             CacheObject cObject = new CacheObject();
             cObject.setObjectId(documentArray.getObjectId());
             // The type code must match CarrierFactory's mapping for DocumentArray.
-            cObject.setEntityItem(76, documentArray);
+            cObject.setEntityItem(CarrierFactory.DOCUMENT_ARRAY, documentArray);
             addCacheObject(cObject);
         }
 

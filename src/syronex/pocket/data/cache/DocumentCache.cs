@@ -46,7 +46,7 @@ namespace syronex.pocket.data.cache
                 CacheObject cObject = new CacheObject();
                 cObject.setObjectId(documentEntity.DocumentId);
                 // The type code must match CarrierFactory's mapping for DocumentEntity.
-                cObject.setEntityItem(75, documentEntity);
+                cObject.setEntityItem(CarrierFactory.DOCUMENT_ENTITY, documentEntity);
                 addCacheObject(cObject);
             }
         }

@@ -46,7 +46,7 @@ namespace syronex.pocket.data.cache
                 CacheObject cObject = new CacheObject();
                 cObject.setObjectId(documentId);
                 // The type code must match CarrierFactory's mapping for EMailEntity.
-                cObject.setEntityItem(85, emailEntity);
+                cObject.setEntityItem(common.services.CarrierFactory.EMAIL_ENTITY, emailEntity);
                 addCacheObject(cObject);
             }
         }

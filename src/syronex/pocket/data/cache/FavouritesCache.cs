@@ -56,7 +56,7 @@ namespace syronex.pocket.data.cache
             cObject.setObjectId(projectCacheId);
             // The type codes here and in the other setters must match CarrierFactory's mappings
             // for each array type.
-            cObject.setEntityItem(320, projects);
+            cObject.setEntityItem(CarrierFactory.PROJECT_ARRAY, projects);
             addCacheObject(cObject);
         }
 
@@ -86,7 +86,7 @@ namespace syronex.pocket.data.cache
         {
             CacheObject cObject = new CacheObject();
             cObject.setObjectId(contactCacheId);
-            cObject.setEntityItem(36, contacts);
+            cObject.setEntityItem(CarrierFactory.CONTACT_ARRAY, contacts);
             addCacheObject(cObject);
         }
 
@@ -94,7 +94,7 @@ namespace syronex.pocket.data.cache
         {
             CacheObject cObject = new CacheObject();
             cObject.setObjectId(personCacheId);
-            cObject.setEntityItem(26, persons);
+            cObject.setEntityItem(CarrierFactory.PERSON_ARRAY, persons);
             addCacheObject(cObject);
         }
     }

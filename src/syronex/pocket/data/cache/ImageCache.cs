@@ -91,7 +91,7 @@ namespace syronex.pocket.data.cache {
                 cacheObject.setObjectId(image.getId());
             }
 
-            cacheObject.setEntityItem(95, image);
+            cacheObject.setEntityItem(CarrierFactory.IMAGE_ITEM, image);
             addCacheObject(cacheObject);
         }
 

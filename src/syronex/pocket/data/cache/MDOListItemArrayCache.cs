@@ -35,7 +35,7 @@ namespace syronex.pocket.data.cache {
             if (array != null) {
                 CacheObject cacheObject = new CacheObject();
                 cacheObject.setObjectId(array.getObjectId());
-                cacheObject.setEntityItem(105, array);
+                cacheObject.setEntityItem(CarrierFactory.MDOLISTITEM_ARRAY, array);
                 addCacheObject(cacheObject);
             }
         }

@@ -32,7 +32,7 @@ namespace syronex.pocket.data.cache {
             CacheObject cacheObject = new CacheObject();
             cacheObject.setObjectId(personArray.getObjectId());
 
-            cacheObject.setEntityItem(26, personArray);
+            cacheObject.setEntityItem(CarrierFactory.PERSON_ARRAY, personArray);
             addCacheObject(cacheObject);
         }
 

@@ -58,7 +58,7 @@ namespace syronex.pocket.data.cache {
             if (personEntity != null) {
                 CacheObject cacheObject = new CacheObject();
                 cacheObject.setObjectId(personEntity.PersonId);
-                cacheObject.setEntityItem(25, personEntity);
+                cacheObject.setEntityItem(CarrierFactory.PERSON_ENTITY, personEntity);
                 addCacheObject(cacheObject);
             }
         }

@@ -30,7 +30,7 @@ namespace syronex.pocket.data.cache {
             CacheObject cacheObject = new CacheObject();
             cacheObject.setObjectId(projectArray.getObjectId());
 
-            cacheObject.setEntityItem(320, projectArray);
+            cacheObject.setEntityItem(CarrierFactory.PROJECT_ARRAY, projectArray);
             addCacheObject(cacheObject);
         }
 

@@ -38,7 +38,7 @@ namespace syronex.pocket.data.cache {
         public virtual void setProjectEntity(ProjectEntity projectEntity) {
             CacheObject cacheObject = new CacheObject();
             cacheObject.setObjectId(projectEntity.ProjectId);
-            cacheObject.setEntityItem(330, projectEntity);
+            cacheObject.setEntityItem(CarrierFactory.PROJECT_ENTITY, projectEntity);
             addCacheObject(cacheObject);
         }
 

@@ -30,7 +30,7 @@ namespace syronex.pocket.data.cache {
         public virtual void setArray(ProjectMemberArray array) {
             CacheObject cacheObject = new CacheObject();
             cacheObject.setObjectId(array.getObjectId());
-            cacheObject.setEntityItem(350, array);
+            cacheObject.setEntityItem(CarrierFactory.PROJECT_MEMBER_ARRAY, array);
             addCacheObject(cacheObject);
         }
 

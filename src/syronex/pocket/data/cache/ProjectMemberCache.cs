@@ -28,7 +28,7 @@ namespace syronex.pocket.data.cache {
         public virtual void setProjectMemberEntity(ProjectMemberEntity pm) {
             CacheObject cacheObject = new CacheObject();
             cacheObject.setObjectId(pm.getProjectMemberId());
-            cacheObject.setEntityItem(340, pm);
+            cacheObject.setEntityItem(CarrierFactory.PROJECT_MEMBER_ENTITY, pm);
             addCacheObject(cacheObject);
         }
 

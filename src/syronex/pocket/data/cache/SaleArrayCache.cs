@@ -31,7 +31,7 @@ namespace syronex.pocket.data.cache {
         public virtual void setArray(SaleArray saleArray) {
             CacheObject cacheObject = new CacheObject();
             cacheObject.setObjectId(saleArray.getObjectId());
-            cacheObject.setEntityItem(46, saleArray);
+            cacheObject.setEntityItem(CarrierFactory.SALE_ARRAY, saleArray);
             addCacheObject(cacheObject);
         }
 

@@ -50,7 +50,7 @@ namespace syronex.pocket.data.cache {
         public virtual void setSaleEntity(SaleEntity saleEntity) {
             CacheObject cacheObject = new CacheObject();
             cacheObject.setObjectId(saleEntity.SaleId);
-            cacheObject.setEntityItem(45, saleEntity);
+            cacheObject.setEntityItem(CarrierFactory.SALE_ENTITY, saleEntity);
             addCacheObject(cacheObject);
         }
         /// <summary>
