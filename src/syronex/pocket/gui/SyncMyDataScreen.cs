@@ -657,7 +657,7 @@ namespace syronex.pocket.gui
 
             // 1060 and 1050 in the overdue step are passed through as given and select the kind of
             // sale list; their meaning lies in SaleModel.
-            saleModel.getSaleList(1060, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, 1, dtStart, dtEnd, "nextDueDate");
+            saleModel.getSaleList(model.NameValuePairs.SaleModel.GET_COMPLETED_SALE_LIST, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, 1, dtStart, dtEnd, "nextDueDate");
 
             bool responseReceived = responseDelegate.WaitEvent.WaitOne(SYNC_TIMEOUT);
 
@@ -684,7 +684,7 @@ namespace syronex.pocket.gui
             // overdue window.
             DateTime dtEnd = DateTime.Now.AddDays(1);
 
-            saleModel.getSaleList(1050, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, 1, dtStart, dtEnd, "nextDueDate");
+            saleModel.getSaleList(model.NameValuePairs.SaleModel.GET_SALE_LIST_TODAY, model.UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId, false, 1, dtStart, dtEnd, "nextDueDate");
 
             bool responseReceived = responseDelegate.WaitEvent.WaitOne(SYNC_TIMEOUT);
 

@@ -84,7 +84,7 @@ namespace syronex.pocket.model
             // Clears the old list before the new query, so getSales returns null until the first
             // page arrives.
             this.saleArray = null;		
-            this.lastRequest = CreateDefaultArchiveQuery(1000, false);
+            this.lastRequest = CreateDefaultArchiveQuery(SaleRequest.POCKET_GET_MY_UPCOMING_SALES, false);
             this.lastRequest.setAssociateId(UserModel.getInstance().CurrentUser.SoPrincipal.AssociateId);
             // Starts at midnight today, so sales dated earlier today still count as upcoming.
             this.lastRequest.StartDate = DateTime.Now.Date;
@@ -357,7 +357,7 @@ namespace syronex.pocket.model
         {
             // 1030 is passed as the request type. The date range runs from DateTime 0 up to the
             // maximum diary date, so no sale is filtered out by date.
-            getSaleList(1030,
+            getSaleList(SaleRequest.POCKET_GET_SALES_BY_DATE_AND_OWNER,
                         ownerId, 
                         hideSoldAndLostAndCompleted, 
                         ownerType, 
