@@ -73,7 +73,7 @@ namespace syronex.pocket.services {
 				// The total counts only the rows returned for this page, not all matching
 				// projects.
 				projects.setTotalNumberOfItems(items == null ? 0 : items.Length);
-				projects.setObjectId(ArchiveQuery.GetObjectId(140, 0, 0, associateId, new[] {"completed","false"}, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount));
+				projects.setObjectId(ArchiveQuery.GetObjectId(ProjectRequest.GET_MY_OPEN_PROJECTS, 0, 0, associateId, new[] {"completed","false"}, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount));
 				projects.setSelectedPage(pageIdx);
 				projects.setPageSize(pageCount);
 
@@ -110,7 +110,7 @@ namespace syronex.pocket.services {
 
 				var response = new ProjectResponse(ProjectRequest.GET_PROJECT_HISTORY_LIST);
 				var projectArray = new ProjectArray(array);
-				projectArray.setObjectId(ArchiveQuery.GetObjectId(10, 0, 0, 0, null, 0, false,
+				projectArray.setObjectId(ArchiveQuery.GetObjectId(ProjectRequest.GET_PROJECT_HISTORY_LIST, 0, 0, 0, null, 0, false,
 					long.MinValue.getDateTime(), long.MaxValue.getDateTime(), 0, int.MaxValue));
 				projectArray.setSelectedPage(0);
 				projectArray.setPageSize(int.MaxValue);
@@ -236,7 +236,7 @@ namespace syronex.pocket.services {
 				var items = ArchiveWrapper.GetArchiveListByColumnsAsync("personprojects", columns, orderBy, restrictions.ToArray(), tablesToJoin, pageIdx, pageCount).Result;
 				var projects = new ProjectArray(items.Select(item => ArchiveHelper.CreateClientProjectBean(item)).ToArray());
 
-				projects.setObjectId(ArchiveQuery.GetObjectId(230, 0, 0, personId, null, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount));
+				projects.setObjectId(ArchiveQuery.GetObjectId(ProjectRequest.GetProjectsFromPerson, 0, 0, personId, null, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount));
 				projects.setSelectedPage(pageIdx);
 				projects.setPageSize(pageCount);
 
@@ -269,7 +269,7 @@ namespace syronex.pocket.services {
 				var items = ArchiveWrapper.GetArchiveListByColumnsAsync("contactprojects", columns, orderBy, restrictions.ToArray(), tablesToJoin, pageIdx, pageCount).Result;
 				var projects = new ProjectArray(items.Select(item => ArchiveHelper.CreateClientProjectBean(item)).ToArray());
 
-				projects.setObjectId(ArchiveQuery.GetObjectId(220, 0, 0, contactId, null, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount));
+				projects.setObjectId(ArchiveQuery.GetObjectId(ProjectRequest.GetProjectsFromContact, 0, 0, contactId, null, 0, false, long.MinValue.getDateTime(), long.MaxValue.getDateTime(), pageIdx, pageCount));
 				projects.setSelectedPage(pageIdx);
 				projects.setPageSize(pageCount);
 

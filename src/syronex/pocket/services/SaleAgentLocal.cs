@@ -1067,7 +1067,7 @@ namespace syronex.pocket.services
                 var saleArray = new SaleArray(sales);
                 // The fixed id 1240 with paging from 0 to Int32.MaxValue marks this as the one
                 // unpaged history list.
-                saleArray.setObjectId(ArchiveQuery.GetObjectId(1240, 0, 0, 0, null, 0, false, Int64.MinValue.getDateTime(), Int64.MaxValue.getDateTime(), 0, Int32.MaxValue));
+                saleArray.setObjectId(ArchiveQuery.GetObjectId(SaleRequest.GetSaleHistoryList, 0, 0, 0, null, 0, false, Int64.MinValue.getDateTime(), Int64.MaxValue.getDateTime(), 0, Int32.MaxValue));
                 saleArray.setSelectedPage(0);
                 saleArray.setPageSize(Int32.MaxValue);
                 response.setSaleArray(saleArray);
