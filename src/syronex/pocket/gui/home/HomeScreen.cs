@@ -1133,7 +1133,7 @@ namespace syronex.pocket.gui.home
         {
             if (model == diaryModel)
             {
-                if (updateType == 211 || updateType == 210)
+                if (updateType == common.services.AppointmentRequest.GET_NEW_INVITATION_COUNT || updateType == common.services.AppointmentRequest.GET_INVITATION_LIST)
                 {
                     var calendarTab = getTabById(2);
                     if (calendarTab != null && calendarTab.Logic != null && !calendarTab.Logic.isReallyVisible())
@@ -1153,11 +1153,11 @@ namespace syronex.pocket.gui.home
 
             if (model is AppointmentModel)
             {
-                if (updateType == 30 || updateType == 20 || updateType == 31 || updateType == 32
-                    || updateType == 33 || updateType == 80 || updateType == 90 || updateType == 100
-                    || updateType == 110 || updateType == 120 || updateType == 141 || updateType == 130
-                    || updateType == 200 || updateType == 230 || updateType == 240 || updateType == 245
-                    || updateType == 246 || updateType == 250 || updateType == 34)
+                if (updateType == common.services.AppointmentRequest.GET_ASSOCIATE_DIARY || updateType == common.services.AppointmentRequest.GET_ASSOCIATE_DIARY_BY_ID || updateType == common.services.AppointmentRequest.GET_UPCOMING_APPOINTMENTS || updateType == common.services.AppointmentRequest.GET_CHECKLIST_APPOINTMENTS
+                    || updateType == common.services.AppointmentRequest.GET_CHECKLIST_TASKS || updateType == common.services.AppointmentRequest.TOGGLE_APPOINTMENT_STATUS || updateType == common.services.AppointmentRequest.GET_DAY_INFORMATION_LIST_BY_DATES_AND_ASSOCIATE || updateType == common.services.AppointmentRequest.SET_SEEN
+                    || updateType == common.services.AppointmentRequest.ACCEPT || updateType == common.services.AppointmentRequest.ACCEPT_REJECTED || updateType == common.services.AppointmentRequest.DELETE_CANCELED || updateType == common.services.AppointmentRequest.REJECT
+                    || updateType == common.services.AppointmentRequest.GET_APPOINTMENT_LIST || updateType == common.services.AppointmentRequest.GET_PERSON_FOLLOWUPS || updateType == common.services.AppointmentRequest.GET_CONTACT_FOLLOWUPS || updateType == common.services.AppointmentRequest.GET_SALE_FOLLOWUPS
+                    || updateType == common.services.AppointmentRequest.GET_PROJECT_FOLLOWUPS || updateType == common.services.AppointmentRequest.GET_COMPLETE_MONTH_DATA || updateType == common.services.AppointmentRequest.GetChecklistAll)
                 {
                     if (model.LastResponse != null && !model.LastResponse.IsFromCache && !(getCurrentTabLogic() is MainNotificationTabPage))
                     {
