@@ -664,7 +664,7 @@ namespace syronex.pocket.gui.addressbook
       }
       else if (model == sendMessageModel)
       {
-        if (updateType == 150)
+        if (updateType == PersonRequest.GET_PERSONS_FOR_SMS)
         {
           sendSMS(sendMessageModel.getPersons()?.Select(p => new MDOListItemEx() { Id = p.PersonId, Type = MDOListItemHelper.PERSON, Person = p }).ToArray());
         }

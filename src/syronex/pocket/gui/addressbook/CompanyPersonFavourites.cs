@@ -311,7 +311,7 @@ namespace syronex.pocket.gui.addressbook
             {
                 // Update type 11 carries a person image and 200 carries a company image. In both
                 // cases id is the person or company id, and only ids above zero are handled.
-                if (updateType == 11 || updateType == 200)
+                if (updateType == common.services.BlobRequest.GET_PERSONLIST_IMAGES || updateType == common.services.BlobRequest.GET_CONTACT_IMAGE)
                 {
                     if (id > 0)
                     {
@@ -324,7 +324,7 @@ namespace syronex.pocket.gui.addressbook
                                 // A row type of 2 means a company row and 1 means a person row.
                                 // Matching on both type and id keeps a person and a company that
                                 // share a numeric id apart.
-                                if (updateType == 200 && items[i].getType() == 2 &&
+                                if (updateType == common.services.BlobRequest.GET_CONTACT_IMAGE && items[i].getType() == 2 &&
                                     items[i].getId() == id)
                                 {
                                     var contactItem = items[i] as ContactThreeLinerContent;
@@ -335,7 +335,7 @@ namespace syronex.pocket.gui.addressbook
                                     }
                                 }
 
-                                if (updateType == 11 && items[i].getType() == 1 &&
+                                if (updateType == common.services.BlobRequest.GET_PERSONLIST_IMAGES && items[i].getType() == 1 &&
                                     items[i].getId() == id)
                                 {
                                     var personItem = items[i] as PersonThreeLinerContent;

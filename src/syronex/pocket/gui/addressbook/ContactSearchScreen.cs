@@ -425,7 +425,7 @@ namespace syronex.pocket.gui.addressbook
             {
                 // For the autocomplete model only update type 220 is handled here. It returns
                 // early so the base class does not also redraw the list.
-                if (updateType == 220)
+                if (updateType == PersonRequest.GET_PERSON_AUTOCOMPLETE)
                 {
                     setAutoCompleteData(autoCompletePersons.getPersonArray(), autoCompletePersons.getContactArray());
                     updateFooter(true);
@@ -453,7 +453,7 @@ namespace syronex.pocket.gui.addressbook
                 // Type 11 refreshes the image of the matching person row (type 1) and type 200
                 // that of the company row (type 2). Both return without calling the base class,
                 // even when id is 0 or less.
-                if (updateType == 11 || updateType == 200)
+                if (updateType == BlobRequest.GET_PERSONLIST_IMAGES || updateType == BlobRequest.GET_CONTACT_IMAGE)
                 {
                     if (id > 0)
                     {
@@ -462,7 +462,7 @@ namespace syronex.pocket.gui.addressbook
                             var content = this.contactList.getContent();
                             for (int i = 0; i < content.Length; i++)
                             {
-                                if (updateType == 11 && content[i].getType() == 1 && content[i].getId() == id)
+                                if (updateType == BlobRequest.GET_PERSONLIST_IMAGES && content[i].getType() == 1 && content[i].getId() == id)
                                 {
                                     var personContent = content[i] as PersonThreeLinerContent;
                                     if (personContent != null)
@@ -471,7 +471,7 @@ namespace syronex.pocket.gui.addressbook
                                         break;
                                     }
                                 }
-                                if (updateType == 200 && content[i].getType() == 2 && content[i].getId() == id)
+                                if (updateType == BlobRequest.GET_CONTACT_IMAGE && content[i].getType() == 2 && content[i].getId() == id)
                                 {
                                     var contactContent = content[i] as ContactThreeLinerContent;
                                     if (contactContent != null)
