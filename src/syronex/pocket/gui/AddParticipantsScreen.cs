@@ -117,12 +117,12 @@ namespace syronex.pocket.gui
 
             // This response type from the appointment model ends the wait mode started by the
             // cache refresh in listClickAction.
-            if (model == this.appointmentModel && responseType == 40)
+            if (model == this.appointmentModel && responseType == AppointmentRequest.GET_APPOINTMENT_ENTITY)
             {
                 setEnableWaitMode(false);
                 updateFooter(true);
             }
-            else if (model == participantModel && responseType == 220)
+            else if (model == participantModel && responseType == AppointmentRequest.GET_PARTICIPANT_LIST)
             {
                 _displayedParticipants.Clear();
                 UpdateSelectedParticipantList();

@@ -254,7 +254,7 @@ namespace syronex.pocket.gui
         {
             // Response type 40 is the appointment reload started by refreshData or UpdateScreens.
             // It ends the wait mode that UpdateScreens may have turned on.
-            if (model == this.appointmentModel && responseType == 40)
+            if (model == this.appointmentModel && responseType == AppointmentRequest.GET_APPOINTMENT_ENTITY)
             {
                 AppointmentEntity entity = appointmentModel.AppointmentEntity;
                 if (entity != null)
@@ -277,14 +277,14 @@ namespace syronex.pocket.gui
                     updateNeeded();
                 }
             }
-            else if (model == this.participantConflictModel && responseType == 320)
+            else if (model == this.participantConflictModel && responseType == AppointmentRequest.GetParticipantConflicts)
             {
                 if (this._listWidget != null)
                 {
                     this._listWidget.SetConflictStatusIcons(this.participantConflictModel.AssociateConflictStatus, this.participantConflictModel.PersonConflictStatus);
                 }
             }
-            else if (model == this._participantModel && responseType == 220)
+            else if (model == this._participantModel && responseType == AppointmentRequest.GET_PARTICIPANT_LIST)
             {
                 _displayedParticipants = null;
                 updateNeeded();

@@ -214,7 +214,7 @@ namespace syronex.pocket.gui
         {
             // Update type 320 is the conflict result; it is handled here and not passed to the
             // base class.
-            if (model == participantConflictModel && updateType == 320)
+            if (model == participantConflictModel && updateType == common.services.AppointmentRequest.GetParticipantConflicts)
             {
                 if (getResultList() != null)
                 {

@@ -223,7 +223,7 @@ namespace syronex.pocket.gui.diary
         {
             // Update type 90 from the diary model redraws the days; 170 refreshes only the task
             // menu; everything else goes to the base class.
-            if (model == _diaryModel && updateType == 90)
+            if (model == _diaryModel && updateType == AppointmentRequest.GET_DAY_INFORMATION_LIST_BY_DATES_AND_ASSOCIATE)
             {
                 UpdateContent(!IsUpdatingPage);
             }

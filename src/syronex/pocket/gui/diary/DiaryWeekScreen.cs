@@ -193,7 +193,7 @@ namespace syronex.pocket.gui.diary
             // for the span from the previous week through the next one. Type 90 redraws red-letter
             // days, and only the current page invalidates, and only when no page update is
             // running.
-            if (model == _diaryModel && updateType == 30 && !responseFromCache)
+            if (model == _diaryModel && updateType == AppointmentRequest.GET_ASSOCIATE_DIARY && !responseFromCache)
             {
                 int associateId = UserModel.getInstance().getSelectedCalendarOwner().Id;
                 DateTime firstTime = DateHelper.getInstance().GetFirstTimeInWeek(_CurrentTime);
@@ -205,7 +205,7 @@ namespace syronex.pocket.gui.diary
                 _diaryModel.GetAppointmentAndRedLetterDaysForPeriod(prevStart, nextEnd, associateId);
                 base.ModelUpdated(model, updateType, id, responseFromCache);
             }
-            else if (model == _diaryModel && updateType == 90)
+            else if (model == _diaryModel && updateType == AppointmentRequest.GET_DAY_INFORMATION_LIST_BY_DATES_AND_ASSOCIATE)
             {
                 ((previousEntry as DiaryWeekSwipePage)).UpdateRedLetterDays(false);
                 ((currentEntry as DiaryWeekSwipePage)).UpdateRedLetterDays(!IsUpdatingPage);

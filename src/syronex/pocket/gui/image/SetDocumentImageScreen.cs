@@ -305,7 +305,7 @@ namespace syronex.pocket.gui.image
         {
             // Update type 40 for this appointment reloads the links and title from the appointment
             // entity.
-            if (model == appointmentModel && updateType == 40 && id == _AppointmentId)
+            if (model == appointmentModel && updateType == AppointmentRequest.GET_APPOINTMENT_ENTITY && id == _AppointmentId)
             {
                 UpdateValues(appointmentModel.AppointmentEntity);
                 updateNeeded();
