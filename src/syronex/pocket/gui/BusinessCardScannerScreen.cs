@@ -447,7 +447,7 @@ namespace syronex.pocket.gui {
                 // 110 is the person model update handled here; the scanned country is kept when
                 // present, and the entity's own country fills the field only if scanning found
                 // none.
-                if (updateType == 110) {
+                if (updateType == common.services.PersonRequest.CREATE_DEFAULT_PERSON_ENTITY) {
                     var originalCountry = _workflow.Parser.GetValue(FieldType.Country);
                     _workflow.Parser.PersonEntity = _personModel.PersonEntity;
                     if (_workflow.Parser.PersonEntity?.Country != null && string.IsNullOrEmpty(originalCountry)) {
@@ -456,7 +456,7 @@ namespace syronex.pocket.gui {
                     }
                 }
             } else if (model == _contactModel) {
-                if (updateType == 50) {
+                if (updateType == common.services.ContactRequest.CREATE_DEFAULT_CONTACT_ENTITY) {
                     _workflow.Parser.ContactEntity = _contactModel.ContactEntity;
                 }
             }
@@ -470,13 +470,13 @@ namespace syronex.pocket.gui {
         public override void modelSaved(Model model, int updateType, int id) {
             // 60 is the contact save update: the newly saved company becomes the selected contact
             // before the person is saved.
-            if (model is ContactModel && updateType == 60) {
+            if (model is ContactModel && updateType == common.services.ContactRequest.SAVE_CONTACT_ENTITY) {
                 ContactModel contactModel = model as ContactModel;
                 var contactEx = new ContactEx();
                 contactEx.ContactId = contactModel.ContactEntity.ContactId;
                 contactEx.Name = contactModel.ContactEntity.Name;
                 _workflow.SetContact(contactEx, true);
-            } else if (model == _personModel && updateType == 100) {
+            } else if (model == _personModel && updateType == common.services.PersonRequest.SAVE_PERSON_ENTITY) {
                 Logic personDetailsLogic = PersonHelper.CreatePersonScreen(_personModel.PersonEntity, null, id);
                 _helper.addLogicBehindTop(personDetailsLogic);
                 switchToPreviousScreen();

@@ -284,7 +284,7 @@ namespace syronex.pocket.gui
 		{
 			// Update types 100 for persons and 60 for contacts mean a saved record; the first
 			// phone becomes the new address, and no phone clears the recipient.
-			if (model is PersonModel && updateType == 100) {
+			if (model is PersonModel && updateType == PersonRequest.SAVE_PERSON_ENTITY) {
 				PersonEntity person = ((PersonModel)model).PersonEntity;
 				if (person != null) {
 					var phones = person.MobilePhones;
@@ -294,7 +294,7 @@ namespace syronex.pocket.gui
 						UpdatePersonRecipient (id, StringHelper.EmptyString);
 					}
 				}
-			} else if (model is ContactModel && updateType == 60) {
+			} else if (model is ContactModel && updateType == ContactRequest.SAVE_CONTACT_ENTITY) {
 				ContactEntity contact = ((ContactModel)model).ContactEntity;
 				if (contact != null) {
 					var phones = contact.Phones;

@@ -1338,21 +1338,21 @@ namespace syronex.pocket.gui.mail
             // Each reply is told apart by both the model instance and the update type. The same
             // type number on another model goes down another branch, and anything unmatched falls
             // through to the base class.
-            if (model == _mailModel && updateType == 20)
+            if (model == _mailModel && updateType == EMailRequest.SEND_EMAILS)
             {
                 messageSent();
             }
-            else if (model == _personModel && updateType == 60)
+            else if (model == _personModel && updateType == PersonRequest.GET_PERSON_ENTITY)
             {
                 addRecipient(_personModel.PersonEntity, false);
                 updateNeeded();
             }
-            else if (model == _contactModel && updateType == 20)
+            else if (model == _contactModel && updateType == ContactRequest.GET_CONTACT_ENTITY)
             {
                 addRecipient(_contactModel.ContactEntity, false);
                 updateNeeded();
             }
-            else if (model == _mailModel && updateType == 120)
+            else if (model == _mailModel && updateType == EMailRequest.GET_EMAIL_FROM_DOCUMENT_ID)
             {
                 // The loaded mail replaces mailEntity before subject, body, recipients and
                 // attachments are rebuilt from it. updateNeeded then redraws the sections.

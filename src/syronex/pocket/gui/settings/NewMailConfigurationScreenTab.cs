@@ -162,7 +162,7 @@ namespace syronex.pocket.gui.settings
             // Update type 1010 is the one this tab handles for its own model;
             // requestCurrentEmailAccount in refreshData leads to it. Other updates and other
             // models are ignored here.
-            if ((model == this.model) && (updateType == 1010))
+            if ((model == this.model) && (updateType == common.services.EMailRequest.RequestCurrentEmailAccount))
             {
                 // The email account has been received. Update.
                 updateNeeded();
