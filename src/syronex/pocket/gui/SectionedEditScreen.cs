@@ -266,10 +266,10 @@ namespace syronex.pocket.gui
 		{
 			// Response 30 from the custom field info model means field definitions changed, so the
 			// whole page is refreshed.
-			if (model == UserDefinedFieldInfoModel.getInstance() && responseType == 30) {
+			if (model == UserDefinedFieldInfoModel.getInstance() && responseType == UserDefinedFieldInfoRequest.GET_USER_DEFINED_FIELD_LIST) {
 				updateNeeded ();
 			}
-			else if (model == taskModel && responseType == 10 && taskModel.SubstitutedWebPanels != null) {
+			else if (model == taskModel && responseType == WebPanelRequest.SUBSTITUTE_TEMPLATEVARIABLES && taskModel.SubstitutedWebPanels != null) {
 				// Web panels are redrawn from this event only when no page update is running,
 				// since UpdatePage redraws that section itself.
 				if (!IsUpdatingPage) {

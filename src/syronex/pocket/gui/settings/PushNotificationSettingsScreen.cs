@@ -519,7 +519,7 @@ namespace syronex.pocket.gui.settings
         {
             // Update type 500 is treated as the arrival of the tag data, and the page is rebuilt
             // through updateNeeded.
-            if (model == UserModel.getInstance() && updateType == 500)
+            if (model == UserModel.getInstance() && updateType == RequestType.GetPushNotificationTagsForDevice)
             {
                 this.updateNeeded();
             }
@@ -531,7 +531,7 @@ namespace syronex.pocket.gui.settings
 
         public override void modelSaved(Model model, int updateType, int id)
         {
-            if (model == UserModel.getInstance() && updateType == 400)
+            if (model == UserModel.getInstance() && updateType == RequestType.SetPushNotificationTagsForDevice)
             {
                 // Stores the tags again only after the server confirms, and only then leaves the
                 // screen.

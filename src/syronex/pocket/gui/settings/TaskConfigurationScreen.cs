@@ -487,7 +487,7 @@ namespace syronex.pocket.gui.settings
 		public override void modelSaved(Model model, int updateType, int id)
 		{
 			// Update type 30 marks a finished save and closes this editor.
-			if (model == this.taskModel && updateType == 30)
+			if (model == this.taskModel && updateType == WebPanelRequest.SAVE_WEBPANEL)
 			{
 				this.switchToPreviousScreen();
 				return;

@@ -143,7 +143,7 @@ namespace syronex.pocket.gui.settings
 		{
 			// Update type 40 marks a change made elsewhere. The list is reloaded and a change is
 			// recorded for the exit check.
-			if (model is TaskModel && updateType == 40)
+			if (model is TaskModel && updateType == WebPanelRequest.DELETE_WEBPANEL)
 			{
 				this.somethingWasChanged = true;
 				this.setEnableWaitMode(true);
@@ -151,7 +151,7 @@ namespace syronex.pocket.gui.settings
 				this.updateNeeded();
 				return;
 			}
-			if (model is TaskModel && updateType == 20)
+			if (model is TaskModel && updateType == WebPanelRequest.GET_WEBPANELS)
 			{
 				this.setEnableWaitMode(false);
 				base.ModelUpdated(model, updateType, id, responseFromCache);
@@ -162,7 +162,7 @@ namespace syronex.pocket.gui.settings
 
 		public override void modelSaved(Model model, int updateType, int id)
 		{
-			if (model is TaskModel && updateType == 30)
+			if (model is TaskModel && updateType == WebPanelRequest.SAVE_WEBPANEL)
 			{
 				try
 				{
