@@ -1011,16 +1011,16 @@ namespace syronex.pocket.gui
         {
             // Update type 80 from the separate autosearch model means autocomplete results have
             // arrived. They are shown through updateAutoSearchList, not through updatePage.
-            if (model == mdoAutoSearchModel && updateType == 80)
+            if (model == mdoAutoSearchModel && updateType == MDORequest.GET_AUTOSEARCH_LIST)
             {
                 updateAutoSearchList();
             }
-            else if (model == MdoSearchModel && updateType == 30 && showHistory)
+            else if (model == MdoSearchModel && updateType == MDORequest.GET_HISTORY && showHistory)
             {
                 ShowHistoryResult();
                 invalidateLayout();
             }
-            else if (id > 0 && ((model == personModel && updateType == 11) || (model == projectModel && updateType == 160)))
+            else if (id > 0 && ((model == personModel && updateType == BlobRequest.GET_PERSONLIST_IMAGES) || (model == projectModel && updateType == BlobRequest.GET_PROJECT_LIST_IMAGE)))
             {
 				if (resultList != null)
 				{

@@ -968,7 +968,7 @@ namespace syronex.pocket.gui
             // Response type 20 is the entity answer for this document; it decides from the size
             // whether to download at once or wait, and only when the screen shows the download or
             // preview view.
-            if (model == _documentModel && responseType == 20 &&
+            if (model == _documentModel && responseType == DocumentRequest.GET_DOCUMENT_ENTITY &&
                 id == Document.DocumentId)
             {
                 if (_documentModel.DocumentSize.HasValue)
@@ -998,7 +998,7 @@ namespace syronex.pocket.gui
 
                 base.ModelUpdated(model, responseType, id, responseFromCache);
             }
-            else if (model == _documentModel && responseType == 50 &&
+            else if (model == _documentModel && responseType == DocumentRequest.GET_OPEN_DOCUMENT_URL &&
                      (!_helper.IsDirectNetserver && id == 0 || id == Document.DocumentId))
             {
                 // SERVER doesnt unregister the webpanel and dont provide a link, but send an updatemodel instead
@@ -1028,7 +1028,7 @@ namespace syronex.pocket.gui
                     return;
                 }
             }
-            else if (model == _documentModel && responseType == 140)
+            else if (model == _documentModel && responseType == DocumentRequest.GetLinks)
             {
                 if (_viewMode == ViewMode.Properties && _linkSection is {})
                 {
@@ -1255,7 +1255,7 @@ namespace syronex.pocket.gui
 
         public override void modelSaved(Model model, int updateType, int id)
         {
-            if (model is DocumentModel && updateType == 70)
+            if (model is DocumentModel && updateType == DocumentRequest.SAVE_DOCUMENT_ENTITY)
             {
                 if (!EditMode)
                 {

@@ -105,7 +105,7 @@ namespace syronex.pocket.gui.dashboard
 		{
 			// Response 20 delivers tile data. A deleted tile shows an alert whose OK button is
 			// handled in clickAction.
-			if (model == _model && responseType == 20)
+			if (model == _model && responseType == common.services.DashboardResponse.GET_DASHBOARD_TILE_DATA)
 			{
 				hideStatusText();
 
@@ -121,7 +121,7 @@ namespace syronex.pocket.gui.dashboard
 					page.Update(true);
 				}
 			}
-			else if (model == _model && (responseType == 11 || responseType == 180))
+			else if (model == _model && (responseType == common.services.BlobRequest.GET_PERSONLIST_IMAGES || responseType == common.services.BlobRequest.GET_PRODUCT_LIST_IMAGE))
 			{
 				if (_tilePage != null)
 				{

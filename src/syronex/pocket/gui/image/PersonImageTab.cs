@@ -148,7 +148,7 @@ namespace syronex.pocket.gui.image
         {
             // Update types 10 and 12 on this person model reload the preview; any other update
             // goes to the base handler.
-            if (model == personModel && (updateType == 10 || updateType == 12))
+            if (model == personModel && (updateType == BlobRequest.GET_PERSON_IMAGE || updateType == BlobRequest.GET_PERSON_FULLSIZE_IMAGE))
             {
                 UpdateImage();
                 invalidateLayout();

@@ -52,7 +52,7 @@ namespace syronex.pocket.gui.project
 			{
 				// Image updates from projectModel refresh only the matching project row (type 14)
 				// and are not passed to the base handler.
-				if (updateType == 110 || updateType == 160)
+				if (updateType == common.services.BlobRequest.GET_PROJECT_IMAGE || updateType == common.services.BlobRequest.GET_PROJECT_LIST_IMAGE)
 				{
 					if (_favoriteList != null)
 					{
