@@ -562,55 +562,55 @@ namespace syronex.pocket.model
                     ServerRequestPending = response.ServerRequestPending;
                     switch (ind)
                     {
-                        case 2:
+                        case ZenreTixMessageFactory.APPOINTMENT_SERVICE:
                             return HandleAppointmentResponse(response as AppointmentResponse);
 
-                        case 16:
+                        case ZenreTixMessageFactory.CONTACT_SERVICE:
                             return HandleContactResponse(response as ContactResponse);
 
-                        case 18:
+                        case ZenreTixMessageFactory.DOCUMENT_SERVICE:
                             return HandleDocumentResponse(response as DocumentResponse);
 
-                        case 10:
+                        case ZenreTixMessageFactory.BLOB_SERVICE:
                             return HandleBlobResponse(response as BlobResponse);
 
-                        case 28:
+                        case ZenreTixMessageFactory.MDO_SERVICE:
                             return HandleMDOResponse(response as MDOResponse);
 
-                        case 60:
+                        case ZenreTixMessageFactory.DASHBOARD_SERVICE:
                             return HandleDashboardResponse(response as DashboardResponse);
 
-                        case 32:
+                        case ZenreTixMessageFactory.PERSON_SERVICE:
                             return HandlePersonResponse(response as PersonResponse);
 
-                        case 36:
+                        case ZenreTixMessageFactory.PROJECT_SERVICE:
                             return HandleProjectResponse(response as ProjectResponse);
 
-                        case 38:
+                        case ZenreTixMessageFactory.SALE_SERVICE:
                             return HandleSaleResponse(response as SaleResponse);
 
-                        case 40:
+                        case ZenreTixMessageFactory.SO_PRINCIPAL_SERVICE:
                             return HandleLoginResponse(response as LoginResponse);
 
-                        case 48:
+                        case ZenreTixMessageFactory.EMAIL_SERVICE:
                             return HandleEMailResponse(response as EMailResponse);
 
-                        case 42:
+                        case ZenreTixMessageFactory.VIEW_STATE_SERVICE:
                             return HandleViewStateResponse(response as ViewStateResponse);
 
-                        case 44:
+                        case ZenreTixMessageFactory.USER_DEFINED_FIELD_INFO_SERVICE:
                             return HandleUserDefinedFieldInfoResponse(response as UserDefinedFieldInfoResponse);
 
-                        case 54:
+                        case ZenreTixMessageFactory.WEBLINKS_SERVICE:
                             return HandleWebPanelResponse(response as WebPanelResponse);
 
-                        case 56:
+                        case ZenreTixMessageFactory.PREFERENCE_SERVICE:
                             return HandlePreferenceResponse(response as PreferenceResponse);
 
-                        case 58:
+                        case ZenreTixMessageFactory.POCKET_SERVICE:
                             return HandlePocketResponse(response as PocketServiceResponse);
                         
-                        case 62:
+                        case ZenreTixMessageFactory.FAVOURITE_SERVICE:
                             return HandleFavouriteResponse(response as FavouriteResponse);
 
                         default: break;
