@@ -34,7 +34,7 @@ namespace syronex.pocket.services
             LoginRequest request = new LoginRequest();
             // Type 5 is set after construction instead of being passed to the constructor, as
             // GetSystemMessage does.
-            request.setType(5);
+            request.setType(LoginRequest.AUTHENTICATE);
             request.setClientVersion(AppVersion);
             request.setUsername(userId);
             request.setPassword(password);
