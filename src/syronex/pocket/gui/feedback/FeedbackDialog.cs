@@ -138,10 +138,10 @@ namespace syronex.pocket.gui.feedback
     {
       String companyName = null;
 
-      DateTime dtmp = DateTime.MinValue;
+      DateTime updateTime = DateTime.MinValue;
 
       // A missing principal gives PersonId 0, which is passed on to the provider as is.
-      var person = SQLiteCache.Instance.PersonProvider.GetPersonEntity(UserModel.getInstance().CurrentUser?.SoPrincipal?.PersonId ?? 0, out dtmp);
+      var person = SQLiteCache.Instance.PersonProvider.GetPersonEntity(UserModel.getInstance().CurrentUser?.SoPrincipal?.PersonId ?? 0, out updateTime);
 
       if (person != null && person.Contact != null && !String.IsNullOrEmpty(person.Contact.Name))
         companyName = person.Contact.Name;
