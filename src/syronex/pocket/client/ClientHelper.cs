@@ -731,12 +731,12 @@ namespace syronex.pocket.client
 
         public virtual void NotifyModelChanged(Model notifier, int responseType)
         {
-            IEnumerable<Logic> listaToUpdate = null;
+            IEnumerable<Logic> logicsToUpdate = null;
             lock (logicHistory)
             {
-                listaToUpdate = logicHistory.Where(logic => notifier.isRegisteredView(logic) == false).ToArray();
+                logicsToUpdate = logicHistory.Where(logic => notifier.isRegisteredView(logic) == false).ToArray();
             }
-            foreach (Logic logic in listaToUpdate)
+            foreach (Logic logic in logicsToUpdate)
             {
                 logic.RefreshViewsDependentOnModel(notifier, responseType);
             }
