@@ -47,15 +47,15 @@ namespace syronex.pocket.gui
 			base.createPage();
             page.setName(Properties.MAINSETTINGSTABPAGE_WIDGET_ABOUT_WELDEVEL);
 
-            var string_buildNumber = _helper.getBuildNumber();
+            var buildNumber = _helper.getBuildNumber();
             
             // The prefix before the first dot is a count of days past the base below. If there is
             // no dot, or it comes first, the first four characters are used, or "0" when there are
             // fewer than four. A null build number also gives "0".
-            var dotIndex = string_buildNumber?.IndexOf(".") ?? -1;
+            var dotIndex = buildNumber?.IndexOf(".") ?? -1;
             var positiveIntegerString = dotIndex <= 0
-                ? (string_buildNumber?.Length >= 4 ? string_buildNumber.Substring(0,4) : "0")
-                : string_buildNumber.Substring(0, dotIndex);
+                ? (buildNumber?.Length >= 4 ? buildNumber.Substring(0,4) : "0")
+                : buildNumber.Substring(0, dotIndex);
             var millisAt2000 = 946684800000L; // 946684800 in ms
             // For example, build "1234.5" gives 1234 * 86400 =
             // 106,617,600 seconds, which is then scaled to milliseconds.
@@ -76,7 +76,7 @@ namespace syronex.pocket.gui
                 reverse_engeenered_version = reverse_engeenered_version.Replace(version + ".", "");
             }
 
-            var buildnumberText = "WeldeVel v" + version + " (" + string_buildNumber + " - " + dateToBuildId + ")";
+            var buildnumberText = "WeldeVel v" + version + " (" + buildNumber + " - " + dateToBuildId + ")";
 
 			Widgets.createClickableLabel(innerPage, null, leftWidgetMargin, POCKET_VERSION_NAME, buildnumberText);
 
