@@ -64,9 +64,9 @@ namespace syronex.pocket.client
 
         private const int MAX_SVGCACHE_COUNT = 200;
 
-        private const ServiceAgentVersion ShortcutActionsMinimumVersion = (ServiceAgentVersion)83;
-        private const ServiceAgentVersion DashboardsMinimumVersion = (ServiceAgentVersion)83;
-        private const ServiceAgentVersion PersonalizationMinimumVersion = (ServiceAgentVersion)85;
+        private const ServiceAgentVersion ShortcutActionsMinimumVersion = ServiceAgentVersion.Services83;
+        private const ServiceAgentVersion DashboardsMinimumVersion = ServiceAgentVersion.Services83;
+        private const ServiceAgentVersion PersonalizationMinimumVersion = ServiceAgentVersion.Services85;
 
 
         public ServiceAgentVersion CurrentNetserverVersion => LoginManager.Instance.CurrentNetserverVersion;
