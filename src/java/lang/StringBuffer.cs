@@ -28,9 +28,9 @@ namespace java.lang
         }
 
         //StringBuffer's constructor
-        public StringBuffer(int lengthMDES0) {
+        public StringBuffer(int length) {
 		    this.sval16_length = 0;
-		    this.myCapacity = lengthMDES0;
+		    this.myCapacity = length;
 		    this.sval16 = new ushort[this.myCapacity + 1];
         }
 

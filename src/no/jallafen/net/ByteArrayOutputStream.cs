@@ -23,9 +23,9 @@ namespace no.jallafen.net
             return encrypted;
         }
 
-        public virtual void setEncrypted(bool isEncryptedMDES0)
+        public virtual void setEncrypted(bool isEncrypted)
         {
-            encrypted = isEncryptedMDES0;
+            encrypted = isEncrypted;
         }
 
         public virtual void setStreamId(short streamIdMDES0)

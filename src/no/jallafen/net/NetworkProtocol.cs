@@ -111,9 +111,9 @@ namespace no.jallafen.net
             }
         }
 
-        public virtual void setClientSession(ClientSession clientSessionMDES0)
+        public virtual void setClientSession(ClientSession clientSession)
         {
-            this.clientSession = clientSessionMDES0;
+            this.clientSession = clientSession;
         }
 
         /// <summary>
@@ -585,14 +585,14 @@ namespace no.jallafen.net
             this.fireMessageEvent((int)MINTEvent.COMMUNICATION_TIMEOUT, "The message layer has been reset. NOTE: All messages are flushed!");
         }
 
-        public virtual void sendPingAck(long timestampMDES0)
+        public virtual void sendPingAck(long timestamp)
         {
             byte[] packet = new byte[4 + 7 + 9];
             packet[0 + 4] = 0x00;
             encode(packet, 1 + 4, 4, sessionID);
             encode(packet, 5 + 4, 2, packet.Length - 4);
             packet[7 + 4] = 0x10;
-            encode(packet, 8 + 4, 8, timestampMDES0);
+            encode(packet, 8 + 4, 8, timestamp);
             clientSession.sendServicePacket(packet);
         }
 
@@ -622,20 +622,20 @@ namespace no.jallafen.net
             }
         }
 
-        public virtual void sendSyn(long timestampMDES0)
+        public virtual void sendSyn(long timestamp)
         {
             byte[] packet = new byte[4 + 7 + 9 + this.publicModulus.bitLength() / 8];
             packet[0 + 4] = 0x00;
             encode(packet, 1 + 4, 4, sessionID);
             encode(packet, 5 + 4, 2, packet.Length - 4);
             packet[7 + 4] = 0x20;
-            encode(packet, 8 + 4, 8, timestampMDES0);
+            encode(packet, 8 + 4, 8, timestamp);
 
-            java.lang.System.arraycopy(encryptKeyData(timestampMDES0), 0, packet, 8 + 4 + 8, this.publicModulus.bitLength() / 8);
+            java.lang.System.arraycopy(encryptKeyData(timestamp), 0, packet, 8 + 4 + 8, this.publicModulus.bitLength() / 8);
             clientSession.sendServicePacket(packet);
         }
 
-        public virtual byte[] encryptKeyData(long timestampMDES0)
+        public virtual byte[] encryptKeyData(long timestamp)
         {
             AsymmetricBlockCipher cipher = new RSAEngine();
             cipher = new OAEPEncoding(cipher);
@@ -644,7 +644,7 @@ namespace no.jallafen.net
 
             java.lang.System.arraycopy(serverId, 0, inData, 0, 9);
             java.lang.System.arraycopy(clientId, 0, inData, 9, 9);
-            encode(inData, 9 + 9, 8, timestampMDES0);
+            encode(inData, 9 + 9, 8, timestamp);
             java.lang.System.arraycopy(hmacKey, 0, inData, 18 + 8, 20);
             encode(inData, 18 + 8 + 20, 2, aesKeySize);
             java.lang.System.arraycopy(aesSessionKey, 0, inData, 18 + 8 + 20 + 2, aesKeySize);
