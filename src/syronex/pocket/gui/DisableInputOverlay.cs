@@ -16,9 +16,9 @@ namespace syronex.pocket.gui
 		private Logic logicOwner;
 		private SOText textWidget;
 
-		public DisableInputOverlay(Logic ownerMDES0) : base(ownerMDES0.getTopPage(), "DisableInputOverlay", false)
+		public DisableInputOverlay(Logic owner) : base(owner.getTopPage(), "DisableInputOverlay", false)
 		{
-			this.logicOwner = ownerMDES0;
+			this.logicOwner = owner;
 			// Hidden until show attaches it to the owner's page wrapper.
 			IsVisible = false;
 

@@ -175,12 +175,12 @@ namespace syronex.pocket.gui
         /// <summary>
         /// Switches to previous screen after save
         /// </summary>
-        /// <param name="unloadLogicMDES0"></param>
-        public override void switchToPreviousScreen(bool unloadLogicMDES0, bool animate)
+        /// <param name="unloadLogic"></param>
+        public override void switchToPreviousScreen(bool unloadLogic, bool animate)
         {
             // Animation is used only when there is no previous logic. The previous page is
             // refreshed so that it shows the saved data.
-            switchToPreviousScreen(unloadLogicMDES0, animate && _helper.getPreviousLogic() == null, refreshPreviousPage);
+            switchToPreviousScreen(unloadLogic, animate && _helper.getPreviousLogic() == null, refreshPreviousPage);
         }
 
         protected override void ResetLogic()

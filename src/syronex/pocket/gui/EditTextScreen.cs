@@ -647,11 +647,11 @@ namespace syronex.pocket.gui
             switchToPreviousScreen();
         }
 
-        public override void switchToPreviousScreen(bool unloadLogicMDES0, bool animate, bool refreshPreviousPage)
+        public override void switchToPreviousScreen(bool unloadLogic, bool animate, bool refreshPreviousPage)
         {
             // AnimateClose can suppress the close animation that callers ask for, but it cannot
             // force one.
-            base.switchToPreviousScreen(unloadLogicMDES0, animate && AnimateClose, refreshPreviousPage);
+            base.switchToPreviousScreen(unloadLogic, animate && AnimateClose, refreshPreviousPage);
         }
 
         /// <summary>

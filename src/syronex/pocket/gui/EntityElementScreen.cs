@@ -31,18 +31,18 @@ namespace syronex.pocket.gui
         public bool showOnlyFirstOne;
         public int entityType;
 
-        public EntityElementScreen(EntityElement[] entityElementsMDES0, string name, string headerMDES0, TextFieldConstraint constraintMDES0, bool showOnlyFirstOneMDES0, int type)
+        public EntityElementScreen(EntityElement[] entityElementsMDES0, string name, string header, TextFieldConstraint constraintMDES0, bool showOnlyFirstOneMDES0, int type)
         {
             entityElements = entityElementsMDES0;
             entityType = type;
-            if (headerMDES0.EndsWith(Properties.COLON_STRING, StringComparison.Ordinal))
+            if (header.EndsWith(Properties.COLON_STRING, StringComparison.Ordinal))
             {
                 // Cutting two characters assumes the colon is preceded by one character, such as a
                 // space. "Phone :" becomes "Phone".
-                headerMDES0 = StringExtender.substring(headerMDES0, 0, StringExtender.length(headerMDES0) - 2);
+                header = StringExtender.substring(header, 0, StringExtender.length(header) - 2);
             }
             valueName = name;
-            _headerText = headerMDES0;
+            _headerText = header;
             constraint = constraintMDES0;
             showOnlyFirstOne = showOnlyFirstOneMDES0;
 
@@ -102,7 +102,7 @@ namespace syronex.pocket.gui
             base.updatePage();
         }
 
-        public virtual void addEntityElement(Page pageMDES0, EntityElement entityElement, int numberOfOccurence, bool widgetEnabled)
+        public virtual void addEntityElement(Page page, EntityElement entityElement, int numberOfOccurence, bool widgetEnabled)
         {
             string elementValue = null;
             string elementDescription = null;

@@ -68,9 +68,9 @@ namespace syronex.pocket.gui
 
         public Func<string, MDOListItemEx, bool> ItemClickDelegate { get; set; }
 
-        public MDOListScreen(String providerNameMDES0, String headerMDES0, String inputBackgroundTextMDES0)
+        public MDOListScreen(String providerName, String header, String inputBackgroundText)
         {
-            setConstructionValues(providerNameMDES0, headerMDES0, inputBackgroundTextMDES0);
+            setConstructionValues(providerName, header, inputBackgroundText);
             addModel();
             initialize();
             createPage();
@@ -79,14 +79,14 @@ namespace syronex.pocket.gui
         /// <summary>
         /// This constructor does not create the page; the caller owns that step.
         /// </summary>
-        public MDOListScreen(Logic logic, String providerNameMDES0, String headerMDES0, String inputBackgroundTextMDES0): base(logic) {
-            setConstructionValues(providerNameMDES0, headerMDES0, inputBackgroundTextMDES0);
+        public MDOListScreen(Logic logic, String providerName, String header, String inputBackgroundText): base(logic) {
+            setConstructionValues(providerName, header, inputBackgroundText);
             addModel();
             initialize();
         }
 
-        public MDOListScreen(String headerMDES0, UserDefinedFieldInfo userDefinedFieldInfo) {
-            setConstructionValues(string.Empty, headerMDES0, headerMDES0);
+        public MDOListScreen(String header, UserDefinedFieldInfo userDefinedFieldInfo) {
+            setConstructionValues(string.Empty, header, header);
             UserDefinedFieldInfo = userDefinedFieldInfo;
 
             if (userDefinedFieldInfo != null)
@@ -305,21 +305,21 @@ namespace syronex.pocket.gui
         /// <summary>
         /// The ProviderName is used when storing this search in history
         /// </summary>
-        public static String getProviderName(UserDefinedFieldInfo userDefinedFieldInfoMDES0)
+        public static String getProviderName(UserDefinedFieldInfo userDefinedFieldInfo)
         {
             String mdoProviderName = StringHelper.emptyString;
 
-            if (userDefinedFieldInfoMDES0 != null)
+            if (userDefinedFieldInfo != null)
             {
-                UdefListTableInfo udefListTableInfo = UdefListTables.getUdefListTableInfoById(userDefinedFieldInfoMDES0.ListTableId);
+                UdefListTableInfo udefListTableInfo = UdefListTables.getUdefListTableInfoById(userDefinedFieldInfo.ListTableId);
                 if (udefListTableInfo != null)
                 {
                     mdoProviderName = udefListTableInfo.getListName();
-                    if (mdoProviderName == "associate" && userDefinedFieldInfoMDES0.UDListDefinitionId == 1)
+                    if (mdoProviderName == "associate" && userDefinedFieldInfo.UDListDefinitionId == 1)
                     {
                         mdoProviderName = "resource";
                     }
-                    if (!userDefinedFieldInfoMDES0.IsMandatory)
+                    if (!userDefinedFieldInfo.IsMandatory)
                     {
                         mdoProviderName += "WithNoSelection";
                     }
@@ -328,18 +328,18 @@ namespace syronex.pocket.gui
             return mdoProviderName;
         }
 
-		public virtual void setConstructionValues(String provider, String headerMDES0, String backgroundText)
+		public virtual void setConstructionValues(String provider, String header, String backgroundText)
 		{
 			ProviderName = provider;
 			// A single trailing colon is removed from the header and background texts. A text that
 			// is only a colon becomes empty.
-			if (StringHelper.isNotEmpty(headerMDES0) && headerMDES0.EndsWith(Properties.COLON_STRING))
+			if (StringHelper.isNotEmpty(header) && header.EndsWith(Properties.COLON_STRING))
 			{
-				_headerText = headerMDES0.substring(0, headerMDES0.Length - 1);
+				_headerText = header.substring(0, header.Length - 1);
 			}
 			else 
 			{
-				_headerText = headerMDES0;
+				_headerText = header;
 			}
 			
 			if (StringHelper.isNotEmpty(backgroundText) && backgroundText.EndsWith(Properties.COLON_STRING))

@@ -41,9 +41,9 @@ namespace syronex.pocket.gui
             createPage();
         }
 
-        public MultiselectScreen(string headerMDES0)
+        public MultiselectScreen(string header)
         {
-            headerText = headerMDES0;
+            headerText = header;
 
             initialize();
             createPage();

@@ -603,10 +603,10 @@ namespace syronex.pocket.gui
 			return base.getMiddleFooterElement();
 		}
 
-	    public override void populateTaskElements(TaskMenuElements taskElementsMDES0)
+	    public override void populateTaskElements(TaskMenuElements taskElements)
 	    {
-	        base.populateTaskElements(taskElementsMDES0);
-	        activitiesTaskMenu.populatePersonTaskElements(taskElementsMDES0);
+	        base.populateTaskElements(taskElements);
+	        activitiesTaskMenu.populatePersonTaskElements(taskElements);
 	    }
 
 	    protected override bool ShouldShowWebPanel(WebPanel webPanel)

@@ -508,10 +508,10 @@ namespace syronex.pocket.gui
             return base.getMiddleFooterElement();
         }
 
-        public override void populateTaskElements(TaskMenuElements taskElementsMDES0)
+        public override void populateTaskElements(TaskMenuElements taskElements)
         {
-            base.populateTaskElements(taskElementsMDES0);
-            activitiesTaskMenu.PopulateSaleTaskElements(taskElementsMDES0);
+            base.populateTaskElements(taskElements);
+            activitiesTaskMenu.PopulateSaleTaskElements(taskElements);
         }
 
         protected override bool ShouldShowWebPanel(WebPanel webPanel)

@@ -31,8 +31,8 @@ namespace syronex.pocket.gui
         private const string ViewAllTaskMenu = "ViewAllTaskMenu";
         private const string ViewNewTaskMenu = "ViewNewTaskMenu";
 
-        public NotificationsScreen(TabScreen ownerMDES0, DiaryModel model, string tabName)
-            : base(ownerMDES0)
+        public NotificationsScreen(TabScreen owner, DiaryModel model, string tabName)
+            : base(owner)
 		{
             // The saved filter is restored only when the setting to remember filters is on;
             // otherwise the screen always starts with All.

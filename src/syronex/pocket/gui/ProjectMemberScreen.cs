@@ -155,24 +155,24 @@ namespace syronex.pocket.gui
             }
         }
 
-        public override void populateTaskElements(TaskMenuElements taskElementsMDES0)
+        public override void populateTaskElements(TaskMenuElements taskElements)
         {
-            base.populateTaskElements(taskElementsMDES0);
+            base.populateTaskElements(taskElements);
 
-            taskElementsMDES0.addMenuElement(ResourceStrings.SR_PROJECT_MEMBER_EDIT, Properties.TASKMENU_EDIT_PROJECT_MEMBER, 20);
+            taskElements.addMenuElement(ResourceStrings.SR_PROJECT_MEMBER_EDIT, Properties.TASKMENU_EDIT_PROJECT_MEMBER, 20);
         }
 
         /// <summary>
         /// Edit is offered only once a project member has been loaded. The result of the base call
         /// is passed on unchanged.
         /// </summary>
-        public override bool UpdateTaskElements(TaskMenuElements taskElementsMDES0)
+        public override bool UpdateTaskElements(TaskMenuElements taskElements)
         {
-            if (base.UpdateTaskElements(taskElementsMDES0))
+            if (base.UpdateTaskElements(taskElements))
             {
                 if (_projectModel.getProjectMemberEntity() != null)
                 {
-                    taskElementsMDES0.showElement(Properties.TASKMENU_EDIT_PROJECT_MEMBER);
+                    taskElements.showElement(Properties.TASKMENU_EDIT_PROJECT_MEMBER);
                 }
 
                 return true;

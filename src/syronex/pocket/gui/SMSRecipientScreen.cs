@@ -41,19 +41,19 @@ namespace syronex.pocket.gui
 			return ResourceStrings.SR_MESSAGE_ADD_RECIPIENT;
 		}
 
-		public override void populateTaskElements (TaskMenuElements taskElementsMDES0)
+		public override void populateTaskElements (TaskMenuElements taskElements)
 		{
-			base.populateTaskElements (taskElementsMDES0);
+			base.populateTaskElements (taskElements);
 
-            taskElementsMDES0.addMenuElement (ResourceStrings.SR_MESSAGE_ADD_RECIPIENT, Properties.NEWMESSAGE_WIDGET_ADD_CONTACT, 20);
-            taskElementsMDES0.addMenuElement (ResourceStrings.SR_MESSAGE_ADD_PHONE, Properties.NEWMESSAGE_WIDGET_ADD_SMS, 10);
+            taskElements.addMenuElement (ResourceStrings.SR_MESSAGE_ADD_RECIPIENT, Properties.NEWMESSAGE_WIDGET_ADD_CONTACT, 20);
+            taskElements.addMenuElement (ResourceStrings.SR_MESSAGE_ADD_PHONE, Properties.NEWMESSAGE_WIDGET_ADD_SMS, 10);
 		}
 
-		public override bool UpdateTaskElements (TaskMenuElements taskElementsMDES0)
+		public override bool UpdateTaskElements (TaskMenuElements taskElements)
 		{
-			if (base.UpdateTaskElements (taskElementsMDES0)) {
-				taskElementsMDES0.showElement (Properties.NEWMESSAGE_WIDGET_ADD_CONTACT);
-                taskElementsMDES0.showElement (Properties.NEWMESSAGE_WIDGET_ADD_SMS);
+			if (base.UpdateTaskElements (taskElements)) {
+				taskElements.showElement (Properties.NEWMESSAGE_WIDGET_ADD_CONTACT);
+                taskElements.showElement (Properties.NEWMESSAGE_WIDGET_ADD_SMS);
 
 				return true;
 			}

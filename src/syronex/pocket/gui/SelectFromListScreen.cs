@@ -23,8 +23,8 @@ namespace syronex.pocket.gui {
     /// <summary>
     /// Create SelectFromListScreen where the values are 0, 1, 2, n
     /// </summary>
-    public SelectFromListScreen(String headerMDES0, String[] valuesMDES0) {
-      headerText = headerMDES0;
+    public SelectFromListScreen(String header, String[] valuesMDES0) {
+      headerText = header;
       values     = valuesMDES0;
 
       if (valuesMDES0 != null) {
@@ -41,8 +41,8 @@ namespace syronex.pocket.gui {
     /// The caller supplies the ids; they are passed back as the selection result instead of
     /// indexes.
     /// </summary>
-    public SelectFromListScreen(String headerMDES0, int[] idsMDES0, string[] valuesMDES0) {
-      headerText = headerMDES0;
+    public SelectFromListScreen(String header, int[] idsMDES0, string[] valuesMDES0) {
+      headerText = header;
       ids = idsMDES0;
       values = valuesMDES0;
 

@@ -24,16 +24,16 @@ namespace syronex.pocket.gui
 
 		protected int identifier = -1;
 
-		public SimpleInputScreen (string valueMDES0, string name, string headerMDES0, TextFieldConstraint constraintMDES0) : base()
+		public SimpleInputScreen (string valueMDES0, string name, string header, TextFieldConstraint constraintMDES0) : base()
 		{
 				value = valueMDES0;
 			// A trailing colon is cut from the header, removing the last two characters, so a
 			// label such as "Phone:" can be reused as a title; a header of one character is kept
 			// as is.
-			if (headerMDES0 != null && headerMDES0.Length > 1 && headerMDES0.EndsWith(Properties.COLON_STRING))
-				headerText = DateTimeExtensions.substring(headerMDES0 , 0, headerMDES0.Length - 2);
+			if (header != null && header.Length > 1 && header.EndsWith(Properties.COLON_STRING))
+				headerText = DateTimeExtensions.substring(header , 0, header.Length - 2);
 			else
-				headerText = headerMDES0;
+				headerText = header;
 				valueName = name;
 				constraint = constraintMDES0;
 				createPage();

@@ -581,11 +581,11 @@ namespace syronex.pocket.gui
         /// <summary>
         /// Create the widget that contains the tab content for this account widget 
         /// </summary>
-        /// <param name="ownerMDES0"> The owner page this widget is added to</param>
+        /// <param name="owner"> The owner page this widget is added to</param>
         /// <returns>The tabPage</returns>
-        protected virtual ProgressiveScrollPage createTabPage(Page ownerMDES0)
+        protected virtual ProgressiveScrollPage createTabPage(Page owner)
         {
-            ProgressiveScrollPage progressiveScrollPage = new ProgressiveScrollPage(ownerMDES0, "TabScreenTabPage", true);
+            ProgressiveScrollPage progressiveScrollPage = new ProgressiveScrollPage(owner, "TabScreenTabPage", true);
             progressiveScrollPage.setHorizontalScrollEnabled(false);
             progressiveScrollPage.setVerticalScrollEnabled(false);
             if (mode == TabNavigatorMode.Horizontal)
@@ -1883,9 +1883,9 @@ namespace syronex.pocket.gui
             }
         }
 
-        public virtual ThreeLiner createListWidget(ProgressiveScrollPage ownerMDES0, String name)
+        public virtual ThreeLiner createListWidget(ProgressiveScrollPage owner, String name)
         {
-            return createListWidget(ownerMDES0, true, name);
+            return createListWidget(owner, true, name);
         }
 
         protected ThreeLiner createListWidget(ProgressiveScrollPage owner, bool listViewScrollable, String name)

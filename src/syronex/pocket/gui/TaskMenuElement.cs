@@ -209,10 +209,10 @@ namespace syronex.pocket.gui
 		public int TopMargin { get; set; }
 		public int BottomMargin { get; set; }
 
-		virtual public void setTextAndEvent(string displayTextMDES0, string eventNameMDES0)
+		virtual public void setTextAndEvent(string displayText, string eventName)
 		{
-			setEventName(eventNameMDES0);
-			setDisplayText(displayTextMDES0);
+			setEventName(eventName);
+			setDisplayText(displayText);
 		}
 
 		private void setEventName(string name)

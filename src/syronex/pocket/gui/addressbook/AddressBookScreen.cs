@@ -60,13 +60,13 @@ namespace syronex.pocket.gui.addressbook
     /// <summary>
     /// This public constructor is used by screens that subclass this. A category filter is used when an MDO provider is given.
     /// </summary>
-    /// <param name="ownerMDES0">the owning tab screen</param>
-    /// <param name="headerMDES0">the header text</param>
+    /// <param name="owner">the owning tab screen</param>
+    /// <param name="header">the header text</param>
     /// <param name="mdoProvider">the MDO provider for the category filter, or null</param>
-    public AddressBookScreen(TabScreen ownerMDES0, string headerMDES0, string mdoProvider)
-      : base(ownerMDES0)
+    public AddressBookScreen(TabScreen owner, string header, string mdoProvider)
+      : base(owner)
     {
-      headerText = headerMDES0;
+      headerText = header;
 
       // A null provider turns off the category filter; the header's colon suffix and the icon
       // flags in createHeader both follow this value.

@@ -24,7 +24,7 @@ namespace syronex.pocket.gui.addressbook
         private PersonModel _personModel;
         private bool _showCompanies;
 
-        public CompanyPersonFavourites(TabScreen ownerMDES0, bool showCompanies) : base(ownerMDES0,
+        public CompanyPersonFavourites(TabScreen owner, bool showCompanies) : base(owner,
             showCompanies ? MDOProviderNames.PersonContactFavourite : MDOProviderNames.Person, null,
             showCompanies ? ResourceStrings.SR_CONTACT : ResourceStrings.SR_PERSON)
         {

@@ -35,7 +35,7 @@ namespace syronex.pocket.gui.diary
 		
 		protected DiaryModel diaryModel;
 		
-		public DiaryChecklist (TabScreen ownerMDES0, DateTime currentTime, string tabName) : base (ownerMDES0, currentTime, tabName)
+		public DiaryChecklist (TabScreen owner, DateTime currentTime, string tabName) : base (owner, currentTime, tabName)
 		{
 			FetchingDataText = ResourceStrings.SR_UPDATING_MEETINGS;
 

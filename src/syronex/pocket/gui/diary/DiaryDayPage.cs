@@ -26,14 +26,14 @@ namespace syronex.pocket.gui.diary
         private AppointmentBox selectedAppointmentBox;
         private bool missingTimeZoneData;
 
-        public DiaryDayPage(Page ownerMDES0, DateTime dayDateMDES0, float lineSpacing)
-            : base(ownerMDES0, "DiaryDayPage", true)
+        public DiaryDayPage(Page owner, DateTime dayDate, float lineSpacing)
+            : base(owner, "DiaryDayPage", true)
         {
             HasCustomRendering = true;
 
             _boldFont = Widgets.GetFont(FontType.Medium);
 
-            this.setDayDate(dayDateMDES0);
+            this.setDayDate(dayDate);
             _pastBackgroundColor = Theme.Current.DiaryPastBackgroundColor;
             BackgroundColor = Theme.Current.DiaryFutureBackgroundColor;
             this.lineSpacing = lineSpacing;

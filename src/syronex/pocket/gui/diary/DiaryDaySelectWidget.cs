@@ -25,7 +25,7 @@ namespace syronex.pocket.gui.diary
 		protected Dictionary<string, string> columnValues;
 		protected Dictionary<string, int> columnValueWidths;
 
-		public DiaryDaySelectWidget (Page ownerMDES0, DateTime date, int numberOfVisibleColumnsMDES0, bool drawLeftMarginMDES0, bool drawRightMarginMDES0) : base (ownerMDES0, drawLeftMarginMDES0, drawRightMarginMDES0)
+		public DiaryDaySelectWidget (Page owner, DateTime date, int numberOfVisibleColumnsMDES0, bool drawLeftMargin, bool drawRightMargin) : base (owner, drawLeftMargin, drawRightMargin)
 		{
 			setName ("DiaryDaySelectWidget");
 			setHorizontalScrollEnabled (false);

@@ -49,8 +49,8 @@ namespace syronex.pocket.gui.diary
 
 		/// <param name="currentTime">Current time</param>
 		/// <param name="tabName">Name of logic that shows up in the task menu.</param>
-		public DiaryMonthScreen(TabScreen ownerMDES, DateTime currentTime, String tabName):
-			base(ownerMDES, currentTime, tabName)
+		public DiaryMonthScreen(TabScreen owner, DateTime currentTime, String tabName):
+			base(owner, currentTime, tabName)
 		{
 			calendarHeaderLabel = ResourceStrings.SR_MONTH + Properties.COLON_STRING;
 			initialize();

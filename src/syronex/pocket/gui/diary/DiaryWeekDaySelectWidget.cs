@@ -35,8 +35,8 @@ namespace syronex.pocket.gui.diary
         protected Dictionary<String, String> columnValues;
         protected Dictionary<String, Int32> columnValueWidths;
 
-        public DiaryWeekDaySelectWidget(Page ownerMDES0, DateTime date, int numberOfVisibleColumnsMDES0, bool drawLeftMarginMDES0, bool drawRightMarginMDES0)
-            : base(ownerMDES0, drawLeftMarginMDES0, drawRightMarginMDES0)
+        public DiaryWeekDaySelectWidget(Page owner, DateTime date, int numberOfVisibleColumnsMDES0, bool drawLeftMargin, bool drawRightMargin)
+            : base(owner, drawLeftMargin, drawRightMargin)
         {
             this.SelectedDayBackgroundColor = Theme.Current.MonthCalendarTodayFillColor;
             setHorizontalScrollEnabled(false);

@@ -22,7 +22,7 @@ namespace syronex.pocket.gui.diary
         protected int weekDaysToShow;
         protected int marginColumnWidth = 0;
 
-        public DiaryWeekScreen(TabScreen ownerMDES0, DateTime date, string tabName) : base(ownerMDES0, date, tabName)
+        public DiaryWeekScreen(TabScreen owner, DateTime date, string tabName) : base(owner, date, tabName)
         {
             // Each swipe moves the date by one week.
             entryOffset = (long)TimeSpan.FromDays(7).TotalMilliseconds;

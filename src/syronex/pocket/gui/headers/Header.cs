@@ -561,23 +561,23 @@ namespace syronex.pocket.gui.headers
 
         public SOBitmap FavoriteWidget => _favoriteWidget;
 
-        protected SOText createTextWidget(Page page, Font fontMDES0, String nameMDES0)
+        protected SOText createTextWidget(Page page, Font font, String name)
         {
-            return createTextWidget(page, fontMDES0, nameMDES0, false);
+            return createTextWidget(page, font, name, false);
         }
 
-        protected SOText createTextWidget(Page textPage, Font fontMDES0, String nameMDES0, bool wantEvents)
+        protected SOText createTextWidget(Page textPage, Font font, String name, bool wantEvents)
         {
             SOText text = new SOText(textPage, String.Empty, wantEvents)
             {
                 TextAlignment = HorizontalTextAlignment.Left
             };
 
-            text.setName(nameMDES0);
+            text.setName(name);
             text.TopMargin = 0;
             text.BottomMargin = 0;
             text.LeftMargin = 0;
-            text.font = fontMDES0;
+            text.font = font;
             text.setWantEvents(wantEvents);
             text.TextColor = Theme.Current.ValueTextColor;
             text.cTextSelected = Theme.Current.PressedElementColor;

@@ -16,7 +16,7 @@ namespace syronex.pocket.gui.home
 
         protected DiaryModel _diaryModel;
         
-        public MainNotificationTabPage(TabScreen ownerMDES0, DiaryModel model) : base(ownerMDES0, 15)
+        public MainNotificationTabPage(TabScreen owner, DiaryModel model) : base(owner, 15)
         {
             _diaryModel = model;
             // The model must not be null; registering here lets it update this page.

@@ -9,7 +9,7 @@ namespace syronex.pocket.gui.home
     /// </summary>
     public class MainWebTabPage : MainTabPageBase
     {
-        public MainWebTabPage(TabScreen ownerMDES0, TaskModel taskModelMDES0) : base(ownerMDES0, 16)
+        public MainWebTabPage(TabScreen owner, TaskModel taskModelMDES0) : base(owner, 16)
         {
             this.taskModel = taskModelMDES0;
 

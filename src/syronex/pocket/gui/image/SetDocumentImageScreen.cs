@@ -78,9 +78,9 @@ namespace syronex.pocket.gui.image
         /// <summary>
         /// Constructor when being called from setting a new archive events picture (view access to appointment)
         /// </summary>
-        public SetDocumentImageScreen(SOImage documentImageMDES0, AppointmentModel appointmentModel, int appointmentId)
+        public SetDocumentImageScreen(SOImage documentImage, AppointmentModel appointmentModel, int appointmentId)
         {
-            this.documentImage = documentImageMDES0;
+            this.documentImage = documentImage;
             this.appointmentModel = appointmentModel;
             if (this.appointmentModel != null)
             {

@@ -203,9 +203,9 @@ namespace syronex.pocket.gui.login
 
         #region Logic life cycle
 
-        public virtual void setShowHomeScreen(bool showMDES0)
+        public virtual void setShowHomeScreen(bool show)
         {
-            this.showHomeScreen = showMDES0;
+            this.showHomeScreen = show;
         }
 
         public override void show(Logic openingLogic, bool animate)

@@ -173,9 +173,9 @@ namespace syronex.pocket.gui.login
 			}
 		}
 
-		SOButton createButton(WeldeVel.UI.Widgets.Page ownerMDES0, string name)
+		SOButton createButton(WeldeVel.UI.Widgets.Page owner, string name)
 		{
-			SOButton button = new SOButton(ownerMDES0, name);
+			SOButton button = new SOButton(owner, name);
 			button.font = Widgets.GetFont(FontType.BoldNormal);
 			button.HorizontalTextAlign = HorizontalTextAlignment.Center;
 			button.setTopMargin(Widgets.TOP_MARGIN);

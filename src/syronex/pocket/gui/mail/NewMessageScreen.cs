@@ -645,10 +645,10 @@ namespace syronex.pocket.gui.mail
             _helper.showMessageBox(this, Properties.INFO, ResourceStrings.SR_MESSAGE_SENT, 0);
         }
 
-        public override void modelRequestFailed(Model modelMDES0, ResponseBase response)
+        public override void modelRequestFailed(Model model, ResponseBase response)
         {
-            base.modelRequestFailed(modelMDES0, response);
-            if ((object)modelMDES0 == (object)_mailModel && response is EMailResponse)
+            base.modelRequestFailed(model, response);
+            if ((object)model == (object)_mailModel && response is EMailResponse)
             {
                 EMailResponse emailResponse = (EMailResponse)response;
                 // Only this response type opens the mail configuration screen. Other failures are

@@ -28,8 +28,8 @@ namespace syronex.pocket.gui.project
         /// </summary>
         protected ProjectModel autoSearchProjectModel;
 
-        public ProjectSearchScreen(TabScreen ownerMDES0)
-            : base(ownerMDES0, ResourceStrings.SR_PROJECT, MDOProviderNames.Project)
+        public ProjectSearchScreen(TabScreen owner)
+            : base(owner, ResourceStrings.SR_PROJECT, MDOProviderNames.Project)
         {
             FetchingDataText = ResourceStrings.SR_UPDATE_PROJECTS;
             enableAutosearch = _helper.ApplicationSetting.getEnableAutoSearch();

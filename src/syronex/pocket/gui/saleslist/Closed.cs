@@ -18,7 +18,7 @@ namespace syronex.pocket.gui.saleslist
     /// </summary>
     public class Closed : SaleTab
     {
-        public Closed(TabScreen ownerMDES0) : base(ownerMDES0)
+        public Closed(TabScreen owner) : base(owner)
         {
             headerCaption = ResourceStrings.SR_SALE_CLOSED;
             _screenFeatures.EnableRefreshOnPull = true;

@@ -16,7 +16,7 @@ namespace syronex.pocket.gui.saleslist
     /// </summary>
     public class Overdue : SaleTab
     {
-        public Overdue(TabScreen ownerMDES0) : base(ownerMDES0)
+        public Overdue(TabScreen owner) : base(owner)
         {
             headerCaption = ResourceStrings.SR_SALE_OVERDUE;
             _screenFeatures.EnableRefreshOnPull = true;

@@ -17,7 +17,7 @@ namespace syronex.pocket.gui.saleslist
     /// </summary>
     public class PipeLine : SaleTab
     {
-        public PipeLine(TabScreen ownerMDES0) : base(ownerMDES0)
+        public PipeLine(TabScreen owner) : base(owner)
         {
             headerCaption =ResourceStrings.SR_SALE_PIPELINE;
             _screenFeatures.EnableRefreshOnPull = true;

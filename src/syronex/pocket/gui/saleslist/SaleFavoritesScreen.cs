@@ -19,7 +19,7 @@ namespace syronex.pocket.gui.saleslist
 	public class SaleFavoritesScreen : FavouriteScreen
 	{
 
-		public SaleFavoritesScreen(TabScreen ownerMDES0) : base(ownerMDES0, MDOProviderNames.Sale, null, ResourceStrings.SR_AA_SALES)
+		public SaleFavoritesScreen(TabScreen owner) : base(owner, MDOProviderNames.Sale, null, ResourceStrings.SR_AA_SALES)
 		{
 			EnableAddNewFavorite = true;
 			createPage();

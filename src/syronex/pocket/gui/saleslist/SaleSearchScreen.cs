@@ -25,8 +25,8 @@ namespace syronex.pocket.gui.saleslist
         protected SaleModel saleModel;
         protected SaleModel autoSearchSaleModel;
         protected ThreeLinerContent[] displayedContent;
-        public SaleSearchScreen(TabScreen ownerMDES0)
-            : base(ownerMDES0, ResourceStrings.SR_AA_SALES, MDOProviderNames.Sale)
+        public SaleSearchScreen(TabScreen owner)
+            : base(owner, ResourceStrings.SR_AA_SALES, MDOProviderNames.Sale)
         {
             FetchingDataText = ResourceStrings.SR_UPDATE_SALES;
             enableAutosearch = (_helper.ApplicationSetting.getEnableAutoSearch());

@@ -40,7 +40,7 @@ public abstract class SaleTab : Logic
     /// </summary>
     public abstract DateTime FromDate { get; }
 
-    public SaleTab(TabScreen ownerMDES0): base(ownerMDES0)
+    public SaleTab(TabScreen owner): base(owner)
 	{
         saleModel = new SaleModel(this);
 
@@ -393,9 +393,9 @@ public abstract class SaleTab : Logic
         return SaleTab.isGroupSelectedMDESV;
     }
 
-    public virtual void setGroupSelected(bool isGroupSelectedMDES0)
+    public virtual void setGroupSelected(bool isGroupSelected)
     {
-        SaleTab.isGroupSelectedMDESV = isGroupSelectedMDES0;
+        SaleTab.isGroupSelectedMDESV = isGroupSelected;
     }
     #endregion
     

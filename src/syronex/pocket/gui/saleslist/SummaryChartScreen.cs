@@ -46,7 +46,7 @@ namespace syronex.pocket.gui.saleslist
 		protected string headerCaption;
 		protected static bool isGroupSelected;
 
-		public SummaryChartScreen(TabScreen ownerMDES0) : base(ownerMDES0)
+		public SummaryChartScreen(TabScreen owner) : base(owner)
 		{
 			_screenFeatures.HasScrollDimming = true;
 			_screenFeatures.EnableRefreshOnPull = false;

@@ -103,7 +103,7 @@ namespace syronex.pocket.gui.settings
 			return location != 0;
 		}
 
-		public override void switchToPreviousScreen(bool unloadLogicMDES0, bool animate, bool refreshPreviousPage)
+		public override void switchToPreviousScreen(bool unloadLogic, bool animate, bool refreshPreviousPage)
 		{
 			// Home-screen locations are 1 to 6 and 15. Changes that touch them reset the whole app
 			// instead of going back, so the home screen is rebuilt.
@@ -113,7 +113,7 @@ namespace syronex.pocket.gui.settings
 				this._helper.resetApplication();
 				return;
 			}
-			base.switchToPreviousScreen(unloadLogicMDES0, animate, refreshPreviousPage);
+			base.switchToPreviousScreen(unloadLogic, animate, refreshPreviousPage);
 		}
 
 		private bool hasTasksOnHomeScreen(IEnumerable<WebPanel> panels)

@@ -14,8 +14,8 @@ namespace syronex.pocket.gui.threeliner
     /// </summary>
     public class NotificationThreeLinerContent : AppointmentThreeLinerContent
     {
-        public NotificationThreeLinerContent(ZenreTix.CRM.Services.Appointment appointmentMDES0)
-            : base(appointmentMDES0, ClientHelper.Instance.ApplicationSetting.useDescriptionOnActivityPreview())
+        public NotificationThreeLinerContent(ZenreTix.CRM.Services.Appointment appointment)
+            : base(appointment, ClientHelper.Instance.ApplicationSetting.useDescriptionOnActivityPreview())
         {
             isNotification = true;
             // Owner display is turned on because this is a notification, since populateContent

@@ -480,9 +480,9 @@ namespace syronex.pocket.gui.threeliner
 			}
 		}
 
-		public virtual void setShowEMail(bool showMDES0)
+		public virtual void setShowEMail(bool show)
 		{
-			this.showEmail = showMDES0;
+			this.showEmail = show;
 		}
 	}
 

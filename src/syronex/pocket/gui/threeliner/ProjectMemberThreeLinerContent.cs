@@ -30,14 +30,14 @@ namespace syronex.pocket.gui.threeliner
 		protected SOBitmap personImage;
 		protected bool showPersonImage;
 
-		public ProjectMemberThreeLinerContent(ProjectMemberEx projectMemberMDES0) : base(15)
+		public ProjectMemberThreeLinerContent(ProjectMemberEx projectMember) : base(15)
 		{
-			this.projectMember = projectMemberMDES0;
+			this.projectMember = projectMember;
 			// The picture setting comes from the app settings, so ClientHelper.Instance must
 			// already exist when a row is built.
 			this.showPersonImage = ClientHelper.Instance.ApplicationSetting.getShowPersonImageInLists();
-			SourceObject = projectMemberMDES0;
-			setId(projectMemberMDES0.ProjectmemberId);
+			SourceObject = projectMember;
+			setId(projectMember.ProjectmemberId);
 		}
 
 		public ProjectMemberEx ProjectMember

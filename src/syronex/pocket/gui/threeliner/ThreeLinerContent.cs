@@ -259,10 +259,10 @@ namespace syronex.pocket.gui.threeliner
             }
         }
 
-        public ThreeLinerContent(int typeMDES0)
+        public ThreeLinerContent(int type)
             : this()
         {
-            setType(typeMDES0);
+            setType(type);
         }
 
         public ThreeLiner OwningList { get; set; }
@@ -621,12 +621,12 @@ namespace syronex.pocket.gui.threeliner
             InvalidateSelf(true);
         }
 
-        public override void setOwner(Page ownerMDES0)
+        public override void setOwner(Page owner)
         {
-            base.setOwner(ownerMDES0);
+            base.setOwner(owner);
             if (listener == null)
             {
-                listener = ownerMDES0;
+                listener = owner;
             }
         }
 
@@ -724,9 +724,9 @@ namespace syronex.pocket.gui.threeliner
             return new SOBitmap(null, widgetName, null) { ignoreFocusInvalidate = true, IsVisible = false };
         }
 
-        public virtual AnimatedText createAnimatedTextWidget(string nameMDES0)
+        public virtual AnimatedText createAnimatedTextWidget(string name)
         {
-            AnimatedText textWidget = Widgets.createAnimatedTextWidget(null, nameMDES0, StringHelper.emptyString, Widgets.GetFont(FontType.Large), Color.FromRgb(0x303030));
+            AnimatedText textWidget = Widgets.createAnimatedTextWidget(null, name, StringHelper.emptyString, Widgets.GetFont(FontType.Large), Color.FromRgb(0x303030));
             textWidget.setEnabled(false);
             textWidget.setHeightDimension(Dimension.autoContentFit());
             textWidget.setWidthDimension(Dimension.autoContentFit());
@@ -781,15 +781,15 @@ namespace syronex.pocket.gui.threeliner
             return checkBox;
         }
 
-        public virtual SOText createTextWidget(string nameMDES0)
+        public virtual SOText createTextWidget(string name)
         {
-            return createTextWidget(nameMDES0, 1);
+            return createTextWidget(name, 1);
         }
 
-        public virtual SOText createTextWidget(string nameMDES0, int maxNumberOfLines)
+        public virtual SOText createTextWidget(string name, int maxNumberOfLines)
         {
             SOText textWidget = new SOText(null, string.Empty, false);
-            textWidget.setName(nameMDES0);
+            textWidget.setName(name);
             textWidget.HeightDimension = Dimension.autoContentFit();
             // Multi-line text takes the remaining width of the line; a single-line text sizes to
             // its content.
@@ -818,14 +818,14 @@ namespace syronex.pocket.gui.threeliner
             return createLabelledTextWidget(String.Empty, String.Empty, 1);
         }
 
-        public virtual LabelledText createLabelledTextWidget(string nameMDES0, string label)
+        public virtual LabelledText createLabelledTextWidget(string name, string label)
         {
-            return createLabelledTextWidget(nameMDES0, label, 1);
+            return createLabelledTextWidget(name, label, 1);
         }
 
-        public virtual LabelledText createLabelledTextWidget(string nameMDES0, string label, int maxNumberOfLines)
+        public virtual LabelledText createLabelledTextWidget(string name, string label, int maxNumberOfLines)
         {
-            LabelledText textWidget = new LabelledText(null, nameMDES0, false, maxNumberOfLines);
+            LabelledText textWidget = new LabelledText(null, name, false, maxNumberOfLines);
             textWidget.ValueAlignment = HorizontalTextAlignment.Left;
             textWidget.setLabel(label);
             textWidget.HeightDimension = Dimension.autoContentFit();

@@ -675,14 +675,14 @@ namespace syronex.pocket.gui.widgets
 			return this.overlapLevel;
 		}
 
-		public virtual void setOverlapLevel(int overlapLevelMDES0)
+		public virtual void setOverlapLevel(int overlapLevel)
 		{
-			this.overlapLevel = overlapLevelMDES0;
+			this.overlapLevel = overlapLevel;
 		}
 
-		public virtual void setMaxOverlapLevel(int maxOverlapLevelMDES0)
+		public virtual void setMaxOverlapLevel(int maxOverlapLevel)
 		{
-			this.maxOverlapLevel = maxOverlapLevelMDES0;
+			this.maxOverlapLevel = maxOverlapLevel;
 		}
 
         public int NumberOfOverlappingAppointments { get; set; }

@@ -50,9 +50,9 @@ namespace syronex.pocket.gui.widgets
         private bool onlyClickableWhenFocused = false;
 
 
-        public ClickHelper(WeldeVel.UI.Widgets.Widget clickableMDES0, bool doGrabFocusOnClick)
+        public ClickHelper(WeldeVel.UI.Widgets.Widget clickable, bool doGrabFocusOnClick)
         {
-            clickableWidget = clickableMDES0;
+            clickableWidget = clickable;
             grabFocusOnClick = doGrabFocusOnClick;
             setPointerCancelDistance(ClientHelper.getCancelClickDistance());
             // Both points are allocated once and updated in place with Set, so callers of
@@ -447,9 +447,9 @@ namespace syronex.pocket.gui.widgets
             clickableWidget = null;
         }
 
-        public virtual void setClickable(bool clickableMDES0)
+        public virtual void setClickable(bool clickable)
         {
-            this.clickable = clickableMDES0;
+            this.clickable = clickable;
         }
 
         public virtual bool getClickable()

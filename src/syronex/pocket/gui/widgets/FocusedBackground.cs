@@ -249,11 +249,11 @@ namespace syronex.pocket.gui.widgets
             return newScreenIndicator;
         }
 
-        public FocusedBackground(Page page, string name, bool focusableMDES0) : base(page, name, focusableMDES0)
+        public FocusedBackground(Page page, string name, bool focusable) : base(page, name, focusable)
         {
             // Whether the row is clickable follows the focusable flag. getWantEvents and
             // setWantEvents read and write the same property.
-            Clickable = focusableMDES0;
+            Clickable = focusable;
             ignoreFocusInvalidate = true; // So the parent widget releives it of the responsebility of calling invalidate       
             borderOnfocus = false;
             this.font = Widgets.GetFont(FontType.Large);
@@ -632,11 +632,11 @@ namespace syronex.pocket.gui.widgets
             }
         }
 
-        public override void setFont(Font fontMDES0)
+        public override void setFont(Font font)
         {
-            base.setFont(fontMDES0);
+            base.setFont(font);
             if (label != null)
-                label.font = fontMDES0;
+                label.font = font;
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace syronex.pocket.gui.widgets
     /// Uses the same color for focused and normal background, so focus leaves the divider
     /// unchanged. The height is fixed at lineHeight and the width fills the parent.
     /// </summary>
-    public HorizontalLineWidget(WeldeVel.UI.Widgets.Page ownerMDES0, String widgetName, Color rgbColor, int lineHeight) : base(ownerMDES0, widgetName, false) {
+    public HorizontalLineWidget(WeldeVel.UI.Widgets.Page owner, String widgetName, Color rgbColor, int lineHeight) : base(owner, widgetName, false) {
       BackgroundColor = rgbColor;
       cFocusBackground = rgbColor;
       WidthDimension = Dimension.autoParentFill();

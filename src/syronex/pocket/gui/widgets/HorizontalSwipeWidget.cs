@@ -115,7 +115,7 @@ namespace syronex.pocket.gui.widgets
             return this.rightMarginColumnWidth;
         }
 
-        public abstract string getColumnValue(int index, Font fontMDES0, int availableWidth);
+        public abstract string getColumnValue(int index, Font font, int availableWidth);
         public abstract int getColumnValueWidth(int index, Font font);
         public abstract WeldeVel.Color getColumnColor(int index);
         protected abstract bool IsColumnIndexToday(int columnIndex);
@@ -314,9 +314,9 @@ namespace syronex.pocket.gui.widgets
             return this.topMargin;
         }
 
-        public virtual void setTopMargin(float topMarginMDES0)
+        public virtual void setTopMargin(float topMargin)
         {
-            this.topMargin = topMarginMDES0;
+            this.topMargin = topMargin;
         }
 
         public virtual float getBottomMargin()
@@ -324,9 +324,9 @@ namespace syronex.pocket.gui.widgets
             return this.bottomMargin;
         }
 
-        public virtual void setBottomMargin(float bottomMarginMDES0)
+        public virtual void setBottomMargin(float bottomMargin)
         {
-            this.bottomMargin = bottomMarginMDES0;
+            this.bottomMargin = bottomMargin;
         }
 
         public void SetHeaderMargins(float topMargin, float bottomMargin)

@@ -15,8 +15,8 @@ namespace syronex.pocket.gui.widgets
 
         protected SOText versionWidget;
 
-        public HugoDrape(WeldeVel.UI.Widgets.Page ownerMDES0)
-            : base(ownerMDES0, "HugoDrape")
+        public HugoDrape(WeldeVel.UI.Widgets.Page owner)
+            : base(owner, "HugoDrape")
         {
             this.cBackground = Theme.Current.SplashBackground1;
             this.cFocusBackground = Theme.Current.SplashBackground1;

@@ -91,46 +91,46 @@ namespace syronex.pocket.gui.widgets
         /// <summary>
         /// Sets the font.
         /// </summary>
-        /// <param name="fontMDES0">The font MDE s0.</param>
-        public virtual void setFont(Font fontMDES0)
+        /// <param name="font">The font MDE s0.</param>
+        public virtual void setFont(Font font)
         {
-            this.font = fontMDES0;
+            this.font = font;
         }
 
         /// <summary>
         /// Sets the color of the font.
         /// </summary>
-        /// <param name="fontColorMDES0">The font color MDE s0.</param>
-        public virtual void setFontColor(Color fontColorMDES0)
+        /// <param name="fontColor">The font color MDE s0.</param>
+        public virtual void setFontColor(Color fontColor)
         {
-            this.fontColor = fontColorMDES0;
+            this.fontColor = fontColor;
         }
 
         /// <summary>
         /// Sets the top margin.
         /// </summary>
-        /// <param name="topMarginMDES0">The top margin MDE s0.</param>
-        public virtual void setTopMargin(int topMarginMDES0)
+        /// <param name="topMargin">The top margin MDE s0.</param>
+        public virtual void setTopMargin(int topMargin)
         {
-            this.topMargin = topMarginMDES0;
+            this.topMargin = topMargin;
         }
 
         /// <summary>
         /// Sets the bottom margin.
         /// </summary>
-        /// <param name="bottomMarginMDES0">The bottom margin MDE s0.</param>
-        public virtual void setBottomMargin(int bottomMarginMDES0)
+        /// <param name="bottomMargin">The bottom margin MDE s0.</param>
+        public virtual void setBottomMargin(int bottomMargin)
         {
-            this.bottomMargin = bottomMarginMDES0;
+            this.bottomMargin = bottomMargin;
         }
 
         /// <summary>
         /// Sets the horizontal text align.
         /// </summary>
-        /// <param name="hAlignMDES0">The h align MDE s0.</param>
-        public virtual void setHorizontalTextAlign(HorizontalTextAlignment hAlignMDES0)
+        /// <param name="hAlign">The h align MDE s0.</param>
+        public virtual void setHorizontalTextAlign(HorizontalTextAlignment hAlign)
         {
-            this.hAlign = hAlignMDES0;
+            this.hAlign = hAlign;
         }
 
         /// <summary>

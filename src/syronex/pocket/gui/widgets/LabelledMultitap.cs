@@ -395,11 +395,11 @@ namespace syronex.pocket.gui.widgets
             }
         }
 
-        public virtual void setOtherLineLeftMargin(int offsetMDES0)
+        public virtual void setOtherLineLeftMargin(int offset)
         {
             if (multitap != null)
             {
-                multitap.OtherLineLeftMargin = offsetMDES0;
+                multitap.OtherLineLeftMargin = offset;
             }
         }
 

@@ -178,9 +178,9 @@ namespace syronex.pocket.gui.widgets
 			return base.PointerReleased(position);
 		}
 
-		public override void setFont(Font fontMDES0)
+		public override void setFont(Font font)
 		{
-			base.setFont(fontMDES0);
+			base.setFont(font);
 			// The element widths are measured with the new font after the base has applied it.
 			SetElementsWidth();
 		}

@@ -23,7 +23,7 @@ namespace syronex.pocket.gui.widgets
 
 		public string ExtraInfo { get; set; }
 
-		public LabelledText(Page page, string widgetName, bool focusableMDES0, int numberOfLines = 1) : base(page, widgetName, focusableMDES0)
+		public LabelledText(Page page, string widgetName, bool focusable, int numberOfLines = 1) : base(page, widgetName, focusable)
 		{
 			// The value widget is created first, because later property setters forward to it and
 			// check it for null.
@@ -180,9 +180,9 @@ namespace syronex.pocket.gui.widgets
 			}
 		}
 
-		public virtual void setElements(string labelMDES0, string valueMDES0)
+		public virtual void setElements(string label, string valueMDES0)
 		{
-			setLabel(labelMDES0);
+			setLabel(label);
 			setValue(valueMDES0);
 		}
 

@@ -53,9 +53,9 @@ namespace syronex.pocket.gui.widgets
         public Logic OpeningLogic { get { return this.openingLogic ?? _helper.logicHistory.FirstOrDefault(); } }
 
         protected Func<string, bool> clickActionMDESV = null;
-        public virtual void setClickAction(Func<string, bool> clickActionMDES0)
+        public virtual void setClickAction(Func<string, bool> clickAction)
         {
-            this.clickActionMDESV = clickActionMDES0;
+            this.clickActionMDESV = clickAction;
         }
 
         protected bool _closeOnClickOutside;
@@ -310,9 +310,9 @@ namespace syronex.pocket.gui.widgets
 
         public Action LeftButtonAction { get; set; }
 
-        public override bool eventActivate(object sender, string nameMDES0, object value)
+        public override bool eventActivate(object sender, string name, object value)
         {
-            if (nameMDES0 != null && nameMDES0.Equals(Properties.WIDGET_CLICKED))
+            if (name != null && name.Equals(Properties.WIDGET_CLICKED))
             {
                 // The alert closes before the click is dispatched, for every click, including
                 // clicks that a handler then consumes.
@@ -332,12 +332,12 @@ namespace syronex.pocket.gui.widgets
 
                 Logic logic = this.OpeningLogic;
 
-                if (logic != null && logic.eventActivate(sender, nameMDES0, value))
+                if (logic != null && logic.eventActivate(sender, name, value))
                 {
                     return true;
                 }
 
-                _helper.eventActivate(sender, nameMDES0, value);
+                _helper.eventActivate(sender, name, value);
                 return true;
             }
 

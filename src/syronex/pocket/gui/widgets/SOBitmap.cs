@@ -80,12 +80,12 @@ namespace syronex.pocket.gui.widgets
 
 		public bool RoundImage { get; set; }
 
-		public override void setFocusable(bool isFocusableMDES0)
+		public override void setFocusable(bool isFocusable)
 		{
-			base.setFocusable(isFocusableMDES0);
+			base.setFocusable(isFocusable);
 			// Clickable follows focusability. setImage only generates a pressed image while
 			// Clickable is true, so focusability should be set before the image.
-			this.Clickable = isFocusableMDES0;
+			this.Clickable = isFocusable;
 		}
 
 		public void SetImage(SVGInfo image)

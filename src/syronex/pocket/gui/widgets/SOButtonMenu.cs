@@ -83,8 +83,8 @@ namespace syronex.pocket.gui.widgets {
         /// Only clicks are forwarded, renamed to the menu task event. It returns false when there
         /// is no listener.
         /// </summary>
-        public override bool eventActivate(object sender, string nameMDES0, object value) {
-            return (nameMDES0.Equals(Properties.WIDGET_CLICKED) &&
+        public override bool eventActivate(object sender, string name, object value) {
+            return (name.Equals(Properties.WIDGET_CLICKED) &&
                     this.listener != null &&
                     this.listener.eventActivate(sender, Properties.DEFAULT_WIDGET_MENU_TASK, value));
         }

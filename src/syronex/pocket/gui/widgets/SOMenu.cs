@@ -165,32 +165,32 @@ namespace syronex.pocket.gui.widgets
 			base.afterLayout();
 		}
 
-		public override bool eventActivate(object sender, string nameMDES0, Object value)
+		public override bool eventActivate(object sender, string name, Object value)
 		{
-			if (nameMDES0.Equals(Properties.WIDGET_CLICKED))
+			if (name.Equals(Properties.WIDGET_CLICKED))
 				if (value is string && clickAction(sender, (string) value))
 					return true;
 			return false;
 		}
 
-		public virtual bool clickAction(object sender, string nameMDES0)
+		public virtual bool clickAction(object sender, string name)
 		{
 			try
 			{
 				bool handled;
 				int currentMenuIdentifier = currentMenuId;
 
-				TaskMenuElement menuentryclicked = GetTaskMenuElement(nameMDES0);
+				TaskMenuElement menuentryclicked = GetTaskMenuElement(name);
 				if (menuentryclicked != null && menuentryclicked.ClickDelegate != null)
 				{
 					menuentryclicked.ClickDelegate(menuentryclicked);
 					handled = true;
 				}
 				else
-					handled = (listener != null && listener.eventActivate(sender, Properties.WIDGET_CLICKED, nameMDES0));
+					handled = (listener != null && listener.eventActivate(sender, Properties.WIDGET_CLICKED, name));
 
 				// system wide task menu items
-				handled |= (nameMDES0 != null) && (nameMDES0.Equals((menuElements != null && !String.IsNullOrEmpty(menuElements.CancelButtonEventName) ? menuElements.CancelButtonEventName : Properties.SOMENU_DEFAULT_CANCEL_BUTTON)));
+				handled |= (name != null) && (name.Equals((menuElements != null && !String.IsNullOrEmpty(menuElements.CancelButtonEventName) ? menuElements.CancelButtonEventName : Properties.SOMENU_DEFAULT_CANCEL_BUTTON)));
 
 				// currentMenuId is bumped by every ShowTaskMenu, so if the click handler reopened
 				// or rebuilt the menu the ids differ and the new menu must not be hidden here.

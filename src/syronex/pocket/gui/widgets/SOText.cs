@@ -313,10 +313,10 @@ namespace syronex.pocket.gui.widgets
         {
         }
 
-        public SOText(Page page, string text, bool focusableMDES0) : base(page, "SOText", focusableMDES0)
+        public SOText(Page page, string text, bool focusable) : base(page, "SOText", focusable)
         {
             Initialize(text);
-            setWantEvents(focusableMDES0);
+            setWantEvents(focusable);
         }
 
         protected void Initialize(string text)
@@ -714,12 +714,12 @@ namespace syronex.pocket.gui.widgets
             return returnValue;
         }
 
-        void drawStrikeThrough(Pen pen, int x1MDES0, int y1MDES0, int x2MDES0)
+        void drawStrikeThrough(Pen pen, int x1, int y1, int x2)
         {
             float go = -((Font.getAscent() - 1) / 2) + 1;
             float t = Math.Max(1, pen.Font.getHeight() / 10f);
             go -= t / 2;
-            pen.filledBox(x1MDES0, (int)(y1MDES0 + go), x2MDES0, (int)(y1MDES0 + go + t - 1));
+            pen.filledBox(x1, (int)(y1 + go), x2, (int)(y1 + go + t - 1));
         }
 
         public override WeldeVel.Font font

@@ -40,17 +40,17 @@ namespace syronex.pocket.gui.widgets
 		/// <summary>
 		/// The int argument is the height; width keeps its Widgets.MARGIN default.
 		/// </summary>
-		public Spacer(Page page, string widgetName, int spacerHeightMDES0)
+		public Spacer(Page page, string widgetName, int spacerHeight)
 			: this(page, widgetName)
 		{
-			VerticalSize = spacerHeightMDES0;
+			VerticalSize = spacerHeight;
 		}
 
-		public Spacer(Page page, string widgetName, int spacerWidthMDES0, int spacerHeightMDES0)
+		public Spacer(Page page, string widgetName, int spacerWidth, int spacerHeight)
 			: this(page, widgetName)
 		{
-			VerticalSize = spacerHeightMDES0;
-			HorizontalSize = spacerWidthMDES0;
+			VerticalSize = spacerHeight;
+			HorizontalSize = spacerWidth;
 		}
 
 		public virtual int HorizontalSize {

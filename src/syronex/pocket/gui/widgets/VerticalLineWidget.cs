@@ -11,7 +11,7 @@ namespace syronex.pocket.gui.widgets
         protected Color color;
         protected int width;
 
-        public VerticalLineWidget(Page ownerMDES0, Color rgbColor, int lineWidth) : base(ownerMDES0, "VerticalLineWidget", false)
+        public VerticalLineWidget(Page owner, Color rgbColor, int lineWidth) : base(owner, "VerticalLineWidget", false)
         {
             color = rgbColor;
             width = lineWidth;

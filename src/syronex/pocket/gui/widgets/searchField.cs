@@ -113,15 +113,15 @@ namespace syronex.pocket.gui.widgets
             }
         }
 
-        public override bool eventActivate(object sender, string nameMDES0, object value)
+        public override bool eventActivate(object sender, string name, object value)
         {
-            if (sender == this.searchButton && nameMDES0 != null && nameMDES0.Equals(Properties.WIDGET_CLICKED))
+            if (sender == this.searchButton && name != null && name.Equals(Properties.WIDGET_CLICKED))
             {
                 // Pressing search takes focus off the field.
                 this.setFocus(null);
             }
 
-            if (base.eventActivate(sender, nameMDES0, value))
+            if (base.eventActivate(sender, name, value))
             {
                 return true;
             }

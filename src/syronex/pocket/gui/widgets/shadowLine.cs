@@ -17,8 +17,8 @@ namespace syronex.pocket.gui.widgets
         protected bool vertical;
         protected Size preferredSize;
 
-        public ShadowLine(Page ownerMDES0, bool isVertical)
-            : base(ownerMDES0, Properties.DEFAULT_WIDGET_BITMAP_HEADERLINE, null)
+        public ShadowLine(Page owner, bool isVertical)
+            : base(owner, Properties.DEFAULT_WIDGET_BITMAP_HEADERLINE, null)
         {
             this.vertical = isVertical;
 

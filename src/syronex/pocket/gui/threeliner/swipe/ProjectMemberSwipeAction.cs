@@ -20,10 +20,10 @@ namespace syronex.pocket.gui.threeliner.swipe
         private FavouritesModel favoritesModel;
         private ProjectModel model;
 
-        public ProjectMemberSwipeAction (ThreeLinerContent row, ProjectMemberEx projectMemberMDES0, String projectName, int action) : base ("Project", row, action)
+        public ProjectMemberSwipeAction (ThreeLinerContent row, ProjectMemberEx projectMember, String projectName, int action) : base ("Project", row, action)
         {
             this.projectName = projectName;
-            this.projectMember = projectMemberMDES0;
+            this.projectMember = projectMember;
 
             UpdateSwipeActionProperties ();
         }

@@ -10,7 +10,7 @@ namespace syronex.pocket.gui.threeliner.swipe
     {
         Action<ThreeLinerContent> removeCallback;
 
-        public RecipientSwipeAction (ThreeLinerContent row, Action<ThreeLinerContent> removeItem, int actionIdMDES0) : base ("Recipient", row, actionIdMDES0)
+        public RecipientSwipeAction (ThreeLinerContent row, Action<ThreeLinerContent> removeItem, int actionId) : base ("Recipient", row, actionId)
         {
             removeCallback = removeItem;
 

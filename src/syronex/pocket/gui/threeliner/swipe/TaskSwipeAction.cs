@@ -22,10 +22,10 @@ namespace syronex.pocket.gui.threeliner.swipe
         /// The base constructor receives "WebPanel" as the action name, which also serves as the
         /// default Title.
         /// </summary>
-        public TaskSwipeAction(ThreeLinerContent row, WebPanel panel, int actionIdMDES0) : base("WebPanel", row, actionIdMDES0)
+        public TaskSwipeAction(ThreeLinerContent row, WebPanel panel, int actionId) : base("WebPanel", row, actionId)
         {
             webPanel = panel;
-            switch (actionIdMDES0)
+            switch (actionId)
             {
                 case REMOVE_WEBPANEL:
                     this.Title = ResourceStrings.SR_MULTISELECT_REMOVE_SELECTED;

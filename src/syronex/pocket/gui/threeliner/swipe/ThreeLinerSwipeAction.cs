@@ -457,11 +457,11 @@ namespace syronex.pocket.gui.threeliner.swipe
             return false;
         }
 
-        public override bool eventActivate(object sender, string nameMDES0, object value)
+        public override bool eventActivate(object sender, string name, object value)
         {
             // taskMenu is set only by showTaskMenu, which registers this object as the menu's
             // listener.
-            if (nameMDES0 != null && nameMDES0.Equals(Properties.WIDGET_CLICKED) && value != null)
+            if (name != null && name.Equals(Properties.WIDGET_CLICKED) && value != null)
             {
                 //Hide menu before calling
                 taskMenu.hide(false);
