@@ -77,9 +77,9 @@ namespace syronex.pocket.common.services
 
         public AppointmentRequest() { }
 
-        public AppointmentRequest(int requestTypeMDES0) : this()
+        public AppointmentRequest(int requestType) : this()
         {
-            this.requestType = requestTypeMDES0;
+            this.requestType = requestType;
         }
 
         public AppointmentRequest(ArchiveQuery query) : base(query) { }
@@ -210,9 +210,9 @@ namespace syronex.pocket.common.services
             return appointmentEntity;
         }
 
-        public virtual void setAppointmentEntity(AppointmentEntity appointmentEntityMDES0)
+        public virtual void setAppointmentEntity(AppointmentEntity appointmentEntity)
         {
-            this.appointmentEntity = appointmentEntityMDES0;
+            this.appointmentEntity = appointmentEntity;
         }
 
         public virtual long getUpdatedDate()
@@ -220,9 +220,9 @@ namespace syronex.pocket.common.services
             return updatedDate;
         }
 
-        public virtual void setUpdatedDate(long updatedDateMDES0)
+        public virtual void setUpdatedDate(long updatedDate)
         {
-            this.updatedDate = updatedDateMDES0;
+            this.updatedDate = updatedDate;
         }
 
         public virtual string getInvitationStatus()
@@ -230,14 +230,14 @@ namespace syronex.pocket.common.services
             return invitationStatus;
         }
 
-        public virtual void setInvitationStatus(string invitationStatusMDES0)
+        public virtual void setInvitationStatus(string invitationStatus)
         {
-            this.invitationStatus = invitationStatusMDES0;
+            this.invitationStatus = invitationStatus;
         }
 
-        public virtual void setRecurrenceUpdateMode(RecurrenceUpdateMode recurrenceUpdateModeMDES0)
+        public virtual void setRecurrenceUpdateMode(RecurrenceUpdateMode recurrenceUpdateMode)
         {
-            this.recurrenceUpdateMode = recurrenceUpdateModeMDES0;
+            this.recurrenceUpdateMode = recurrenceUpdateMode;
         }
 
         public virtual RecurrenceUpdateMode getRecurrenceUpdateMode()
@@ -245,9 +245,9 @@ namespace syronex.pocket.common.services
             return this.recurrenceUpdateMode;
         }
 
-        public virtual void setRejectReason(string rejectReasonMDES0)
+        public virtual void setRejectReason(string rejectReason)
         {
-            this.rejectReason = rejectReasonMDES0;
+            this.rejectReason = rejectReason;
         }
 
         public virtual string getRejectReason()
@@ -265,9 +265,9 @@ namespace syronex.pocket.common.services
             return participantInfo;
         }
 
-        public virtual void setSendEmailToParticipants(bool sendEmailToParticipantsMDES0)
+        public virtual void setSendEmailToParticipants(bool sendEmailToParticipants)
         {
-            this.sendEmailToParticipants = sendEmailToParticipantsMDES0;
+            this.sendEmailToParticipants = sendEmailToParticipants;
         }
 
         public int[] AssociateIds
@@ -282,9 +282,9 @@ namespace syronex.pocket.common.services
             }
         }
 
-        public virtual void setAppointmentIds(int[] appointmentIdsMDES0)
+        public virtual void setAppointmentIds(int[] appointmentIds)
         {
-            this.appointmentIds = appointmentIdsMDES0;
+            this.appointmentIds = appointmentIds;
         }
 
         /// <summary>

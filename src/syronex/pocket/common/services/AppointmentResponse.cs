@@ -29,7 +29,7 @@ namespace syronex.pocket.common.services
 
         public AppointmentResponse() { }
 
-        public AppointmentResponse(int responseTypeMDES0) : base(responseTypeMDES0) { }
+        public AppointmentResponse(int responseType) : base(responseType) { }
 
         /// <summary>
         /// These properties are not serialized by this class and only exist in memory.
@@ -201,9 +201,9 @@ namespace syronex.pocket.common.services
                 return appointmentEntities[0];
             return null;
         }
-        public virtual void setAppointmentEntities(AppointmentEntity[] appointmentEntitiesMDES0)
+        public virtual void setAppointmentEntities(AppointmentEntity[] appointmentEntities)
         {
-            this.appointmentEntities = appointmentEntitiesMDES0;
+            this.appointmentEntities = appointmentEntities;
         }
 
         public virtual void setDayInformationList(DayInformationList clientDayInformationList)
@@ -224,18 +224,18 @@ namespace syronex.pocket.common.services
         /// Both arrays are expected to have the same length and order, with flag i belonging to
         /// associate i.
         /// </summary>
-        public virtual void setCanInsertForAssociates(int[] associateIds, bool[] canInsertForAssociatesMDES0)
+        public virtual void setCanInsertForAssociates(int[] associateIds, bool[] canInsertForAssociates)
         {
-            this.canInsertForAssociates = canInsertForAssociatesMDES0;
+            this.canInsertForAssociates = canInsertForAssociates;
             CanInsertForAssociatesIds = associateIds;
         }
         public virtual AppointmentArray getAppointmentArray()
         {
             return this.appointmentArray;
         }
-        public virtual void setAppointmentArray(AppointmentArray appointmentArrayMDES0)
+        public virtual void setAppointmentArray(AppointmentArray appointmentArray)
         {
-            this.appointmentArray = appointmentArrayMDES0;
+            this.appointmentArray = appointmentArray;
         }
 
         public AppointmentArray AppointmentArray

@@ -12,6 +12,6 @@ namespace syronex.pocket.common.services
 
         public ArchiveResponse() { }
 
-        public ArchiveResponse(int responseTypeMDES0) : base(responseTypeMDES0) { }
+        public ArchiveResponse(int responseType) : base(responseType) { }
     }
 }

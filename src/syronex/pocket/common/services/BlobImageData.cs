@@ -57,9 +57,9 @@ namespace syronex.pocket.common.services
             return ownerId;
         }
 
-        public virtual void setOwnerId(int ownerIdMDES0)
+        public virtual void setOwnerId(int ownerId)
         {
-            this.ownerId = ownerIdMDES0;
+            this.ownerId = ownerId;
         }
 
         public byte[] Image
@@ -73,9 +73,9 @@ namespace syronex.pocket.common.services
             return image;
         }
 
-        public virtual void setImage(byte[] imageMDES0)
+        public virtual void setImage(byte[] image)
         {
-            this.image = imageMDES0;
+            this.image = image;
         }
 
 

@@ -54,7 +54,7 @@ namespace syronex.pocket.common.services
 
         public BlobRequest() { }
 
-        public BlobRequest(int requestTypeMDES0) : base(requestTypeMDES0) { }
+        public BlobRequest(int requestType) : base(requestType) { }
 
         /// <summary>
         /// Field order must match serialize exactly.
@@ -151,9 +151,9 @@ namespace syronex.pocket.common.services
         }
 
 
-        public virtual void setBlobEntityId(int blobEntityIdMDES0)
+        public virtual void setBlobEntityId(int blobEntityId)
         {
-            this.blobEntityId = blobEntityIdMDES0;
+            this.blobEntityId = blobEntityId;
         }
 
         public virtual long getUpdatedDate()
@@ -162,9 +162,9 @@ namespace syronex.pocket.common.services
         }
 
 
-        public virtual void setUpdatedDate(long updatedDateMDES0)
+        public virtual void setUpdatedDate(long updatedDate)
         {
-            this.updatedDate = updatedDateMDES0;
+            this.updatedDate = updatedDate;
         }
 
         public virtual int getCountryId()
@@ -173,9 +173,9 @@ namespace syronex.pocket.common.services
         }
 
 
-        public virtual void setCountryId(int countryIdMDES0)
+        public virtual void setCountryId(int countryId)
         {
-            this.countryId = countryIdMDES0;
+            this.countryId = countryId;
         }
 
         public virtual byte[] getImageData()
@@ -184,9 +184,9 @@ namespace syronex.pocket.common.services
         }
 
 
-        public virtual void setImageData(byte[] imageDataMDES0)
+        public virtual void setImageData(byte[] imageData)
         {
-            this.imageData = imageDataMDES0;
+            this.imageData = imageData;
         }
 
 
@@ -200,10 +200,10 @@ namespace syronex.pocket.common.services
             return this.layoutHeight;
         }
 
-        public virtual void setLayoutSize(int layoutWidthMDES0, int layoutHeightMDES0)
+        public virtual void setLayoutSize(int layoutWidth, int layoutHeight)
         {
-            this.layoutWidth = layoutWidthMDES0;
-            this.layoutHeight = layoutHeightMDES0;
+            this.layoutWidth = layoutWidth;
+            this.layoutHeight = layoutHeight;
         }
 
         /// <summary>

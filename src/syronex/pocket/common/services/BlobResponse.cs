@@ -18,9 +18,9 @@ namespace syronex.pocket.common.services
 
         public BlobResponse(int type) : base(type) { }
 
-        public BlobResponse(BlobEntity blobEntityMDES0)
+        public BlobResponse(BlobEntity blobEntity)
         {
-            this.blobEntity = blobEntityMDES0;
+            this.blobEntity = blobEntity;
         }
 
         public override void deserialize(DataInput input)
@@ -47,9 +47,9 @@ namespace syronex.pocket.common.services
             images = imageList.ToArray();
         }
 
-        public virtual void setImages(BlobImageData[] imagesMDES0)
+        public virtual void setImages(BlobImageData[] images)
         {
-            this.images = imagesMDES0;
+            this.images = images;
         }
 
         public virtual BlobImageData[] getImages()
@@ -85,9 +85,9 @@ namespace syronex.pocket.common.services
             return blobEntity;
         }
 
-        public virtual void setBlobEntity(BlobEntity blobEntityMDES0)
+        public virtual void setBlobEntity(BlobEntity blobEntity)
         {
-            this.blobEntity = blobEntityMDES0;
+            this.blobEntity = blobEntity;
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace syronex.pocket.common.services
         private bool addToHistory;
 
         public ContactRequest() { }
-        public ContactRequest(int requestTypeMDES0) : base(requestTypeMDES0) { }
+        public ContactRequest(int requestType) : base(requestType) { }
 
         public override void deserialize(DataInput input)
         {
@@ -114,14 +114,14 @@ namespace syronex.pocket.common.services
         {
             return addToHistory;
         }
-        public virtual void setAddToHistory(bool addToHistoryMDES0)
+        public virtual void setAddToHistory(bool addToHistory)
         {
-            this.addToHistory = addToHistoryMDES0;
+            this.addToHistory = addToHistory;
         }
 
-        public virtual void setContactId(int contactIdMDES0)
+        public virtual void setContactId(int contactId)
         {
-            this.contactId = contactIdMDES0;
+            this.contactId = contactId;
         }
 
         public virtual long getUpdatedDate()
@@ -129,9 +129,9 @@ namespace syronex.pocket.common.services
             return this.updatedDate;
         }
 
-        public virtual void setUpdatedDate(long updatedDateMDES0)
+        public virtual void setUpdatedDate(long updatedDate)
         {
-            this.updatedDate = updatedDateMDES0;
+            this.updatedDate = updatedDate;
         }
 
         public virtual ContactEntity getContactEntity()
@@ -140,9 +140,9 @@ namespace syronex.pocket.common.services
         }
 
 
-        public virtual void setContactEntity(ContactEntity contactEntityMDES0)
+        public virtual void setContactEntity(ContactEntity contactEntity)
         {
-            this.contactEntity = contactEntityMDES0;
+            this.contactEntity = contactEntity;
         }
 
         public virtual int getCountryId()
@@ -150,9 +150,9 @@ namespace syronex.pocket.common.services
             return this.countryId;
         }
 
-        public virtual void setCountryId(int countryIdMDES0)
+        public virtual void setCountryId(int countryId)
         {
-            this.countryId = countryIdMDES0;
+            this.countryId = countryId;
         }
 
         public virtual int[] getContactIds()
@@ -160,9 +160,9 @@ namespace syronex.pocket.common.services
             return this.contactIds;
         }
 
-        public virtual void setContactIds(int[] contactIdsMDES0)
+        public virtual void setContactIds(int[] contactIds)
         {
-            this.contactIds = contactIdsMDES0;
+            this.contactIds = contactIds;
         }
 
 

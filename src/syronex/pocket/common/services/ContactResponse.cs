@@ -39,9 +39,9 @@ namespace syronex.pocket.common.services
         {
         }
 
-        public ContactResponse(int responseTypeMDES0) : base()
+        public ContactResponse(int responseType) : base()
         {
-            ResponseType = responseTypeMDES0;
+            ResponseType = responseType;
         }
 
         public override void deserialize(DataInput input)
@@ -138,9 +138,9 @@ namespace syronex.pocket.common.services
             return ResponseType;
         }
 
-        public override void setType(int responseTypeMDES0)
+        public override void setType(int responseType)
         {
-            ResponseType = responseTypeMDES0;
+            ResponseType = responseType;
         }
 
         public virtual PersonArray getPersonArray()
@@ -148,9 +148,9 @@ namespace syronex.pocket.common.services
             return _personArray;
         }
 
-        public virtual void setPersonArray(PersonArray personArrayMDES0)
+        public virtual void setPersonArray(PersonArray personArray)
         {
-            _personArray = personArrayMDES0;
+            _personArray = personArray;
         }
 
         public virtual ContactArray getContactArray()
@@ -158,9 +158,9 @@ namespace syronex.pocket.common.services
             return _contactArray;
         }
 
-        public virtual void setContactArray(ContactArray contactArrayMDES0)
+        public virtual void setContactArray(ContactArray contactArray)
         {
-            _contactArray = contactArrayMDES0;
+            _contactArray = contactArray;
         }
 
         /// <summary>

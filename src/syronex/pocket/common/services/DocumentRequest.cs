@@ -74,7 +74,7 @@ namespace syronex.pocket.common.services
         {
         }
 
-        public DocumentRequest(int requestTypeMDES0) : base(requestTypeMDES0)
+        public DocumentRequest(int requestType) : base(requestType)
         {
         }
 

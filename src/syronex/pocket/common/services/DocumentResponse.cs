@@ -44,7 +44,7 @@ namespace syronex.pocket.common.services
         {
         }
 
-        public DocumentResponse(int responseTypeMDES0) : base(responseTypeMDES0)
+        public DocumentResponse(int responseType) : base(responseType)
         {
         }
 

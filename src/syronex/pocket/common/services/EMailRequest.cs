@@ -81,7 +81,7 @@ namespace syronex.pocket.common.services
         {
         }
 
-        public EMailRequest(int requestTypeMDES0) : base(requestTypeMDES0)
+        public EMailRequest(int requestType) : base(requestType)
         {
         }
 

@@ -27,9 +27,9 @@ namespace syronex.pocket.common.services
             CriticalError = true;
         }
 
-        public ErrorResponse(int errorType, string errorMDES0) : base(errorType)
+        public ErrorResponse(int errorType, string error) : base(errorType)
         {
-            setError(errorMDES0);
+            setError(error);
 
             CriticalError = true;
         }

@@ -196,9 +196,9 @@ namespace syronex.pocket.common.services {
             return useSecureDocumentURLMDESV;
         }
 
-        public virtual void setUseSecureDocumentURL(bool useSecureDocumentURLMDES0)
+        public virtual void setUseSecureDocumentURL(bool useSecureDocumentURL)
         {
-            useSecureDocumentURLMDESV = useSecureDocumentURLMDES0;
+            useSecureDocumentURLMDESV = useSecureDocumentURL;
         }
 
         public virtual int getOverdueSales()

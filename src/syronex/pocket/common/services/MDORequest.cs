@@ -26,7 +26,7 @@ namespace syronex.pocket.common.services
 		{
 		}
 		
-		public MDORequest(int requestTypeMDES0) : base(requestTypeMDES0)
+		public MDORequest(int requestType) : base(requestType)
 		{
 		}
 		
@@ -104,9 +104,9 @@ namespace syronex.pocket.common.services
 			searchValue = searchValueMDES0;
 		}
 		
-		public virtual void setHistoryName(string nameMDES0)
+		public virtual void setHistoryName(string name)
 		{
-			historyName=nameMDES0;
+			historyName=name;
 		}
 		
 		public virtual string getHistoryName()

@@ -19,7 +19,7 @@ namespace syronex.pocket.common.services
 		{
 		}
 		
-		public MDOResponse(int responseTypeMDES0) : base(responseTypeMDES0)
+		public MDOResponse(int responseType) : base(responseType)
 		{
 		}
 		

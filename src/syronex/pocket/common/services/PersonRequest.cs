@@ -47,7 +47,7 @@ namespace syronex.pocket.common.services
 		{
 		}
 		
-		public PersonRequest(int requestTypeMDES0) : base(requestTypeMDES0)
+		public PersonRequest(int requestType) : base(requestType)
 		{
 		}
 		

@@ -31,7 +31,7 @@ namespace syronex.pocket.common.services
 		{
 		}
 		
-		public PersonResponse(int responseTypeMDES0) : base(responseTypeMDES0)
+		public PersonResponse(int responseType) : base(responseType)
 		{
 		}
 		

@@ -17,7 +17,7 @@ namespace syronex.pocket.common.services
         {
         }
 
-        public PocketServiceResponse(int responseTypeMDES0) : base(responseTypeMDES0)
+        public PocketServiceResponse(int responseType) : base(responseType)
         {
         }
 

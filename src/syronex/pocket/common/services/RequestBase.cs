@@ -142,14 +142,14 @@ namespace syronex.pocket.common.services
             return timeZoneId;
         }
 
-        public virtual void setUsername(string usernameMDES0)
+        public virtual void setUsername(string username)
         {
-            this.username = usernameMDES0;
+            this.username = username;
         }
 
-        public virtual void setPassword(string passwordMDES0)
+        public virtual void setPassword(string password)
         {
-            this.password = passwordMDES0;
+            this.password = password;
         }
 
         /// <summary>
@@ -176,14 +176,14 @@ namespace syronex.pocket.common.services
             return getProperty(NETSERVER_TICKET);
         }
 
-        public virtual void setTimeZoneId(int timeZoneIdMDES0)
+        public virtual void setTimeZoneId(int timeZoneId)
         {
-            this.timeZoneId = timeZoneIdMDES0;
+            this.timeZoneId = timeZoneId;
         }
 
-        public virtual void setLanguage(string languageMDES0)
+        public virtual void setLanguage(string language)
         {
-            this.language = languageMDES0;
+            this.language = language;
         }
 
         public virtual int getType()
@@ -194,12 +194,12 @@ namespace syronex.pocket.common.services
         /// <summary>
         /// The type is pushed into an existing query so the two values cannot drift apart.
         /// </summary>
-        public virtual void setType(int requestTypeMDES0)
+        public virtual void setType(int requestType)
         {
-            this.requestType = requestTypeMDES0;
+            this.requestType = requestType;
             if (archiveQuery != null)
             {
-                archiveQuery.setType(requestTypeMDES0);
+                archiveQuery.setType(requestType);
             }
         }
 

@@ -31,9 +31,9 @@ namespace syronex.pocket.common.services
 				Properties = new Dictionary<string, string>();
 		}
 
-		public ResponseBase(int responseTypeMDES0)
+		public ResponseBase(int responseType)
 		{
-			this.ResponseType = responseTypeMDES0;
+			this.ResponseType = responseType;
 			if (Properties == null) Properties = new Dictionary<string, string>();
 		}
 
@@ -88,9 +88,9 @@ namespace syronex.pocket.common.services
 			return ResponseType;
 		}
 
-		public virtual void setType(int responseTypeMDES0)
+		public virtual void setType(int responseType)
 		{
-			this.ResponseType = responseTypeMDES0;
+			this.ResponseType = responseType;
 		}
 
 		public virtual string getError()
@@ -98,14 +98,14 @@ namespace syronex.pocket.common.services
 			return error;
 		}
 
-		public virtual void setError(string errorMDES0)
+		public virtual void setError(string error)
 		{
-			this.error = errorMDES0;
+			this.error = error;
 		}
 
-		public virtual void setDeleted(bool isDeletedMDES0)
+		public virtual void setDeleted(bool isDeleted)
 		{
-			this.isDeletedMDESV = isDeletedMDES0;
+			this.isDeletedMDESV = isDeleted;
 		}
 
 		public virtual bool isDeleted()

@@ -87,8 +87,8 @@ namespace syronex.pocket.common.services
 		{
 		}
 
-		public SaleRequest(int requestTypeMDES0)
-			: base(requestTypeMDES0)
+		public SaleRequest(int requestType)
+			: base(requestType)
 		{
 
 		}
@@ -186,9 +186,9 @@ namespace syronex.pocket.common.services
 			return saleIds;
 		}
 
-		public virtual void setSaleIds(int[] saleIdsMDES0)
+		public virtual void setSaleIds(int[] saleIds)
 		{
-			this.saleIds = saleIdsMDES0;
+			this.saleIds = saleIds;
 		}
 
 		public DateTime PreviousFromDate
@@ -220,9 +220,9 @@ namespace syronex.pocket.common.services
 			return amountLimit;
 		}
 
-		public virtual void setAmountLimit(int amountLimitMDES0)
+		public virtual void setAmountLimit(int amountLimit)
 		{
-			this.amountLimit = amountLimitMDES0;
+			this.amountLimit = amountLimit;
 		}
 
 		public virtual SaleEntity getSaleEntity()
@@ -230,9 +230,9 @@ namespace syronex.pocket.common.services
 			return saleEntity;
 		}
 
-		public virtual void setSaleEntity(SaleEntity saleEntityMDES0)
+		public virtual void setSaleEntity(SaleEntity saleEntity)
 		{
-			this.saleEntity = saleEntityMDES0;
+			this.saleEntity = saleEntity;
 		}
 
 		/// <summary>
@@ -261,9 +261,9 @@ namespace syronex.pocket.common.services
 			return weightedAmountLimit;
 		}
 
-		public virtual void setWeightedAmountLimit(int weightedAmountLimitMDES0)
+		public virtual void setWeightedAmountLimit(int weightedAmountLimit)
 		{
-			this.weightedAmountLimit = weightedAmountLimitMDES0;
+			this.weightedAmountLimit = weightedAmountLimit;
 		}
 
 		/// <summary>
@@ -286,9 +286,9 @@ namespace syronex.pocket.common.services
 			return contactId;
 		}
 
-		public virtual void setContactId(int contactIdMDES0)
+		public virtual void setContactId(int contactId)
 		{
-			this.contactId = contactIdMDES0;
+			this.contactId = contactId;
 		}
 
 		public DateTime NextActivity

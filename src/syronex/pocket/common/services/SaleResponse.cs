@@ -59,8 +59,8 @@ namespace syronex.pocket.common.services
 
 		}
 
-		public SaleResponse(int responseTypeMDES0)
-			: base(responseTypeMDES0)
+		public SaleResponse(int responseType)
+			: base(responseType)
 		{
 
 		}
@@ -147,9 +147,9 @@ namespace syronex.pocket.common.services
 			return null;
 		}
 
-		public virtual void setSaleEntities(SaleEntity[] saleEntitiesMDES0)
+		public virtual void setSaleEntities(SaleEntity[] saleEntities)
 		{
-			this.saleEntities = saleEntitiesMDES0;
+			this.saleEntities = saleEntities;
 		}
 
 
@@ -187,9 +187,9 @@ namespace syronex.pocket.common.services
 			sales = saleArray;
 		}
 
-		public virtual void setNumberOfOverduedSales(int numberOfOverduedSalesMDES0)
+		public virtual void setNumberOfOverduedSales(int numberOfOverduedSales)
 		{
-			this.numberOfOverduedSales = numberOfOverduedSalesMDES0;
+			this.numberOfOverduedSales = numberOfOverduedSales;
 		}
 
 		public virtual int getNumberOfOverduedSales()
@@ -207,9 +207,9 @@ namespace syronex.pocket.common.services
 			this.saleSummary = saleSummary;
 		}
 
-		public virtual void setCurrentPeriod(bool currentPeriodMDES0)
+		public virtual void setCurrentPeriod(bool currentPeriod)
 		{
-			this.currentPeriod = currentPeriodMDES0;
+			this.currentPeriod = currentPeriod;
 		}
 
 	}

@@ -21,8 +21,8 @@ namespace syronex.pocket.common.services
 		{
 		}
 
-		public UserDefinedFieldInfoRequest(int requestTypeMDES0)
-			: base(requestTypeMDES0)
+		public UserDefinedFieldInfoRequest(int requestType)
+			: base(requestType)
 		{
 		}
 

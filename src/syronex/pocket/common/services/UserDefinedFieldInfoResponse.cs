@@ -71,9 +71,9 @@ namespace syronex.pocket.common.services
 			return userDefinedFieldInfos;
 		}
 
-		public virtual void setUserDefinedFieldInfos(UserDefinedFieldInfo[] userDefinedFieldInfosMDES0)
+		public virtual void setUserDefinedFieldInfos(UserDefinedFieldInfo[] userDefinedFieldInfos)
 		{
-			this.userDefinedFieldInfos = userDefinedFieldInfosMDES0;
+			this.userDefinedFieldInfos = userDefinedFieldInfos;
 		}
 
 		/// <summary>
@@ -94,9 +94,9 @@ namespace syronex.pocket.common.services
 			return cachedTimestamp;
 		}
 
-		public virtual void setCachedTimestamp(long cachedTimestampMDES0)
+		public virtual void setCachedTimestamp(long cachedTimestamp)
 		{
-			this.cachedTimestamp = cachedTimestampMDES0;
+			this.cachedTimestamp = cachedTimestamp;
 		}
 	}
 }

@@ -54,9 +54,9 @@ namespace syronex.pocket.common.services
 			return this.tableRight;
 		}
 
-		public virtual void setTableRight(TableRight tableRightMDES0)
+		public virtual void setTableRight(TableRight tableRight)
 		{
-			this.tableRight = tableRightMDES0;
+			this.tableRight = tableRight;
 		}
 
         public TableRight TableRight

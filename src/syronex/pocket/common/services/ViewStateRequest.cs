@@ -25,12 +25,12 @@ namespace syronex.pocket.common.services
 		{
 		}
 
-		public ViewStateRequest(int requestTypeMDES0)
+		public ViewStateRequest(int requestType)
 			: this()
 		{
 			// Sets requestType directly after the default constructor instead of passing it to the
 			// base constructor.
-			this.requestType = requestTypeMDES0;
+			this.requestType = requestType;
 		}
 
 		public override void deserialize(DataInput input)
@@ -69,9 +69,9 @@ namespace syronex.pocket.common.services
 			return requestType;
 		}
 
-		public override void setType(int requestTypeMDES0)
+		public override void setType(int requestType)
 		{
-			this.requestType = requestTypeMDES0;
+			this.requestType = requestType;
 		}
 
 		public virtual string getHistoryName()
@@ -79,9 +79,9 @@ namespace syronex.pocket.common.services
 			return historyName;
 		}
 
-		public virtual void setHistoryName(string historyNameMDES0)
+		public virtual void setHistoryName(string historyName)
 		{
-			this.historyName = historyNameMDES0;
+			this.historyName = historyName;
 		}
 
 		public virtual History getHistory()
@@ -89,9 +89,9 @@ namespace syronex.pocket.common.services
 			return history;
 		}
 
-		public virtual void setHistory(History historyMDES0)
+		public virtual void setHistory(History history)
 		{
-			this.history = historyMDES0;
+			this.history = history;
 		}
 
 	}

@@ -363,10 +363,10 @@ namespace syronex.pocket.common.services
 		 * @param location
 		 * @return
 		 */
-		public static String getWebPanelLocationKey(int locationMDES0) {
+		public static String getWebPanelLocationKey(int location) {
 			// An out-of-range location, including -1 or 19, returns "Unknown" instead of throwing.
-			if (locationMDES0 >= 0 && preferenceKeyLocations.Length > locationMDES0) {
-				return preferenceKeyLocations[locationMDES0][0];
+			if (location >= 0 && preferenceKeyLocations.Length > location) {
+				return preferenceKeyLocations[location][0];
 			} else {
 				return preferenceKeyLocations[LOCATION_UNKNOWN][0];
 			}

@@ -91,9 +91,9 @@ namespace syronex.pocket.common.services
             return url;
         }
 
-        public virtual void setUrl(string urlMDES0)
+        public virtual void setUrl(string url)
         {
-            this.url = urlMDES0;
+            this.url = url;
         }
 
         public virtual int getContactId()
@@ -101,9 +101,9 @@ namespace syronex.pocket.common.services
             return contactId;
         }
 
-        public virtual void setContactId(int contactIdMDES0)
+        public virtual void setContactId(int contactId)
         {
-            this.contactId = contactIdMDES0;
+            this.contactId = contactId;
         }
 
         public virtual int getPersonId()
@@ -111,9 +111,9 @@ namespace syronex.pocket.common.services
             return personId;
         }
 
-        public virtual void setPersonId(int personIdMDES0)
+        public virtual void setPersonId(int personId)
         {
-            this.personId = personIdMDES0;
+            this.personId = personId;
         }
 
         public virtual int getProjectId()
@@ -121,9 +121,9 @@ namespace syronex.pocket.common.services
             return projectId;
         }
 
-        public virtual void setProjectId(int projectIdMDES0)
+        public virtual void setProjectId(int projectId)
         {
-            this.projectId = projectIdMDES0;
+            this.projectId = projectId;
         }
 
         public virtual int getSaleId()
@@ -131,9 +131,9 @@ namespace syronex.pocket.common.services
             return saleId;
         }
 
-        public virtual void setSaleId(int saleIdMDES0)
+        public virtual void setSaleId(int saleId)
         {
-            this.saleId = saleIdMDES0;
+            this.saleId = saleId;
         }
 
         public virtual int getAppointmentId()
@@ -141,9 +141,9 @@ namespace syronex.pocket.common.services
             return appointmentId;
         }
 
-        public virtual void setAppointmentId(int appointmentIdMDES0)
+        public virtual void setAppointmentId(int appointmentId)
         {
-            this.appointmentId = appointmentIdMDES0;
+            this.appointmentId = appointmentId;
         }
 
         public virtual int getDocumentId()
@@ -151,9 +151,9 @@ namespace syronex.pocket.common.services
             return documentId;
         }
 
-        public virtual void setDocumentId(int documentIdMDES0)
+        public virtual void setDocumentId(int documentId)
         {
-            this.documentId = documentIdMDES0;
+            this.documentId = documentId;
         }
 
         public virtual int getSelectionId()
@@ -161,9 +161,9 @@ namespace syronex.pocket.common.services
             return selectionId;
         }
 
-        public virtual void setSelectionId(int selectionIdMDES0)
+        public virtual void setSelectionId(int selectionId)
         {
-            this.selectionId = selectionIdMDES0;
+            this.selectionId = selectionId;
         }
 
         public virtual int getEmailId()
@@ -171,9 +171,9 @@ namespace syronex.pocket.common.services
             return emailId;
         }
 
-        public virtual void setEmailId(int emailIdMDES0)
+        public virtual void setEmailId(int emailId)
         {
-            this.emailId = emailIdMDES0;
+            this.emailId = emailId;
         }
 
 

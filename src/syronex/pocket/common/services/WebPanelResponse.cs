@@ -108,9 +108,9 @@ namespace syronex.pocket.common.services
             this.url = input.ReadUTF();
         }
 
-        public virtual void setUrl(string urlMDES0)
+        public virtual void setUrl(string url)
         {
-            this.url = urlMDES0;
+            this.url = url;
         }
 
         public virtual string getUrl()
