@@ -1240,9 +1240,9 @@ namespace syronex.pocket.client
 			return useSecureDocumentURLMDESV;
 		}
 
-		public virtual void setUseSecureDocumentURL(bool useSecureDocumentURLMDES0)
+		public virtual void setUseSecureDocumentURL(bool useSecureDocumentURL)
 		{
-			useSecureDocumentURLMDESV = useSecureDocumentURLMDES0;
+			useSecureDocumentURLMDESV = useSecureDocumentURL;
 		}
 
 		public virtual int getLastContactActivityType()
@@ -1280,9 +1280,9 @@ namespace syronex.pocket.client
 			return useDescriptionOnActivityPreviewMDESV;
 		}
 
-		public virtual void setUseDescriptionOnActivityPreview(bool useDescriptionOnActivityPreviewMDES0)
+		public virtual void setUseDescriptionOnActivityPreview(bool useDescriptionOnActivityPreview)
 		{
-			useDescriptionOnActivityPreviewMDESV = useDescriptionOnActivityPreviewMDES0;
+			useDescriptionOnActivityPreviewMDESV = useDescriptionOnActivityPreview;
 		}
 
 		/// <summary>

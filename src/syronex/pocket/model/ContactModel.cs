@@ -207,21 +207,21 @@ namespace syronex.pocket.model
         /// <summary>
         /// Invokes a method on the backend to update default provinces and counties when changing country.
         /// </summary>
-        /// <param name="contactEntityMDES0"></param>
-        public virtual void changeCountry(ContactEntity contactEntityMDES0, int countryId)
+        /// <param name="contactEntity"></param>
+        public virtual void changeCountry(ContactEntity contactEntity, int countryId)
         {
-            ContactAgent.ChangeCountry(contactEntityMDES0, countryId);
+            ContactAgent.ChangeCountry(contactEntity, countryId);
         }
 
         /// <summary>
         /// Set contact entity
         /// </summary>
-        /// <param name="contactEntityMDES0"></param>
+        /// <param name="contactEntity"></param>
         /// <param name="entityIsFromCache"></param>
-        public virtual void setContactEntity(ZenreTix.CRM.Services.ContactEntity contactEntityMDES0, bool entityIsFromCache)
+        public virtual void setContactEntity(ZenreTix.CRM.Services.ContactEntity contactEntity, bool entityIsFromCache)
         {
             this.EntityIsFromCache = entityIsFromCache;
-            this.contactEntity = contactEntityMDES0;
+            this.contactEntity = contactEntity;
         }
 
         /// <summary>

@@ -733,9 +733,9 @@ namespace syronex.pocket.model
             return this.lastRequest;
         }
 
-        public virtual void setLastRequest(ArchiveQuery lastRequestMDES0)
+        public virtual void setLastRequest(ArchiveQuery lastRequest)
         {
-            this.lastRequest = lastRequestMDES0;
+            this.lastRequest = lastRequest;
         }
 
         public virtual int getCurrentPage()
@@ -823,9 +823,9 @@ namespace syronex.pocket.model
             return this.lastPageReached;
         }
 
-        public virtual void setLastPageReached(bool lastPageReachedMDES0)
+        public virtual void setLastPageReached(bool lastPageReached)
         {
-            this.lastPageReached = lastPageReachedMDES0;
+            this.lastPageReached = lastPageReached;
         }
 
         /// <summary>

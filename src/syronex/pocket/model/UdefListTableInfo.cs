@@ -8,10 +8,10 @@ namespace syronex.pocket.model
         private int listId;
         private string listName = "";
 
-        public UdefListTableInfo(int listIdMDES0, string listNameMDES0)
+        public UdefListTableInfo(int listId, string listName)
         {
-            this.listId = listIdMDES0;
-            this.listName = listNameMDES0;
+            this.listId = listId;
+            this.listName = listName;
         }
 
         public virtual int getListId()
@@ -19,9 +19,9 @@ namespace syronex.pocket.model
             return listId;
         }
 
-        public virtual void setListId(int listIdMDES0)
+        public virtual void setListId(int listId)
         {
-            this.listId = listIdMDES0;
+            this.listId = listId;
         }
 
         public virtual string getListName()
@@ -29,9 +29,9 @@ namespace syronex.pocket.model
             return listName;
         }
 
-        public virtual void setListName(string listNameMDES0)
+        public virtual void setListName(string listName)
         {
-            this.listName = listNameMDES0;
+            this.listName = listName;
         }
     }
 }

@@ -399,11 +399,11 @@ namespace syronex.pocket.model
             PocketAgent.SetPushNotifcationTagsForDevice(NativeHook.DeviceIdentifier, tags);
         }
 
-        public virtual void setSelectedCalendarOwner(MDOListItem selectedCalendarOwnerMDES0)
+        public virtual void setSelectedCalendarOwner(MDOListItem selectedCalendarOwner)
         {
-            if (selectedCalendarOwnerMDES0 == null)
+            if (selectedCalendarOwner == null)
             {
-                selectedCalendarOwnerMDES0 = new MDOListItem
+                selectedCalendarOwner = new MDOListItem
                 {
                     Id = currentUser.SoPrincipal.AssociateId,
                     Name = currentUser.SoPrincipal.FullName,
@@ -412,10 +412,10 @@ namespace syronex.pocket.model
 
             }
 
-            if (this.selectedCalendarOwner != selectedCalendarOwnerMDES0)
+            if (this.selectedCalendarOwner != selectedCalendarOwner)
             {
-                this.selectedCalendarOwner = selectedCalendarOwnerMDES0;
-                informViews(false, DIARY_OWNER_CHANGED, selectedCalendarOwnerMDES0.Id, true);
+                this.selectedCalendarOwner = selectedCalendarOwner;
+                informViews(false, DIARY_OWNER_CHANGED, selectedCalendarOwner.Id, true);
             }
         }
 

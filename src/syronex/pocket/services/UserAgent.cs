@@ -44,7 +44,7 @@ namespace syronex.pocket.services
             sendMessage(request, 2);
         }
 
-        public virtual void AuthenticateUsingSuperId(string netserverTicketMDES0, string refreshToken)
+        public virtual void AuthenticateUsingSuperId(string netserverTicket, string refreshToken)
         {
             throw new System.NotSupportedException("Cannot use online login with Pocket server");
         }

@@ -76,18 +76,18 @@ namespace syronex.pocket.util
         /// <summary>
         /// base constructor for lazy programmers
         /// </summary>
-        /// <param name="ownerMDES0"></param>
-        public ProgressiveScrollPage(Page ownerMDES0)
-            : this(ownerMDES0, "ProgressiveScrollPage", false)
+        /// <param name="owner"></param>
+        public ProgressiveScrollPage(Page owner)
+            : this(owner, "ProgressiveScrollPage", false)
         {  }
 
         /// <summary>
         /// </summary>
-        /// <param name="ownerMDES0"></param>
+        /// <param name="owner"></param>
         /// <param name="widgetName"></param>
         /// <param name="nativeType">The prefered native type</param>
-        public ProgressiveScrollPage(Page ownerMDES0, string widgetName, NativeWidgetType nativeType)
-            : this(ownerMDES0, widgetName, false)
+        public ProgressiveScrollPage(Page owner, string widgetName, NativeWidgetType nativeType)
+            : this(owner, widgetName, false)
         {
             NativeType = nativeType;
         }
@@ -95,10 +95,10 @@ namespace syronex.pocket.util
         /// <summary>
         /// Constructor
         /// </summary>
-        /// <param name="ownerMDES0"></param>
+        /// <param name="owner"></param>
         /// <param name="widgetName"></param>
-        /// <param name="focusableMDES0"></param>
-        public ProgressiveScrollPage(Page ownerMDES0, string widgetName, bool focusableMDES0) : base(ownerMDES0, widgetName, focusableMDES0)
+        /// <param name="focusable"></param>
+        public ProgressiveScrollPage(Page owner, string widgetName, bool focusable) : base(owner, widgetName, focusable)
         {
             initialize();
         }
@@ -623,10 +623,10 @@ namespace syronex.pocket.util
 
         /// <summary>
         /// </summary>
-        /// <param name="stopMDES0"></param>
-        public virtual void setStopping(bool stopMDES0)
+        /// <param name="stop"></param>
+        public virtual void setStopping(bool stop)
         {
-            stopping = stopMDES0;
+            stopping = stop;
         }
 
         void RemoveBeater()
@@ -1082,17 +1082,17 @@ namespace syronex.pocket.util
         /// <summary>
         /// this must be smaller than target page screen on mobilephone devices
         /// </summary>
-        /// <param name="marginMDES0"></param>
-        public virtual void setScrollStopMargin(int marginMDES0)
+        /// <param name="margin"></param>
+        public virtual void setScrollStopMargin(int margin)
         {
-            this.scrollStopMargin = marginMDES0;
+            this.scrollStopMargin = margin;
         }
 
         /// <summary>
         /// </summary>
-        public virtual void setLeftOffset(int offsetMDES0)
+        public virtual void setLeftOffset(int offset)
         {
-            this.leftOffset = offsetMDES0;
+            this.leftOffset = offset;
         }
 
         public virtual int getLeftOffset()
@@ -1104,9 +1104,9 @@ namespace syronex.pocket.util
 
         /// <summary>
         /// </summary>
-        public virtual void setTopOffset(int offsetMDES0)
+        public virtual void setTopOffset(int offset)
         {
-            this.topOffset = offsetMDES0;
+            this.topOffset = offset;
         }
 
         public virtual int getTopOffset()

@@ -45,9 +45,9 @@ namespace syronex.pocket.util
 		/// The owner view is registered with the shared field info model once; the model is a
 		/// single shared instance.
 		/// </summary>
-		public UserDefinedFieldHelper(Logic owner, UDefType udefTypeMDES0)
+		public UserDefinedFieldHelper(Logic owner, UDefType udefType)
 		{
-			CurrentUDefType = udefTypeMDES0;
+			CurrentUDefType = udefType;
 
 			existingWidgets = new List<Widget>();
 

@@ -64,11 +64,11 @@ namespace syronex.pocket.data.cache
             return readSerializedDataObject(this.storeHandler, id, dataType);
         }
 
-        public virtual DataInputStream readSerializedDataObject(PersistentStoreHandler storeHandlerMDES0, int id, string dataType)
+        public virtual DataInputStream readSerializedDataObject(PersistentStoreHandler storeHandler, int id, string dataType)
         {
-            lock (storeHandlerMDES0)
+            lock (storeHandler)
             {
-                return storeHandlerMDES0.Retrieve(dataType, id);
+                return storeHandler.Retrieve(dataType, id);
             }
         }
 

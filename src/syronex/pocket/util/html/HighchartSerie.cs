@@ -41,15 +41,15 @@ namespace syronex.pocket.util.html {
 
         protected int type;
 
-        public HighchartSerie(string name, int colorMDES0, float[] values, int typeMDES0) {
+        public HighchartSerie(string name, int color, float[] values, int type) {
             this.serieName = name;
 
             this._colors = new List<Color>();
-            this._colors.Add(Color.FromRgb(colorMDES0));
+            this._colors.Add(Color.FromRgb(color));
 
             this.serieValues = new List<float>(values);
             this.ShowInLegend = true;
-            this.type = typeMDES0;
+            this.type = type;
             // -1 means no yAxis key is emitted, so the series sits on the first (left) axis.
             this.YAxis = -1;
         }
@@ -95,10 +95,10 @@ namespace syronex.pocket.util.html {
         /// <summary>
         /// Unknown codes also give the empty string, never null.
         /// </summary>
-        public static string getSerieTypeString(int typeMDES0) {
+        public static string getSerieTypeString(int type) {
             string retval = null;
 
-            switch (typeMDES0) {
+            switch (type) {
                 case BAR:
                     retval = "bar";
                     break;

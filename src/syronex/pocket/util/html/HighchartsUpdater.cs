@@ -12,8 +12,8 @@ namespace syronex.pocket.util.html {
         protected string[] categories;
         protected float[][] data;
 
-        public HighchartsUpdater(string chartNameMDES0) {
-            this.chartName = chartNameMDES0;
+        public HighchartsUpdater(string chartName) {
+            this.chartName = chartName;
         }
 
         public virtual void setValueTitle(string title) {
@@ -24,12 +24,12 @@ namespace syronex.pocket.util.html {
             this.chartTitle = title;
         }
 
-        public virtual void setCategories(string[] categoriesMDES0) {
-            this.categories = categoriesMDES0;
+        public virtual void setCategories(string[] categories) {
+            this.categories = categories;
         }
 
-        public virtual void setData(float[][] dataMDES0) {
-            this.data = dataMDES0;
+        public virtual void setData(float[][] data) {
+            this.data = data;
         }
 
         private static string JsString(string value) {

@@ -37,8 +37,8 @@ namespace syronex.pocket.util.html {
             this.attributes.Add(new HtmlAttribute(name, value));
         }
 
-        public virtual void setInnerHtml(string innerHtmlMDES0) {
-            this.innerHtml = innerHtmlMDES0;
+        public virtual void setInnerHtml(string innerHtml) {
+            this.innerHtml = innerHtml;
         }
 
         public string toString() {

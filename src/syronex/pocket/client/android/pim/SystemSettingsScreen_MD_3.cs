@@ -19,11 +19,11 @@ namespace syronex.pocket.client.android.pim
 			this.openingLogic = openingLogic;
 		}
 
-		public virtual void accountsFound(string[] accountNamesMDES0)
+		public virtual void accountsFound(string[] accountNames)
 		{
 			// The names are kept so getAccountNames returns the last list offered to the user.
-			this.accountNames = accountNamesMDES0;
-			new SelectFromListScreen(ResourceStrings.SR_SELECT_ACCOUNT, accountNamesMDES0).show(this.openingLogic);
+			this.accountNames = accountNames;
+			new SelectFromListScreen(ResourceStrings.SR_SELECT_ACCOUNT, accountNames).show(this.openingLogic);
 		}
 
 		public virtual string getSelectedAccountName()
@@ -35,10 +35,10 @@ namespace syronex.pocket.client.android.pim
 			return this.accountName;
 		}
 
-		public virtual void setSelectedAccountName(string accountNameMDES0)
+		public virtual void setSelectedAccountName(string accountName)
 		{
-			ClientHelper.Instance.ApplicationSetting.setSelectedContactsAccountName(accountNameMDES0);
-			this.accountName = accountNameMDES0;
+			ClientHelper.Instance.ApplicationSetting.setSelectedContactsAccountName(accountName);
+			this.accountName = accountName;
 		}
 
 		public virtual string[] getAccountNames()
