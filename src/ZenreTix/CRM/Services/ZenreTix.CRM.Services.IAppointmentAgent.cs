@@ -66,7 +66,7 @@ namespace ZenreTix.CRM.Services
 
         // Appointment invitations and coordination with Out-look and Google calendar.
         // since rejected appointments are "deleted" and disappear from the diary we need
-        // to handle this in another way: DEV-10815
+        // to handle this in another way.
 
         // The recipient of a meeting request is able to try accepting or rejecting a 
         // meeting by making a changes to the status of the appointment..
