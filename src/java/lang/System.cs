@@ -6,7 +6,7 @@ namespace java.lang
 	{
 		/// <summary>
 		/// All three overloads check for null first, then ranges, and copy nothing when a check
-		/// fails. Overlapping copies within one byte array run forward, not as memmove.
+		/// fails. Overlapping copies within one array copy as if through a temporary array.
 		/// </summary>
 		public static void arraycopy(byte[] src, int srcOffset, byte[] dst, int dstOffset, int length)
 		{
@@ -21,10 +21,7 @@ namespace java.lang
 				throw new IndexOutOfBoundsException();
 			}
 
-			for (int i = dstOffset; i < dstOffset + length; i++)
-			{
-				dst[i] = src[srcOffset++];
-			}
+			global::System.Array.Copy(src, srcOffset, dst, dstOffset, length);
 		}
 
 		public static void arraycopy(ushort[] src, int srcOffset, ushort[] dst, int dstOffset, int length)
