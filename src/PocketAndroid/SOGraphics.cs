@@ -601,11 +601,10 @@ namespace PocketAndroid
 	
 				canvas.Save();
 
-				// If no font was ever assigned, a paint is fetched for a null _Font without going
-				// through the Font getter's default.
+				// If no font was ever assigned, the Font getter's default gives the paint.
 				if (paintForFont == null)
 				{
-					paintForFont = GetPaintForFont(_Font);
+					paintForFont = GetPaintForFont(Font);
 				}
 				ApplyClippingAndColor(paintForFont, _androidStrokeColor);
 	

@@ -189,6 +189,27 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void TextDrawnBeforeAnyFontIsSetIsStillDrawn()
+		{
+			WeldeVel.NativeHelper.NativeHook = new PocketAndroid.NativeHook(Android.App.Application.Context);
+			WeldeVel.UI.NativeHelper.FontHelper = new PocketAndroid.NativeFontHelper();
+			try
+			{
+				var canvas = new Android.Graphics.Canvas();
+				var graphics = new PocketAndroid.SOGraphics(canvas, 200, 50);
+				graphics.SetClip(0, 0, 200, 50);
+				graphics.DrawString("Anna", 0, 30);
+
+				Assert.Equal("Anna", Assert.Single(canvas.Operations).Text);
+			}
+			finally
+			{
+				WeldeVel.UI.NativeHelper.FontHelper = null;
+				WeldeVel.NativeHelper.NativeHook = null;
+			}
+		}
+
+		[Fact]
 		public void ResourceStringsFindTheirTextsInTheEmbeddedResource()
 		{
 			Assert.Equal("Documents", WeldeVel.Strings.ResourceStrings.SR_AA_DOCUMENTS);
