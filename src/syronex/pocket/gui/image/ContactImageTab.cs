@@ -112,13 +112,10 @@ namespace syronex.pocket.gui.image
                     }
                     else
                     {
-                        // The person thumbnail key is tried first, then the company image key,
-                        // using the company id for both.
-                        fullImage = ImageCache.getInstance().GetImage(ImageCache.PERSON_THUMBNAIL, contactId);
-                        if (fullImage == null)
-                        {
-                            fullImage = ImageCache.getInstance().GetImage(ImageCache.CONTACT_IMAGE, contactId);
-                        }
+                        // A company has no thumbnail key of its own (a person thumbnail with the
+                        // same id is another record's picture), so, as offline, the company image
+                        // key is tried once more.
+                        fullImage = ImageCache.getInstance().GetImage(ImageCache.CONTACT_IMAGE, contactId);
                     }
                 }
 
