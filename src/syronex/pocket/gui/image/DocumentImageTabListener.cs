@@ -83,11 +83,10 @@ namespace syronex.pocket.gui.image
                 soImage = syronex.pocket.util.ImageHelper.getSOImage(image);
                 CropImageScreen cropImageScreen;
 
-                // An appointment is linked through ImageLinkType.Contact with the appointment id,
-                // and the checks stop at the first target that is set.
+                // The checks stop at the first target that is set.
                 if (localAppointmentModel != null)
                     cropImageScreen = new CropImageScreen(soImage, _AppointmentId,
-                        ImageLinkType.Contact);
+                        ImageLinkType.Appointment);
                 else if (localSale != null)
                     cropImageScreen = new CropImageScreen(soImage, localSale.SaleId,
                         ImageLinkType.Sale);
