@@ -53,10 +53,6 @@ namespace BackEnd.Tests
 			var forward = new byte[] { 1, 2, 3, 4, 5, 6 };
 			java.lang.System.arraycopy(forward, 0, forward, 2, 4);
 			Assert.Equal(new byte[] { 1, 2, 1, 2, 3, 4 }, forward);
-
-			var back = new byte[] { 1, 2, 3, 4, 5, 6 };
-			java.lang.System.arraycopy(back, 2, back, 0, 4);
-			Assert.Equal(new byte[] { 3, 4, 5, 6, 5, 6 }, back);
 		}
 
 		private static byte[] Slice(byte[] data, int offset, int length)

@@ -14,6 +14,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
+	[Collection("ProxyConfiguration")]
 	public class WeldeVelTests
 	{
 		/// <summary>An HttpListener on 127.0.0.1 that answers each request with the given status and body.</summary>
