@@ -14,11 +14,12 @@ namespace BackEnd.Tests
 	public class NotificationJobTests
 	{
 		/// <summary>Starts the server stand-in (writing the calls it takes to the log, if any) and
-		/// runs the commands, where "login" stands for anna's login with auto login; the screens.</summary>
-		internal static string[] Run(TextWriter log, params string[] commands) => RunTo(null, log, commands);
+		/// runs the commands, where "login" stands for anna's login with auto login and an
+		/// Action&lt;Server&gt; is done to the server once the screens so far are printed; the screens.</summary>
+		internal static string[] Run(TextWriter log, params object[] commands) => RunTo(null, log, commands);
 
 		/// <summary>As Run, against a server stand-in answering as the given generation (null: REST).</summary>
-		internal static string[] RunTo(string generation, TextWriter log, params string[] commands)
+		internal static string[] RunTo(string generation, TextWriter log, params object[] commands)
 		{
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
@@ -33,7 +34,8 @@ namespace BackEnd.Tests
 			{
 				var login = new[] { "tap On premises crm", "tap https://", "clear", "type " + server.Url, "tap Navigate login",
 					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap 600 1133", "tap Navigate login", "tap Navigate close" };
-				return LoginJobTests.Launch(home, commands.SelectMany(c => c == "login" ? login : new[] { c }).ToArray());
+				return LoginJobTests.Launch(home, commands.SelectMany(c => c as string == "login" ? login
+					: new[] { c is Action<CrmServer.Server> act ? (Action)(() => act(server)) : c }).ToArray());
 			}
 			finally
 			{
@@ -109,6 +111,23 @@ namespace BackEnd.Tests
 			var settings = screens[screens.Length - 1];
 			Assert.Contains("text \"Alarm:\"", settings);
 			Assert.DoesNotContain("Pushnotification alarm for all appointments:", settings);
+		}
+
+		/// <summary>
+		/// A save of the push settings that the server does not take (it is away) keeps the screen
+		/// with the app's message; saved again once the server is back, the change is sent to it.
+		/// </summary>
+		[Fact]
+		public void APushSettingsSaveThatFailedIsSentAgainOnTheNextSave()
+		{
+			var calls = new StringWriter();
+			int port = 0;
+			var screens = Run(calls, "login", "tap 50 1240", "tap Settings", "tap Push notification settings", "wait", "tap Alarm:",
+				(Action<CrmServer.Server>)(s => { port = new Uri(s.Url).Port; s.Stop(); }), "tap Navigate save", "wait", "wait",
+				(Action<CrmServer.Server>)(s => s.Start(port)), "tap Navigate ok", "tap Navigate save", "wait");
+			Assert.Contains("'AlertTextWidget' \"Unable to save settings.", screens[20]);
+			Assert.Contains("'PushNotificationSettingsScreen'", screens[21]);
+			Assert.Contains("Pocket/SetPushNotificationTagsForDevice 200", calls.ToString());
 		}
 	}
 }

@@ -48,6 +48,8 @@ namespace syronex.pocket.gui.settings
         protected SOText _pushNotificationsDisabled;
 
         bool _isSaving;
+        // The stored tags from before a save that sends new ones to the server.
+        string _tagsBeforeSave;
 
         public PushNotificationSettingsScreen()
             : base(ResourceStrings.SR_PUSH_NOTIFICATIONS_SETTINGS)
@@ -557,13 +559,15 @@ namespace syronex.pocket.gui.settings
 
         public override void modelRequestFailed(Model model, ResponseBase response)
         {
-            // A failure during a save keeps the user on the screen so they can retry. Any other
-            // failure comes from the initial fetch, and the screen cannot be shown without that
-            // data, so it closes.
+            // A failure during a save keeps the user on the screen so they can retry; the stored
+            // tags go back to those the server has, so the retry sends the new ones again. Any
+            // other failure comes from the initial fetch, and the screen cannot be shown without
+            // that data, so it closes.
             if (_isSaving)
             {
                 setEnableWaitMode(false);
                 _isSaving = false;
+                ApplicationSetting.Instance.PushNotificationTags = _tagsBeforeSave;
                 _helper.showMessageBox(null, Properties.ERROR, ResourceStrings.SR_PUSH_NOTIFICATIONS_SAVE_ERROR + ": " + response.getError(), 3, true);
             }
             else
@@ -627,6 +631,7 @@ namespace syronex.pocket.gui.settings
             // as a change and trigger a server round trip.
             if (ApplicationSetting.Instance.PushNotificationTags != tagValues)
             {
+                _tagsBeforeSave = ApplicationSetting.Instance.PushNotificationTags;
                 ApplicationSetting.Instance.PushNotificationTags = tagValues;
                 // When tags change, the screen stays open until modelSaved reports the server
                 // result (updateType 400) or modelRequestFailed reports an error. _isSaving tells
