@@ -35,8 +35,9 @@ namespace syronex.pocket.gui.widgets
         public override Size GetPreferredSize(int widthHint, int heightHint)
         {
             var headerSize = _headerText.GetPreferredSize(widthHint, heightHint);
-            // An extra MARGIN below the text separates the header from the menu items.
-            return new Size(headerSize.Width, headerSize.Height + Widgets.MARGIN);
+            // The text's margins are not part of its preferred size: the corner radius above it,
+            // and an extra MARGIN below it that separates the header from the menu items.
+            return new Size(headerSize.Width, headerSize.Height + Widgets.POPUP_CORNER_RADIOUS + Widgets.MARGIN);
         }
 
         public HorizontalTextAlignment TextAlignment
