@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -92,6 +93,79 @@ namespace BackEnd.Tests
 			finally
 			{
 				server.Stop();
+				Directory.Delete(home, true);
+			}
+		}
+
+		/// <summary>
+		/// anna's own panel (a preference row) renamed in its editor keeps its place and stays listed,
+		/// also when the server answers the removal of its old row late: the row is written again
+		/// under the same key only after the old one is gone.
+		/// </summary>
+		[Fact]
+		public void AnEditedWebPanelStaysListedWhenItsOldRowIsRemovedLate()
+		{
+			// Her home screen panel's row has the id the panel carries (location 1, index 1).
+			var data = Path.GetTempFileName();
+			File.WriteAllText(data, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"))
+				.Replace("\"UserPreferenceId\": 5,", "\"UserPreferenceId\": 257,"));
+			var server = new CrmServer.Server(data);
+			server.Start(CardScanTests.FreePort());
+			// Between the app and the server: each call is handed on, a removal of a preference two seconds late.
+			var proxy = new HttpListener();
+			var url = "http://127.0.0.1:" + CardScanTests.FreePort();
+			proxy.Prefixes.Add(url + "/");
+			proxy.Start();
+			new Thread(() =>
+			{
+				while (proxy.IsListening)
+				{
+					HttpListenerContext context;
+					try { context = proxy.GetContext(); } catch { return; }
+					ThreadPool.QueueUserWorkItem(_ =>
+					{
+						if (context.Request.Url.AbsolutePath.EndsWith("/Preference/DeletePreference"))
+							Thread.Sleep(2000);
+						var call = (HttpWebRequest)WebRequest.Create(server.Url + context.Request.Url.PathAndQuery);
+						call.Method = context.Request.HttpMethod;
+						call.ContentType = context.Request.ContentType;
+						if (context.Request.Headers["Authorization"] != null)
+							call.Headers["Authorization"] = context.Request.Headers["Authorization"];
+						if (call.Method != "GET")
+							using (var stream = call.GetRequestStream())
+								context.Request.InputStream.CopyTo(stream);
+						HttpWebResponse answer;
+						try { answer = (HttpWebResponse)call.GetResponse(); } catch (WebException e) { answer = (HttpWebResponse)e.Response; }
+						using (answer)
+						{
+							var body = new MemoryStream();
+							answer.GetResponseStream().CopyTo(body);
+							context.Response.StatusCode = (int)answer.StatusCode;
+							context.Response.ContentType = answer.ContentType;
+							context.Response.ContentLength64 = body.Length;
+							body.WriteTo(context.Response.OutputStream);
+							context.Response.Close();
+						}
+					});
+				}
+			}) { IsBackground = true }.Start();
+			var home = Path.Combine(Path.GetTempPath(), "taskmenu-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			try
+			{
+				var screens = LoginJobTests.Launch(home,
+					"tap On premises crm", "tap https://", "clear", "type " + url, "tap Navigate login",
+					"tap 300 944", "type anna", "tap 300 1059", "type anna-pw", "tap Navigate login", "tap Navigate close",
+					"tap 50 1240", "tap Settings", "tap Web panels and links", "wait", "tap Team news", "wait",
+					"tap 400 119", "clear", "type Team news 2", "tap Navigate save", "wait", "back", "tap 50 1240", "tap Settings", "tap Web panels and links", "wait");
+				Assert.Contains("view SOTextView 'taskName_multitap' \"Team news\"", screens[17]);
+				Assert.Contains("view SOTextLabel \"Team news 2\"", screens[27]);
+			}
+			finally
+			{
+				proxy.Stop();
+				server.Stop();
+				File.Delete(data);
 				Directory.Delete(home, true);
 			}
 		}

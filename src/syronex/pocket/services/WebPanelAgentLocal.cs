@@ -186,9 +186,9 @@ namespace syronex.pocket.services
 								index = 1;
 							}
 							key = (WebPanel.getWebPanelLocationKey(panel.Location) + index);
-							// The delete is not awaited, so it can finish after the new preference
-							// has been written.
-							PreferenceWrapper.DeletePreferenceAsync (panel.Id).CatchAndLogExceptions ();
+							// The delete is awaited, so it cannot remove the new preference when
+							// the key is unchanged.
+							PreferenceWrapper.DeletePreferenceAsync (panel.Id).CatchAndLogExceptions ().Wait ();
 						} else if (panel.DbType == 0) {
 							// Keeps only the lowest byte, sign-extended. For example, Id 0x0305
 							// gives index 5 and location 3.
