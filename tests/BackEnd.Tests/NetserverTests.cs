@@ -49,6 +49,24 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void ACompanyTravelsTo80sAppointmentServiceWithItsRights()
+		{
+			var properties = new FieldPropertyDictionary();
+			properties["name"] = new FieldProperty(new FieldRight(EFieldRight.Read, "locked"), typeof(string), 220);
+			var contact = new ZenreTix.CRM.Services.Contact {
+				ContactId = 2, Name = "Fjord Fisk AS",
+				TableRight = new TableRight(ETableRight.Select | ETableRight.Update, "owner"), FieldProperties = properties
+			};
+
+			var soap = PocketNetserver.Converters.Services80.Appointment.ContactConverter.ToServices80(contact);
+			Assert.Equal(Netserver.Soap.Services80.Appointment.ETableRight.Select | Netserver.Soap.Services80.Appointment.ETableRight.Update, soap.TableRight.Mask);
+			Assert.Equal("owner", soap.TableRight.Reason);
+			var pair = Assert.Single(soap.FieldProperties);
+			Assert.Equal("name", pair.Key);
+			Assert.Equal(220, pair.Value.FieldLength);
+		}
+
+		[Fact]
 		public void The82BlobEntityIsWrittenInTheServices82XmlNamespace()
 		{
 			var soap = Blob82.BlobEntityConverter.ToServices82(new ZenreTix.CRM.Services.BlobEntity { BlobId = 7, MimeType = "text/plain" });

@@ -10,15 +10,12 @@ namespace PocketNetserver.Converters.Services80.Appointment
 	{
 		#region ZenreTix.CRM.Services.Carrier
 		/// <summary>
-		/// Only the rights are left out when sending: the local types cannot be expressed in the
-		/// contract, so they are cleared and the service never receives rights set by the client.
+		/// Outgoing rights are converted as well; a null source member gives a null target member.
 		/// </summary>
 		public static void ToServices80(this ZenreTix.CRM.Services.Carrier source, Netserver.Soap.Services80.Appointment.Carrier target)
 		{
-			// Property TableRight is not supported (ZenreTix.CRM.Security.TableRight <=> Netserver.Soap.Services80.Appointment.TableRight)
-			target.TableRight = null;
-			// Property FieldProperties is not supported (ZenreTix.CRM.Security.FieldPropertyDictionary <=> Netserver.Soap.Services80.Appointment.FieldPropertyDictionaryFieldPropertyDictionaryKeyValuePair[])
-			target.FieldProperties = null;
+			target.TableRight = source.TableRight.ToServices80();
+			target.FieldProperties = source.FieldProperties.ToServices80();
 		}
 
 		/// <summary>
