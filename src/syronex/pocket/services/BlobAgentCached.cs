@@ -409,6 +409,11 @@ namespace syronex.pocket.services
 				imageCacheType = ImageCache.PROJECT_LIST_THUMBNAIL;
 				sqliteType = BlobOwnerType.ProjectListThumbnail;
 			}
+			else if (type == TYPE_X_PRODUCT_LIST_THUMBNAIL)
+			{
+				// ImageCache has no product kind, so the type stays empty, as in GetFirstUncachedImage.
+				sqliteType = BlobOwnerType.ProductThumbnail;
+			}
 			else
 			{
 				// A type not listed above throws before any cache lookup or response is made.
