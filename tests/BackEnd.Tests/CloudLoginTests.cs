@@ -49,11 +49,11 @@ namespace BackEnd.Tests
 
 		/// <summary>What the user does in the login page the web view shows: the code comes back in
 		/// the redirect to the app's protocol.</summary>
-		async Task<string> SignInAsync(string user, string password)
+		async Task<string> SignInAsync(string user, string password, string clientId = null)
 		{
 			using (var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }))
 			using (var answer = await browser.PostAsync(signIn.Url + "/common/oauth/authorize", new FormUrlEncodedContent(new Dictionary<string, string> {
-				{ "client_id", ZenreTixMidlet.WeldeVelOnlineApplicationId }, { "redirect_uri", ZenreTixMidlet.ConfigureProtocol + ":login/oauth" },
+				{ "client_id", clientId ?? ZenreTixMidlet.WeldeVelOnlineApplicationId }, { "redirect_uri", ZenreTixMidlet.ConfigureProtocol + ":login/oauth" },
 				{ "username", user }, { "password", password }, { "remember", "on" } })))
 				return answer.StatusCode == HttpStatusCode.Redirect ? StringHelper.GetQueryStringPropertyValue(answer.Headers.Location.OriginalString, ClientHelper.OAUTH_CODE) : null;
 		}
@@ -75,6 +75,14 @@ namespace BackEnd.Tests
 			Assert.Null(await oauth.GetAccessTokensAsync(GrantType.AuthorizationCode, code, (status, error) => refused = status));
 			Assert.Equal(HttpStatusCode.BadRequest, refused);
 			Assert.Equal(tokens.AccessToken, (await oauth.GetAccessTokensAsync(GrantType.RefreshToken, tokens.RefreshToken, null)).AccessToken);
+		}
+
+		[Fact]
+		public async Task A_client_id_with_plus_and_equals_signs_is_sent_as_issued()
+		{
+			string code = await SignInAsync("anna", "anna-pw", "app+id==");
+			var oauth = new OAuthHelper(signIn.Url, "app+id==", ZenreTixMidlet.WeldeVelOnlineSecretToken, ZenreTixMidlet.ConfigureProtocol);
+			Assert.NotNull(await oauth.GetAccessTokensAsync(GrantType.AuthorizationCode, code, null));
 		}
 
 		/// <summary>In the app (Launcher.exe, as in LoginJobTests): olav's code is refused by the

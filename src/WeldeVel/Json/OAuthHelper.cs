@@ -37,14 +37,14 @@ namespace WeldeVel.Json
 		}
 
 		/// <summary>
-		/// Builds the form body by plain concatenation, so the token and credentials are sent
-		/// exactly as given, without URL encoding.
+		/// Builds the form body; the token and credentials are URL-encoded, so a plus, ampersand or
+		/// equals sign in them reaches the server as given.
 		/// </summary>
 		private string GetPostContent(GrantType grantType, string token)
 		{
-			string postContent = "client_id=" + ApplicationToken;
-			postContent += "&client_secret=" + OnlineSecret;
-			postContent += "&" + GetGrantTypeParameter(grantType) + "=" + token;
+			string postContent = "client_id=" + WebUtility.UrlEncode(ApplicationToken);
+			postContent += "&client_secret=" + WebUtility.UrlEncode(OnlineSecret);
+			postContent += "&" + GetGrantTypeParameter(grantType) + "=" + WebUtility.UrlEncode(token);
 			// The redirect URI is the protocol handler followed by the already encoded
 			// ":login/oauth".
 			postContent += "&redirect_uri=" + ProtocolHandler + "%3Alogin%2Foauth";
