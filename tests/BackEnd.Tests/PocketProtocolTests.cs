@@ -263,6 +263,17 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void AResetRequeuesTheUnacknowledgedMessagesInTheOrderTheyWereSent()
+		{
+			var client = ConnectedClient();
+			client.Messages.sendMessageToProtocol(Text("first"), NetworkProtocol.PRIORITY_HIGH);
+			client.Messages.sendMessageToProtocol(Text("second"), NetworkProtocol.PRIORITY_HIGH);
+
+			client.Session.reset();
+			Assert.Equal(new[] { "first", "second" }, client.Session.getOutBuffer().ConvertAll(m => ((TextMessage)m).Text));
+		}
+
+		[Fact]
 		public void SessionSendsServiceAndHighFirstThenTwoNormalPacketsPerLowOne()
 		{
 			var server = new Side(true);

@@ -168,12 +168,11 @@ namespace no.jallafen.net
             normalPriorityQueue.Clear();
             lowPriorityQueue.Clear();
 
-            // Each unacknowledged message is put back at the front of outBuffer. The loop inserts
-            // every item at index 0, so they end up in reverse order, all ahead of messages that
-            // were already waiting.
+            // Each unacknowledged message is put back at the front of outBuffer, in the order it
+            // was sent, all ahead of messages that were already waiting.
             for (int i = 0; i < sendBuffer.Count; i++)
             {
-                outBuffer.Insert(0, sendBuffer[i]);
+                outBuffer.Insert(i, sendBuffer[i]);
             }
             sendBuffer.Clear();
         }
