@@ -1045,13 +1045,13 @@ namespace PocketAndroid
 
 		public void Restore()
 		{
-			// After restoring, the stored clip is resynced from the canvas clip bounds. SetClip
-			// adds the current offset to these bounds.
+			// After restoring, the stored clip is resynced from the canvas clip bounds. These are
+			// canvas coordinates already, so the offset that SetClip adds is taken off first.
 			canvas.Restore();
 			// update clip with clip bounds of the old cavnas
 			Rect rect = new Rect ();
 			if (canvas.GetClipBounds (rect)) {
-				SetClip (rect.Left, rect.Top, rect.Width(), rect.Height ());
+				SetClip (rect.Left - OffsetX, rect.Top - OffsetY, rect.Width(), rect.Height ());
 			}
 		}
 

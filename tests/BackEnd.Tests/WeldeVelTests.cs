@@ -211,6 +211,19 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void AClipRestoredWhileOffsetStaysWhereItWasOnTheCanvas()
+		{
+			var canvas = new Android.Graphics.Canvas();
+			var graphics = new PocketAndroid.SOGraphics(canvas, 200, 50);
+			graphics.Offset(0, 20);
+			graphics.Save();
+			graphics.Restore();
+			graphics.FillRect(0, -20, 10, 10);
+
+			Assert.Single(canvas.Operations);
+		}
+
+		[Fact]
 		public void ResourceStringsFindTheirTextsInTheEmbeddedResource()
 		{
 			Assert.Equal("Documents", WeldeVel.Strings.ResourceStrings.SR_AA_DOCUMENTS);
