@@ -857,8 +857,8 @@ namespace PocketAndroid
 
 				paintForDrawPath.StrokeWidth = StrokeWidth;
 				paintForDrawPath.StrokeCap = Paint.Cap.Square;
-				// Filled types draw fill and stroke together in the fill colour. Only the outline
-				// type uses the stroke colour.
+				// Filled types draw fill and stroke together in the fill colour. The outline type
+				// uses the stroke colour, as does the outline pass of the filled-and-outlined type.
 				if (StrokeType == StrokeType.Fill || StrokeType == StrokeType.StrokeAndFill)
 				{
 					paintForDrawPath.SetStyle(Paint.Style.FillAndStroke);
@@ -877,12 +877,12 @@ namespace PocketAndroid
 
 				canvas.DrawPath(queuedPaths, paintForDrawPath);
 
-				// The second pass draws the outline over the fill using the fill colour.
+				// The second pass draws the outline over the fill using the stroke colour.
 				if (StrokeType == StrokeType.StrokeAndFill)
 				{
 					// Now draw the outline.
-					paintForDrawPath.Color = _androidFillColor;
-					paintForDrawPath.Alpha = _androidFillColor.A;
+					paintForDrawPath.Color = _androidStrokeColor;
+					paintForDrawPath.Alpha = _androidStrokeColor.A;
 					paintForDrawPath.SetStyle(Paint.Style.Stroke);
 					canvas.DrawPath(queuedPaths, paintForDrawPath);
 				}

@@ -211,6 +211,22 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
+		public void AFilledAndOutlinedPathIsOutlinedInTheStrokeColour()
+		{
+			var canvas = new Android.Graphics.Canvas();
+			var graphics = new PocketAndroid.SOGraphics(canvas, 200, 50);
+			graphics.SetClip(0, 0, 200, 50);
+			graphics.StrokeType = WeldeVel.UI.StrokeType.StrokeAndFill;
+			graphics.FillColor = WeldeVel.Color.White;
+			graphics.StrokeColor = WeldeVel.Color.Red;
+			graphics.MoveTo(0, 0);
+			graphics.AddPathPoint(20, 20);
+			graphics.DrawPath(true);
+
+			Assert.Equal(new[] { Android.Graphics.Color.White.ToArgb(), Android.Graphics.Color.Red.ToArgb() }, canvas.Operations.ConvertAll(o => o.Color));
+		}
+
+		[Fact]
 		public void AClipRestoredWhileOffsetStaysWhereItWasOnTheCanvas()
 		{
 			var canvas = new Android.Graphics.Canvas();
