@@ -653,11 +653,9 @@ namespace PocketAndroid
 				else
 				{
 					paintForRoundRect.SetPathEffect(null);
-					// The stroke style is set only on the solid branch, so a dotted call uses
-					// whatever style the paint already holds.
-					paintForRoundRect.SetStyle(Paint.Style.Stroke);
 				}
 	
+				paintForRoundRect.SetStyle(Paint.Style.Stroke);
 				paintForRoundRect.StrokeWidth = StrokeWidth;
 	
 				// DrawRoundRect taking four floats needs Lollipop. Older releases compose the
