@@ -824,9 +824,10 @@ namespace PocketAndroid
 			// flip the direction, because Android measures arcs clockwise from the positive x
 			// axis. For example, a start of π/2 gives 360 − 90 = 270 degrees.
 			float start = 360f - (float)(startAngle * 57.29577951308232);
-			// The sweep gets the same 360-minus conversion. For example, a span of π radians gives
-			// a sweep of 180, and a span of zero gives a sweep of 360.
-			float sweep = 360f - (float)((endAngle - startAngle) * 57.29577951308232);
+			// A clockwise arc gets the same 360-minus conversion. For example, a span of π radians
+			// gives a sweep of 180, and a span of zero gives a sweep of 360. A counterclockwise arc
+			// sweeps back by the span itself, so a span of π/2 gives a sweep of −90.
+			float sweep = (clockwise ? 360f : 0f) - (float)((endAngle - startAngle) * 57.29577951308232);
 			// The last argument forces a move to the arc's start, so the arc is not joined by a
 			// line to the previous point in the queued path.
 			queuedPaths.ArcTo(x - radius, y - radius, x + radius, y + radius, start, sweep, true);
