@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading;
 using Xunit;
 using ZenreTix.Configuration;
+using ZenreTix.CRM.ArchiveLists;
 using ZenreTix.CRM.Services;
 using ZenreTix.CRM.Services.Reflection;
 using ZenreTix.Exceptions;
@@ -73,6 +74,15 @@ namespace BackEnd.Tests
 			Assert.Contains("Services82", Assert.Throws<SoException>(() => new ListAgent().InnerAgent).Message);
 			ProxyConfiguration.Reset();
 			Assert.Contains("ProxyConfiguration.Setup", Assert.Throws<SoException>(() => new ListAgent().InnerAgent).Message);
+		}
+
+		[Fact]
+		public void SoListRestrictionReadsBackAnAmpersandInNameAndValues()
+		{
+			Assert.Equal("active=True&name=x&operator=equals&numvalues=1&value=1", new ArchiveRestrictionInfo("x", "=", "1").ToSoListRestriction());
+			var read = ArchiveRestrictionInfo.FromSoListRestriction(new ArchiveRestrictionInfo("R&D", "=", "Sales & Marketing", "Oslo").ToSoListRestriction());
+			Assert.Equal("R&D", read.Name);
+			Assert.Equal(new[] { "Sales & Marketing", "Oslo" }, read.Values);
 		}
 
 		static int FreePort()

@@ -582,7 +582,8 @@ namespace ZenreTix.CRM.ArchiveLists
         /// <summary>
         /// Builds the flat string
         /// "active=..&amp;name=..&amp;operator=..&amp;numvalues=N&amp;value=..", which
-        /// FromSoListRestriction parses back. Symbolic operators are turned into words. Nesting
+        /// FromSoListRestriction parses back. Symbolic operators are turned into words. A '%', '&amp;'
+        /// or '=' in the name, operator or a value is written as %25, %26 or %3D. Nesting
         /// cannot be expressed in this form.
         /// </summary>
         public string ToSoListRestriction()
@@ -595,9 +596,9 @@ namespace ZenreTix.CRM.ArchiveLists
             builder.Add(new string[] { 
                         ("active=" + this._isActive.ToString())});
             builder.Add(new string[] {
-                        ("name=" + this._name)});
+                        ("name=" + EscapeSoListPart(this._name))});
             builder.Add(new string[] {
-                        ("operator=" + TransformSpecialOperators(this._operator))});
+                        ("operator=" + EscapeSoListPart(TransformSpecialOperators(this._operator)))});
             builder.Add(new string[] {
                         ("numvalues=" + (ZenreTix.Util.CollectionOps.IsNullOrEmpty(this._values)?"0":this._values.Length.ToString()))});
             if ((!ZenreTix.Util.CollectionOps.IsNullOrEmpty(this._values)))
@@ -605,10 +606,21 @@ namespace ZenreTix.CRM.ArchiveLists
                 foreach (string value in this._values)
                 {
                     builder.Add(new string[] {
-                                ("value=" + value)});
+                                ("value=" + EscapeSoListPart(value))});
                 }
             }
             return builder.ToString();
+        }
+
+        private static string EscapeSoListPart(string part)
+        {
+            // '%' goes first, so that the escapes written after it read back unchanged.
+            return part == null ? null : part.Replace("%", "%25").Replace("&", "%26").Replace("=", "%3D");
+        }
+
+        private static string UnescapeSoListPart(string part)
+        {
+            return part.Replace("%26", "&").Replace("%3D", "=").Replace("%25", "%");
         }
         
         public string GetConcatenatedDisplayValue()
@@ -630,7 +642,7 @@ namespace ZenreTix.CRM.ArchiveLists
         /// Parses the format written by ToSoListRestriction. The four header keys must come in
         /// their fixed order, and the total must equal 4 plus numvalues. For example,
         /// "active=True&amp;name=x&amp;operator=equals&amp;numvalues=2&amp;value=1&amp;value=2" has
-        /// 6 pairs.
+        /// 6 pairs. The escapes that ToSoListRestriction writes are read back.
         /// </summary>
         public static ArchiveRestrictionInfo FromSoListRestriction(string soListRestriction)
         {
@@ -664,8 +676,8 @@ namespace ZenreTix.CRM.ArchiveLists
             }
             ArchiveRestrictionInfo archiveRestrictionInfoResult = new ArchiveRestrictionInfo();
             archiveRestrictionInfoResult._isActive = bool.Parse(pairs[0].Value);
-            archiveRestrictionInfoResult._name = pairs[1].Value;
-            archiveRestrictionInfoResult._operator = pairs[2].Value;
+            archiveRestrictionInfoResult._name = UnescapeSoListPart(pairs[1].Value);
+            archiveRestrictionInfoResult._operator = UnescapeSoListPart(pairs[2].Value);
             // When numvalues is 0, Values stays null rather than an empty array.
             if ((numValues > 0))
             {
@@ -673,7 +685,7 @@ namespace ZenreTix.CRM.ArchiveLists
             }
             for (int i = 0; (i < numValues); i++)
             {
-                archiveRestrictionInfoResult._values[i] = pairs[i + 4].Value;
+                archiveRestrictionInfoResult._values[i] = UnescapeSoListPart(pairs[i + 4].Value);
             }
             return archiveRestrictionInfoResult;
         }
