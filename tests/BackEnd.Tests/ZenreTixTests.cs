@@ -85,6 +85,14 @@ namespace BackEnd.Tests
 			Assert.Equal(new[] { "Sales & Marketing", "Oslo" }, read.Values);
 		}
 
+		[Fact]
+		public void ErpConnectionDataWithoutActorTypesConvertsBothWays()
+		{
+			var data = new ErpConnectionData { ConnectionName = "Erp" };
+			var to84 = ZenreTix.Services84.Converters.ErpConnectionDataConverter.ToServices84(data);
+			Assert.Null(ZenreTix.Services84.Converters.ErpConnectionDataConverter.FromServices84(to84).ErpActorTypes);
+		}
+
 		static int FreePort()
 		{
 			var listener = new TcpListener(IPAddress.Loopback, 0);

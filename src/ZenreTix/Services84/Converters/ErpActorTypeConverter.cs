@@ -28,8 +28,9 @@ namespace ZenreTix.Services84.Converters
 		/// </summary>
 		public static ErpActorType[] ToServices84(this ZenreTix.Data.ErpActorType[] source)
 		{
-			// Requires non-null input. The result keeps length and order, and is empty for an
+			// A null source gives null. The result keeps length and order, and is empty for an
 			// empty source.
+			if(source == null) return null;
 			ErpActorType[] output = new ErpActorType[source.Length];
 			for (int i = 0; i < source.Length; i++)
 			{
@@ -44,6 +45,7 @@ namespace ZenreTix.Services84.Converters
 		/// </summary>
 		public static ZenreTix.Data.ErpActorType[] FromServices84(this ErpActorType[] source)
 		{
+			if(source == null) return null;
 			ZenreTix.Data.ErpActorType[] output = new ZenreTix.Data.ErpActorType[source.Length];
 			for (int i = 0; i < source.Length; i++)
 			{
