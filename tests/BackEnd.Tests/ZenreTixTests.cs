@@ -91,6 +91,8 @@ namespace BackEnd.Tests
 			var data = new ErpConnectionData { ConnectionName = "Erp" };
 			var to84 = ZenreTix.Services84.Converters.ErpConnectionDataConverter.ToServices84(data);
 			Assert.Null(ZenreTix.Services84.Converters.ErpConnectionDataConverter.FromServices84(to84).ErpActorTypes);
+			var to86 = ZenreTix.Services86.Converters.ErpConnectionDataConverter.ToServices86(data);
+			Assert.Null(ZenreTix.Services86.Converters.ErpConnectionDataConverter.FromServices86(to86).ErpActorTypes);
 		}
 
 		static int FreePort()
