@@ -9,8 +9,9 @@ namespace ZenreTix.CRM.Security
 	public class RightsFactory
 	{
 		/// <summary>
-		/// Caches shared by every thread. The dictionaries are read without a lock, and the lock
-		/// only guards the write, so concurrent callers can still race.
+		/// Caches shared by every thread. The table cache is read and written under its lock; the
+		/// field cache is read without a lock, and the lock only guards the write, so concurrent
+		/// callers can still race.
 		/// </summary>
 		static Dictionary<int, TableRight> _TableCache = new Dictionary<int, TableRight>();
 		static Dictionary<int, FieldRight> _FieldCache = new Dictionary<int, FieldRight>();
@@ -29,8 +30,6 @@ namespace ZenreTix.CRM.Security
 
 		public static TableRight Get( ETableRight mask, string reason = "" )
 		{
-			// This is totally thread unsafe!
-
 			reason = reason ?? ""; //No Null!!
 
 			// To avoid repeated caches of FULL access, we ignore any reason.
@@ -42,17 +41,15 @@ namespace ZenreTix.CRM.Security
 			int hash = GetHash( (int)mask, reason );
 
 			TableRight tbl;
-			// On a key clash, the cached entry is replaced instead of being returned with the
-			// wrong mask or reason.
-			if( !_TableCache.TryGetValue( hash, out tbl ) || tbl == null || tbl.Mask != mask || tbl.Reason != reason )
+			lock( _TableCache )
 			{
-
-				lock( _TableCache )
+				// On a key clash, the cached entry is replaced instead of being returned with the
+				// wrong mask or reason.
+				if( !_TableCache.TryGetValue( hash, out tbl ) || tbl == null || tbl.Mask != mask || tbl.Reason != reason )
 				{
 					tbl = new TableRight( mask, reason );
 					_TableCache[ hash ] = tbl;
 				}
-
 			}
 
 			return tbl;
