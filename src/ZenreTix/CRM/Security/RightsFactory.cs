@@ -9,9 +9,7 @@ namespace ZenreTix.CRM.Security
 	public class RightsFactory
 	{
 		/// <summary>
-		/// Caches shared by every thread. The table cache is read and written under its lock; the
-		/// field cache is read without a lock, and the lock only guards the write, so concurrent
-		/// callers can still race.
+		/// Caches shared by every thread. Each is read and written under its own lock.
 		/// </summary>
 		static Dictionary<int, TableRight> _TableCache = new Dictionary<int, TableRight>();
 		static Dictionary<int, FieldRight> _FieldCache = new Dictionary<int, FieldRight>();
@@ -57,8 +55,6 @@ namespace ZenreTix.CRM.Security
 
 		public static FieldRight Get( EFieldRight mask, string reason = "" )
 		{
-			// This is totally thread unsafe!
-
 			reason = reason ?? ""; //No Null!!
 
 			// To avoid repeated caches of FULL access, we ignore any reason.
@@ -68,12 +64,12 @@ namespace ZenreTix.CRM.Security
 			int hash = GetHash( (int)mask, reason );
 
 			FieldRight f;
-			// A missing key leaves f null, and that takes the same path as a clash.
-			_FieldCache.TryGetValue( hash, out f );
-
-			if( f == null || f.Mask != mask || f.Reason != reason )
+			lock( _FieldCache )
 			{
-				lock( _FieldCache )
+				// A missing key leaves f null, and that takes the same path as a clash.
+				_FieldCache.TryGetValue( hash, out f );
+
+				if( f == null || f.Mask != mask || f.Reason != reason )
 				{
 					f = new FieldRight( mask, reason );
 					_FieldCache[ hash ] = f;
