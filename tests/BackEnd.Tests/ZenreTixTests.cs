@@ -93,6 +93,9 @@ namespace BackEnd.Tests
 			Assert.Null(ZenreTix.Services84.Converters.ErpConnectionDataConverter.FromServices84(to84).ErpActorTypes);
 			var to86 = ZenreTix.Services86.Converters.ErpConnectionDataConverter.ToServices86(data);
 			Assert.Null(ZenreTix.Services86.Converters.ErpConnectionDataConverter.FromServices86(to86).ErpActorTypes);
+			Assert.Null(ZenreTix.Services85.Converters.ErpConnectionDataConverter.FromServices85(ZenreTix.Services85.Converters.ErpConnectionDataConverter.ToServices85(data)).ErpActorTypes);
+			Assert.Null(ZenreTix.Services87.Converters.ErpConnectionDataConverter.FromServices87(ZenreTix.Services87.Converters.ErpConnectionDataConverter.ToServices87(data)).ErpActorTypes);
+			Assert.Null(ZenreTix.Services88.Converters.ErpConnectionDataConverter.FromServices88(ZenreTix.Services88.Converters.ErpConnectionDataConverter.ToServices88(data)).ErpActorTypes);
 		}
 
 		static int FreePort()

@@ -20,8 +20,9 @@ namespace ZenreTix.Services83.Converters
         }
         public static ErpActorType[] ToServices83(this ZenreTix.Data.ErpActorType[] source)
         {
+            if (source == null) return null;
             // Returns a new array of the same length and order. An empty source gives an empty
-            // result, and a null source throws.
+            // result, and a null source gives null.
             ErpActorType[] destinationArray = new ErpActorType[source.Length];
             for (Int32 i = 0; i < source.Length; i++)
             {
@@ -31,6 +32,7 @@ namespace ZenreTix.Services83.Converters
         }
         public static ZenreTix.Data.ErpActorType[] FromServices83(this ErpActorType[] source)
         {
+            if (source == null) return null;
             ZenreTix.Data.ErpActorType[] destinationArray = new ZenreTix.Data.ErpActorType[source.Length];
             for (Int32 i = 0; i < source.Length; i++)
             {

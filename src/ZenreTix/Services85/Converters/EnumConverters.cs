@@ -1193,11 +1193,11 @@ namespace ZenreTix.Services85.Converters
         }
 
         /// <summary>
-        /// The result is a new array of equal length and order. A null source throws when Length is
-        /// read.
+        /// The result is a new array of equal length and order. A null source gives null.
         /// </summary>
         public static ErpActorType[] ToServices85(this ZenreTix.Data.ErpActorType[] source)
         {
+            if (source == null) return null;
             int i;
             ErpActorType[] result = new ErpActorType[source.Length];
 
@@ -1209,6 +1209,7 @@ namespace ZenreTix.Services85.Converters
 
         public static ZenreTix.Data.ErpActorType[] FromServices85(this ErpActorType[] source)
         {
+            if (source == null) return null;
             int i;
             ZenreTix.Data.ErpActorType[] result = new ZenreTix.Data.ErpActorType[source.Length];
 

@@ -19,11 +19,13 @@ namespace ZenreTix.Services88.Converters
 		}
 
 		/// <summary>
-		/// One output per input element, in order. Null throws, and an empty array yields an empty
-		/// array.
+		/// One output per input element, in order. Null yields null, and an empty array yields an
+		/// empty array.
 		/// </summary>
 		public static ErpActorType[] ToServices88 (this ZenreTix.Data.ErpActorType[] source)
 		{
+			if (source == null)
+				return null;
 			ErpActorType[] converted = new ErpActorType[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				converted[i] = source[i].ToServices88();
@@ -33,6 +35,8 @@ namespace ZenreTix.Services88.Converters
 
 		public static ZenreTix.Data.ErpActorType[] FromServices88 (this ErpActorType[] source)
 		{
+			if (source == null)
+				return null;
 			ZenreTix.Data.ErpActorType[] converted = new ZenreTix.Data.ErpActorType[source.Length];
 			for (int i = 0; i < source.Length; i++) {
 				converted[i] = source[i].FromServices88();
