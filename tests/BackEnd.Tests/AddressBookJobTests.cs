@@ -335,5 +335,21 @@ namespace BackEnd.Tests
 			Assert.Contains("\"Contact added to phone\"", screens[18]);
 			Assert.Single(screens[18].Split('\n'), line => line.Contains(" name \"Kari Nordmann\""));
 		}
+
+		/// <summary>
+		/// A company opened by its link stands in the Company and person history kept in the cache,
+		/// which offline mode shows with the server stopped, though the history holds no person.
+		/// </summary>
+		[Fact]
+		public void TheHistoryOfACompanyWithoutPersonsIsShownOffline()
+		{
+			SettingsJobTests.WithServer((server, log, home, login) =>
+			{
+				LoginJobTests.Launch(home, login.Concat(new[] { "open soprotocol://contacthome.contact?contact_id=2", "wait" }).ToArray());
+				server.Stop();
+				var screens = LoginJobTests.Launch(home, "tap Offline mode", "tap 48 44", "tap Company and person", "wait");
+				Assert.Contains("view SOTextLabel \"Fjord Fisk AS\"", screens.Last());
+			});
+		}
 	}
 }

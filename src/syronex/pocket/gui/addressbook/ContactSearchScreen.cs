@@ -355,8 +355,9 @@ namespace syronex.pocket.gui.addressbook
         private void SetContactsAndPersons(PersonArray personArray, ContactArray contactArray, bool singleLine, bool isHistory)
         {
             // The comparison is by reference. The same array instance only refreshes selection
-            // styles, so an unchanged list is not rebuilt on every update.
-            if (displayedPersonArray != personArray)
+            // styles, so an unchanged list is not rebuilt on every update. Companies without
+            // persons have no person array to compare, so they are always rebuilt.
+            if (displayedPersonArray != personArray || (personArray == null && contactArray != null))
             {
                 var st = new List<ThreeLinerContent>();
 
