@@ -136,7 +136,7 @@ namespace BackEnd.Tests
                 "ORG:Acme Ltd",
                 "EMAIL:john@acme.example",
                 "EMAIL:jd@home.example",
-                "EMAIL;TYPE=WORK:skipped@acme.example",
+                "EMAIL;TYPE=WORK:work@acme.example",
                 "URL:http://acme.example",
                 "END:VCARD");
 
@@ -150,7 +150,7 @@ namespace BackEnd.Tests
             Assert.Equal("Mr John Q Doe", v.FullName);
             Assert.Equal("Buyer", v.Title);
             Assert.Equal("Acme Ltd", v.Company);
-            Assert.Equal(new[] { "john@acme.example", "jd@home.example" }, v.EMail);
+            Assert.Equal(new[] { "john@acme.example", "jd@home.example", "work@acme.example" }, v.EMail);
             Assert.Equal(new[] { "http://acme.example" }, v.Url);
         }
 

@@ -32,8 +32,8 @@ namespace syronex.pocket.personscardparser
                     continue;
 
                 var prefix = GetLinePrefix(line);
-                // Prefixes are compared in upper case, but property parameters such as
-                // "EMAIL;TYPE=WORK" give a longer prefix and the line is skipped.
+                // Prefixes are compared in upper case, without property parameters such as
+                // the ";TYPE=WORK" of "EMAIL;TYPE=WORK".
                 switch (prefix)
                 {
                     case "VERSION":
@@ -143,7 +143,7 @@ namespace syronex.pocket.personscardparser
             var index = line.IndexOf(':');
             if (index != -1)
             {
-                return line.Substring(0, index).ToUpper();
+                return line.Substring(0, index).Split(';')[0].ToUpper();
             }
 
             return line;
