@@ -78,8 +78,9 @@ tempList.Add(content[i]);// if page 0 we are fetching first page again, remove o
 // array.
 if (pageIdx == 0){remove(content[i]);content[i] = null;}}else if (content[i].getPage() != pageIdx && content[i].getType() != 12){// We are not fetching new content, stop removing, old pages are fine.
 // Rows of other pages stay, while rows of the requested page and the old fetch-more row (type 12)
-// are dropped, so fetching a page again replaces it instead of duplicating it.
-tempList.Add(content[i]);}}}// add new page info
+// are dropped, so fetching a page again replaces it instead of duplicating it. For page 0 they are
+// nulled in the current array as the type 13 rows are, so the full reset does not destroy them.
+tempList.Add(content[i]);if (pageIdx == 0){content[i] = null;}}}}// add new page info
 // Every added row is tagged with the requested page so a later refetch of that page can find and
 // replace it. Null items are skipped.
 if (addContent != null){foreach (ThreeLinerContent item in addContent){if (item == null){continue;}item.setPage(pageIdx);tempList.Add(item);}}// add fetchMoreIndicator
