@@ -40,15 +40,15 @@ namespace syronex.pocket.gui.widgets
         {
             if (NativeWidget == null)
             {
-                // Creating the view is queued on the UI thread, so NativeWidget can still be null
-                // right after this call and the scan then does not start.
+                // Creating the view is queued on the UI thread, so the scanner is looked up in the
+                // start queued after it, once the view exists.
                 CreateNativeWidget(owner);
             }
 
-            var nativeScanner = NativeWidget as INativeQRScanner;
-            if (nativeScanner != null)
-            {
-                WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThread(() =>
+            WeldeVel.Native.NativeHelper.ThreadHelper.RunOnUIThread(() =>
+                {
+                    var nativeScanner = NativeWidget as INativeQRScanner;
+                    if (nativeScanner != null)
                     {
                         // A start failure is reported through ErrorHandler.
                         try
@@ -66,8 +66,8 @@ namespace syronex.pocket.gui.widgets
                                 handler(e.Message);
                             }
                         }
-                    });
-            }
+                    }
+                });
         }
 
         public override void destroy()
