@@ -171,6 +171,34 @@ namespace BackEnd.Tests
 		}
 
 		/// <summary>
+		/// anna's own home screen panel moved to the company card takes a free index there: her
+		/// panel that is the company card's first (Company1) stays listed next to it.
+		/// </summary>
+		[Fact]
+		public void AWebPanelMovedToAnotherLocationLeavesThePanelAlreadyThere()
+		{
+			// Her home screen panel's row has the id the panel carries (location 1, index 1).
+			var data = Path.GetTempFileName();
+			File.WriteAllText(data, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")).Replace("{ \"AssociateId\": 1, \"UserPreferenceId\": 5,",
+				"{ \"AssociateId\": 1, \"UserPreferenceId\": 2049, \"Level\": 5, \"Specification\": { \"Section\": \"PocketTasks\", \"Key\": \"Company1\" }, " +
+				"\"RawValue\": \"Name=Org chart;URL=http://intranet.example/org;Type=3;SubLocation=0\" }, { \"AssociateId\": 1, \"UserPreferenceId\": 257,"));
+			var server = new CrmServer.Server(data);
+			server.Start(CardScanTests.FreePort());
+			try
+			{
+				var screens = SalesJobTests.LoginTo(server, "anna", "tap 50 1240", "tap Settings", "tap Web panels and links", "wait",
+					"tap Team news", "wait", "tap 500 350", "wait", "tap Company", "wait", "tap Navigate save", "wait");
+				Assert.Contains("view SOTextLabel \"Org chart\"", screens[23]);
+				Assert.Contains("view SOTextLabel \"Team news\"", screens[23]);
+			}
+			finally
+			{
+				server.Stop();
+				File.Delete(data);
+			}
+		}
+
+		/// <summary>
 		/// The home navigator gets a tab for anna's home screen panel, which opens it; the company
 		/// card of Fjord Fisk AS gets a tab for the server's company web panel; the
 		/// tab opens the panel in the web view with its url's &lt;cuid&gt; replaced by the company's

@@ -177,13 +177,14 @@ namespace syronex.pocket.services
 					int index = -1;
 					if (panel.Id != 0) {
 						if (panel.DbType == 1) {
-							// Reuses the index from the old key. When that key cannot be read, the
-							// index falls back to 1.
+							// Reuses the index from the old key while the panel stays at its location.
+							// When it moved or that key cannot be read, the index is set to -1, so the
+							// code below picks a free index at the new location.
 							Preference pref = PreferenceWrapper.GetPreferenceAsync (panel.Id).CatchAndLogExceptions ().Result;
-							if (pref != null && pref.Specification != null) {
+							if (pref != null && pref.Specification != null && WebPanel.getWebPanelLocation (pref.Specification.Key) == panel.Location) {
 								index = WebPanel.getWebPanelLocationIndex (pref.Specification.Key);
 							} else {
-								index = 1;
+								index = -1;
 							}
 							key = (WebPanel.getWebPanelLocationKey(panel.Location) + index);
 							// The delete is awaited, so it cannot remove the new preference when
