@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -105,6 +108,35 @@ namespace BackEnd.Tests
 			Assert.Contains("'projectmemberperson#LabelledTextValue' \"Bjørn Dahl\"", screens[35]);
 			Assert.Contains("view SOPageContainer 'EditProjectMemberScreen'", screens[37]);
 			Assert.Contains("'projectmemberdesc#LabelledTextValue' \"Site visits\"", screens[41]);
+		}
+
+		/// <summary>
+		/// Kari's member card, opened after she moved to Stand-in AS at the server, stores her new
+		/// company in her member row: the project card, opened again from the cache, lists her with it.
+		/// </summary>
+		[Fact]
+		public void AMembersCardKeepsHerNewCompanyForTheProjectCard()
+		{
+			var data = Path.GetTempFileName();
+			File.WriteAllText(data, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"))
+				.Replace("{ \"PersonId\": 3, \"Contact\": { \"ContactId\": 2 }", "{ \"PersonId\": 3, \"Contact\": { \"ContactId\": 1 }"));
+			var moved = new CrmServer.Server(data);
+			try
+			{
+				SettingsJobTests.WithServer((server, log, home, login) =>
+				{
+					var screens = LoginJobTests.Launch(home, login.Concat(new object[] { "tap 48 44", "tap Project", "wait", "tap 336 44", "wait", "wait",
+						"tap New office", "wait", "tap 144 502", "wait", (Action)(() => { server.Stop(); moved.Start(new Uri(server.Url).Port); }),
+						"open soprotocol://projecthome.projectmember?projectmember_id=1", "wait", "back", "back", "tap New office", "wait" }).ToArray());
+					Assert.Contains("'company' \"Fjord Fisk AS\"", screens[22]);
+					Assert.Contains("'company' \"Stand-in AS\"", screens[28]);
+				});
+			}
+			finally
+			{
+				moved.Stop();
+				File.Delete(data);
+			}
 		}
 	}
 }

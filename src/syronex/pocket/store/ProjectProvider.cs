@@ -464,12 +464,16 @@ namespace syronex.pocket.store
 
         public void UpdateProjectMemberFromEntity(ProjectMemberEntity projectMemberEntity)
         {
-            // The member values set here change only the object in memory; just the person and
-            // contact are written back.
-            var member = GetProjectMember(projectMemberEntity.getProjectMemberId());
+            // The member's row is written back with its LastLocalUpdate kept, so a member list
+            // marked stale stays stale; the person and contact are stored as well.
+            var member = GetProjectMemberRecord(projectMemberEntity.getProjectMemberId());
             member.PersonId = projectMemberEntity.getPerson()?.PersonId ?? 0;
             member.ContactId = projectMemberEntity.getContact()?.ContactId ?? 0;
             member.ContactName = projectMemberEntity.getContact()?.Name ?? string.Empty;
+            using (_dbConnection.LockForWrite())
+            {
+                _dbConnection.Connection.Update(member);
+            }
             SQLiteCache.Instance.PersonProvider.AddPerson(projectMemberEntity.getPerson());
             SQLiteCache.Instance.ContactProvider.AddContact(projectMemberEntity.getContact());
         }
