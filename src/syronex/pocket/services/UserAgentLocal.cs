@@ -557,6 +557,7 @@ namespace syronex.pocket.services
             }
 
             string[] keysWithNormalValue = preferenceBySpecKeyInitial.Keys.Where(key => !key.EndsWith("2")).ToArray();
+            var uploads = new List<Task>();
             foreach (string key in keysWithNormalValue)
             {
                 // Ids that do not parse become -1 and are filtered out. For example, "3;;x;7"
@@ -568,14 +569,15 @@ namespace syronex.pocket.services
                 {
                     // This is started without being awaited, so login does not wait for the
                     // favourites to be stored.
-                    FavouriteWrapper.AddFavourites(key, favoriteIds, userLocal.SoPrincipal.AssociateId, "Added from Pocket user preference").CatchAndLogExceptions();
+                    uploads.Add(FavouriteWrapper.AddFavourites(key, favoriteIds, userLocal.SoPrincipal.AssociateId, "Added from Pocket user preference").CatchAndLogExceptions());
                 }
             }
             #endregion
 
             #region clean preferences
             // Only non-empty favourite preferences are blanked and saved, so already-empty ones
-            // cause no write. Blanking them means the migration is not repeated on the next login.
+            // cause no write. Blanking them means the migration is not repeated on the next login,
+            // so they are saved only once every upload has succeeded.
             Preference[] preferencesToRemove = startupData.PocketPreferences.Where(preference => preference.Specification.Section.Equals("Favourites") && !string.IsNullOrEmpty(preference.RawValue.Trim(';', ' '))).ToArray();
             if (preferencesToRemove.FirstOrDefault() != null)
             {
@@ -583,7 +585,7 @@ namespace syronex.pocket.services
                 {
                     preferenceToRemove.RawValue = "";
                 }
-                PreferenceWrapper.SavePreferencesAsync(preferencesToRemove).CatchAndLogExceptions();
+                Task.WhenAll(uploads).ContinueWith(t => PreferenceWrapper.SavePreferencesAsync(preferencesToRemove).CatchAndLogExceptions(), TaskContinuationOptions.OnlyOnRanToCompletion);
             }
             #endregion
         }
