@@ -261,8 +261,13 @@ namespace syronex.pocket.services
 					// Webpanels is located in a preference table row
 					if (panel.DbType == 1) 
 					{
-						// No response is sent for DbType 1 deletes.
-						Task tmp = PreferenceWrapper.DeletePreferenceAsync (panel.Id).CatchAndLogExceptions ();
+						Task tmp = PreferenceWrapper.DeletePreferenceAsync (panel.Id).CatchAndLogExceptions ().ContinueWith (t => {
+							CheckTaskNotFaulted(t);
+							WebPanelResponse response = new WebPanelResponse (40);
+							SendResponseToModel (response);
+						});
+						if (!tmp.CatchAndLogExceptions().Wait (_timeout))
+							throw new System.TimeoutException ();
 					} 
 					// Webpanels is located in a customproperty
 					else if (panel.DbType == 0) 
